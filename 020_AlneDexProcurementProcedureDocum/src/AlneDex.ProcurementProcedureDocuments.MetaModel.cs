@@ -148,6 +148,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             OpportunityDossier_Widget_EAuction,
             OpportunityDossier_Widget_Clarifications,
             OpportunityDossier_Widget_Announcements,
+            CreateEditRegion,
             OpportunityDossier_Widget_Objections,
             OpportunityDossier_Widget_ErrorsAndOmissions,
             OpportunityDossier_Widget_TeamManagement,

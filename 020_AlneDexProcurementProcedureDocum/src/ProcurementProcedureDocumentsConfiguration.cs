@@ -533,6 +533,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         OpportunityDossier_RegisterToReply,
 
+        CreateStepContext, documentCreation, CreateClarification,
+
         ReplyAnalysis_FinishEnvelopeTreatment,
 
         ReplyAnalysis_Archive,

@@ -1115,6 +1115,68 @@ namespace ServiceHost.BLTemplate
         /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice
         /// reference and procedure profile instance, and no access to the notice nor action available (the dossiers, notices, replies,
         /// messages, contracts and receipts are the marketplace and Community backends', which no part ships).</summary>
+        public InitOpportunityDossierWorkspaceModelResponseMessage InitOpportunityDossierWorkspaceModel(InitOpportunityDossierWorkspaceModelRequestMessage request)
+        {
+            return new InitOpportunityDossierWorkspaceModelResponseMessage
+            {
+                // The search typed and the folder and view asked for, no dossier found (the dossiers are the marketplace backend's).
+                GlobalKeyword = request.allWords2Search,
+                NameToSearch = request.name,
+                ReferenceToSearch = request.reference,
+                DescriptionToSearch = request.description,
+                LocationToSearch = request.location,
+                SelectedFilter = request.filteringState,
+                SelectedSort = request.sortingState,
+                advSrchFolderCode = request.advSrchFolderCode,
+                ShowAdvancedSearch = request.showAdvancedSearch ?? false,
+                ShowAdvancedSearchFields = request.showadvancedsearchfields ?? false,
+                SelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract(),
+                FindingInSelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract(),
+                ShowDeclineOptions = false,
+                ShowCopyOptions = false,
+                FilteringCritiriaReturnsResults = false,
+                HasMoreEntities = false,
+                OnlyShowReplyDeadlineInFuture = false,
+                IsCompanyOrCompanyGroupApproved = false,
+            };
+        }
+
+        public InitOpportunityDossierWorkspaceDetailModelResponseMessage InitOpportunityDossierWorkspaceDetailModel(InitOpportunityDossierWorkspaceDetailModelRequestMessage request)
+        {
+            return new InitOpportunityDossierWorkspaceDetailModelResponseMessage
+            {
+                // The dossier asked for (its identifier only, active) on the contract notice asked for, a step of no region, no access
+                // to the notice, nothing submitted and no action available (the dossiers are the marketplace backend's).
+                CurrentOpportunity = new OpportunityDossierDataContract { UniqueIdentifier = request.OpportunityDossierUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active },
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract(),
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract(),
+                OpportunityDossierUniqueIdentifier = request.OpportunityDossierUniqueIdentifier,
+                SelectedContractNoticeUniqueIdentifier = request.ContractNoticeUniqueIdentifier,
+                NoAccessToOpportunityDossier = false,
+                HasAccessToContractNotice = false,
+                CanOnlyReadContractNotice = false,
+                CanConfirmInterest = false,
+                CanUnConfirmInterest = false,
+                HasSubmittedReplies = false,
+                CertificateRequired = false,
+                BuyerCompanyLogo = false,
+                HasTotalFeedback = false,
+                IsEAuctionInvitationsWidgetAvailable = false,
+                IsCreateReplyActionAvailable = false,
+                IsDeliveryPanelAvailable = false,
+                IsCreateMessageAvailable = false,
+                IsCreateTaskAvailable = false,
+                IsCreateClarificationAvailable = false,
+                IsCreateErrorsAndOmissionsAvailable = false,
+                LimitRepliesToSmallCompanies = false,
+                IsSmallCompany = false,
+                IsRegisterToReplyAvailable = false,
+                IsCompanyOrCompanyGroupApproved = false,
+                NumberOfMessages = 0,
+                NumberOfContractNotices = 0,
+            };
+        }
+
         public InitOpportunityDossierWorkAreaModelResponseMessage InitOpportunityDossierWorkAreaModel(InitOpportunityDossierWorkAreaModelRequestMessage request)
         {
             return new InitOpportunityDossierWorkAreaModelResponseMessage

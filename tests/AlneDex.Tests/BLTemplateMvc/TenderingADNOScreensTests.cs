@@ -1935,6 +1935,35 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
 
+        // The supplier's opportunity dossier workspace: it opens on its search (simple and advanced), its filters and orderings and
+        // the dossiers the marketplace Tendering service's search finds (the plain stand-in finds none), with no dossier selected.
+        [Test]
+        public void TheOpportunityDossierWorkspaceOpensWithNoDossierSelected()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierWorkspace/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtSimpleSearchInput\"", body);
+            StringAssert.Contains("id=\"fltOpportunityDossierListFT\"", body);
+            StringAssert.Contains("id=\"divOpportunityDossierNothingSelected\"", body);
+        }
+
+        // The workspace's detail of a dossier on a contract notice: the business-line Tendering service's init answers the dossier
+        // (active) without access to the notice, so the detail shows the dossier's state and hides the buyer's name ("N/A": the
+        // company's access list, asked of the same service, holds no notice).
+        [Test]
+        public void TheOpportunityDossierWorkspaceDetailHidesTheBuyerWithoutAccessToTheNotice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierWorkspaceDetail/Index?opportunityDossierUniqueIdentifier=OD-1&contractNoticeUniqueIdentifier=CN-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divCommonAreaTop\"", body);
+            StringAssert.Contains("OpportunityDossierState_Active", body);
+            StringAssert.IsMatch("id=\"spnBuyerCompanyNameValue\"[^>]*>N/A<", body);
+        }
+
         // The buyer work area's dossier edit dialog works on the work area's stored model (the work area is out of the build): in the
         // web application without it, Save closes it. On the model, it opens read-only unless the dossier's step has its Save action
         // enabled.

@@ -10,13 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Info;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Settings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Linq;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Models.Publication;
 using System.Web.UI;
 using SV = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 
@@ -59,11 +56,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 foreach (var argument in arguments)
                 {
                     // get current argument value (from hierarchical search)
-                    string argumentValue = argument.Value.Value;
+                    string argumentValue = (argument.Value as StringValueWrapper).Value;
                     // A URL value of "undefined" or empty means the argument came from the
                     // hierarchical search, so its value is taken from the matching search field on
                     // the model instead.
-                    if (argument.Value.Value == "undefined" || argument.Value.Value == "")
+                    if ((argument.Value as StringValueWrapper).Value == "undefined" || (argument.Value as StringValueWrapper).Value == "")
                     {
                         switch (argument.Name.ToLower())
                         {

@@ -1,49 +1,24 @@
-using Fenlalio.CommonLibrary.Common.Abstract;
-using Fenlalio.CommonLibrary.MetaModels.Settings.Generated;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.Commands;
-using Fenlalio.CommonLibrary.Messages.Queries;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.ModelPicker;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.FileManagement;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.FileInput;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DatePicker;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Section;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Committees.Impl;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
-using AlneDex.BLTemplate.Services.Contracts.Enums.Tendering.Enums;
-using AlneDex.CommonBusiness.Abstractions.Complex.Models;
-using AlneDex.CommonBusiness.Mvc.Controllers.Abstract;
-using AlneDex.CommonBusiness.MVC.Controllers.Generated.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.Enums.Procurement.Enums;
-using AlneDex.CommonBusiness.Services.Contracts.Enums.Procurement.Enums.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Marketplace;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.Security;
-using AlneDex.CommonBusiness.Services.Contracts.Enums.Generated;
-using AlneDex.CommonBusiness.Abstractions.Complex.Models.Committees;
 using AlneDex.DataSheetManager.Models;
-using AlneDex.BLTemplate.Services.Contracts.Commands.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.HttpContracts.Generated.TenderingService;
-using AlneDex.BLTemplate.Services.Contracts.HttpContracts.TenderingService;
-using AlneDex.CommonBusiness.Services.Contracts.Enums.Generated.Procurement.Enums;
-using Models = AlneDex.CommonBusiness.Abstractions.Complex.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -99,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The code is passed on with a flag saying whether it parses as a Guid, so the
                 // callee can tell Guid-coded folders from named fixed views; the parsed value
                 // itself is not used here.
-                FillAdvancedSearchFieldsWithSystemFolderArguments(SelectFindingInFolderFolderCode, isGuid: Guid.TryParse(SelectFindingInFolderFolderCode, out systemFolderGuid), true);
+                FillAdvancedSearchFieldsWithSystemFolderArguments(SelectFindingInFolderFolderCode, extraFolderIsGuid: Guid.TryParse(SelectFindingInFolderFolderCode, out systemFolderGuid), true);
             }
 
 
@@ -257,7 +232,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // The message is formatted with the configured minimum length, and the list is not
                 // refreshed, so earlier results stay on screen.
-                this.AddMessageToPanel(MessageType.Warning, string.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+                this.AddMessageToPanel(MessageType.Warning, string.Format(CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, Fenlalio.CommonLibrary.Common.CommonSettings.SimpleSearchMinCharacters));
                 return new EmptyResult();
             }
 

@@ -20,22 +20,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LightElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcModels;
-using Fenlalio.CommonLibrary.MvcModels.Controller;
-using Fenlalio.CommonLibrary.MvcModels.DomainModel;
-using Fenlalio.CommonLibrary.MvcModels.ReferenceDataElements;
-using Fenlalio.CommonLibrary.MvcModels.TreeModel;
 using Fenlalio.CommonLibrary.ServicesBase;
-using Fenlalio.CommonLibrary.ServicesBase.FilterModel;
-using Fenlalio.CommonLibrary.ServicesBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.DocumentsManager.FileStorage;
 using Fenlalio.Translator.Services.Contracts;
-using static AlneDex.CommonBusiness.MvcBase.FilterModel.CustomFiltersConstants;
 using AlneDex.CommonBusiness.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -2,20 +2,14 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewHelpers;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewHelpers.Generated;
-using AlneDex.BLTemplate.ProcedureDocuments.Metamodel;
-using AlneDex.Mvc.Marketplace.Model.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.CommonLibrary.Base.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementTypes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -23,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     {
         #region Override Methods
 
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         #region ContractNotice Context Menu Initialize
 

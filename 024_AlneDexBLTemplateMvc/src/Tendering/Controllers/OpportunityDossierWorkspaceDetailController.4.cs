@@ -9,19 +9,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Forms;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.BI.MvcLib.DataUnitEditors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Files.Elements;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Page;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltip;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Controls.ScriptControls;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -29,9 +23,7 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
 using AlneDex.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Gamification;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

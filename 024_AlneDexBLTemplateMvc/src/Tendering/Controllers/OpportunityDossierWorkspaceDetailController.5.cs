@@ -7,37 +7,23 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Controllers;
-using AlneDex.BLTemplate.Services.Contracts.Operations.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Community.Operations.Controllers.Helpers;
-using AlneDex.Mvc.Community.Operations.Controllers.Responses;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ReferenceData.Mvc.Controllers.ControllerProxies.Generated;
-using AlneDex.Services.Marketplace.Contracts.Data.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Data.Tendering.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CrossCutting;
-using Fenlalio.CommonLibrary.MvcLib.WebExtensions;
-using Fenlalio.CommonLibrary.MvcLib.WebExtensions.HtmlTextWriterExtensions;
-using Fenlalio.Services.Contracts.ContextQuery;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.References.Validators;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Procedures.Operations.Controllers.Responses;
 
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class OpportunityDossierWorkspaceDetailController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.OpportunityDossierWorkspaceDetailControllerGenerated
+    public partial class OpportunityDossierWorkspaceDetailController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.OpportunityDossierWorkspaceDetailControllerGenerated
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Writes a redirect to the procedure message editor for a new message about the selected

@@ -6,8 +6,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.ReferenceData.Contracts.Data;
-using AlneDex.CommonBusiness.MVC.Helper;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,10 +17,6 @@ using AlneDex.ReferenceData.MVC.Client.Helpers;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Procurement;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPGenericData;
-using AlneDex.Services.Common.Client.Utils;
-using AlneDex.Services.Common.Data;
 using Fenlalio.CommonLibrary.Common.Authentication;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -30,11 +24,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.IO;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Procurement;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.SupplierObligation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -22,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.DataSheetManager.MVC.Models.Generated;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Commands;
     using AlneDex.Mvc.Marketplace.References.Models;

@@ -1,5 +1,7 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Models;
@@ -10,7 +12,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.UserManagement;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.DownloadBySpecialMessages;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Configuration;
@@ -20,7 +21,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HTMLWidgetExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Enumerators;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,23 +28,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.UOM;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.ReferenceData.Mvc.Helpers;
-using AlneDex.Services.Community.Contracts.Mail;
 using AlneDex.Services.Community.Contracts.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Cataloguing;
-using AlneDex.Mvc.Marketplace.Tendering.CommandCallback;
-using Fenlalio.ReferenceData.Services.Contracts.MissionTemplate;
-using Fenlalio.ReferenceData.Services.Contracts.DocumentTemplate;
-using Fenlalio.ReferenceData.Services.Contracts.DocumentGeneration;
-using AlneDex.Services.Marketplace.Contracts.Archive;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Community.ApprovalMechanismActionLogic;
-using AlneDex.Mvc.Community.Models.Tendering;
-using Fenlalio.ReferenceData.Services.Contracts.CustomerProperty;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -119,7 +108,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             MessageBoxDataContract messageBox = null;
             // The using block disposes the service client once the single lookup is done, even if
             // the call throws.
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 // The address built above identifies the box for this marketplace, ppi number,
                 // request and current opportunity. Only the context is read, because only the

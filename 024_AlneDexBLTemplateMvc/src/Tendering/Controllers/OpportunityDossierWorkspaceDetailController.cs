@@ -1,9 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Model;
-using AlneDex.Company.Helpers;
 using AlneDex.CommonBusiness.Helpers;
-using AlneDex.Communication.Controls;
 using AlneDex.Mvc.Marketplace.Models.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
@@ -18,8 +15,6 @@ using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewOperations.Expressions;
-using Fenlalio.ReferenceData.Mvc.Constants;
 using AlneDex.Mvc.Marketplace.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

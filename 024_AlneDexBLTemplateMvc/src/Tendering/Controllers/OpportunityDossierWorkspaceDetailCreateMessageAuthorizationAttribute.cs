@@ -2,7 +2,6 @@ using AlneDex.Mvc.Marketplace;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.RemoteServices;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.MetaModels.Tendering;
 using System.Web.Mvc;

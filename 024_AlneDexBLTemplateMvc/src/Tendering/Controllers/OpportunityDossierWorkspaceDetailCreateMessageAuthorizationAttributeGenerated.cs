@@ -8,44 +8,25 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ResultUtilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Archive.Model.Standard;
 
-using AlneDex.Mvc.Marketplace.Tendering.Commands;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using AlneDex.Mvc.Marketplace.Tendering.ViewDataContainers;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Services;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewModels;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewDataContainers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewModels;
-using AlneDex.Mvc.Marketplace.ProcedureTasks.ViewModels;
-using AlneDex.Mvc.Marketplace.ProcedureTasks.ViewDataContainers;
-using AlneDex.Mvc.Marketplace.ContractReplies.ViewModels;
-using AlneDex.Mvc.Marketplace.ContractReplies.ViewDataContainers;
-using AlneDex.Mvc.Marketplace.ContractClarifications.ViewModels;
-using AlneDex.Mvc.Marketplace.ContractClarifications.ViewDataContainers;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.Mvc.Marketplace.References.Services;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Translator;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
 
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using AlneDex.Services.Marketplace.Contracts.UtilityClasses;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.References;
@@ -58,8 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Filters;
     using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-    using AlneDex.BLTemplate.Services.Contracts.Filters;
-    using AlneDex.BLTemplate.Services.Contracts.Enums;
 
     /// <summary>
     /// Authorization filter for the create-message action of this workspace.

@@ -7,16 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Services.File;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Search;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groupers;
-using Fenlalio.CommonLibrary.MetaModels.HolderClasses;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Table;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

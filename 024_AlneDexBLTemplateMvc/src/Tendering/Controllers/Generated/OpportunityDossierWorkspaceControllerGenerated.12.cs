@@ -2,9 +2,6 @@
 
 using System;
 using Fenlalio;
-using Fenlalio.ClientObjects;
-using Fenlalio.CommonLibrary.Attributes.Communication.RequestClasses;
-using Fenlalio.CommonLibrary.Attributes.Communication.ResponseClasses;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,19 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibraryService;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts.Filters;
-using Fenlalio.ReferenceData.Services.Contracts.Criterias;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Requests;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Responses;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Filtering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Ordering;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Ordering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Watermark;
-using Fenlalio.CommonLibrary.Communication.Ordering;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Translator;
@@ -36,9 +24,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.Ordering;
 using Fenlalio.CommonLibrary.Services.Filtering;
-using Fenlalio.Types;
 
 #endregion
 

@@ -24,12 +24,9 @@ using System.Security;
 using System.Security.Principal;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceLibrary;
-using Fenlalio.CommonLibrary.MvcLib.ActiveFilter;
 
 
 
-using Fenlalio.CommonLibrary.Common.Filter;
 using Fenlalio.CommonLibrary.Common.Ordering;
 using Fenlalio.CommonLibrary.Common.Paging;
 

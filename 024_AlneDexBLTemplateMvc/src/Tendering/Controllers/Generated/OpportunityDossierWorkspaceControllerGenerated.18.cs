@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Derived controllers supply the rest of the workspace behaviour. This base copies the
     /// service's initial state into Model and calls the OnAfterFillModel hook.
     /// </summary>
-    public abstract class OpportunityDossierWorkspaceControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceModel>
+    public abstract partial class OpportunityDossierWorkspaceControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceModel>
     {
         /// <summary>
         /// Each field is written only when the response carries a value. A null field, and for

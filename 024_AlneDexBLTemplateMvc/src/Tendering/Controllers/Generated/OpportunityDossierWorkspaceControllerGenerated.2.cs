@@ -8,24 +8,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handler;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataStructures;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc.Common;
-    using AlneDex.ReferenceData.Mvc.Client.Constants;
-    using AlneDex.ReferenceData.Mvc.Client.Helper;
-    using AlneDex.CommonBusiness.Mvc.Common.Auth;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Protocol.Remote;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Query;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts.MetaModel;
-    using Fenlalio.Translation.Services.Contracts;
     using AlneDex.DataSheetManager.Contracts;
 
 

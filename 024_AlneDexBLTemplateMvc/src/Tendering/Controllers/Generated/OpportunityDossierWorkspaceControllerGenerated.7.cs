@@ -6,10 +6,8 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.BusinessItems;
 using AlneDex.Mvc.CommonBusiness;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.ProcurementProcedure;
 using AlneDex.ProcurementProcedureProfile.Engine;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Security;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -9,27 +8,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcLib.App.LocalContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.CommonBusiness.MVC.ActiveUsers;
-using Fenlalio.CommonLibrary.Common.AppLocalization;
 using AlneDex.CommonBusiness.MVC;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.BI.MvcLib.Utils;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MetaModels.Pages;
 using System.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Transformations;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Metamodel;
-using AlneDex.CommonBusiness.MVC.Metamodel;
 
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Caching;
-using Fenlalio.CommonLibrary.MvcLib.App.Caching;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class OpportunityDossierWorkspaceControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceModel>{
 

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.Xml.XPath;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.EntitiesV2;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Interfaces.ObjectMapper;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using System.Web.Mvc;

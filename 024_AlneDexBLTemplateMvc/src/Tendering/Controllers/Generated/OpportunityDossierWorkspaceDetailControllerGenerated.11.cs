@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.Enumerators;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

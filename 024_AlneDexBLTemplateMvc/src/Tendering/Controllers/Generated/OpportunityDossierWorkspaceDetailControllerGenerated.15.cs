@@ -8,23 +8,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Interfaces;
-using AlneDex.BLTemplate.Services.Contracts.Exceptions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Web;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Downloaders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Validators.EntityUpdateValidators;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Validators.EntityInsertValidators;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Self.FilterElements;
 using Fenlalio.CommonLibrary.MvcLib.MVCElements;
-using Fenlalio.CommonLibrary.MvcLib.MVCElements.Formatters;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ServiceCaller;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelConverter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -12,12 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.MVC.Enums;
-using AlneDex.BusinessItemLibrary.MVC.Services.Common;
-using AlneDex.BusinessItemLibrary.MVC.Services.Common.BaseParameters;
-using AlneDex.BusinessItemLibrary.MVC.Services.Common.DataFilteringContainers;
-using AlneDex.BusinessItemLibrary.MVC.Services.Marketplace;
-using AlneDex.BusinessItemLibrary.MVC.Services.Marketplace.ParameterContracts;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -1,12 +1,8 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Common.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
@@ -15,7 +11,6 @@ using System;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCExtensions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,25 +21,17 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTable;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Services.Community.Contracts.CounterPartCriteria;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Common.Models.CommonModels;
-using Fenlalio.CommonLibrary.MvcBase.ElementsGroup;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using AlneDex.Mvc.Community.Marketplace;
-using AlneDex.Mvc.Community.Marketplace.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.CommandModels;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Administration;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Administration.Generated;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Attributes;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

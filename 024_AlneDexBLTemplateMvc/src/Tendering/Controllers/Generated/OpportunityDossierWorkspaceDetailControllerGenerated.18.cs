@@ -4,27 +4,18 @@ using Fenlalio.CommonLibrary.CommonBase;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.CommonBase.Context;
-using Fenlalio.CommonLibrary.CommonServices.DataTransferObjects;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.CommonLogging;
-using Fenlalio.BI.MvcLib.Builders;
 using Fenlalio.BI.MvcLib.Widgets;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.Interfaces;
-using AlneDex.Mvc.Community.TenderingMvcModel_;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Secure;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.BusinessLogic;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Linq.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

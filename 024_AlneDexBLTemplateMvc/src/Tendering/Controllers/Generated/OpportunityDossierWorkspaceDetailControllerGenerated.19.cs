@@ -20,7 +20,6 @@ using AlneDex.Archive.Client.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Components.Paginator;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,12 +2,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Clients;
-    using AlneDex.CommonBusiness.Services.Contracts.Community.OpportunityDossierWorkspace;
     using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
     using AlneDex.Mvc.Core;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using ProjectDevTools.CustomExtensionMethdos;
     using System;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

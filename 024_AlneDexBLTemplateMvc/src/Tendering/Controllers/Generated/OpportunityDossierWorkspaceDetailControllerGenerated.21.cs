@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcBase.Common.UiClient;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.External;
 using System;
@@ -12,13 +10,11 @@ using AlneDex.BLTemplate.Mvc.Common.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using AlneDex.ReferenceData.Mvc.Client.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ModelConstraints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlneDex.BLTemplate.Mvc.Tendering.ActionContainers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     public abstract partial class OpportunityDossierWorkspaceDetailControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.OpportunityDossierDocumentControllerBase<OpportunityDossierWorkspaceDetailModel>

@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                // 10px margin. A missing list counts as the single-reference case.
                if(Model.ContractNoticeRefList.HasValue && Model.ContractNoticeRefList.Value.ChildNodesCount>1)
                {
-                  _divCommonAreaTop_Column2.AddAttributes[(StringValueWrapper)"style"] = "float:left;overflow:hidden;margin-left:10px;position:absolute;left:88px;right:80px;";
+                  _divCommonAreaTop_Column2.AddAttributes[(StringValueWrapper)"style"] = (StringValueWrapper)"float:left;overflow:hidden;margin-left:10px;position:absolute;left:88px;right:80px;";
                }
             
                               
@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                // matched, the column would get the wrong style or none.
                if(!Model.ContractNoticeRefList.HasValue || Model.ContractNoticeRefList.Value.ChildNodesCount<=1)
                {
-                  _divCommonAreaTop_Column2.AddAttributes[(StringValueWrapper)"style"] = "float:left;overflow:hidden;margin-left:10px;position:absolute;left:92px;margin-right:10px;right:0px;";
+                  _divCommonAreaTop_Column2.AddAttributes[(StringValueWrapper)"style"] = (StringValueWrapper)"float:left;overflow:hidden;margin-left:10px;position:absolute;left:92px;margin-right:10px;right:0px;";
                }
                             
                // Children are added in the order Line1, Line2, Line3, and that order is the order
@@ -80,7 +80,7 @@ InitializeCommonAreaTop_Column2_Line3Element();
                _divCommonAreaTop_Column2_Line1.Id = "divCommonAreaTop_Column2_Line1";
                _divCommonAreaTop_Column2_Line1.CssClass = "ellipsisSizeReference";
                _divCommonAreaTop_Column2_Line1.ParentElement = _divCommonAreaTop_Column2;
-                  _divCommonAreaTop_Column2_Line1.AddAttributes[(StringValueWrapper)"style"] = "padding-top:5px;float:left;width:100%;";
+                  _divCommonAreaTop_Column2_Line1.AddAttributes[(StringValueWrapper)"style"] = (StringValueWrapper)"padding-top:5px;float:left;width:100%;";
                             
                _divCommonAreaTop_Column2_Line1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                // Column2's Line1 holds elements whose names say Column1; these names are used as
@@ -109,7 +109,7 @@ InitializeCommonAreaTop_Column1_Line1_OpportunityDossierStateElement();
                _divCommonAreaTop_Column1_Line1_RequestReference.ParentElement = _divCommonAreaTop_Column2_Line1;
                   // This takes half the width of the line, and the state element added next to it
                   // fills the line beside it.
-                  _divCommonAreaTop_Column1_Line1_RequestReference.AddAttributes[(StringValueWrapper)"style"] = "float:left;width:50%;";
+                  _divCommonAreaTop_Column1_Line1_RequestReference.AddAttributes[(StringValueWrapper)"style"] = (StringValueWrapper)"float:left;width:50%;";
                             
                _divCommonAreaTop_Column1_Line1_RequestReference.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                InitializeCommonAreaTopTableElement();
@@ -217,8 +217,8 @@ InitializeCommonAreaTopTableRowCell2Element();
             }
             // The link is inside an element with the ellipsisSizeReference class and carries the
             // ws_ellipsis class; ellipsisfactor is passed alongside them as the string "3".
-            _lnkContractNoticeReference.AddAttributes[(StringValueWrapper)"ellipsisfactor"] = "3";
-                  _lnkContractNoticeReference.AddAttributes[(StringValueWrapper)"style"] = "display:inline;";
+            _lnkContractNoticeReference.AddAttributes[(StringValueWrapper)"ellipsisfactor"] = (StringValueWrapper)"3";
+                  _lnkContractNoticeReference.AddAttributes[(StringValueWrapper)"style"] = (StringValueWrapper)"display:inline;";
                             
                // The click goes through Ajax with a GET and blocks the form while it runs, so the
                // user cannot submit again until RedirectToContractNotice returns. OpenInNewWindow

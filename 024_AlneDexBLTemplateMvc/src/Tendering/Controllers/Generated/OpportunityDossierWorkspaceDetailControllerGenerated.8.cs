@@ -6,16 +6,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Configuration;
-    using Fenlalio.CommonLibrary.Common.Lists;
     using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Contexts;
-    using Fenlalio.CommonLibrary.DeclarativeFunctions;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.ContentResults;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -24,14 +20,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.ServiceProxies;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AttachmentDocument = Fenlalio.CommonLibrary.DocumentsManager.AttachmentDocument;
-    using HttpPostedFileBase = Fenlalio.CommonLibrary.Common.HttpPostedFileBase;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ContentResults;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ContentResults.Generated;
-    using Objects = System.Data.Objects;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Documents.Entities.Core;
     using Fenlalio.CommonLibrary.MvcLib.Security;
 
     
@@ -145,11 +135,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 _lnkDossierDetailLinkNewTab.PaddingRight = new Unit("5px");
                 // The same translation key is used for Alt here and for the title attribute below,
                 // so both show the same localized text.
-                _lnkDossierDetailLinkNewTab.Alt = CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("c73496e0-e0da-43a3-a6ff-537e3d38ccd8", new StringValueWrapper("Open in New Tab"));
+                _lnkDossierDetailLinkNewTab.Alt = Fenlalio.CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("c73496e0-e0da-43a3-a6ff-537e3d38ccd8", new StringValueWrapper("Open in New Tab"));
                 _lnkDossierDetailLinkNewTab.ParentElement = _divCommonAreaBottom_Line_1_FirstDiv_OpportunityDossierDetail;
                 // The link text is an image tag, so the visible link is an icon with no words; the
                 // title and Alt give it a readable label.
-                this._lnkDossierDetailLinkNewTab.Text = CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("1922d670-e120-464a-8ba2-3307c7fdd454", new StringValueWrapper("<img class=\"FenlalioImageOpenNewTabGrey\">"), null);
+                this._lnkDossierDetailLinkNewTab.Text = Fenlalio.CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("1922d670-e120-464a-8ba2-3307c7fdd454", new StringValueWrapper("<img class=\"FenlalioImageOpenNewTabGrey\">"), null);
                 // Wrapped in a delegate because the element expects a lazily evaluated value; it
                 // always returns true.
                 this._lnkDossierDetailLinkNewTab.OpenInNewWindow = new DelegateValueWrapper<bool>(() => true);
@@ -164,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                         }
                     _lnkDossierDetailLinkNewTab.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
-                _lnkDossierDetailLinkNewTab.AddAttributes[new StringValueWrapper("title")] = CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("c73496e0-e0da-43a3-a6ff-537e3d38ccd8", new StringValueWrapper("Open in New Tab"));
+                _lnkDossierDetailLinkNewTab.AddAttributes[new StringValueWrapper("title")] = Fenlalio.CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("c73496e0-e0da-43a3-a6ff-537e3d38ccd8", new StringValueWrapper("Open in New Tab"));
                 {
                     var arguments = new MVCViewArgumentCollection();
                     // The URL is built when the element is initialized, so Model.ModelKey must
@@ -184,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             if ((_btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink == null)) {
                 // One translated caption is shared by help text, title and button text, so
                 // changing the translation changes all three.
-                StringValueWrapper btnCommonAreaBottom_Line_1_OpportunityDossierDetailLinkCaption = CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("27c42701-9ef2-4149-9a82-cbb30a2d4540", new StringValueWrapper("Detail"));
+                StringValueWrapper btnCommonAreaBottom_Line_1_OpportunityDossierDetailLinkCaption = Fenlalio.CommonLibrary.Constants.TranslationConstants.GetStaticTranslationString("27c42701-9ef2-4149-9a82-cbb30a2d4540", new StringValueWrapper("Detail"));
                 this._btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink = new MVCViewButton("BusinessLine.Tendering.OpportunityDossierWorkspaceDetail.btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink");
                 _btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink.Controller = this;
                 _btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink.Id = "btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink";

@@ -8,25 +8,19 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.ReferenceData.MetaModel;
 
-using Fenlalio.DocumentsManager.MetaModel;
 
-using Fenlalio.CommonLibrary.EntitiesServices.Contracts;
-using Fenlalio.CommonLibrary.EntitiesServices.Contexts;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.BusinessTendering.MetaModel;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.DataHelpers;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.DocumentsManager.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

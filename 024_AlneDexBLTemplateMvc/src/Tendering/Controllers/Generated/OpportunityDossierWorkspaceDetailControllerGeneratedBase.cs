@@ -1,8 +1,5 @@
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.Mvc.Marketplace.ControllerBase;
-using AlneDex.Services.Marketplace.Contracts.Reference;
 using Fenlalio.CommonLibrary.MvcLib.ActionResult;
-using Fenlalio.CommonLibrary.MvcBase.Resource.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,18 +11,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Client;
-using AlneDex.Mvc.Community.MemCache;
-using AlneDex.Services.Marketplace.Contracts.Details;
-using AlneDex.Services.Marketplace.Contracts.Filter;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Marketplace.Contracts.ExchangeRate;
-using Fenlalio.CommonLibrary.MvcLib.Ticket;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.AI;
 using Fenlalio.ReferenceData.Mvc.Client;
-using AlneDex.Services.Marketplace.Contracts.Language;
 using Fenlalio.CommonLibrary.MvcLib;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,9 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedures;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace.ProcurementProcedures;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Workspace

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Workspace
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.FlatTreeView;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

@@ -3,17 +3,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewContracts.Search;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.External.DataTransferObjects;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Blocks;
-using Fenlalio.CommonLibrary.MvcLib.ControllersBase;
-using Fenlalio.CommonLibrary.DataUtils;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc.Client;
 

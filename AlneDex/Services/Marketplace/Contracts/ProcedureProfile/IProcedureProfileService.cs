@@ -21,5 +21,10 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         // A chunk of the items of a procedure's interested list to publish (part 024's publication dialog of the buyer dossier work area).
         [OperationContract()]
         GetProcedureInterestedListToPublishItemsResponseMessage GetProcedureInterestedListToPublishItems(GetProcedureInterestedListToPublishItemsRequestMessage request);
+
+        // The buyer's procedure profile instance related to a supplier's opportunity dossier (part 024's supplier opportunity dossier
+        // workspace detail).
+        [OperationContract()]
+        GetOpportunityDossierBuyerRelatedPPIResponseMessage GetOpportunityDossierBuyerRelatedPPI(GetOpportunityDossierBuyerRelatedPPIRequestMessage request);
     }
 }

@@ -64,5 +64,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
                 this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetProcedureInterestedListToPublishItems", request);
             }
         }
+
+        public virtual GetOpportunityDossierBuyerRelatedPPIResponseMessage GetOpportunityDossierBuyerRelatedPPI(GetOpportunityDossierBuyerRelatedPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.ProcedureProfile.GetOpportunityDossierBuyerRelatedPPI", request);
+                return this.Channel.Service.GetOpportunityDossierBuyerRelatedPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.ProcedureProfile.GetOpportunityDossierBuyerRelatedPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetOpportunityDossierBuyerRelatedPPI", request);
+            }
+        }
     }
 }

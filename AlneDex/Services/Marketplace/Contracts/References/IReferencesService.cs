@@ -19,6 +19,10 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         [OperationContract]
         GetCompanyRefByCodeResponseMessage GetCompanyRefByCode(GetCompanyRefByCodeRequestMessage request);
 
+        // The user of a code (part 024's supplier opportunity dossier workspace).
+        [OperationContract]
+        GetUserRefByCodeResponseMessage GetUserRefByCode(GetUserRefByCodeRequestMessage request);
+
         // The user of an id (part 024's notes and non-compliances dialog names the author of a non-compliance by it).
         [OperationContract]
         UserRefGetByIdResponseMessage UserRefGetById(UserRefGetByIdRequestMessage request);

@@ -46,6 +46,24 @@ namespace AlneDex.Services.Marketplace.Contracts.References
             }
         }
 
+        public virtual GetUserRefByCodeResponseMessage GetUserRefByCode(GetUserRefByCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.References.GetUserRefByCode", request);
+                return Channel.Service.GetUserRefByCode(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Marketplace.References.GetUserRefByCode", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.References.GetUserRefByCode", request);
+            }
+        }
+
         public virtual UserRefGetByIdResponseMessage UserRefGetById(UserRefGetByIdRequestMessage request)
         {
             try

@@ -7,5 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public enum OpportunityDossierWorkspaceFilteringDataContract
     {
+        // No filter chosen: part 024's supplier opportunity dossier workspace model sends 0 then.
+        [EnumMember]
+        None = 0
     }
 }

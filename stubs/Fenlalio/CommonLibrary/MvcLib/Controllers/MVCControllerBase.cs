@@ -305,6 +305,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // Hooks of a flat tree's infinite scroll: the tree (its data key) scrolled to its end, or its Show more was pressed. The stand-in
         // raises neither (no action of it loads a flat tree's further rows); part 024's comparative evaluation grid overrides both.
+        // A trigger as an element's click takes it (part 024's supplier opportunity dossier workspace wraps its users dialog's trigger
+        // so): the trigger given, as it is.
+        protected T SetTrigger<T>(T trigger) where T : Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger
+        {
+            return trigger;
+        }
+
         public virtual void OnMVCViewFlatTreeInfiniteScrollEventRaised(string eventKey, string dataKey, string contextKey)
         {
         }

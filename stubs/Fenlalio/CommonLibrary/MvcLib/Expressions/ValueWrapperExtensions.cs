@@ -9,6 +9,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             return new BooleanValueWrapper(value);
         }
 
+        // The same, under the name part 024's supplier opportunity dossier workspace writes (its list's check boxes).
+        public static BooleanValueWrapper ToBooleanValueWrapper(this bool value)
+        {
+            return new BooleanValueWrapper(value);
+        }
+
         public static IntValueWrapper ToValueWrapper(this int value)
         {
             return new IntValueWrapper(value);

@@ -31,6 +31,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Source);
             ConfirmedInterestInReplying = new BooleanValueNode();
             AddChildNode(ConfirmedInterestInReplying);
+            IsMyOpportunity = new BooleanValueNode(false);
+            AddChildNode(IsMyOpportunity);
+            BDFlag = new BooleanValueNode(false);
+            AddChildNode(BDFlag);
+            BDFlagRestricted = new BooleanValueNode(false);
+            AddChildNode(BDFlagRestricted);
             BaseState = new OpportunityDossierStateValueNode();
             AddChildNode(BaseState);
             ManualStateOverride = new BooleanValueNode();
@@ -78,6 +84,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public OpportunityDossierStateValueNode BaseState { get; set; }
 
         public BooleanValueNode ManualStateOverride { get; set; }
+
+        // Whether it is the supplier's own opportunity, and its two business development flags (part 024's supplier opportunity
+        // dossier workspace detail offers the interest actions only when none is set; none is set until the dossier says so).
+        public BooleanValueNode IsMyOpportunity { get; set; }
+
+        public BooleanValueNode BDFlag { get; set; }
+
+        public BooleanValueNode BDFlagRestricted { get; set; }
 
         public OpportunityDossierStateValueNode BaseStateOverride { get; set; }
 

@@ -203,6 +203,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return TransformEnums(list, dcs, value => new MonthLOVValueNode(value));
         }
 
+        // A list of the values of an enum, a node per value (part 024's supplier opportunity dossier workspace's actions offered): as
+        // the other enum lists, a non-empty list replaces the node, a null or empty one leaves it.
+        public static NodeBase<TNode> Transform<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> dcs) where TNode : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<TEnum>, new() where TEnum : struct
+        {
+            return TransformEnums(list, dcs, value => { TNode node = new TNode(); node.Value = value; return node; });
+        }
+
         private static NodeBase<TNode> TransformEnums<TNode, TEnum>(NodeBase<TNode> list, CustomListDataContract<TEnum> dcs, System.Func<TEnum, TNode> node) where TNode : INode
         {
             if (list == null)
@@ -401,6 +408,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             if (dc == null)
                 return model;
             return model ?? new HorizontalTimelineModel();
+        }
+
+        // A vertical timeline (the model given, a new one when none is given; none without its contract): the contract carries no
+        // member the model holds.
+        public static VerticalTimelineModel Transform(VerticalTimelineModel model, VerticalTimelineDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new VerticalTimelineModel();
         }
 
         // The item types offered (the SIIF item edit's options).

@@ -37,6 +37,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         ByMvcInstanceWidget = ElementZone,
         // The zone of part 024's delivery panel that invokes an action (its replying company's card).
         Action = InvokeAction,
+        // The names part 024's supplier opportunity dossier workspace detail gives a zone whose action it invokes (its e-auction
+        // invitations and sales contracts blocks, the buyer's company logo).
+        GetOutput = InvokeAction,
+        RELATIVE = InvokeAction,
         // The name the opportunities widget gives a zone its row's action answers (the buyer's company logo).
         ActionContentZone = ElementZone,
         // The plan edit's name of a zone loaded at once by invoking its action (the plan's company business card).

@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The date shown (the node the generated code gives instead of ValueNode, or that node read as a date).
         public IValueWrapper<DateTime?> Value { get; set; }
 
+        // Its alternative text (part 024's opportunity dossier workspace detail gives it the amendment's date).
+        public IValueWrapper<DateTime?> Alt { get; set; }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         // The date is checked against the working hours in the browser.

@@ -5,6 +5,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public enum FlatTreePagingPosition
     {
         BOTTOM,
-        BEFORE_CONTENT
+        BEFORE_CONTENT,
+        // The positions part 024's supplier opportunity dossier workspace gives its list's paging: before the rows, and both sides.
+        TOP = BEFORE_CONTENT,
+        BOTH
     }
 }

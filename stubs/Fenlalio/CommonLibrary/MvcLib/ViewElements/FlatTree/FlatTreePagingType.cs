@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         None,
         DB,
         InfiniteScroll,
-        NumberedUIDPageNavigation
+        NumberedUIDPageNavigation,
+        // The names part 024's supplier opportunity dossier workspace gives the scrolled list's paging (its list, its child rows).
+        INFINITE_SCROLL = InfiniteScroll,
+        LoadMore = InfiniteScroll
     }
 }

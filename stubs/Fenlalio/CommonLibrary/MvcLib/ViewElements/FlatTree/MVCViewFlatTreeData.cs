@@ -59,6 +59,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // How the tree's rows come a page at a time, when they do.
         public FlatTreePagingType PagingType { get; set; }
 
+        // Where the paging of the tree's top rows stands, and its data (page size, position ...).
+        public FlatTreePagingPosition PagingPosition { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData PagingData { get; set; }
+
+        // The key of the tree's data (its element's paging names it).
+        public string Key { get; set; } = Guid.NewGuid().ToString("N");
+
         // Makes the row creators of the tree's nodes and of their child rows.
         public IRowCreatorsManager RowCreatorManager { get; set; }
 

@@ -8,6 +8,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public class MVCViewFlatTreeInfiniteScrollData : MVCViewPaginationElementData
     {
+        public MVCViewFlatTreeInfiniteScrollData()
+        {
+        }
+
+        // The paging of the tree's data of that key (its base row is the key's).
+        public MVCViewFlatTreeInfiniteScrollData(string key)
+        {
+            BaseRowIdentifier = key;
+        }
+
         public string BaseRowIdentifier { get; set; }
+
+        // The most blocks of rows kept above the ones shown as the list is scrolled.
+        public int MaxTopBlock { get; set; }
     }
 }

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // The row creator of the row this one is shown under (null for a top row).
         public IMVCViewFlatTreeRowCreator ParentRow { get; set; }
 
+        // The client id of the row (its node's unique code): the ids of the elements a row creator adds to it start with it.
+        public string FlatTreeRowClientId => "fltRow_" + GetTag()?.GetFlatTreeUniqueCode();
+
         // The content cell as the flat tree makes it (empty); the row creators fill it.
         public virtual void AddContent(MVCViewTableCell contentCell)
         {

@@ -54,6 +54,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // A row shown under its parent row (marked with its parent's key in the page).
         public bool RenderAsChild { get; set; }
 
+        // The level the row is rendered at (0: a top row).
+        public int RenderingLevel { get; set; }
+
         // Whether the row counts in the tree's hierarchy (its check state follows its parent's).
         public IValueWrapper<bool?> IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
 

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string MenuButtonCssClass { get; set; }
 
+        // Where the menu opens beside its button.
+        public ContextMenuPosition ContextMenuPosition { get; set; }
+
         public string MenuContentCssClass { get; set; }
 
         // The class of the menu's button when the menu has no option (the budgets widget's menu when disabled).

@@ -143,5 +143,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the rides management's name of a search saved from its screen (opened again, the standard reset; it keeps Custom
         // apart); part 024's reply analysis management reads the name too, beside its System.
         Public = Search,
+        // ... and part 024's supplier opportunity dossier workspace's folder of the dossiers (its standard reset).
+        Dossiers = Search,
     }
 }

@@ -349,6 +349,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // Part 024's comparative evaluation edit's scopes: its grids' property labels, the system's actions and sentences.
         Property = TextProcessingExtra + 64,
         SystemActions = TextProcessingExtra + 65,
-        SystemSentence = TextProcessingExtra + 66
+        SystemSentence = TextProcessingExtra + 66,
+        // Part 024's supplier opportunity dossier workspace and its detail's scopes: the local, front end and common sentences.
+        MVC_Local = TextProcessingExtra + 67,
+        FrontEnd = TextProcessingExtra + 68,
+        SENTENCE_COMMON = TextProcessingExtra + 69
     }
 }

@@ -1,0 +1,134 @@
+// Stand-in for the product's own generated code: the fields of the supplier's opportunity dossier workspace detail's generated
+// controller that its pieces build, read and reset and none declares: its layout's elements (typed as their initializers make them),
+// the arguments its actions keep (Index's and RefreshFullDetail's dossier and contract notice identifiers, the show interest
+// callback's dialog model key, CreateMessage's message box name) and the perspective it opens its model in.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    public abstract partial class OpportunityDossierWorkspaceDetailControllerGenerated
+    {
+        protected MVCViewBreakline _brknoAccessBr;
+        protected MVCViewBreakline _brknoAccessBr2;
+        protected MVCViewBreakline _brknoAccessBrBr;
+        protected MVCViewButton _btnCommonAreaBottom_Line_1_OpportunityDossierDetailLink;
+        protected MVCViewButton _btnRegisterToReply;
+        protected MVCViewButton _btnWidgetNoResultsCreateReplyWidgetOpportunityDossierNoAccess_BuyOpportunity;
+        protected MVCViewContextMenu _cmActionsContextMenu;
+        protected MVCViewContextMenu _cmContractNoticeContextMenu;
+        protected MVCViewContextMenu _cmShowInterestContextMenu;
+        protected MVCViewDiv _divApprovalArea;
+        protected MVCViewDiv _divCertificateRequiredDiv;
+        protected MVCViewBreakline _divCertificateRequiredDivBrkBreaklineNoCertificateAuthenticationLink;
+        protected MVCViewBreakline _divCertificateRequiredDivBrkBreaklineNoCertificateImage;
+        protected MVCViewBreakline _divCertificateRequiredDivBrkBreaklineNoCertificateSpanText;
+        protected MVCViewDiv _divCommonAreaBottom_Line_1;
+        protected MVCViewDiv _divCommonAreaBottom_Line_1_FirstDiv;
+        protected MVCViewDiv _divCommonAreaBottom_Line_1_FirstDiv_Interest;
+        protected MVCViewDiv _divCommonAreaBottom_Line_1_FirstDiv_OpportunityDossierDetail;
+        protected MVCViewDiv _divCommonAreaBottom_Line_1_FirstDiv_ShowInterest;
+        protected MVCViewDiv _divCommonAreaBottom_Line_2;
+        protected MVCViewDiv _divCommonAreaBottom_Line_2_DeadlineSubmition;
+        protected MVCViewDiv _divCommonAreaBottom_Line_2_RequestName;
+        protected MVCViewDiv _divCommonAreaBottom_Line_4;
+        protected MVCViewDiv _divCommonAreaBottom_Line_Grids;
+        protected MVCViewContentZone _divCommonAreaBottom_Line_GridsCtzEAuctionInvitationsBlock;
+        protected MVCViewContentZone _divCommonAreaBottom_Line_GridsCtzSalesContractsBlock;
+        protected MVCViewDiv _divCommonAreaBottom_Line_NoAccessToContractNotice;
+        protected MVCViewDiv _divCommonAreaTop;
+        protected MVCViewDiv _divCommonAreaTop_Column1;
+        protected MVCViewDiv _divCommonAreaTop_Column1_Line1_OpportunityDossierState;
+        protected MVCViewDiv _divCommonAreaTop_Column1_Line1_RequestReference;
+        protected MVCViewDiv _divCommonAreaTop_Column2;
+        protected MVCViewDiv _divCommonAreaTop_Column2_ContractNoticeContextMenu;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line1;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line2;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line2_ContractNoticeMessageCounters;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line2_ProcedureProfileName;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line3;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line3_BuyerCompanyName;
+        protected MVCViewDiv _divCommonAreaTop_Column2_Line3_OpportunityPublishingDate;
+        protected MVCViewDiv _divCommonAreaTop_Column3;
+        protected MVCViewDiv _divCommonAreaTop_Column_CompanyLogo;
+        protected MVCViewContentZone _divCommonAreaTop_Column_CompanyLogoCtzBuyerCompanyLogo;
+        protected MVCViewDiv _divCommonAreaTop_Column_CompanyLogo_Blank;
+        protected MVCViewDiv _divCommonAreaTop_Parent;
+        protected MVCViewDiv _divDivNumberOfContractNotice;
+        protected MVCViewDiv _divDivNumberOfMessages;
+        protected MVCViewDiv _divLogo_Blank;
+        protected MVCViewDiv _divOpportunityDossierNoAccess;
+        protected MVCViewBreakline _divOpportunityDossierNoAccessBrkBreaklineNoAccess;
+        protected MVCViewDiv _divOpportunityPublishingDate;
+        protected MVCViewDiv _divRegisterToReplyContainer;
+        protected MVCViewDiv _divRenderElement;
+        protected MVCViewDiv _divRenderElementDivOpportunityDossierStateColoredBar;
+        protected MVCViewDiv _divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage;
+        protected MVCViewDateTimeBox _dtmbAmendment;
+        protected MVCViewDateTimeBox _dtmbCommonAreaBottom_Line_2_DeadlineSubmition_Value;
+        protected MVCViewDateTimeBox _dtmbPublishedDate;
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewImage _imgCommonAreaBottom_Line_1_OpportunityDossierNotInterest_Pin;
+        protected MVCViewImage _imgContractNoticeIcon;
+        protected MVCViewImage _imgMessagesIcon;
+        protected MVCViewImage _imgNoAccessImage;
+        protected MVCViewImage _imgNoCertificateImage;
+        protected MVCViewInclude<WidgetRepliesForSupplierController, WidgetRepliesForSupplierModel, OpportunityDossierWorkspaceDetailModel> _incRepliesWidget;
+        protected MVCViewLink _lnkAmendmentPurpose;
+        protected MVCViewLink _lnkCommonAreaBottom_Line_1_Change;
+        protected MVCViewLink _lnkContractNoticeReference;
+        protected MVCViewLink _lnkContractNoticeReferenceNewTab;
+        protected MVCViewLink _lnkDossierDetailLinkNewTab;
+        protected MVCViewLink _lnkNoCertificateAuthenticationLink;
+        protected MVCViewLink _lnkUpgradeServiceButton;
+        protected MVCViewLink _lnkWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsLink;
+        protected MVCViewScript _scrScrollBarDetail;
+        protected MVCViewSpan _spnAmendmentSpan;
+        protected MVCViewSpan _spnBuyerCompanyNameValue;
+        protected MVCViewSpan _spnCertificateRequiredSpan;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_1_OpportunityDossierNotInterest_Label;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_2_DeadlineSubmition_Label;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_2_DeadlineSubmition_Space;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_2_RequestName_Value;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_BusinessOperation_Label;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_BusinessOperation_ND;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_BusinessOperation_Space;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_BusinessOperation_Value;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_RequestMainCategory_Label;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_RequestMainCategory_Space;
+        protected MVCViewSpan _spnCommonAreaBottom_Line_3_RequestMainCategory_Value;
+        protected MVCViewSpan _spnCommonAreaTop_Column2_Line2_ProcedureProfileName_Space;
+        protected MVCViewSpan _spnNoAccess;
+        protected MVCViewSpan _spnNoAccessContactAdmin;
+        protected MVCViewSpan _spnNoAccessContactAdmin2;
+        protected MVCViewSpan _spnNoAccessContactAdminSpn;
+        protected MVCViewSpan _spnNoAccessSpn;
+        protected MVCViewSpan _spnNoAccessWithCredits;
+        protected MVCViewSpan _spnNoCertificateSpan;
+        protected MVCViewSpan _spnNumberOfContractNotices;
+        protected MVCViewSpan _spnNumberOfMessages;
+        protected MVCViewSpan _spnOpportunityDossierState;
+        protected MVCViewSpan _spnProcedureProfileName;
+        protected MVCViewSpan _spnPublishedDateLabel;
+        protected MVCViewSpan _spnSpace2;
+        protected MVCViewSpan _spnSpace4;
+        protected MVCViewSpan _spnWidgetOpportunityDossierNoAccess_BuyOpportunity_Label;
+        protected MVCViewSpan _spnWidgetOpportunityDossierNoAccess_BuyOpportunity_Space;
+        protected MVCViewTable _tblCommonAreaTopTable;
+        protected MVCViewTableCell _tdCommonAreaTopTableRowCell1;
+        protected MVCViewTableCell _tdCommonAreaTopTableRowCell2;
+        protected MVCViewTimelineVertical _tmlVerticalTimeline;
+        protected MVCViewTableRow _trCommonAreaTopTableRow;
+
+        private string _createMessageMessageBoxName;
+        private string _handleShowInterestCallbackPopupModelKey;
+        private string _indexContractNoticeUniqueIdentifier;
+        private string _indexOpportunityDossierUniqueIdentifier;
+        private string _refreshFullDetailContractNoticeUniqueIdentifier;
+        private string _refreshFullDetailOpportunityDossierUniqueIdentifier;
+        private OpportunityDossierWorkspaceDetailPerspectiveEnum? _currentPerspective;
+    }
+}

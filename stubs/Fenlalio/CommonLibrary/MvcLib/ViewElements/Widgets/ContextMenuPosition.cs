@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: where a context menu opens beside its button (part 024's supplier opportunity dossier
+// workspace opens its actions menu on the left).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
+{
+    public enum ContextMenuPosition
+    {
+        Right,
+        Left
+    }
+}
