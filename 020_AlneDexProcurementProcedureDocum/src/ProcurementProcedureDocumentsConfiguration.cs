@@ -950,6 +950,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the comparative evaluation's step action whose DocUniqueName parameter its approval area
         // reads (part 024's comparative evaluation edit).
-        RefreshReplyWeightAndItemScales
+        RefreshReplyWeightAndItemScales,
+        // Added (not in the first commit): the action of a step that creates a request of another procedure profile, whose
+        // document's unique name the buyer work area reads (part 024).
+        CreateNewProfileProcedureRequest
     }
 }

@@ -29,6 +29,8 @@
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
 // answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
 // teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
+// The init of the buyer work area: the dossier asked for as a new one is (its identifier only, in draft), a step of no region, the
+// request asked for selected, no request listed and no action offered.
 // The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
 // init answers it.
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
@@ -452,6 +454,33 @@ namespace ServiceHost.BLTemplate
                 CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
                 UsingTeams = false,
             };
+        }
+
+        /// <summary>Answers the buyer work area the dossier asked for as a new dossier is (its identifier only, in draft: the dossiers, their
+        /// requests, messages, widgets' lists and counters are kept by the marketplace backend) and the request asked for as the one
+        /// selected, with no request listed and no action offered.</summary>
+        public InitBuyerWorkAreaModelResponseMessage InitBuyerWorkAreaModel(InitBuyerWorkAreaModelRequestMessage request)
+        {
+            BuyerDossierDataContract dossier = NewBuyerDossier(request.DocUniqueIdentifier);
+            dossier.BaseState = BuyerDossierStateDataContract.Draft;
+            // No dossier is stored here: its id is none of the backend's (0).
+            dossier.Id = 0;
+            var response = new InitBuyerWorkAreaModelResponseMessage();
+            // No to each of its yes-or-no states, none of each of its counts (nothing is held of the dossier).
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+                else if (property.CanWrite && property.PropertyType == typeof(int?))
+                    property.SetValue(response, 0);
+            }
+            response.CurrentDossier = dossier;
+            // A step of no region (the steps are the engine's, which no part ships) in a procedure profile instance of no name.
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
+            response.CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceSimpleViewDataContract();
+            response.BuyerDossierUniqueIdentifier = request.DocUniqueIdentifier;
+            response.SelectedRequestUniqueIdentifier = request.RequestUniqueIdentifier;
+            return response;
         }
 
         /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its

@@ -8,24 +8,20 @@ using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ScreenBindInfo;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerWorkAreaController : BuyerWorkAreaControllerGenerated
+    public partial class BuyerWorkAreaController : BuyerWorkAreaControllerGenerated
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
-
         public override MVCViewSummaryWidget InitializeWidgetAmendmentsCell1AmendmentsElement(MVCViewElement parent, StepMetaDataRegionModelValueNode item, int rowIdxWidgets)
         {
             var result = base.InitializeWidgetAmendmentsCell1AmendmentsElement(parent, item, rowIdxWidgets);

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Hand-written overrides of the generated controller's element initializers. Each one calls
     /// the base initializer first, then changes only visibility, text or CSS class.
     /// </summary>
-    public class BuyerWorkAreaController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaControllerGenerated
+    public partial class BuyerWorkAreaController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaControllerGenerated
     {
         #region Override Methods
 
@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // This cast has no null guard, unlike the other flag checks.
                 if ((bool)(Model.IsCanceledRequest.Value).Value == false)
                 {
-                    _spnTimezoneValue.Text = _txtDossierTimeZone.Value;
+                    _spnTimezoneValue.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)_txtDossierTimeZone.Value;
                     _divRequestTimezoneContainer.IsVisible = new BooleanValueWrapper(true);                
                 }
                 else

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -7,10 +6,9 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ConstValues;
-using AlneDex.Services.Marketplace.Contracts.ClientGeneratedIds;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,149 +20,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Translations;
-using AlneDex.BusinessItemLibrary.MetaModel.ConstValues;
 using DataSheetManager;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.VoEnumsBaseLibrary;
-using Fenlalio.CommonLibrary.EntitiesDiffInfo;
-using Fenlalio.CommonLibrary.EntitiesLayout;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Models.PersonModels;
-using AlneDex.Mvc.Marketplace.Models.BuyerDossier;
-using AlneDex.Mvc.Marketplace.Models.EventPassOver;
-using AlneDex.Mvc.Marketplace.Models.RouteBook;
-using AlneDex.Mvc.Marketplace.Models.SupplierDossier;
-using AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationColumn;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Qualification;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Documents;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ArchivedDossier;
-using AlneDex.BusinessItemLibrary.Models.BusinessItem;
-using AlneDex.Mvc.Marketplace.Initialization;
-using Fenlalio.CommonLibrary.LogEntriesHelper;
-using AlneDex.Services.Contracts.LogEntriesHelper;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Controllers.Persons;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.ArchivedDossier;
-using AlneDex.Mvc.Community.Models.Persons;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Types;
-using AlneDex.Mvc.Community.Models.Persons.Generated;
-using AlneDex.Mvc.Marketplace.CommonClasses;
-using Fenlalio.CommonLibrary.VoEnums;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.ReferenceData.Mvc.Model;
-using AlneDex.Mvc.Community.Controllers.CompanyAdministration;
-using AlneDex.Services.Marketplace.Contracts.Community.RelationManager;
-using AlneDex.Services.Contracts.CompanyAdministration;
-using AlneDex.Mvc.Community.Models.CompanyAdministration;
-using static AlneDex.BusinessItemLibrary.MetaModel.ConstValues.DataSheetClassTemplateIds;
-using AlneDex.BusinessItemLibrary.Translator;
-using AlneDex.BusinessItemLibrary.MetaModel.ECE;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Community.Models.Persons.Works;
-using AlneDex.Services.Marketplace.Contracts.Archive.Types;
-using AlneDex.BLTemplate.Mvc.Tendering.BusinessItemLibrary.Models.DataSheet.Generated;
-using AlneDex.BusinessItemLibrary.Models.BusinessItem.FrameAgreement.Generated;
-using AlneDex.BusinessItemLibrary.Models.BusinessItem.Item.Generated;
-using AlneDex.BusinessItemLibrary.Models.BusinessItem.Supplier;
-using AlneDex.BusinessItemLibrary.Models.BusinessItem.Supplier.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ClientTypes.DataSheet;
-using AlneDex.BLTemplate.Mvc.Tendering.ClientTypes.BusinessLine;
-using AlneDex.Mvc.Marketplace.Tendering.Models.DataSheet;
-using AlneDex.Mvc.Marketplace.Models.BusinessOverview.ProcurementPlan;
-using AlneDex.Mvc.Marketplace.Models.BusinessOverview.ProcurementPlan.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProcurementPlanControl.Types;
-using IDesignTime = Fenlalio.CommonLibrary.MvcLib.Generator.IDesignTime;
-using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.BusinessLine;
-using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.DataSheetManagers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerWorkAreaController : BuyerWorkAreaControllerGenerated
+    public partial class BuyerWorkAreaController : BuyerWorkAreaControllerGenerated
     {
-        #region Widgets
-
-        /// <summary>
-        /// The Key must stay equal to the property name, as it is for every widget here. X and Y
-        /// give the widget's place in the layout grid. Other widgets share Y values, so changing
-        /// one pair can move or overlap panels.
-        /// </summary>
-        [includeViewElement(
-                            Key: "MessagesWidget",
-                            X: 1,
-                            Y: 9,
-                            UseCommand: true,
-                            ConfirmCommand: false,
-                            DisableCommand: false,
-                            IsVisible: true)]
-        private MVCViewInclude<WidgetMessagesForBuyerController, WidgetMessagesForBuyerModel, BuyerWorkAreaModel> MessagesWidget { get; set; }
-
-        [includeViewElement(
-                            Key: "InterestedWidget",
-                            X: 2,
-                            Y: 4,
-                            UseCommand: true,
-                            ConfirmCommand: false,
-                            DisableCommand: false,
-                            IsVisible: true)]
-        private MVCViewInclude<WidgetSuppliersInterestedController, WidgetSuppliersInterestedModel, BuyerWorkAreaModel> InterestedWidget { get; set; }
-
-        [includeViewElement(
-                            Key: "SuppliersDocumentsdWidget",
-                            X: 3,
-                            Y: 3,
-                            UseCommand: true,
-                            ConfirmCommand: false,
-                            DisableCommand: false,
-                            IsVisible: true)]
-        private MVCViewInclude<WidgetSupplierDocumentsController, WidgetSupplierDocumentsModel, BuyerWorkAreaModel> SuppliersDocumentsdWidget { get; set; }
-
-        [includeViewElement(
-                            Key: "ErrorsOmissionsWidget",
-                            X: 4,
-                            Y: 4,
-                            UseCommand: true,
-                            ConfirmCommand: false,
-                            DisableCommand: false,
-                            IsVisible: true)]
-        private MVCViewInclude<WidgetErrorsAndOmissionsController, WidgetErrorsAndOmissionsModel, BuyerWorkAreaModel> ErrorsOmissionsWidget { get; set; }
-
-        [includeViewElement(
-                            Key: "ClarificationsWidget",
-                            X: 5,
-                            Y: 4,
-                            UseCommand: true,
-                            ConfirmCommand: false,
-                            DisableCommand: false,
-                            IsVisible: true)]
-        private MVCViewInclude<WidgetClarificationsController, WidgetClarificationsModel, BuyerWorkAreaModel> ClarificationsWidget { get; set; }
-
-        #endregion
 
         #region Document & Step
-
-        /// <summary>
-        /// Current Step
-        /// </summary>
-        public override StepMetaDataModel CurrentStep { get; set; }
-
-        /// <summary>
-        /// Current Procedure Document (PPI)
-        /// </summary>
-        public override IProcedureDocumentModel CurrentDocument
-        {
-            // Not cached: each read returns whatever PPI the model holds at that moment. After
-            // CurrentPPI changes, later reads see the new document.
-            get
-            {
-                return Model.CurrentPPI.Value;
-            }
-        }
 
         #endregion
 
@@ -201,8 +75,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Requires both a current PPI and a selected request. Either one being null
                 // throws, because the null guard covers only the widget itself.
                 this.InterestedWidget.IncludedController.RefreshWidget(
-                    ppiUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier,
-                    procedureRequestUniqueIdentifier: Model.SelectedRequest.Value.UniqueIdentifier);
+                    ppi: Model.CurrentPPI.Value.UniqueIdentifier,
+                    requestUniqueIdentifier: Model.SelectedRequest.Value.UniqueIdentifier);
             }
         }
 
@@ -214,7 +88,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // CanCreateMessage is a nullable flag read with .Value. It must be set before this
                 // call or it throws InvalidOperationException.
                 this.MessagesWidget.IncludedController.RefreshWidget(
-                    selectedRequestUniqueIdentifier: Model.SelectedRequestUniqueIdentifier.Value,
+                    requestUniqueIdentifier: Model.SelectedRequestUniqueIdentifier.Value,
                     canCreateMessage: Model.CanCreateMessage.Value.Value);
             }
         }
@@ -227,11 +101,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // A null company identifier together with showCompany true makes the panel list
                 // entries across companies, each labelled with its company.
                 this.ClarificationsWidget.IncludedController.RefreshWidget(
-                    buyerDossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier,
+                    dossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier,
                     requestUniqueIdentifier: Model.SelectedRequest.Value.UniqueIdentifier,
-                    ppiUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier,
-                    companyUniqueIdentifier: null,
-                    showCompany: true);
+                    buyerPPIUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier,
+                    supplierPPIUniqueIdentifier: null,
+                    isBuyerSide: true);
             }
         }
 
@@ -241,11 +115,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.ErrorsOmissionsWidget.IncludedController != null)
             {
                 this.ErrorsOmissionsWidget.IncludedController.RefreshWidget(
-                    buyerDossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier,
-                    ppiUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier,
-                    companyUniqueIdentifier: null,
-                    requestUniqueIdentifier: Model.SelectedRequest.Value.UniqueIdentifier,
-                    showCompany: true);
+                    opportunityDossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier,
+                    buyerPPIUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier,
+                    supplierPPIUniqueIdentifier: null,
+                    RequestUniqueIdentifier: Model.SelectedRequest.Value.UniqueIdentifier,
+                    IsBuyerSide: true);
             }
         }
 
@@ -258,10 +132,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.SuppliersDocumentsdWidget.IncludedController != null)
             {
                 this.SuppliersDocumentsdWidget.IncludedController.RefreshWidget(
-                    buyerDossierUniqueIdentifier: Model.BuyerDossierUniqueIdentifier,
-                    showCompany: true,
-                    timeZoneCode: Model.TimeZoneCode,
-                    dateTimeFormat: Model.CurrentPPI.Value.UniqueIdentifier.Value);
+                    BuyerDossierUniqueIdentifier: Model.BuyerDossierUniqueIdentifier,
+                    BuyerSide: true,
+                    TimeZoneCode: Model.TimeZoneCode,
+                    ppi: Model.CurrentPPI.Value.UniqueIdentifier.Value);
             }
         }
         #endregion
@@ -375,7 +249,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             BuyerDossierWorkAreaCreateGeneralMessageRequestMessage buyerDossierWorkAreaCreateGeneralMessageRequestMessage = new BuyerDossierWorkAreaCreateGeneralMessageRequestMessage(CurrentUserContext);
             // Marks the transaction as started from the buyer side for the current document. No
             // process step is passed.
-            ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(
+            AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(
                 buyerDossierWorkAreaCreateGeneralMessageRequestMessage,
                 ProcedureOriginSideDataContract.Buyer,
                 CurrentDocument,
@@ -393,14 +267,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             return SendGeneralMessage(buyerDossierWorkAreaCreateGeneralMessageRequestMessage,
                 ppiUniqueIdentifier: Model.CurrentPPI.Value.UniqueIdentifier.Value,
-                buyerDossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier.Value,
-                selectedMessageRecipients: selectMessageRecipientsModel.CompaniesMessageRecipients.Value,
-                messageRecipientsGroup: selectMessageRecipientsModel.MessageRecipientsGroup,
-                currentUrl: Model.CurrentUrl.Value,
-                mainAreaTitle: "Buyer Dossier WorkArea",
+                dossierUniqueIdentifier: Model.CurrentDossier.Value.UniqueIdentifier.Value,
+                recipients: selectMessageRecipientsModel.CompaniesMessageRecipients.Value,
+                recipientsGroup: selectMessageRecipientsModel.MessageRecipientsGroup,
+                contextUrl: Model.CurrentUrl.Value,
+                pageName: "Buyer Dossier WorkArea",
                 modelKey: this.Model.ModelKey.Value,
-                procedureDescription: Model.CurrentDossier.Value.PPI.NodeId.Name,
-                visibleToPublic: visibleToPublic);
+                modelKeyChildNodeIdToGetPPI: Model.CurrentDossier.Value.PPI.NodeId.Name,
+                createPublicMessages: visibleToPublic);
         }
 
         #endregion Send message
@@ -415,15 +289,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // redirectUrl is the raw request URL, so the user returns to this same page, query
             // string included, after the clarification is created.
             return CreateClarificationForBuyer(
-            buyerDossierUniqueIdentifier: CreateClarificationBuyerDossierUniqueIdentifier,
+            dossierUniqueIdentifier: CreateClarificationBuyerDossierUniqueIdentifier,
             ppiUniqueIdentifier: CreateClarificationPPI,
-            formCreateClarificationMessageBoxName: CreateClarificationMessageBoxName,
-            buyerCompanyCode: this.CurrentUserContext.CurrentCompanyCode,
-            currentUserCode: this.CurrentUserContext.UserCode,
-            procedureReference: Model.CurrentDossier.Value.Name.Value,
-            redirectUrl: Request.RawUrl,
-            currentContextUrl: this.CurrentContextUrl.Value,
-            currentPageName: this.Model.CurrentPageName.Value);
+            messageBoxName: CreateClarificationMessageBoxName,
+            companyCode: this.CurrentUserContext.CurrentCompanyCode,
+            userCode: this.CurrentUserContext.UserCode,
+            dossierName: Model.CurrentDossier.Value.Name.Value,
+            rawUrl: Request.RawUrl,
+            contextUrl: this.CurrentContextUrl.Value,
+            pageName: this.Model.CurrentPageName.Value);
         }
         #endregion Clarification
 
@@ -450,14 +324,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Filled after the object initialiser, so the process info is added to the
             // already-built change request with the document and step in place.
-            ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(commitDocumentInstanceChangeRequestMessage, ProcedureOriginSideDataContract.Buyer, CurrentDocument, null);
+            AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(commitDocumentInstanceChangeRequestMessage, ProcedureOriginSideDataContract.Buyer, CurrentDocument, null);
 
             // The PPI here comes from the dossier, not from Model.CurrentPPI, which the other
             // actions use.
             return CreateAmendmentForBuyer(
                 commitDocumentInstanceChangeRequestMessage,
                 ppiUniqueIdentifier: Model.CurrentDossier.Value.PPI.Value,
-                currentUrl: Model.CurrentUrl.Value,
+                contextUrl: Model.CurrentUrl.Value,
                 pageName: Model.CurrentPageName.Value);
         }
 

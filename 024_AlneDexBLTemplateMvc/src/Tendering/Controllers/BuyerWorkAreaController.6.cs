@@ -2,19 +2,13 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Input;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingTranslations;
-using AlneDex.BLTemplate.Mvc.Helpers.Params;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.DataSheetManager.Models;
 using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.Messaging.References.MessageNotificationType.Data;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.MessageNotificationType.Data;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
@@ -31,30 +25,18 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using AlneDex.BLTemplate.Mvc.Mappers.ProcedureRequestMappers;
-using AlneDex.BLTemplate.Mvc.Mappers.BuyerDossierMappers;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Advertising;
-using AlneDex.BLTemplate.Models.Url;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.SingleBaseCollections;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.BLTemplate.Mvc.Mappers.ProcedureRequestMappers.RelatedModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Services.Community.Contracts.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.Tendering.Models.RetrieveModels;
-using Fenlalio.Translator.Services.Contracts.Data.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexers.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexers.ProcessDataRetrievers;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Message;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.CommonBusiness.Tools.Navigation.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -63,20 +45,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// dossiers, starts tasks, and finishes requests only when the contract notice version still
     /// matches.
     /// </summary>
-    public class BuyerWorkAreaController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaControllerGenerated
+    public partial class BuyerWorkAreaController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaControllerGenerated
     {
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
-
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel CurrentDocument
-        {
-            get
-            {
-                // The document used for process info is always the current dossier. A null dossier
-                // throws in every action that fills process info.
-                return Model.CurrentDossier.Value;
-            }
-        }
-
         protected override ActionResult CreateRequestInternal()
         {
             // The current URL is stored first so that CurrentContextUrl, passed on as the return

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Archive.Client.Bll;
 using AlneDex.Archive.Client.Model;
-using AlneDex.BLTemplate.Mvc.Controls;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -14,26 +12,19 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.CommonBusiness;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.StepProperties;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Views.Elements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Views.Elements.Controls.Lists.ListGrids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.DocumentsManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Roles;
-using Fenlalio.CommonLibrary.Services.Contracts.UserActions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

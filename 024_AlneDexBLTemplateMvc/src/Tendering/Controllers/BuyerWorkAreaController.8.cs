@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Results.DisplayMessage;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
@@ -17,7 +15,6 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Parameters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class BuyerWorkAreaController : Generated.BuyerWorkAreaControllerGenerated {
 

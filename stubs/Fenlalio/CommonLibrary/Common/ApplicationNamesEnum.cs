@@ -58,5 +58,6 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] MarketplaceTendering = 46,
         // The business line template, whose screens part 024's opportunity work area links to (a contract notice's phases).
         [EnumMember] BLTemplate = 47,
+        [EnumMember] MVC_Publications = 48,
     }
 }

@@ -44,5 +44,12 @@ namespace Fenlalio.CommonLibrary.Messages
             }
             return null;
         }
+
+        // The first message, read as a message of its text (part 024's buyer work area carries it over a redirect); none: an error,
+        // as the first of an empty list.
+        public IMessage First()
+        {
+            return new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage { Text = this[0] };
+        }
     }
 }

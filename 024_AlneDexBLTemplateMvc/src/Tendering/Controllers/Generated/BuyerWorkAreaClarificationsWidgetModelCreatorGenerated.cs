@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.Common.BLHelpers.Interfaces;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,29 +2,17 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.FeedbackMessages;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.MvcViewControls.Selectors;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewControls.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcModelValidation;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceArgs;
-using Fenlalio.ReferenceData.Mvc.ViewProperties;
-using Fenlalio.ReferenceData.Services.Data.QueryArgs;
-using Fenlalio.ReferenceData.Services.Data.ReferenceObjects;
-using Fenlalio.ReferenceData.Services.Data.ReferenceObjects.ReferenceObjectResults;
-using AlneDex.BLTemplate.Eproc.Transferables.ViewModel.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.TenderingWorkArea;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Community.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

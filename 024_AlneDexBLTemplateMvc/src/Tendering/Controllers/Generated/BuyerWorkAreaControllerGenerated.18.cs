@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.StateLists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,28 +15,18 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Inputs.Include;
-using AlneDex.BLTemplate.Mvc.Tendering.Settings;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.CommonBusiness.MvcLib;
-using AlneDex.CommonBusiness.Mvc.Mapping;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Resources;
 using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.STS.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.BI.MvcLib.ConnectionWrappers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ExpressionsExtension.Mapping;
-using AlneDex.CommonBusiness.Mvc.ConnectionWrapperHelpers;
-using AlneDex.CommonBusiness.Mvc.ConnectionWrappers.ReferenceDataService;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.HtmlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,24 +11,16 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionBuilders;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Mvc.Services;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Marketplace.Tendering.Services.Proxy;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
-using Fenlalio.CommonLibrary.Entity.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
-using Fenlalio.CommonLibrary.Entity.MetaModel.Enum;
 using Fenlalio.CommonLibrary.Common.Enum;
-using Fenlalio.CommonLibrary.Analytics;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Supporting;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaModel>

@@ -9,40 +9,26 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using System.Xml.Serialization;
 using AlneDex.ProcurementProcedureProfile;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.EntityFramework;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Xml;
-using Fenlalio.CommonLibrary.Common.Xml.Converters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Managers;
-using AlneDex.ProcurementProcedureProfile.Interfaces;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Infrastructure.Common.Controllers;
-using AlneDex.BLTemplate.Mvc.Infrastructure.Common.Controllers.Abstractions;
-using AlneDex.BLTemplate.Mvc.Infrastructure.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Details;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Decorations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.ActionServiceConfigurations;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using SimpleElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Details.Handlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Details.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.InForms;
 
 
 

@@ -6,15 +6,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MetaModels.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
 
 
-using Fenlalio.CommonLibrary.Common.Interface.TreeModelInterface;
-using Fenlalio.CommonLibrary.Common.Interface.TreeModelInterface.ValueNodeInterface;
-using Fenlalio.CommonLibrary.EntitiesBase.TreeModelEntities;
 using BuyerWorkAreaModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

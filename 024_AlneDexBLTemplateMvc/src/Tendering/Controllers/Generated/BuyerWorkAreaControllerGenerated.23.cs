@@ -12,33 +12,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Action_Filters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CSS;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluations;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluations.PrimitiveEvaluations;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluations.PrimitiveEvaluations.Delegates;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Evaluators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generators.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helper;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helper.ImageError;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Help;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.Generators.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rows;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Headers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid.Results.TextSearch;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.Generators.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
     public abstract partial class BuyerWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaModel>

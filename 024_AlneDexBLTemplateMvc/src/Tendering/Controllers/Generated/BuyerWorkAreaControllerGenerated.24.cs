@@ -3,21 +3,16 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Reflections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Commons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BrowserController;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.BI.MVCLib;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
@@ -26,40 +21,22 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Archive.Client;
-using Vortal.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Procedure;
-using AlneDex.Services.Marketplace.Contracts.ConceptNote;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.PublicationManagement;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceManagement;
 
 using AlneDex.Archive.Client;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.MarketplaceManagement;
-using AlneDex.Mvc.Marketplace.PublicationManagement;
-using AlneDex.Mvc.Marketplace.ConceptNote;
-using AlneDex.Mvc.Marketplace.ConceptNote.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Enumerated;
-using AlneDex.Mvc.Marketplace.MarketplaceManagement.Models;
-using AlneDex.Mvc.Marketplace.PublicationManagement.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Enumerated;
-using AlneDex.Mvc.Marketplace.MarketplaceManagement.Models.Enumerated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Enumerated;
-using AlneDex.Mvc.Marketplace.MarketplaceManagement.Models.Enumerated;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Enumerated;
 
-using AlneDex.Mvc.Community.Tendering.Models.Enumerated;
 
-using System.Web;using AlneDex.Mvc.Community.Tendering.Models.Enumerated;
+using System.Web;
 
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -68,20 +45,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MVCBase;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Enumerated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.Community.Contracts.Procedure;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MVCBase;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.ConceptNote;
-using AlneDex.Mvc.Marketplace.PublicationManagement;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 using Marketplace = AlneDex.Mvc.Marketplace.Tendering.Models;
-using ReferenceData = Vortal.ReferenceData.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -1,9 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MetaModels.ViewElements;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Helpers.JSInterop;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -18,18 +16,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Mvc.Community.Helpers;
-    using Fenlalio.CommonLibrary.Common.CustomException;
-    using AlneDex.Mvc.Marketplace.Controllers.Actions;
     using AlneDex.Mvc.Marketplace.Controllers;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.AwardingReports.Controllers;
-    using AlneDex.Mvc.AwardingReports.Controllers.Actions;
-    using AlneDex.Mvc.MarketIntelligence.Controllers;
-    using AlneDex.Mvc.MarketIntelligence.Controllers.Actions;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.BItemLibrary.Controllers;
-    using AlneDex.Mvc.BItemLibrary.Controllers.Actions;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     

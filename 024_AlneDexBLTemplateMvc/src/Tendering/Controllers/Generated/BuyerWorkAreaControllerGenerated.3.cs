@@ -8,14 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.InternalModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ActionResultBase;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultBase.XLSX;
-using Fenlalio.CommonLibrary.MvcLib.ActionResultBase.DOCX;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #region Using directives
     
 
-using nContract.StatementOfNeedManager.Contracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Documents;
@@ -13,17 +12,14 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Utility;
-using Fenlalio.CommonLibrary.LifecycleManager.MetaModels;
 
 using Fenlalio.CommonLibrary.MvcLib.Container;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Wrapper;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validator;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeModifier;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
@@ -32,89 +28,46 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HandlerFields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 
-using Fenlalio.BI.MvcLib.Container;
 using Fenlalio.BI.MvcLib.ViewElements;
 using Fenlalio.BI.MvcLib.ViewElements.Widgets;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase;
 
-using Fenlalio.CommonLibrary.Topics;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonApplication.MetaModels;
 using AlneDex.CommonBusiness;
-using AlneDex.Mvc.Community.DossierDocumentManager;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.CommonApplication.Task.MetaModels;
-using AlneDex.ProcurementProcedureProfile.ProposalProcess.MetaModels.Procedures;
 using AlneDex.CommonBusiness.MetaModels;
 using AlneDex.CommonBusiness.Services;
-using nContract.Archive.Client;
 using AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements;
 using AlneDex.Mvc.Common.Helpers;
-using AlneDex.Mvc.CompanyRegistry;
-using AlneDex.Mvc.Community.ViewElements.Widgets.ActivityBoard;
-using AlneDex.Mvc.Community.ViewElements.Widgets.CalendarManager;
-using AlneDex.Mvc.Community.ViewElements.Widgets.DossierActionManager;
-using AlneDex.Mvc.Community.ViewElements.Widgets.MyDossierSummary;
-using AlneDex.Mvc.Community.ViewElements.Widgets.SummaryManager;
-using AlneDex.Mvc.Community.ViewElements.Widgets.TaskManager;
-using AlneDex.Mvc.Contracts.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
-using AlneDex.Mvc.Procurement.PProfile.Procedures.DossierManager;
-using AlneDex.Mvc.Procurement.PProfile.Procedures.DossierManager.CreateDossier;
-using AlneDex.Mvc.Procurement.PProfile.Procedures.SpecificationManager.Expressions;
-using AlneDex.Mvc.FenlalioCommonLibrary.Helpers;
-using AlneDex.Mvc.FenlalioCommonLibrary.Utility;
-using AlneDex.ProcurementProcedureProfile.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.DataSheetManager.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Managers;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Mvc.Resources;
 using AlneDex.ReferenceData.Client;
 using AlneDex.Services.Community.Contracts.Models;
-using Translation =Fenlalio.CommonLibrary.MvcLib.CommonResources.Translation;
-using AlneDex.Mvc.PurchasingCategory.Utility;
 using Fenlalio.Translator;
 using System.ServiceModel;
 using System.Linq.Expressions;
 
 using AlneDex.Mvc.Community.Contracts.Helpers;
-using AlneDex.ProcurementProcedureProfile.ProposalProcess.MetaModels;
 using Fenlalio.ReferenceData.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Managers;
-using AlneDex.Contracts.Managers;
-using AlneDex.CommonApplication.Services;
-using AlneDex.ProcurementProcedureProfile.QuestionAndAnswer.Entities;
-using DataSheetConstants = AlneDex.ProcurementProcedureProfile.ProcurementStrategy.Constants.DataSheetConstants;
-using Models = AlneDex.ProcurementProcedureProfile.Contracts.Models;
 using System.ServiceModel.Channels;
 using Org.BouncyCastle.Utilities;
 using Org.BouncyCastle.Crypto;
-using AlneDex.BLTemplate.Mvc.Properties;
-using Fenlalio.CommonLibrary.MetaModels.Definitions.DataSheet;
-using AlneDex.Contracts.Managers.Models;
-using AlneDex.VelbeNixMVC.Managers;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.VelbeNixServices.Contracts;
-using AlneDex.DataSheet.MVC.Mvc.ViewElements.MVCWidgetExamples;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Common.Managers;
-using AlneDex.ProcurementProcedureProfile.Mvc.Constant;
-using AlneDex.Vermont.Mvc.Common.Helpers;
-using Converters = Fenlalio.CommonLibrary.MvcLib.Converters.ViewEngines.Json;
     #endregion
 
-    public abstract class BuyerWorkAreaControllerGenerated
+    public abstract partial class BuyerWorkAreaControllerGenerated
         : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaModel>
     {
         #region Constructor
@@ -124,24 +77,6 @@ using Converters = Fenlalio.CommonLibrary.MvcLib.Converters.ViewEngines.Json;
         #region Properties
 
         
-         private const string AREA_NAME = nameof(Tendering);
-        
-        public override string AreaName
-        { 
-            get
-            {
-                return "Tendering";
-            }
-        }
-        
-        public override string ControllerName
-        { 
-            get
-            {
-                return "BuyerWorkArea";
-            }
-        }
-
         #endregion
         
         #region Public Methods

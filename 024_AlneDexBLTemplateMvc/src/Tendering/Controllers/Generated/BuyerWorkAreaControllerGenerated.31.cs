@@ -11,16 +11,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using AlneDex.Mvc.Marketplace.Tendering.Models;  // GetBuyerDossierChildrenQueryResultSetModelValueNode
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;  // BuyerDossierDocumentControllerBase
   using Fenlalio.CommonLibrary.Collections;
-  using Fenlalio.CommonLibrary.LoggerMechanism;
 
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bars;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ButtonBarNS;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FilterBar;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListBar;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NavigationTabBar;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ProgressBar;
 
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -6,10 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.InputRelated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Info;
-    using AlneDex.CommonBusiness.Mvc.CommonControllers.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.CommonBusiness.Services.Contracts;
@@ -20,25 +17,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc.ViewElements;
     using DataSheetManager.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.FYIBox;
-    using Fenlalio.CommonLibrary.Common.UserContext;
     using Fenlalio.CommonLibrary.Common.Utilities;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.DataSheetManager.Mvc;
-    using AlneDex.DataSheetManager.MetaModels.Impl.Common;
     using Fenlalio.CommonLibrary.MetaModels;
-    using AlneDex.CommonBusiness.Services.Contracts.ListResults;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.CommonLibrary.Common.Document.MetaModels;
-    using Fenlalio.CommonLibrary.Common.PrintingUtilityModel;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using AlneDex.DataSheetManager.com._brilenia.Mvc.Services.Implementation.Common;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Community;
     using AlneDex.BusinessItemLibrary.MVC.Helpers;
-    using AlneDex.BusinessItemLibrary.MVC.Wrappers.Controllers.BusinessPages.BI;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     public abstract partial class BuyerWorkAreaControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaModel>
     {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileCooker;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,36 +20,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.ComponentModel.DataAnnotations;
 
-using AlneDex.BLTemplate.Mvc.TemplateDataSheet.Auction.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.TemplateDataSheet.Auction;
-using AlneDex.BLTemplate.Mvc.TemplateDataSheet.Auction.Support;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Monitoring;
 using Fenlalio.BI.MvcLib;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.ActionResults.JsonActionResults;
-using AlneDex.BLTemplate.Mvc.Tendering.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Entities;
-using AlneDex.BLTemplate.Mvc.Tendering.Parameters;
 using AlneDex.BLTemplate.Mvc.Tendering.Properties;
-using AlneDex.BLTemplate.Mvc.Tendering.Providers;
-using AlneDex.BLTemplate.Mvc.Tendering.Security;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts.RequestContracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts.ResponseContracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Web.Mvc.Impl;
-using AlneDex.BLTemplate.Mvc.Tendering.Support;
-using AlneDex.BLTemplate.Mvc.Tendering.Areas.Support.Controllers;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Search;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.ProcurementProcedureDocuments.CommonBusiness;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

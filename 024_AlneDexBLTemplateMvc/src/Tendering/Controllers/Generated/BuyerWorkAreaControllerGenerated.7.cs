@@ -18,8 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ComplexTypes;
-using Fenlalio.CommonLibrary.MVC.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
@@ -28,13 +26,10 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.Entity;
-using Fenlalio.CommonLibrary.EntitySet;
 using Fenlalio.CommonLibrary.Common.ComplexTypes;
 
 
-using Fenlalio.Solutions.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -59,9 +54,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Id = "spnBusinessOperationLabel",
 					CssClass = "DossierMainInfoDetailBoxTitleLabel",
 					ParentElement = this._divBusinessOperation,
-					HelpText = _spnBusinessOperationLabelHelpText,
-					Title = _spnBusinessOperationLabelHelpText,
-					Text = _spnBusinessOperationLabelLabel
+					HelpText = new StringValueWrapper(_spnBusinessOperationLabelHelpText),
+					Title = new StringValueWrapper(_spnBusinessOperationLabelHelpText),
+					Text = new StringValueWrapper(_spnBusinessOperationLabelLabel)
 				};
                 
                 // A literal label is not a StringFormatValueWrapper, so with the current text this
@@ -100,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					Id = "divBusinessOperation_litSpacer3",
 					ParentElement = this._divBusinessOperation,
-					Text = "&nbsp;",
+					Text = new StringValueWrapper("&nbsp;"),
 				};
                 
                 if (_divBusinessOperationLitSpacer3.Text is StringFormatValueWrapper)
@@ -192,13 +187,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					AutoRefreshInstruction = new MVCViewAutoRefreshInstruction()
                         {
                             Controller = this,
-                            ActionName = "CheckContractNoticeCreationState",
-                            AreaName = AreaName,
-                            ControllerName = ControllerName,
+                            ActionName = new StringValueWrapper("CheckContractNoticeCreationState"),
+                            AreaName = new StringValueWrapper(AreaName),
+                            ControllerName = new StringValueWrapper(ControllerName),
                             ModelKey = this.Model.ModelKey,
                             Interval = 5000,
                             AutoRefreshElement = this._arfContractNoticeCreationAutoRefresh,
-                            JSMethodName = "CheckContractNoticeCreationStateMethod_" + this._arfContractNoticeCreationAutoRefresh.Id
+                            JSMethodName = new StringValueWrapper("CheckContractNoticeCreationStateMethod_" + this._arfContractNoticeCreationAutoRefresh.Id)
                         }
 				};
 			
@@ -295,9 +290,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Id = "spnInContractNoticeCreationDivHelperText1",
 					CssClass = "PaddingRight10px Italic",
 					ParentElement = this._divInContractNoticeCreationDiv,
-					HelpText = _spnInContractNoticeCreationDivHelperText1HelpText,
-					Title = _spnInContractNoticeCreationDivHelperText1HelpText,
-					Text = _spnInContractNoticeCreationDivHelperText1Label
+					HelpText = new StringValueWrapper(_spnInContractNoticeCreationDivHelperText1HelpText),
+					Title = new StringValueWrapper(_spnInContractNoticeCreationDivHelperText1HelpText),
+					Text = new StringValueWrapper(_spnInContractNoticeCreationDivHelperText1Label)
 				};
                 
                 if (_spnInContractNoticeCreationDivHelperText1.Text is StringFormatValueWrapper)
@@ -330,11 +325,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					Id = "imgInContractNoticeCreationDivHelperImage",
 					CssClass = "PaddingRight10px Italic",
-					Alt = "Please Wait",
+					Alt = new StringValueWrapper("Please Wait"),
 					ParentElement = this._divInContractNoticeCreationDiv,
-					HelpText = _imgInContractNoticeCreationDivHelperImageHelpText,
-					Title = _imgInContractNoticeCreationDivHelperImageHelpText,
-					Source = this.GenerateContentUrl("Images\\loading.gif")
+					HelpText = new StringValueWrapper(_imgInContractNoticeCreationDivHelperImageHelpText),
+					Title = new StringValueWrapper(_imgInContractNoticeCreationDivHelperImageHelpText),
+					Source = new StringValueWrapper(this.GenerateContentUrl("Images\\loading.gif"))
 				};
                 this.AddViewElementInstance("InContractNoticeCreationDivHelperImage", this._imgInContractNoticeCreationDivHelperImage);
                         				

@@ -8,19 +8,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Commands;
-	using Fenlalio.CommonLibrary.Packaging;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.Qualification;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Configuration;
-	using Fenlalio.CommonLibrary.Security.Notifications;
-	using Fenlalio.CommonLibrary.Helpers.DynamicStorageHelper;
 	using Fenlalio.CommonLibrary.Filters;
 	using Fenlalio.CommonLibrary.Base;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.QuartzJobs;
 
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib;
@@ -29,14 +23,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Eventing;
 	using Fenlalio.CommonLibrary.MvcLib.Routing;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;

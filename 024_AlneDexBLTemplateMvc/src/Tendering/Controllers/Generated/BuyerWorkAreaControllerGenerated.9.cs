@@ -11,27 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BLTemplate.Services.Contracts.DataTransferObjects.TenderingProcess;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Settings;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Expressions;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Meta;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Base;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
-using AlneDex.BLTemplate.Services.Contracts.DataTransferObjects.Common;
-using AlneDex.DataSheetManager.DataCollections;
 using AlneDex.DataSheetManager.Elements;
-using AlneDex.DataSheetManager.Elements.Base;
-using AlneDex.DataSheetManager.Meta;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.DataTransferObjects;
-using static Fenlalio.CommonLibrary.Helpers.LocalizationHelper;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Rendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

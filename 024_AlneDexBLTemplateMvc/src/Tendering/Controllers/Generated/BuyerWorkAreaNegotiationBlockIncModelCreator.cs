@@ -1,31 +1,20 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Business.Services.Base.Tendering.ModelCreation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness;
 using AlneDex.Services.CommonBusiness.Contracts;
-using AlneDex.Services.CommonBusiness.Contracts.Request;
-using AlneDex.Services.CommonBusiness.Contracts.Response;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Expressions;
-using Fenlalio.CommonLibrary.Common.Transactions;
-using Fenlalio.CommonLibrary.Common.TypesExtensions;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.FaultContracts;
-using Fenlalio.CommonLibrary.Contracts.Request;
-using Fenlalio.CommonLibrary.Contracts.Response;
-using Fenlalio.CommonLibrary.EntityProperties;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EntityLinqValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Procurement.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

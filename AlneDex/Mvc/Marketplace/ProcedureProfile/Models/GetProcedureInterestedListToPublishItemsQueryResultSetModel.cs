@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(InterestInReplyingDate);
             OwnerCompanyCode = new StringValueNode();
             AddChildNode(OwnerCompanyCode);
+            OwnerCompanyName = new StringValueNode();
+            AddChildNode(OwnerCompanyName);
             ExcludedByBuyer = new BooleanValueNode();
             AddChildNode(ExcludedByBuyer);
         }
@@ -27,6 +29,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public DateTimeValueNode InterestInReplyingDate { get; set; }
 
         public StringValueNode OwnerCompanyCode { get; set; }
+
+        // The interested company's name (the buyer work area links it to the company's profile).
+        public StringValueNode OwnerCompanyName { get; set; }
 
         public BooleanValueNode ExcludedByBuyer { get; set; }
     }

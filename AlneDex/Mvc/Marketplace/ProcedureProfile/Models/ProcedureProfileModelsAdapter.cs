@@ -17,6 +17,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 model.ProfileName.Value = dataContract.ProfileName;
                 model.ProfileVersion.Value = dataContract.ProfileVersion;
                 model.DocUniqueName.Value = dataContract.DocUniqueName;
+                model.StepUniqueName.Value = dataContract.StepUniqueName;
             }
             return model;
         }

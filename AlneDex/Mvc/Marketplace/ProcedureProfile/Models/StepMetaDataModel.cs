@@ -31,6 +31,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(ContractDocumentRelations);
             DocTypeName = new StringValueNode();
             AddChildNode(DocTypeName);
+            DocModeName = new StringValueNode();
+            AddChildNode(DocModeName);
         }
 
         public StringValueNode DocState { get; set; }
@@ -59,6 +61,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The type of the step's document (the buyer dossier edit gives it to the approval workflow it starts).
         public StringValueNode DocTypeName { get; set; }
+
+        // The mode the step's document opens in ("EDIT" or a read mode; the buyer work area opens the request's step to update or view it).
+        public StringValueNode DocModeName { get; set; }
 
         // The step's region of that name (a region type name of the procedure documents' meta model), or null when the step has none.
         public StepMetaDataRegionModel GetRegionByName(Enum regionType)

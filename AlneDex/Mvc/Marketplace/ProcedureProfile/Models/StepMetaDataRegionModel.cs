@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: a region of a procedure profile's step (a widget of a work area), as the step's metadata gives
-// it to a screen's model (part 024's opportunity work area repeats its widgets over them): its name and whether it is shown.
+// it to a screen's model (part 024's opportunity work area repeats its widgets over them): its name and whether it is shown (in its generated base).
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
@@ -7,20 +7,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class StepMetaDataRegionModel : MVCModelBase
+    public class StepMetaDataRegionModel : Generated.StepMetaDataRegionModelGenerated
     {
-        public StepMetaDataRegionModel()
-        {
-            Name = new StringValueNode();
-            AddChildNode(Name);
-            Visible = new BooleanValueNode();
-            AddChildNode(Visible);
-        }
-
-        public StringValueNode Name { get; set; }
-
-        public BooleanValueNode Visible { get; set; }
-
         // Whether the region is shown (a region whose visibility is not given is not).
         public bool IsVisible
         {

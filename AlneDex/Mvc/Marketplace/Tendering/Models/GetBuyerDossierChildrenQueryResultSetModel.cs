@@ -1,11 +1,11 @@
-// Stand-in for the product's own code: a row of the marketplace query of a buyer dossier's related (child) dossiers, as the screens' models hold it (part 024's buyer work area). No member is named by its callers yet.
+// Stand-in for the product's own code: a row of the marketplace query of a buyer dossier's related (child) dossiers, as the screens' models hold it (part 024's buyer work area). Its members are in its generated base.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class GetBuyerDossierChildrenQueryResultSetModel : MVCEntityModelBase
+    public class GetBuyerDossierChildrenQueryResultSetModel : Generated.GetBuyerDossierChildrenQueryResultSetModelGenerated
     {
     }
 }

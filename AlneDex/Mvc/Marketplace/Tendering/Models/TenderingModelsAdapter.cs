@@ -29,6 +29,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             if (dataContract.PPI != null)
                 model.PPI.Value = dataContract.PPI;
+            if (dataContract.BaseState.HasValue)
+                model.BaseState.Value = dataContract.BaseState;
+            if (dataContract.Id.HasValue)
+                model.Id.Value = dataContract.Id;
             if (dataContract.GeneralMessageBoxId.HasValue)
                 model.GeneralMessageBoxId.Value = dataContract.GeneralMessageBoxId;
             if (dataContract.SameAddressOfOperation.HasValue)

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Common
     [DataContract]
     public class GetAmendmentsByProcedureRequestUniqueIdentifierQueryResultSetDataContract
     {
+        // The amendment's identifier, its profile's state and base state, the profile document it is made on, its effective date and dispatch text.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.Tendering.RequestAmendmentStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public DateTime? EffectiveDate { get; set; }
+
+        [DataMember]
+        public string DispatchText { get; set; }
     }
 }

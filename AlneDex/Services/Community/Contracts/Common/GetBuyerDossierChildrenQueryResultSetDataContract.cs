@@ -9,5 +9,14 @@ namespace AlneDex.Services.Community.Contracts.Common
     [DataContract]
     public class GetBuyerDossierChildrenQueryResultSetDataContract
     {
+        // The related dossier's identifier, reference and description (what the buyer work area shows).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
     }
 }

@@ -31,5 +31,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [DataMember]
         public string PhaseName { get; set; }
+
+        // The notice's current version (the buyer work area compares it with its request's before it finishes the request).
+        [DataMember]
+        public int CurrentVersion { get; set; }
     }
 }

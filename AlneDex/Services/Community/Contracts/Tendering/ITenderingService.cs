@@ -1,4 +1,5 @@
 // Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, by part 006's event notifications for a procedure's contract notice, by part 004's publicity amendment edit for its amendment (init, create/update/delete, by id) and by its public message display for a message, by its warranty purpose model for a warranty purpose by id, by its contract detail modification view for the modification it shows and a contract's last modification of a kind, by its modification rejection log model for a log (create/update/delete, by id), and by part 024's opportunity dossier work area for a contract notice's bidders' replies list and a negotiation request's round notice; the service host answers them empty (no detail, no notice, no amendment, no message, no warranty purpose, no modification, no rejection log, no list).
+// Also the operations part 024's buyer work area calls: the contract notice of a request (by query and as the request's contract).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System.ServiceModel;
@@ -353,5 +354,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         SaveReplyEnvelopeItemDocResponseMessage SaveReplyEnvelopeItemDoc(SaveReplyEnvelopeItemDocRequestMessage request);
+
+        [OperationContract()]
+        GetContractNoticeByRequestUniqueIdentifierResponseMessage GetContractNoticeByRequestUniqueIdentifier(GetContractNoticeByRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        GetContractByRequestUniqueIdentifierResponseMessage GetContractByRequestUniqueIdentifier(GetContractByRequestUniqueIdentifierRequestMessage request);
     }
 }

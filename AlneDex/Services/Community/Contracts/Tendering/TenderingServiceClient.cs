@@ -1,4 +1,5 @@
 // Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, by the publicity amendment edit for its amendment, by the public message display for its message and by part 024's opportunity dossier work area for a bidders' replies list and a negotiation round notice; the service host answers them empty (no detail, no amendment, no message).
+// Also the operations part 024's buyer work area calls: the contract notice of a request (by query and as the request's contract).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
@@ -2056,6 +2057,42 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Community.Tendering.SaveReplyEnvelopeItemDoc", request);
+            }
+        }
+
+        public virtual GetContractNoticeByRequestUniqueIdentifierResponseMessage GetContractNoticeByRequestUniqueIdentifier(GetContractNoticeByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeByRequestUniqueIdentifier", request);
+                return this.Channel.Service.GetContractNoticeByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeByRequestUniqueIdentifier", request);
+            }
+        }
+
+        public virtual GetContractByRequestUniqueIdentifierResponseMessage GetContractByRequestUniqueIdentifier(GetContractByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractByRequestUniqueIdentifier", request);
+                return this.Channel.Service.GetContractByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractByRequestUniqueIdentifier", request);
             }
         }
     }

@@ -9,5 +9,26 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class GetNegotiationRequestsByPPIQueryResultSetDataContract
     {
+        // The negotiation request's identifier, reference, name, round, state, and creation and approval dates.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int? Round { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovalDate { get; set; }
     }
 }

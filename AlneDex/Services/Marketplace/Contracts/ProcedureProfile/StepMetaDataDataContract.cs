@@ -18,5 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [DataMember]
         public string DocUniqueName { get; set; }
+
+        // The step's unique name in its profile.
+        [DataMember]
+        public string StepUniqueName { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
 // the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its
 // comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its message recipients selection, its buyer catalog lots selection and its reply analysis non-compliances dialog, its auctions widget, its award objection reply dialog, its negotiations deletion dialog and its add envelope, envelope content and opening phase dialogs call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
+// Also the operations part 024's buyer work area calls: its bubble chart's counters, its negotiations, related dossiers and amendments, and the count of its dossier's requests in edition.
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -252,5 +253,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A sales contract by its unique identifier (part 024's reply envelope finds the procurement contract it belongs to).
         [OperationContract()]
         SalesContractGetByUniqueIdentifierResponseMessage SalesContractGetByUniqueIdentifier(SalesContractGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        BubbleChartCountersByRequestUniqueIdentifierResponseMessage BubbleChartCountersByRequestUniqueIdentifier(BubbleChartCountersByRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        GetNegotiationRequestsByPPIResponseMessage GetNegotiationRequestsByPPI(GetNegotiationRequestsByPPIRequestMessage request);
+
+        [OperationContract()]
+        GetBuyerDossierChildrenResponseMessage GetBuyerDossierChildren(GetBuyerDossierChildrenRequestMessage request);
+
+        [OperationContract()]
+        GetAmendmentsByProcedureRequestUniqueIdentifierResponseMessage GetAmendmentsByProcedureRequestUniqueIdentifier(GetAmendmentsByProcedureRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        CountRequestsByBuyerDossierUniqueIdentifierResponseMessage CountRequestsByBuyerDossierUniqueIdentifier(CountRequestsByBuyerDossierUniqueIdentifierRequestMessage request);
     }
 }

@@ -1,5 +1,6 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
 // the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its buyer catalog lots selection, its reply analysis non-compliances dialog, its award objection reply dialog, its negotiations deletion dialog, its opportunity work area and its opportunity dossier work area call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
+// Also the operations part 024's buyer work area calls: its bubble chart's counters, its negotiations, related dossiers and amendments, and the count of its dossier's requests in edition.
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -1349,6 +1350,96 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.SalesContractGetByUniqueIdentifier", request);
+            }
+        }
+
+        public virtual BubbleChartCountersByRequestUniqueIdentifierResponseMessage BubbleChartCountersByRequestUniqueIdentifier(BubbleChartCountersByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BubbleChartCountersByRequestUniqueIdentifier", request);
+                return this.Channel.Service.BubbleChartCountersByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BubbleChartCountersByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BubbleChartCountersByRequestUniqueIdentifier", request);
+            }
+        }
+
+        public virtual GetNegotiationRequestsByPPIResponseMessage GetNegotiationRequestsByPPI(GetNegotiationRequestsByPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetNegotiationRequestsByPPI", request);
+                return this.Channel.Service.GetNegotiationRequestsByPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetNegotiationRequestsByPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetNegotiationRequestsByPPI", request);
+            }
+        }
+
+        public virtual GetBuyerDossierChildrenResponseMessage GetBuyerDossierChildren(GetBuyerDossierChildrenRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetBuyerDossierChildren", request);
+                return this.Channel.Service.GetBuyerDossierChildren(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetBuyerDossierChildren", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetBuyerDossierChildren", request);
+            }
+        }
+
+        public virtual GetAmendmentsByProcedureRequestUniqueIdentifierResponseMessage GetAmendmentsByProcedureRequestUniqueIdentifier(GetAmendmentsByProcedureRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetAmendmentsByProcedureRequestUniqueIdentifier", request);
+                return this.Channel.Service.GetAmendmentsByProcedureRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetAmendmentsByProcedureRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetAmendmentsByProcedureRequestUniqueIdentifier", request);
+            }
+        }
+
+        public virtual CountRequestsByBuyerDossierUniqueIdentifierResponseMessage CountRequestsByBuyerDossierUniqueIdentifier(CountRequestsByBuyerDossierUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CountRequestsByBuyerDossierUniqueIdentifier", request);
+                return this.Channel.Service.CountRequestsByBuyerDossierUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CountRequestsByBuyerDossierUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CountRequestsByBuyerDossierUniqueIdentifier", request);
             }
         }
     }

@@ -50,6 +50,12 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             }
         }
 
+        // The PDF of the body with no translation resource (part 024's buyer work area prints its widgets so).
+        public byte[] getPDFByteArray()
+        {
+            return getPDFByteArrayWithTranslations(null);
+        }
+
         public byte[] getPDFByteArrayWithTranslations(string translationResourcePath)
         {
             string markup = Regex.Replace(Body, "<(script|style)[^>]*>.*?</\\1>", string.Empty, RegexOptions.Singleline | RegexOptions.IgnoreCase);

@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds, a node of a T as the wrapper of its T); a property read by its name; a text as a value wrapper (ToStringValueWrapper, AsValueWrapper); a value as one (AsValue).
+// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds, a node of a T as the wrapper of its T); a property read by its name; a text as a value wrapper (ToStringValueWrapper, AsValueWrapper); a value as one (AsValue); whether a value is there (NotNull); a format filled (FormatStr); an object set up by an action in an
+// expression (With).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -43,6 +44,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public static IValueWrapper<T> AsValue<T>(this T value)
         {
             return new ValueWrapper<T> { Value = value };
+        }
+
+        /// <summary>Whether the value is there (not null).</summary>
+        public static bool NotNull<T>(this T value)
+        {
+            return value != null;
+        }
+
+        /// <summary>The format filled with the arguments ("row_{0}".FormatStr(3) is "row_3").</summary>
+        public static string FormatStr(this string format, params object[] args)
+        {
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, format, args);
+        }
+
+        /// <summary>The object, after the action has set it up (an element built and filled within one expression).</summary>
+        public static T With<T>(this T value, System.Action<T> action)
+        {
+            action(value);
+            return value;
         }
     }
 }

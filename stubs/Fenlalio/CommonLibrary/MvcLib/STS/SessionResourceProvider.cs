@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers edit a comparative analysis's map while it is in revision (part 024's business item line map).
         public bool ComparativeMapEditionIsActive => IsActive("ComparativeMapEdition");
 
+        // The buyers may copy a procedure request (part 024's buyer work area offers the copy).
+        public bool CopyProcedureRequestServiceIsActive => IsActive("CopyProcedureRequestService");
+
         private static bool IsActive(string resource)
         {
             bool active;

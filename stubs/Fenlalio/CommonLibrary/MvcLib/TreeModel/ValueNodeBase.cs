@@ -135,5 +135,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Value = value;
         }
+
+        // Empties the node (part 024's buyer work area clears its negotiations grid before it reloads it).
+        public void ResetValue()
+        {
+            Value = default(T);
+        }
     }
 }

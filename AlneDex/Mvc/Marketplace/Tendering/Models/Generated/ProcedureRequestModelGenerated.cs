@@ -61,6 +61,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(BuyerDossierContractScope = new ContractScopeValueNode());
             AddChildNode(ExternalComments = new StringValueNode());
             AddChildNode(OperationId = new Int64ValueNode());
+            AddChildNode(ContractNoticeVersion = new Int32ValueNode());
+            AddChildNode(IsFromConnect = new BooleanValueNode());
+            AddChildNode(DueDateForReceivingObjections = new DateTimeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -178,5 +181,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The business operation the request belongs to (part 024's procedure edit's buyer dossier edit dialog follows its dossier's).
         public Int64ValueNode OperationId { get; set; }
+
+        // The version of the request's contract notice (none while no notice is defined), which the buyer work area compares with the
+        // notice's before it finishes the request; whether the request came from the connect platform; its objections' due date.
+        public Int32ValueNode ContractNoticeVersion { get; set; }
+
+        public BooleanValueNode IsFromConnect { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingObjections { get; set; }
     }
 }

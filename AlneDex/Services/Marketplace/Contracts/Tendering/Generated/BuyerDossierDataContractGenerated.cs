@@ -30,6 +30,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         [DataMember]
         public string PPI { get; set; }
 
+        // The dossier's id (the buyer work area asks for its related dossiers by it).
+        [DataMember]
+        public long? Id { get; set; }
+
+        // The dossier's state (the buyer work area colours its state by it).
+        [DataMember]
+        public BuyerDossierStateDataContract? BaseState { get; set; }
+
         [DataMember]
         public long? GeneralMessageBoxId { get; set; }
 

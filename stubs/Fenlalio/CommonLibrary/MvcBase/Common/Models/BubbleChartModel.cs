@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: a bubble chart's items, as the screens' models hold it (part 024's buyer work area). No member is named by its callers yet.
+// Stand-in for the maker's framework: a bubble chart's items, as the screens' models hold it (part 024's buyer work area).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
@@ -7,5 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
     [Serializable]
     public class BubbleChartModel : MVCEntityModelBase
     {
+        public BubbleChartModel()
+        {
+            Items = new BubbleChartItemModelValueNodeCollectionValueNode();
+            AddChildNode(Items);
+        }
+
+        public BubbleChartItemModelValueNodeCollectionValueNode Items { get; set; }
     }
 }

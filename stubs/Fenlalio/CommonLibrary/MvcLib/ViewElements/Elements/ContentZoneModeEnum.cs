@@ -164,6 +164,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         MVCInstanceAction = InvokeAction,
         // Part 024's comparative evaluation edit's name of a zone loaded by invoking another screen's controller action (a supplier's
         // business card).
-        Controller = InvokeAction
+        Controller = InvokeAction,
+        Automatic = InvokeAction,
+        ContentBeginsAfterPageLoad = Ajax,
+        Php = Remote
     }
 }

@@ -18,6 +18,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element of a sentence code and its controller (as another generator version builds it: part 024's buyer work area).
+        public MVCViewAutoRefresh(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         // Whether the page polls as soon as it is shown.
         public bool OnAutoRefresh { get; set; }
 

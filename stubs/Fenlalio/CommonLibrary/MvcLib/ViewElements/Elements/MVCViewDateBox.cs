@@ -129,7 +129,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeString = DateTimeText,
             DateTimeMin = DateTimeHourAndMinuteInterval,
             // The day alone, as part 024's wall flow events grid names it (an event's date).
-            Date_1 = Default
+            Date_1 = Default,
+            // A day with its hour and minute, as part 024's buyer work area names it (its dates and its negotiation rounds).
+            DayMonthYearHoursMinutes = DateTimeHourAndMinuteInterval,
+            YYYY_MM_DD_HH_MM_SS_TT = DateTime,
+            FlatpickrFormat = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

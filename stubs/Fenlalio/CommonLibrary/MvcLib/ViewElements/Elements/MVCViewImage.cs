@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element of a sentence code and its controller (as another generator version builds it: part 024's buyer work area).
+        public MVCViewImage(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         public IValueWrapper<string> Source { get; set; }
 
         public IValueWrapper<string> Alt { get; set; }

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The span of a sentence code (its model path) and its controller (as another generator version builds it: part 024's buyer work area).
+        public MVCViewSpan(string modelPath, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
+            : this(modelPath)
+        {
+            Controller = controller;
+        }
+
         // The span with its child elements and the code of its sentence (as another generator version builds it).
         public MVCViewSpan(MVCViewElementCollection<MVCViewElement> childElements, string binding)
             : base(binding)

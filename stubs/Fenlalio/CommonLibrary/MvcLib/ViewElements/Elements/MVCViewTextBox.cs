@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The text box of a sentence code (its model path) and its controller (as another generator version builds it: part 024's buyer work area).
+        public MVCViewTextBox(string modelPath, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
+            : this(modelPath)
+        {
+            Controller = controller;
+        }
+
         // The same, for the callers that name the sentence code controlName (the public operations rides management's search
         // fields); the optional controlNameForm, which no call passes, keeps it apart from the other forms (C# can't overload on
         // names alone).

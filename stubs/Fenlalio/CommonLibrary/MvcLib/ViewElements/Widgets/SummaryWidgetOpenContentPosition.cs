@@ -49,6 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         left = Left,
         Full = Content,
         Default = Auto,
-        Autofit = Auto
+        Autofit = Auto,
+        OnlyArrowButtonRightAligned = Right
     }
 }

@@ -96,6 +96,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("CUDDocument", request, () => Channel.Service.CUDDocument(request));
         }
 
+        public virtual EnqueueDocumentsAsynchronousZipCreationResponseMessage EnqueueDocumentsAsynchronousZipCreation(EnqueueDocumentsAsynchronousZipCreationRequestMessage request)
+        {
+            return this.Call("EnqueueDocumentsAsynchronousZipCreation", request, () => Channel.Service.EnqueueDocumentsAsynchronousZipCreation(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

@@ -48,5 +48,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request);
+
+        [OperationContract]
+        EnqueueDocumentsAsynchronousZipCreationResponseMessage EnqueueDocumentsAsynchronousZipCreation(EnqueueDocumentsAsynchronousZipCreationRequestMessage request);
     }
 }

@@ -349,6 +349,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // Part 024's comparative evaluation edit's scopes: its grids' property labels, the system's actions and sentences.
         Property = TextProcessingExtra + 64,
         SystemActions = TextProcessingExtra + 65,
-        SystemSentence = TextProcessingExtra + 66
+        SystemSentence = TextProcessingExtra + 66,
+        EntryForm = TextProcessingExtra + 67
     }
 }

@@ -1,0 +1,25 @@
+// Stand-in for the Marketplace Tendering backend (AlneDex.Services.Marketplace.Contracts.Tendering.ITenderingService), which no part
+// ships: the counters of a procedure request's suppliers that part 024's buyer work area shows in its bubble chart answer none of
+// each (the host keeps no request's invitations, interests or replies). The backend's other operations answer empty.
+namespace ServiceHost.Marketplace
+{
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    public class TenderingService
+    {
+        public BubbleChartCountersByRequestUniqueIdentifierResponseMessage BubbleChartCountersByRequestUniqueIdentifier(BubbleChartCountersByRequestUniqueIdentifierRequestMessage request)
+        {
+            return new BubbleChartCountersByRequestUniqueIdentifierResponseMessage
+            {
+                QueryResult = new BubbleChartCountersByRequestUniqueIdentifierQueryResultSetDataContract
+                {
+                    InterestedCounter = 0,
+                    InvitedCounter = 0,
+                    CompetitorsCounter = 0,
+                    ConfirmedInterestedCounter = 0,
+                    InvitedTotalCounter = 0
+                }
+            };
+        }
+    }
+}
