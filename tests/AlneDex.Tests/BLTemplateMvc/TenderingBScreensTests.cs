@@ -984,6 +984,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/Index?docUniqueIdentifier=BD-7", body);
         }
 
+        // The buyer work area as the workspace detail's link opens it: the service host holds no dossier, so its init answers the dossier
+        // asked for as a new one (in draft, a step of no region, no action offered): the page shows the dossier's bar with its identifier
+        // and its state coloured as a draft's.
+        [Test]
+        public void TheBuyerWorkAreaOpensOnTheDossierAskedFor()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerWorkArea/Index?docUniqueIdentifier=BD-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"spnDossierMainInformationUniqueIdValue\"", body);
+            StringAssert.Contains("(id.BD-7)", body);
+            StringAssert.Contains("BuyerDossierState_Draft", body);
+        }
+
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
         {
             var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);
