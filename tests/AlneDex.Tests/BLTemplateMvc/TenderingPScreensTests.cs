@@ -1226,6 +1226,22 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
 
+        // The procedure reply edit of a reply: the business-line Tendering service's stand-in gives no init for it (the plain empty
+        // answer), so the reply has no total feedback flag, which the screen's state label reads as a value: the page fails there, by
+        // the first commit's design, in each of its perspectives.
+        [TestCase("View?docUniqueIdentifier=RP1&id=5")]
+        [TestCase("Update?docUniqueIdentifier=RP1&id=5")]
+        [TestCase("Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ1&pPI=PPI1")]
+        public void TheProcedureReplyEditFailsOnTheStateLabelOfAnEmptyInit(string action)
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureReplyEdit/" + action, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError), body);
+            StringAssert.Contains("Nullable object must have a value", body);
+            StringAssert.Contains("ProcedureReplyEditController.InitializeStateLabelElement", body);
+        }
+
         private class RidesManagement : PublicOperationsRidesManagementController
         {
             public void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -172,5 +172,42 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
             throw new NotSupportedException("The data sheet manager's questionnaire printing is not rebuilt.");
         }
+    
+
+        // Part 024's procedure reply edit: the lots whose questions the questionnaire shows (a reply to a lot adds it, and removes it
+        // again), kept in order.
+        public IList<string> LotFilters { get; } = new List<string>();
+
+        public virtual void AddLotFilter(string lotIdentifier)
+        {
+            if (!LotFilters.Contains(lotIdentifier))
+                LotFilters.Add(lotIdentifier);
+        }
+
+        public virtual void RemoveLotFilter(string lotIdentifier)
+        {
+            LotFilters.Remove(lotIdentifier);
+        }
+
+        // The state icon and the summary of an answered question: the engine's questionnaire editor is not rebuilt, so there is no
+        // cell to draw them in.
+        public virtual void RefreshIconCell(DataSheetAnswerViewModelReturnDataContract state)
+        {
+        }
+
+        public virtual void UpdateSummaryQuestionState(DataSheetAnswerViewModelReturnDataContract state)
+        {
+        }
+
+        // The questionnaire printed and stored (its file's id), and a division's PDF: the engine's printing is not rebuilt.
+        public string PrintAndStoreQuestionnaire(DataSheetManagerPerspectiveEnum perspective)
+        {
+            throw new NotSupportedException("The data sheet manager's questionnaire printing is not rebuilt.");
+        }
+
+        public byte[] GetDivisionPDFAsByteArray(string divisionIdentifier, string fileName)
+        {
+            throw new NotSupportedException("The data sheet manager's questionnaire printing is not rebuilt.");
+        }
     }
 }

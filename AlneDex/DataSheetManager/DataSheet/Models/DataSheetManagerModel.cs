@@ -66,11 +66,26 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(CustomOwnerCodes = new StringValueNode());
             AddChildNode(CustomOwnerTypes = new StringValueNode());
             AddChildNode(QuestionsList = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.QuestionHelperModelValueNodeCollectionValueNode());
+            AddChildNode(RequestBuyerCompanyCode = new StringValueNode());
+            AddChildNode(ReferenceIdentifier = new StringValueNode());
+            AddChildNode(QuestionnaireLocked = new BooleanValueNode());
+            AddChildNode(ProfileDocumentSate = new StringValueNode());
+            AddChildNode(ProcedureProfileUniqueName = new StringValueNode());
+            AddChildNode(ParentModelKey = new StringValueNode());
+            AddChildNode(ParentControllerName = new StringValueNode());
+            AddChildNode(ParentControllerActionName = new StringValueNode());
+            AddChildNode(ParentAreaName = new StringValueNode());
+            AddChildNode(Market = new StringValueNode());
+            AddChildNode(DocumentName = new StringValueNode());
+            AddChildNode(CommentRenderSide = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.LineCommentRenderSideValueNode());
+            AddChildNode(CheckTimestampBalance = new BooleanValueNode());
+            AddChildNode(AcceptExtraItems = new BooleanValueNode());
+            AddChildNode(AcceptAlternativeItems = new BooleanValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
 
-        public DataSheetManagerPerspectiveEnum CurrentPerspective { get; private set; }
+        public DataSheetManagerPerspectiveEnum CurrentPerspective { get; set; }
 
         public StringValueNode SheetOwnerUniqueIdentifier { get; set; }
 
@@ -157,6 +172,40 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public StringValueNode CustomOwnerTypes { get; set; }
 
         public AlneDex.Mvc.Marketplace.TenderingSupport.Models.QuestionHelperModelValueNodeCollectionValueNode QuestionsList { get; set; }
+
+        // Part 024's procedure reply edit's questionnaire: the buyer's company, the line of the reference asked for, whether the
+        // questionnaire is locked, the reply's state, profile and document, the screen to call back (area, controller, action, model key)
+        // when a question is imported, the market, where the lines' comments show, and whether the timestamp balance is checked and
+        // extra and alternative items are accepted.
+        public StringValueNode RequestBuyerCompanyCode { get; set; }
+
+        public StringValueNode ReferenceIdentifier { get; set; }
+
+        public BooleanValueNode QuestionnaireLocked { get; set; }
+
+        public StringValueNode ProfileDocumentSate { get; set; }
+
+        public StringValueNode ProcedureProfileUniqueName { get; set; }
+
+        public StringValueNode ParentModelKey { get; set; }
+
+        public StringValueNode ParentControllerName { get; set; }
+
+        public StringValueNode ParentControllerActionName { get; set; }
+
+        public StringValueNode ParentAreaName { get; set; }
+
+        public StringValueNode Market { get; set; }
+
+        public StringValueNode DocumentName { get; set; }
+
+        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.LineCommentRenderSideValueNode CommentRenderSide { get; set; }
+
+        public BooleanValueNode CheckTimestampBalance { get; set; }
+
+        public BooleanValueNode AcceptExtraItems { get; set; }
+
+        public BooleanValueNode AcceptAlternativeItems { get; set; }
 
         // Releases the model when the including screen drops it (its language switched): the stand-in holds no engine resource, so
         // there is nothing to free.

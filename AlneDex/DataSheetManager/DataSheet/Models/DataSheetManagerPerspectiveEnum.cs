@@ -11,6 +11,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         // ... as part 024's reply analysis edit names it for its print.
         Print = PrintMode,
         // The questionnaire with the supplier's answers (part 024's reply analysis edit's reply).
-        Supplier
+        Supplier,
+        // The questionnaire as part 024's procedure reply edit opens it: answered (its ride's print), filled on the plan, or plain.
+        Answer,
+        PlanFill,
+        Normal
     }
 }

@@ -8,5 +8,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
     [Serializable]
     public class ReplyNotesQuestionModel : MVCEntityModelBase
     {
+        public ReplyNotesQuestionModel()
+        {
+            AddChildNode(PimId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+        }
+
+        // The question's identifier in the data sheet manager (part 024's reply edits match the questions they load by it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PimId { get; set; }
     }
 }

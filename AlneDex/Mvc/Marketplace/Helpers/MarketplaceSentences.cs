@@ -132,5 +132,18 @@ namespace AlneDex.Mvc.Marketplace.Helpers
                 };
             }
         }
+    
+
+        // The data sheets' messages (part 024's procedure reply edit: an advanced price list question imported from a file that is not
+        // a spreadsheet); its text is not in the first commit: the default is its code.
+        public static class DataSheetMessages
+        {
+            public static TranslatorValueWrapper ImportAdvancedPriceListQuestionFileExtensionError => new TranslatorValueWrapper
+            {
+                ScreenCode = "Marketplace.DataSheet.DataSheetMessages.ImportAdvancedPriceListQuestionFileExtensionError",
+                ScopeCode = SentenceTypeDataContract.Global,
+                DefaultValue = new StringValueWrapper("Marketplace.DataSheet.DataSheetMessages.ImportAdvancedPriceListQuestionFileExtensionError")
+            };
+        }
     }
 }

@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Models.ValueNodes.Converters;
-using Vortal.ReferenceData.Mvc.Models;
 
 namespace AlneDex.Mvc.Community.Rides.Models.Generated
 {

@@ -28,5 +28,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 
         [MessageBodyMember(Order = 2)]
         public CustomListDataContract<DocumentDataContract> PDFDocuments { get; set; }
+
+        [MessageBodyMember(Order = 3)]
+        public long? ReplyId { get; set; }
+
+        [MessageBodyMember(Order = 4)]
+        public string RequestIdentifier { get; set; }
     }
 }

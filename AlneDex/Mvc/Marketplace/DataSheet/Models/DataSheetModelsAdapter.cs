@@ -41,6 +41,18 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             return list;
         }
 
+        // The answer states kept, as the service takes them (part 024's procedure reply edit refreshes the questionnaire's icons and
+        // summary with them): a contract per state (the state's contract, a stand-in, carries no field).
+        public static CustomListDataContract<DataSheetAnswerViewModelReturnDataContract> Transform(System.Collections.Generic.IEnumerable<DataSheetAnswerViewModelReturnModelValueNode> list)
+        {
+            CustomListDataContract<DataSheetAnswerViewModelReturnDataContract> dcs = new CustomListDataContract<DataSheetAnswerViewModelReturnDataContract>();
+            if (list == null)
+                return dcs;
+            foreach (DataSheetAnswerViewModelReturnModelValueNode node in list)
+                dcs.Add(new DataSheetAnswerViewModelReturnDataContract());
+            return dcs;
+        }
+
         // One answer state received: the model given, or a new one (none when none is received).
         public static DataSheetAnswerViewModelReturnModel Transform(DataSheetAnswerViewModelReturnModel model, DataSheetAnswerViewModelReturnDataContract dc)
         {

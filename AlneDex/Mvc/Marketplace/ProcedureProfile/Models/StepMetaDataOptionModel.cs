@@ -17,6 +17,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(WorkflowHook = new ProcedureWorkflowHookModelValueNode());
             AddChildNode(Label = new StringValueNode());
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(NextDocBaseState = new StringValueNode());
         }
 
         // The state of the document once the option is taken.
@@ -30,5 +31,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The option's name (the buyer dossier edit validates the nodes its includes give for it).
         public StringValueNode Name { get; set; }
+
+        // The base state of the document once the option is taken (part 024's procedure reply edit reads it as a reply state's name).
+        public StringValueNode NextDocBaseState { get; set; }
     }
 }

@@ -23,6 +23,22 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return model;
         }
 
+        // A company to its contract (none without its model): part 024's procedure reply edit's replying company.
+        public static CompanyRefDataContract Transform(CompanyRefModel model)
+        {
+            if (model == null)
+                return null;
+            return new CompanyRefDataContract
+            {
+                Id = model.Id.Value,
+                Code = model.Code.Value,
+                Name = model.Name.Value,
+                CountryOriginCode = model.CountryOriginCode.Value,
+                CountryOriginVersion = model.CountryOriginVersion.Value,
+                CountryTenderNorm = model.CountryTenderNorm.Value
+            };
+        }
+
         // The criteria of a search of companies (a new model when none is given; none without its contract): the name searched for
         // (part 024's buyer catalogue edit's companies to invite).
         public static CompanyRefSearchQueryQueryParametersModel Transform(CompanyRefSearchQueryQueryParametersModel model, CompanyRefSearchQueryQueryParametersDataContract dc)

@@ -34,7 +34,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(LimitRepliesToSmallCompanies);
             LastChangedInPhaseId = new Int64ValueNode();
             AddChildNode(LastChangedInPhaseId);
-            LotNumber = new StringValueNode();
+            LotNumber = new Int32ValueNode();
             AddChildNode(LotNumber);
             LotAssessmentState = new LotAssessmentStateEnumValueNode();
             AddChildNode(LotAssessmentState);
@@ -42,6 +42,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BasePrice);
             MinPrice = new DecimalValueNode();
             AddChildNode(MinPrice);
+            Value = new DecimalValueNode();
+            AddChildNode(Value);
         }
 
         public StringValueNode Identifier { get; set; }
@@ -69,7 +71,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public Int64ValueNode LastChangedInPhaseId { get; set; }
 
-        public StringValueNode LotNumber { get; set; }
+        // The lot's number in its procedure (part 024's lot rows label a lot by it).
+        public Int32ValueNode LotNumber { get; set; }
 
         public LotAssessmentStateEnumValueNode LotAssessmentState { get; set; }
 
@@ -77,6 +80,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public DecimalValueNode BasePrice { get; set; }
 
         public DecimalValueNode MinPrice { get; set; }
+
+        // The lot's value in a reply (part 024's procedure reply edit takes it back from the reply's save); it stands for the node's
+        // list of children on a lot.
+        public new DecimalValueNode Value { get; set; }
 
         // The lot the marketplace Tendering service holds under the id (null when it holds none).
         public static LotModel GetById(long id)
@@ -108,6 +115,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             lot.BasePrice.Value = BasePrice.Value.GetValueOrDefault();
             lot.MinimumPrice.Value = MinPrice.Value.GetValueOrDefault();
             return lot;
+        }
+    
+
+        // The lot's identifier as an HTML element's id takes it (its dots, which ids do not take, as underscores), and the code of its
+        // row in a flat tree of lots (part 024's procedure reply edit's lots).
+        public static string GetLotKeyForHtmlId(string identifier)
+        {
+            return identifier == null ? null : identifier.Replace('.', '_');
+        }
+
+        public string GetFlatTreeUniqueCode()
+        {
+            return GetLotKeyForHtmlId(Identifier.Value);
         }
     }
 }

@@ -50,6 +50,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ReplyEnvelopes);
             SerialNumber = new StringValueNode();
             AddChildNode(SerialNumber);
+            AvailableForRide = new BooleanValueNode();
+            AddChildNode(AvailableForRide);
+            CreatedByUserCode = new StringValueNode();
+            AddChildNode(CreatedByUserCode);
+            PriceListImportState = new ReplyPriceListImportStateValueNode();
+            AddChildNode(PriceListImportState);
+            ReplyType = new ProcedureReplyTypeValueNode();
+            AddChildNode(ReplyType);
+            RideUniqueIdentifier = new StringValueNode();
+            AddChildNode(RideUniqueIdentifier);
+            BuyerStateExtraInfo = new StringValueNode();
+            AddChildNode(BuyerStateExtraInfo);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
         }
 
         public StringValueNode Reference { get; set; }
@@ -107,5 +121,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The reply's envelopes.
         public ReplyEnvelopeModelValueNodeCollectionValueNode ReplyEnvelopes { get; set; }
+    
+
+        // Whether the reply is available for a ride (a joint reply) (the procedure reply edit).
+        public BooleanValueNode AvailableForRide { get; set; }
+
+        // The user who created the reply (his code) (the procedure reply edit).
+        public StringValueNode CreatedByUserCode { get; set; }
+
+        // The state of the import of the reply's price list (the procedure reply edit).
+        public ReplyPriceListImportStateValueNode PriceListImportState { get; set; }
+
+        // The kind of the reply (the procedure reply edit).
+        public ProcedureReplyTypeValueNode ReplyType { get; set; }
+
+        // The ride the reply joins (the procedure reply edit).
+        public StringValueNode RideUniqueIdentifier { get; set; }
+
+        // What the buyer's state adds (its decision date) (the procedure reply edit).
+        public StringValueNode BuyerStateExtraInfo { get; set; }
+
+        // The reply's document in the procedure profile (the procedure reply edit).
+        public StringValueNode ProfileDocUniqueName { get; set; }
     }
 }

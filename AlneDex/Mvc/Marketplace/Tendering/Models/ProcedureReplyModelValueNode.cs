@@ -23,5 +23,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public ReplyStateValueNode BaseState => Value?.BaseState;
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode ContractNoticeVersion => Value?.ContractNoticeVersion;
+    
+
+        // The reply's envelopes, kinds and references, read on its node (part 024's procedure reply edit).
+        public ReplyEnvelopeModelValueNodeCollectionValueNode ReplyEnvelopes => Value?.ReplyEnvelopes;
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsExternalProposal => Value?.IsExternalProposal;
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsCounterProposal => Value?.IsCounterProposal;
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference => Value?.Reference;
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode OpportunityDossierUniqueIdentifier => Value?.OpportunityDossierUniqueIdentifier;
     }
 }

@@ -11,6 +11,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class ReplyEnvelopeModel : ReplyEnvelopeModelGenerated
     {
+        public ReplyEnvelopeModel()
+        {
+            AddChildNode(ReplyEnvelopeEncrypt = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(DivisionIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+        }
+
+        // The questionnaire division the envelope answers (part 024's procedure reply edit gives each envelope the reply's documents of
+        // its division).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DivisionIdentifier { get; set; }
+
+        public string GetDivisionIdenfier()
+        {
+            return DivisionIdentifier.Value;
+        }
+
+        // The envelope's encryption as the service left it (part 024's procedure reply edit takes it back after the encryption ends).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ReplyEnvelopeEncrypt { get; set; }
+
         // Whether one of the envelope's items already holds a document made from the archive's document of that id (part 024's reply
         // envelope refuses to add it twice).
         public bool ContainsDocument(long documentId)

@@ -3,17 +3,11 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using AlneDex.DataSheetManager.TenderingSupport.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
+    // A business item outline (its question in its base).
     [Serializable]
-    public class ReplyNotesModel : MVCEntityModelBase
+    public class ReplyNotesModel : BusinessItemOutlineModel
     {
-        public ReplyNotesModel()
-        {
-            AddChildNode(Question = new ReplyNotesQuestionModelValueNode(new ReplyNotesQuestionModel()));
-        }
-
-        public ReplyNotesQuestionModelValueNode Question { get; set; }
     }
 }

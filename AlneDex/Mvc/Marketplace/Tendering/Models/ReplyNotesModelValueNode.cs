@@ -2,10 +2,11 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
+    // A business item outline's node (part 024's procedure reply edit reads the notes as one).
     [Serializable]
-    public class ReplyNotesModelValueNode : MVCModelValueNodeBase<ReplyNotesModel>
+    public class ReplyNotesModelValueNode : BusinessItemOutlineModelValueNode
     {
         public ReplyNotesModelValueNode()
         {

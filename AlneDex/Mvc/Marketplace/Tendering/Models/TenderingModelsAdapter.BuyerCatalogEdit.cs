@@ -28,7 +28,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // Lots as the service takes them (an empty list for none).
-        public static CustomListDataContract<LotDataContract> Transform(NodeBase<LotModelValueNode> models)
+        public static CustomListDataContract<LotDataContract> Transform(this NodeBase<LotModelValueNode> models)
         {
             var dataContracts = new CustomListDataContract<LotDataContract>();
             if (models == null)

@@ -22,7 +22,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // A reply: into the given model (a new one when none is given).
-        public static ProcedureReplyModel Transform(ProcedureReplyModel model, ProcedureReplyDataContract dataContract)
+        public static ProcedureReplyModel Transform(this ProcedureReplyModel model, ProcedureReplyDataContract dataContract)
         {
             if (dataContract == null)
                 return model;

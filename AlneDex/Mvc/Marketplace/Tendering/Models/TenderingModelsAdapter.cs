@@ -633,7 +633,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // Lots: a node per lot added to the given list (a new one when none is given).
-        public static NodeBase<LotModelValueNode> Transform(NodeBase<LotModelValueNode> models, CustomListDataContract<LotDataContract> dataContracts)
+        public static NodeBase<LotModelValueNode> Transform(this NodeBase<LotModelValueNode> models, CustomListDataContract<LotDataContract> dataContracts)
         {
             if (models == null)
                 models = new NodeBase<LotModelValueNode>();
@@ -1402,6 +1402,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.IsSigned.Value = dataContract.IsSigned;
             model.ReplyNotesIsClosed.Value = dataContract.ReplyNotesIsClosed;
             model.ExpandedOnScreen.Value = dataContract.ExpandedOnScreen;
+            model.ReplyEnvelopeEncrypt.Value = dataContract.ReplyEnvelopeEncrypt;
             if (dataContract.Items != null)
             {
                 var items = new NodeBase<ReplyEnvelopeItemModelValueNode>();

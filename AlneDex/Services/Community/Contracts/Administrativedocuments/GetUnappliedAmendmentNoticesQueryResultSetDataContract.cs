@@ -9,5 +9,14 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
     [DataContract]
     public class GetUnappliedAmendmentNoticesQueryResultSetDataContract
     {
+        // An amendment of the procedure the reply has not applied: the amendment, its date, the notice's version it changed and its
+        // dispatch text (part 024's procedure reply edit lists them).
+        [DataMember] public string RequestAmendmentUniqueIdentifier { get; set; }
+
+        [DataMember] public DateTime? AmendmentDate { get; set; }
+
+        [DataMember] public int? OldContractNoticeVersion { get; set; }
+
+        [DataMember] public string DispatchText { get; set; }
     }
 }

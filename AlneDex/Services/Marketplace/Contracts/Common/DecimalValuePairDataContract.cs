@@ -15,5 +15,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
 
         [DataMember]
         public decimal Key { get; set; }
+
+        // The value paired with the key (part 024's procedure reply edit: a lot's version number).
+        [DataMember]
+        public string Value { get; set; }
     }
 }

@@ -200,7 +200,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // 024's qualified contracting authority's details).
         [OperationContract()]
         QualifiedCntAuthGetByIdResponseMessage QualifiedCntAuthGetById(QualifiedCntAuthGetByIdRequestMessage request);
-    
 
         [OperationContract()]
         ComparativeAnalysisIndexedSearchResponseMessage ComparativeAnalysisIndexedSearch(ComparativeAnalysisIndexedSearchRequestMessage request);
@@ -268,5 +267,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         CountRequestsByBuyerDossierUniqueIdentifierResponseMessage CountRequestsByBuyerDossierUniqueIdentifier(CountRequestsByBuyerDossierUniqueIdentifierRequestMessage request);
+
+        // The encryption status of a reply's envelopes (part 024's procedure reply edit checks it before submitting).
+        [OperationContract()]
+        ReplyEnvelopeCheckEncryptionStatusResponseMessage ReplyEnvelopeCheckEncryptionStatus(ReplyEnvelopeCheckEncryptionStatusRequestMessage request);
+
+        // The state of the supplier's opportunity dossier of a reply (part 024's procedure reply edit checks it before a submit).
+        [OperationContract()]
+        GetOpportunityDossierStateByReplyUniqueIdentifierResponseMessage GetOpportunityDossierStateByReplyUniqueIdentifier(GetOpportunityDossierStateByReplyUniqueIdentifierRequestMessage request);
+
+        // The ids of a reply's envelope item documents tied to a lot (part 024's procedure reply edit shows them when the supplier replies to the lot).
+        [OperationContract()]
+        ReplyEnvelopeItemDocIdByLotCodeResponseMessage ReplyEnvelopeItemDocIdByLotCode(ReplyEnvelopeItemDocIdByLotCodeRequestMessage request);
+
+        // Logs that a reply was submitted incomplete (part 024's procedure reply edit).
+        [OperationContract()]
+        LogIncompleteOfferResponseMessage LogIncompleteOffer(LogIncompleteOfferRequestMessage request);
+
+        // Loads the notes question of each envelope of a reply (part 024's procedure reply edit, after a save on its envelopes step).
+        [OperationContract()]
+        LoadReplyNotesQuestionsResponseMessage LoadReplyNotesQuestions(LoadReplyNotesQuestionsRequestMessage request);
     }
 }

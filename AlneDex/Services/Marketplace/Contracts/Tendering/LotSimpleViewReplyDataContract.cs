@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class LotSimpleViewReplyDataContract
     {
+        // A lot of a procedure as a reply sees it: its identifier, name and whether the reply answers it (part 024's procedure reply edit).
+        [DataMember] public string Identifier { get; set; }
+
+        [DataMember] public string Name { get; set; }
+
+        [DataMember] public bool? LotReplied { get; set; }
     }
 }

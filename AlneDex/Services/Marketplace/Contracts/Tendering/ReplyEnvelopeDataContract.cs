@@ -41,5 +41,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public CustomListDataContract<ReplyEnvelopeItemDataContract> Items { get; set; }
+
+        // The envelope's encryption as the service left it (part 024's procedure reply edit takes it back after the encryption ends).
+        [DataMember]
+        public string ReplyEnvelopeEncrypt { get; set; }
     }
 }

@@ -1442,5 +1442,95 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.CountRequestsByBuyerDossierUniqueIdentifier", request);
             }
         }
+
+        public virtual ReplyEnvelopeCheckEncryptionStatusResponseMessage ReplyEnvelopeCheckEncryptionStatus(ReplyEnvelopeCheckEncryptionStatusRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ReplyEnvelopeCheckEncryptionStatus", request);
+                return this.Channel.Service.ReplyEnvelopeCheckEncryptionStatus(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ReplyEnvelopeCheckEncryptionStatus", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ReplyEnvelopeCheckEncryptionStatus", request);
+            }
+        }
+
+        public virtual ReplyEnvelopeItemDocIdByLotCodeResponseMessage ReplyEnvelopeItemDocIdByLotCode(ReplyEnvelopeItemDocIdByLotCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ReplyEnvelopeItemDocIdByLotCode", request);
+                return this.Channel.Service.ReplyEnvelopeItemDocIdByLotCode(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ReplyEnvelopeItemDocIdByLotCode", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ReplyEnvelopeItemDocIdByLotCode", request);
+            }
+        }
+
+        public virtual LoadReplyNotesQuestionsResponseMessage LoadReplyNotesQuestions(LoadReplyNotesQuestionsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.LoadReplyNotesQuestions", request);
+                return this.Channel.Service.LoadReplyNotesQuestions(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.LoadReplyNotesQuestions", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.LoadReplyNotesQuestions", request);
+            }
+        }
+
+        public virtual GetOpportunityDossierStateByReplyUniqueIdentifierResponseMessage GetOpportunityDossierStateByReplyUniqueIdentifier(GetOpportunityDossierStateByReplyUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetOpportunityDossierStateByReplyUniqueIdentifier", request);
+                return this.Channel.Service.GetOpportunityDossierStateByReplyUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetOpportunityDossierStateByReplyUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetOpportunityDossierStateByReplyUniqueIdentifier", request);
+            }
+        }
+
+        public virtual LogIncompleteOfferResponseMessage LogIncompleteOffer(LogIncompleteOfferRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.LogIncompleteOffer", request);
+                return this.Channel.Service.LogIncompleteOffer(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.LogIncompleteOffer", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.LogIncompleteOffer", request);
+            }
+        }
     }
 }

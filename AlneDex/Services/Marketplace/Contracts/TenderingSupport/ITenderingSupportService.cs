@@ -84,5 +84,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         GetComparativeAnalysisOrderedSupplierLinesResponseMessage GetComparativeAnalysisOrderedSupplierLines(GetComparativeAnalysisOrderedSupplierLinesRequestMessage request);
+
+        // Reads the data sheet questions of business items (part 024's reply edits refresh their envelopes' notes questions with it).
+        [OperationContract]
+        BusinessItemGetQuestionByBusinessItemIdResponseMessage BusinessItemGetQuestionByBusinessItemId(BusinessItemGetQuestionByBusinessItemIdRequestMessage request);
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class ReplyNotesQuestionDataContract
     {
+        /// <summary>The procurement envelope whose notes the question belongs to.</summary>
+        [DataMember]
+        public long ProcurementEnvelopeID { get; set; }
     }
 }

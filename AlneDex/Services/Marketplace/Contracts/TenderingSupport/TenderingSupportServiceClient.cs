@@ -369,5 +369,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.GetComparativeAnalysisOrderedSupplierLines", request);
             }
         }
+
+        public virtual BusinessItemGetQuestionByBusinessItemIdResponseMessage BusinessItemGetQuestionByBusinessItemId(BusinessItemGetQuestionByBusinessItemIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.BusinessItemGetQuestionByBusinessItemId", request);
+                return Channel.Service.BusinessItemGetQuestionByBusinessItemId(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.BusinessItemGetQuestionByBusinessItemId", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.BusinessItemGetQuestionByBusinessItemId", request);
+            }
+        }
     }
 }

@@ -138,6 +138,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper SignatureRemovedSuccessfully => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.SignatureRemovedSuccessfully", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.SignatureRemovedSuccessfully") };
 
             public static TranslatorValueWrapper SignatureNotRemoved => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.SignatureNotRemoved", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.SignatureNotRemoved") };
+            // Part 024's procedure reply edit: the notice of a reply whose documents' signatures are not all valid (its text is not in the first commit).
+            public static TranslatorValueWrapper InvalidSignatures => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.InvalidSignatures", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.InvalidSignatures") };
         }
     }
 }

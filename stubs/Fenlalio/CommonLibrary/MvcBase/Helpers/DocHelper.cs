@@ -148,6 +148,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return invalidSignatureIds.Count == 0;
         }
 
+        // The same, with the message a screen shows when one is not valid (an error), and a document's MIME type from its file's
+        // name (part 024's procedure reply edit: its submit, its printed questionnaire).
+        public static bool SignaturesValidWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> signatureIds, out MessageType messageType, out string message, bool flag)
+        {
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> invalidSignatureIds;
+            bool valid = SignaturesValid(signatureIds, out invalidSignatureIds, flag);
+            messageType = MessageType.Error;
+            message = valid ? null : CommonLibrarySentences.DocumentsMessages.InvalidSignatures.Value;
+            return valid;
+        }
+
+        public static string GetMimeType(string fileName)
+        {
+            return System.Web.MimeMapping.GetMimeMapping(fileName);
+        }
+
         // The message a screen shows once the upload popup closes, and whether documents that the popup was to sign are still
         // unsigned (the callers then show the message as an error or a warning): a document of the popup's list whose IsSigned is
         // false is one to sign that is not signed (a document with no IsSigned asks no signature). With one such, the notice of

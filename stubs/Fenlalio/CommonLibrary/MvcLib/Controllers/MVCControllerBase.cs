@@ -475,6 +475,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Messages.Add(message);
         }
 
+        // ... as part 024's procedure reply edit names it (its external reply without a replying authority).
+        protected void AddValidationErrorMessage(string message)
+        {
+            AddGenericValidationErrorMessage(message);
+        }
+
         // Set by an ajax action whose answer shows no message panel (the same flag as AvoidValidationSummary).
         protected bool AvoidMessagesPanel
         {

@@ -25,6 +25,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // defines them, or for viewing), under which its previous step button is hidden.
         SectionsList = Contiguous,
         TemplateDefined = Contiguous,
-        View = Contiguous
+        View = Contiguous,
+        // Part 024's procedure reply edit's names: the steps all shown at once (MultiView, ManySteps, and for its print), one step at a
+        // time (SingleStepView, its view mode without the next step buttons, and Complete, back from its print).
+        MultiView = Contiguous,
+        ManySteps = Contiguous,
+        Print = Contiguous,
+        SingleStepView = Wizard,
+        ModeWithoutNextAndSameStepButtons = Wizard,
+        Complete = Wizard
     }
 }

@@ -166,6 +166,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The user's runtime settings (a panel's open state ...); none until set.
         public System.Collections.Generic.List<UserRuntimeSettingList> UserRuntimeSetting { get; set; }
 
+        // The user's membership of a group of companies and what he may do for it: sign-in is not rebuilt, so the signed-in user is in
+        // no group.
+        public bool IsGroupMember => false;
+
+        public GroupOperationOptions? GroupOperation => null;
+
         public string GetUserCode()
         {
             return this.UserCode;

@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         Normal = Default,
 
         // Rendered as text, not as inputs (another version's name: the reply analysis edit's printing).
-        RenderingMode = ReadOnly
+        RenderingMode = ReadOnly,
+
+        // Rendered as text for a PDF (part 024's procedure reply edit's print of its questionnaire).
+        BI_DataSheet = ReadOnly
     }
 }

@@ -23,6 +23,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ExpandedOnScreen = new BooleanValueNode());
             AddChildNode(QuestionnaireDocuments = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.QuestionnaireDocumentsItemModelValueNodeCollectionValueNode());
             AddChildNode(ReplyNotes = new ReplyNotesModelValueNode(new ReplyNotesModel()));
+            TenderingEnvelope = new TenderingEnvelopeModel();
         }
 
         public ReplyEnvelopeItemModelValueNodeCollectionValueNode Items { get; set; }
@@ -53,5 +54,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The reply's notes (their question).
         public ReplyNotesModelValueNode ReplyNotes { get; set; }
+
+        // The procedure's envelope that this reply envelope answers.
+        public TenderingEnvelopeModel TenderingEnvelope { get; set; }
     }
 }

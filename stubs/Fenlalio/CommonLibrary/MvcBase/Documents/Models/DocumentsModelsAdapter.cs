@@ -77,6 +77,26 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return list;
         }
 
+        // A model per questionnaire document of a response (the question it answers, its reference and division, the document's name
+        // and id), added to the given list (a new one when none is given).
+        public static NodeBase<QuestionnaireDocumentsItemModelValueNode> Transform(NodeBase<QuestionnaireDocumentsItemModelValueNode> list, CustomListDataContract<QuestionnaireDocumentsItemDataContract> dcs)
+        {
+            list = list ?? new NodeBase<QuestionnaireDocumentsItemModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (QuestionnaireDocumentsItemDataContract dc in dcs)
+            {
+                QuestionnaireDocumentsItemModel model = new QuestionnaireDocumentsItemModel();
+                model.Question.Value = dc.Question;
+                model.Reference.Value = dc.Reference;
+                model.DivisionIdentifier.Value = dc.DivisionIdentifier;
+                model.Name.Value = dc.Name;
+                model.DocumentId.Value = dc.DocumentId;
+                list.AddChildNode(new QuestionnaireDocumentsItemModelValueNode(model));
+            }
+            return list;
+        }
+
         // A model per signature of a response (its id and who made it: its certificate's subject), added to the given list (a
         // new one when none is given).
         public static NodeBase<SignatureModelValueNode> Transform(NodeBase<SignatureModelValueNode> list, CustomListDataContract<SignatureDataContract> dcs)

@@ -171,6 +171,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Controller = InvokeAction,
         Automatic = InvokeAction,
         ContentBeginsAfterPageLoad = Ajax,
-        Php = Remote
+        Php = Remote,
+        // Part 024's procedure reply edit's name of a zone loaded by invoking another screen's controller action, read-only (its
+        // replying company's business card).
+        ReadOnlyFormattedControl = InvokeAction
     }
 }

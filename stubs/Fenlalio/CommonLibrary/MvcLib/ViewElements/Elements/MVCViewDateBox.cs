@@ -133,7 +133,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // A day with its hour and minute, as part 024's buyer work area names it (its dates and its negotiation rounds).
             DayMonthYearHoursMinutes = DateTimeHourAndMinuteInterval,
             YYYY_MM_DD_HH_MM_SS_TT = DateTime,
-            FlatpickrFormat = DateTimeHourAndMinuteInterval
+            FlatpickrFormat = DateTimeHourAndMinuteInterval,
+            // ... the day with its time, as part 024's procedure reply edit names it (its telematic register's integration date).
+            DateTimeFormat = DateTime
         }
 
         public MVCViewDateBox()

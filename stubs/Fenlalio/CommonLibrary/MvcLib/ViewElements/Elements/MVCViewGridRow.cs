@@ -37,6 +37,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public List<MVCViewGridColumn> Columns { get; } = new List<MVCViewGridColumn>();
 
+        // An element of the screen by the name it was registered under (a row's cell content the row creator fills; part 024's procedure
+        // reply edit's ride authorizations grid), or null.
+        public T GetViewElementInstanceByName<T>(string name) where T : MVCViewElement
+        {
+            MVCViewElement element = null;
+            if (Controller != null)
+                Controller.ViewElementInstances.TryGetValue(name, out element);
+            return element as T;
+        }
+
         // The triggers run when the pointer comes over the row (the help entries' quick preview).
         public Triggers.MVCViewElementTriggerCollection OnMouseHover { get; } = new Triggers.MVCViewElementTriggerCollection();
 

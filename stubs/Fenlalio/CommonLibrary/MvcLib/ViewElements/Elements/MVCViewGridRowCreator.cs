@@ -17,6 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.create = create;
         }
 
+        // A row function given where a row creator is asked (part 024's procedure reply edit's amendment notices grid).
+        public static implicit operator MVCViewGridRowCreator<TNode>(Func<int, TNode, MVCViewGridRow> create)
+        {
+            return new MVCViewGridRowCreator<TNode>(create);
+        }
+
         public MVCViewGridRowCreator(Func<TNode, MVCViewGridRowCreatorContext, MVCViewGridColumn> createColumn)
         {
             this.createColumn = createColumn;
@@ -105,6 +111,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.fillItemRow = fillItemRow;
         }
 
+        private readonly Func<MVCViewGridRowCreatorItem<TNode>, MVCViewElement[]> createItemElements;
+
+        // The row made here with a column per element the function gives, from the item, its index and the row (part 024's procedure
+        // reply edit's ride authorizations grid: a business card in its one column).
+        public MVCViewGridRowCreator(Func<MVCViewGridRowCreatorItem<TNode>, MVCViewElement[]> createItemElements)
+        {
+            this.createItemElements = createItemElements;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -123,6 +138,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     if (filledColumn.ParentElement == null)
                         filledColumn.ParentElement = filledRow;
                 return filledRow;
+            }
+            if (createItemElements != null)
+            {
+                var elementsRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                foreach (MVCViewElement element in createItemElements(new MVCViewGridRowCreatorItem<TNode>(item, rowIndex, elementsRow)) ?? new MVCViewElement[0])
+                {
+                    var elementColumn = new MVCViewGridColumn(elementsRow) { Controller = elementsRow.Controller };
+                    if (element != null)
+                        elementColumn.Elements.Add(element);
+                    elementsRow.Columns.Add(elementColumn);
+                }
+                return elementsRow;
             }
             if (addCells != null)
             {

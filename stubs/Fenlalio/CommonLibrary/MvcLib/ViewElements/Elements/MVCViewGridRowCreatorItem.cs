@@ -15,5 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public int ItemIndex { get; }
 
         public MVCViewGridRow RowSelector { get; }
+
+        // ... as part 024's procedure reply edit's generator version names them: the row and the item's index.
+        public MVCViewGridRow Element => RowSelector;
+
+        public int RowIndex => ItemIndex;
     }
 }

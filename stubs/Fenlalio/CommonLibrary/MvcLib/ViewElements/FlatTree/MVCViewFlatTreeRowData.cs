@@ -54,6 +54,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // A row shown under its parent row (marked with its parent's key in the page).
         public bool RenderAsChild { get; set; }
 
+        // A label of the row that its creator gives in the place of the fixed one (part 024's procedure reply edit's lots: their
+        // numbers), and whether the fixed label is then left out.
+        public string Label { get; set; }
+
+        public BooleanValueWrapper AvoidLabelFixed { get; set; } = BooleanValueWrapper.FALSE;
+
         // The level the row is rendered at (0: a top row).
         public int RenderingLevel { get; set; }
 

@@ -14,6 +14,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         Invalid,
         /// <summary>The file is in the archive (FileStateEnum.Available).</summary>
         [EnumMember]
-        Available
+        Available,
+        /// <summary>... as part 024's procedure reply edit names it (a printed questionnaire's file).</summary>
+        ACTIVE = Available
     }
 }

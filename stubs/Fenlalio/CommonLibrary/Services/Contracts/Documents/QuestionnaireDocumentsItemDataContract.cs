@@ -9,5 +9,21 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [DataContract]
     public class QuestionnaireDocumentsItemDataContract
     {
+        /// <summary>The question the document answers, its reference and the questionnaire division it is in.</summary>
+        [DataMember]
+        public string Question { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string DivisionIdentifier { get; set; }
+
+        /// <summary>The document's name and its id in the archive.</summary>
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int? DocumentId { get; set; }
     }
 }

@@ -355,6 +355,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         FrontEnd = TextProcessingExtra + 68,
         SENTENCE_COMMON = TextProcessingExtra + 69,
         // Part 024's buyer work area's entry form scope.
-        EntryForm = TextProcessingExtra + 70
+        EntryForm = TextProcessingExtra + 70,
+        // Part 024's procedure reply edit's scopes: its steps' names, functionalities, multiple choices, session and entity data, dates.
+        Name = TextProcessingExtra + 71,
+        Functionality = TextProcessingExtra + 72,
+        MULTIPLE = TextProcessingExtra + 73,
+        SESSION_DATA = TextProcessingExtra + 74,
+        ENTITY_DATA = TextProcessingExtra + 75,
+        Date = TextProcessingExtra + 76
     }
 }

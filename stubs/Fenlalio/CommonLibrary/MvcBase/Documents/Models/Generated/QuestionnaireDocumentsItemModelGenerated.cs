@@ -19,6 +19,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
             AddChildNode(IsSigned = new BooleanValueNode());
             AddChildNode(Signatures = new SignatureModelValueNodeCollectionValueNode());
             AddChildNode(BusinessItemLineId = new Int64ValueNode());
+            AddChildNode(DivisionIdentifier = new StringValueNode());
         }
 
         // The question the document answers and its reference in the questionnaire.
@@ -39,6 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 
         // The questionnaire's line (business item line) the question is on.
         public Int64ValueNode BusinessItemLineId { get; set; }
+
+        // The questionnaire division the question is in (part 024's procedure reply edit splits a reply's documents by envelope with it).
+        public StringValueNode DivisionIdentifier { get; set; }
 
         // Whether the answer failed the questionnaire's validations.
         public bool HasValidationErrors { get; set; }
