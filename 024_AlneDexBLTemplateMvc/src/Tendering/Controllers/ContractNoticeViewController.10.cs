@@ -66,7 +66,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 string evaluationUniqueIdentifier = null;
 
                 using (AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceClient simpleQuestionnaireClnt = 
-                    new Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceClient())
+                    new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceClient())
                 {
                     // This is one service call per contracts-grid row, and only publicly endorsed
                     // questionnaires are looked up. The identifier may come back null and is

@@ -190,7 +190,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             _tblContainer.ViewMode = MVCViewElementViewMode.ViewOnly;
             this.PrintElements.Add(_tblContainer);          
 
-            Archive.Client.ClientArchive archive = new Archive.Client.ClientArchive();
+            AlneDex.Archive.Client.ClientArchive archive = new AlneDex.Archive.Client.ClientArchive();
             string fileName = Model.CurrentNotice.Value.UniqueIdentifier.Value.Replace(".", "_") + ".pdf";
 
             using (Html2PdfConverter converter = new Html2PdfConverter(Request, ControllerContext, ViewData))

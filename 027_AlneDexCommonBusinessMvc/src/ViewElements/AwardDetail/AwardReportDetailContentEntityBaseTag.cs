@@ -35,6 +35,6 @@ namespace AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail
 
         #endregion
 
-        public enum ReportType { PreliminaryReport, FinalReport, /* another version of it, which part 004's opportunity detail names: */ Buyer, Supplier };
+        public enum ReportType { PreliminaryReport, FinalReport, /* another version of it, which part 004's opportunity detail names: */ Buyer, Supplier, /* and another, which part 024's contract notice view names: */ AwardReport, ScoreSheet };
     }
 }

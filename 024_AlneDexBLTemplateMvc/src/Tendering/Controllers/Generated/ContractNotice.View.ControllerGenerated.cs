@@ -1,61 +1,35 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Modules.Tokens;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Gateways.Security.MetaModels;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Modules.ViewStateProviders;
-    using Fenlalio.CommonLibrary.Utils.Sessions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
-    using Fenlalio.CommonLibrary.Utils.Media;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Gateways.Security;
     using AlneDex.BLTemplate.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.AbstractElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
-    using Fenlalio.CommonLibrary.Utils.Translator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates.ClientFunctions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelLookup;
-    using Fenlalio.CommonLibrary.Utils.Globalization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Mvc.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates.ServerMethods;
-    using Fenlalio.CommonLibrary.Utils.Logging;
 
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Generated.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         
         #region Fields
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceServiceQualityRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceQualityLabelCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkComplianceServiceQualityCB;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceQualityFieldCell;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceServiceQualityLabel;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceServiceQualityRowTdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceServicePercentageRow;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceServicePercentageRowTdEmptyCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServicePercentageRBCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServicePercentageFieldCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceStartDateLabelCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceServiceStartDateFieldCell;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceServicePercentageRowTdCell3;
         #endregion
         
         #region Elements

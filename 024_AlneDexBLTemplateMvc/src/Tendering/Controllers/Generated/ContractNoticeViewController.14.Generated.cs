@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     var text1 = _tbToolBarPlaceHolderBtnNotInterested.Text as StringFormatValueWrapper;
                     foreach (var item in text1.Values)
                     {
-                        formatValues.Add(new KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        formatValues.Add(new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tbToolBarPlaceHolderBtnNotInterested.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatValues);
                 }
@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     var text1 = _tbToolBarPlaceHolderBtnConfirmInterest.Text as StringFormatValueWrapper;
                     foreach (var item in text1.Values)
                     {
-                        formatValues.Add(new KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        formatValues.Add(new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tbToolBarPlaceHolderBtnConfirmInterest.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatValues);
                 }
@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     var text1 = _tbToolBarPlaceHolderBtnShowInterest.Text as StringFormatValueWrapper;
                     foreach (var item in text1.Values)
                     {
-                        formatValues.Add(new KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        formatValues.Add(new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tbToolBarPlaceHolderBtnShowInterest.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatValues);
                 }
@@ -255,7 +255,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     var text1 = _tbToolBarPlaceHolderBtnGoToOpportunity.Text as StringFormatValueWrapper;
                     foreach (var item in text1.Values)
                     {
-                        formatValues.Add(new KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        formatValues.Add(new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
                     }
                     _tbToolBarPlaceHolderBtnGoToOpportunity.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatValues);
                 }

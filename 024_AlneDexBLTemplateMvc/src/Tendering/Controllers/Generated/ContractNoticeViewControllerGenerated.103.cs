@@ -160,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // The node name repeats the radio button's Id exactly, so the model value can
                     // be traced to this element; renaming the Id without changing this string
                     // would break that link.
-                    var linkNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck);
+                    var linkNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck);
                     linkNodeIdentifier.Name = "tdComplianceWagesPercentageRBCell_divComplianceWagesPercentageRBDiv_rdbComplianceWagesPercentageRB";
                     this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.NodeId = linkNodeIdentifier;
                 }

@@ -202,7 +202,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// identifier. A disabled node keeps whatever NodeId it already had.
 				if ( this.Model.Auction.HasValue && this.Model.Auction.Value.NumberOfRounds != null && this.Model.Auction.Value.NumberOfRounds.IsEnabled )
 				{
-					var nodeIdentifier_spnNumberOfRoundsField = new MVCViewElementNodeIdentifier(this.Model.Auction.Value.NumberOfRounds) { Name = "spnNumberOfRoundsField" };
+					var nodeIdentifier_spnNumberOfRoundsField = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.Auction.Value.NumberOfRounds) { Name = "spnNumberOfRoundsField" };
 					this.Model.Auction.Value.NumberOfRounds.NodeId = nodeIdentifier_spnNumberOfRoundsField;
 				}
 			}

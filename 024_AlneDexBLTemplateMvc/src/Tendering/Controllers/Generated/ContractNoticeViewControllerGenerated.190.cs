@@ -77,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// gives hidden. The same inputs with print mode true give visible, because
 				// printing cannot wait for the browser fetch. A null URL or an unset storage flag
 				// always gives visible.
-				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromArchive.IsVisible = ((Func<bool?>)(() => (Model.EvaluationHtmlUrl.Value != null && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.HasValue && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.Value.Value) ? Model.InPrintMode.Value.Value : true));
+				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromArchive.IsVisible = new DelegateValueWrapper<bool?>((Func<bool?>)(() => (Model.EvaluationHtmlUrl.Value != null && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.HasValue && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.Value.Value) ? Model.InPrintMode.Value.Value : true));
 				this._tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromArchive.ParentElement = _tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteria;
 				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromArchive.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeEvaluationHTMLLiteralElement();
@@ -122,7 +122,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The blob cell needs a stored evaluation hash and a URL, and it never shows in
 				// print mode. The storage flag is not checked here. So with the flag false, a
 				// hash, a URL and no print mode, this cell and the archive cell both show.
-				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromBlob.IsVisible = ((Func<bool?>)(() => (Model.CurrentNotice.Value.EvaluationHTMLHash.HasValue && Model.EvaluationHtmlUrl.Value != null) && (!Model.InPrintMode.Value.Value)));
+				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromBlob.IsVisible = new DelegateValueWrapper<bool?>((Func<bool?>)(() => (Model.CurrentNotice.Value.EvaluationHTMLHash.HasValue && Model.EvaluationHtmlUrl.Value != null) && (!Model.InPrintMode.Value.Value)));
 				this._tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromBlob.ParentElement = _tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteria;
 				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromBlob.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeEvaluationHTMLScriptElement();
@@ -143,8 +143,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// ids must stay identical. It is wrapped in a jQuery ready handler, so it runs
 				// after the div exists even though the script element comes before it. Only the
 				// success result is written into the div. {FILE_URL} is left as literal text here.
-				_scrEvaluationHTMLScript.Text = "$(function() { $.ajax({ url: \"{FILE_URL}\", type: 'GET', crossDomain: true, success: function(result){ $('#tblContainer_trRow2_tdCell1_tblForm_trRowEvaluationCriteria_tdCellFromBlob_divEvaluationHTML').html(result); } }); })";
-				_scrEvaluationHTMLScript.AddAttributes["type"] = "text/javascript";
+				_scrEvaluationHTMLScript.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("$(function() { $.ajax({ url: \"{FILE_URL}\", type: 'GET', crossDomain: true, success: function(result){ $('#tblContainer_trRow2_tdCell1_tblForm_trRowEvaluationCriteria_tdCellFromBlob_divEvaluationHTML').html(result); } }); })");
+				_scrEvaluationHTMLScript.AddAttributes["type"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text/javascript");
 			}
 		}
 		public virtual void InitializeContainerRow2Cell1FormRowEvaluationCriteriaCellFromBlobEvaluationHTMLElement()
@@ -173,7 +173,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// external storage. Print mode does not affect it. Since a null URL also makes the
 				// archive cell visible, this message appears next to the archive cell and does not
 				// replace it.
-				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellErrorMessage.IsVisible = ((Func<bool?>)(() => (Model.CurrentNotice.Value.EvaluationHTMLHash.HasValue && Model.EvaluationHtmlUrl.Value == null) && (Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.HasValue && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.Value.Value)));
+				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellErrorMessage.IsVisible = new DelegateValueWrapper<bool?>((Func<bool?>)(() => (Model.CurrentNotice.Value.EvaluationHTMLHash.HasValue && Model.EvaluationHtmlUrl.Value == null) && (Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.HasValue && Model.CurrentNotice.Value.PublicFilesIsOnExternalStorage.Value.Value)));
 				this._tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellErrorMessage.ParentElement = _tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteria;
 				_tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellErrorMessage.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeEvaluationHTMLErrorMessageElement();

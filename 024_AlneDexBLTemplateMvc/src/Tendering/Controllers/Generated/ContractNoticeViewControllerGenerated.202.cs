@@ -120,13 +120,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 if ((this._btnDownloadAllGen.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
                 {
                     System.Collections.Generic.List<object> sentenceValues = new List<object>();
-                    AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeViewControllerGenerated.Structs.Pair<string, string> sentenceValueItem = null;
+                    Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string> sentenceValueItem = null;
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper sentenceStringFormat = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._btnDownloadAllGen.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in sentenceStringFormat.Values)
                     {
                         // The key is always an empty string, so only the order of the values
                         // carries meaning.
-                        sentenceValueItem = new AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeViewControllerGenerated.Structs.Pair<string, string>(string.Empty, (sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        sentenceValueItem = new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, (sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                       	sentenceValues.Add(sentenceValueItem);
                     }
                     this._btnDownloadAllGen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -331,11 +331,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 if ((this._lblContractNoticeDocListPriceLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
                 {
                     System.Collections.Generic.List<object> sentenceValues = new List<object>();
-                    AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeViewControllerGenerated.Structs.Pair<string, string> sentenceValueItem = null;
+                    Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string> sentenceValueItem = null;
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper sentenceStringFormat = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._lblContractNoticeDocListPriceLabel.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> sentenceValue in sentenceStringFormat.Values)
                     {
-                        sentenceValueItem = new AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeViewControllerGenerated.Structs.Pair<string, string>(string.Empty, (sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
+                        sentenceValueItem = new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, (sentenceValue.HasValue ? sentenceValue.Value : string.Empty));
                       	sentenceValues.Add(sentenceValueItem);
                     }
                     this._lblContractNoticeDocListPriceLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);

@@ -129,8 +129,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ValueNode = () => item.Value.MessageDate,
                 IsEnabled = false,
                 ParentElement = messageDateColBeforeInterestColumn,
-                HelpText = "",
-                Title = "",
+                HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
+                Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
                 Value = item.Value.MessageDate,
                 TimeZoneCode = Model.TimeZone,
             };
@@ -172,9 +172,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Id = string.Format("lnkDetailLinkBeforeInterest_{0}", rowIdxPublicMessagesGridBeforeInterest),
                 CssClass = "FenlalioBlueButton",
                 ParentElement = detailColColumn,
-                HelpText = "Detail",
-                Title = "Detail",
-                Text = "Detail",
+                HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Detail"),
+                Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Detail"),
+                Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Detail"),
                 OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
             };
 
@@ -232,9 +232,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 CssClass = "FenlalioBlueButton",
                 IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.AmendmentUniqueIdentifier != null && item.Value.AmendmentUniqueIdentifier.HasValue),
                 ParentElement = amendmentColColumn,
-                HelpText = "Amendment Details",
-                Title = "Amendment Details",
-                Text = "Amendment Details",
+                HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Amendment Details"),
+                Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Amendment Details"),
+                Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Amendment Details"),
                 OpenInNewWindow = new DelegateValueWrapper<bool>(() => true),
             };
 

@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ,
                 Id = String.Format(idTemplate, rowIdxSchedule)
                 ,
-                IsVisible = (DelegateValueWrapper<Boolean?>)(() => Model.TimeZoneAreDifferent.Value.Value && item.Value.SelectedDateTime.Value != null)
+                IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.TimeZoneAreDifferent.Value.Value && item.Value.SelectedDateTime.Value != null)
                 ,
                 ParentElement = parent
             };
@@ -194,7 +194,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ,
                     Id = "trRowRenewableContract"
                     ,
-                    IsVisible = (DelegateValueWrapper<Boolean?>)(() => Model.CurrentNotice.Value.RenewableContract.HasValue)
+                    IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.CurrentNotice.Value.RenewableContract.HasValue)
                     ,
                     ParentElement = _fdsSchedulingP2GenTblDetailRenewableContract
                 };
@@ -382,7 +382,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ,
                     Id = "trDueDateRenewingContract"
                     ,
-                    IsVisible = (DelegateValueWrapper<Boolean?>)(() => Model.CurrentNotice.Value.DueDateRenewingContract.HasValue && Model.CurrentNotice.Value.RenewableContract != null && Model.CurrentNotice.Value.RenewableContract.HasValue && Model.CurrentNotice.Value.RenewableContract.Value == true)
+                    IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.CurrentNotice.Value.DueDateRenewingContract.HasValue && Model.CurrentNotice.Value.RenewableContract != null && Model.CurrentNotice.Value.RenewableContract.HasValue && Model.CurrentNotice.Value.RenewableContract.Value == true)
                     ,
                     ParentElement = _fdsSchedulingP2GenTblDetailRenewableContract
                 };

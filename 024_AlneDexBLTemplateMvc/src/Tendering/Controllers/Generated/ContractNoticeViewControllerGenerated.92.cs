@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     HelpText = _tooltip,
                     Title = _tooltip,
                     Text = _tooltip,
-                    Value = "true"
+                    Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("true")
                 };
                 #region GenerationToken:c477e659-9196-464b-a400-6dc42227be3f
                 // This branch runs only when the text is a format wrapper. A plain string assigned

@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // element setup, which run later in this method.
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
                 includeElement.IncludedController.AvoidInitializingElements = true;
-                includeElement.IncludedController.View();
+                includeElement.IncludedController.View(null);
                 InitIncludeModel(includeElement);
                 // The child model and its key are registered before returning, so the next load
                 // restores this model instead of creating another.

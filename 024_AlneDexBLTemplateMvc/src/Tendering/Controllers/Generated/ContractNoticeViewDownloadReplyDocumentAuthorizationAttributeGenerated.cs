@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // other controller this cast throws InvalidCastException instead of denying access.
             // The controller's Model must also be populated by the time authorization runs,
             // because the rule reads it directly.
-            ContractNoticeViewModel Model = ((ContractNoticeViewController)(filterContext.Controller)).Model;
+            AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel Model = ((ContractNoticeViewController)(filterContext.Controller)).Model;
             // Access is granted exactly when the notice model's CanDownloadReplyDocuments flag is
             // true, and no other user or role check is made here. If the flag holds no value,
             // Value.Value throws instead of returning false, so the flag must be set before this
