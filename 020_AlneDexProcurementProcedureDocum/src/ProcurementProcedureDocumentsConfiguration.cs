@@ -533,6 +533,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         OpportunityDossier_RegisterToReply,
 
+        CreateStepContext, documentCreation, CreateClarification,
+
         ReplyAnalysis_FinishEnvelopeTreatment,
 
         ReplyAnalysis_Archive,
@@ -959,6 +961,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SendEncrypted,
         RefreshQuestionnaireFull,
         LockQuestionnaire,
-        EditReply
+        EditReply,
+
+        // Added (not in the first commit): the action of a step that creates a request of another procedure profile, whose
+        // document's unique name the buyer work area reads (part 024).
+        CreateNewProfileProcedureRequest
     }
 }

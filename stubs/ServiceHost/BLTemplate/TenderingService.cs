@@ -29,6 +29,8 @@
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
 // answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
 // teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
+// The init of the buyer work area: the dossier asked for as a new one is (its identifier only, in draft), a step of no region, the
+// request asked for selected, no request listed and no action offered.
 // The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
 // init answers it.
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
@@ -452,6 +454,33 @@ namespace ServiceHost.BLTemplate
                 CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
                 UsingTeams = false,
             };
+        }
+
+        /// <summary>Answers the buyer work area the dossier asked for as a new dossier is (its identifier only, in draft: the dossiers, their
+        /// requests, messages, widgets' lists and counters are kept by the marketplace backend) and the request asked for as the one
+        /// selected, with no request listed and no action offered.</summary>
+        public InitBuyerWorkAreaModelResponseMessage InitBuyerWorkAreaModel(InitBuyerWorkAreaModelRequestMessage request)
+        {
+            BuyerDossierDataContract dossier = NewBuyerDossier(request.DocUniqueIdentifier);
+            dossier.BaseState = BuyerDossierStateDataContract.Draft;
+            // No dossier is stored here: its id is none of the backend's (0).
+            dossier.Id = 0;
+            var response = new InitBuyerWorkAreaModelResponseMessage();
+            // No to each of its yes-or-no states, none of each of its counts (nothing is held of the dossier).
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+                else if (property.CanWrite && property.PropertyType == typeof(int?))
+                    property.SetValue(response, 0);
+            }
+            response.CurrentDossier = dossier;
+            // A step of no region (the steps are the engine's, which no part ships) in a procedure profile instance of no name.
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
+            response.CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceSimpleViewDataContract();
+            response.BuyerDossierUniqueIdentifier = request.DocUniqueIdentifier;
+            response.SelectedRequestUniqueIdentifier = request.RequestUniqueIdentifier;
+            return response;
         }
 
         /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its
@@ -1115,6 +1144,68 @@ namespace ServiceHost.BLTemplate
         /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice
         /// reference and procedure profile instance, and no access to the notice nor action available (the dossiers, notices, replies,
         /// messages, contracts and receipts are the marketplace and Community backends', which no part ships).</summary>
+        public InitOpportunityDossierWorkspaceModelResponseMessage InitOpportunityDossierWorkspaceModel(InitOpportunityDossierWorkspaceModelRequestMessage request)
+        {
+            return new InitOpportunityDossierWorkspaceModelResponseMessage
+            {
+                // The search typed and the folder and view asked for, no dossier found (the dossiers are the marketplace backend's).
+                GlobalKeyword = request.allWords2Search,
+                NameToSearch = request.name,
+                ReferenceToSearch = request.reference,
+                DescriptionToSearch = request.description,
+                LocationToSearch = request.location,
+                SelectedFilter = request.filteringState,
+                SelectedSort = request.sortingState,
+                advSrchFolderCode = request.advSrchFolderCode,
+                ShowAdvancedSearch = request.showAdvancedSearch ?? false,
+                ShowAdvancedSearchFields = request.showadvancedsearchfields ?? false,
+                SelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract(),
+                FindingInSelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract(),
+                ShowDeclineOptions = false,
+                ShowCopyOptions = false,
+                FilteringCritiriaReturnsResults = false,
+                HasMoreEntities = false,
+                OnlyShowReplyDeadlineInFuture = false,
+                IsCompanyOrCompanyGroupApproved = false,
+            };
+        }
+
+        public InitOpportunityDossierWorkspaceDetailModelResponseMessage InitOpportunityDossierWorkspaceDetailModel(InitOpportunityDossierWorkspaceDetailModelRequestMessage request)
+        {
+            return new InitOpportunityDossierWorkspaceDetailModelResponseMessage
+            {
+                // The dossier asked for (its identifier only, active) on the contract notice asked for, a step of no region, no access
+                // to the notice, nothing submitted and no action available (the dossiers are the marketplace backend's).
+                CurrentOpportunity = new OpportunityDossierDataContract { UniqueIdentifier = request.OpportunityDossierUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active },
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract(),
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract(),
+                OpportunityDossierUniqueIdentifier = request.OpportunityDossierUniqueIdentifier,
+                SelectedContractNoticeUniqueIdentifier = request.ContractNoticeUniqueIdentifier,
+                NoAccessToOpportunityDossier = false,
+                HasAccessToContractNotice = false,
+                CanOnlyReadContractNotice = false,
+                CanConfirmInterest = false,
+                CanUnConfirmInterest = false,
+                HasSubmittedReplies = false,
+                CertificateRequired = false,
+                BuyerCompanyLogo = false,
+                HasTotalFeedback = false,
+                IsEAuctionInvitationsWidgetAvailable = false,
+                IsCreateReplyActionAvailable = false,
+                IsDeliveryPanelAvailable = false,
+                IsCreateMessageAvailable = false,
+                IsCreateTaskAvailable = false,
+                IsCreateClarificationAvailable = false,
+                IsCreateErrorsAndOmissionsAvailable = false,
+                LimitRepliesToSmallCompanies = false,
+                IsSmallCompany = false,
+                IsRegisterToReplyAvailable = false,
+                IsCompanyOrCompanyGroupApproved = false,
+                NumberOfMessages = 0,
+                NumberOfContractNotices = 0,
+            };
+        }
+
         public InitOpportunityDossierWorkAreaModelResponseMessage InitOpportunityDossierWorkAreaModel(InitOpportunityDossierWorkAreaModelRequestMessage request)
         {
             return new InitOpportunityDossierWorkAreaModelResponseMessage
