@@ -33,6 +33,9 @@
 // request asked for selected, no request listed and no action offered.
 // The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
 // init answers it.
+// The init of the procedure reply edit: the replies are kept by the marketplace backend, which no part ships, so it answers the reply
+// asked for (its unique identifier and id only, none for a new one), a step of no region, the request asked for, an empty ride, telematic
+// register entry, originator company and contract notice, and no to each of its yes-or-no states (no total feedback, no lot, ...).
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
 // no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
 // there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
@@ -480,6 +483,27 @@ namespace ServiceHost.BLTemplate
             response.CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceSimpleViewDataContract();
             response.BuyerDossierUniqueIdentifier = request.DocUniqueIdentifier;
             response.SelectedRequestUniqueIdentifier = request.RequestUniqueIdentifier;
+            return response;
+        }
+
+        /// <summary>Answers the procedure reply edit the reply asked for (its unique identifier and id, none for a new one: the replies
+        /// are kept by the marketplace backend), a step of no region, and no to each of its yes-or-no states.</summary>
+        public InitProcedureReplyEditModelResponseMessage InitProcedureReplyEditModel(InitProcedureReplyEditModelRequestMessage request)
+        {
+            var response = new InitProcedureReplyEditModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CurrentReply = new ProcedureReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier, Id = request.Id };
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName };
+            response.ProcedureRequestUID = request.RequestUniqueIdentifier;
+            // No ride, telematic register entry, originator nor contract notice filled in (the screen's general info, envelopes and lots read them).
+            response.Ride = new AlneDex.Services.Community.Contracts.Rides.RideDataContract();
+            response.TelematicRegisterInfo = new AlneDex.Services.Community.Contracts.Common.ExternalIntegrationIdentifierDataContract();
+            response.OriginatorCompany = new AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract();
+            response.CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract();
             return response;
         }
 

@@ -1232,14 +1232,16 @@ namespace AlneDex.Tests.BLTemplateMvc
         [TestCase("View?docUniqueIdentifier=RP1&id=5")]
         [TestCase("Update?docUniqueIdentifier=RP1&id=5")]
         [TestCase("Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ1&pPI=PPI1")]
-        public void TheProcedureReplyEditFailsOnTheStateLabelOfAnEmptyInit(string action)
+        public void TheProcedureReplyEditStopsOnTheQuestionnaireDataOfItsReply(string action)
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/ProcedureReplyEdit/" + action, out status);
 
+            // Past its init and state label, the page renders its toolbar: the unlock button reads the reply's questionnaire data,
+            // which the reply's contract stand-in does not carry.
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError), body);
-            StringAssert.Contains("Nullable object must have a value", body);
-            StringAssert.Contains("ProcedureReplyEditController.InitializeStateLabelElement", body);
+            StringAssert.Contains("NullReferenceException", body);
+            StringAssert.Contains("InitializeUnlockQuestionnaireElement", body);
         }
 
         private class RidesManagement : PublicOperationsRidesManagementController
