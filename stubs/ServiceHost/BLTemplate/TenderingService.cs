@@ -1165,9 +1165,6 @@ namespace ServiceHost.BLTemplate
             };
         }
 
-        /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice
-        /// reference and procedure profile instance, and no access to the notice nor action available (the dossiers, notices, replies,
-        /// messages, contracts and receipts are the marketplace and Community backends', which no part ships).</summary>
         public InitOpportunityDossierWorkspaceModelResponseMessage InitOpportunityDossierWorkspaceModel(InitOpportunityDossierWorkspaceModelRequestMessage request)
         {
             return new InitOpportunityDossierWorkspaceModelResponseMessage
@@ -1230,6 +1227,9 @@ namespace ServiceHost.BLTemplate
             };
         }
 
+        /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice
+        /// reference and procedure profile instance, and no access to the notice nor action available (the dossiers, notices, replies,
+        /// messages, contracts and receipts are the marketplace and Community backends', which no part ships).</summary>
         public InitOpportunityDossierWorkAreaModelResponseMessage InitOpportunityDossierWorkAreaModel(InitOpportunityDossierWorkAreaModelRequestMessage request)
         {
             return new InitOpportunityDossierWorkAreaModelResponseMessage
