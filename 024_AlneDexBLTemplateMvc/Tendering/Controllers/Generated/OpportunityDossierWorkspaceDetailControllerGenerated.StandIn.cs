@@ -69,26 +69,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The no-access notices' parts: the credits that an access debits (shown when the opportunity has a price per use), or the
-        // upgrade of the service (its sentence, link and end, shown when it has none).
+        // The no-access notices' parts, as the opportunity work area's widgets show the same ones: the credits that an access debits
+        // (when the opportunity has a price per use), or the upgrade of the service (its sentence, link and end, when its price is 0).
         protected virtual bool? visibleExpression1()
         {
-            return Model.OpportunityPointPerUse.Value.HasValue && Model.OpportunityPointPerUse.Value.Value > 0;
+            return Model.OpportunityPointPerUse.Value > 0;
         }
 
         protected virtual bool? visibleExpression2()
         {
-            return !visibleExpression1();
+            return object.Equals(Model.OpportunityPointPerUse.Value, 0);
         }
 
         protected virtual bool? visibleExpression3()
         {
-            return !visibleExpression1();
+            return object.Equals(Model.OpportunityPointPerUse.Value, 0);
         }
 
         protected virtual bool? visibleExpression4()
         {
-            return !visibleExpression1();
+            return object.Equals(Model.OpportunityPointPerUse.Value, 0);
         }
 
         public virtual void InitializeScrollBarDetailElement()
