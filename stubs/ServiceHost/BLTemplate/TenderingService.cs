@@ -34,8 +34,9 @@
 // The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
 // init answers it.
 // The init of the procedure reply edit: the replies are kept by the marketplace backend, which no part ships, so it answers the reply
-// asked for (its unique identifier and id only, none for a new one), a step of no region, the request asked for, an empty ride, telematic
-// register entry, originator company and contract notice, and no to each of its yes-or-no states (no total feedback, no lot, ...).
+// asked for (its unique identifier and id only, none for a new one) with its empty questionnaire data (under the reply's id, nothing
+// locked), a step of no region, the request asked for, an empty ride, telematic register entry, originator company and contract notice,
+// no to each of its yes-or-no states (no total feedback, no lot, ...) but its envelopes' encryption, done (it has no envelope).
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
 // no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
 // there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
@@ -487,7 +488,8 @@ namespace ServiceHost.BLTemplate
         }
 
         /// <summary>Answers the procedure reply edit the reply asked for (its unique identifier and id, none for a new one: the replies
-        /// are kept by the marketplace backend), a step of no region, and no to each of its yes-or-no states.</summary>
+        /// are kept by the marketplace backend) with its empty questionnaire data, a step of no region, and no to each of its yes-or-no
+        /// states but the envelopes' encryption, done.</summary>
         public InitProcedureReplyEditModelResponseMessage InitProcedureReplyEditModel(InitProcedureReplyEditModelRequestMessage request)
         {
             var response = new InitProcedureReplyEditModelResponseMessage();
@@ -496,9 +498,12 @@ namespace ServiceHost.BLTemplate
                 if (property.CanWrite && property.PropertyType == typeof(bool?))
                     property.SetValue(response, false);
             }
-            response.CurrentReply = new ProcedureReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier, Id = request.Id };
+            // The reply's questionnaire data is plain and empty (none of its states set), under the reply's id (its documents step reads it).
+            response.CurrentReply = new ProcedureReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier, Id = request.Id, Data = new ReplyDataDataContract { Id = request.Id } };
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName };
             response.ProcedureRequestUID = request.RequestUniqueIdentifier;
+            // Its envelopes' encryption is done: it has no envelope to encrypt (its Save waits for it).
+            response.EnvelopeFinshedEncryption = true;
             // No ride, telematic register entry, originator nor contract notice filled in (the screen's general info, envelopes and lots read them).
             response.Ride = new AlneDex.Services.Community.Contracts.Rides.RideDataContract();
             response.TelematicRegisterInfo = new AlneDex.Services.Community.Contracts.Common.ExternalIntegrationIdentifierDataContract();

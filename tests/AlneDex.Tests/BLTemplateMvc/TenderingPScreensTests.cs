@@ -1226,22 +1226,68 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
 
-        // The procedure reply edit of a reply: the business-line Tendering service's stand-in gives no init for it (the plain empty
-        // answer), so the reply has no total feedback flag, which the screen's state label reads as a value: the page fails there, by
-        // the first commit's design, in each of its perspectives.
+        // The reply edit on the business-line Tendering init (the service host's stand-in: the reply asked for with its empty
+        // questionnaire data, nothing locked): it opens on its general information, the steps of its wizard and no unlock button.
         [TestCase("View?docUniqueIdentifier=RP1&id=5")]
         [TestCase("Update?docUniqueIdentifier=RP1&id=5")]
         [TestCase("Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ1&pPI=PPI1")]
-        public void TheProcedureReplyEditStopsOnTheQuestionnaireDataOfItsReply(string action)
+        public void TheProcedureReplyEditOpensOnItsGeneralInformation(string action)
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/ProcedureReplyEdit/" + action, out status);
 
-            // Past its init and state label, the page renders its toolbar: the unlock button reads the reply's questionnaire data,
-            // which the reply's contract stand-in does not carry.
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"stpmStepManager_stpEnvelopes\"", body);
+            StringAssert.Contains("id=\"txtReplyRefGen\"", body);
+            StringAssert.DoesNotContain("btnUnlockQuestionnaire", body);
+        }
+
+        // A reply updated: its reference typed, on its documents step (none required), saving it answers its documents table and
+        // the success message.
+        [Test]
+        public void TheProcedureReplyEditSavesAReplyOnItsDocumentsStep()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureReplyEdit/Update?docUniqueIdentifier=RP2&id=6", out status);
+            string form = "__ModelKey=" + Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReplyRefGen=RR-7";
+
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?__PostBackArguments=stpEnvelopes", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpEnvelopes\"", body);
+
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/Save", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"tblTblEnvelopesMain\"", body);
+            StringAssert.Contains("<li>Reply: the operation was successful.</li>", body);
+        }
+
+        // A new reply is not stored by the service host (the replies are the marketplace backend's): its save answers no reply, and
+        // the checks that follow read the reply's id unchecked.
+        [Test]
+        public void TheProcedureReplyEditStopsSavingANewReplyOnItsId()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureReplyEdit/Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ2&pPI=PPI2", out status);
+            string form = "__ModelKey=" + Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReplyRefGen=RR-8";
+
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/Save", form, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError), body);
-            StringAssert.Contains("NullReferenceException", body);
-            StringAssert.Contains("InitializeUnlockQuestionnaireElement", body);
+            StringAssert.Contains("ValidadeReply", body);
+        }
+
+        // The reply's model requires its ride's name, description and public operation once it fills its required fields.
+        [Test]
+        public void TheProcedureReplyEditRequiresItsRidesNameDescriptionAndPublicOperation()
+        {
+            var model = new ProcedureReplyEditModel(ProcedureReplyEditInitActionEnum.Update, null);
+            model.Ride.Value = new AlneDex.Mvc.Community.Rides.Models.RideModel();
+            model.FillRequiredModelAttributes();
+
+            Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.Name), Is.False);
+            Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.Description), Is.False);
+            Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.PublicOperationName), Is.False);
+            model.Ride.Value.Name.Value = "Joint bid";
+            Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.Name), Is.True);
         }
 
         private class RidesManagement : PublicOperationsRidesManagementController

@@ -28,6 +28,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return model;
             if (model == null)
                 model = new ProcedureReplyModel();
+            model.Id.Value = dataContract.Id;
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             model.Reference.Value = dataContract.Reference;
             model.PPI.Value = dataContract.PPI;
@@ -36,6 +37,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.TotalValue.Value = dataContract.TotalValue;
             model.State.Value = dataContract.State;
             model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
+            model.Data.Value = Transform(model.Data.Value, dataContract.Data);
             return model;
         }
 

@@ -51,5 +51,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? LastUserDateModified { get; set; }
+
+        // The reply's data (its questionnaire: part 024's procedure reply edit).
+        [DataMember]
+        public ReplyDataDataContract Data { get; set; }
     }
 }
