@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     {
                         var docId = envelopeItemDataContract.DocumentId;
 
-                        var docInfoResponse = new DocumentServiceClient().GetDocumentInfo(new AlneDex.Services.Marketplace.Contracts.Documents.GetDocumentInfoRequestMessage(CurrentUserContext, docId.Value));
+                        var docInfoResponse = new AlneDex.Services.Marketplace.Contracts.Documents.DocumentServiceClient().GetDocumentInfo(new AlneDex.Services.Marketplace.Contracts.Documents.GetDocumentInfoRequestMessage(CurrentUserContext, docId.Value));
                         string docKeyLocation;
 
                         // Items whose document info comes back without Information are skipped and

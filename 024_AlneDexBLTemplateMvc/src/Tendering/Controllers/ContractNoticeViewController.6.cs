@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // validation message in the panel.
             if (Model.SelectedDocuments != null && Model.SelectedDocuments.HasValue && Model.SelectedDocuments.Value.ChildNodesCount > 0)
             {
-                CustomList<long> mySelectedIdList = new CustomList<long>(Model.SelectedDocuments.Value.ChildNodes.Select(s => s.Value).ToList());
+                CustomList<long> mySelectedIdList = new CustomList<long>(Model.SelectedDocuments.Value.ChildNodes.Select(s => (long)s.Value).ToList());
                 CustomList<string> fileIdList = new CustomList<string>();
                 CustomList<string> keyLocationList = new CustomList<string>();
                 CustomList<string> originalFileNameList = new CustomList<string>();

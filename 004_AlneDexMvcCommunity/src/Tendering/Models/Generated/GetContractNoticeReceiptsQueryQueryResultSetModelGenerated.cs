@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
         /// The two typed nodes are held by their full names, which keeps this file's usings limited
         /// to the common tree and value-node namespaces.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.DocumentTypeValueNode _documentType;
+        private Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.DocumentTypeValueNode _documentType;
         
         private StringValueNode _documentDescription;
         
@@ -29,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
         
         private StringValueNode _documentReference;
         
-        private Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReceiptEventValueNode _eventType;
+        private Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReceiptEventValueNode _eventType;
         
 		private Int64ValueNode _receiptId;
 		#endregion Fields
@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
         /// <summary>
         /// Type of receipt
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.DocumentTypeValueNode DocumentType
+        public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.DocumentTypeValueNode DocumentType
         {
             get
             {
@@ -114,7 +114,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
         /// <summary>
         /// Event type associated: receipt, summary/report, withdrawal, modification and other
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReceiptEventValueNode EventType
+        public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReceiptEventValueNode EventType
         {
             get
             {
@@ -185,7 +185,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             this.AddChildNode(UniqueIdentifier);
             // The document type and event type nodes come from a shared library, so their allowed
             // values are set by that library and not by this model.
-            DocumentType = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.DocumentTypeValueNode();
+            DocumentType = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.DocumentTypeValueNode();
             this.AddChildNode(DocumentType);
             DocumentDescription = new StringValueNode();
             this.AddChildNode(DocumentDescription);
@@ -193,7 +193,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             this.AddChildNode(CreatedDate);
             DocumentReference = new StringValueNode();
             this.AddChildNode(DocumentReference);
-            EventType = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReceiptEventValueNode();
+            EventType = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReceiptEventValueNode();
             this.AddChildNode(EventType);
             ReceiptId = new Int64ValueNode();
 			this.AddChildNode(ReceiptId);

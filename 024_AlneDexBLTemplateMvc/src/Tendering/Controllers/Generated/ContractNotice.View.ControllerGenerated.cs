@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     index = default(int);
                     for (; (index < formatWrapper.Values.Count); index = (index + 1)) {
                         valueWrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(formatWrapper.Values[index]));
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Common.Pair<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(valueWrapper)).HasValue ? valueWrapper.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(valueWrapper)).HasValue ? valueWrapper.Value : string.Empty));
                     }
                     // The pairs are serialized into the data-sentencevalues attribute, keeping the
                     // order of formatWrapper.Values. With two values "a" and unset, the list holds

@@ -205,8 +205,8 @@ return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGen
                 MVCViewDateTimeBox_6.ParentElement = this._trAuctionStartDateTimeRowTdCell2;
                 MVCViewDateTimeBox_6.HelpText = helipTextValWrap_4;
                 MVCViewDateTimeBox_6.Title = helipTextValWrap_4;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)(MVCViewDateTimeBox_6)).Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(this.Model.CurrentNotice.Value)).AuctionStartDateTime;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)(MVCViewDateTimeBox_6)).TimeZoneCode = this.Model.TimeZone;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox)(MVCViewDateTimeBox_6)).Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(this.Model.CurrentNotice.Value)).AuctionStartDateTime;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox)(MVCViewDateTimeBox_6)).TimeZoneCode = this.Model.TimeZone;
                 this._dtmbAuctionStartDateTimeGen = MVCViewDateTimeBox_6;
                 // Working-hours validation is computed once here from the element and the model
                 // path string; the path must stay in step with the model property this box is

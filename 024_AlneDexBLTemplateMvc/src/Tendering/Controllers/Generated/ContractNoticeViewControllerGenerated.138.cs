@@ -210,7 +210,7 @@ using Fenlalio.CommonLibrary.Common.Models;
 
                 // Each row adds its cells in the same order as the header columns, and each cell's
                 // HeaderId must equal its header column's Id to pair them.
-                MVCViewGridRowCreator<ContractNoticeDocumentModelValueNode> createWarrantyDocumentsGridRow =
+                System.Func<int, ContractNoticeDocumentModelValueNode, MVCViewGridRow> createWarrantyDocumentsGridRow =
 (rowIdxWarrantyDocumentsGrid, item) =>
                 {
                     MVCViewGridRow __WarrantyDocumentsGridRow__ =

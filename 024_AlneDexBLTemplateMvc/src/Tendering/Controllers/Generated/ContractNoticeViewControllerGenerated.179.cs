@@ -127,7 +127,7 @@ _trRoundsGridRowTdRoundsFieldCell.ColumnSpan = new IntValueWrapper(3);
 		_grdRoundsGrid.HeaderColumns.Add(headerColumn6);
 // Called once per row; rowIdxRoundsGrid makes every span id in the row unique, for example index 2
 // gives "tdRoundNumberColP2Gen_spnRoundNumberSpan_2".
-MVCViewGridRowCreator<AuctionRoundModelValueNode> rowIdxRoundsGridCreator =
+System.Func<int, AuctionRoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCreator =
 (rowIdxRoundsGrid, item) =>
 {
 	// Rows copy the grid's visibility when they are created, so a later change to the grid's

@@ -307,7 +307,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				newElement.Id = "scrQuestionnaireHTMLScript";
 				newElement.ParentElement = _tblSummaryTableTrRowTdCellTblContainerTableTrRow1TdCellFromBlob;
-				((MVCViewLiteral)_scrQuestionnaireHTMLScript).Text = new StringValueWrapper("$(function() { $.ajax({ url: \"{FILE_URL}\", type: 'GET', crossDomain: true, success: function(result){ $('#tblSummaryTable_trRow_tdCell_tblContainerTable_trRow1_tdCellFromBlob_divQuestionnaireHTML').html(result); } }); })");
+				_scrQuestionnaireHTMLScript.Text = new StringValueWrapper("$(function() { $.ajax({ url: \"{FILE_URL}\", type: 'GET', crossDomain: true, success: function(result){ $('#tblSummaryTable_trRow_tdCell_tblContainerTable_trRow1_tdCellFromBlob_divQuestionnaireHTML').html(result); } }); })");
 				_scrQuestionnaireHTMLScript.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
 
 			}

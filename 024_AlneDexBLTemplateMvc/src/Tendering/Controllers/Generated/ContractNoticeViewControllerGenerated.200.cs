@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     ParentElement = columnDocumentDescriptionColumn};
             // When the row is empty or the description has no value, the text is null, and the
             // span renders with no content.
-            MVCViewSpan.Text = ((item.HasValue) && (((ContractNoticeDocumentModelGenerated)(item.Value)).DocumentDescription.HasValue)) ? ((ContractNoticeDocumentModelGenerated)(item.Value)).DocumentDescription : default(string);
+            MVCViewSpan.Text = ((item.HasValue) && (((ContractNoticeDocumentModelGenerated)(item.Value)).DocumentDescription.HasValue)) ? ((ContractNoticeDocumentModelGenerated)(item.Value)).DocumentDescription : null;
             // A format-string text keeps its placeholder values in the data-sentencevalues
             // attribute, serialized as JSON. An empty placeholder value is written as an empty
             // string rather than null, so the attribute always holds strings. Plain text skips

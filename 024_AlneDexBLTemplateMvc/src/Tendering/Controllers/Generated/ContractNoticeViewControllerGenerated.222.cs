@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._grdPublicMessagesGridP2Gen.HeaderColumns.Add(element80);
                 // rowCreator is always null at this point, so the branch below always assigns the
                 // row-building lambda.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModelValueNode> rowCreator = null;
+                global::System.Func<int, AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModelValueNode, global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator = null;
                 if ((rowCreator == null))
                 {
                     // Called once per item with its row index. Columns are added in the same order
@@ -180,7 +180,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         return row;
                     });
                 }
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModelValueNode> rowsCreator = rowCreator;
+                global::System.Func<int, AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModelValueNode, global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowsCreator = rowCreator;
                 this._grdPublicMessagesGridP2Gen.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModelValueNode, AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeMessagesQueryResultSetModel>(this.Model.PublicMessages, rowsCreator);
                 // The node only gets the grid's name as its identifier while it is enabled; a
                 // disabled collection keeps whatever NodeId it had before.

@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // Columns are added to each row in the same order as the header columns;
                 // reordering one list without the other shifts cells under the wrong headers.
-                MVCViewGridRowCreator<GetContractNoticeReceiptsQueryQueryResultSetModelValueNode> @__tmpRowCreator = null;
+                System.Func<int, GetContractNoticeReceiptsQueryQueryResultSetModelValueNode, MVCViewGridRow> @__tmpRowCreator = null;
                 // Called once per receipt with the row index, which also suffixes the element Ids,
                 // so each row's Ids stay distinct.
                 @__tmpRowCreator = (rowIdxReceiptsGrid, item) => {

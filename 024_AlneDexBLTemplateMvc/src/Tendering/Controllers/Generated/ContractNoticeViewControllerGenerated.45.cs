@@ -152,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             result.ValueNode = () => item.Value.BudgetOrigin;
             // This is the inverse of the placeholder test used for the other columns. The span
             // shows only when the budget origin is neither null nor an empty string.
-            result.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !(item.Value.BudgetOrigin == (string)null) && !object.Equals(item.Value.BudgetOrigin, ""));
+            result.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !((object)item.Value.BudgetOrigin == (string)null) && !object.Equals(item.Value.BudgetOrigin, ""));
             result.ParentElement = gridAcqBudgetOriginColumnColumn;
             // Text stays null when the row or its budget origin has no value, so the span renders
             // without text rather than throwing.

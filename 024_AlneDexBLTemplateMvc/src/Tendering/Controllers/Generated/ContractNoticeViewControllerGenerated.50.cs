@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       {
           global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentenceEncapsulator;
 
-          global::Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode> rowCreator = null;
+          global::System.Func<int, AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode, global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator = null;
 
           sentenceEncapsulator = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty);
 

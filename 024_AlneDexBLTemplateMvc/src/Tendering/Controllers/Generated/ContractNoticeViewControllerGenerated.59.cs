@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				generatedViewElement.Controller = this;
 				generatedViewElement.Id = "trrowTimezone_tdcellTZlabel";
 				generatedViewElement.CssClass = "Label";
-				generatedViewElement.ParentElement = _trrowTimezone as MVCViewContainerElement;
+				generatedViewElement.ParentElement = _trrowTimezone;
 				this._trrowTimezoneTdcellTZlabel = generatedViewElement;
 				_trrowTimezoneTdcellTZlabel.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				
@@ -175,7 +175,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				generatedViewElement.Controller = this;
 				generatedViewElement.Id = "trrowTimezone_tdcellTZtext";
 				generatedViewElement.CssClass = "Field";
-				generatedViewElement.ParentElement = _trrowTimezone as MVCViewContainerElement;
+				generatedViewElement.ParentElement = _trrowTimezone;
 				this._trrowTimezoneTdcellTZtext = generatedViewElement;
 				_trrowTimezoneTdcellTZtext.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				
@@ -264,7 +264,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				generatedViewElement.Controller = this;
 				generatedViewElement.Id = "fdsSchedulingP2Gen_tblDetail_trRowBidMaintenanceTerm_tdCell1";
 				generatedViewElement.CssClass = "Label";
-				generatedViewElement.ParentElement = _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTerm as MVCViewContainerElement;
+				generatedViewElement.ParentElement = _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTerm;
 				this._fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell1 = generatedViewElement;
 				_fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				

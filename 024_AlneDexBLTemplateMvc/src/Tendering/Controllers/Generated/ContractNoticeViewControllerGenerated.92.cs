@@ -207,7 +207,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tdComplianceRepayValueFieldCell_tblComplianceRepayValueTable",
-                    IsVisible = () =>
+                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
                 Model.
                         CurrentNotice.Value.
                         FinancialSettings.Value.
@@ -225,7 +225,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Model.
                         CurrentNotice.Value.
                         FinancialSettings.Value.
-                        ComplianceRepayValueCheck.Value.Value,
+                        ComplianceRepayValueCheck.Value.Value),
 
                     ParentElement = _tdComplianceRepayValueFieldCell
                 };
