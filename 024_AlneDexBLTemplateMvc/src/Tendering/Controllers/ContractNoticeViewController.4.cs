@@ -27,6 +27,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
+using AlneDex.Services.Community.Contracts.Fenlalioreceiver;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -191,7 +192,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (DownloadReplyDocumentReplyListId.HasValue && DownloadReplyDocumentReplyListId.Value > 0)
             {
                 GetEnvelopeByProcedureBiddersRepliesListItemIdResponseMessage response = null;
-                using (VortalreceiverServiceClient client = new VortalreceiverServiceClient())
+                using (FenlalioreceiverServiceClient client = new FenlalioreceiverServiceClient())
                 {
                     GetEnvelopeByProcedureBiddersRepliesListItemIdRequestMessage request = new GetEnvelopeByProcedureBiddersRepliesListItemIdRequestMessage(CurrentUserContext);
                     request.ProcedureBiddersRepliesListItemId = DownloadReplyDocumentReplyListId.Value;
