@@ -33,10 +33,13 @@
 // request asked for selected, no request listed and no action offered.
 // The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
 // init answers it.
-// The init of the procedure reply edit: the replies are kept by the marketplace backend, which no part ships, so it answers the reply
-// asked for (its unique identifier and id only, none for a new one) with its empty questionnaire data (under the reply's id, nothing
-// locked), a step of no region, the request asked for, an empty ride, telematic register entry, originator company and contract notice,
-// no to each of its yes-or-no states (no total feedback, no lot, ...) but its envelopes' encryption, done (it has no envelope).
+// The init of the procedure reply edit: the replies are kept by the marketplace backend, which no part ships, so the stand-in keeps
+// those saved to it: a save keeps the reply sent (a new one under an id and a unique identifier of its own) with its questionnaire
+// data (empty, under the reply's id, as the init answers it) and answers it saved; the init answers the reply kept under the unique
+// identifier asked for, else the reply asked for (its unique identifier and id only, none for a new one) with its empty questionnaire
+// data (under the reply's id, nothing locked); each with a step of no region, the request asked for, an empty ride, telematic register
+// entry, originator company and contract notice, no to each of its yes-or-no states (no total feedback, no lot, ...) but its
+// envelopes' encryption, done (it has no envelope).
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
 // no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
 // there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
@@ -155,6 +158,8 @@ namespace ServiceHost.BLTemplate
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
         private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
+        private static readonly Dictionary<string, ProcedureReplyDataContract> replies = new Dictionary<string, ProcedureReplyDataContract>();
+        private static long lastReplyId;
         private static readonly Dictionary<string, ReplyEnvelopeDataContract> envelopes = new Dictionary<string, ReplyEnvelopeDataContract>();
         private static long lastEnvelopeDocId;
         private static readonly Dictionary<string, SupplierEvaluationQuestDataContract> quests = new Dictionary<string, SupplierEvaluationQuestDataContract>();
@@ -487,9 +492,9 @@ namespace ServiceHost.BLTemplate
             return response;
         }
 
-        /// <summary>Answers the procedure reply edit the reply asked for (its unique identifier and id, none for a new one: the replies
-        /// are kept by the marketplace backend) with its empty questionnaire data, a step of no region, and no to each of its yes-or-no
-        /// states but the envelopes' encryption, done.</summary>
+        /// <summary>Answers the procedure reply edit the reply kept under the unique identifier asked for, else the reply asked for (its
+        /// unique identifier and id, none for a new one) with its empty questionnaire data, a step of no region, and no to each of its
+        /// yes-or-no states but the envelopes' encryption, done.</summary>
         public InitProcedureReplyEditModelResponseMessage InitProcedureReplyEditModel(InitProcedureReplyEditModelRequestMessage request)
         {
             var response = new InitProcedureReplyEditModelResponseMessage();
@@ -500,6 +505,15 @@ namespace ServiceHost.BLTemplate
             }
             // The reply's questionnaire data is plain and empty (none of its states set), under the reply's id (its documents step reads it).
             response.CurrentReply = new ProcedureReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier, Id = request.Id, Data = new ReplyDataDataContract { Id = request.Id } };
+            if (!string.IsNullOrEmpty(request.DocUniqueIdentifier))
+            {
+                ProcedureReplyDataContract kept;
+                lock (replies)
+                {
+                    if (replies.TryGetValue(request.DocUniqueIdentifier, out kept))
+                        response.CurrentReply = kept;
+                }
+            }
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName };
             response.ProcedureRequestUID = request.RequestUniqueIdentifier;
             // Its envelopes' encryption is done: it has no envelope to encrypt (its Save waits for it).
@@ -510,6 +524,26 @@ namespace ServiceHost.BLTemplate
             response.OriginatorCompany = new AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract();
             response.CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract();
             return response;
+        }
+
+        /// <summary>Keeps the reply sent (a new one under an id and a unique identifier of its own) with its questionnaire data (the one
+        /// kept, else empty under the reply's id) and answers it saved.</summary>
+        public SaveProcedureReplyResponseMessage SaveProcedureReply(SaveProcedureReplyRequestMessage request)
+        {
+            ProcedureReplyDataContract reply = request.Reply;
+            lock (replies)
+            {
+                if (string.IsNullOrEmpty(reply.UniqueIdentifier))
+                {
+                    reply.Id = ++lastReplyId;
+                    reply.UniqueIdentifier = "RPL-" + reply.Id;
+                }
+                ProcedureReplyDataContract kept;
+                replies.TryGetValue(reply.UniqueIdentifier, out kept);
+                reply.Data = kept != null && kept.Data != null ? kept.Data : new ReplyDataDataContract { Id = reply.Id };
+                replies[reply.UniqueIdentifier] = reply;
+            }
+            return new SaveProcedureReplyResponseMessage { SavedReply = reply };
         }
 
         /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its

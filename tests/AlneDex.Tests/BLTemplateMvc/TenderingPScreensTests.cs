@@ -1261,18 +1261,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<li>Reply: the operation was successful.</li>", body);
         }
 
-        // A new reply is not stored by the service host (the replies are the marketplace backend's): its save answers no reply, and
-        // the checks that follow read the reply's id unchecked.
+        // A new reply saved: the service host keeps it under an id of its own, so Save answers the success message and its documents
+        // step (which reads its questionnaire data's id) opens.
         [Test]
-        public void TheProcedureReplyEditStopsSavingANewReplyOnItsId()
+        public void TheProcedureReplyEditSavesANewReply()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/ProcedureReplyEdit/Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ2&pPI=PPI2", out status);
             string form = "__ModelKey=" + Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReplyRefGen=RR-8";
 
             body = WebApplication.Post("Tendering/ProcedureReplyEdit/Save", form, out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError), body);
-            StringAssert.Contains("ValidadeReply", body);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>Reply: the operation was successful.</li>", body);
+
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?__PostBackArguments=stpEnvelopes", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpEnvelopes\"", body);
         }
 
         // The reply's model requires its ride's name, description and public operation once it fills its required fields.
