@@ -12,36 +12,26 @@ namespace AlneDex.BLTemplate.Mvc
         using System;
         using System.Collections.Generic;
         using Fenlalio.CommonLibrary.MvcLib;
-        using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionInvocation;
         using Fenlalio.CommonLibrary.MvcLib.Expressions;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-        using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
         using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
         using Fenlalio.CommonLibrary.MvcLib.Extensions;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Caching;
         using Fenlalio.CommonLibrary.ReferenceData;
-        using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaTransformations;
         using Fenlalio.CommonLibrary.Helpers;
-        using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Caching.CommonCache;
         using Fenlalio.CommonLibrary.Services.Contracts;
-        using Fenlalio.CommonLibrary.MvcLib.MetaTransformations.Mapping;
         using Fenlalio.CommonLibrary;
         using Fenlalio.CommonLibrary.Common;
         using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
         using Fenlalio.CommonLibrary.MvcBase;
         using System.Security.Cryptography.X509Certificates;
-        using Fenlalio.CommonLibrary.Common.Caching.DataCache;
         using Fenlalio.CommonLibrary.MvcLib.Caching;
-        using Fenlalio.CommonLibrary.MvcLib.MetaTransformations.Root;
         using System.Net.Mail;
         using AlneDex.Mvc.Marketplace.ProcedureProfile;
-        using AlneDex.Mvc.Marketplace.User;
-        using AlneDex.Mvc.Marketplace.UserTaskManagement;
-        using AlneDex.Mvc.Marketplace.UserTaskManagement.Models;
         using AlneDex.Mvc.Marketplace.Tendering.Models;
         using AlneDex.Services.Marketplace.Contracts;
         using AlneDex.Services.Community.Contracts;
@@ -50,12 +40,8 @@ namespace AlneDex.BLTemplate.Mvc
         
         public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
         {
-            private const string AREA_NAME = @"Tendering";
-            public override string ReleaseName => "BLTemplate-BLTemplate_Mvc";
             
-            public override string AreaName => "Tendering";
             
-            public override string ControllerName => "BuyerDossierWorkArea";
             /// <summary>
             /// Builds the Tasks summary widget: a header link to the task management page, then a
             /// padded body that holds the "No tasks" note followed by the task table.

@@ -1,12 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.DomainObjects.DomainObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.StateData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-using AlneDex.CommonBusiness.Mvc.Common.Model.Partial;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -2,21 +2,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     #region
 
+    using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using System;
     using System.IO;
     using System.Linq;
     using System.Text;
     using System.Web.Mvc;
     using System.Web.UI;
-    using Common.Service.Processor;
     using Generated;
     using Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.CommonRegionsHelper;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Core;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IntegrationServices;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Requests;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Responses;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
@@ -26,10 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurationElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Column;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControl;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
@@ -40,28 +35,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.Translator.Services.Contracts;
     using Common.Helpers;
     using Tendering.Models.Generated;
-    using Tendering.Widgets;
-    using Tendering.Widgets.Generated;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ComponentLogic.Help;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Meta;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Responses;
     using Models;
-    using Common.HTTPRequest;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.BusinessBase;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Requests;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Responses;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Companies.Requests;
-    using AlneDex.Services.Community.Contracts.Companies.Responses;
 
     #endregion
 

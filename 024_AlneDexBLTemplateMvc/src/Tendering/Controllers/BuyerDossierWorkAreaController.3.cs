@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
+    using ProcedureProfileRuntime = AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -24,9 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.BI.MvcLib;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Documents.Configuration;
-    using Fenlalio.CommonLibrary.Documents.Manager;
-    using Fenlalio.CommonLibrary.Documents.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Metamodels;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -36,29 +34,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.WorkArea;
-    using Fenlalio.CommonLibrary.SearchEngine.MetaModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
     using Fenlalio.CommonLibrary.SOA;
-    using BankAccountModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BankAccountModel;
-    using BankAccountModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.BankAccountModelValueNode;
-    using AddBuyerDossierInternalRequestMessage = AlneDex.BLTemplate.Services.Contracts.Tendering.AddBuyerDossierInternalRequestMessage;
-    using BuyerDossierData = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierData;
-    using BuyerDossierModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierModel;
-    using BuyerDossierModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierModelValueNode;
-    using BuyerDossierWorkAreaConfigurationsModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaConfigurationsModel;
-    using CompanyModelValueNode = AlneDex.Mvc.Marketplace.Models.CompanyModelValueNode;
-    using GetAllMarketUnitsByCompanyIdRequestMessage = AlneDex.BLTemplate.Services.Contracts.GetAllMarketUnitsByCompanyIdRequestMessage;
     using GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode;
-    using GetReleaseRequestMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetReleaseRequestMessage;
-    using GetReleaseResponseMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetReleaseResponseMessage;
-    using GetRequestMessage = AlneDex.Services.Marketplace.Contracts.Tendering.GetRequestMessage;
-    using OpportunityDossierData = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.OpportunityDossierData;
     using ProcedureOriginSideDataContract = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract;
-    using ProcedureProfileInstanceModel = AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureProfileInstanceModel;
-    using ProcedureRequestData = AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestData;
-    using SupplierModelValueNode = AlneDex.Mvc.Marketplace.Models.SupplierModelValueNode;
 
     public partial class BuyerDossierWorkAreaController : Generated.BuyerDossierWorkAreaControllerGenerated
     {

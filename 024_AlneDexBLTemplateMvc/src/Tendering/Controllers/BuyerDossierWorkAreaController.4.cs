@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
+	public partial class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
 	{
         #region Overridden Methods
 

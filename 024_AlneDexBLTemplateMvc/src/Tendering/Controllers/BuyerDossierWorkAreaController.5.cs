@@ -1,3 +1,5 @@
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
+using ProcedureProfileRuntime = AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,16 +7,14 @@ using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.Archive.Client.AzureStorage;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,44 +23,24 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using System.Web.UI;
-using DataContractInvitationState = Fenlalio.CommonLibrary.Services.Contracts.Messaging.DataContractInvitationState;
-using Fenlalio.CommonLibrary.MvcLib.DataViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Export;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.ViewModels;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcLib.StringManipulations;
-using AlneDex.Mvc.Marketplace.Tendering.ValueNodes;
-using AlneDex.Mvc.Marketplace.Tendering.ValueNodes.Generated;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements.DataViewElements.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.DataViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.DataViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.DataViewElements.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ReferenceData.Mvc.Client.ViewElements;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.DataViewElements.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.ViewModels.Generated;
 
 
 
@@ -68,25 +48,10 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.ViewModels.Gener
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-   public class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
+   public partial class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
    {
 
-      /// <summary>
-      /// Gets the currently viewed step
-      /// </summary>
-      public override StepMetaDataModel CurrentStep
-      {
-         get;
-         set;
-      }
 
-      /// <summary>
-      /// Gets the currently viewed document
-      /// </summary>
-      public override IProcedureDocumentModel CurrentDocument
-      {
-         get;
-      }
 
       /// <summary>
       /// Returns a list of all the elements that are to be rendered when printing is requested

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
+    public partial class BuyerDossierWorkAreaController : BuyerDossierWorkAreaControllerGenerated
     {
         private void InitializeRelatedDossiersList()
         {

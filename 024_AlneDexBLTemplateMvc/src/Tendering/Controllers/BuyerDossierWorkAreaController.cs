@@ -1,19 +1,12 @@
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.DataSheetManager.ObjectModel.Common;
-using AlneDex.Mvc.Community.Company.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Constants;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Enums;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Lib;
-using AlneDex.ProcurementProcedureProfile.Engine.Constants.Actions;
-using AlneDex.ProcurementProcedureProfile.Engine.Constants.States;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
@@ -23,7 +16,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -31,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Constants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

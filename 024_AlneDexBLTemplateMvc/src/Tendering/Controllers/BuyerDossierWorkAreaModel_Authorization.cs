@@ -6,7 +6,6 @@ using System.ServiceModel;
 
 
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Data;
 
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Base;

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Filters;
-using Fenlalio.CommonLibrary.Grid;
-using Fenlalio.CommonLibrary.MetaModel.DataTypes;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
@@ -23,13 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.NodeProvider.Mvc;
 using AlneDex.Mvc.Marketplace.Helpers;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Generated.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using AlneDex.Mvc.Marketplace.Tendering.Generated.Helpers;
 
 // DO NOT EDIT THIS CODE - Use it only if not changing contents of methods or adding new ones!
 
@@ -45,17 +40,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
         #region Constants
 
-	    private const string AREA_NAME = "Tendering";
 
 		#endregion Constants
 
 		#region Properties
 
-        /// <summary>
-        /// Returns the current process section name. Used for ActionLinks
-        /// </summary>
-        public override string AreaName => AREA_NAME;
-        public override string ControllerName => "BuyerDossierWorkArea";
 
         #endregion Properties
 

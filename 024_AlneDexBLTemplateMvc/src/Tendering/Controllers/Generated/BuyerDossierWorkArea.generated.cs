@@ -14,16 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Colors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cloner;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Logic;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ProcurementProcedureProfile.ProcedureProfile.MetaModelExtensions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModelExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FormProcessors;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -15,20 +15,13 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders.ListManagers;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders.ValueBinders;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Queries;
 using Fenlalio.CommonLibrary.MvcLib.Result;
-using Fenlalio.CommonLibrary.MvcLib.Result.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Metamodel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -43,22 +36,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Abstract base for the buyer dossier work area. Every element it builds for a bid row is tied
 	/// to one reply analysis list item and is shown only outside the opening phase.
 	/// </summary>
-	public abstract class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
+	public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
-		const string AREA_NAME = "Tendering";
 
 		#region ACTIONS REGIONS - DO NOT REMOVE OR CHANGE THIS LINE PLEASE
 		#endregion actions
 
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
 
-		public override string ControllerName
-		{
-			get { return "BuyerDossierWorkArea"; }
-		}
 
 		/// <summary>
 		/// Builds the bold link that shows the bid's name and opens its analysis for update.

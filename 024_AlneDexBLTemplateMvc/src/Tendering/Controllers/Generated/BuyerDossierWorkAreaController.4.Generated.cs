@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidatorRules;
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
     {
         

@@ -4,31 +4,19 @@ using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Contracts.Generic;
-using Fenlalio.CommonLibrary.Common.EntryExist;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-using Fenlalio.CommonLibrary.Common.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityDomain;
-using Fenlalio.CommonLibrary.Common.Users;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Common.Requests;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Common.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.ControllerHelpers;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.NetworkAddresses;
-using Fenlalio.CommonLibrary.Common.FenlalioCode;
-using Fenlalio.CommonLibrary.Common.SecurityDomain;
 
 using Fenlalio.BI.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.BusinessUnits;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.Teams;
 
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

@@ -10,15 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Helpers.Pagination;
 using Fenlalio.CommonLibrary.Helpers;
 
-using ECASTypedArguments = Fenlalio.CommonLibrary.EntitiesBase.ECAS.ECASTypedArguments;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -26,10 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class BuyerDossierWorkAreaControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
 	#region Constants and Properties
-	private const string AREA_NAME = "Tendering";
 
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "BuyerDossierWorkArea"; } }
 	#endregion
 
         /// <summary>
@@ -245,7 +239,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Called once per receipt row. It builds one repeater element holding a single item,
             // and that item holds one data grid row. rowIdxReceiptsList is passed on together with
             // rowIdxWidgets, so child ids can carry both indices.
-            var repeaterCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode>((rowIdxReceiptsList, receiptsListItem) =>
+            var repeaterCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode>((rowIdxReceiptsList, receiptsListItem) =>
 	  			{
                     var receiptsListRepeaterElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElement(result, rowIdxReceiptsList)
                     {
@@ -268,7 +262,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The elements creator is built from base.Model.Receipts as it stands now, while
             // ValueNode above reads it lazily through a delegate. If Receipts is replaced after
             // this method runs, the two can point at different nodes.
-            result.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.BuyerReceiptSearchQueryResultSetModel>(base.Model.Receipts, repeaterCreator);
+            result.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModel>(base.Model.Receipts, repeaterCreator);
             #endregion
         
             // Assigns the repeater's node identifier to the receipts node only when the node

@@ -6,53 +6,35 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.Base.MVCExtension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Partials;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.MetaData;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Community.Providers;
 using AlneDex.Archive.Azure;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.AbstractUINode;
-using AlneDex.Translator.Providers;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Services.Attachment;
 using Fenlalio.CommonLibrary.Common.Logger;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.Tendering.Providers;
-using AlneDex.Mvc.Marketplace.Tendering.Providers.Eform;
-using AlneDex.Mvc.Marketplace.Shared.Controllers;
-using AlneDex.Mvc.Marketplace.Shared.module.Models;
-using AlneDex.Mvc.Marketplace.Shared.PopupView.Controllers;
-using AlneDex.Mvc.Marketplace.Shared.WorkArea.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Support;
-using AlneDex.Mvc.Marketplace.Tendering.Providers.Server;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.Mvc.Provider;
 using AlneDex.Mvc.Marketplace.Tendering.Enumerations;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Primitives;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Core.FormElementManager;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Archive.Client;
-using AlneDex.ProcurementProcedureProfile.Extensions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -61,31 +43,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
     {
         
-        private const string AREA_NAME = "Tendering";
         
-        public override string ReleaseName
-        {
-            get
-            {
-                return "BLTemplate";
-            }
-        }
         
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                return "BuyerDossierWorkArea";
-            }
-        }
         
         public virtual MVCViewLiteral InitializeSupplierDocumentTableTableConElementsPendingActivitiesRowSeparatorSeparatorCellEmptyElement(MVCViewElement parent, BuyerDossierGetDocumentsSentRecipientQueryResultSetModelValueNode messageRepeaterItem, int rowIdxMessageRepeater, StepMetaDataRegionModelValueNode item, int rowIdxWidgets)
         {

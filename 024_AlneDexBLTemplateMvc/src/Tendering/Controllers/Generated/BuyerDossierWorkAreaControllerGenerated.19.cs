@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Services.Contracts;
   using AlneDex.CommonBusiness.Services.Contracts;
-  using AlneDex.CommonBusiness.Mvc.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.EntitiesBase;
   using Fenlalio.CommonLibrary.Exceptions;
   using Fenlalio.CommonLibrary.MvcBase;
@@ -20,12 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.Translator.Services.Contracts;
   using Fenlalio.CommonLibrary.MetaModels;
   using AlneDex.Services.Community.Contracts;
-  using AlneDex.CommonBusiness.Mvc.Plugins;
   using Fenlalio.CommonLibrary.MvcLib;
-  using Fenlalio.CommonLibrary.MvcLib.ServiceModels;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
-  using AlneDex.CommonBusiness.Mvc.Controllers.Attributes;
-  using AlneDex.ProcurementProcedureDocuments.MetaModel.Metadata;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -49,12 +44,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   
   /// <summary> The generated code for the MVC controller <see cref="Controllers.BuyerDossierWorkAreaController" />. This class is responsible for managing access to its corresponding views via its actions.
   ///  </summary>
-  public abstract class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
+  public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
   {
-      private const string AREA_NAME = "Tendering"; 
-      public override string ReleaseName { get { return "AlneDex.Business.Procurement.Dossiers.Mvc.Tendering"; } }
-      public override string AreaName { get { return "Tendering"; } } 
-      public override string ControllerName { get { return "BuyerDossierWorkAreaController"; } }
       
       /// <summary> Initializes element Row1 of type <see cref="MVCViewTableRow">MVCViewTableRow</see> </summary>
       public virtual MVCViewTableRow InitializeWidgetTasksCell1TasksPaddingTasksListTasksListElementsRow1Cell1TableTasksRow1Element(

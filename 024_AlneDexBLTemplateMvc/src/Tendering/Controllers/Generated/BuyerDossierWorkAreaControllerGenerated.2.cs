@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
+    using Fenlalio.CommonLibrary.Collections;
     using System;
     using System.Collections.Generic;
     using System.Web;

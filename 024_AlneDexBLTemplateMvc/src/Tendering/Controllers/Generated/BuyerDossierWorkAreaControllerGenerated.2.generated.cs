@@ -2,55 +2,23 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Main.Tendering.Templates;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Client.Tendering;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.MVC;
-using AlneDex.CommonBusiness.Mvc.Data;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Marketplace;
-using AlneDex.Marketplace.Accounts.Models;
-using AlneDex.Marketplace.Models;
-using AlneDex.Marketplace.ProcurementProcedureExecution.Models;
-using AlneDex.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Common;
-using AlneDex.Mvc.JsonService.Infraestructure;
-using AlneDex.Mvc.Marketplace.Accounts.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Extensions;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.NextComply.Tendering.Shared;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Attributes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Services.Marketplace.Contracts.DataObjects.Tendering;
-using AlneDex.Services.Marketplace.Contracts.DataObjects.Tendering.Generated;
-using AlneDex.Workflows.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Settings;
-using Fenlalio.CommonLibrary.Common.UI.ProgressBar;
-using Fenlalio.CommonLibrary.EnumHelpers;
-using Fenlalio.CommonLibrary.Expressions.Aggregates;
-using Fenlalio.CommonLibrary.Expressions.Arithmetic;
-using Fenlalio.CommonLibrary.Expressions.Collections;
-using Fenlalio.CommonLibrary.Expressions.Comparison;
-using Fenlalio.CommonLibrary.Expressions.Conditions;
-using Fenlalio.CommonLibrary.Expressions.Formatting;
-using Fenlalio.CommonLibrary.Expressions.Math;
-using Fenlalio.CommonLibrary.Expressions.Misc;
-using Fenlalio.CommonLibrary.Expressions.Strings;
-using Fenlalio.CommonLibrary.Expressions.Types;
-using Fenlalio.CommonLibrary.Expressions.UserAccount;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Email;
-using Fenlalio.CommonLibrary.Mobile;
-using Fenlalio.CommonLibrary.Mvc.Abstractions.UI;
-using Fenlalio.CommonLibrary.Mvc.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -60,43 +28,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Security.Cipher;
 using Fenlalio.CommonLibrary.Services.Contracts.Contracts;
-using Fenlalio.CommonLibrary.UIModelsBase.MetaModels.Controller;
-using Fenlalio.ReferenceData.Logic;
-using Fenlalio.ReferenceData.Logic.MetaModel;
 using Fenlalio.ReferenceData.Services.Contracts.Client;
-using Fenlalio.ReferenceData.Services.Contracts.DataObjects;
 using Fenlalio.Translator.Services.Contracts.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
   {
-    /// <summary>
-    /// Area used when the auto-refresh instruction builds its request to CheckRequestCloneState.
-    /// Changing it moves that polling target.
-    /// </summary>
-    public override string AreaName
-    {
-      get
-      {
-        return "Tendering";
-      }
-    }
     
     
-    /// <summary>
-    /// Controller name paired with AreaName in the polling route. It must match the route this
-    /// controller is reached by.
-    /// </summary>
-    public override string ControllerName
-    {
-      get
-      {
-        return "BuyerDossierWorkArea";
-      }
-    }
     
     /// <summary>
     /// Builds the auto-refresh element for one request row inside one widget. While cloning runs it

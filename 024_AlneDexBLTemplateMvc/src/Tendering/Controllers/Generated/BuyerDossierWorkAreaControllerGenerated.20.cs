@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Web.App_Start;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>

@@ -1,11 +1,7 @@
 using AlneDex.BLTemplate.Mvc.Common.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Catalog.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Collections;
@@ -17,10 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ActionWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ConfigurationWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.PanelWidgets;
-using Fenlalio.ReferenceData.Services.WCF.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -29,27 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
     {
-        /// <summary>
-        /// The constant matches the area name returned below and used by the Create Award trigger;
-        /// keep all three in step.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "BuyerDossierWorkArea";
-            }
-        }
 
         public virtual MVCViewBreakline InitializeWidgetAwardsCell1AwardsPaddingAwardListAwardListElementsRow1Cell1br1Element(MVCViewElement parent, GetAwardsByPPIQueryResultSetModelValueNode awardListItem, int rowIdxAwardList, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataRegionModelValueNode item, int rowIdxWidgets)
         {

@@ -3,22 +3,16 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListComponent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Link.Updater;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Contracts.ProcedureProfile.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Gui;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.ProcedureProfile;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Resources;
-using AlneDex.ProcurementProcedureProfile.Engine.Dto;
 using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
@@ -30,7 +24,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ValueNodeCollections;
 using Helpers = Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
@@ -73,7 +66,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             		     list.Add(new { TestsList = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             		  }
             		  
-            		  element.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+            		  element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             	  }
 
                 	return element;
@@ -115,7 +108,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             		     list.Add(new { TestsList = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             		  }
             		  
-            		  element.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+            		  element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             	  }
 
                 	return element;
@@ -148,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             		     list.Add(new { TestsList = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             		  }
             		  
-            		  element.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+            		  element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             	  }
 
                 	return element;
@@ -180,7 +173,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             		     list.Add(new { TestsList = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             		  }
             		  
-            		  element.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+            		  element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             	  }
 
                 	return element;
@@ -237,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             		     list.Add(new { TestsList = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             		  }
             		  
-            		  element.Attributes["data-sentencevalues"] = Helpers.JsonHelper.SerializeToHtmlAttribute(list);
+            		  element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             	  }
     			
     			((CustomList<MVCViewElementTrigger>)element.OnClick).Add(

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ModalDialog;
-using Fenlalio.CommonLibrary.MetaModels.QueryMetaData;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 
@@ -21,7 +20,6 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Communication;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ProcurementProcedureProfile.Engine.DataModel.MetaModel.MarketplaceModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -33,78 +31,41 @@ using Fenlalio.CommonLibrary.MvcLib.ModalDialog;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 
 
-using AlneDex.Mvc.Marketplace.ProcedureProfile.WorkingHour;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
-using HSL.CommonLibrary.BI.Sofd;
-using AlneDex.Services.Marketplace.Contracts.SearchLists;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchLists;
 
-using AlneDex.CommonBusiness.Engine;
-using AlneDex.Services.Community.Contracts.ContractManagement;
-using AlneDex.Services.Community.Contracts.ContractManagement.Models;
-using AlneDex.Services.Marketplace.Contracts.ActionSheets;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.Translator.Services.Contracts.AccessCodes;
-using AlneDex.Services.Marketplace.Contracts.PublicationManagement;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.OrganizationManagement;
-using AlneDex.ProcurementProcedureProfile.Engine.DataModel.DossierUserData.Interactions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Utilities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.BI.MvcLib.Utilities;
-using Fenlalio.BI.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Mail;
-using AlneDex.Mvc.Marketplace.Tendering.Utilities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DocumentManagement.Documents;
-using HtmlAgilityPack;
-using Fenlalio.Translator.Mvc.Utilities;
-using Fenlalio.ReferenceData.Mvc.ModalDialogs;
 using Fenlalio.ReferenceData.Services.Contracts.RefData;
-using AlneDex.Services.Community.Contracts.DocumentManagement;
-using Fenlalio.CommonLibrary.MetaModels.QueryMetaData.Filtering;
-using Fenlalio.ReferenceData.Services.Contracts.RefData.Models;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using AlneDex.Services.Community.Contracts.RegionStructure;
-using AlneDex.Services.Community.Contracts.RegionStructure.Models;
-using AlneDex.BusinessItemLibrary.MVC.DataSheets;
-using AlneDex.DataSheetManager.Runtime;
-using AlneDex.DataSheetManager.ComponentModels.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Reports;
-using AlneDex.Mvc.Community.Domain.Hierarchical;
-using Fenlalio.Translator.Mvc.ModalDialogs;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using System.ServiceModel;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ServiceHelpers;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Interactions;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ActionsMetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MetaModels.PredefinedLists;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ActionSheet;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common.Converters;
 
-using Com.Smartstream.Contracts.SwiftMessage.Swift;
 using Fenlalio.BI.MvcLib.ViewElements;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
-using AlneDex.DataSheetManager.ComponentModels;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Dossier;
 
 // ReSharper disable once CheckNamespace
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

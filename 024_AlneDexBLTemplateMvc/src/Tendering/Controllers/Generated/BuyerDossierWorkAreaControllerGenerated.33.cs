@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generic;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,18 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Global;
-using Fenlalio.CommonLibrary.Global.Constants;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.UserControlDefinitions;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Clients;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Constants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

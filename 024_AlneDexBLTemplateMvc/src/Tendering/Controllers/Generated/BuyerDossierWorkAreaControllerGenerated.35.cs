@@ -1,18 +1,14 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.DataSheetManager.Services.Contracts.Queries;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common.Model;
-    using Fenlalio.CommonLibrary.Enums.EnumLibrary;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.GroupingModel;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlValueProviders;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ModelState;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -22,13 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Special;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ConfirmDecoraters;
-    using Fenlalio.CommonLibrary.MvcLib.Widget;
-    using Fenlalio.CommonLibrary.MvcLib.Widget.ExcelWidget.Formats;
-    using Fenlalio.CommonLibrary.MvcLib.Widget.ExcelWidget.Utilities;
-    using Fenlalio.CommonLibrary.MvcLib.Widget.ExcelWidget.Utilities.Styles;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts;
@@ -37,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Domain.Tendering.Enums.Generated;
     
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
     {

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxProcesses;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -19,17 +18,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Json;
     using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.SiteUrls;
     using Fenlalio.CommonLibrary.MvcLib.Options;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Meta;
-    using Fenlalio.CommonLibrary.MvcLib.Entity;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.ReferenceData.Services.Contracts.TextualInformation;
     using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using System.Web;
     using System.Web.Mvc;
@@ -43,14 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Users.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Users.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Users.Models.Generated;
-    using AlneDex.Mvc.Marketplace.BuyerCompanyProfile.Controllers;
-    using AlneDex.Mvc.Marketplace.BuyerCompanyProfile.Controllers.Generated;
-    using AlneDex.Mvc.Marketplace.BuyerCompanyProfile.Models;
-    using AlneDex.Mvc.Marketplace.BuyerCompanyProfile.Models.Generated;
-    using Fenlalio.CommonLibrary.Flow;
 
 
     /// <summary>

@@ -14,12 +14,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messages.Data;
     using Fenlalio.CommonLibrary.Common.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.PropertyBinder;
     using System.Diagnostics.CodeAnalysis;
 
-    using Fenlalio.CommonLibrary.Common.Attribute;
 
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
     {

@@ -2,13 +2,10 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ResponseCommands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Services.Contracts.Tendering.Sync;
 using Fenlalio.CommonLibrary.Services.Contracts.Organizations;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -26,24 +23,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.UIObjectModel;
-    using AlneDex.Mvc.Marketplace.UIObjectModel.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Commands;
     using System.Collections.Generic;
-    using AlneDex.BusinessItemLibrary.MVC.Commands.Tendering;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Menu.Triggers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Users.UserGroups;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Users;
     using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
-    using Fenlalio.CommonLibrary.Services.Contracts.Tendering.Dossier;
-    using Fenlalio.CommonLibrary.Services.Contracts.Tendering.Configuration;
-    using AlneDex.Services.Marketplace.Contracts.Docs;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Dossiers;
     using System;
-    using AlneDex.Services.Marketplace.Contracts.Contents;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

@@ -2,19 +2,13 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.ReportsService;
-using Fenlalio.CommonLibrary.Services.Contracts.Projects;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.StateBags;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Markups.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Validators.Common;
-using Fenlalio.CommonLibrary.MvcLib.Validators.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -22,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Localization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.InspectDocument;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -9,32 +9,21 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Boot;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Reanimator;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Mvc.Util;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Util;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Resources;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.State;
-using Fenlalio.ReferenceData.Mvc.Builders;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Util;
 using Fenlalio.CommonLibrary;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Mvc.Content;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.GeneratorMetadataEntities;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ChainedTriggers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -49,35 +38,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
-		/// <summary>
-		/// Controller BuyerDossierWorkAreaController area name.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		
-		/// <summary>
-		/// Gets the AreaName for BuyerDossierWorkAreaController. 
-        /// </summary>
-		public override string AreaName
-		{
-			// This returns the same text as AREA_NAME. The redirect triggers use the constant, so
-			// changing one without the other would split the area between this controller and its
-			// links.
-			get
-			{
-				return "Tendering";
-			}
-		}
-		/// <summary>
-		/// Gets the ControllerName for BuyerDossierWorkAreaController. 
-        /// </summary>
-		public override string ControllerName
-		{
-			// The controller name omits the "Controller" suffix, as MVC routing expects.
-			get
-			{
-				return "BuyerDossierWorkArea";
-			}
-		}
 		/// <summary>
 		/// Creates and initializes a new detail link view element 'No subject' (Element link) with Id 'lnkDetailLinkNoSubject2P3Gen'.
 		/// </summary>

@@ -24,14 +24,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Converters;
     using Fenlalio.CommonLibrary.Properties;
-    using Fenlalio.CommonLibrary.ReflectionHelper;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.MvcBase;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Application;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Localization;
     using global::AlneDex.Archive.Client;
     
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>

@@ -12,17 +12,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.FormModel;
-    using Fenlalio.CommonLibrary.MvcLib.FormModel.BinderModels;
-    using Fenlalio.CommonLibrary.MvcLib.FormModel.ViewData;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Binders;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ResourceBinder;
     using Fenlalio.BI.Services.Contracts.Common;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 

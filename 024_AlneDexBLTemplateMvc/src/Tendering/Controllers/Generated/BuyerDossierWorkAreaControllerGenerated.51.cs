@@ -40,13 +40,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     #line hidden
     
     #line 8 "E:\src\fenlalio\of70\Implementations\BLTemplate\src\AlneDex.BLTemplate.Mvc.Tendering\Controllers\BuyerDossierWorkAreaController.cs"
-    using AlneDex.BLTemplate.Services.Contracts.QueryResultSetModels;
     
     #line default
     #line hidden
     
     #line 9 "E:\src\fenlalio\of70\Implementations\BLTemplate\src\AlneDex.BLTemplate.Mvc.Tendering\Controllers\BuyerDossierWorkAreaController.cs"
-    using AlneDex.BLTemplate.Mvc.Tendering.Constants;
     
     #line default
     #line hidden
@@ -58,7 +56,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     #line hidden
     
     #line 11 "E:\src\fenlalio\of70\Implementations\BLTemplate\src\AlneDex.BLTemplate.Mvc.Tendering\Controllers\BuyerDossierWorkAreaController.cs"
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Constants;
     
     #line default
     #line hidden
@@ -70,7 +67,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     #line hidden
     
     #line 13 "E:\src\fenlalio\of70\Implementations\BLTemplate\src\AlneDex.BLTemplate.Mvc.Tendering\Controllers\BuyerDossierWorkAreaController.cs"
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
     
     #line default
     #line hidden

@@ -14,33 +14,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 	using Fenlalio.CommonLibrary.MvcLib.Binding;
-	using Fenlalio.CommonLibrary.MvcLib.OrchestrationWorkflowFramework;
 	using Fenlalio.CommonLibrary.MvcLib.Context;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.DataSources;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.Controls;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MVCLibrary.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.Configurations.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.DataSheetManager.Mvc.Controls;
-	using AlneDex.DataSheetManager.Models.DataSources;
-	using AlneDex.DataSheetManager.Models.DataSources.Generated;
-	using AlneDex.DataSheetManager.Models.Controls;
 	using AlneDex.DataSheetManager.Models;
-	using AlneDex.DataSheetManager.Mvc.Controllers;
-	using AlneDex.DataSheetManager.Models.Controls.Generated;
-	using AlneDex.DataSheetManager.Mvc.Controllers.Generated;
-	using AlneDex.EnlistedSupplierResponses.Mvc.Tendering;
-	using AlneDex.EnlistedSupplierResponses.Mvc.Tendering.Models.Controls;
-	using AlneDex.EnlistedSupplierResponses.Mvc.Tendering.Models.Controls.Generated;
-	using AlneDex.EnlistedSupplierResponses.Mvc.Tendering.Controllers.Generated;
-	using AlneDex.EnlistedSupplierResponses.Mvc.ProcedureProfile;
-	using AlneDex.EnlistedSupplierResponses.Mvc.ProcedureProfile.Models.Controls;
-	using AlneDex.EnlistedSupplierResponses.Mvc.ProcedureProfile.Models.Controls.Generated;
-	using AlneDex.EnlistedSupplierResponses.Mvc.ProcedureProfile.Controllers.Generated;
 	
 	public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{

@@ -2,15 +2,12 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MetaModels.Services.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Services.Values;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.CommonLibrary.DAL;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MetaModels.Helpers.Icons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
@@ -18,12 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using BaseRequestMetaModel = AlneDex.BLTemplate.Services.Contracts.Tendering.BaseRequestMetaModel;
-using StatusHistoryMetaModel = AlneDex.BLTemplate.Services.Contracts.Tendering.StatusHistoryMetaModel;
-using Destination = AlneDex.BLTemplate.Services.Contracts.Tendering.Destination;
-using DestinationWrapper = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.DestinationWrapper;
 
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Helpers;
@@ -31,9 +23,7 @@ using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Interfaces;
 using BuyerDossierWorkAreaModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel;
 using StepMetaDataRegionModelValueNode = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataRegionModelValueNode;
 using GetEvaluationSheetsByPPIQueryResultSetModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.GetEvaluationSheetsByPPIQueryResultSetModelValueNode;
@@ -48,9 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
     {
-        private const string AREA_NAME = "Tendering";
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "BuyerDossierWorkArea"; } }
         /// <summary>
         /// Builds the evaluation sheet table for one widget row. rowIdxWidgets goes into every
         /// nested Id, so several instances of this table on one page do not collide.

@@ -13,12 +13,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Constraints;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.PerformanceEvaluation;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.BaseService;
     using Fenlalio.CommonLibrary.Collections;
     
     

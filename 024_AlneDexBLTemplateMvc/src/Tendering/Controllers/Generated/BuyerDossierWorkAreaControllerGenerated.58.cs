@@ -3,9 +3,7 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsDto;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This is an Auto-Generated code file and should not be modified manually.
     /// </summary>
     /// <seealso cref="AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase&lt;AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel&gt;" />
-    public abstract class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
+    public abstract partial class BuyerDossierWorkAreaControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkAreaModel>
     {
         /// <summary>
         /// The Initialize WidgetRelatedDossiers_Cell1 RelatedDossiers Element.

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Business;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Security;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.Common;
@@ -16,10 +14,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.ServiceModel;
 using System.Web;
-using Fenlalio.ReferenceData.Mvc.Client.ReferenceSelection.Controllers;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.CommonLibrary.Common.DeviceDetection;
-using Fenlalio.CommonLibrary.MvcLib.HtmlTagProcessing;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,17 +6,13 @@ using Fenlalio.CommonLibrary.MvcLib;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MobileViewEngines.DeviceDetection;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -42,7 +42,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 
-using AlneDex.Mvc.Community.Attachments.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -51,7 +50,6 @@ using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

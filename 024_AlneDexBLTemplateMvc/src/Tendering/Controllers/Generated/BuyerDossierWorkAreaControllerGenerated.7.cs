@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AjaxResults;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
@@ -13,28 +12,13 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Barcode;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class BuyerDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trDetailsAreaTdCellDetailSumDossierDetailTblDetail;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow2TdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow3TdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDossierTitleGen;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow3TdCell2;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow3TdCell2SpnTitle;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow3TdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDescriptionGen;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell3;
 		
 		/// <summary>
 		/// Creates the validation cell of row 2 on first call and registers it. The row 2 field

@@ -8,38 +8,16 @@ using Fenlalio.CommonLibrary.MvcBase.ViewResult;
 using Fenlalio.CommonLibrary.MvcBase.ActionResult;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Mapping.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Navigation.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Mapping.Mappers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Security.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.PageFilter;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcBase.TreeModelComparing.GenericListTreeModelComparing;
-using Fenlalio.CommonLibrary.MvcBase.Security.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.DataModel.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.DataModel.Module;
-using Fenlalio.CommonLibrary.MetaModels.MetaInfrastructure.Module;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class BuyerDossierWorkAreaControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
 
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trDetailsAreaTdCellDetailSumDossierDetailTblDetail;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell1;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDescriptionGen;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell2;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell2SpnDescription;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow4TdCell3;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell1;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblStateGen;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell2;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell2SpnState;
-protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell3;
 /// <summary>
 /// Creates the "Description" label once; later calls return early because the field is already set.
 /// The string passed to the constructor is the translation key, and the same wrapper serves as

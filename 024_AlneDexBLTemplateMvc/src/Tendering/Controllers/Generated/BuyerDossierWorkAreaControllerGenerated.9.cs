@@ -4,10 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataDictionary;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeater;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,17 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Model;
-    using AlneDex.Mvc.Community.Model;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
     using Fenlalio.BI.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.UI;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Action;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Actions;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Repeater;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Resources;
-    using Fenlalio.CommonLibrary.MvcBase.UI.Types;
     using System;
     using System.Collections.Generic;
 
@@ -43,17 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Fields
 
-        protected MVCViewTable _frmMainFormTblContainerTrRowContentTdCell1TblMainContent;
-        protected MVCViewTableRow _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5;
-		protected MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell2;
-		protected MVCViewSpan _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell2SpnState;
-		protected MVCViewTableCell _trDetailsAreaTdCellDetailSumDossierDetailTblDetailTrRow5TdCell3;
-		protected MVCViewTableRow _trTimeLineArea;
-		protected MVCViewTableCell _trTimeLineAreaTdCellTimeLine;
-		protected MVCViewContentZone _ctzTimelineWidget;
-		protected MVCViewForm _frmWidgetsForm;
-		protected MVCViewTable _frmWidgetsFormTblTableWidgets;
-		protected MVCViewRepeater _frmWidgetsFormTblTableWidgetsRptWidgets;
         #endregion
 
 

@@ -14,46 +14,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.SiteMap;
-using Fenlalio.CommonLibrary.Services.Contracts.Keys;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Common.PreferenceLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Phases;
 using System.Web;
 using AlneDex.Services.Community.Contracts.CompanyManagement;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
-using Fenlalio.CommonLibrary.MetaModels.Xml;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Contracts.PropertyBag;
-using Fenlalio.CommonLibrary.Common.Contracts.PropertyBag.Meta;
-using Fenlalio.CommonLibrary.Services.Contracts.Tenant;
-using Fenlalio.BI.MvcLib.Contracts;
 using Newtonsoft.Json;
-using Fenlalio.BI.MvcLib.RDF.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.DynamicForms;
-using Fenlalio.CommonLibrary.MvcLib.ValidationFramework;
-using AlneDex.CommonBusiness.Services.Contracts.Keys;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Downstream;
-using AlneDex.CommonBusiness.Services.Contracts.StrategicPlanning;
-using Fenlalio.CommonLibrary.Services.Contracts.Downstream;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Grc;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Events;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated.Profile;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated.Services;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CommonActions;
-using AlneDex.DataSheetManager.Generator;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods.IO;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -87,16 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		private BuyerDossierWorkAreaPerspectiveEnum? _currentPerspective;
 		#region Enumerators
 
-		/// <summary>
-		/// Shared by both toolbar widgets, the visible one and the placeholder. Adding or
-		/// reordering members affects both.
-		/// </summary>
-		public enum ToolBarEnum
-		{
-			Create
-			,ClosePopUp
-			,Back
-		}
 
 		#endregion
 

@@ -2,31 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.Views;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Actions;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.EventArguments;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Services.Internal;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Options.Generators;
-using Fenlalio.CommonLibrary.Options.Generators.Initializers;
-using Fenlalio.CommonLibrary.Options.Generators.Routines;
-using Fenlalio.CommonLibrary.Security.Filters;
-using Fenlalio.CommonLibrary.BusinessHandling;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Generated;
-using Fenlalio.CommonLibrary.Workflow.Domain;
 
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
@@ -35,18 +25,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.TreeComponents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.Angular.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.Emails;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.Mvc.Marketplace.Tendering.Enums;using AlneDex.Mvc.Marketplace.Tendering.FormFields;using AlneDex.Mvc.Marketplace.Tendering.Models;using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;using AlneDex.Mvc.Marketplace.Tendering.Models.TreeComponents.Generated;using AlneDex.Mvc.Marketplace.Tendering.Models.WidgetModel;using AlneDex.Mvc.Marketplace.Tendering.ProcedureProfile.Models;using AlneDex.Mvc.Marketplace.Tendering.ProcedureProfile.Models.Generated;using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts;using AlneDex.Mvc.Marketplace.Tendering.Services.Internal;using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements;using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements.Generated;using AlneDex.Models;using AlneDex.ProcurementProcedureProfile.Engine.FormFields;using AlneDex.ProcurementProcedureProfile.Engine.Forms;using AlneDex.ProcurementProcedureProfile.Engine.ViewElements.Elements;
+using AlneDex.Mvc.Marketplace.Tendering.Enums;using AlneDex.Mvc.Marketplace.Tendering.Models;using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
