@@ -965,6 +965,15 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the action of a step that creates a request of another procedure profile, whose
         // document's unique name the buyer work area reads (part 024).
-        CreateNewProfileProcedureRequest
+        CreateNewProfileProcedureRequest,
+
+        // Added (not in the first commit): the negotiation reply's step actions the negotiation reply edit (part 024) runs and reads
+        // (prepare to send, confirm, submit, questionnaire execution and lock, the save it reports as executed).
+        PrepareToSend,
+        Confirm,
+        SubmitedReply,
+        TenderingReplyExecuteQuestions,
+        LockedQuestionnaire,
+        SimpleActionDocumentExecuted_Negotiations_Negotiate_NegotiationReply_Save
     }
 }

@@ -141,6 +141,8 @@
 // group's document is kept by the documents backend, which no part ships (its id, name and description only). Removing documents of
 // an envelope takes them out of it and answers the envelope as it is then, with no question state (the questionnaires are the data
 // sheet backend's); an envelope or an item it does not hold is refused with a fault.
+// The init of the negotiation reply edit: the negotiation replies are kept by the marketplace backend, which no part ships, so it
+// answers the reply asked for (its identifier only), a step of no region, an empty contract notice and no to each yes-or-no state.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -522,6 +524,22 @@ namespace ServiceHost.BLTemplate
             response.Ride = new AlneDex.Services.Community.Contracts.Rides.RideDataContract();
             response.TelematicRegisterInfo = new AlneDex.Services.Community.Contracts.Common.ExternalIntegrationIdentifierDataContract();
             response.OriginatorCompany = new AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract();
+            response.CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract();
+            return response;
+        }
+
+        /// <summary>Answers the negotiation reply edit the reply asked for (its unique identifier only: the negotiation replies are kept by
+        /// the marketplace backend), a step of no region, an empty contract notice, and no to each of its yes-or-no states.</summary>
+        public InitNegotiationReplyEditModelResponseMessage InitNegotiationReplyEditModel(InitNegotiationReplyEditModelRequestMessage request)
+        {
+            var response = new InitNegotiationReplyEditModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CurrentNegotiationReply = new NegotiationReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier };
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
             response.CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract();
             return response;
         }

@@ -2070,5 +2070,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("LOT-1", result.Content);
             StringAssert.Contains("window.close()", result.Content);
         }
+
+        // The negotiation reply edit, opened on a reply as its links build the URL: the business-line Tendering service's init answers
+        // the reply asked for (its identifier only) and a step of no region, so the edit shows the reply's identifier in its general
+        // information, with its three steps; its save and submit are refused by their authorization rules, the step offering neither.
+        [Test]
+        public void TheNegotiationReplyEditOpensOnTheReplyAndRefusesSaveAndSubmitWithoutTheStepsActions()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/NegotiationReplyEdit/Update?docUniqueIdentifier=NR-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("id=\"fdsNegotiationInfoP2Gen_tblNegotiationInfo_trRow1_tdCell2_spnReplyUniqueIdentifier\"[^>]*>NR-1<", body);
+            StringAssert.Contains("id=\"stpmStepManager_stpQuestionnaireStep\"", body);
+            StringAssert.Contains("id=\"stpmStepManager_stpEnvelopes\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Post("Tendering/NegotiationReplyEdit/Save", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+            WebApplication.Get("Tendering/NegotiationReplyEdit/SubmitReply?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+        }
     }
 }

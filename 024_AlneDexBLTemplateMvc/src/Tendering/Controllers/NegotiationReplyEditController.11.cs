@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // hold, so it can be assigned straight to the original document slot.
                     DocumentModel tempDocModel = DocumentsModelsAdapter.Transform(null, doc);
                     bool found = false;
-                    foreach(ReplyEnvelopeModelValueNode re in Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value)
+                    foreach(AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode re in Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value)
                     {
                         foreach(ReplyEnvelopeItemModelValueNode ri in re.Value.Items.Value)
                         {
@@ -103,9 +103,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 string key = "MNS";
                 // The returned value overwrites the local key and is not used after this point.
                 // The stored temp file is tied to the current user and company codes.
-                key = new Archive.Client.ClientArchive().StoreTempFileFromByteArr(key, messages, CurrentUserContext.GetUserCode(), CurrentUserContext.GetCompanyCode());
+                key = new AlneDex.Archive.Client.ClientArchive().StoreTempFileFromByteArr(key, messages, CurrentUserContext.GetUserCode(), CurrentUserContext.GetCompanyCode());
             }
-            catch(Archive.Client.Exceptions.ArchiveClientException exc)
+            catch(AlneDex.Archive.Client.Exceptions.ArchiveClientException exc)
             {
                 Fenlalio.CommonLibrary.Helpers.LogHelper.Instance.Error(exc);
             }
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// both toolbars before rendering them in order: step manager, main toolbar, then
         /// placeholder. A writer it opens itself is not disposed here.
         /// </summary>
-        private void RefreshToolbars(HtmlTextWriter writer)
+        private void RefreshToolbars(HtmlTextWriter writer = null)
         {
             InitializeMainFormMainTableRow2Cell1ContentMainCell1StepPlaceElement();
             InitializeStepManagerElement();

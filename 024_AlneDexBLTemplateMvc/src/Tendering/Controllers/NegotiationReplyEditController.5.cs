@@ -330,7 +330,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Finds the reply's envelope with the same Id as the changed envelope and replaces its
             // value, so the CanSubmit check below sees the new state. If no Id matches,
             // FirstOrDefault returns null and the next line throws.
-            ReplyEnvelopeModelValueNode replyEnvelopeValueNode = Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value.Where(obj => obj.Value.Id.Value == envModel.CurrentEnvelope.Value.Id.Value).FirstOrDefault();
+            AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode replyEnvelopeValueNode = Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value.Where(obj => obj.Value.Id.Value == envModel.CurrentEnvelope.Value.Id.Value).FirstOrDefault();
             replyEnvelopeValueNode.Value = envModel.CurrentEnvelope.Value;
 
             // The submit elements are re-created before ShowHideActions so that it sets visibility

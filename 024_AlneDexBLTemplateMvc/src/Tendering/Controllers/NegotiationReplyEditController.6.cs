@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         private void RefreshReplyNotesQuestions()
         {
-            ReplyEnvelopeModelValueNode envelope = null;
+            AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode envelope = null;
             AlneDex.Services.Marketplace.Contracts.Tendering.LoadReplyNotesQuestionsResponseMessage reply = null;
             using (var service = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
             {

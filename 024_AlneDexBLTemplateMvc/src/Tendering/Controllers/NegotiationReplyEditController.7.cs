@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The document and its file each get their own random id.
                 model.Id.Value = MVCEntityModelBase.GenerateRandomId().Value;
                 model.Name.Value = fileName;
-                model.Type.Value = DocHelper.GetMimeType(fileName);
+                model.Type.Value = Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper.GetMimeType(fileName);
                 model.Size.Value = PDFasBytes.LongLength;
                 model.FileId.Value = fileIdentifier;
                 model.UploadedDateTime.Value = DateTime.UtcNow;

@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     {
                         bool found = false;
                         ReplyEnvelopeItemDocModelValueNode replyEnvelopeItemDocModelValueNode = null;
-                        foreach (ReplyEnvelopeModelValueNode envelope in this.Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value)
+                        foreach (AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode envelope in this.Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value)
                         {
                             if (found)
                                 break;

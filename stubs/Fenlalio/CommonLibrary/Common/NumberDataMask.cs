@@ -119,6 +119,8 @@ namespace Fenlalio.CommonLibrary.Common
         DataEntry_Real_2,
         // Part 024's comparative evaluation edit's money amounts (its scores and values).
         EuroMoneyExtended = Currency,
-        MoneyAmount = Currency
+        MoneyAmount = Currency,
+        // Part 024's negotiation reply edit's plain number (its validity term).
+        number = Numeric
     }
 }

@@ -94,6 +94,8 @@ namespace Fenlalio.CommonLibrary.Messages
         TypeWarning = Warning,
         Error_GoToStart = Error,
         // ... and part 024's buyer dossier workspace detail's success (a request's copy finished).
-        Sucess = Success
+        Sucess = Success,
+        // ... and part 024's negotiation reply edit's notice (its envelopes not all encrypted).
+        General = Information
     }
 }

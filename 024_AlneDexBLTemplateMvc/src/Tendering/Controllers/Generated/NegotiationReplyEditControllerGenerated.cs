@@ -349,7 +349,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The span's screen code is registered in IncludedScreenCodes before the span is
 				// built with that same code. AddIfNew is used so that calling this again does not
 				// add the code twice.
-				global::System.Collections.Generic.CollectionExtensions.AddIfNew(IncludedScreenCodes, "Marketplace.Tendering.ReplyState");
+				global::Fenlalio.CommonLibrary.MvcLib.Controllers.CollectionExtensions.AddIfNew(IncludedScreenCodes, "Marketplace.Tendering.ReplyState");
 				_spnReplyState = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.ReplyState");
 				_spnReplyState.Controller = this;
 				_spnReplyState.Id = "spnReplyState";

@@ -23,5 +23,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
 
         [MessageBodyMember(Order = 1)]
         public bool HasPriceListQuestionInNegotiation { get; set; }
+
+        /// <summary>The questionnaire's divisions printed for the lock, each with the archive file of its PDF.</summary>
+        [MessageBodyMember(Order = 2)]
+        public CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> DocumentsKVP { get; set; }
+
+        /// <summary>The PDF documents printed for the lock.</summary>
+        [MessageBodyMember(Order = 3)]
+        public CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract> PDFDocuments { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             : base(value)
         {
         }
+
+        // The division's identifier, read on its node (part 024's negotiation reply edit prints each division so).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Identifier => Value?.Identifier;
     }
 }

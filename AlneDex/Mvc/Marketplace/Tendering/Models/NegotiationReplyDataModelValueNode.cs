@@ -15,5 +15,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // Whether the questionnaire is locked, read on the node (part 024's negotiation reply edit reads it so before it locks it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode QuestionnaireLocked => Value?.QuestionnaireLocked;
     }
 }

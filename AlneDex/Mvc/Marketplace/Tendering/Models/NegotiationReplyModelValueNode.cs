@@ -15,5 +15,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The reply's identifier, state and negotiation data, read on its node (part 024's negotiation reply edit reads them so).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier => Value?.UniqueIdentifier;
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State => Value?.State;
+
+        public NegotiationReplyDataModelValueNode NegotiationData => Value?.NegotiationData;
     }
 }

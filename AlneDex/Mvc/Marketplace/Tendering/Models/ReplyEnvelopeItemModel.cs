@@ -12,5 +12,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             return HideOnPrepareToSubmit.Value == true;
         }
+
+        // The product item the envelope item answers, when it answers one (part 024's negotiation reply edit finds the envelope of a
+        // notes question by it); none is read from the service, so it is null unless set.
+        public new ReplyEnvelopeItemValueModelValueNode Value { get; set; }
     }
 }

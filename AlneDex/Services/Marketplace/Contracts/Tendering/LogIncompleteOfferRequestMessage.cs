@@ -20,5 +20,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         /// <summary>The reply.</summary>
         [MessageBodyMember]
         public string ReplyUniqueIdentifier { get; set; }
+
+        /// <summary>The negotiation reply (part 024's negotiation reply edit logs its incomplete offers).</summary>
+        [MessageBodyMember]
+        public string NegotiationReplyUniqueIdentifier { get; set; }
     }
 }

@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class NegotiationReplyDataDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public bool? QuestionnaireLocked { get; set; }
+
+        [DataMember]
+        public int? VersionNumber { get; set; }
     }
 }

@@ -12,5 +12,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         /// <summary>The procurement envelope whose notes the question belongs to.</summary>
         [DataMember]
         public long ProcurementEnvelopeID { get; set; }
+
+        /// <summary>The product item the question is about (part 024's negotiation reply edit finds the envelope holding it).</summary>
+        [DataMember]
+        public long? TargetItemId { get; set; }
     }
 }

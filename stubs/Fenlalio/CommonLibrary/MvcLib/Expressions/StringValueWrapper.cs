@@ -95,6 +95,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         // The text as a trigger's argument (itself).
         public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue ToMVCViewArgumentValue() => this;
 
+        // A wrapper of the text this one holds now (part 024's negotiation reply edit gives a label its own copy).
+        public StringValueWrapper GetCopy() => new StringValueWrapper(Value);
+
         public static implicit operator StringValueWrapper(string value) => new StringValueWrapper(value);
 
         // A string node as a text (the company feedback management's lookups cast their hidden value's node): its value as it is

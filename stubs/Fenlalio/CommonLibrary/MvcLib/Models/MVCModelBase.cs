@@ -17,5 +17,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // models add it to their nodes' dirty state. No stand-in marks a model itself.
         [NonSerialized]
         protected bool isThisDirty;
+
+        // The hook a model runs once its values are set (an include's model creator calls it after it hands the included screen's
+        // model its parent's values: part 024's negotiation reply edit's reply envelopes); a model with nothing to derive leaves it.
+        public virtual void OnAfterModelBinds()
+        {
+        }
     }
 }

@@ -33,6 +33,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Print = Contiguous,
         SingleStepView = Wizard,
         ModeWithoutNextAndSameStepButtons = Wizard,
-        Complete = Wizard
+        Complete = Wizard,
+        // Part 024's negotiation reply edit's names: one step at a time, edited (Edit), and the steps all shown read-only (Static).
+        Edit = Wizard,
+        Static = Summary
     }
 }

@@ -25,6 +25,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models.Generated
             AddChildNode(MessageBoxBuyerDossierAddress);
             ContractNoticeState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractNoticeStateValueNode();
             AddChildNode(ContractNoticeState);
+            ManagingAuthorityCompanyCode = new StringValueNode();
+            AddChildNode(ManagingAuthorityCompanyCode);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -43,5 +45,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models.Generated
 
         // The contract notice's state (the opportunity work area tells a cancelled request by it).
         public Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractNoticeStateValueNode ContractNoticeState { get; set; }
+
+        // The company code of the contract notice's managing authority (part 024's negotiation reply edit shows its business card).
+        public StringValueNode ManagingAuthorityCompanyCode { get; set; }
     }
 }

@@ -174,6 +174,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Php = Remote,
         // Part 024's procedure reply edit's name of a zone loaded by invoking another screen's controller action, read-only (its
         // replying company's business card).
-        ReadOnlyFormattedControl = InvokeAction
+        ReadOnlyFormattedControl = InvokeAction,
+        // Part 024's negotiation reply edit's names of a zone loaded by invoking another screen's action (the buyer's and the replying
+        // company's business cards).
+        RenderActionFromInstance = InvokeAction,
+        RenderAutomatically = InvokeAction
     }
 }

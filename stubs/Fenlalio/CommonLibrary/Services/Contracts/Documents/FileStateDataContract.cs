@@ -16,6 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         [EnumMember]
         Available,
         /// <summary>... as part 024's procedure reply edit names it (a printed questionnaire's file).</summary>
-        ACTIVE = Available
+        ACTIVE = Available,
+        /// <summary>... and as part 024's negotiation reply edit names it (a printed division's file).</summary>
+        Active = Available
     }
 }

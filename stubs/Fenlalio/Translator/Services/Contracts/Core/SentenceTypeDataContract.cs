@@ -362,6 +362,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MULTIPLE = TextProcessingExtra + 73,
         SESSION_DATA = TextProcessingExtra + 74,
         ENTITY_DATA = TextProcessingExtra + 75,
-        Date = TextProcessingExtra + 76
+        Date = TextProcessingExtra + 76,
+        // Part 024's negotiation reply edit's scope of its steps' and fields' labels.
+        BasicLabel = Label
     }
 }
