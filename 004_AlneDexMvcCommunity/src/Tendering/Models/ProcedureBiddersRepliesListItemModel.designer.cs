@@ -23,7 +23,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// IMPORTANT NOTICE TO DEVELOPERS: Do not alter the structure of top-level model fields e.g. constructor, field defintions via designer page as this page is auto-generated.
     /// </summary>
 	 [Serializable()]
-	public class ProcedureBiddersRepliesListItemModel : ProcedureBiddersRepliesListItemModelGenerated
+	public partial class ProcedureBiddersRepliesListItemModel : ProcedureBiddersRepliesListItemModelGenerated
     {
 		#region Instance Methods
 

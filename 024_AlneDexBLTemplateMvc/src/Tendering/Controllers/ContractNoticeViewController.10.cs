@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // This is one service call per contracts-grid row, and only publicly endorsed
                     // questionnaires are looked up. The identifier may come back null and is
                     // passed to the action as it is.
-                    evaluationUniqueIdentifier = GetEvaluationUniqueIdentifier(simpleQuestionnaireClnt, this.Model.CurrentNotice.Value.ManagingAuthorityCompanyCode.Value, item.Value.AwardedCompanyCode.Value,QuestionnaireStatusEnum.QuestionnairePubliclyEndorsed);
+                    evaluationUniqueIdentifier = GetEvaluationUniqueIdentifier(simpleQuestionnaireClnt, this.Model.CurrentNotice.Value.ManagingAuthorityCompanyCode.Value, item.Value.AwardedCompanyCode.Value,Fenlalio.CommonLibrary.Services.Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ContractNoticeSupplier);
                 }
 
                 // Runs over Ajax with GET and does not block the form, so the notice page stays

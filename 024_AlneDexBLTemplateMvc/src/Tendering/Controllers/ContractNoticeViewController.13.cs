@@ -273,7 +273,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // Each award header overwrites the same tag model, so when several headers are
                 // returned the tag ends up holding the last one.
-                foreach (AwardHeaderDetailModel awardHeader in GetAwardDetail(awardDetailDC.ChildNodes[0].Value.Object.Id.Value).Value)
+                foreach (AwardHeaderDetailModel awardHeader in GetAwardDetail(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AwardHeaderDetailReference, INode>)awardDetailDC.ChildNodes[0]).Value.Object.Id.Value).Value)
                 {
                     // The requirement and the supplier are stored as dynamic entity fields tied to
                     // their metamodel names so they can be resolved as references.

@@ -8,7 +8,7 @@ namespace AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail
 	/// Tag for one award row; Reports and Content become its child rows.
 	/// </summary>
 	[Serializable]
-	public class AwardDetailHeaderEntityBaseTag : IMVCViewFlatTreeNode
+	public partial class AwardDetailHeaderEntityBaseTag : IMVCViewFlatTreeNode
 	{
 		public string UniqueIdentifier { get; set; }
 
