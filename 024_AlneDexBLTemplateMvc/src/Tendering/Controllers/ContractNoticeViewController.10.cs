@@ -68,8 +68,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 using (AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceClient simpleQuestionnaireClnt = 
                     new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceClient())
                 {
-                    // This is one service call per contracts-grid row, and only publicly endorsed
-                    // questionnaires are looked up. The identifier may come back null and is
+                    // This is one service call per contracts-grid row, and the supplier evaluation of
+                    // the notice is looked up (as part 004's same link does). The identifier may come back null and is
                     // passed to the action as it is.
                     evaluationUniqueIdentifier = GetEvaluationUniqueIdentifier(simpleQuestionnaireClnt, this.Model.CurrentNotice.Value.ManagingAuthorityCompanyCode.Value, item.Value.AwardedCompanyCode.Value,Fenlalio.CommonLibrary.Services.Contracts.Common.QuestionnaireEvaluationDocumentDataContract.ContractNoticeSupplier);
                 }
