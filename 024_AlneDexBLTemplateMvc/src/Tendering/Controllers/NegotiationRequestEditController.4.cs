@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The action is recorded before the service call. It is therefore recorded even when
             // the service later returns an error message.
             OnDocumentExecutedAction(ActionTypeName.SaveNegotiationRequest);
-            using (var service = new TenderingServiceClient())
+            using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 // Auction data goes to the service only for requests of the EAuction type. Other
                 // types send a null auction, so stale auction values in the model are never saved
@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             OnDocumentExecutedAction(ActionTypeName.PublishNegotiationRequest);
 
-            using (var service = new TenderingServiceClient())
+            using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 // Unlike saving, this request is built from UserContext.CurrentUserContext rather
                 // than the controller's own CurrentUserContext.
@@ -263,7 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // on the current form values.
             OnDocumentExecutedAction(ActionTypeName.EditNegotiationRequest);
 
-            using (var service = new ProcedureProfileServiceClient())
+            using (var service = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 // The change is committed as effective at the current UTC time.
                 var request = new CommitDocumentInstanceChangeRequestMessage(CurrentUserContext)
@@ -310,7 +310,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Finishing sends only the request's identifier and the current step, so unsaved edits
             // on the page are not included.
-            using (var service = new TenderingServiceClient())
+            using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var request = new FinishNegotiationRequestRequestMessage(CurrentUserContext)
                 {

@@ -53,7 +53,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					this.AddExecuteBeforeActionFailedMessage("SaveViewModel");
 					// Ajax callers get an EmptyResult carrying only the added message, while full
 					// page requests re-render the screen with the current model.
-					if (!this.Request.IsAjaxRequest())
+					if (!System.Web.Mvc.AjaxRequestExtensions.IsAjaxRequest(this.Request))
 					{
 						this.InitializeElements();
 						result = this.View(this.ViewName, this.Model);
@@ -65,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Without credits, nothing from the action body runs; only the message and, for
 				// non-Ajax requests, a re-render follow.
 				this.AddCreditsInsufficientMessage();
-				if (!this.Request.IsAjaxRequest())
+				if (!System.Web.Mvc.AjaxRequestExtensions.IsAjaxRequest(this.Request))
 				{
 					this.InitializeElements();
 					result = this.View(this.ViewName, this.Model);
@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				else
 				{
 					this.AddExecuteBeforeActionFailedMessage("RemoveRounds");
-					if (!this.Request.IsAjaxRequest())
+					if (!System.Web.Mvc.AjaxRequestExtensions.IsAjaxRequest(this.Request))
 					{
 						this.InitializeElements();
 						result = this.View(this.ViewName, this.Model);
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			else
 			{
 				this.AddCreditsInsufficientMessage();
-				if (!this.Request.IsAjaxRequest())
+				if (!System.Web.Mvc.AjaxRequestExtensions.IsAjaxRequest(this.Request))
 				{
 					this.InitializeElements();
 					result = this.View(this.ViewName, this.Model);
