@@ -90,6 +90,24 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrieveTempFileData(fileHashName, userCode, companyCode));
         }
 
+        /// <summary>
+        /// Stores the bytes as a file of the archive's "Public" location (part 024's contract notice view: its questionnaire as PDF), as
+        /// StoreFileFromByteArr stores one of its "File" location; returns the file's id.
+        /// </summary>
+        public string StorePublicFileFromByteArr(string fileName, byte[] data)
+        {
+            string hash;
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                hash = BitConverter.ToString(sha1.ComputeHash(data));
+            string fileId = FileArchive.GetFileHashName(fileName, hash);
+            System.IO.File.WriteAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileId), data);
+            string ftpUrl = ConfigurationManager.AppSettings["ArchiveFtpUrl"];
+            string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
+            if (!Call(archive => archive.StorePublicFile(fileId, ftpUrl, documents, null, false)))
+                throw new Exceptions.ArchiveClientException("The archive did not store the public file " + fileName + " from " + ftpUrl + ".");
+            return fileId;
+        }
+
         /// <summary>The public address under which the archive serves the file (of its "Public" location) with the given name.</summary>
         public string RetrievePublicFileURI(string fileHashName, string fileName)
         {

@@ -106,5 +106,42 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             ModelAdapterHelper.FillModelAudit(model, dc);
             return model;
         }
+
+        // The bidders' replies list as part 024's contract notice view's init answers it (its contract holds no member: the model is
+        // kept, a new one when none).
+        public static ProcedureBiddersRepliesListModel Transform(ProcedureBiddersRepliesListModel model, ProcedureBiddersRepliesListCNVAttGDetailDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new ProcedureBiddersRepliesListModel();
+        }
+
+        // A contract notice's receipts (part 024's contract notice view): a node per receipt (its contract holds no member).
+        public static NodeBase<GetContractNoticeReceiptsQueryQueryResultSetModelValueNode> Transform(NodeBase<GetContractNoticeReceiptsQueryQueryResultSetModelValueNode> list, CustomListDataContract<GetContractNoticeReceiptsQueryQueryResultSetDataContract> dcs)
+        {
+            if (dcs != null && dcs.Items != null)
+            {
+                if (list == null)
+                    list = new NodeBase<GetContractNoticeReceiptsQueryQueryResultSetModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (GetContractNoticeReceiptsQueryQueryResultSetDataContract dc in dcs.Items)
+                    list.AddChildNode(new GetContractNoticeReceiptsQueryQueryResultSetModelValueNode(new GetContractNoticeReceiptsQueryQueryResultSetModel()));
+            }
+            return list;
+        }
+
+        // A contract notice's public messages (part 024's contract notice view): a node per message (its contract holds no member).
+        public static NodeBase<GetContractNoticeMessagesQueryResultSetModelValueNode> Transform(NodeBase<GetContractNoticeMessagesQueryResultSetModelValueNode> list, CustomListDataContract<GetContractNoticeMessagesQueryResultSetDataContract> dcs)
+        {
+            if (dcs != null && dcs.Items != null)
+            {
+                if (list == null)
+                    list = new NodeBase<GetContractNoticeMessagesQueryResultSetModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (GetContractNoticeMessagesQueryResultSetDataContract dc in dcs.Items)
+                    list.AddChildNode(new GetContractNoticeMessagesQueryResultSetModelValueNode(new GetContractNoticeMessagesQueryResultSetModel()));
+            }
+            return list;
+        }
     }
 }

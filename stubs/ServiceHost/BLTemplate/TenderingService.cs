@@ -177,6 +177,46 @@ namespace ServiceHost.BLTemplate
         private static long lastComparativeEvaluationId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
+        /// <summary>Answers the contract notice asked for (its unique identifier only: the notices are kept by the Community tendering
+        /// backend, which no part ships; open to all, no to its settings, its financial settings and contact empty), the right to read it (no rule on who reads a notice
+        /// is kept here), no to each of its other yes-or-no states, no list filled and its auction, e-auction request and annual
+        /// purchasing plan empty.</summary>
+        public InitContractNoticeViewModelResponseMessage InitContractNoticeViewModel(InitContractNoticeViewModelRequestMessage request)
+        {
+            var response = new InitContractNoticeViewModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CanReadContractNotice = true;
+            // The notice asked for, open to all (no invitation is kept here), with its financial settings and contact none filled in
+            // and no to each of its yes-or-no settings.
+            response.CurrentNotice = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDataContract
+            {
+                UniqueIdentifier = request.Notice,
+                FinancialSettings = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewFinancialSettingsDataContract(),
+                Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(),
+                InvitationScope = AlneDex.Services.Community.Contracts.Tendering.InvitationScopeTypeDataContract.All
+            };
+            foreach (System.Reflection.PropertyInfo property in response.CurrentNotice.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response.CurrentNotice, false);
+            }
+            // Its auction, e-auction request and annual purchasing plan are none filled in (the screen's sections read them).
+            response.Auction = new AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionDataContract();
+            response.CurrentEAuctionRequest = new AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestDataContract();
+            response.AnnualPurchasingPlan = new AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanSupplierDataContract();
+            return response;
+        }
+
+        /// <summary>Answers the certificate authentication of a contract notice valid: no notice kept here asks for a certificate.</summary>
+        public ContractNoticeCertificateAuthenticationValidatorResponseMessage ContractNoticeCertificateAuthenticationValidator(ContractNoticeCertificateAuthenticationValidatorRequestMessage request)
+        {
+            return new ContractNoticeCertificateAuthenticationValidatorResponseMessage { IsValid = true };
+        }
+
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
         public InitBiddersRepliesListItemsModelResponseMessage InitBiddersRepliesListItemsModel(InitBiddersRepliesListItemsModelRequestMessage request)
         {

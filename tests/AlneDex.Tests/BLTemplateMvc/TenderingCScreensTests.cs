@@ -41,6 +41,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("spnReference_0", body);
         }
 
+        // The contract notice view of a notice that the backend's stand-in does not know (its init answers the notice asked for, open
+        // to all, with no setting and no list filled): it opens on its empty notice, the request's reference not available and no
+        // evaluation or questionnaire section offered.
+        [Test]
+        public void TheContractNoticeViewOpensOnItsEmptyNotice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=41", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<span id=\"spnNAGen\" title=\"N/A\">N/A</span>", body);
+            StringAssert.Contains("href=\"#ContractDocuments\"", body);
+            StringAssert.DoesNotContain("href=\"#Evaluation\"", body);
+            StringAssert.DoesNotContain("href=\"#Questionnaire\"", body);
+        }
+
         // The reply assessment change dialog, opened from another screen than the comparative evaluation, shows its second message; its
         // Confirm closes it and calls back the action of the screen that opened it, on that screen's model.
         [Test]

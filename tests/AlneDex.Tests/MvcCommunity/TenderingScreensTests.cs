@@ -647,20 +647,16 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
         }
 
-        // The contract notice view of a notice that the backend's stand-in does not know: it opens on its empty notice (its sections
-        // with empty fields, no payment details button) and the payment details dialog opened on the view's model key shows its
-        // payment details form on that model, where without a model key it closes itself (above).
+        // Part 004's contract notice view is in the build beside part 024's, at the same area and name; this marketplace application
+        // answers Tendering/ContractNoticeView with part 024's (business-line) screen: its section links, not part 004's request title.
         [Test]
-        public void TheContractNoticeViewOpensAndItsPaymentDetailsDialogOpensOnItsModel()
+        public void TheContractNoticeViewAddressAnswersTheBusinessLineScreen()
         {
             HttpStatusCode status;
             string page = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=41", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            Assert.That(page, Does.Contain("Contract documents").And.Contain("<span id=\"spnRequestTitleField\"></span>").And.Not.Contain("btnPaymentDetailsGen"));
 
-            string dialog = WebApplication.Get("Tendering/PaymentDetailsViewSupport/Index?__ModelKey=" + ModelKeyOf(page), out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
-            Assert.That(dialog, Does.Contain("id=\"tblRenderPaymentDetailsElement\"").And.Contain("id=\"txaPaymentDetailsTxtGen\""));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("href=\"#ContractNoticeSummary\"").And.Not.Contain("spnRequestTitleField"));
         }
 
         // The contract notice management in a frame opens on its search of contract notices; its quick search runs on the words typed

@@ -132,10 +132,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
                 };
             }
         }
-    
-
         // The data sheets' messages (part 024's procedure reply edit: an advanced price list question imported from a file that is not
-        // a spreadsheet); its text is not in the first commit: the default is its code.
+        // a spreadsheet, its text is not in the first commit: the default is its code; part 024's contract notice view, when the
+        // advanced price list's questions cannot be exported).
         public static class DataSheetMessages
         {
             public static TranslatorValueWrapper ImportAdvancedPriceListQuestionFileExtensionError => new TranslatorValueWrapper
@@ -144,6 +143,35 @@ namespace AlneDex.Mvc.Marketplace.Helpers
                 ScopeCode = SentenceTypeDataContract.Global,
                 DefaultValue = new StringValueWrapper("Marketplace.DataSheet.DataSheetMessages.ImportAdvancedPriceListQuestionFileExtensionError")
             };
+            public static TranslatorValueWrapper ExportAdvancedPriceListQuestionSuccess => Sentence("ExportAdvancedPriceListQuestionSuccess", "Marketplace.DataSheet.DataSheetMessages.ExportAdvancedPriceListQuestionSuccess");
+
+            public static TranslatorValueWrapper ExportAdvancedPriceListQuestionError => Sentence("ExportAdvancedPriceListQuestionError", "The advanced price list questions could not be exported.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.DataSheet.DataSheetMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
+        // The companies' messages (part 024's contract notice view, opened by a user who belongs to no company).
+        public static class CompaniesMessages
+        {
+            public static TranslatorValueWrapper CompanyMembershipRequiredForOpportuniyAccess => Sentence("CompanyMembershipRequiredForOpportuniyAccess", "You must belong to a company to access this opportunity.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Companies.CompaniesMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
         }
     }
 }

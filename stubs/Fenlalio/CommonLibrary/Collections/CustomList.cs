@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.Collections
             return list == null ? null : list.ToArray();
         }
 
+        /// <summary>The items: the list itself (another version reads them so: part 024's contract notice view).</summary>
+        public CustomList<T> Items => this;
+
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
 

@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The system company the opportunities are kept under (the setting "OpportunitySystemCompanyCode"; part 024's contract notice view).
+        public static string OpportunitySystemCompanyCode => ConfigurationManager.AppSettings["OpportunitySystemCompanyCode"];
+
         // The name of the marketplace the application serves (the setting "MarketPlaceName"), the release of its message boxes' addresses.
         public static string MarketPlaceName => ConfigurationManager.AppSettings["MarketPlaceName"];
 

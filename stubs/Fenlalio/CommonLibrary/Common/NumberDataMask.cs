@@ -120,6 +120,19 @@ namespace Fenlalio.CommonLibrary.Common
         // Part 024's comparative evaluation edit's money amounts (its scores and values).
         EuroMoneyExtended = Currency,
         MoneyAmount = Currency,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        DecimalPercentage,
+        Euro,
+        MONEY,
+        MoneyPT,
+        Money_Without_Currency,
+        NumberWith2Decimals,
+        Numeric2Decimals,
+        Percent,
+        PercentageDecimalNotRequired,
+        XGT15_DOT_2D_NEG,
+        _0000_00,
+        decimal5Signed,
         // Part 024's negotiation reply edit's plain number (its validity term).
         number = Numeric
     }

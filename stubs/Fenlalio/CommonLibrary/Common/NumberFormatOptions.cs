@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.Common
         ThousandSeparatorWithNoDecimalPoints,
         NoThousandSeperator,
         // Group separators and the decimals of a money amount (part 004's contract detail view: its totals).
-        ExtraWideCurrency
+        ExtraWideCurrency,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        EqualDecimalPlaceValidation
     }
 }

@@ -10,5 +10,11 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return string.Format(CultureInfo.InvariantCulture, format, args);
         }
+
+        // The text as a size ("20%".ConvertToUnit() is 20 percent; part 024's contract notice view's column widths).
+        public static System.Web.UI.WebControls.Unit ConvertToUnit(this string value)
+        {
+            return System.Web.UI.WebControls.Unit.Parse(value, CultureInfo.InvariantCulture);
+        }
     }
 }

@@ -30,6 +30,13 @@ namespace Fenlalio.CommonLibrary.Services
             return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("F", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty));
         }
 
+        // The UTC date in the named time zone, in the culture's short date and time (part 024's contract notice view: a request's
+        // cancellation date).
+        public virtual string FormatToShortTimePattern(DateTime date, string cultureName, string timeZoneCode)
+        {
+            return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("g", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty));
+        }
+
         // A number in the culture: with group separators under the full mask, with exactly the decimals asked (trailing zeroes
         // shown) under SpecificNumberOfDecimalsDisplayTrailingZeroes, else up to them.
         public virtual string FormatNumber(object value, string cultureName, int? numberOfDecimals, Fenlalio.CommonLibrary.Common.NumberDataMask mask, Fenlalio.CommonLibrary.Common.NumberFormatOptions options)

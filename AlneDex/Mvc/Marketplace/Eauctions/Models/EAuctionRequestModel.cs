@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the e-auction request of a procedure, as part 024's contract notice view model holds it (its
-// dialogs only make it anew, empty).
+// dialogs only make it anew, empty; the view shows its dates and automatic extra time settings).
 namespace AlneDex.Mvc.Marketplace.Eauctions.Models
 {
     using System;
@@ -14,6 +14,11 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(EAuctionType = new EAuctionRequestTypeValueNode());
             AddChildNode(EAuctionVersion = new EAuctionRequestVersionValueNode());
+            AddChildNode(EAuctionStartDate = new DateTimeValueNode());
+            AddChildNode(EAuctionEndDate = new DateTimeValueNode());
+            AddChildNode(AllowAutomaticAuctionExtraTime = new BooleanValueNode());
+            AddChildNode(ExtraTimeInterval = new Int32ValueNode());
+            AddChildNode(ExtraTimeLastMinutesStartPeriod = new Int32ValueNode());
         }
 
         // The request's identifier, and the type and version of the auction it asks for (the procedure edit's e-auction checks).
@@ -22,5 +27,16 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
         public EAuctionRequestTypeValueNode EAuctionType { get; set; }
 
         public EAuctionRequestVersionValueNode EAuctionVersion { get; set; }
+
+        // The auction's start and end, and its automatic extra time: whether it is allowed, its length and the last minutes that start it.
+        public DateTimeValueNode EAuctionStartDate { get; set; }
+
+        public DateTimeValueNode EAuctionEndDate { get; set; }
+
+        public BooleanValueNode AllowAutomaticAuctionExtraTime { get; set; }
+
+        public Int32ValueNode ExtraTimeInterval { get; set; }
+
+        public Int32ValueNode ExtraTimeLastMinutesStartPeriod { get; set; }
     }
 }

@@ -102,5 +102,36 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             }
             return list;
         }
+
+        // An e-auction request as part 024's contract notice view's init answers it (its contract holds no member: the model is kept,
+        // a new one when none).
+        public static EAuctionRequestModel Transform(EAuctionRequestModel model, EAuctionRequestDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new EAuctionRequestModel();
+        }
+
+        // The types of e-auctions (part 024's contract notice view): a node per value added to the given list (a new one when none).
+        public static NodeBase<EAuctionRequestTypeValueNode> Transform(NodeBase<EAuctionRequestTypeValueNode> list, CustomListDataContract<EAuctionRequestTypeDataContract> dcs)
+        {
+            list = list ?? new NodeBase<EAuctionRequestTypeValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (var item in dcs.Items)
+                list.AddChildNode(new EAuctionRequestTypeValueNode(item));
+            return list;
+        }
+
+        // The versions of e-auctions (part 024's contract notice view): a node per value added to the given list (a new one when none).
+        public static NodeBase<EAuctionRequestVersionValueNode> Transform(NodeBase<EAuctionRequestVersionValueNode> list, CustomListDataContract<EAuctionRequestVersionDataContract> dcs)
+        {
+            list = list ?? new NodeBase<EAuctionRequestVersionValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (var item in dcs.Items)
+                list.AddChildNode(new EAuctionRequestVersionValueNode(item));
+            return list;
+        }
     }
 }

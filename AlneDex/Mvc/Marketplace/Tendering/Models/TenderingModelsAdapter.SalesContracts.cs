@@ -37,5 +37,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.SalesContractCurrency.Value = dc.SalesContractCurrency;
             return model;
         }
+
+        // The sales contracts of a procedure request (part 024's contract notice view): a node per contract (its contract holds no member).
+        public static NodeBase<GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode> Transform(NodeBase<GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode> list, CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetDataContract> dcs)
+        {
+            if (dcs != null && dcs.Items != null)
+            {
+                if (list == null)
+                    list = new NodeBase<GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (AlneDex.Services.Marketplace.Contracts.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetDataContract dc in dcs.Items)
+                    list.AddChildNode(new GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode(new GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModel()));
+            }
+            return list;
+        }
     }
 }

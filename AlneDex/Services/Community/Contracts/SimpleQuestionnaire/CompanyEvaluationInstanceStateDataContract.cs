@@ -14,6 +14,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
         [EnumMember]
         Waiting,
         [EnumMember]
-        Editable
+        Editable,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        Ready
     }
 }

@@ -360,5 +360,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetContractByRequestUniqueIdentifierResponseMessage GetContractByRequestUniqueIdentifier(GetContractByRequestUniqueIdentifierRequestMessage request);
+
+        // A page of a contract notice's receipts (part 024's contract notice view).
+        [OperationContract()]
+        GetContractNoticeReceiptsQueryResponseMessage GetContractNoticeReceiptsQuery(GetContractNoticeReceiptsQueryRequestMessage request);
+
+        // A page of a contract notice's public messages (part 024's contract notice view).
+        [OperationContract()]
+        GetContractNoticeMessagesResponseMessage GetContractNoticeMessages(GetContractNoticeMessagesRequestMessage request);
     }
 }

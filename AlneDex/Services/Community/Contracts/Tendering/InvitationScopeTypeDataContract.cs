@@ -15,6 +15,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         All,
         [EnumMember]
-        Restricted
+        Restricted,
+        // Part 024's contract notice view: a notice only those invited see.
+        [EnumMember]
+        Private
     }
 }

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         Buyer,
         [EnumMember]
-        Supplier
+        Supplier,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        AwardReport,
+        ScoreSheet
     }
 }

@@ -287,5 +287,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // Loads the notes question of each envelope of a reply (part 024's procedure reply edit, after a save on its envelopes step).
         [OperationContract()]
         LoadReplyNotesQuestionsResponseMessage LoadReplyNotesQuestions(LoadReplyNotesQuestionsRequestMessage request);
+
+        // A company's opportunity dossier of a buyer's procedure profile instance (part 024's contract notice view).
+        [OperationContract()]
+        GetOpportunityDossierByBuyerPPIAndTypeResponseMessage GetOpportunityDossierByBuyerPPIAndType(GetOpportunityDossierByBuyerPPIAndTypeRequestMessage request);
+
+        // The sales contracts of a procedure request (part 024's contract notice view).
+        [OperationContract()]
+        GetSalesContractsByRequestUniqueIdentifierForContractNoticeResponseMessage GetSalesContractsByRequestUniqueIdentifierForContractNotice(GetSalesContractsByRequestUniqueIdentifierForContractNoticeRequestMessage request);
     }
 }

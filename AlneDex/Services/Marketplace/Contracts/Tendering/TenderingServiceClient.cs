@@ -1532,5 +1532,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.LogIncompleteOffer", request);
             }
         }
+
+        public virtual GetOpportunityDossierByBuyerPPIAndTypeResponseMessage GetOpportunityDossierByBuyerPPIAndType(GetOpportunityDossierByBuyerPPIAndTypeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetOpportunityDossierByBuyerPPIAndType", request);
+                return this.Channel.Service.GetOpportunityDossierByBuyerPPIAndType(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetOpportunityDossierByBuyerPPIAndType", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetOpportunityDossierByBuyerPPIAndType", request);
+            }
+        }
+
+        public virtual GetSalesContractsByRequestUniqueIdentifierForContractNoticeResponseMessage GetSalesContractsByRequestUniqueIdentifierForContractNotice(GetSalesContractsByRequestUniqueIdentifierForContractNoticeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", request);
+                return this.Channel.Service.GetSalesContractsByRequestUniqueIdentifierForContractNotice(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", request);
+            }
+        }
     }
 }

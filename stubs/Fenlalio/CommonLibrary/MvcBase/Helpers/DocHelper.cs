@@ -40,6 +40,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return DocumentAvailableWithMessage(documentId, receiptAttachmentId, out messageType, out message);
         }
 
+        // The same for a document alone, no receipt's attachment (part 024's contract notice view's contract document download).
+        public static bool DocumentAvailableWithMessage(long? documentId, out MessageType messageType, out string message)
+        {
+            return DocumentAvailableWithMessage(documentId, null, out messageType, out message);
+        }
+
         // The same with the document's origin alone (part 004's opportunity detail's award report download).
         public static bool DocumentAvailableWithMessage(long? documentId, long? receiptAttachmentId, out MessageType messageType, out string message, bool isFromMarketplace)
         {

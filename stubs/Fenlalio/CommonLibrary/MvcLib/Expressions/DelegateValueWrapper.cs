@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = delegateExpression;
         }
 
+        // The same, as part 024's contract notice view names it (expression); the optional expressionForm, which no call passes, keeps
+        // it apart from the form above (C# can't overload on names alone).
+        public DelegateValueWrapper(Func<T> expression, char expressionForm = '\0')
+            : this(expression)
+        {
+        }
+
         // A value decided by a rule on its arguments (another generator version's elements give their enabled state so): the rule
         // sets the arguments' result, which is the value (none when the rule leaves it unset).
         public DelegateValueWrapper(Action<Fenlalio.CommonLibrary.MvcLib.ViewElements.RuleValidationArgs> rule)

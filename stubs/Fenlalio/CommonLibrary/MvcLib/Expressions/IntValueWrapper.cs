@@ -16,6 +16,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public int Value { get; set; }
 
+        // A number cast to a wrapper of it (part 024's contract notice view: a cell's column span, a row's order).
+        public static explicit operator IntValueWrapper(int value) => new IntValueWrapper(value);
+
         public bool HasValue => true;
 
         // As a nullable number (a cell's column span ...): always the number.

@@ -42,6 +42,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return GetRetrieveFileURL(documentId, false, false);
         }
 
+        // ... of a file by the archive's id of it (part 024's contract notice view probes a reply's confidential files so).
+        public static string GetRetrieveFileURL(string fileId)
+        {
+            string path = HttpContext.Current == null ? "/Archive/Home/RetrieveFile/" + HttpUtility.UrlPathEncode(fileId) : VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + HttpUtility.UrlPathEncode(fileId));
+            return path + "?fromCommunity=" + false + "&inline=" + false;
+        }
+
         // ... of a document the archive answered with (its identifier as the archive's answer holds it; callers check it is there).
         public static string GetRetrieveFileURL(long? documentId)
         {

@@ -42,6 +42,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The planned acquisitions search's categories (part 024): its codes' text, as the opportunity detail's Encoded (rendered as Default).
         Encode = Encoded,
         // Part 024's business item line map: a cell's value written as it is (rendered as Default).
-        RenderValue
+        RenderValue,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        Html,
+        JsonAjax,
+        Raw
     }
 }

@@ -72,6 +72,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         /// <summary>The name of the company the user signed in for (the setting "SignedInCompanyName"; none when not set).</summary>
         public string CurrentCompanyName { get; private set; }
 
+        // The companies the user belongs to: the signed-in company (none when the config names none).
+        public System.Collections.Generic.List<string> CompanyList => string.IsNullOrEmpty(CurrentCompanyCode) ? new System.Collections.Generic.List<string>() : new System.Collections.Generic.List<string> { CurrentCompanyCode };
+
+        // This user's session as a Guid (the session id).
+        public Guid GuidIdentifier => Guid.Parse(sessionId);
+
         public string UserTimeZoneCode { get; set; }
 
         /// <summary>The format the user's company exports spreadsheets in (the setting "SignedInExportFormat"; xlsx when not set).</summary>

@@ -130,6 +130,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // The value under the typed name generated code reads (a repeater row's model: part 004's request amendment view).
         public T ValueTyped => Value;
 
+        // The node as a value wrapper, and its value read as the given type (part 024's contract notice view reads a bidders' replies
+        // list node's model as its generated base).
+        public IValueWrapper<T> GetNodeWrapper() => this;
+
+        public IValueWrapper<TValue> GetNodeWrapper<TValue>() where TValue : class => new DelegateValueWrapper<TValue>(() => Value as TValue);
+
         // Sets the node's value (the user edit's membership flags and states are set so).
         public void SetValue(T value)
         {

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         RenderingMode = ReadOnly,
 
         // Rendered as text for a PDF (part 024's procedure reply edit's print of its questionnaire).
-        BI_DataSheet = ReadOnly
+        BI_DataSheet = ReadOnly,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        ViewOnly
     }
 }

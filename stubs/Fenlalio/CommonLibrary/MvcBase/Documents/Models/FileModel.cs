@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(HashSha1 = new StringValueNode());
             AddChildNode(Description = new StringValueNode());
             AddChildNode(State = new FileStateValueNode());
+            AddChildNode(FileName = new StringValueNode());
+            AddChildNode(ArchivePath = new StringValueNode());
         }
 
         // The archive's id of the file (its hash name), and the hashes of its content as the archive gives them.
@@ -35,5 +37,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public StringValueNode Description { get; set; }
 
         public FileStateValueNode State { get; set; }
+
+        // The name it goes into a zip under and where the archive keeps it (part 024's contract notice view zips a reply's files so).
+        public StringValueNode FileName { get; set; }
+
+        public StringValueNode ArchivePath { get; set; }
     }
 }

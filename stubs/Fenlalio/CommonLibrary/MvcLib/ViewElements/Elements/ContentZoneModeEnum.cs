@@ -169,6 +169,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's comparative evaluation edit's name of a zone loaded by invoking another screen's controller action (a supplier's
         // business card).
         Controller = InvokeAction,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        ClientPlaceholder,
+        ContentZoneLoadOnDemand,
+        IncludeLocal,
+        MvcF2,
         Automatic = InvokeAction,
         ContentBeginsAfterPageLoad = Ajax,
         Php = Remote,

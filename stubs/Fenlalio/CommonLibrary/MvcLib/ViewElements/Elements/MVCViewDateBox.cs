@@ -130,6 +130,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeMin = DateTimeHourAndMinuteInterval,
             // The day alone, as part 024's wall flow events grid names it (an event's date).
             Date_1 = Default,
+            // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+            Normal = Default,
             // A day with its hour and minute, as part 024's buyer work area names it (its dates and its negotiation rounds).
             DayMonthYearHoursMinutes = DateTimeHourAndMinuteInterval,
             YYYY_MM_DD_HH_MM_SS_TT = DateTime,

@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewDiv(string name, char nameForm = '\0')
+            : this(name)
+        {
+        }
+
         // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
         // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
         public MVCViewDiv(string key, bool keyForm = false)

@@ -154,5 +154,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's reply evaluation edit's evaluation item select: the list opens where there is room.
         AutoUp = Auto,
         DefinedByScreen = Default,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        BottomOrEverywhere,
+        Inital
     }
 }

@@ -21,6 +21,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // A cell on no row yet with a flag of another generator version (part 024's contract notice view's documents grid: false on
+        // its description and paid cells) that nothing here reads: it is drawn as any other.
+        public MVCViewGridCell(bool flag)
+            : base((MVCViewGridRow)null)
+        {
+        }
+
         public MVCViewGridCell(MVCViewGridCell cell)
             : base((MVCViewGridRow)null)
         {
@@ -46,6 +53,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The element the cell shows (after its parts).
         public MVCViewElement Element { get; set; }
+
+        // The element the cell shows, as another generator version names it (part 024's contract notice view's documents grid).
+        public MVCViewElement Value { get => Element; set => Element = value; }
 
         protected override string TagName => nested ? "div" : "td";
 

@@ -20,6 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowIndex = index;
         }
 
+        // By its id alone, as another generator version makes it (part 024's contract notice view's documents grid: the row creator
+        // puts it into its grid).
+        public MVCViewGridRow(string id)
+        {
+            Id = id;
+        }
+
         // Its grid alone (part 024's buyer dossier first step's agreements grid).
         public MVCViewGridRow(MVCViewGrid grid)
         {

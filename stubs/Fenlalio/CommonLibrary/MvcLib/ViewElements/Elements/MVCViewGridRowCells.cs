@@ -2,7 +2,8 @@
 // column goes into the row's columns; any other element added as a cell gets a column of its own.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
-    public class MVCViewGridRowCells
+    // Enumerable (its row's columns) so that a row's cells can be given as a collection initializer (part 024's contract notice view).
+    public class MVCViewGridRowCells : System.Collections.IEnumerable
     {
         private readonly MVCViewGridRow row;
 
@@ -14,6 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public void Add(MVCViewGridColumn column)
         {
             row.Columns.Add(column);
+        }
+
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return row.Columns.GetEnumerator();
         }
 
         public void Add(MVCViewElement element)

@@ -17,6 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.create = create;
         }
 
+        // The row function wrapped as the generator gives it (part 024's contract notice view's contracts grid).
+        public MVCViewGridRowCreator(Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridCreateCollectionRow<TNode> create)
+            : this(create.Create)
+        {
+        }
+
         // A row function given where a row creator is asked (part 024's procedure reply edit's amendment notices grid).
         public static implicit operator MVCViewGridRowCreator<TNode>(Func<int, TNode, MVCViewGridRow> create)
         {

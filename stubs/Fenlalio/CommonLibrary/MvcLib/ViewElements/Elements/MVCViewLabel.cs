@@ -14,6 +14,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code resourceKeyPrefix (part 024's contract notice view); the optional resourceKeyPrefixForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewLabel(string resourceKeyPrefix, ushort resourceKeyPrefixForm = 0)
+            : this(resourceKeyPrefix)
+        {
+        }
+
+        // The same, for the callers that name the sentence code resourceKey (part 024's contract notice view); the optional resourceKeyForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewLabel(string resourceKey, char resourceKeyForm = '\0')
+            : this(resourceKey)
+        {
+        }
+
         // The same, for the callers that name the sentence code controlName (the public operations rides management's search
         // fields); the optional controlNameForm, which no call passes, keeps it apart from the other forms (C# can't overload on
         // names alone).

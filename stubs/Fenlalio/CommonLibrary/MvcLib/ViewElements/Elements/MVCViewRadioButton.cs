@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewRadioButton : MVCViewElement
+    public class MVCViewRadioButton : MVCViewNamedElement
     {
         public MVCViewRadioButton()
         {

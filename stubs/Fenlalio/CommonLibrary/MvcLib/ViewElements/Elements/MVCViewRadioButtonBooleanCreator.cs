@@ -64,6 +64,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, named radioButtonGroup, valueNode, trueText, falseText, trueTransText and falseTransText (part 024's contract
+        // notice view).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup radioButtonGroup, BooleanValueNode valueNode, IValueWrapper<string> trueText, IValueWrapper<string> falseText, object trueTransText, object falseTransText, ulong transTextForm = 0)
+            : this(radioButtonGroup, valueNode, trueText, falseText, (string)trueTransText, (string)falseTransText, null, null)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);

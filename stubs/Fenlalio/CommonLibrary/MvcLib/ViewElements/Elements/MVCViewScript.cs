@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewScript(string name, char nameForm = '\0')
+            : this(name)
+        {
+        }
+
         public IValueWrapper<string> Script { get; set; }
 
         // The script's text (the name other versions of the generated code give it).

@@ -101,5 +101,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // Whether the field is shown read-only (part 024's business item line map's option cells, made editable on click).
         public bool IsReadOnly { get; set; }
+
+        // The style class the select takes while it is hidden (kept, as the span's: a hidden select is not written).
+        public string InvisibleCssClass { get; set; }
     }
 }

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewSpan(string name, char nameForm = '\0')
+            : this(name)
+        {
+        }
+
         // The span of a sentence code (its model path) and its controller (as another generator version builds it: part 024's buyer work area).
         public MVCViewSpan(string modelPath, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
             : this(modelPath)

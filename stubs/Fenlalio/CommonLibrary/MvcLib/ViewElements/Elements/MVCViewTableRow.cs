@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
+        // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewTableRow(string name, char nameForm = '\0')
+            : this(name)
+        {
+        }
+
         // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
         // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
         public MVCViewTableRow(string key, bool keyForm = false)

@@ -19,6 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code id (part 024's contract notice view); the optional idForm,
+        // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewTextBox(string id, char idForm = '\0')
+            : this(id)
+        {
+        }
+
         // The text box of a sentence code (its model path) and its controller (as another generator version builds it: part 024's buyer work area).
         public MVCViewTextBox(string modelPath, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
             : this(modelPath)

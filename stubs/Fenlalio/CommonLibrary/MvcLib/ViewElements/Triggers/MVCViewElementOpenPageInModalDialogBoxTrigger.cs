@@ -39,6 +39,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The dialog closes on the Escape key.
         public bool? EscClose { get; set; }
 
+        // Whether the page goes on submitting once the dialog is opened (kept: the dialog's script is the same).
+        public bool? ContinueOnSubmit { get; set; }
+
         // Arguments the callback action gets when the dialog closes.
         public MVCViewArgumentCollection CallBackArguments { get; set; }
 

@@ -20,6 +20,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         BusinessItemLineAnalysis,
         [EnumMember]
-        Marketplace
+        Marketplace,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        ContractPublicationEvaluation,
+        ContractPublicationSupplEvalu,
+        QsFromSellerToBuyer
     }
 }

@@ -49,5 +49,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public DocumentStateDataContract? State { get; set; }
+
+        // ... as wrappers, as part 024's contract notice view zips a reply's documents: the archive's id of its file, its name, its
+        // file's original name, and whether it is confidential (a tag of its accepted confidentiality, as part 004's opportunity detail reads it).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper DocUniqueIdentifier => new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(FileId);
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper UserFilename => new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Name);
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper OriginalFileName => new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(File?.Name);
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper IsConfidential => new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(
+            Tags?.ExistingEntities?.Items != null && System.Linq.Enumerable.Any(Tags.ExistingEntities.Items, t => t.Name == "AcceptedConfidentiality:False" || t.Name == "AcceptedConfidentiality:True"));
     }
 }

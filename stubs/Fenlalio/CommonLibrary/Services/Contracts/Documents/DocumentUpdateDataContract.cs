@@ -29,5 +29,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public FileDataContract File { get; set; }
+
+        // The tags put on it (part 024's contract notice view leaves a reply's document hidden from the receipt's attachments out of its zip).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<TagUpdateDataContract, TagUpdateDataContract> Tags { get; set; }
     }
 }

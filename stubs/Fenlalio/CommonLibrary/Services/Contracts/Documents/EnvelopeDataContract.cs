@@ -18,5 +18,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         // Its documents (a bidder's reply's envelope: part 004's opportunity detail zips the existing ones).
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CUDListDataContract<DocumentDataContract, DocumentDataContract> Documents { get; set; }
+
+        // Its kind and its items (part 024's contract notice view zips the items' documents, or the document of a negotiation's or a
+        // final offer's envelope without items).
+        [DataMember]
+        public EnvelopeTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<EnvelopeItemDataContract> Items { get; set; }
     }
 }

@@ -21,5 +21,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
 
         // The name part 024's buyer work area's dossier edit dialog logs its view under (sent as SUCCESS).
         BTSuccess = SUCCESS,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        Failed
     }
 }

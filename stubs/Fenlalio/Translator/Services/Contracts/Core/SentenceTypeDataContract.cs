@@ -363,6 +363,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         SESSION_DATA = TextProcessingExtra + 74,
         ENTITY_DATA = TextProcessingExtra + 75,
         Date = TextProcessingExtra + 76,
+        // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
+        ActionHelpMessage = TextProcessingExtra + 77,
+        ActionToolTipText = TextProcessingExtra + 78,
+        AllOwnersAndTranslator = TextProcessingExtra + 79,
+        DOCUMENTTEMPLATEITEMS = TextProcessingExtra + 80,
+        FieldValue = TextProcessingExtra + 81,
+        Others = TextProcessingExtra + 82,
+        Page = TextProcessingExtra + 83,
+        STATIC_SENTENCE = TextProcessingExtra + 84,
+        TitleText = TextProcessingExtra + 85,
+        Key = TextProcessingExtra + 86,
         // Part 024's negotiation reply edit's scope of its steps' and fields' labels.
         BasicLabel = Label
     }
