@@ -974,6 +974,12 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SubmitedReply,
         TenderingReplyExecuteQuestions,
         LockedQuestionnaire,
-        SimpleActionDocumentExecuted_Negotiations_Negotiate_NegotiationReply_Save
+        SimpleActionDocumentExecuted_Negotiations_Negotiate_NegotiationReply_Save,
+
+        // Added (not in the first commit): the negotiation request's actions the negotiation request edit (part 024) reports as
+        // executed (save, publish, edit).
+        SaveNegotiationRequest,
+        PublishNegotiationRequest,
+        EditNegotiationRequest
     }
 }

@@ -584,6 +584,24 @@ namespace ServiceHost.BLTemplate
             return response;
         }
 
+        /// <summary>Answers the negotiation request edit the request asked for (its unique identifier only: the negotiation requests are
+        /// kept by the marketplace backend), a step of no region, an empty procedure request and data sheet (which its questionnaire
+        /// reads), and no to each of its yes-or-no states.</summary>
+        public InitNegotiationRequestEditModelResponseMessage InitNegotiationRequestEditModel(InitNegotiationRequestEditModelRequestMessage request)
+        {
+            var response = new InitNegotiationRequestEditModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CurrentNegotiationRequest = new AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationRequestDataContract { UniqueIdentifier = request.DocUniqueIdentifier };
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
+            response.CurrentRequest = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestDataContract();
+            response.CurrentDataSheet = new AlneDex.Services.Marketplace.Contracts.DataSheet.NegotiationRequestDataDataContract();
+            return response;
+        }
+
         /// <summary>Keeps the reply sent (a new one under an id and a unique identifier of its own) with its questionnaire data (the one
         /// kept, else empty under the reply's id) and answers it saved.</summary>
         public SaveProcedureReplyResponseMessage SaveProcedureReply(SaveProcedureReplyRequestMessage request)

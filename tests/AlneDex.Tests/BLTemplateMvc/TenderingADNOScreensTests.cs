@@ -2091,5 +2091,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             WebApplication.Get("Tendering/NegotiationReplyEdit/SubmitReply?__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
+
+        [Test]
+        public void TheNegotiationRequestEditOpensOnTheRequestAndRefusesSaveWithoutTheStepsActions()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/NegotiationRequestEdit/Update", "docUniqueIdentifier=NQ-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("id=\"tblTableRequestSummary_trRow1_tdCell2_spnNegotiationRequestUniqueIdentifier\"[^>]*>NQ-1<", body);
+            StringAssert.Contains("id=\"stpmStepManager_stpParticipants\"", body);
+            StringAssert.Contains("id=\"stpmStepManager_stpQuestionnaireStep\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Post("Tendering/NegotiationRequestEdit/Save", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+        }
     }
 }

@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// </summary>
     public partial class NegotiationRequestEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.NegotiationRequestEditControllerGenerated {
         
-        private bool Validate(NegotiationRequestStateDataContract? baseStateToChangeTo)
+        private bool Validate(NegotiationRequestStateDataContract? baseStateToChangeTo = null)
         {
             // This starts as InProgress, so if the service returns nothing, or no completed
             // opening exists, the assessment check below passes. Only a NotStarted state read from

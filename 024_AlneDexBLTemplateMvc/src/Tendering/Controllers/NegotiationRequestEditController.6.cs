@@ -156,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // The questionnaire is drawn straight to the response writer, which is why the
                 // action itself returns an EmptyResult.
-                _incQuestionnaire.IsVisible = true;
+                _incQuestionnaire.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => true);
                 _incQuestionnaire.Render(CreateHtmlTextWriter());
 
                 RefreshBidsGrid();

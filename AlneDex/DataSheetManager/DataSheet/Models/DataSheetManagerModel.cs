@@ -32,6 +32,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(TotalsDecimalPlaces);
             UseLotsFilter = new BooleanValueNode();
             AddChildNode(UseLotsFilter);
+            AddChildNode(LotsSelectedIdentifier = new StringValueNodeCollection());
+            AddChildNode(LotsSelectedIdentifierEnabled = new BooleanValueNode());
+            AddChildNode(CurrentDataSheetSelection = new DataSheetSelectionModelValueNode());
             DocumentType = new DataSheetDocumentTypeValueNode();
             AddChildNode(DocumentType);
             DataSheetType = new DataSheetTypeValueNode();
@@ -102,6 +105,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public Int16ValueNode TotalsDecimalPlaces { get; set; }
 
         public BooleanValueNode UseLotsFilter { get; set; }
+
+        // The lots chosen, whether they may be chosen, and the sheet's current selection (part 024's negotiation request edit).
+        public StringValueNodeCollection LotsSelectedIdentifier { get; set; }
+
+        public BooleanValueNode LotsSelectedIdentifierEnabled { get; set; }
+
+        public DataSheetSelectionModelValueNode CurrentDataSheetSelection { get; set; }
 
         public DataSheetDocumentTypeValueNode DocumentType { get; set; }
 

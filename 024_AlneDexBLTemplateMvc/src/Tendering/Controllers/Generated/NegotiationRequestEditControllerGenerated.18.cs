@@ -39,6 +39,7 @@ using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.Common.MVCAttributes;
 using AlneDex.Archive.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
+using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 lotsNegotiateColumnHeader.DisplayOrderBy = false;
                 _grdReplyLotsGrid.HeaderColumns.Add(lotsNegotiateColumnHeader);
 
-                MVCViewGridRowCreator<LotModelValueNode> rowCreator = (rowIdxReplyLotsGrid, item) =>
+                MVCViewGridRowCreator<LotModelValueNode> rowCreator = new MVCViewGridRowCreator<LotModelValueNode>((rowIdxReplyLotsGrid, item) =>
                 {
                     var row = new MVCViewGridRow(_grdReplyLotsGrid, rowIdxReplyLotsGrid)
                     {
@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     tdLotsNegotiate.Elements.Add(lotRepliedElement);
 
                     return row;
-                };
+                });
                 // The rows come from the Lots collection as it is when the grid is initialized,
                 // unlike ValueNode above, which is a lambda read on each access. Each
                 // LotModelValueNode in it goes through rowCreator once, with its zero-based index.

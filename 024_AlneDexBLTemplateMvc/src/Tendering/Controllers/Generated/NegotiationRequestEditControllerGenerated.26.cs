@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The row creator runs once per item in Model.Bids and receives the zero-based row
                 // index together with the item, which every cell initializer gets so that element
                 // ids stay distinct per row.
-                var _grdInvitationGridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetModelValueNode>((rowIdxInvitationGrid, item) =>
+                var _grdInvitationGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetReplyAnalysisForNegotiationByDossierUniqueIdentifierQueryResultSetModelValueNode>((rowIdxInvitationGrid, item) =>
                     {
                         // Each row copies the grid's IsVisible at the moment the row is created,
                         // so a later change to the grid's visibility does not reach rows that

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class DataSheetModelsAdapter
+    public static partial class DataSheetModelsAdapter
     {
         // A node per division received, added to the list (a new list when none is given). The division's data contract (a stand-in)
         // carries no field, so each node's model stays blank (no identifier, no label) until the contract has them.

@@ -8,6 +8,14 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
     [Serializable]
     public class DataSheetSelectionModel : MVCEntityModelBase
     {
+        public DataSheetSelectionModel()
+        {
+            AddChildNode(Items = new DataSheetSelectionItemModelValueNodeCollectionValueNode());
+        }
+
+        // Its items (part 024's negotiation request edit resets those of a lot no longer negotiated).
+        public DataSheetSelectionItemModelValueNodeCollectionValueNode Items { get; set; }
+
         // The name of the screen's step the selection is shown in.
         public string StepName { get; set; }
     }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class EauctionsModelsAdapter
+    public static partial class EauctionsModelsAdapter
     {
         // A row per e-auction request given (the auctions widget's lists), in a new list when none is given.
         public static NodeBase<EAuctionRequestTemplateModelValueNode> Transform(NodeBase<EAuctionRequestTemplateModelValueNode> list, CustomListDataContract<EAuctionRequestTemplateDataContract> dcs)

@@ -9,5 +9,20 @@ namespace AlneDex.Services.Community.Contracts.Query
     [DataContract]
     public class DataSheetSelectionItemDataContract
     {
+        // How the item is chosen, and which outline, business item, line and item type it is (part 024's negotiation request edit).
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.SelectionTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public long? OutlineId { get; set; }
+
+        [DataMember]
+        public long? BusinessItemId { get; set; }
+
+        [DataMember]
+        public long? BusinessItemLineId { get; set; }
+
+        [DataMember]
+        public string ItemType { get; set; }
     }
 }

@@ -196,6 +196,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         LotGetByIdResponseMessage LotGetById(LotGetByIdRequestMessage request);
 
+        // A reply analysis's lines on a lot (part 024's negotiation request edit keeps the replies that hold a chosen lot).
+        [OperationContract()]
+        GetByReplyAnalysisAndLotResponseMessage GetByReplyAnalysisAndLot(GetByReplyAnalysisAndLotRequestMessage request);
+
         // A buyer catalogue's qualified contracting authority by its id, with the ids of the catalogue's lots it may buy from (part
         // 024's qualified contracting authority's details).
         [OperationContract()]

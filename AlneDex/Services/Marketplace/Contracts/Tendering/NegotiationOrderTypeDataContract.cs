@@ -8,6 +8,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public enum NegotiationOrderTypeDataContract
     {
         [EnumMember]
-        By_Initialized
+        By_Initialized,
+        // The order of the parties' replies (part 024's negotiation request edit).
+        [EnumMember]
+        PartyReply
     }
 }

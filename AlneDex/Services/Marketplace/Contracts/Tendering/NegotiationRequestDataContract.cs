@@ -7,7 +7,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// <summary>The negotiation request on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class NegotiationRequestDataContract
+    public class NegotiationRequestDataContract : AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureDocumentDataContract
     {
+        // Its unique identifier and name (part 024's negotiation request edit).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

@@ -81,6 +81,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = getter;
         }
 
+        // A text given with the routine that reads it (part 024's negotiation request edit's empty texts and sentence defaults): the
+        // routine's text is the one read, the given text stands where no routine is given.
+        public StringValueWrapper(string value, Func<string> getter)
+            : this(value)
+        {
+            this.getter = getter;
+        }
+
         public override string Value
         {
             get { return getter != null ? getter() : base.Value; }

@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Complete = Wizard,
         // Part 024's negotiation reply edit's names: one step at a time, edited (Edit), and the steps all shown read-only (Static).
         Edit = Wizard,
-        Static = Summary
+        Static = Summary,
+        // Part 024's negotiation request edit's names: its steps as tabs (one shown at a time) and page by page.
+        Tabs = Wizard,
+        StepsByPage = Wizard
     }
 }

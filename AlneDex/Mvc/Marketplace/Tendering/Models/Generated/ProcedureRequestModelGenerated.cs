@@ -14,6 +14,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         {
             CancelReason = new StringValueNode();
             AddChildNode(CancelReason);
+            AllowAuction = new BooleanValueNode();
+            AddChildNode(AllowAuction);
+            IntermediumDecimalPlaces = new Int16ValueNode();
+            AddChildNode(IntermediumDecimalPlaces);
             Justification = new StringValueNode();
             AddChildNode(Justification);
             AddChildNode(UniqueIdentifier = new StringValueNode());
@@ -189,5 +193,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public BooleanValueNode IsFromConnect { get; set; }
 
         public DateTimeValueNode DueDateForReceivingObjections { get; set; }
+
+        // Whether the request allows an e-auction and the decimal places of its intermediate values (part 024's negotiation request
+        // edit reads them).
+        public BooleanValueNode AllowAuction { get; set; }
+
+        public Int16ValueNode IntermediumDecimalPlaces { get; set; }
     }
 }

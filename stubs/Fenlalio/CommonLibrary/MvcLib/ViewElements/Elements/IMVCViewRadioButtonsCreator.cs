@@ -3,7 +3,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
 
-    public interface IMVCViewRadioButtonsCreator
+    // Also an element creator of radio buttons, as a group's item creator is given (part 024's negotiation request edit).
+    public interface IMVCViewRadioButtonsCreator : IMVCViewElementCreator<MVCViewRadioButton>
     {
         IEnumerable<MVCViewRadioButton> CreateRadioButtons();
     }

@@ -65,6 +65,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Id = id;
         }
 
+        // The button with its settings given as named arguments (as part 024's negotiation request edit's generator version builds
+        // its tool bars' buttons).
+        public MVCViewButton(string CommandName, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase Controller, string Id, string CssClass = null, IValueWrapper<bool?> IsVisible = null, MVCViewElement ParentElement = null, IValueWrapper<string> HelpText = null, IValueWrapper<string> Title = null, IValueWrapper<string> Text = null)
+            : this(CommandName, Controller)
+        {
+            this.Id = Id;
+            this.CssClass = CssClass;
+            if (IsVisible != null)
+            {
+                this.IsVisible = IsVisible;
+            }
+
+            this.ParentElement = ParentElement;
+            this.HelpText = HelpText;
+            this.Title = Title;
+            this.Text = Text;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // Writes the values of the text's placeholders (a format text's) into the data-sentencevalues attribute, as the generated

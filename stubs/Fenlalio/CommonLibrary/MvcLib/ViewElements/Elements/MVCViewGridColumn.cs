@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The name of the converter of the column's value (none: an empty name).
         public string Converter { get; set; }
 
+        // The horizontal alignment of its content (part 024's negotiation request edit's auction rounds: not set).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Web.UI.WebControls.HorizontalAlign> HorizontalAlign { get; set; }
+
         // Id of the header cell of the column.
         public string HeaderId { get; set; }
 

@@ -44,6 +44,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public List<MVCViewGridColumn> Columns { get; } = new List<MVCViewGridColumn>();
 
+        // A column put into the row (part 024's negotiation request edit's auction rounds).
+        public void AddColumn(MVCViewGridColumn column)
+        {
+            column.ParentElement = this;
+            Columns.Add(column);
+        }
+
         // An element of the screen by the name it was registered under (a row's cell content the row creator fills; part 024's procedure
         // reply edit's ride authorizations grid), or null.
         public T GetViewElementInstanceByName<T>(string name) where T : MVCViewElement

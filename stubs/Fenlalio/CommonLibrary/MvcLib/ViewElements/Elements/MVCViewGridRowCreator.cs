@@ -126,6 +126,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.createItemElements = createItemElements;
         }
 
+        private readonly Action<TNode, object, MVCViewElement, MVCViewGridRow, bool, int> fillRowOfGrid;
+
+        // The row made here and filled with its columns by the function given, from the item, its model, the grid, the row, whether
+        // it loads on demand and its index (another generator version's: part 024's negotiation request edit's auction rounds).
+        public MVCViewGridRowCreator(Action<TNode, object, MVCViewElement, MVCViewGridRow, bool, int> fillRowOfGrid)
+        {
+            this.fillRowOfGrid = fillRowOfGrid;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -136,6 +145,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (create != null)
                 return create(rowIndex, item);
+            if (fillRowOfGrid != null)
+            {
+                var gridRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                fillRowOfGrid(item, item, grid, gridRow, false, rowIndex);
+                return gridRow;
+            }
             if (fillItemRow != null)
             {
                 var filledRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };

@@ -71,6 +71,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public IEnumerable<MVCViewRadioButton> CreateElements() => CreateRadioButtons();
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);

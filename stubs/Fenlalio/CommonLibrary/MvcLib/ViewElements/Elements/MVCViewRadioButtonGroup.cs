@@ -15,7 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IMVCViewRadioButtonsCreator ItemCreator { get; set; }
+        // The buttons' creator (a radio buttons creator, or given as the element creator it also is).
+        public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 
         // One button a line, or all on one line.
         public bool DisplayVertical { get; set; }
@@ -30,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 // The buttons post the chosen value under the group's name, into the group's node (which may have no identifier).
                 string postedName = PostedName(Name ?? Id);
-                foreach (MVCViewRadioButton button in ItemCreator.CreateRadioButtons())
+                foreach (MVCViewRadioButton button in ItemCreator.CreateElements())
                 {
                     if (button == null)
                         continue;

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        public IEnumerable<MVCViewRadioButton> CreateElements() => CreateRadioButtons();
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             if (collection == null || collection.Value == null)

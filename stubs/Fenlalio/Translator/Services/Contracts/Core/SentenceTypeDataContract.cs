@@ -375,6 +375,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         TitleText = TextProcessingExtra + 85,
         Key = TextProcessingExtra + 86,
         // Part 024's negotiation reply edit's scope of its steps' and fields' labels.
-        BasicLabel = Label
+        BasicLabel = Label,
+        // Part 024's negotiation request edit's scopes of its screen's sentences and of its fields' labels.
+        SCREEN = Screen,
+        FieldLabel = TextProcessingExtra + 77
     }
 }

@@ -1,0 +1,10 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the NegotiationRequestEdit screen, with the
+// values its files read.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum NegotiationRequestEditInitActionEnum
+    {
+        Update,
+        View
+    }
+}
