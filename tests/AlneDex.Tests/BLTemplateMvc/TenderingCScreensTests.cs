@@ -57,6 +57,61 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("href=\"#Questionnaire\"", body);
         }
 
+        // On the notice view's stored model, the documents grid's paging shows the page asked for of the notice's (empty) documents
+        // list, with its paginator.
+        [Test]
+        public void TheContractNoticeViewDocumentsGridPagesOnItsStoredModel()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=41", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ContractNoticeView/GridDocumentListGoToPage", "__ModelKey=" + key + "&startIdx=0&endIdx=10&pageNumber=1", cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdGridDocumentList\">", body.Trim());
+            StringAssert.Contains("<div class=\"Paginator\">", body);
+        }
+
+        // The notice view's print, on its stored model: the notice is rendered as a PDF, named after the notice, and handed to the
+        // archive (part 021, through the FTP server of the shared working folder) as a temporary file of the user and company; the
+        // documents service's plain stand-in gives no document for it, so the page sends the browser nowhere.
+        [Test]
+        public void TheContractNoticeViewPrintHandsTheNoticeAsAPdfToTheArchive()
+        {
+            string notice = new System.Random().Next(100000, 999999).ToString();
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=" + notice, cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/MagicBucket");
+            var ftp = new AlneDex.Tests.ServicesArchive.FtpServer("/tmp/alnedex-archive") { UploadFolder = "MagicBucket" };
+            ftp.Start();
+            try
+            {
+                body = WebApplication.Get("Tendering/ContractNoticeView/Print?__ModelKey=" + key, cookies, out status);
+            }
+            finally
+            {
+                ftp.Stop();
+            }
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+            var factory = new System.ServiceModel.ChannelFactory<AlneDex.Services.Archive.IArchiveService>("Archive");
+            try
+            {
+                byte[] pdf = factory.CreateChannel().RetrieveTempFileData(notice + ".pdf", "user1", "company1");
+                Assert.That(System.Text.Encoding.ASCII.GetString(pdf, 0, 4), Is.EqualTo("%PDF"));
+            }
+            finally
+            {
+                factory.Abort();
+            }
+        }
+
         // The reply assessment change dialog, opened from another screen than the comparative evaluation, shows its second message; its
         // Confirm closes it and calls back the action of the screen that opened it, on that screen's model.
         [Test]

@@ -36,7 +36,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewPaginatorCollection Paginators { get; } = new MVCViewPaginatorCollection();
 
-        public IMVCViewPaginator ActivePaginator { get; set; }
+        private IMVCViewPaginator activePaginator;
+
+        // The paginator in use: the one set, else the first one added (part 024's contract notice view's documents grid only adds its
+        // paginator, and its paging action sets the page on the active one).
+        public IMVCViewPaginator ActivePaginator
+        {
+            get { return activePaginator ?? (Paginators.Count > 0 ? Paginators[0] : null); }
+            set { activePaginator = value; }
+        }
 
         public IMVCViewGridRowsCreator RowCreator { get; set; }
 
