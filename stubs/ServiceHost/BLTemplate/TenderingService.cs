@@ -143,6 +143,9 @@
 // sheet backend's); an envelope or an item it does not hold is refused with a fault.
 // The init of the negotiation reply edit: the negotiation replies are kept by the marketplace backend, which no part ships, so it
 // answers the reply asked for (its identifier only), a step of no region, an empty contract notice and no to each yes-or-no state.
+// The init of the opportunity dossier creation: the dossiers, leads, operations and teams are kept by the marketplace backends, which
+// no part ships, so it answers a new dossier (nothing filled), the lead asked for (its id only, none when none is), no list and no to
+// each yes-or-no state.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -599,6 +602,21 @@ namespace ServiceHost.BLTemplate
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
             response.CurrentRequest = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestDataContract();
             response.CurrentDataSheet = new AlneDex.Services.Marketplace.Contracts.DataSheet.NegotiationRequestDataDataContract();
+            return response;
+        }
+
+        /// <summary>Answers the opportunity dossier creation a new dossier (nothing filled: the dossiers are kept by the marketplace
+        /// backend), the lead asked for (its id only), no list and no to each of its yes-or-no states.</summary>
+        public InitOpportunityDossierFromScratchModelResponseMessage InitOpportunityDossierFromScratchModel(InitOpportunityDossierFromScratchModelRequestMessage request)
+        {
+            var response = new InitOpportunityDossierFromScratchModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.OpportunityDossier = new OpportunityDossierDataContract();
+            response.OpportunityDossierLeadId = request.LeadId;
             return response;
         }
 

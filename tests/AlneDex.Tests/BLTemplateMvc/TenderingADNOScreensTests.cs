@@ -2107,5 +2107,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             WebApplication.Post("Tendering/NegotiationRequestEdit/Save", "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
+
+        [Test]
+        public void TheOpportunityDossierFromScratchOpensOnANewDossierAndRefusesSaveWithoutItsCompanyAndOperation()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierFromScratch/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"stpmStepManager_stpStepGeneralInformation\"", body);
+            StringAssert.Contains("id=\"txtDossierTitle\"", body);
+            StringAssert.Contains("id=\"lkpRelatedLead\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/OpportunityDossierFromScratch/SaveAndReturn",
+                "__ModelKey=" + key + "&txtDossierTitle=Bridge+works&txtDossierReference=REF-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The field txtCompanyText is required.", body);
+            StringAssert.Contains("The field txtBusinessOperationText is required.", body);
+        }
     }
 }

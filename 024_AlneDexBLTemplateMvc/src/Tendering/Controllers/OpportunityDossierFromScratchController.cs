@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			// if we came from the dossier lead we must addd a follow up
 			CreateOpportunityDossierFromScratchResponseMessage createOpportunityDossierFromScratchResponseMessage = null;
 
-			using (var client = new TenderingServiceClient())
+			using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				var req = new CreateOpportunityDossierFromScratchRequestMessage(CurrentUserContext);
 				// Dossiers created here always use the "PrivateProposal" procedure profile.

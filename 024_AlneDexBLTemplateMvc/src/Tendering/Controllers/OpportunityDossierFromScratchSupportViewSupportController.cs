@@ -274,8 +274,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     QueryParameters = new AlneDex.Services.Marketplace.Contracts.References.CompanyRefSearchQueryQueryParametersDataContract()
                     {
                         Name = string.Format("%{0}%", Model.LookupSearchText.Value),
-                        StartIdx = (Int64?)Model.LookupStartIndex.Value,
-                        EndIdx = (Int64?)Model.LookupEndIndex.Value,
+                        StartIdx = (int?)Model.LookupStartIndex.Value,
+                        EndIdx = (int?)Model.LookupEndIndex.Value,
                     }
                 };
 

@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// enabled; otherwise the value node keeps whatever NodeId it already had.
 			if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
 			{
-				var identifier = new MVCViewElementNodeIdentifier(item.Value.Name.Value)
+				var identifier = new MVCViewElementNodeIdentifier(item.Value.Name)
 				{
 					Name = string.Format("lkpBusinessOperation_acplBusinessOperationAutoComplete_spnItemOperationName", rowIdxBusinessOperationAutoComplete)
 				};

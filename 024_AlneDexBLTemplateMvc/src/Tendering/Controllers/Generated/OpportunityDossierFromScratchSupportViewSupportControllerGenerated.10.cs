@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // Called once per item in the result set. rowIdxCompany is the row position, and
                 // it makes the element ids unique per row.
-                companyRowCreator = (int rowIdxCompany, AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryResultSetModelValueNode item) =>
+                companyRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryResultSetModelValueNode>((int rowIdxCompany, AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryResultSetModelValueNode item) =>
                 {
                     MVCViewGridRow newRow = new MVCViewGridRow(this._grdCompany, rowIdxCompany);
                     newRow.Controller = this;
@@ -140,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     tempColumnMVCViewGridColumn.Elements.Add(tempLinkMVCViewLink);
 
                     return newRow;
-                };
+                });
                 // Rows are produced from FoundCompany through companyRowCreator, so the grid
                 // renders whatever that node holds when rendering runs.
                 this._grdCompany.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryResultSetModel>(base.Model.FoundCompany, companyRowCreator);

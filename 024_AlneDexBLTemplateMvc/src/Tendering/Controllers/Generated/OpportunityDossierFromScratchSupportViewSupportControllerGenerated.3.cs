@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					
 				// Runs once per item in the collection. The cell Ids repeat on every row; only the
 				// inner spans carry the row index, so those are what tell rows apart.
-				MVCViewGridRowCreator<OperationModelValueNode> businessOperationRowCreator = ((rowIdxBusinessOperation, item) =>
+				MVCViewGridRowCreator<OperationModelValueNode> businessOperationRowCreator = new MVCViewGridRowCreator<OperationModelValueNode>((rowIdxBusinessOperation, item) =>
 				{
 					// A row is visible only if the grid was visible when the row was created;
 					// later changes to the grid's visibility do not reach rows that already exist.

@@ -147,7 +147,7 @@ public virtual void InitializeLeadElement()
 		}; // thLeadSelect
 		_grdLead.HeaderColumns.Add(leadSelect);
 		// Declare the Row builder.
-		MVCViewGridRowCreator<LeadSimpleSearchQueryResultSetModelValueNode> grdLead_rb = (rowIdxLead, item) =>
+		MVCViewGridRowCreator<LeadSimpleSearchQueryResultSetModelValueNode> grdLead_rb = new MVCViewGridRowCreator<LeadSimpleSearchQueryResultSetModelValueNode>((rowIdxLead, item) =>
 		{
 			// Declaration of variables used for object initialization
 			MVCViewSpan tempSpan;
@@ -206,7 +206,7 @@ public virtual void InitializeLeadElement()
 			leadSelect_cell.Elements.Add(tempLink);
 			// Return the created row.
 			 return grdLead_row;
-		}; // grdLead_rb
+		}); // grdLead_rb
 		// Assign the row builder or the row collection
 		_grdLead.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<LeadSimpleSearchQueryResultSetModelValueNode, LeadSimpleSearchQueryResultSetModel>(Model.FoundLead, grdLead_rb);
 		// The node identifier ties the posted grid back to the FoundLead model node under the

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class OperationsModelsAdapter
+    public static partial class OperationsModelsAdapter
     {
         // An operation's id, name and location put into the model (a new model when none is given).
         public static OperationModel Transform(OperationModel model, OperationDataContract dc)

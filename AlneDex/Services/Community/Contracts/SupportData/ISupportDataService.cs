@@ -70,6 +70,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetAllCommercialAgreementResponseMessage GetAllCommercialAgreement(GetAllCommercialAgreementRequestMessage request);
 
         [OperationContract]
+        GetAllTypeOfContractResponseMessage GetAllTypeOfContract(GetAllTypeOfContractRequestMessage request);
+
+        [OperationContract]
         CUDTypeOfDocumentItemResponseMessage CUDTypeOfDocumentItem(CUDTypeOfDocumentItemRequestMessage request);
 
         [OperationContract]

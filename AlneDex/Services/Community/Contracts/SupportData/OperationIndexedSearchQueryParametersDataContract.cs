@@ -9,5 +9,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     [DataContract]
     public class OperationIndexedSearchQueryParametersDataContract
     {
+        // The words searched (part 024's opportunity dossier creation keeps them).
+        [DataMember]
+        public string AllWords2Search { get; set; }
     }
 }

@@ -28,6 +28,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
+        /// <summary>The types of contract under the parent type, read for the caller; none when the service answers none.</summary>
+        public static CustomListDataContract<TypeOfContractItemDataContract> GetAllTypeOfContract(IRequestCaller caller, string parentCode, string code)
+        {
+            var request = new GetAllTypeOfContractRequestMessage(caller) { ParentCode = parentCode, Code = code };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetAllTypeOfContractResponseMessage response = client.GetAllTypeOfContract(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
+
         /// <summary>The unit of measurement of the unique identifier, read for the caller; none when the service knows no such unit.</summary>
         public static UnitOfMeasurementDataContract GetUnitOfMeasurementByUniqueIdentifier(IRequestCaller caller, string uniqueIdentifier)
         {

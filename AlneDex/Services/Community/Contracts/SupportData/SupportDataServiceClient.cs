@@ -46,6 +46,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
+        public GetAllTypeOfContractResponseMessage GetAllTypeOfContract(GetAllTypeOfContractRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllTypeOfContract", request);
+                return Channel.Service.GetAllTypeOfContract(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllTypeOfContract", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllTypeOfContract", request);
+            }
+        }
+
         public CUDTypeOfDocumentItemResponseMessage CUDTypeOfDocumentItem(CUDTypeOfDocumentItemRequestMessage request)
         {
             try

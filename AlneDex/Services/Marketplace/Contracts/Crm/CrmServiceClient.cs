@@ -27,5 +27,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
                 Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request);
             }
         }
+
+        public LeadSimpleSearchResponseMessage LeadSimpleSearch(LeadSimpleSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Crm.LeadSimpleSearch", request);
+                return Channel.Service.LeadSimpleSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Crm.LeadSimpleSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Crm.LeadSimpleSearch", request);
+            }
+        }
+
+        public LeadGetByIdResponseMessage LeadGetById(LeadGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Crm.LeadGetById", request);
+                return Channel.Service.LeadGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Crm.LeadGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Crm.LeadGetById", request);
+            }
+        }
+
+        public UpdateLeadResponseMessage UpdateLead(UpdateLeadRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Crm.UpdateLead", request);
+                return Channel.Service.UpdateLead(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Crm.UpdateLead", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Crm.UpdateLead", request);
+            }
+        }
     }
 }

@@ -14,5 +14,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
         // The account companies of an owner company (part 024's contract company selection).
         [OperationContract]
         GetAccountCompanyCodeByOwnerCompanyCodeResponseMessage GetAccountCompanyCodeByOwnerCompanyCode(GetAccountCompanyCodeByOwnerCompanyCodeRequestMessage request);
+
+        // The leads of a simple search, a lead by its id, a lead's update (part 024's opportunity dossier creation).
+        [OperationContract]
+        LeadSimpleSearchResponseMessage LeadSimpleSearch(LeadSimpleSearchRequestMessage request);
+
+        [OperationContract]
+        LeadGetByIdResponseMessage LeadGetById(LeadGetByIdRequestMessage request);
+
+        [OperationContract]
+        UpdateLeadResponseMessage UpdateLead(UpdateLeadRequestMessage request);
     }
 }

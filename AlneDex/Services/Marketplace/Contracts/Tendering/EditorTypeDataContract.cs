@@ -15,5 +15,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [EnumMember]
         Tendering,
+
+        // The notes of a user task (part 024's opportunity dossier creation writes its follow-up so).
+        [EnumMember]
+        Notes,
     }
 }

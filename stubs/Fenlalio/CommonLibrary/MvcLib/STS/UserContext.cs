@@ -54,6 +54,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // dossier second step signs an internal comment with it.
         public string DisplayName => ConfigurationManager.AppSettings["SignedInUserDisplayName"] ?? UserCode;
 
+        // The code of the user's access, as a task records its owner (part 024's opportunity dossier creation): the user's code.
+        public string UserAccessCode => UserCode;
+
         // The session's unique identifier: the user's access id (the user's code when signed in without one).
         public string UniqueIdentifier => UserAccessId ?? UserCode;
 

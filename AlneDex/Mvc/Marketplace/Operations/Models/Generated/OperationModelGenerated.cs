@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the generated base of a business operation, holding the members that part 024's buyer
-// dossier creation reads through this type (its name and location).
+// dossier creation reads through this type (its name and location) and its reference.
 namespace AlneDex.Mvc.Marketplace.Operations.Models.Generated
 {
     using System;
@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models.Generated
             AddChildNode(LocationUniqueIdentifier);
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
         }
 
         public StringValueNode Name { get; set; }
@@ -26,5 +28,8 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models.Generated
 
         // The operation's unique identifier (part 024's business operation selection passes it on with the chosen operation).
         public StringValueNode UniqueIdentifier { get; set; }
+
+        // The operation's reference (part 024's opportunity dossier creation lists it in its dialog's grid of operations).
+        public StringValueNode Reference { get; set; }
     }
 }

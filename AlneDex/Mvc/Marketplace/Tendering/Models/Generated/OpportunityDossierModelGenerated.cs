@@ -51,6 +51,34 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(StateLabel);
             ContractingEntityCode = new StringValueNode();
             AddChildNode(ContractingEntityCode);
+            LeadId = new Int64ValueNode();
+            AddChildNode(LeadId);
+            OperationId = new Int64ValueNode();
+            AddChildNode(OperationId);
+            ProposalDeadline = new DateTimeValueNode();
+            AddChildNode(ProposalDeadline);
+            ReplySubmissionDeadline = new DateTimeValueNode();
+            AddChildNode(ReplySubmissionDeadline);
+            ContractDeadline = new DateTimeValueNode();
+            AddChildNode(ContractDeadline);
+            TypeOfContractCode = new StringValueNode();
+            AddChildNode(TypeOfContractCode);
+            SubTypeOfContractCode = new StringValueNode();
+            AddChildNode(SubTypeOfContractCode);
+            ObjectDescription = new StringValueNode();
+            AddChildNode(ObjectDescription);
+            Duration = new Int32ValueNode();
+            AddChildNode(Duration);
+            DurationType = new DurationTypeLovValueNode();
+            AddChildNode(DurationType);
+            ClassificationCALVALIOCode = new StringValueNode();
+            AddChildNode(ClassificationCALVALIOCode);
+            ClassificationCALVALIONorm = new StringValueNode();
+            AddChildNode(ClassificationCALVALIONorm);
+            ClassificationCALVALIOVersion = new StringValueNode();
+            AddChildNode(ClassificationCALVALIOVersion);
+            VirtualCategory = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode(new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel());
+            AddChildNode(VirtualCategory);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -104,5 +132,35 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode StateLabel { get; set; }
 
         public StringValueNode ContractingEntityCode { get; set; }
+
+        // What the opportunity dossier creation (part 024) fills: the lead and business operation it comes from, its deadlines, its
+        // contract's type and subtype, object, duration and classification, and its categorization.
+        public Int64ValueNode LeadId { get; set; }
+
+        public Int64ValueNode OperationId { get; set; }
+
+        public DateTimeValueNode ProposalDeadline { get; set; }
+
+        public DateTimeValueNode ReplySubmissionDeadline { get; set; }
+
+        public DateTimeValueNode ContractDeadline { get; set; }
+
+        public StringValueNode TypeOfContractCode { get; set; }
+
+        public StringValueNode SubTypeOfContractCode { get; set; }
+
+        public StringValueNode ObjectDescription { get; set; }
+
+        public Int32ValueNode Duration { get; set; }
+
+        public DurationTypeLovValueNode DurationType { get; set; }
+
+        public StringValueNode ClassificationCALVALIOCode { get; set; }
+
+        public StringValueNode ClassificationCALVALIONorm { get; set; }
+
+        public StringValueNode ClassificationCALVALIOVersion { get; set; }
+
+        public AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode VirtualCategory { get; set; }
     }
 }

@@ -183,6 +183,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's negotiation reply edit's names of a zone loaded by invoking another screen's action (the buyer's and the replying
         // company's business cards).
         RenderActionFromInstance = InvokeAction,
-        RenderAutomatically = InvokeAction
+        RenderAutomatically = InvokeAction,
+        // Part 024's opportunity dossier creation's names of a zone loaded by invoking another screen's action (the contracting
+        // entity's business card; a found company's business card in its dialog's grid).
+        RemoteActionResult = InvokeAction,
+        OnDemand = Ajax
     }
 }

@@ -119,6 +119,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> ToolTip { get; set; }
 
+        // The node whose value the button carries, when it carries one (none unless set: part 024's opportunity dossier creation's
+        // dialog posts its cancel with another verb when its button carries one).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.INode DataValueNode { get; set; }
+
         public string ToolTipResourceSet { get; set; }
 
         public string ToolTipResourceKey { get; set; }
