@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc
     /// MVCInstanceModelBase and an INode, as MarketplaceControllerBase requires. The only member
     /// added here is the diagnostic override that pings every backend service this line uses.
     /// </summary>
-    public abstract class BusinessLineControllerBase<T> : MarketplaceControllerBase<T> where T : MVCInstanceModelBase, INode
+    public abstract partial class BusinessLineControllerBase<T> : MarketplaceControllerBase<T> where T : MVCInstanceModelBase, INode
     {
         /// <summary>
         /// Writes one HTML table with one row per backend service, in a fixed order. Each probe

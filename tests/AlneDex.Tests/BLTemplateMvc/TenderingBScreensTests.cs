@@ -984,6 +984,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/Index?docUniqueIdentifier=BD-7", body);
         }
 
+        // The buyer dossier workspace's specific area grids, each block as the workspace detail's content zones ask it for a request of a
+        // dossier: the host's plain stand-ins know no opening phase, reply, analysis, evaluation, e-auction, award or contract, so each
+        // block shows its title with a count of 0 and its grid with no row; a reply analysis's link opens its edit, coming back here.
+        [Test]
+        public void TheBuyerWorkspaceGridsShowTheirEmptyBlocks()
+        {
+            HttpStatusCode status;
+            const string screen = "Tendering/BuyerDossierWorkspaceSpecificAreaGrids/";
+            const string args = "?totalDecimalPlaces=2&requestUniqueIdentifier=RQ-7&pPI=PPI-7&selectedBuyerDossierUniqueIdentifier=BD-7&selectedRequestUniqueIdentifier=RQ-7";
+            string[][] blocks =
+            {
+                new[] { "OpeningPhasesBlock", "Opening Phases (0)" }, new[] { "RepliesBlock", "Replies (0)" },
+                new[] { "ComparativeAnalysisBlock", "Comparative Analysis (0)" }, new[] { "EvaluationsBlock", "Evaluations (0)" },
+                new[] { "EAuctionRequestsBlock", "EAuctions (0)" }, new[] { "AwardsBlock", "Awards (0)" },
+                new[] { "ProcurementContractsBlock", "Contracts (0)" },
+            };
+            foreach (string[] block in blocks)
+            {
+                string body = WebApplication.Get(screen + block[0] + args, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), block[0] + ": " + body);
+                StringAssert.Contains(block[1], body, block[0]);
+                Assert.That(Regex.Matches(body, "<tr").Count, Is.EqualTo(block[0] == "RepliesBlock" ? 2 : 1), block[0]);
+            }
+            StringAssert.Contains("No Replies", WebApplication.Get(screen + "RepliesBlock" + args, out status));
+
+            string link = WebApplication.Get(screen + "RedirectToReplyAnalysis?docUniqueIdentifier=RA-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), link);
+            StringAssert.Contains("/Tendering/ReplyAnalysisEdit/Update?docUniqueIdentifier=RA-1&prevCtxUrl=", link);
+        }
+
         // The buyer work area as the workspace detail's link opens it: the service host holds no dossier, so its init answers the dossier
         // asked for as a new one (in draft, a step of no region, no action offered): the page shows the dossier's bar with its identifier
         // and its state coloured as a draft's.

@@ -2,7 +2,6 @@ using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Models;
 using AlneDex.BLTemplate.Mvc.Authorization;
-using AlneDex.BLTemplate.Mvc.Authorization.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Core;
@@ -27,7 +26,7 @@ using Fenlalio.CommonLibrary.Utils.Helpers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using System.Web.UI;
 using ServicesCommon = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Models = AlneDex.BLTemplate.Services.Contracts.Eauctions;
@@ -39,9 +38,7 @@ using AlneDex.Services.Marketplace.Contracts.Procurement;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
-using AlneDex.BLTemplate.Services.Contracts.Core.Queries;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.Utils.Validation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -374,10 +371,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Configurar Modelo (EAuctions List)
             using (var eauctionservice = new AlneDex.BLTemplate.Services.Contracts.Eauctions.EauctionsServiceClient())
             {           
-                var listRequest = new Models.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetailRequestMessage(CurrentUserContext);
+                var listRequest = new AlneDex.BLTemplate.Services.Contracts.Eauctions.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetailRequestMessage(CurrentUserContext);
                 listRequest.RequestUniqueIdentifier = EAuctionRequestsBlockRequestUniqueIdentifier;
                 listRequest.NumberOfResultsToShow = Model.NumberOfResultsToShow.Value.Value;
-                Models.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetailResponseMessage listResponse = eauctionservice.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetail(listRequest);
+                AlneDex.BLTemplate.Services.Contracts.Eauctions.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetailResponseMessage listResponse = eauctionservice.GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetail(listRequest);
        
                 if (listResponse.EAuctionRequests != null && listResponse.EAuctionRequests.Count > 0)
                 {

@@ -59,5 +59,9 @@ namespace Fenlalio.CommonLibrary.Common
         // The business line template, whose screens part 024's opportunity work area links to (a contract notice's phases).
         [EnumMember] BLTemplate = 47,
         [EnumMember] MVC_Publications = 48,
+        // The applications part 024's buyer dossier workspace grids link to: the contracts management application (a procurement
+        // contract) and the e-auction integration gateway (an e-auction's frame).
+        [EnumMember] ProcurementContractsManagementAPP = 49,
+        [EnumMember] AuctionIntegrationGateway = 50,
     }
 }

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.PageTypes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,7 +19,7 @@ using AlneDex.Mvc.Marketplace.Eauctions.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary> <para>This model represents the Buyer Dossier Workspace Specific Area Grids user interface designed for tendering processes. Its primary function is to display e-Auction events within the context of a specific tendering area, allowing users to open the details of each e-Auction.</para> </summary>
-    public abstract class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         /************************************   UI Controls   ******************************************/
         private const string AREA_NAME = "Tendering";

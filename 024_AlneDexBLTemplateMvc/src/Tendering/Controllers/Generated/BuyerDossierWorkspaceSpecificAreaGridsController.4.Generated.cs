@@ -1,13 +1,8 @@
 using System.Web;
 using System.Collections.Generic;
-using Fenlalio.BI.DataModel.Entities;
-using Fenlalio.BI.DataModel.Entities.Metadata;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Services.Client;
-using Fenlalio.CommonLibrary.DataModel.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Bundling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -16,41 +11,24 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ReferenceData.Client;
 using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.CommonLibrary.Translate.Services;
 using Fenlalio.CommonLibrary.Tree;
 using Fenlalio.CommonLibrary.Utils.Helpers;
 using Fenlalio.Translator.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.BI.MvcLib.BIPages.Models;
-using Fenlalio.Pens.MvcLib.CredentialsManagement;
 using Fenlalio.ReferenceData.Mvc.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Views.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-using Fenlalio.CommonBusiness.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.DataSheetManager.Entities.MetaModel;
-using AlneDex.DataSheetManager.Entities.MetaModel.Enumerations;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Localization;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Projects;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Communication;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Security;
-using AlneDex.DataSheetManager.Filters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.Services.Procedures.Contracts;
-using AlneDex.Services.Procedures.Contracts.DataContracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceReferences.LocalServices;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
@@ -59,23 +37,19 @@ using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.Mvc.Marketplace.Models.Tendering;
 using AlneDex.Mvc.Marketplace.Controllers.Tendering;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.Models.Common;
 using AlneDex.Mvc.Community;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceDataProvider;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc.Localization;
 using AlneDex.CommonBusiness.Mvc.Utils;
-using AlneDex.ItemLibEngine.Meta.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using AlneDex.BLTemplate.Mvc.ReferenceData;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         /// <summary>
         /// Builds the read-only confirmation date box for one award row, placed in the approval

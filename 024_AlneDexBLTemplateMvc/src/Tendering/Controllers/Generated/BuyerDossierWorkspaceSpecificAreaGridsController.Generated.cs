@@ -5,8 +5,6 @@ using System.Web;
 using System.Collections.Generic;
 
 using Fenlalio.Core;
-using Fenlalio.Core.EF;
-using Fenlalio.Core.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -30,13 +28,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Localization.Components;
-using AlneDex.Services.Marketplace.Contracts.ServicesData.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ServicesData.Tendering.Proposals;
 
-using Fenlalio.Archive.Client.Fenlalio.Archive.Web;
-using Fenlalio.Archive.Client.Fenlalio.Archive.Web.Contexts;
-using Fenlalio.Archive.Client.Fenlalio.Archive.Web.Storage;
 
 #endregion
 

@@ -6,36 +6,20 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.JavaScript;
-using Fenlalio.CommonLibrary.MvcBase.CSS;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.CommonEntities;
 using Fenlalio.CommonLibrary.Common.Operations;
-using Fenlalio.CommonLibrary.Common.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.PolicyModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Resources.Helpers;
-using Fenlalio.CommonLibrary.Sql;
-using Fenlalio.CommonLibrary.TranslationsManager;
-using Fenlalio.CommonLibrary.ConfigurationManager.Constants;
-using BusinessLine.Tendering.Constants;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ToJson;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Areas;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.WebApplication;
-using Fenlalio.CommonLibrary.MvcLib.PolicyModel.Resources.Helpers;
-using Fenlalio.CommonLibrary.Sql.Api;
-using Fenlalio.CommonLibrary.Common.Execution;
-using Fenlalio.CommonLibrary.Common.Field.Policy;
-using BusinessLibrary.Entities.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

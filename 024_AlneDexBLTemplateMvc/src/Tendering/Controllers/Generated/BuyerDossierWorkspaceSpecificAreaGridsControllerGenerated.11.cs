@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Annotations;
-using Fenlalio.CommonLibrary.Common.FormUI;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.ServiceClients;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FilterData;
-using Fenlalio.CommonLibrary.MvcLib.Execution.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Execution.Failures;
-using Fenlalio.CommonLibrary.MvcLib.Features;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,23 +17,16 @@ using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Files;
 using System.Web.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ExecutionFlowServices;
 using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.MvcLib.FrontEndModel;
-using AlneDex.Mvc.Services.Common;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Client.QueryServices;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
@@ -53,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// 
     /// Represents the BuyerDossierWorkspaceSpecificAreaGridsController
     /// </summary>
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         #region Elements initialization
         /// <summary>
@@ -207,7 +193,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // This builds one row per result item. The row index is built into every per-row
                 // element id, for example "lnkEvaluationViewLink_3" for index 3, so ids stay
                 // unique across rows.
-                var rowCreator = new global::Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<global::AlneDex.Mvc.Marketplace.Tendering.Models.GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>((rowIdxEvaluations, item) =>
+                var rowCreator = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<global::AlneDex.Mvc.Marketplace.Tendering.Models.GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>((rowIdxEvaluations, item) =>
                 {
                     // Each row copies the grid's visibility wrapper, so rows are hidden whenever
                     // the grid is hidden.

@@ -1,24 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.Archive;
-using Fenlalio.CommonLibrary.Archive.Contracts;
 using Fenlalio.CommonLibrary.Report;
-using Fenlalio.CommonLibrary.Report.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
 using Fenlalio.CommonLibrary.Common.Parameters;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.CommonLibrary.Runtime.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Identity.Contracts;
-using Fenlalio.CommonLibrary.Identity.Authentication;
-using Fenlalio.CommonLibrary.Common.Validation.Results;
 
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceOperations;
 using AlneDex.CommonBusiness.Services.Contracts.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceOperations.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
   public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated: 
@@ -26,10 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     
     #region Fields
     
-    /// <summary>
-    /// Matches the Area passed to CreateUrl when the redirect link is built.
-    /// </summary>
-    private const string AREA_NAME = @"Tendering";
     #endregion
 
     #region Methods
@@ -90,10 +78,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                   }});
       value.Href = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(
               Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(
-                Controller: @"BuyerDossierWorkspaceSpecificAreaGrids",
-                Action: @"RedirectToEvaluationInNewWindow",
-                Area: @"Tendering",
-                Parameters: serviceActionHrefArguments_CBCOCGR));
+                controllerName: @"BuyerDossierWorkspaceSpecificAreaGrids",
+                actionName: @"RedirectToEvaluationInNewWindow",
+                areaName: @"Tendering",
+                arguments: serviceActionHrefArguments_CBCOCGR));
       // Service action settings are looked up by the controller.action name, which must match the
       // action used in the Href above.
       this.GetServiceActionConfiguration(

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.Common.TranslatorService;
 
     // .Net namespaces
 
@@ -27,17 +26,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using AlneDex.Mvc.Marketplace.Configuration;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
-    using AlneDex.Mvc.Marketplace.StaticTagging.StaticTagManagement.Models;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.Mvc.Marketplace.BusinessObjects;
-    using AlneDex.Mvc.Marketplace.Profiling.ProfileManagement.Models;
-    using AlneDex.Mvc.Marketplace.Profiling.ProfileManagement.Strategies;
-    using AlneDex.Mvc.Marketplace.Profiling.ProfileManagement.Configuration;
 
-    using AlneDex.Mvc.Marketplace.Profiling.ProfileManagement.Contracts;
     using Fenlalio.CommonLibrary.ReferenceData;
-    using AlneDex.Mvc.Marketplace.StaticTagging;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.Services.Contracts;
 
     #endregion // Using Directives
     
@@ -51,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Do not make changes directly to this class.  Instead, make changes to the 
     /// <see cref="BuyerDossierWorkspaceSpecificAreaGridsController"/> class.
     /// </remarks>
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : AlneDex.Mvc.Marketplace.Configuration.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         #region View Initialization Helpers
 

@@ -5,12 +5,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Library;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.ComplexQueries;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging.Contracts;
-using Fenlalio.CommonLibrary.Logging.Library;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Archive.Client;
@@ -25,17 +22,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Helpers.LargeQueryExcel;
 using System.Runtime.CompilerServices;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.Configuration;
-using AlneDex.BLTemplate.Mvc.Tendering.Annotations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {    
-	public abstract class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
+	public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
 		protected MVCViewDiv _divAwardsContent;
 		protected MVCViewScript _scrScrollBarDetailAwards;

@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // This is called once per opening phase with its row index. Every element id built
                 // inside the row ends in that index, so ids stay unique across rows. For example,
                 // row 2 gets lnkPhaseViewLink_2 and lnkPhaseViewLinkNewTab_2.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode> rowsCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode>((int rowIdxOpeningPhases, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode> rowsCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode>((int rowIdxOpeningPhases, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item) =>
                         {
                             // Rows reuse the grid's own visibility wrapper, so a row is shown or
                             // hidden with the grid rather than on its own.

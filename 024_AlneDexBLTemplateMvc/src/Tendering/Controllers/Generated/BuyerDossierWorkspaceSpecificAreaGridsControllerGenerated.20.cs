@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Emit;
 
-using Fenlalio.CommonLibrary.Attributes.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Session;
 using Fenlalio.CommonLibrary.Helpers;
@@ -19,55 +18,20 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Settings;
-using Fenlalio.CommonLibrary.Tasks;
 using Fenlalio.CommonLibrary.ServiceProxies;
-using Fenlalio.CommonLibrary.ServiceProxies.Dtos;
-using Fenlalio.CommonLibrary.Areas.BI.Models;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Helpers.MetadataHelpers;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Dtos;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.ServiceProxies.Providers;
-using Fenlalio.CommonLibrary.Services.Contracts.BI;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.File.Uploader;
-using Fenlalio.CommonLibrary.DocumentsManager.Core;
-using Fenlalio.CommonLibrary.MvcBase.Chart;
-using Fenlalio.CommonLibrary.MvcBase.Chart.Types;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Buyer.Models;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationResults;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Dtos.Querying;
-using AlneDex.DataSheetManager.Settings;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationParameters;
-using AlneDex.Services.Community.Contracts.Dtos;
-using AlneDex.Services.Community.Contracts.Dtos.Querying;
-using AlneDex.Services.Community.Contracts.MessageOperationResults;
-using AlneDex.Services.Community.Contracts.MessageOperationParameters;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.Dtos;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationResults.ProcurementOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationResults.TenderingOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationResults.RfxOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationResults.SystemOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationParameters.ProcurementOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationParameters.RfxOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationParameters.TenderingOperationsModule;
-using AlneDex.Services.Marketplace.Contracts.MessageOperationParameters.SystemOperationsModule;
-using AlneDex.Services.Community.Contracts.MessageOperationResults.TextTranslationsOperationsModule;
-using AlneDex.Services.Community.Contracts.MessageOperationParameters.TextTranslationsOperationsModule;
-using AlneDex.Services.Community.Contracts.MessageOperationResults.CompanyManagementOperationsModule;
-using AlneDex.Services.Community.Contracts.MessageOperationParameters.CompanyManagementOperationsModule;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts.Dtos;
-using Fenlalio.CommonLibrary.EntitiesBase.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 #endregion
 
@@ -82,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeProcurementContractViewLinkElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement  procurementContractReferenceColumn, AlneDex.Mvc.Marketplace.Tendering.Models.GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item, int rowIdxProcurementContracts)
         {
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkProcurementContractViewLink = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(iD: null);
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkProcurementContractViewLink = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(sentenceCode: null);
             lnkProcurementContractViewLink.Controller = this;
             // The row index suffix is the only thing that tells rows apart. For example, row 3
             // gets "lnkProcurementContractViewLink_3". Each row must pass its own index, or
@@ -147,7 +111,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // set from a separate wrapper with the same words, so a wording change has to be made
             // in both places.
             var lnkProcurementContractViewLinkNewTabAltValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Open in New Tab");
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkProcurementContractViewLinkNewTab = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(iD: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.lnkProcurementContractViewLinkNewTab@");
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkProcurementContractViewLinkNewTab = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(sentenceCode: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.lnkProcurementContractViewLinkNewTab@");
             lnkProcurementContractViewLinkNewTab.Controller = this;
             // This uses the same row-index suffix rule as the same-window link, with its own
             // prefix. Both links can therefore sit in one cell without an id clash.
@@ -201,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // This is shared by the help text and the title. Alt repeats the same words in its own
             // wrapper, so keep the two strings in step.
             var imgContractCessionImageAltValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Contract ceded");
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage imgContractCessionImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(id: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.imgContractCessionImage@Alt");
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage imgContractCessionImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.imgContractCessionImage@Alt");
             imgContractCessionImage.Controller = this;
             imgContractCessionImage.Id = string.Format("imgContractCessionImage_{0}", rowIdxProcurementContracts);
             imgContractCessionImage.CssClass = @"PaddingLeft3";
@@ -225,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeProcurementContractSupplierElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement  procurementContractSupplierColumn, AlneDex.Mvc.Marketplace.Tendering.Models.GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item, int rowIdxProcurementContracts)
         {
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnProcurementContractSupplier = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(iD: null);
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnProcurementContractSupplier = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: null);
             spnProcurementContractSupplier.Controller = this;
             // The row index keeps the span id unique, for example
             // "spnProcurementContractSupplier_0" for the first row.

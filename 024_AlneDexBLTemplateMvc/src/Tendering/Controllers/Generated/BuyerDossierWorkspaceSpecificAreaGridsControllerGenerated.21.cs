@@ -8,19 +8,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.BLBase.RoutingStrategy;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.HTMLBuilders;
-    using Fenlalio.CommonLibrary.MvcLib.HTMLBuilders.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Wizards;
-    using Fenlalio.CommonLibrary.MvcLib.Profile.UserWorkSpace;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Metadata;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -30,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Row cell builders for the procurement contracts grid. Every method is virtual, so a subclass
     /// can replace a single cell.
     /// </summary>
-    public abstract class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel> {
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel> {
         
         // Element initializers
 

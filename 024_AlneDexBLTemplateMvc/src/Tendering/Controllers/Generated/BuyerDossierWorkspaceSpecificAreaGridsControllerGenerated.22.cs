@@ -2,47 +2,29 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcBase.Api;
     using Fenlalio.CommonLibrary.Common.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ModalBuilder;
-    using Fenlalio.CommonLibrary.MvcLib.ToolTipBuilder;
     using Fenlalio.CommonLibrary.MvcBase.Base;
     using Fenlalio.CommonLibrary.MvcBase.Context;
     using Fenlalio.CommonLibrary.MvcBase.Routing;
-    using Fenlalio.CommonLibrary.MvcBase.Reflection;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBoxElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.FormElements;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Modal;
-    using Fenlalio.CommonLibrary.MvcLib.Modal.Modals;
     using Fenlalio.CommonLibrary.MvcLib.ControlWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ControlVariableConfigurators;
-    using Fenlalio.CommonLibrary.MvcLib.Flow;
-    using Fenlalio.CommonLibrary.MvcLib.Interactivity;
-    using Fenlalio.CommonLibrary.MvcLib.InlineGridPager;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Problems;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Grid.Column;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridElements;
-    using Fenlalio.CommonLibrary.MvcBase.WebControls;
-    using Fenlalio.CommonLibrary.MvcLib.Attachments;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Polyfills;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.Server.RawParameters;
     
     
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         
         /// <summary>
@@ -158,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 StringFormatValueWrapper result_IValueWrapper_Text = (result.Text as StringFormatValueWrapper);
                 foreach (IValueWrapper<string> item_IValueWrapper_Text in result_IValueWrapper_Text.Values)
                 {
-                    stringArrayAttributesArray.Add(new g<string, string>(string.Empty, (item_IValueWrapper_Text.HasValue ? item_IValueWrapper_Text.Value : string.Empty)));
+                    stringArrayAttributesArray.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (item_IValueWrapper_Text.HasValue ? item_IValueWrapper_Text.Value : string.Empty)));
                 }
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(stringArrayAttributesArray);
             }

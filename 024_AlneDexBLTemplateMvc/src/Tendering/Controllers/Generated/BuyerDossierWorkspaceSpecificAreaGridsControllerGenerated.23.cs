@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 // With no current perspective, the default value of the perspective enum is used.
-                this.Model = new BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.OpeningPhasesBlock, perspective: (_currentPerspective.HasValue) ? ((BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum)_currentPerspective.Value) : default(BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum));
+                this.Model = new BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.OpeningPhasesBlock, initPerspective: (_currentPerspective.HasValue) ? ((BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum)_currentPerspective.Value) : default(BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Request values are written after the model attributes are initialized, because
@@ -421,7 +421,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 // A missing perspective falls back to the default value of the enum.
-                this.Model = new BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.RepliesBlock, perspective: (_currentPerspective.HasValue) ? ((BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum)_currentPerspective.Value) : default(BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum));
+                this.Model = new BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.RepliesBlock, initPerspective: (_currentPerspective.HasValue) ? ((BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum)_currentPerspective.Value) : default(BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 // Bound values are applied between attribute initialization and default values, in

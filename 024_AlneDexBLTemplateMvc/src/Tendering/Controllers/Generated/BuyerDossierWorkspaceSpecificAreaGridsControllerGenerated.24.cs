@@ -9,17 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcBase.Common.ClientProxies;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.UIDefinition;
-using Fenlalio.CommonLibrary.MetaModels.ViewMetaModels;
-using Fenlalio.CommonLibrary.MetaModels.BusinessLogic;
-using Fenlalio.CommonLibrary.Services.Contracts.TranslationData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.TokenDecrypt;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -29,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// <para>Controller generated for the business line Tendering.</para>
     /// </summary>
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated: BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         /// <summary>
         /// Copies the replies block's bound fields onto the model. Each filter is assigned even
@@ -302,7 +296,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 BeforeModelInstanciation();
                 // A missing perspective is cast from 0, so the model always receives a perspective
                 // value.
-                this.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.ComparativeAnalysisBlock, perspective: (AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : 0));
+                this.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel(initAction: AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum.ComparativeAnalysisBlock, initPerspective: (AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : 0));
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 ProcessComparativeAnalysisBlockBoundArguments();

@@ -6,62 +6,27 @@ using System.Text;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Permissions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controls.Forms;
 
-using AlneDex.Mvc.Community.ControllersExtension;
-using AlneDex.Mvc.Community.ModelExtension;
-using AlneDex.Mvc.Marketplace.ControllersExtension;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.Workspaces;
-using Fenlalio.CommonLibrary.MvcLib.Page.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes.Special;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonParticipant;
-using AlneDex.Services.Community.Contracts.Profile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.SectorTerms;
-using AlneDex.Services.Marketplace.Contracts.SectorTerms.Filters;
-using AlneDex.Services.Marketplace.Contracts.ItemCatalog;
-using AlneDex.Services.Marketplace.Perspectives;
-using AlneDex.Services.Marketplace.Groups;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Models.Transparency;
-using AlneDex.ProcurementProcedureProfile.Engine.Models.Response;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.SectorTerms.Generated;
-using AlneDex.BLTemplate.Services.Contracts.SectorTerms;
-using AlneDex.BLTemplate.Services.Statuses.Tendering;
-using AlneDex.BLTemplate.Services.Services.Tendering;
-using AlneDex.BLTemplate.Services.Services.System;
-using AlneDex.BLTemplate.Services.Mappers.Tendering;
-using Fenlalio.Translator.Common.Models.FieldTranslator;
-using Fenlalio.CommonLibrary.MvcBase.ControlsFenlalio;
 
-using AlneDex.Mvc.Community.Menu;
 using AlneDex.Mvc.Marketplace.Menu;
 using AlneDex.Mvc.Marketplace.Common.Helpers;
-using AlneDex.Mvc.Marketplace.Common.Helpers.I18N;
 
-using AlneDex.BLTemplate.Common.Reporting.Base.Controllers;
-using AlneDex.BLTemplate.Common.Reporting.Base.Contracts.Common;
-using AlneDex.BLTemplate.Common.Reporting.Base.Builders;
-using AlneDex.BLTemplate.Common.Reporting.Base.Utils;
-using AlneDex.BLTemplate.Common.I18N;
 using AlneDex.BLTemplate.Common;
-using Fenlalio.CommonLibrary.Task.Engine.Models;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.Common.DAO.Page.Generic;
-using Fenlalio.CommonLibrary.Common.DAO.Page;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

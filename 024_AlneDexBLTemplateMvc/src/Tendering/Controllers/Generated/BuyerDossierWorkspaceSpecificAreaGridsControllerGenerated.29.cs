@@ -212,7 +212,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected override string GetPageId() {
             string pageId = null;
             if ((this.Model != null)) {
-                if ((this.Model.CurrentPerspective == PerspectiveEnum.Buying)) {
+                if ((this.Model.CurrentPerspective == BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum.Buying)) {
                     pageId = "10004740";
                 }
             }
@@ -230,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected override string GetPackageId() {
             string packageId = null;
             if (((this.Model != null) 
-                        && (this.Model.CurrentPerspective == PerspectiveEnum.Buying))) {
+                        && (this.Model.CurrentPerspective == BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum.Buying))) {
                 packageId = "tendering.10004740";
             }
             return packageId;

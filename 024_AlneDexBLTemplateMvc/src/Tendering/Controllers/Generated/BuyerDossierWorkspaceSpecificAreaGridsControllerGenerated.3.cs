@@ -14,37 +14,19 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Translator.Helpers;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.FederationSettings;
 using Fenlalio.ReferenceData.Services.Contracts.Generated;
-using Fenlalio.ReferenceData.Mvc.DataProviders.Generated;
-using Fenlalio.ReferenceData.Mvc.ActionResults.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.DataProviders;
-using AlneDex.Mvc.Marketplace.Tendering.DataProviders.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Utilities;
-using AlneDex.Mvc.Marketplace.Tendering.Utilities.LoginModals;
-using AlneDex.Services.Marketplace.Contracts.Fenlalio;
 using AlneDex.Services.Marketplace.Contracts.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
-using AlneDex.BLTemplate.Mvc.Tendering.ActionResults;
-using AlneDex.BLTemplate.Mvc.Tendering.ActionResults.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.DataProviders;
-using AlneDex.BLTemplate.Mvc.Tendering.DataProviders.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Utilities;
-using AlneDex.BLTemplate.Mvc.Tendering.Utilities.LoginModals;
-using AlneDex.BLTemplate.Services.Contracts.Fenlalio;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Utilities.ExportImport;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

@@ -12,10 +12,7 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Resources;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions.Log;
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Log;
-using AlneDex.Services.Marketplace.Contracts.Projects;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.References;
 using Fenlalio.ReferenceData.Mvc.Models;
@@ -23,15 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using AlneDex.Core.Tendering.Extensions;
-using AlneDex.Core.Tendering.Helpers.UrlHelpers;
-using AlneDex.Core.Tendering.Compression;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Dependences;
 using AlneDex.Mvc.Community;
 using Fenlalio.BI.MvcLib;
-using AlneDex.Core.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

@@ -3,9 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Community.Helpers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Services.Gateway.Marketplace;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-	using AlneDex.Services.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;

@@ -19,9 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         
-        protected MVCViewDiv _divRepliesContent;
         
-        protected MVCViewGrid _grdEnvelopes;
         
         public virtual void InitializeEnvelopesElement()
         {
@@ -140,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// delegate is called once per item with its zero-based index. That index feeds
 				// every per-row element id, so "spnEnvelopeReference_0", "spnEnvelopeReference_1"
 				// and so on stay unique within the page.
-				this._grdEnvelopes.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModel>(this.Model.Envelopes, new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModelValueNode>(gridRowCreatorRowCreationDelegate));
+				this._grdEnvelopes.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModel>(this.Model.Envelopes, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetModelValueNode>(gridRowCreatorRowCreationDelegate));
 					// A node id is assigned only when the collection exists and is enabled. A
 					// disabled or null collection leaves NodeId untouched, so the grid then has no
 					// named node.

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// The base class for the user friendly extensible counterpart class: <see cref="BuyerDossierWorkspaceSpecificAreaGridsController"/>.
     /// </summary>
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel> {
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel> {
         
         /// <summary>
         /// Creates the view element definitions for the view associated with the the action method "GetDetailEnvelopes".

@@ -8,14 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.Enums;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using HttpVerbs = System.Web.Mvc.HttpVerbs;
 using Unit = System.Web.UI.WebControls.Unit;
 #region Using directives for the dependency classes
 
-using AlneDex.BLTemplate.Mvc.Tendering.Forms.BuyerDossierWorkspace;    
-using AlneDex.DataSheetManager.MVCViewElements.Complex;
 using AlneDex.Mvc.Marketplace.Tendering.Models;  
 
 #endregion          
@@ -160,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			
 			// This is called once per collection item with its row index. The index is used to
 			// keep element Ids unique across rows.
-			MVCViewGridRowCreator<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> grdComparativeAnalysisRowCreatorDelegate = ((rowIdxComparativeAnalysis, item) => 
+			MVCViewGridRowCreator<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> grdComparativeAnalysisRowCreatorDelegate = new MVCViewGridRowCreator<GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>((rowIdxComparativeAnalysis, item) => 
 					{
 				// The row reuses the grid's visibility wrapper, so rows are shown or hidden
 				// together with the grid.

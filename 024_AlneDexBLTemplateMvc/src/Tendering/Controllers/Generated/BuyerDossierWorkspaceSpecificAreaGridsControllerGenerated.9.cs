@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             StringValueWrapper lnkComparativeAnalysisViewLinkNewTab_Text = new StringValueWrapper("Open in New Tab");
             
             // lnkComparativeAnalysisViewLinkNewTab@BuyerDossierWorkspaceSpecificAreaGrids.cs
-            MVCViewLink lnkComparativeAnalysisViewLinkNewTab = new MVCViewLink(codeInfo: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.lnkComparativeAnalysisViewLinkNewTab@")
+            MVCViewLink lnkComparativeAnalysisViewLinkNewTab = new MVCViewLink(sentenceCode: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.lnkComparativeAnalysisViewLinkNewTab@")
             {
                 Controller = this,
                 Id = $"lnkComparativeAnalysisViewLinkNewTab_{rowIdxComparativeAnalysis}",
@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Title = lnkComparativeAnalysisViewLinkNewTab_Text,
                 Text = lnkComparativeAnalysisViewLinkNewTab_Text,
                 OpenInNewWindow = new DelegateValueWrapper<bool>(
-                    valueDelegate: () => {
+                    delegateExpression: () => {
                         // The link always opens in a new window, whatever the row holds.
                         return true;
                     }),
@@ -102,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             StringValueWrapper dtmbComparativeAnalysisCreateDate_Text = new StringValueWrapper("");
             
             // dtmbComparativeAnalysisCreateDate@BuyerDossierWorkspaceSpecificAreaGrids.cs
-            MVCViewDateTimeBox dtmbComparativeAnalysisCreateDate = new MVCViewDateTimeBox(codeInfo: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.dtmbComparativeAnalysisCreateDate@")
+            MVCViewDateTimeBox dtmbComparativeAnalysisCreateDate = new MVCViewDateTimeBox(sentenceCode: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.dtmbComparativeAnalysisCreateDate@")
             {
                 Controller = this,
                 Id = $"dtmbComparativeAnalysisCreateDate_{rowIdxComparativeAnalysis}",
@@ -145,14 +145,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             StringValueWrapper dtmbComparativeAnalysisApprovalDate_Text = new StringValueWrapper("");
             
             // dtmbComparativeAnalysisApprovalDate@BuyerDossierWorkspaceSpecificAreaGrids.cs
-            MVCViewDateTimeBox dtmbComparativeAnalysisApprovalDate = new MVCViewDateTimeBox(codeInfo: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.dtmbComparativeAnalysisApprovalDate@")
+            MVCViewDateTimeBox dtmbComparativeAnalysisApprovalDate = new MVCViewDateTimeBox(sentenceCode: "BusinessLine.Tendering.BuyerDossierWorkspaceSpecificAreaGrids.dtmbComparativeAnalysisApprovalDate@")
             {
                 Controller = this,
                 Id = $"dtmbComparativeAnalysisApprovalDate_{rowIdxComparativeAnalysis}",
                 Name = $"dtmbComparativeAnalysisApprovalDate_{rowIdxComparativeAnalysis}",
                 ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelGenerated)item.Value).ApprovedDate,
                 IsVisible = new DelegateValueWrapper<bool?>(
-                    valueDelegate: () => {
+                    delegateExpression: () => {
                         // Visible only when the row has an approval date; the dash span uses the
                         // negated test, so exactly one of the two shows in the approval column for
                         // any row.
@@ -192,12 +192,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual MVCViewSpan InitializeComparativeAnalysisApprovalDateNullableElement(MVCViewElement comparativeAnalysisApprovalDateColumn, AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item, int rowIdxComparativeAnalysis)
         {
             // spnComparativeAnalysisApprovalDateNullable@BuyerDossierWorkspaceSpecificAreaGrids.cs
-            MVCViewSpan spnComparativeAnalysisApprovalDateNullable = new MVCViewSpan(codeInfo: null)
+            MVCViewSpan spnComparativeAnalysisApprovalDateNullable = new MVCViewSpan(sentenceCode: null)
             {
                 Controller = this,
                 Id = $"spnComparativeAnalysisApprovalDateNullable_{rowIdxComparativeAnalysis}",
                 IsVisible = new DelegateValueWrapper<bool?>(
-                    valueDelegate: () => {
+                    delegateExpression: () => {
                         // Mirror of the approval date box visibility: shown only when ApprovedDate
                         // has no value, so the column never holds both the dash and a date.
                         return !((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelGenerated)item.Value).ApprovedDate.HasValue;
@@ -232,7 +232,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual MVCViewSpan InitializeComparativeAnalysisStateElement(MVCViewElement comparativeAnalysisStateColumn, AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item, int rowIdxComparativeAnalysis)
         {
             // spnComparativeAnalysisState@BuyerDossierWorkspaceSpecificAreaGrids.cs
-            MVCViewSpan spnComparativeAnalysisState = new MVCViewSpan(codeInfo: null)
+            MVCViewSpan spnComparativeAnalysisState = new MVCViewSpan(sentenceCode: null)
             {
                 Controller = this,
                 Id = $"spnComparativeAnalysisState_{rowIdxComparativeAnalysis}",

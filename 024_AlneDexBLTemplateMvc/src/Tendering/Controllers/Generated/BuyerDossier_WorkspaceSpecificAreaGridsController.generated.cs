@@ -4,14 +4,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
-    using AlneDex.BLTemplate.Mvc.Tendering.Caching;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ModelDeserializer;
-    using Fenlalio.CommonLibrary.Common.Parser;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.MessageContracts;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
     #endregion
     
@@ -19,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base partial class of <see cref="BuyerDossierWorkspaceSpecificAreaGridsController"/>. A <see cref="BuyerDossierWorkspaceSpecificAreaGridsModel"/> to/from Request-Response.
     /// </summary>
-    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class BuyerDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceSpecificAreaGridsModel>
     {
         
         #region Construtors

@@ -9,8 +9,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilder;
-using Fenlalio.CommonLibrary.Common.ExpressionBuilder.Expressions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {
     /// <summary>

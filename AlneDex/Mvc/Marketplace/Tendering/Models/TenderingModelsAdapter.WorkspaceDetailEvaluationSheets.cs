@@ -31,6 +31,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.BaseState.Value = dc.BaseState;
             model.CreateDate.Value = dc.CreateDate;
             model.ApprovedDate.Value = dc.ApprovedDate;
+            model.StateLabel.Value = dc.StateLabel;
             return model;
         }
     }

@@ -9,5 +9,38 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
     [DataContract]
     public class GetEAuctionRequestsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract
     {
+        // The members part 024's buyer dossier workspace grids show (its e-auctions block).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Market { get; set; }
+
+        [DataMember]
+        public string ExternalId { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionCreatedDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionEndDate { get; set; }
+
+        [DataMember]
+        public int? BaseState { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public int? EAuctionState { get; set; }
+
+        [DataMember]
+        public string EAuctionStateLabel { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
     }
 }

@@ -27,5 +27,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? ApprovedDate { get; set; }
+
+        // The label of the sheet's state (part 024's buyer dossier workspace grids show it).
+        [DataMember]
+        public string StateLabel { get; set; }
     }
 }

@@ -9,5 +9,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSetDataContract
     {
+        // The members part 024's buyer dossier workspace grids show (its envelopes grid).
+        [DataMember]
+        public DateTime? ArrivalDateTime { get; set; }
+
+        [DataMember]
+        public string ReplyIdentifier { get; set; }
+
+        [DataMember]
+        public string CommercialName { get; set; }
+
+        [DataMember]
+        public bool? DisplayPartiesIdentification { get; set; }
     }
 }

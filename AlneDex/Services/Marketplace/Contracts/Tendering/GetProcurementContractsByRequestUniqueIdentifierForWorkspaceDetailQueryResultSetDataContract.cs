@@ -9,5 +9,35 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetProcurementContractsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract
     {
+        // The members part 024's buyer dossier workspace grids show (its procurement contracts block).
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ProcurementContractStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public decimal? ContractValue { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovalDate { get; set; }
+
+        [DataMember]
+        public DateTime? ConfirmationDate { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string AwardUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public bool? WasCeded { get; set; }
     }
 }

@@ -107,6 +107,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         RepliesListGetInboxEnvelopesResponseMessage RepliesListGetInboxEnvelopes(RepliesListGetInboxEnvelopesRequestMessage request);
 
         [OperationContract()]
+        RepliesListBuyerWorkAreaResponseMessage RepliesListBuyerWorkArea(RepliesListBuyerWorkAreaRequestMessage request);
+
+        [OperationContract()]
         GetReplyAnalysisByReplyUniqueIdentifierResponseMessage GetReplyAnalysisByReplyUniqueIdentifier(GetReplyAnalysisByReplyUniqueIdentifierRequestMessage request);
 
         [OperationContract()]

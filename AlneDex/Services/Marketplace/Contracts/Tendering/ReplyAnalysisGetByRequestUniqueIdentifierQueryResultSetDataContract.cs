@@ -9,5 +9,26 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ReplyAnalysisGetByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        // The members part 024's buyer dossier workspace grids show (its replies block).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string CommercialName { get; set; }
+
+        [DataMember]
+        public DateTime? DeliveryDate { get; set; }
+
+        [DataMember]
+        public decimal? TotalValue { get; set; }
+
+        [DataMember]
+        public bool? IsExternalProposal { get; set; }
+
+        [DataMember]
+        public bool? IsProcedureReply { get; set; }
+
+        [DataMember]
+        public string ProcedureReplyName { get; set; }
     }
 }

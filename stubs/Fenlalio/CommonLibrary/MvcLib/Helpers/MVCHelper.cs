@@ -118,6 +118,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateFullUrl(basePath, modelKey, areaName, controllerName, actionName, arguments, false);
         }
 
+        // The same under a virtual path (the application's own when none is given), as part 024's buyer dossier workspace grids call it
+        // (a procurement contract's link; not a content link, no solved messages).
+        public static string CreateUrl(string virtualpath, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool contentLink, object solvedMessages)
+        {
+            return virtualpath == null
+                ? CreateUrl(null, areaName, controllerName, actionName, arguments)
+                : CreateFullUrl(virtualpath, null, areaName, controllerName, actionName, arguments);
+        }
+
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {
             string url = CreateUrl(modelKey, areaName, controllerName, actionName);

@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CreateDate);
             ApprovedDate = new DateTimeValueNode();
             AddChildNode(ApprovedDate);
+            StateLabel = new StringValueNode();
+            AddChildNode(StateLabel);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -35,5 +37,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode CreateDate { get; set; }
 
         public DateTimeValueNode ApprovedDate { get; set; }
+
+        // The label of the sheet's state (part 024's buyer dossier workspace grids show it).
+        public StringValueNode StateLabel { get; set; }
     }
 }

@@ -137,7 +137,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             YYYY_MM_DD_HH_MM_SS_TT = DateTime,
             FlatpickrFormat = DateTimeHourAndMinuteInterval,
             // ... the day with its time, as part 024's procedure reply edit names it (its telematic register's integration date).
-            DateTimeFormat = DateTime
+            DateTimeFormat = DateTime,
+            // ... as part 024's buyer dossier workspace grids name them: a procurement contract's dates, a reply's delivery date
+            // (with its hour and minute), an opening phase's dates, an envelope's delivery date.
+            ISODate = DateTime,
+            dd_MM_yyyy_HH_mm = DateTimeHourAndMinuteInterval,
+            MediumDate = DateTime,
+            FullDate = fulldate
         }
 
         public MVCViewDateBox()

@@ -378,6 +378,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         BasicLabel = Label,
         // Part 024's negotiation request edit's scopes of its screen's sentences and of its fields' labels.
         SCREEN = Screen,
-        FieldLabel = TextProcessingExtra + 77
+        FieldLabel = TextProcessingExtra + 77,
+        // Part 024's buyer dossier workspace grids: the scope of its states' tool tips and of a reference data item's label.
+        ScreenToolTipSentenceType = ToolTipSentence,
+        ReferenceType = ReferenceData
     }
 }

@@ -1,0 +1,15 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the
+// BuyerDossierWorkspaceSpecificAreaGrids screen (its blocks), as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum
+    {
+        OpeningPhasesBlock,
+        RepliesBlock,
+        ComparativeAnalysisBlock,
+        EvaluationsBlock,
+        EAuctionRequestsBlock,
+        AwardsBlock,
+        ProcurementContractsBlock
+    }
+}
