@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.ControllersActions.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 

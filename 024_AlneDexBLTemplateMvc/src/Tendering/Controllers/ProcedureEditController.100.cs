@@ -6,32 +6,22 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MessageHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.TreeViewModels;
-using Fenlalio.CommonLibrary.MvcLib.TreePrimaryNodesModels;
-using AlneDex.Mvc.Marketplace.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContentPresenters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
     using Messages = Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BlockElements;
-    using Fenlalio.CommonLibrary.ClientServices.CommonLibraryServices;
-    using Fenlalio.CommonLibrary.Base.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
     using AlneDex.Archive.Client;
-    using AlneDex.Mvc.Community.MetaModel;
     using AlneDex.Mvc.Community.Models.Generated;
     using AlneDex.Mvc.Community;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.Mvc.Marketplace.Tendering.Presenters;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace;
 

@@ -7,10 +7,8 @@ using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Vendors.Models;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Vendors;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Filters;
@@ -27,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// This class is responsible for overriding Logic, Presentation and Entities of ProcedureEditController class.<br />
     /// ProcedureEditController Class is the main MVC controller regarding edit procedure form in Procurement module for global template.
     /// </summary>
-    public class ProcedureEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated
+    public partial class ProcedureEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated
     #region Implements: Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController
     , Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController
     #endregion

@@ -1,27 +1,17 @@
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineComponents;
-using AlneDex.BLTemplate.Mvc.Models.Communication;
-using AlneDex.BLTemplate.Mvc.Procedure.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Procedure;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.TPL.CommonLibrary.BIExtractCustomHandlers;
 using AlneDex.CommonBusiness.Mvc.Client;
 using AlneDex.CommonBusiness.Services.Contracts.Core;
-using AlneDex.ItemManager.Services.Contracts.Document;
-using AlneDex.Mvc.Community.Models.Communication;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Helpers;
-using AlneDex.Mvc.Tpl.Saft.Dom.V2_1;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.ProcedureBase;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Newtonsoft.Json;
@@ -31,28 +21,21 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.File;
 using Fenlalio.CommonLibrary.Files;
-using Fenlalio.CommonLibrary.ItemReference;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions;
-using Fenlalio.CommonLibrary.MvcLib.ListSource;
-using Fenlalio.CommonLibrary.MvcLib.LogicalExpressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Infrastructure;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Rules;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Client;
 
@@ -64,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Next id -> 0
     /// Next order -> 0
     /// </summary>
-    public class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Marker text that the publish validation service places inside an error message.
@@ -76,38 +59,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         #endregion fields (custom)
 
         #region properties (custom)
-
-        /// <summary>
-        /// Current step
-        /// </summary>
-        public override StepMetaDataModel CurrentStep
-        {
-            get
-            {
-                return base.CurrentStep;
-            }
-            // The new step is also passed to the penalty model so that it works with the same
-            // step. When any link in the chain is null, only the base step is set.
-            set
-            {
-                base.CurrentStep = value;
-                if (Model != null && Model.CurrentRequest != null && Model.CurrentRequest.Value != null && Model.CurrentRequest.Value.PenaltyModel != null && Model.CurrentRequest.Value.PenaltyModel.Value != null)
-                {
-                    Model.CurrentRequest.Value.PenaltyModel.Value.StepMetaDataModel = base.CurrentStep;
-                }
-            }
-        }
-
-        /// <summary>
-        /// The document handled by the profile runtime is the current procedure request.
-        /// </summary>
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel CurrentDocument
-        {
-            get
-            {
-                return CurrentRequest;
-            }
-        }
         #endregion properties (custom)
 
         #region methods (generated)

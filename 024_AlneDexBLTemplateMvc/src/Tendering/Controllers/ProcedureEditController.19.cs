@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;

@@ -7,30 +7,24 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ButtonElement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataStructures;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Marketplace.CategoryManager.Models;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Procurement.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataStructures;
 using AlneDex.Services.Marketplace.Contracts.Generated;
-using AlneDex.Services.Marketplace.Contracts.Periodic;
-using AlneDex.Fenlalio.CommonLibrary.MvcLib.DataSheetManager.Controllers;
 
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StepManager;
 
 
 

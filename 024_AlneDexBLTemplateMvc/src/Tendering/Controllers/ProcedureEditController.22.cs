@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web.Mvc;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.CommonBusiness.Mvc.Categories.Models;

@@ -7,13 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Basic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript;
 using Fenlalio.CommonLibrary.MvcBase;
 
-using AlneDex.BLTemplate.Services.Contracts.ExternalIntegration;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -33,7 +31,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         internal const string LOTS_TREE_DATA_KEY = "LotsList";
 

@@ -1,13 +1,5 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.Marketplace.LU.Controllers;
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
-using AlneDex.BLTemplate.Mvc.Marketplace.Tendering.Extensions;
-using AlneDex.BLTemplate.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.DecisionToContract;
-using AlneDex.BLTemplate.Services.Contracts.ScrutineeResult;
-using AlneDex.BLTemplate.Services.Contracts.SupplierProcedureLot;
-using AlneDex.ProcedureRequest.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.EditorModel.Engine.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Web.UI;
 

@@ -5,25 +5,18 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.SegmentConstructors;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Web.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Enumerations;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Core;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Helpers.MetaData.Plugins;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
 #endregion

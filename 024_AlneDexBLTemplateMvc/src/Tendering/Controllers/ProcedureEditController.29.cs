@@ -4,8 +4,6 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.HtmlAssets;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ResourcesEditor;
 using Fenlalio.CommonLibrary.MvcLib.Requests;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,7 +16,6 @@ using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabItemElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Newtonsoft.Json;
 

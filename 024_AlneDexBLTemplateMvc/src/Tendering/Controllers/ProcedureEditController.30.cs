@@ -1,11 +1,8 @@
-using AlneDex.BLTemplate.Mvc.DataSheet.Core.Contracts;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Community.Providers;
 using AlneDex.Mvc.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Controls;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
@@ -15,21 +12,15 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Base.TreeModel;
-using Fenlalio.CommonLibrary.Base.Utils.Date;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CommonExt;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Servicing;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioWebClient;
 using Fenlalio.CommonLibrary.SOA;
-using DepartmentServices = Fenlalio.ReferenceData.Services.Contracts.Department;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

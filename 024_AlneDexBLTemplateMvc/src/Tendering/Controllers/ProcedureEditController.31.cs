@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.Container;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BalloonControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -9,33 +8,18 @@ using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controls.LotPUBContainer;
-using AlneDex.Mvc.Marketplace.Tendering.Controls.RequestContainer;
-using AlneDex.Mvc.Marketplace.Tendering.Flow;
-using AlneDex.Mvc.Marketplace.Tendering.Viewers;
-using AlneDex.BusinessItemLibrary.MVC.CustomProperties.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems.Helpers;
 using AlneDex.CommonBusiness.Contracts.Models;
-using AlneDex.BusinessItemLibrary.MVC.CustomProperties.Providers;
-using AlneDex.BusinessItemLibrary.MVC.CustomProperties.HelperElements;
-using AlneDex.BusinessItemLibrary.MVC.Producing.Helper;
-using AlneDex.BusinessItemLibrary.MVC.Producing.Helpers;
-using AlneDex.Mvc.Marketplace.DataSheetManagement;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.Common;
 using System.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BalloonControl.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Library;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
@@ -50,7 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// </summary>
     public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
-        internal const string LOTS_TREE_DATA_KEY = "LotsList";
 
         
 

@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using MarketplaceResources = AlneDex.Mvc.Marketplace.Resources.LabelResources;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -14,11 +13,9 @@ using AlneDex.Mvc.Marketplace.Eauctions;
 using AlneDex.Mvc.Common.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using RS = AlneDex.Mvc.Marketplace.ProcedureProfile.Resources.LabelResources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.RequestCache;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Handles the company-documents popup closing: sends only the selected documents not yet

@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Translatables;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -33,78 +32,44 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.BLTemplate.Mvc.Controllers.Base;
-using AlneDex.BLTemplate.Mvc.Controllers.Community;
-using AlneDex.BLTemplate.Mvc.Controllers.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Extensions;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Mvc.Tendering.Enums;
 using AlneDex.Mvc.Tendering.Models;
-using AlneDex.Services.Encryption.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.View;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
 using AlneDex.Mvc.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Classes.GridHandlerJqGrid;
-using Fenlalio.CommonLibrary.MvcLib.Classes.GridHandlerJqGrid.SingleSelects;
 using Fenlalio.CommonLibrary.MvcBase.Ajax;
 using Fenlalio.CommonLibrary.MvcBase.Logic;
-using AlneDex.BLTemplate.Mvc.Helpers.Extensions;
 using StringList = Fenlalio.CommonLibrary.Collections.CustomList<string>;
-using AlneDex.Services.Collaboration.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Procurements;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Helpers;
 using Fenlalio.ReferenceData;
-using Fenlalio.CommonLibrary.MvcBase.AsyncResult;
-using AlneDex.BLTemplate.Mvc.Controllers.Tendering.ViewModel;
 
-using ML = AlneDex.BLTemplate.Mvc.Localization;
 using AlneDex.Services.ReferenceData.Contracts;
-using static AlneDex.BLTemplate.Mvc.Helpers.Extensions.ArchiveDocumentExtensions;
-using filters = AlneDex.Mvc.Marketplace.Tendering.Helpers.FiltersHelper;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonListOfValues.ToolbarHandlerListOfValues;
 #region Aliases
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonListOfValues;
 using AlneDex.Services.Common.Contracts;
-using AlneDex.Mvc.Common.Helpers.Extensions;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Helpers.CategoryProxyWrapper;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.Translator.Services.Contracts.Enums;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQGrid.ColumnTypes;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.Archive.Client.ApplicationServices.ProceduresArchive;
 
 using Fenlalio.CommonLibrary.Translations;
 
 
 
-using BEX = AlneDex.BusinessItemExpression;
 
-using AlneDex.BLTemplate.Mvc.Helpers.Filters;
-using AlneDex.BusinessItemLibrary.Engine.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.BusinessItemLibrary.Engine;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers.CategoryProxyWrapper;
-using Fenlalio.CommonLibrary.MetaModels.API;
 
 using bli = AlneDex.BusinessItemLibrary;
 using System.Dynamic;
-using global::Fenlalio.CommonLibrary.MvcLib.Reporting;
-using global::AlneDex.Mvc.Marketplace.PublisherPerspective.Helpers;
 #endregion | ProcedureEditController
-using AlneDex.Mvc.Marketplace.SupplierPerspective.StartNow.ViewModel;
 using System.Configuration;
 using System.Net.Http;
 using System.Xml.Serialization;

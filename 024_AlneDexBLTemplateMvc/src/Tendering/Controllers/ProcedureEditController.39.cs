@@ -6,12 +6,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Linq;
     using System.Web.Mvc;
 
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.SupportData.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Tools;
     using AlneDex.Services.Community.Contracts.SupportData;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Collections;

@@ -8,21 +8,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 
   using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
   using AlneDex.BLTemplate.Mvc.Tendering.Models;
-  using AlneDex.BLTemplate.Mvc.Tendering.Views.ProcedureEdit;
   using AlneDex.DataSheetManager.DataSheet.Controllers;
-  using AlneDex.DataSheetManager.DataSheet.Views.Controllers;
   using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
   using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
   using AlneDex.Mvc.Marketplace.Resources;
   using AlneDex.Mvc.Marketplace.Tendering.Controllers;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
-  using AlneDex.Mvc.Marketplace.Tendering.Models.Services.Facades.Generated;
   using AlneDex.Mvc.Marketplace.Tendering.Resources;
-  using AlneDex.Mvc.Marketplace.Tendering.Views.ProcedureEditController;
   using AlneDex.ProcurementProcedureDocuments.MetaModel;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-  using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources;
 
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -32,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListElements;
 
   using Fenlalio.ReferenceData.Mvc.Core.Models;
-  using Fenlalio.ReferenceData.Mvc.Core.Resources;
   #endregion
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Generated.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Operations;
 
 using Fenlalio.CommonLibrary.Messages;
@@ -12,20 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Upload;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TopProcess;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DateTimePicker;
 
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.SharedKernel.SupportData.Models.Generated;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Users.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
-using AlneDex.Mvc.Operations.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Documents;
-using AlneDex.Services.Marketplace.Contracts.Documents.Generated;
 using AlneDex.Mvc.Marketplace.Operations.Models.Generated;
 using AlneDex.Services.Community.Contracts.Common;
 
@@ -35,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Controller for the BuyerDossier entity.
     /// </summary>
     /// <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController" />
-    public class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     { 
         protected override ActionResult SameAddressOfOperationChangedInternal ()
         {

@@ -1,24 +1,11 @@
 using System.Web;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.MvcLib.ColumnTemplate.Tags;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelComponents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.HttpData;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureItemPart;
 using Fenlalio.CommonLibrary.Common.Linq;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ExternalIntegrationServices;
-using AlneDex.Mvc.Marketplace.Tendering.ExternalIntegration.Templates;
-using Fenlalio.CommonLibrary.Common.Entities.Constants;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ColumnTemplates;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Api.Tendering.Triple_Request.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Constants;
-using AlneDex.Mvc.Marketplace.Constants;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueReaders;
-using AlneDex.Marketplace.Web.Business.Configurations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

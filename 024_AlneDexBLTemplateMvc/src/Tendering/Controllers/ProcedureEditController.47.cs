@@ -19,23 +19,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OrgChart;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViews;
 
 
-using AlneDex.Mvc.Community.Parties.Models;
 using AlneDex.Mvc.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.CustomControllers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.CustomControllers;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Util;
-using AlneDex.Mvc.Community.Dialogs.Util;
 
 using Fenlalio.CommonLibrary.Common;
 
-using MD = Fenlalio.CommonLibrary.MetaModels.CommonLibrary;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class ProcedureEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController {

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Handles an edited general-purpose amount: rounds and stores it, recalculates the GSP

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.CoreViews.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
@@ -20,7 +19,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
 
         public const string QuestionnaireStep = "stpQuestionnaireStep";

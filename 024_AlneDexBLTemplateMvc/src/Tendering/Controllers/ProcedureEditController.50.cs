@@ -4,17 +4,11 @@ using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BusinessItemLibrary.MarketplaceLibrary7.UserProfile.MetaModel;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.DTO.FileSystem;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Validators;
-using AlneDex.Services.Marketplace.Contracts.DTO.Tendering;
-using AlneDex.Services.Marketplace.Contracts.DTO.UserProfile;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData7;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    using Fenlalio.CommonLibrary.CommonServices;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Alerts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -9,56 +8,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees.ModelMappers;
-    using Fenlalio.CommonLibrary.Service.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-    using Fenlalio.ReferenceData.Mvc.Bridge;
-    using Fenlalio.ReferenceData.Mvc.Client.ViewElements;
-    using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Settings;
-    using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Components;
-    using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Components.Constants;
-    using Fenlalio.ReferenceData.Services.Contracts.Data.Model.MetaModel;
-    using Fenlalio.ReferenceData.Services.Contracts.Reference.Model.MetaModel;
-    using AlneDex.BLTemplate.ServiceAgent;
-    using Fenlalio.Translator.Services.Contracts.ReadOnly;
     using System;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.DataSheet.Models;
-    using AlneDex.Mvc.DataSheet.Enums;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Enums.Tendering;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.Entities.MetaModel;
-    using AlneDex.BLTemplate.Mvc.Tendering.Validations.PreCommands;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.Service.Common.Infrastructure;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Decorators;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.ReferenceData.Mvc.Client.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Validation.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Mapping.References;
-    using AlneDex.BLTemplate.Services.Contracts.Custom.Tendering;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Custom;
     using System.Web.Script.Serialization;
 
-    using AlneDex.BLTemplate.Shared.Extensions;
-    using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureDocuments.Enums;
     using AlneDex.BLTemplate.Shared;
-    using AlneDex.BLTemplate.Services.Contracts.Enums.Mapping;
-    using AlneDex.TenderingDocuments.MetaModel.Enums.Forms;
-    using ServiceClient.Exports.Documents;
-    using ServiceClient.Exports.Documents.Tendering.Base;
-    using ServiceClient.Exports.Documents.Tendering.Procurement;
-    using ServiceClient.Exports.Documents.Tendering.Procurement.Common;
-    using ServiceClient.Exports.Documents.Tendering.Base.Common;
     using Fenlalio.CommonLibrary.Entities.Exceptions;
 
     /// <summary>

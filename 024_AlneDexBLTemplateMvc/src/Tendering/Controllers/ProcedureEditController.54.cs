@@ -3,24 +3,20 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using System;
 using System.Linq;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ModalDialog;
-using AlneDex.CommonBusiness.UsefulFunctions;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ValueProviders;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         protected override ActionResult UpdateBasePriceFromLotsInternal()
         {

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Common.Models;

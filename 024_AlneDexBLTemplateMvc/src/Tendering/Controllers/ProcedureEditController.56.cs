@@ -3,45 +3,17 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.ProfilesEngine.Providers;
-using AlneDex.BLTemplate.ReferenceData.ServiceFactory;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.CacheInteracting;
-using AlneDex.BLTemplate.Services.Contracts.ContractNoticeMetaModel.DataContract;
-using AlneDex.BLTemplate.Services.Contracts.ModelMantainer;
-using AlneDex.BLTemplate.Services.Contracts.Payment;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceDataAdditions;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.CacheInteracting;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContract;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Export;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Export.DataContract;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Impersonate;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingVAT;
-using AlneDex.BLTemplate.Services.EU.Eforms.Common.DataContract.ProcedureFull;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.DataSheetManager.AdvanceSearch;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.DataSheetManager.DataSheet.Models.Interfaces;
-using AlneDex.DataSheetManager.DataSheet.Models.TableColumns.Enums;
-using AlneDex.Mvc.Community.ProcedureContacts.Models;
-using AlneDex.Mvc.Community.ProcedureContacts.Models.Generated;
-using AlneDex.Mvc.Marketplace.CatalogApproval.Models;
-using AlneDex.Mvc.Marketplace.Catalogue.Models;
-using AlneDex.Mvc.Marketplace.ColourMarkupTemplate.Models;
-using AlneDex.Mvc.Marketplace.ColourMarkupTemplate.Models.Generated;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Eforms.Common.Components;
-using AlneDex.Mvc.Marketplace.Eforms.Common.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProfilesEngine.Components;
-using AlneDex.Mvc.Marketplace.ProfilesEngine.Models;
-using AlneDex.Mvc.Marketplace.ProfilesEngine.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -62,37 +34,20 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBL.Cataloging.Util;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelUpdate;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeModelUtil;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Branches;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Branches.ExpandArea;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.General;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Leaves;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Leaves.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Leaves.Inputs.Baseline;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Leaves.Inputs.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextVisibility;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.ModeColors;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Collaborative;
-using Fenlalio.ReferenceData.Services.Contracts.Collaborative.DataContract;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -102,7 +57,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// </summary>
     public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Gathers the ids of contract documents and warranty documents that have a document id,

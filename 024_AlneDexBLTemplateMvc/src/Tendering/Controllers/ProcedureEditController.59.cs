@@ -1,36 +1,20 @@
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Mvc.Marketplace.Tendering.AuctionAudit;
-using AlneDex.Mvc.Marketplace.Tendering.EAuctionRequest;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.BuyerDossier;
-using AlneDex.Mvc.Marketplace.Tendering.ContractDocumentList;
-using AlneDex.Mvc.Marketplace.Tendering.ProcedureRequest;
-using AlneDex.Mvc.Marketplace.Tendering.RequestInvitation;
-using AlneDex.Mvc.Marketplace.Tendering.RequestAttestation;
-using AlneDex.Mvc.Marketplace.Tendering.BuyerSideAuction;
 using AlneDex.Mvc.Marketplace.Tendering.Views;
-using AlneDex.Mvc.Marketplace.ProcedureTeam;
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceEntities;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using AlneDex.Mvc.Marketplace.ProcedureDocument;
-using Fenlalio.CommonLibrary.EntitiesBase.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.BI.Services.Contracts.BIEntities;
-using Fenlalio.CommonLibrary.MvcBase.Renders;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.DocumentsManagerService.Contracts;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc;
@@ -43,12 +27,9 @@ using AlneDex.ProcurementProcedureDocuments.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Mvc.Categories;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.BusinessItemLibrary.MVC.UserControls;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Archive.Utils;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Auditing;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController {
         /// <summary>

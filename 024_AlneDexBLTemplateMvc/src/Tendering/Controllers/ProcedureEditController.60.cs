@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.DataField.Contracts.Symbols;
-using Fenlalio.CommonLibrary.DataField.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

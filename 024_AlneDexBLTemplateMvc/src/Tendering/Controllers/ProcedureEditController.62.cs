@@ -1,26 +1,12 @@
-using Microsoft.ServiceModel.DataServices;
-using AlneDex.BLTemplate.Mvc.BusinessApp;
-using AlneDex.BLTemplate.Mvc.BusinessApp.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.MappersAndConverters;
-using AlneDex.BLTemplate.Mvc.Tendering.MappersAndConverters.Generated.TreeToDataContractMappers;
-using AlneDex.BLTemplate.Mvc.Tendering.MVCModels;
-using AlneDex.BLTemplate.Mvc.Tendering.MVCModels.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
 using AlneDex.BLTemplate.Mvc.Tender;
-using AlneDex.BLTemplate.Mvc.Tender.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Helpers;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Services;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Services.Helpers;
-using AlneDex.Mvc.Marketplace.Procedure.MVCModels.BaseDocments;
-using AlneDex.Mvc.Marketplace.Procedure.MVCModels.ProcurementDocuments;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Contracts.Entry;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using System.Collections.Generic;
 using System.Web;
@@ -32,10 +18,8 @@ using Fenlalio.CommonLibrary.MetaModels.ProcurementProcedure;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.Draft;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Entry;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

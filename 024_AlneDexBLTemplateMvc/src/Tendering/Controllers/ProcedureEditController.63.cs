@@ -4,24 +4,16 @@ using System.Linq;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    using BusinessLogic.Managers.Tendering.Dossiers;
     using Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Models.Action.Common.Search;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using CategoryManager = AlneDex.BusinessLogic.Managers.Common.Category.CategoryManager;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Acquisition;
-    using AlneDex.Universal.Core.Interfaces.Services;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BLTemplate.Settings.Extensions;
-    using AlneDex.BLTemplate.Settings;
     using System.Web.UI;
     using AlneDex.Services.Marketplace.Contracts.App;
-    using Territory.Service;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
 
     public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController

@@ -4,23 +4,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
   using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.Services.Contracts;
-  using Fenlalio.CommonLibrary.Services.Contracts.CommonBusiness;
   using Fenlalio.CommonLibrary.SOA;
   using AlneDex.Services.Marketplace.Contracts.Tendering;
   using System.Web.Mvc;
   using System.Web.UI;
-  using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureDocuments.Documents;
   using AlneDex.CommonBusiness.Mvc.Categories.Models;
   using AlneDex.ReferenceData.Mvc.Client;
   using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
   using AlneDex.Mvc.Marketplace.ProcedureProfile;
-  using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Documents;
   using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
   using AlneDex.ProcurementProcedureDocuments.MetaModel;
   using AlneDex.BLTemplate.Services.Contracts.Tendering;
   using AlneDex.BLTemplate.Mvc.ProcedureProfile;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-  using AlneDex.Mvc.Marketplace.Tendering.Models.Auctions;
   using System.Collections.Generic;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -31,28 +27,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
   using System;
   using AlneDex.BLTemplate.Services.Contracts.Eauctions;
   using System.Configuration;
-  using AlneDex.Services.Marketplace.Contracts.FrameworkAgreements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using AlneDex.BLTemplate.Services.Contracts.Submissions;
   using Fenlalio.CommonLibrary.Filtering;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-  using Fenlalio.CommonLibrary.Services.Contracts.CoreDataTypes;
 
   public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController {
-    public override StepMetaDataModel CurrentStep {
-      get {
-        return this.Model.CurrentRequestStep.Value;
-      }
-      set {
-        this.Model.CurrentRequestStep.Value = value;
-      }
-    }
-
-    public override IProcedureDocumentModel CurrentDocument {
-      get {
-        return this.Model.CurrentRequest.Value as IProcedureDocumentModel;
-      }
-    }
 
     /// <summary>
     /// Queries active external-catalogue agreements for the dossier's main and additional

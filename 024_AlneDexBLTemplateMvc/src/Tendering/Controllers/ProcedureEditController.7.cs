@@ -19,10 +19,9 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated,
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated,
                                            IMVCViewFlatTreeController
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         protected override bool CheckIfRedirectIsRequired(StepMetaDataModel stepMetaDataModel)
         {

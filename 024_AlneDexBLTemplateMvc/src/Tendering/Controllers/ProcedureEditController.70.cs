@@ -1,18 +1,12 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.EvaluationConfig;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models.Generated;
-using AlneDex.Mvc.Log;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Community.Contracts.AuctionService;
-using AlneDex.Services.Community.Contracts.AuctionService.DataContract.v1.Query;
-using AlneDex.Services.Community.Contracts.NotificationService.DataContract.v1;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
@@ -27,8 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Community;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.Auction;
-using Fenlalio.CommonLibrary.Services.Contracts.Community.iSourcingProject;
 using Fenlalio.CommonLibrary.Utils;
 
 

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.ServiceContractBase;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -19,13 +18,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using AlneDex.Services.Archive;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfile;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.Mvc.Community.UsersManagement;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Marketplace.NegotiationWithSuppliersProcess;
-using AlneDex.Services.Marketplace.Contracts.Negotiations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

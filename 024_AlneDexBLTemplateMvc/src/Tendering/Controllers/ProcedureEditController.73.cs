@@ -1,9 +1,6 @@
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.Tendering.AmendmentWizardTree;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.DataSheetControllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.EvaluationConfigs.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -12,20 +9,18 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using ProcedureTeamsModelsAdapter = AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamsModelsAdapter;
 using ModelsProcedureProfileModelsAdapter = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileModelsAdapter;
 using ModelsTenderingModelsAdapter = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter;
-using ContractsTenderingModelsAdapter = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingModelsAdapter;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+	public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
 	{
 		protected override ActionResult DownloadBiddersExcelInternal()
 		{
@@ -278,7 +273,5 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			return new EmptyResult();
 		}
-
-		public override StepMetaDataModel CurrentStep { get; set; }
 	}
 }

@@ -10,19 +10,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Wizards;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Communication.Models;
-using AlneDex.Mvc.Marketplace.Eligibility.Models;
-using AlneDex.Mvc.Marketplace.EvaluationGrid.Models;
-using AlneDex.Mvc.Marketplace.EvaluationReport.Models;
-using AlneDex.Mvc.Marketplace.FinalReport;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Receipt.Models;
-using AlneDex.Mvc.Marketplace.Requests;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -3,74 +3,37 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
-using AlneDex.BLTemplate.Mvc.Communities.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC.Common.Models;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
-using AlneDex.Mvc.BusinessItemLibrary.Common.Models;
 using AlneDex.Mvc.Common.Models;
-using AlneDex.Mvc.Common.Models.Extensions.Common.Generated;
-using AlneDex.Mvc.Common.Models.Master;
-using AlneDex.Mvc.Marketplace.Common.Grids;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Common.Models.View;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Extensions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Selection;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Common.Models.View;
-using AlneDex.ProcurementProcedureDocuments.BusinessLine.Models.Master;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-using AlneDex.ProcurementProcedureProfile.BusinessLine.Models.Master;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.Models.Master;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.Models.View;
-using AlneDex.Services.BIDDocuments.Data.Constants;
-using AlneDex.Services.BIDDocuments.Data.Messages;
-using AlneDex.Services.Common.Contracts.Interfaces;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Data.Constants;
-using AlneDex.Services.Marketplace.Contracts.Data.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Services.Marketplace.Contracts.MarketAnalysis;
 using AlneDex.Services.Marketplace.Contracts.Reports;
-using AlneDex.Services.Marketplace.Document;
-using AlneDex.Services.MasterData.Contracts;
-using AlneDex.Services.SiteSettings.Contracts;
-using AlneDex.Services.Translator.Contracts;
-using AlneDex.Services.Translator.Contracts.Entities;
-using AlneDex.Services.Translator.Contracts.Entities.Data;
 using Fenlalio.CommonLibrary.Common.EnumUtils;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataVisualization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection.Props;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection.Props.TreeViewProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection.Props.TreeViewProviders.AsyncResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.AsyncResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Drivers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Client;
-using Fenlalio.Entities.Streams.Enums;
-using Fenlalio.Translator.Services.Contracts.Entities.Data;
 using ExternalIntegrationServices = AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using ProcedureEditControllerGenerated = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         protected override ActionResult ValidateSIIFIntegrationInformationInternal(FormCollection frmData)
         {

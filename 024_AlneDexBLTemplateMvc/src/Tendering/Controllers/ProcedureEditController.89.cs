@@ -11,7 +11,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Percentage, minimum wages and fixed value are mutually exclusive ways to state civil

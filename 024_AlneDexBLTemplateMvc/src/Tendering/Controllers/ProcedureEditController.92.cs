@@ -7,7 +7,7 @@ using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
 
         /// <summary>

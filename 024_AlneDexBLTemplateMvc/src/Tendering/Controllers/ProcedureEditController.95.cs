@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.Messages;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Procedure.Collaboration;
-using AlneDex.EnterpriseModel.Marketplace.Tendering.Procedure.Documents;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.DataModel.Classification;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -14,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// Controlador para edição de procedimentos
     /// </summary>
-    public class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Executa a ordem de request do codigo de autorizacao do SIIF.

@@ -1,17 +1,10 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.UI;
-using AlneDex.BLTemplate.Mvc.UI;
-using AlneDex.BLTemplate.Mvc.UI.Agreement;
 using AlneDex.Mvc.Marketplace.Engagement.Models;
-using AlneDex.Mvc.Marketplace.EngagementOrders.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcurementOperation.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
 using AlneDex.Mvc.Marketplace.UI;
-using AlneDex.Mvc.Mathematics.Models;
-using AlneDex.Mvc.Mathematics.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,43 +20,21 @@ using System.Web.UI;
 
 using AlneDex.BLTemplate.Services.Contracts;
 
-using AlneDex.Mvc.Marketplace.Engagement.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Messages;
 
-using AlneDex.Mvc.Marketplace.UI.LegacyConnectors;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Criteria;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Components;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.UI;
 using System.Web.UI.HtmlControls;
-using AlneDex.Default.SmartDocument;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Units;
-using AlneDex.Mvc.Marketplace.ProcurementOperation.Models;
-using AlneDex.Mvc.Marketplace.ProcurementOperation.ViewElements;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.XmlDefinition.Tendering;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.UI;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Mvc.Marketplace.Purchases.Models;
-using AlneDex.Mvc.Marketplace.ProcurementOperation.Models.Common;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.Default.ProcurementProcedureDocument;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Email;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Proposals;
-using AlneDex.Mvc.Marketplace.Tendering.UI.Buyer.Proposals;
-using AlneDex.Mvc.Marketplace.Tendering.UI;
-using AlneDex.Marketplace.SmartDocument;
-using AlneDex.BLTemplate.Mvc.Helpers.Messages;
 
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.ExternalIntegration.UI;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Workgroups;
-using AlneDex.Marketplace.ExternalIntegration.WebApi.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

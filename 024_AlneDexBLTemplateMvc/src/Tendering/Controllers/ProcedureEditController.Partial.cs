@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels.BusinessEntities;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ScriptEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
@@ -24,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common.Exception;
-    using Fenlalio.CommonLibrary.MvcBase.IncludedControllers;
     using Fenlalio.CommonLibrary.SOA;
 
     public partial class ProcedureEditController : Generated.ProcedureEditControllerGenerated, IMVCViewFlatTreeController

@@ -1,11 +1,7 @@
-using AlneDex.BLTemplate.Contracts.Marketplace.Tendering.Models.Internal;
-using AlneDex.BLTemplate.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.Tendering.Models.Internal;
 using AlneDex.Mvc.CommonBusiness;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Services;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -15,12 +11,10 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataContracts.MetaModels;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ServiceAgents;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -29,52 +23,29 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composers.Bootstrap;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Vuejs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Vuejs.HighCharts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.ReferenceData;
-using Fenlalio.CommonLibrary.ReferenceData.Services.RequestResponse;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.EntityManager;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.ReferenceData.Client.MVC;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.Tendering.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.Mvc.Marketplace.Eauctions.Services;
-using Fenlalio.CommonLibrary.SOA.Data;
 using System.Web.UI.WebControls;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Contracts.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models.Internal;
-using AlneDex.Mvc.Marketplace.Vendors.Services;
-using AlneDex.BusinessItemLibrary.MVC.MetaModel;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.Models.ExternalIntegration.Internal;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ReferenceData.Workflow;
-using AlneDex.Mvc.Marketplace.Contracts.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.Attributes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class ProcedureEditController : ProcedureEditControllerGenerated, IMVCViewFlatTreeController
     {
         #region Fields
-
-        public const string QuestionnaireStep = "stpQuestionnaireStep";
-        private const string INVALID_PROCEDURE_ON_PUBLISH = "INVALID_PROCEDURE_ON_PUBLISH";
-        internal const string LOTS_TREE_DATA_KEY = "LotsList";
         private const string TOGGLE_LOTS_PRICES_TABLE_ID = "'#fltLotsListTree table tr.FltTr'";
 
         private MVCViewLink optionEdit;

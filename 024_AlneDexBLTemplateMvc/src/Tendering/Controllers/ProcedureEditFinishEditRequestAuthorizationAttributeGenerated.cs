@@ -1,7 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.ControllersActions.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

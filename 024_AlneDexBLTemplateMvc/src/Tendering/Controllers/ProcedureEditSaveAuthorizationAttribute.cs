@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.ControllersActions.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 

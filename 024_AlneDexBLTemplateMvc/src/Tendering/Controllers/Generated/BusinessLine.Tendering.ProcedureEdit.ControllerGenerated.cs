@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.ModelBinders;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,8 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc; 
 	using AlneDex.CommonBusiness;
 	using AlneDex.Archive.Client;
-	using AlneDex.CommonBusiness.Data;
-	using Fenlalio.CommonLibrary.Communication.WebForms;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using AlneDex.CommonBusiness.Mvc;

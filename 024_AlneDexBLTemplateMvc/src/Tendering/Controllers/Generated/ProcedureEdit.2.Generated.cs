@@ -12,12 +12,10 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.WebService;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
@@ -29,27 +27,14 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.MvcLib;
-using AlneDex.BLTemplate.Mvc.Tendering.Model;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Profiles.Models;
 using AlneDex.Mvc.Community.Services;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.CommonBusiness.Data.MetaModel;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Logic;
 using AlneDex.CommonBusiness.Mvc.Navigation;
-using AlneDex.CommonBusiness.Mvc.References.Models;
 using AlneDex.CommonBusiness.Mvc.Services;
-using AlneDex.CommonBusiness.Mvc.StatusManager;
-using AlneDex.CommonBusiness.Mvc.Utilities;
 using AlneDex.CommonBusiness.Mvc.Utils;
-using AlneDex.CommonBusiness.Data.UI;
-using AlneDex.DataSheetManager.UI.Mvc;
-using AlneDex.Mvc.Marketplace.Buyers.Model;
-using AlneDex.Mvc.Marketplace.Buyers.Models;
-using AlneDex.Mvc.Marketplace.Buyers.Services;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.Mvc.Marketplace.Eauctions.Services;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Archive.Client;
@@ -57,7 +42,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.References;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.Engine.MVC.Model.Types;
 using AlneDex.ReferenceData.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
@@ -70,18 +54,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <para>The generated class file is <b><i>overwritten</i></b> every time the code generator is executed.</para>
     /// <para>It is <b><i>not recommended</i></b> to make any modifications in this file.</para>
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>Element Field Reference - "AuctionDetailsFieldSet"</summary>
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-        /// <summary>Element Field Reference - "AuctionDetailsFieldSet_tblEAuctionOwner_Container_trRow1"</summary>
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblEAuctionOwner_ContainerTrRow1;
-        /// <summary>Element Field Reference - "AuctionDetailsFieldSet_tblEAuctionOwner_Container_trRow1_tdCell2"</summary>
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEAuctionOwner_ContainerTrRow1TdCell2;
-        /// <summary>Element Field Reference - "EauctionOwner_Field"</summary>
-        protected MVCViewTextBox _txtEauctionOwner_Field;
-        /// <summary>Element Field Reference - "AuctionDetailsFieldSet_tblEAuctionOwner_Container_trRow1_tdCell3"</summary>
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEAuctionOwner_ContainerTrRow1TdCell3;
         /// <summary>Element Field Reference - "AuctionDetailsFieldSet_tblMarketCode_Container"</summary>
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblMarketCode_Container;
         /// <summary>Element Field Reference - "AuctionDetailsFieldSet_tblMarketCode_Container_trRow1"</summary>

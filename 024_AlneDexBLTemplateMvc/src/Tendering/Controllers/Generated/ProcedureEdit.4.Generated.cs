@@ -11,9 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-	protected MVCViewFieldSet _fdsBidersGridOptions;
-	
-	protected MVCViewTableRow _trBiddersNameRow2;
 	
 	protected MVCViewTableCell _trBiddersNameRow2TdCell2;
 	
@@ -85,8 +82,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       this.AddViewElementInstance(@"BiddersNameRow2Cell3", _trBiddersNameRow2TdCell3);
       }
     }
-    
-	protected MVCViewTable _fdsBidersGridOptionsTblShowRankToBidders_Container;
 	
 			
 	/// <Summary>

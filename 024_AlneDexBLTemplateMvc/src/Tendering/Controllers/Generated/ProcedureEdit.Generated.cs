@@ -11,10 +11,8 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-
-        protected MVCViewDiv _divRequestSettingsWrapper;
 
         protected MVCViewTableRow _fdsDeliveryLocationTblDeliveryLocationTrRow2;
 

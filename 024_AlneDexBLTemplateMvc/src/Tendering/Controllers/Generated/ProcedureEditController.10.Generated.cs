@@ -3,8 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Dispatchers;
-    using Fenlalio.CommonLibrary.MvcBase.SessionEnvironment;
     using Fenlalio.CommonLibrary.MvcBase.Views;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.EventHandlers;
@@ -13,33 +11,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Globalization;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Proxies;
     using Fenlalio.CommonLibrary.MvcLib.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Feedback;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PropertyModifiers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.VisualStates;
-    using Fenlalio.CommonLibrary.MvcLib.Web.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Web.Contracts;
     using System.Web;
     using System.Web.Mvc;
 
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        
-        /// <summary>
-        /// Both triggers route to this area. Renaming the area means changing this value, or the
-        /// Ajax calls will miss the controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trOriginBuyerCatalogSelectRowTdCell2;
         

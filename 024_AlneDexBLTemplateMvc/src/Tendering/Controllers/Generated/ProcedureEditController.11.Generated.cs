@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.MetaProperty;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -13,39 +12,24 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validators;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.BL.Tendering;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.BaseObjects;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BaseObjects;
-using AlneDex.Mvc.Shared.Helpers;
-using AlneDex.Mvc.Shared.Models.ViewElements;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.MetaModel.BaseObjects;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
-using Procedure = Fenlalio.Procurement.BL.Tendering.Entities.Procedure;
-using ProcedureFlags = AlneDex.BLTemplate.Mvc.Tendering.ProcedureFlags;
-using FollowUp = AlneDex.CommonBusiness.Services.Contracts.FollowUp;
-using ProcedureActiveSupplier = Fenlalio.Procurement.BL.Tendering.Entities.ProcedureActiveSupplier;
-using ProcedureSupplier = Fenlalio.Procurement.BL.Tendering.Entities.ProcedureSupplier;
-using MemberList = AlneDex.Services.Community.Contracts.MemberList;
 using Value = Fenlalio.CommonLibrary.MvcLib.ViewElements.Value;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.FilterModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -53,15 +37,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
 
         #region [ Other Member Variables ]
-        private const string AREA_NAME = "Tendering";
         #endregion
 
         #region [ Element Member Variables ]
-        protected MVCViewDiv _divRequestSettingsWrapper;
         protected MVCViewTableCell _trRowAddFromBuyerCatalogTdCell1;
         protected MVCViewLink _lnkAddLotFromBuyerCatalogGen;
         protected MVCViewFieldSet _fdsFinancialSettings;
-        protected MVCViewTable _tblFinancialSettingsTable;
         protected MVCViewDiv _divWarrantyDocumentsDiv;
         #endregion
 

@@ -4,21 +4,13 @@
 //------------------------------------------------------------------------------
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ServiceRequest;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mapping;
-using Fenlalio.CommonLibrary.MetaModels.ViewConfiguration;
-using Fenlalio.CommonLibrary.MetaModels.MVCComponentConfiguration;
 using System.Collections.Generic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using AlneDex.Mvc.Marketplace.Tools;
 using Fenlalio.CommonLibrary.Common.Translator;
-using AlneDex.Mvc.Marketplace.Tools.Annotations;
-using Fenlalio.CommonLibrary.Common.ServiceContextFramework.Context;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
@@ -26,7 +18,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Html5Validation;
 using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration;
@@ -42,7 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
         /// <summary>
         /// Protected field to hold FinancialSettings.DefinePaymentPlanRow
         /// </summary>
@@ -65,26 +55,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Protected field to hold AdvancedContractManagement.AdvancePaymentsRowCell3
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAdvancePaymentsRowTdCell3;
-        /// <summary>
-        /// Area name annotation.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "BusinessLine";
-            }
-        }
-        /// <summary>
-        /// Controller name annotation.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
         
         
         /// <summary>

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Globals;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Heaps;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -18,13 +16,10 @@ using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Interfaces;
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Wrappers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Wrappers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -39,10 +34,7 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModelExtensions;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModelExtensions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -51,50 +43,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         /// <summary>
-        ///		Defines the table row element instance.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceServicePercentageRow;
-        /// <summary>
-        ///		Defines the div element instance.
-        /// </summary>
-        protected MVCViewDiv _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDiv;
-        /// <summary>
-        ///		Defines the radio button element instance.
-        /// </summary>
-        protected MVCViewRadioButton _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDivRdbComplianceServicePercentageRB;
-        /// <summary>
-        ///		Defines the table cell element instance.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServicePercentageFieldCell;
-        /// <summary>
         ///		Defines the numeric box element instance.
         /// </summary>
         protected MvcViewNumericBox _nbxComplianceServicePercentageField;
-        /// <summary>
-        ///		Gets the value of the AreaName in string.
-        /// </summary>
-        public override string AreaName
-        {
-            // Together with ControllerName, this value routes the postback trigger of the radio
-            // button.
-            get
-            {
-                return "BusinessLine.Tendering";
-            }
-
-        }
-        /// <summary>
-        ///		Gets the value of the ControllerName in string.
-        /// </summary>
-        public override string ControllerName
-        {
-            // Also forms the prefix of the service action key used for the radio button.
-            get
-            {
-                return "ProcedureEdit";
-            }
-
-        }
         /// <summary>
         ///		Initializes the ComplianceServicePercentageRBCellComplianceServicePercentageRBDivComplianceServicePercentageRBElement MVCViewElement element.
         /// </summary>

@@ -1,51 +1,23 @@
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.Archive.Azure.Storage.Extensions;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Config;
-using AlneDex.Archive.Client.SQLServer;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Codebook.Controllers;
-using AlneDex.CommonBusiness.Mvc.Codebook.Models;
 using AlneDex.CommonBusiness.Models;
-using AlneDex.CommonBusiness.ModelServices.Contracts;
-using AlneDex.Mvc.Community.Settings.Models;
-using AlneDex.Mvc.Marketplace.IndicativeBOM.Import.Models;
-using AlneDex.Mvc.Marketplace.IndicativeBOM.Import.Models.Generated;
-using AlneDex.Mvc.Marketplace.IndicativeBOM.Preview.Models;
-using AlneDex.Mvc.Marketplace.IndicativeBOM.Preview.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Responses;
 using AlneDex.Mvc.Marketplace.Procurement.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Config;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ExpressionStorage.Details;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Contexts;
 using AlneDex.Services.Community.Contracts.Data;
-using Fenlalio.CommonLibrary.Authorization.Service;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ReferenceData.DataModel;
-using Fenlalio.CommonLibrary.Common.ReferenceData.WcfModel;
-using Fenlalio.CommonLibrary.Configuration.DataModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Contracts;
-using Fenlalio.CommonLibrary.Entities.LinqProvider;
-using Fenlalio.CommonLibrary.Entities.LinqProvider.DefaultMethods;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.FormWizards.Wizard.Pages.Data;
-using Fenlalio.CommonLibrary.FormWizards.Wizard.Pages.DataProviders;
-using Fenlalio.CommonLibrary.FormWizards.Wizard.RoadMap.Controllers;
-using Fenlalio.CommonLibrary.FormWizards.Wizard.RoadMap.Data;
-using Fenlalio.CommonLibrary.FormWizards.Wizard.RoadMap.DataProviders;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Localization.Implementation;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Authorization;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -53,22 +25,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Pages;
-using Fenlalio.CommonLibrary.MvcLib.Pages.Descriptors;
-using Fenlalio.CommonLibrary.MvcLib.Pages.Generics;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.HtmlEditors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreelibComponent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreelibComponent.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.PlatformServices.Content;
-using Fenlalio.CommonLibrary.Providers.Identity;
-using Fenlalio.CommonLibrary.QueryOptimization.SDK;
-using Fenlalio.ReferenceData.Mvc.Codebook.Models;
-using Fenlalio.ReferenceData.Mvc.Codebook.Settings.Controller;
-using Fenlalio.ReferenceData.Mvc.Locale.Models;
 
 
 
@@ -76,26 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		/// <summary>
-		/// These fields stay null until their Initialize methods run. Each initializer tests its
-		/// own field to decide whether to build.
-		/// </summary>
-		protected MVCViewTableRow _trBudgetOriginPFHRow;
-		protected MVCViewTableCell _trBudgetOriginPFHRowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginPFHCheckValueP2Gen;
-		protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginPFHValue;
-		
-		public override string AreaName {
-			get { return AREA_NAME; }
-		}
-
-		public override string ControllerName {
-			get {
-				return "ProcedureEdit";
-			}
-		}
 		
 		public virtual void InitializeBudgetOriginPFHCheckValueP2GenElement()
 		{

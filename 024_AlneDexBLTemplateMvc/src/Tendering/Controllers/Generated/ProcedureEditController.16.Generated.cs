@@ -6,77 +6,46 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Profiling;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.StringResources;
-using Fenlalio.CommonLibrary.MvcLib.Tracking;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CodeNameIdentifiers.BusinessLineFeatures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.MenuItems;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowUI;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.BI.MvcLib.BIServices;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Areas.Validations.Controllers;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ClientApplication;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using MVC = Fenlalio.ReferenceData.Mvc.Client.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models.ReferenceData;
-using AlneDex.CommonBusiness.Mvc.PublicArea.Plugins;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Animation;
 using System.Diagnostics.CodeAnalysis;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
+public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
 	#region Constants
-	private const string AREA_NAME = "Tendering";
 	#endregion
 	#region Protected Members
-	protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
-	protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 	#endregion
 
 	#region Overridden Properties
-
-	public override String AreaName {
-		get {
-			return AREA_NAME;
-		}
-	}
-
-	public override String ControllerName {
-		get {
-			return "ProcedureEdit";
-		}
-	}
 
 	#endregion
 

@@ -5,23 +5,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Newtonsoft.Json;
 
     using Fenlalio.CommonLibrary.Common.Components;
-    using Fenlalio.CommonLibrary.Common.ContextValueHolders;
-    using Fenlalio.CommonLibrary.Common.CrossComponentMessages;
     using Fenlalio.CommonLibrary.Common.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelState;
-    using Fenlalio.CommonLibrary.MvcLib.MVCHelpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Components.MVC.AlertMessage.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Components.MVC.NewAdministration.DP.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Components.MVC.ProcurementProcedure.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Components.MVC.ReferenceData.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ExternalComponents;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -29,8 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 
     {
-        //MVCViewTable
-        protected MVCViewTable _tblBudgetOriginTable;
 
         //MVCViewTableRow
         protected MVCViewTableRow _trBudgetOriginSARow;

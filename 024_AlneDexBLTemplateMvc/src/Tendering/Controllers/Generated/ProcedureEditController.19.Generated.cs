@@ -8,11 +8,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonHelper;
 using Fenlalio.CommonLibrary.CommonObjects;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.DataSheet.Client;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Web;
@@ -20,23 +18,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.User;
-using Fenlalio.CommonLibrary.MvcLib.UWIService.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 #region AlneDex Usings
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Tendering;
 using AlneDex.CommonBusiness.Mvc.DataSheets;
-using AlneDex.Mvc.Marketplace.BusinessLines.Controllers;
-using AlneDex.Mvc.Marketplace.BusinessLines.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Elements;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Generated;
-using AlneDex.ProcurementProcedureDocuments.DataSheetModels;
 #endregion AlneDex Usings
 
 #endregion System Usings
@@ -48,29 +36,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Elements Declaration
-
-        /// <summary>
-        /// MVCViewTableRow UI element.
-        /// </summary>
-        protected MVCViewTableRow    _trBudgetOriginCECCRow;
-
-        /// <summary>
-        /// MVCViewTableCell UI element.
-        /// </summary>
-        protected MVCViewTableCell    _trBudgetOriginCECCRowTdCell2;
         
         /// <summary>
         /// MVCViewRadioButtonGroup UI element.
         /// </summary>
         protected MVCViewRadioButtonGroup    _rdbgBudgetOriginCECCCheckValueP2Gen;
-
-        /// <summary>
-        /// MVCViewTableCell UI element.
-        /// </summary>
-        protected MVCViewTableCell    _trBudgetOriginCECCRowTdCell3;
         
         /// <summary>
         /// MvcViewCurrencyBox UI element.

@@ -7,77 +7,40 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Services.Contracts.Documents.ProcuProcedureDocuments;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Services.Common.Contracts.Documents;
 using Fenlalio.CommonLibrary.Common.Web;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Contracts.Entities.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Log;
-using Fenlalio.Services.Common.Contracts.Events;
 using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.Reflection;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.BasicOperations.Lists;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.BasicOperations.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.BasicOperations.Paging;
-using Fenlalio.CommonLibrary.Entities.Operations.BasicOperations.Paging;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary;
 using AlneDex.ProcurementProcedureProfile.Entities;
 using AlneDex.Services.Marketplace.Contracts.Users;
-using Fenlalio.Services.Common.Contracts.Operations.Core;
-using Fenlalio.Services.Common.Entities.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityOperations.Descriptions;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityOperations.Arguments;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityOperations.Descriptions.Assignments;
-using Fenlalio.CommonLibrary.Entities.SecurityOperations.Descriptions.Filters;
-using Fenlalio.CommonLibrary.Entities.SecurityOperations.Descriptions.Assignments;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.BasicOperations.Counts;
-using Fenlalio.CommonLibrary.Common.Web.Confirmations;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Details;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.MailService.Services.Contracts.Messages;
-using Fenlalio.Services.Common.Contracts.Confirmations;
-using AlneDex.Services.Common.Fenlalio.Security.Entities.Users;
-using Fenlalio.Core.Infrastructure.Settings;
 
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.EntitiesBase.Ordering;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.BI.MvcLib.Report;
-using Fenlalio.ReferenceData.Services.Contracts.Referentials;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.EntityMetaModels.Generated;
-using AlneDex.CommonBusiness.Mvc.Engine;
 using AlneDex.CommonBusiness.Mvc.Entities;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVC.ClientModels;
-using AlneDex.BusinessItemLibrary.MVC.Session;
-using AlneDex.DS.Mvc.Models.DS;
-using AlneDex.DS.Mvc.Models.DS.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Entities.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Entities.OperationExecutions;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Entities;
-using AlneDex.Services.Contracts.Documents.ProcuProcedureDocuments.Generated;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -86,31 +49,15 @@ using Fenlalio.CommonLibrary.Text;
 using Fenlalio.CommonLibrary.MvcLib.Urls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Generated;
-using AlneDex.Services.Marketplace.Contracts.CatalogSearch;
-using AlneDex.Services.Marketplace.Contracts.CatalogSearch.SI;
-using Fenlalio.CommonLibrary.Indexing.Entities;
-using Fenlalio.CommonLibrary.Indexing.Services.Contracts.Messages;
-using AlneDex.Community.MVC.Models.CommunityImages;
 using AlneDex.Mvc.Community.Components;
-using AlneDex.Services.Community.Contracts.Participation;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Enumeration;
-using AlneDex.Mvc.Community.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.KendoUI;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Models;
-using NScript.MVC;
-using Fenlalio.CommonLibrary.Operations.Resources.Client;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTracking;
-using AlneDex.Services.Community.Contracts.Relationships;
 using AlneDex.Services.Marketplace.Contracts.Catalog;
 using AlneDex.Mvc.Marketplace.Evaluation;
 using AlneDex.Services.Marketplace.Contracts.Evaluation;
-using AlneDex.Services.Marketplace.Contracts.Referentials;
-using AlneDex.Services.Marketplace.Contracts.SpecialReferentials;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	/// <summary>
@@ -118,62 +65,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	/// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
 		/// <summary>
-		/// The area name
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-		/// <summary>
-		/// The _tr budget origin credit resources row
-		/// </summary>
-		protected MVCViewTableRow _trBudgetOriginCreditResourcesRow;
-		/// <summary>
-		/// The _tr budget origin credit resources row td cell1
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell1;
-		/// <summary>
 		/// The _lbl budget origin credit resources label
 		/// </summary>
 		protected MVCViewLabel _lblBudgetOriginCreditResourcesLabel;
 		/// <summary>
-		/// The _tr budget origin credit resources row td cell2
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell2;
-		/// <summary>
 		/// The _rdbg budget origin credit resources check value p2 gen
 		/// </summary>
 		protected MVCViewRadioButtonGroup _rdbgBudgetOriginCreditResourcesCheckValueP2Gen;
-		/// <summary>
-		/// The _tr budget origin credit resources row td cell3
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
-		/// <summary>
-		/// The _cbx budget origin credit resources value
-		/// </summary>
-		protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
-
-		/// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>The name of the area.</value>
-		public override string AreaName {
-			// This must return the same area as AREA_NAME, which the click trigger uses to build
-			// its URL.
-			get {
-				return "Tendering";
-			}
-		}
-
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>The name of the controller.</value>
-		public override string ControllerName {
-			// The click trigger names this controller as a literal, so a rename here has to be
-			// repeated there.
-			get {
-				return "ProcedureEdit";
-			}
-		}
 
 		/// <summary>
 		/// Initializes the budget origin credit resources row cell1 element.

@@ -8,46 +8,29 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Toolbar.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Html;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.StreamedFiles;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Creators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ConfigurationCreators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ContentProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ExcelConfigurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BusinessItemLibrary.MVC.ReferenceDataManagement;
 using AlneDex.CommonBusiness.Mvc.Navigation;
-using AlneDex.CommonBusiness.MVC.Security;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.Mvc.Customizations;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAllowAutomaticExtraTime_ContainerTrRow1;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAllowAutomaticExtraTime_ContainerTrRow1TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgAllowAutomaticExtraTime_Field;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAllowAutomaticExtraTime_ContainerTrRow1TdCell3;
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblExtraTimeLastMinutesStartPeriod_Container;
         protected MVCViewTableRow _trExtraTimeLastMinutesStartPeriod_Container;
         protected MVCViewTableCell _trExtraTimeLastMinutesStartPeriod_ContainerTdCell1;

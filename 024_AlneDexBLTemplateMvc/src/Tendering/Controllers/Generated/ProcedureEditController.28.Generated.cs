@@ -4,17 +4,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {    
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;    
     using System.Collections.Generic;    
-    using Fenlalio.CommonLibrary.MvcLib.Constants.Generated.XsltProcessor;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;    
     using Fenlalio.CommonLibrary.Collections;    
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expanders;    
     using System.Web.Mvc;    
     using Fenlalio.BI.MvcLib.Charts;    
     using Fenlalio.CommonLibrary.MvcLib.Models;    
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;    
-    using Fenlalio.BI.MvcLib.Data;    
     using Fenlalio.CommonLibrary.MvcLib.Controllers;    
-    using Fenlalio.BI.MvcLib.Dimensions.Data;    
     using Fenlalio.CommonLibrary.MvcLib.Expressions;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;    
     using Fenlalio.CommonLibrary.MvcLib.Services;    
@@ -22,10 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTable _tblAuctionSettingsTable;
         
         #region Start _rdbgProcessWillAllowAuctionField elementar operations
         protected MVCViewTableRow _trProcessWillAllowAuctionRow;
@@ -33,8 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblProcessWillAllowAuctionLabel;
         
         protected MVCViewTableCell _trProcessWillAllowAuctionRowTdProcessWillAllowAuctionFieldCell;
-        
-        protected MVCViewRadioButtonGroup _rdbgProcessWillAllowAuctionField;
         
         protected MVCViewTableCell _trProcessWillAllowAuctionRowTdProcessWillAllowAuctionValidationCell;
         

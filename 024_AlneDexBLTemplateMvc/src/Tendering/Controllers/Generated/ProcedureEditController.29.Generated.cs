@@ -3,18 +3,13 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Contexts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.BaseEntities;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumeration;
-using Fenlalio.CommonLibrary.MetaModels.Core.Enumerations;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.RequestHandling;
 
-using AlneDex.Services.Contracts.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels.Core;
 

@@ -2,22 +2,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using System;
-	using Fenlalio.CommonLibrary.MvcLib.QueryModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModelCustomView;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.AutoComplete;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.Common.Ids;
 	using Fenlalio.CommonLibrary.MvcLib.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModelFilters;
-	using Fenlalio.CommonLibrary.MvcLib.KendoGrid;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModelSections;
-	using Fenlalio.CommonLibrary.MvcLib.BadgesContainer;
 	using Fenlalio.CommonLibrary.MvcLib.Json;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewComponents;
 	using Fenlalio.CommonLibrary.MvcLib.CustomControls;
-	using AlneDex.DataSheetManager.Mvc.DataSheet.ControlledDataSheets.Controls;
 	using System.Linq.Expressions;
 	using Fenlalio.CommonLibrary.MetaModels.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;

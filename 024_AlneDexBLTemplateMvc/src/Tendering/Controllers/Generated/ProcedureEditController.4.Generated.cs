@@ -6,13 +6,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BehaviorExpressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Design;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ModelFilters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelSync;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -21,11 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> 
 	{
-		private const string AREA_NAME = "Tendering";
-	
-		protected MVCViewTable _tblProcedureInformationTable;
-		protected MVCViewDiv _divAcqActionsDiv;
-		protected MVCViewButton _btnRemoveAcquisitionButton;
 		protected MVCViewTableRow _trPublicityRow;
 		protected MVCViewTableCell _trPublicityRowTdSingeCell;
 		protected MVCViewFieldSet _fdsPublicity;

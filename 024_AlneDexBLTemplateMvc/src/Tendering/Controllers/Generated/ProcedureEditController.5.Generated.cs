@@ -15,15 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.CommonLibrary.ViewElements.BeCommands;
     using Fenlalio.ReferenceData.Common;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Managers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Concrete;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -33,37 +30,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewConfiguration;
-    using Fenlalio.BI.MvcLib.ViewElements.BI;
     using System.ComponentModel.DataAnnotations;
-    using IValueWrapper = Fenlalio.CommonLibrary.MvcBase.Expressions.IValueWrapper;
     using System.Web.UI.WebControls;
-    using AlneDex.CommonBusiness.Mvc.ControllerExtensions;
     using X = System.Int32;
     using AlneDex.BLTemplate.Services.Contracts;
-    using Proxy = AlneDex.BLTemplate.Services.Contracts.BLTemplateRestServiceProxy;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Generate.GenerateElements.Concrete;
     using AlneDex.Archive;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Filters;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.CommonLibrary.DataMergeManager;
 
 
-    using AlneDex.BusinessItemLibrary.MVC.ViewElements.Concrete;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.DataSheetManager;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.Web;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.File;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.ContextMenu;
-    using AlneDex.CommonBusiness.Managers;
-    using AlneDex.Mvc.Marketplace.Models.Tender;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BeCommands.Interfaces;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.File.WebFile;
     using AlneDex.Mvc.Community.Common.Models;
 
 

@@ -17,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Marketplace;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
@@ -28,11 +27,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-    using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Forms;
 
-    using BusinessLine.MVC.ViewElements.Forms;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.CommonBusiness.DataObjects;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     public abstract partial class ProcedureEditControllerGenerated:ProcedureDocumentControllerBase<ProcedureEditModel>
@@ -68,28 +64,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell4;
         
         protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTableRangeTrRow1TdCell4;
-        
-        /// <summary>
-        /// Gets controller area name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return @"BusinessLine.Tendering";
-            }
-        }
-
-        /// <summary>
-        /// Gets controller name
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return @"ProcedureEdit";
-            }
-        }
 
         /// <summary>
         /// Creates instance of view element specified in _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo3TdCell2TblContTrRow1TdCell1.

@@ -8,19 +8,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.ProcessData;
-    using Fenlalio.CommonLibrary.Services.ProcessData;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     /// <summary>
     /// Controller for the procedure edit page, used to get the appropriate view and model from user interaction. View can have different types of view elements (buttons, spans, tabs, etc).
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
-
-        // view element instance
-        protected MVCViewTableCell _fdsInternalDocsTblInternalDocsTableTrRow2TdCell1;
-        // view element instance
-        protected MVCViewSpan _spnNoInternalDocsList;
 
         public virtual void InitializeNoInternalDocsListElement() {
             // Builds the span only once; later calls keep the existing instance and do not

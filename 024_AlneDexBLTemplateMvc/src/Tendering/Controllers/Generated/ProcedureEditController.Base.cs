@@ -15,18 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Tcm.Dc;
-    using Fenlalio.CommonLibrary.Services.Services.Contracts.Dc;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Mvc.Marketplace.Sdk.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.App;
-    using NavigationProperty=AlneDex.BLTemplate.Mvc.Tendering.Controllers.NavigationProperty;
     
     
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
-        
-        private const string AREA_NAME = "Tendering";
         
         /// <summary>
         /// Builds the selection checkbox for one planned-acquisition row. The row index keeps the

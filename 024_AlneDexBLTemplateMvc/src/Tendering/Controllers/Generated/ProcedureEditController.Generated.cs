@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CheckBoxes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RadioButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -15,11 +13,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.NotificationSystem;
-using Fenlalio.CommonLibrary.MvcLib.HttpHelpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.AppContext;
-using Fenlalio.Translator.Services.Proxies;
 using Fenlalio.Translator.Services.Contracts;
 
 
@@ -45,55 +39,24 @@ using Fenlalio.CommonLibrary.Common.DocumentsManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
 using System.Linq.Expressions;
-using LinqKit;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.ReferenceData;
-using AlneDex.Mvc.Marketplace.Wizard.Models;
-using AlneDex.Mvc.Marketplace.BusinessOperations.Models;
-using AlneDex.Mvc.Marketplace.BusinessOperations.ReferenceData;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.DossierTeams.Models;
-using AlneDex.Mvc.Marketplace.DossierTeams.ReferenceData;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ViewModels;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.ComparisonTables;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.Generated;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.BankGuarantees;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.Calendars;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.LegalNotices;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.ProcedureCommittees;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.Meetings;
-using AlneDex.Services.Marketplace.Contracts.ViewModels.DossierTeams;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.CommonBusiness.Mvc.Images;
-using AlneDex.CommonBusiness.Mvc.Data;
-using AlneDex.CommonBusiness.Services.Contracts.ComparisonTables;
-using AlneDex.CommonBusiness.Services.Contracts.Images;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Images.ReferenceData;
-using AlneDex.CommonBusiness.Services.Contracts.BankGuarantees;
-using AlneDex.CommonBusiness.Services.Contracts.Data.Tracking;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
-using AlneDex.BusinessItemLibrary.DossierTeams.MetaModel;
-using AlneDex.BusinessItemLibrary.DossierTeams.MetaModel.ReferenceData;
-using AlneDex.BusinessItemLibrary.Documentation.MetaModel.TechSpecifications;
-using AlneDex.BusinessItemLibrary.Documentation.MetaModel.DocumentationProcedureRequirements;
-using AlneDex.BusinessItemLibrary.MetaModel.Requirements;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MetaModel.DataSheets;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets.SpacelyStack;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Fields
 

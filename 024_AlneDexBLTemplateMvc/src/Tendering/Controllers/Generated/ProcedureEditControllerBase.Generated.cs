@@ -4,44 +4,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.Entities.Core;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Common.Messaging;
 	using Fenlalio.CommonLibrary.Common.Providers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Misc;
 	using Fenlalio.CommonLibrary.MvcBase.MetaModel;
-	using Fenlalio.CommonLibrary.Texts;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Forms;
 	using Fenlalio.CommonLibrary.MvcModel;
-	using Fenlalio.CommonLibrary.MvcModel.MetaModel;
-	using Fenlalio.CommonLibrary.MvcModel.MetaModel.SystemProfile;
-	using Fenlalio.CommonLibrary.MvcModel.Messaging;
-	using Fenlalio.CommonLibrary.MvcModel.Model;
-	using Fenlalio.CommonLibrary.MvcModel.Providers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Data;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.Rules;
 
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using AlneDex.Mvc.Marketplace.Catalogs.Models;
 	using AlneDex.Mvc.Marketplace.Eauctions.Models;
-	using AlneDex.Mvc.Marketplace.Catalogs.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
-	using Fenlalio.BI.MvcLib.BusinessObject;
 	using AlneDex.BusinessItemLibrary.MVC;
 	using AlneDex.DataSheetManager;
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
     	#region Fields
-    	protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
     	
     	protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblTitleReference_ContainerTrRow1;
     	protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblTitleReference_ContainerTrRow1TdCell1;
@@ -51,12 +37,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     	protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblTitleReference_ContainerTrRow1TdCell3;
     	
     	protected MVCViewTable _fdsAuctionDetailsFieldSetTblReference_Container;
-    	
-    	protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1;
     	protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1TdCell1;
     	protected MVCViewLabel _lblReference_Label;
-    	protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1TdCell2;
-    	protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1TdCell3;
     	#endregion
     	
     	#region Methods

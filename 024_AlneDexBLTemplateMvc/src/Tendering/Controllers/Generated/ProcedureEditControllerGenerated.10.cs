@@ -11,7 +11,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Interfaces;
 
 
 
@@ -28,13 +27,9 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ExternalViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Events.ExternalViewElementEvents;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.ScreenStates;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Grids;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ReferenceData.Mvc.Client;
@@ -50,12 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-
-
-        /// <summary>
-        /// The view element table _tblIdentificationTable.
-        /// </summary>
-        protected MVCViewTable _tblIdentificationTable;
 
         /// <summary>
         /// The view element row _trProcedurePurposeRow.

@@ -4,34 +4,26 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FlowLayout.Components;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.ProcedureDocuments;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Community.Common;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.ProcedureDocuments.Roles;
 using AlneDex.CommonBusiness.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.Common.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.ContractManager.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ProcedureDocuments;
 using AlneDex.Services.Common;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ContractManagement.Engine.Mvc.Fixture;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Contracts.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -43,13 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         
-        protected MVCViewDiv _divRequestSettingsWrapper;
-        
         protected MVCViewFieldSet _fdsScheduling;
-        
-        protected MVCViewTable _fdsSchedulingTblSchedulingTable;
-        
-        protected MVCViewTableRow _trtimezoneRow;
         
         protected MVCViewTableCell _tdtzLabelcell;
         
@@ -58,10 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _tdUniqueTimeCell2;
         
         protected MVCViewSelect _selListTimeZones;
-        
-        protected MVCViewTableCell _trtimezoneRowTdCell3;
-        
-        protected MVCViewRepeater _fdsSchedulingTblSchedulingTableRptRequestSchedule;
         
         protected MVCViewTable _fdsSchedulingTblBidsMaintenanceTable;
         

@@ -13,7 +13,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 
 

@@ -1,20 +1,13 @@
-using AlneDex.BLTemplate.Mvc.Tendering.AutoCompleteRequests;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Parameters.EvaluationType;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.DataSheetEditors;
-using AlneDex.Services.CommonBusiness.Models.Customization;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.LocalizationManager.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelState.ActionDefinition;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -26,17 +19,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Used as the area of the Ajax trigger on the renewable radio.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-		protected MVCViewFieldSet _fdsScheduling;
 
 
 		#region members auto generated '_fdsSchedulingTblRenewableContractTable'
-
-		protected MVCViewTable _fdsSchedulingTblRenewableContractTable;
 		
 		#endregion
 

@@ -19,9 +19,8 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 	
 		#region Indexed Elements 
 		
@@ -39,16 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewRadioButtonGroup _rdbgLimitToSmallCompaniesByLotP2Gen; 
 		protected MVCViewTableCell _trLimitToSmallCompaniesByLotTdCell3; 
 		#endregion PrivateFields
-		
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
 		#region Initialization
 
 		public virtual void InitializeLimitToSmallCompaniesByLotElement()

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.MvcExtensions;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,11 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
         #region fields
-        private const string AREA_NAME = "Tendering";
-        public override string AreaName => AREA_NAME;
-        public override string ControllerName { get { return "ProcedureEdit"; } }
 
         #endregion
 

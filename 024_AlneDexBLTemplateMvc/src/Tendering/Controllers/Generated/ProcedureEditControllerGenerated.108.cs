@@ -1,18 +1,11 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Abstraction;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Helpers.Callbacks.Fields;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Triggers.Abstraction;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Document;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Elements;
-using ViewElementFactory = Fenlalio.CommonLibrary.MvcLib.Factories.ViewElementFactory;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

@@ -23,12 +23,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Provides base methods for controller ProcedureEditController
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>{
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trSeriousnessValueRow;
         protected MVCViewTableCell _trSeriousnessValueRowTdEmptyCell1;
         protected MVCViewTableCell _tdSeriousnessValueRBCell;
         protected MVCViewRadioButton _tdSeriousnessValueRBCellRdbSeriousnessValueRB;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCell;
         protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
         
         #region InitializeViewElements methods

@@ -5,17 +5,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Message;
-using Fenlalio.CommonLibrary.Rights;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ReferenceData.ViewElements;
-using ITreeService = Fenlalio.CommonLibrary.Services.Contracts.IServiceContractAgent;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Errors;
 using global::AlneDex.ProcurementProcedureDocuments.MetaModel;
 using global::AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -25,11 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewTable _tblIdentificationTable;
-		protected MVCViewTableRow _trContractScopeRow;
-		protected MVCViewTableCell _trContractScopeRowTdCell2;
-		protected MVCViewSelect _selContractScopeP2Gen;
-		protected MVCViewTableCell _trContractScopeRowTdCell3;
 		protected MVCViewTableRow _trContractPriorityRow;
 		protected MVCViewTableCell _trContractPriorityRowTdCell1;
 		protected MVCViewLabel _lblContractPriorityGen;

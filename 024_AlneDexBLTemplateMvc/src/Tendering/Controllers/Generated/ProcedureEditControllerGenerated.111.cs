@@ -4,22 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CurrentUser;
-using Fenlalio.CommonLibrary.MvcLib.HtmlCreation;
-using Fenlalio.CommonLibrary.MvcLib.KeyNavigation;
 using CommonBusinessModels = AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ResponseCreation;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.SentenceTranslation;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structure;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Dialogues;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -38,17 +31,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trSeriousnessValueRow;
-        protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
         protected MVCViewTableRow _trComplianceRow;
         protected MVCViewTableCell _tdComplianceLabelCell;
         protected MVCViewLabel _lblComplianceLabel;
         protected MVCViewTableCell _tdComplianceFieldCell;
         protected MVCViewRadioButtonGroup _rdbgComplianceField;
         protected MVCViewTableCell _trComplianceRowTdCell3;
-        public override String AreaName { get { return "Tendering"; } }
-        public override String ControllerName { get { return "ProcedureEdit"; } }
         /// <summary>
         /// Each Initialize method creates its element only on first call, so repeated calls reuse
         /// the same instance and register it just once.

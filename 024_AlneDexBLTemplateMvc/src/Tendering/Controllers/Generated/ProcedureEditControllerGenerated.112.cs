@@ -6,17 +6,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
-    using CustomList = Fenlalio.CommonLibrary.Collections.CustomList;
     using Fenlalio.CommonLibrary.Common;
-    using CommonBase = Fenlalio.CommonLibrary.Common.CommonBase;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.GeneralHelpers;
-    using Fenlalio.CommonLibrary.Helpers.WebHelpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using ControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
-    using BaseServiceManager = Fenlalio.CommonLibrary.MvcLib.Services.MVCClientServiceManager;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using ModelBase = Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,11 +25,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Edits;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicRelationshipLists;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Services.Contracts;
-    using Fenlalio.CommonLibrary.BusinessProcessControllingService.Client;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.ExceptionService;
     using Fenlalio.CommonLibrary.Services.Clients;
@@ -42,12 +34,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Xml.Serialization;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Marketplace.MetaModels;
-    using AlneDex.Services.Community.MetaModels;
     using AlneDex.DataSheetManager;
     #endregion
     
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
     	#region Declaration of view elements
     	protected new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
@@ -59,22 +49,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceInvestmentLabel;
     	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceInvestmentRowTdCell3;
     	#endregion
-    	
-    	public override string AreaName
-    	{
-    		get
-    		{
-    			return "Tendering";
-    		}
-    	}
-    	
-    	public override string ControllerName
-    	{
-    		get
-    		{
-    			return "ProcedureEdit";
-    		}
-    	}
     	
     	#region Methods for instantiating view elements
     	public virtual void InitializeComplianceInvestmentRowElement()

@@ -23,15 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-
-		//------------------------------------------------------------------------
-		// Generated elements
-		//------------------------------------------------------------------------
-		
-	protected MVCViewTableRow _trComplianceInvestPercentageRow;
-    protected MVCViewDiv _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDiv;
-    protected MVCViewRadioButton _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB;
-    protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
     protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
 
 

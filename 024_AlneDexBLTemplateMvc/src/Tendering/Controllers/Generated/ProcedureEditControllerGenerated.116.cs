@@ -10,12 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Criteria;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Business.Services.Contracts;
-using AlneDex.ReferenceData.Business.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
@@ -27,8 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region Fields
 
         #region ViewElements
-
-        protected MVCViewTable _tblFinancialSettingsTable;
 		protected MVCViewTableRow _trComplianceRepaymentRow;
 		protected MVCViewTableCell _trComplianceRepaymentRowTdCell3;
 		protected MVCViewTableRow _trComplianceRepayPercentageRow;

@@ -11,20 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Resolvers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MVCLib.StatusHandling;
-using Fenlalio.CommonLibrary.WebMvc.Filters;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {
 	public  abstract partial class ProcedureEditControllerGenerated  : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewTableRow _trComplianceRepayPercentageRow;
-		protected MVCViewDiv _tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDiv;
-		protected MVCViewRadioButton _tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceRepayPercentageRB;
-		protected MVCViewTableCell _tdComplianceRepayPercentageFieldCell;
 		protected MvcViewNumericBox _nbxComplianceRepayPercentageField;
 		
 		/// <summary>

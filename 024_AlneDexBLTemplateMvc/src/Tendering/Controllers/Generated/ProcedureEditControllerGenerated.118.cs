@@ -13,13 +13,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Child Elements
-
-        protected MVCViewTable _tblFinancialSettingsTable;
-
-        protected MVCViewTableRow _trComplianceContractRow;
 
         protected MVCViewTableCell _tdComplianceContractLabelCell;
 
@@ -29,13 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewLabel _lblComplianceContractLabel;
 
-        protected MVCViewTableCell _trComplianceContractRowTdCell3;
-
         #endregion
-
-        public override string AreaName { get { return "BusinessLine"; } }
-
-        public override string ControllerName { get { return "ProcedureEdit"; } }
 
         #region ComplianceContractRow
 

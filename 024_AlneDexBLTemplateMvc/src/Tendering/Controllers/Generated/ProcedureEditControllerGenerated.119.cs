@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region Using directives
 
-    using Microsoft.Practices.Unity;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Security;
@@ -15,42 +14,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.BaseExtApps;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Containers.BaseContainers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Labels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.ContentSwitchers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.ContentSwitchers.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Toolbars;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Toolbars.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Toolbars.ButtonMembers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Grids.ContextGrid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Grids.GridButtons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Trees;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Forms.Panels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Forms.Panels.ListPanels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Forms.BaseFieldSets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtApp.Windows;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Utils;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Toolbars;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Grids;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Proxies;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Windows;
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Toolbars;
-    using AlneDex.BLTemplate.Mvc.Tendering.Grids;
-    using AlneDex.BLTemplate.Mvc.Tendering.Windows;
     using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
     using Fenlalio.CommonLibrary.Common.Data;
     using Fenlalio.CommonLibrary.Common.Search;
@@ -64,8 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Fields
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceContractRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceContractRowTdCell3;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceContractPercentageRow;

@@ -23,11 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewTable _tblIdentificationTable;
-		protected MVCViewTableRow _trContractPriorityRow;
-		protected MVCViewTableCell _trContractPriorityRowTdCell2;
-		protected MVCViewSelect _selContractPriorityP2Gen;
-		protected MVCViewTableCell _trContractPriorityRowTdCell3;
 		protected MVCViewTableRow _trDossierReferenceRow;
 		protected MVCViewTableCell _trDossierReferenceRowTdCell1;
 		protected MVCViewLabel _lblDossierReferenceGen;

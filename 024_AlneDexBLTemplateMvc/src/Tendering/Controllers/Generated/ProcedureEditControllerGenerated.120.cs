@@ -3,9 +3,7 @@ using AlneDex.Mvc.Marketplace.Common.Models.Generated;
 using AlneDex.Mvc.Marketplace.Procurement.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Translations.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.ViewModels;
 using System;
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Enums;
@@ -14,36 +12,20 @@ using AlneDex.BLTemplate.Mvc.Procurement.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.DataComponents;
-using Fenlalio.CommonLibrary.MvcLib.DataComponents.Requests;
-using Fenlalio.CommonLibrary.MvcLib.DataComponents.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.Common.Dependency;
-using Fenlalio.CommonLibrary.Services.Contracts.IoC;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.Templating;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Operators.Contracts;
-using Fenlalio.CommonLibrary.Operators;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// The radio button, its container div and the percentage number box hang off this row;
-		/// each field stays null until its Initialize method builds it once.
-		/// </summary>
-		protected MVCViewTableRow _trComplianceContractPercentageRow;
-        protected MVCViewDiv _tdComplianceContractPercentageRBCellDivComplianceContractPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceContractPercentageRBCellDivComplianceContractPercentageRBDivRdbComplianceContractPercentageRB;
-        protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
         protected MvcViewNumericBox _nbxComplianceContractPercentageField;
 		
 		/// <summary>

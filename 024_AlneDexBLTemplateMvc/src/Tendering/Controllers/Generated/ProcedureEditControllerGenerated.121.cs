@@ -9,14 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControllerRequests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enum;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RegisteredControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trigger;
 
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Extended;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -27,11 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 
     {
-        
-        protected MVCViewTableRow _trComplianceContractValueRow;
-        protected MVCViewDiv _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB;
-        protected MVCViewTableCell _tdComplianceContractValueFieldCell;
         protected MVCViewTable _tdComplianceContractValueFieldCellTblComplianceContractValueTable;
         protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
         protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
@@ -41,20 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// null, so repeated calls reuse one instance.
         /// </summary>
         protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
-        
-        public override string AreaName
-        {
-            get { 
-            	return "BusinessLine.Tendering"; 
-            }
-        }
-
-        public override string ControllerName
-        {
-            get { 
-            	return "ProcedureEdit";
-            }    
-        }
 									
 		/// <summary>
 		/// Builds the radio button that marks whether the guarantee value is stated. It is enabled

@@ -3,14 +3,11 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCBase.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Abstractions.Security;
-using Fenlalio.CommonLibrary.MvcLib.Initialization;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,24 +16,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Viper;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Mediator;
 using Fenlalio.ReferenceData.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Base;
 using Fenlalio.CommonLibrary.MetaModels.Services;
-using Fenlalio.ReferenceData.MetaModels.ValueTypes;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.ReferenceData.Mvc.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Common.Classes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Common.ViewElements.Extensions;
-using AlneDex.Mvc.ProcurementProcedure.Common.Helpers;
-using Fenlalio.ReferenceData.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -45,9 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 #region Declarations
-		/// <summary>
-		/// Collection of presented ViewElements</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWagesRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesLabelCell;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkComplianceWagesCB;
@@ -55,15 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceWagesLabel;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceWagesRowTdCell3;
 #endregion
-		public override string  AreaName
-		{
-			get { return "BusinessLine.Tendering"; }
-		}
-
-		public override string  ControllerName
-		{
-			get { return "ProcedureEdit"; }
-		}
 	
 		public virtual void InitializeComplianceWagesRowElement()
 		{

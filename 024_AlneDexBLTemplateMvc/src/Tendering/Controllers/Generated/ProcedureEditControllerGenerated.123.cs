@@ -3,13 +3,10 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.CommonBusinessRegister.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.BI.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Models;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -17,10 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Declarations
-
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trComplianceWagesRow;
-        protected MVCViewTableCell _trComplianceWagesRowTdCell3;
         protected MVCViewTableRow _trComplianceWagesPercentageRow;
         protected MVCViewTableCell _trComplianceWagesPercentageRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceWagesPercentageRBCell;

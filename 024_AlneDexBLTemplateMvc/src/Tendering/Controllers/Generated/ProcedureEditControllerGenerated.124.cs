@@ -11,27 +11,14 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-
-		protected MVCViewTableRow _trComplianceWagesPercentageRow;
-		protected MVCViewDiv _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDiv;
-		protected MVCViewRadioButton _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDivRdbComplianceWagesPercentageRB;
-		protected MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
 		protected MvcViewNumericBox _nbxComplianceWagesPercentageField;
 
 
         #region Areas
-        public override string AreaName
-        {
-            get { return "Tendering";}
-        }
         #endregion
         #region Controllers
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
         
         #endregion
 

@@ -11,8 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         
         #region ComplianceWagesValueRow
-        protected MVCViewTable _tblFinancialSettingsTable = null;
-        protected MVCViewTableRow _trComplianceWagesValueRow = null;
         /// <summary>
         /// Builds the row once and caches it in the field; later calls do nothing while the field
         /// is non-null, so the same instance is reused.
@@ -126,7 +124,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this.AddViewElementInstance("ComplianceWagesValueRBCell", this._tdComplianceWagesValueRBCell);
             }
         }
-        protected MVCViewDiv _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv = null;
         public virtual void InitializeComplianceWagesValueRBCellComplianceWagesValueRBDivElement()
         {
             if ((this._tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv == null))
@@ -145,10 +142,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this.AddViewElementInstance("ComplianceWagesValueRBCellComplianceWagesValueRBDiv", this._tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv);
             }
         }
-        protected MVCViewRadioButton _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB = null;
         #endregion
         #region ComplianceWagesValueFieldCell
-        protected MVCViewTableCell _tdComplianceWagesValueFieldCell = null;
         #endregion
         #region ComplianceWagesEndDateLabelCell
         protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell = null;

@@ -2,47 +2,27 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Core;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Core.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callbacks;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.AjaxCallbacks.Responses;
-using Fenlalio.CommonLibrary.MvcLib.AjaxCallbacks.Requests;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Executors;
-using Fenlalio.CommonLibrary.MvcLib.Executors.Callbacks;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.FileHandling;
-using Fenlalio.CommonLibrary.MvcLib.LayoutContent;
-using Fenlalio.CommonLibrary.MvcLib.Model.Update;
-using Fenlalio.CommonLibrary.MvcLib.CSVExport;
-using Fenlalio.CommonLibrary.MvcLib.Calendars;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.Shared;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Events.MetaModel;
-using Fenlalio.CommonLibrary.DiffSelectors;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Tools.Constants;
-using AlneDex.Mvc.Marketplace.Tools.Providers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc;
-using AlneDex.ReferenceData.Mvc.Controllers;
 using AlneDex.ReferenceData.Mvc.Models;
-using AlneDex.ReferenceData.Mvc.Helpers.Support;
-using AlneDex.ReferenceData.Mvc.Constants;
-using AlneDex.DataSheetManager.SheetProviders;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
 using AlneDex.BusinessItemLibrary.Mvc;
@@ -52,7 +32,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -64,11 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary> 
 	public abstract partial class ProcedureEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
-
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWorksQualityRow;
-
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceWorksQualityRowTdCell3;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWorksPercentageRow;
 

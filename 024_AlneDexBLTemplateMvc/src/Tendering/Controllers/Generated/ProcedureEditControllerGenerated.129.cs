@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Services.Contracts.Methods.ProcedureDocument;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -25,15 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-                protected MVCViewTableRow _trComplianceWorksPercentageRow;
-                protected MVCViewDiv _tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDiv;
-                protected MVCViewRadioButton _tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDivRdbComplianceWorksPercentageRB;
-                protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
                 protected MvcViewNumericBox _nbxComplianceWorksPercentageField;
-
-
-		public override string AreaName => "BusinessLine";
-		public override string ControllerName => "Tendering";
 
                 
 

@@ -8,97 +8,28 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Identity;
-using Fenlalio.CommonLibrary.Identity.ClaimModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.SharedProperties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Object;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.BI.MvcLib;
 using AlneDex.Archive.Client;
-using Fenlalio.Services.MetaModelManagerService.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.WorkFlow;
 
-using AlneDex.CommonBusiness.Mvc.Widgets.Navigation;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentModel;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.LotModel;
-using AlneDex.CommonBusiness.Services.Contracts.LotModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.PackageModel;
-using AlneDex.CommonBusiness.Services.Contracts.PackageModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureOriginModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureOriginModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureParticipantModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureParticipantModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureRequestModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureRequestModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureRequestModel.Values;
-using AlneDex.CommonBusiness.Services.Contracts.S24OntologyOntologyTermActionModel;
-using AlneDex.CommonBusiness.Services.Contracts.S24OntologyOntologyTermActionModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.StageModel;
-using AlneDex.CommonBusiness.Services.Contracts.StageModel.Searching;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.BusinessCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.ContractCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.DocumentCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.ListOfQuestionsCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.LotCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.MiscObjectiveCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.PackageCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.ProcedureOriginCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.ProcedureParticipantCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.ProcedureUpgradeCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.RevocationCategory;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjectViewModels.TimeInterval;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Navigation;
-using AlneDex.BusinessItemLibrary.MVC.MetaModelControllers;
-using AlneDex.BusinessItemLibrary.MVC.MetaModels;
-using AlneDex.BusinessItemLibrary.MVC.MetaModels.UIComposition;
-using AlneDex.BusinessItemLibrary.MVC.UI.Composition;
-using AlneDex.BusinessItemLibrary.MVC.ViewElement;
-using AlneDex.BusinessItemLibrary.MVC.ViewElement.Header;
-using AlneDex.BusinessItemLibrary.MVC.ViewElement.Navigation;
-using AlneDex.BusinessItemLibrary.MVC.ViewElement.Placeholders;
-using AlneDex.BusinessItemLibrary.MVC.ViewElement.Popups;
-using AlneDex.BusinessItemLibrary.MVC.ViewModel;
-using AlneDex.BusinessItemLibrary.MVC.Web;
-using AlneDex.DocumentManager.MvcLib;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.DocumentEditor.PropertyLevelEditors;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.DocumentEditor.PropertyLevelEditors.MVCViewDataSheet2DOntologyTermAssociationProvider;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.DocumentEditor.PropertyLevelEditors.MVCViewDataSheetOntologyTermAssociationProvider;
-using AlneDex.PropagateProcurementRequestCallForCompetition.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.WorkFlow;
-using AlneDex.CommonBusiness.Mvc.Widgets.Notifications.PublicProcurement;
-using AlneDex.CommonBusiness.Mvc.Widgets.SearchEngineAccess.Document;
-using AlneDex.CommonBusiness.Mvc.Widgets.SearchEngineAccess.ProcedureRequest;
-using Fenlalio.ReferenceData.Services.Contracts.Exchanger;
-using Fenlalio.ReferenceData.Services.Contracts.States.Governance;
-using Fenlalio.ReferenceData.Services.Contracts.Types.Governance;
-using Fenlalio.Services.MetaModelManagerService.Contracts.MetaModelRules;
-using Fenlalio.ReferencePay.Mvc;
-using Fenlalio.ReferencePay.Services.Contracts;
 
-using AlneDex.CommonBusiness.Services.Contracts.DocumentModel;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentModel.Searching;
-using AlneDex.CommonBusiness.Services.Contracts.LotModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureParticipantModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureRequestModel;
-using AlneDex.CommonBusiness.Services.Contracts.ProcedureRequestModel.Values;
 
 
 using AlneDex.BLTemplate.Services.Contracts;
@@ -113,12 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
 	{        
-        /// <summary>
-        /// Parent table of the compliance works row. It must be assigned before
-        /// InitializeComplianceWorksValueRowElement runs, because the row copies this reference
-        /// when it is created.
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
         /// <summary>
 		/// Initializes view element trComplianceWorksValueRow.
 		/// </summary>

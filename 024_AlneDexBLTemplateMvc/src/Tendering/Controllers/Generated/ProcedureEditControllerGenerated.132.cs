@@ -16,10 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Plugins.Annotations;
-    using Fenlalio.CommonLibrary.Plugins.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.App;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -33,31 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Represents a generated controller to control the ProcedureEdit view initialization and presentation logic.
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
-        /// <summary>
-        /// Gets the service delegate method to define the area name associated with itself.
-        /// </summary>
-        /// <returns>The area name associated with itself.</returns>
-        public override string AreaName { get {
-                return "BusinessLine";
-            } }
-
-        /// <summary>
-        /// Gets the service delegate method to define the controller name representing this class.
-        /// </summary>
-        /// <returns>The controller name that represents this class.</returns>
-        public override string ControllerName { get {
-                return "ProcedureEdit";
-            } }
-
-        /// <summary>
-        /// Represents the _tblFinancialSettingsTable private member.
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-
-        /// <summary>
-        /// Represents the _trComplianceServiceQualityRow private member.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceServiceQualityRow;
 
         /// <summary>
         /// Represents the _tdComplianceServiceQualityLabelCell private member.
@@ -78,11 +50,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// Represents the _lblComplianceServiceQualityLabel private member.
         /// </summary>
         protected MVCViewLabel _lblComplianceServiceQualityLabel;
-
-        /// <summary>
-        /// Represents the _trComplianceServiceQualityRowTdCell3 private member.
-        /// </summary>
-        protected MVCViewTableCell _trComplianceServiceQualityRowTdCell3;
 
         public virtual void InitializeComplianceServiceQualityRowElement() {
             // Each Initialize method returns early when its field is already set, so calling it

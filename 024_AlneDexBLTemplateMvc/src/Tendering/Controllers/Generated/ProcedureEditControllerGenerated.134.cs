@@ -1,49 +1,28 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Views;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Extended;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Generated;
-using AlneDex.Mvc.Tendering.Views;
-using AlneDex.ProcurementProcedureProfile.Engine.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Extended;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.Extended;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ValueObjects.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.ValueObjects.Generated;
 using System;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CriticalSectionHandler;
-using Fenlalio.CommonLibrary.CriticalSectionHandler.Generated;
-using Fenlalio.CommonLibrary.DataAccess.Db;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extended;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Extended;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-using Fenlalio.CommonLibrary.ServiceManager;
-using Fenlalio.CommonLibrary.ServiceManager.Extended;
-using Fenlalio.CommonLibrary.Translator.Extensions;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.TreeModel.Delegation;
-using Fenlalio.CommonLibrary.TreeModel.Generated;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.Descriptors.Data;
 using Fenlalio.ReferenceData.MvcLib;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -51,14 +30,10 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
-using AlneDex.Archive.Domain.Services.Client.Domain.Archive;
 using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Common.ValueObjects.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.CommonBusinessMvc;
-using AlneDex.BusinessItemLibrary.MVC.Generated;
-using Fenlalio.ReferenceData.Services.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -67,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
         protected MVCViewTableRow _trComplianceServiceValueRow;
         protected MVCViewTableCell _trComplianceServiceValueRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceServiceValueRBCell;

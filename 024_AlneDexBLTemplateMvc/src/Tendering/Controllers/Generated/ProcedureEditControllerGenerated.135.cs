@@ -9,12 +9,8 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BL;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleContent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleHeader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleHeader.Review;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
@@ -27,41 +23,22 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Model.DetailsModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Fenlalio.CommonLibrary.CommunicationContracts.Client.Services;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Resources;
 using System.Web.Mvc;
 using Fenlalio.ReferenceData.Client;
-using Fenlalio.ReferenceData.ModelLib;
-using Fenlalio.ReferenceData.ModelLib.Search;
-using Fenlalio.ReferenceData.ModelLib.Lists;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Services;
-using BL.Helpers.Communities;
-using BL.Helpers.ReferenceData;
-using BL.Services;
-using BL.Mvc;
-using BL.Services.Contracts.Client;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.Service.Common;
-using Fenlalio.BI.Service.Communication;
 using AlneDex.ReferenceData.Mvc.Client;
-using BL.Mvc.Areas.BP.Models;
-using AlneDex.Communities.Mvc.CommunityManagement.ViewModels.Generated;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Relationships;
-using AlneDex.BL.Client;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Common.ArchiveDocuments;
-using AlneDex.BLTemplate.Mvc.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -89,55 +66,38 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleContent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleHeader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModuleHeader.Review;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.ModelLib;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Relationships;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Common.ArchiveDocuments;
 
-using AlneDex.BL.Client;
 
 
 using AlneDex.Mvc.Community.Models.Generated;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.Communities.Mvc.CommunityManagement.ViewModels.Generated;
 
 using AlneDex.Mvc.Marketplace.Models.Generated;
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.Lists.Generated;
 
 using AlneDex.Mvc.Tendering.Models.Generated;
 
-using AlneDex.Mvc.Tendering.Models.Ide.Defaults.Generated;
 
-using AlneDex.Mvc.Tendering.ViewModels.Generated;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Relationships.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
 
-using AlneDex.ReferenceData.Mvc.Client.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTableRow _trComplianceServiceValueRow;
-        protected MVCViewDiv _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB;
         public virtual void InitializeComplianceServiceValueRBCellComplianceServiceValueRBDivComplianceServiceValueRBElement()
         {
             // Build the radio button only once per controller instance. Later calls keep the
@@ -186,7 +146,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 AddViewElementInstance("ComplianceServiceValueRBCellComplianceServiceValueRBDivComplianceServiceValueRB", _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB);
             }
         }
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCell;
         public virtual void InitializeComplianceServiceValueFieldCellElement()
         {
             // Builds the cell only once. Its table child is initialized before being added, so the
@@ -252,12 +211,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
         protected MvcViewNumericBox _nbxComplianceServiceValueField;
-        /// <summary>
-        /// These names feed the postback trigger's AreaName and ControllerName, so renaming them
-        /// changes where a click on the radio button is posted.
-        /// </summary>
-        public override string AreaName => "BusinessLine.Tendering";
-        public override string ControllerName => "ProcedureEdit";
         protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2;
     }
 }

@@ -11,36 +11,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        protected MVCViewTable _tblFinancialSettingsTable;
         protected MVCViewTableRow _trComplianceGoodsQualityRow;
         protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
         protected MVCViewCheckBox _chkComplianceGoodsQualityCB;
         protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
         protected MVCViewLabel _lblComplianceGoodsQualityLabel;
         protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
-        
-        /// <summary>
-        /// A name for the function implementation
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "tendering";
-            }
-        }
-        
-        /// <summary>
-        /// A name for the function implementation
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
         
         public virtual void InitializeComplianceGoodsQualityRowElement()
         {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.JsonObjectsConverter;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,27 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.Helpers.FilterData;
-using Fenlalio.CommonLibrary.Services.Contracts.Filters.Persons;
-using Fenlalio.CommonLibrary.Services.Contracts.Collections;
-using Fenlalio.CommonLibrary.ControllerExtensions.MvcTemplate.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Community.GenericProfile;
-using Fenlalio.CommonLibrary.BusinessExecution.ValidationEngine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MvcTypeDescriptors;
-using Fenlalio.CommonLibrary.ControllerExtensions.MvcTemplate;
-using AlneDex.Community.Profile.Controllers.Generated;
-using AlneDex.Community.Profile.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Metamodel.Community;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trComplianceGoodsQualityRow;
-        protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
         protected MVCViewTableRow _trComplianceGoodsPercentageRow;
         protected MVCViewTableCell _trComplianceGoodsPercentageRowTdEmptyCell1;
         protected MVCViewTableCell _tdComplianceGoodsPercentageRBCell;

@@ -20,25 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// A ViewElement for "ProcedureEdit.ComplianceGoodsPercentageRow"
-        /// </summary>
-        protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-        
-        /// <summary>
-        /// A ViewElement for "ProcedureEdit.ComplianceGoodsPercentageRow.ComplianceGoodsPercentageRBCell.ComplianceGoodsPercentageRBDiv"
-        /// </summary>
-        protected MVCViewDiv _tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDiv;
-        
-        /// <summary>
-        /// A ViewElement for "ProcedureEdit.ComplianceGoodsPercentageRow.ComplianceGoodsPercentageRBCell.ComplianceGoodsPercentageRBDiv.ComplianceGoodsPercentageRB"
-        /// </summary>
-        protected MVCViewRadioButton _tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDivRdbComplianceGoodsPercentageRB;
-        
-        /// <summary>
-        /// A ViewElement for "ProcedureEdit.ComplianceGoodsPercentageFieldCell"
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
         
         /// <summary>
         /// A ViewElement for "ProcedureEdit.ComplianceGoodsPercentageFieldCell.ComplianceGoodsPercentageField"

@@ -14,11 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region View Elements declaration
-
-        /// <summary>
-        /// Global variable declaration
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceGoodsValueRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceGoodsValueRowTdEmptyCell1;

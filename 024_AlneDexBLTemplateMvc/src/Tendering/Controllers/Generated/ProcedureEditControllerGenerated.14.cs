@@ -1,13 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Filter;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsMetaModel;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Media;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
@@ -15,11 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.MVCView;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeFinder;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeSearch;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfiguration.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewResult;
@@ -38,15 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Generated fields
-        protected MVCViewTableRow _trRelatedDossierRow;
-        
-        protected MVCViewTableCell _trRelatedDossierRowTdCell1;
         
         protected MVCViewLabel _lblRelatedDossierGen;
-        
-        protected MVCViewTableCell _trRelatedDossierRowTdCell2;
-        
-        protected MVCViewTable _trRelatedDossierRowTdCell2TblRelatedDossiersEditTable;
         
         protected MVCViewTableRow _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrRelatedDossiersRowList;
         
@@ -55,8 +40,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewDiv _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrRelatedDossiersRowListTdCell0DivRelatedDossiersWrapper;
         
         protected MVCViewRepeater _rptRelatedDossierRepeater;
-        
-        protected MVCViewTableRow _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrAddRelatedDossiersRow;
         
         #endregion
         

@@ -12,22 +12,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
-using Fenlalio.Translator.ReferenceData.Models.ApplicationDictionary.MVC;
-using Fenlalio.Translator.ReferenceData.Models.ApplicationDictionaryTranslation.MVC;
 using Fenlalio.Translator.Services.Contracts.Messages;
-using AlneDex.Mvc.Marketplace.Common.CatalogueItemLibrary.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using Fenlalio.ReferenceData.Services.Contracts.ATS;
 using Fenlalio.ReferenceData.Services.Contracts.Messages;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Supplier.MarketplaceProfile.ViewModels;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Common.PrivateMethods;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -35,31 +29,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-
-        protected MVCViewTableRow _trComplianceGoodsValueRow;
-        protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
         protected MVCViewTable _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTable;
         protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
         protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;
         protected MvcViewNumericBox _nbxComplianceGoodsValueField;
         protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2;
-        public override string AreaName
-        {
-            get
-            {
-                return @"BusinessLine.Tendering";
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return @"ProcedureEdit";
-            }
-        }
 
         public virtual void InitializeComplianceGoodsValueRBCellComplianceGoodsValueRBDivComplianceGoodsValueRBElement()
         {

@@ -20,7 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     #region CommonLibrary
 
-    using Fenlalio.CommonLibrary.ComponentModel.Filtering;
     using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
@@ -28,28 +27,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.EntityUpdater;
     using Fenlalio.CommonLibrary.Files;
-    using Fenlalio.CommonLibrary.Files.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Processing;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
-    using Fenlalio.CommonLibrary.MvcBase.Csv;
     using Fenlalio.CommonLibrary.MvcBase.Navigation;
-    using Fenlalio.CommonLibrary.MVCImplementations;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MVCLib.Controllers;
-    using Fenlalio.CommonLibrary.MVCLib.Csv;
-    using Fenlalio.CommonLibrary.MVCLib.MVCDataTable;
-    using Fenlalio.CommonLibrary.MvcLib.Email;
-    using Fenlalio.CommonLibrary.MvcLib.Encryption;
-    using Fenlalio.CommonLibrary.MVCLib.Exceptions.HtmlExport;
     using Fenlalio.CommonLibrary.MVCLib.Helpers;
-    using Fenlalio.CommonLibrary.MVCLib.ImageResizing;
-    using Fenlalio.CommonLibrary.MVCLib.MarketPlaceComponent;
-    using Fenlalio.CommonLibrary.MVCLib.ModelPageResolvers;
-    using Fenlalio.CommonLibrary.MVCLib.ModelPathingResolver;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionParsing;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MVCLib.Models;
     using Fenlalio.CommonLibrary.MVCLib.Security;
@@ -57,59 +41,34 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MVCLib.XlsExport;
-    using Fenlalio.CommonLibrary.MVCLib.XmlExport;
     using Fenlalio.CommonLibrary.Services.Enums;
-    using Fenlalio.CommonLibrary.MVCLib.Processing;
-    using Fenlalio.CommonLibrary.MVCLib.Excel.Exceptions;
-    using Fenlalio.CommonLibrary.Excel.Exceptions;
-    using Fenlalio.CommonLibrary.MVCLib.Email;
-    using Fenlalio.CommonLibrary.MVCLib.TreeModel.ViewModelElements;
 
     #endregion
 
     #region AlneDex
 
     using MarketPlace = AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Common.Mvc.Tendering.Models;
-    using AlneDex.Common.Services.Tendering.DTO;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModels;
 
     using AlneDex.Mvc.Marketplace.Community.Models;
-    using AlneDex.Mvc.Marketplace.DataSheetManager.Models;
-    using AlneDex.Mvc.Marketplace.Learning.Models;
     using AlneDex.Mvc.Marketplace.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-    using AlneDex.Mvc.Marketplace.WebCrawling.Models;
-    using AlneDex.Services.Marketplace.Contracts.Infrastructure.MassMailing;
-    using AlneDex.Mvc.Marketplace.Contracts.Infrastructure.MassMailing;
-    using AlneDex.Services.Marketplace.Contracts.Infrastructure.Logging;
 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.DTO;
-    using AlneDex.Mvc.BLTemplate.Models;
-    using AlneDex.Mvc.BLTemplate.ViewModels;
 
-    using AlneDex.ItemChoices.Mvc.Models;
 
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Interfaces;
-    using AlneDex.ProcurementProcedureDocuments.Entities;
-    using AlneDex.ProcurementProcedureDocuments.Entities.Interface;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.DataLoaders;
 
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Common.Services.Contracts.Tendering;
 
     #endregion
     #endregion
 
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceOtherRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceOtherLabelCell;

@@ -2,23 +2,16 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.BusinessConnector;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Business.ServicesContracts.Messages;
-using AlneDex.BLTemplate.Services.Contracts.MessageHandlers.Tendering.Procedure;
-using Fenlalio.CommonLibrary.Business.ServicesContracts.Messages.Messages;
-using AlneDex.BLTemplate.Services.Contracts.Models.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
         #region GENERATED CODE STARTED
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
 
         #region _trComplianceOtherPercentageRow
 

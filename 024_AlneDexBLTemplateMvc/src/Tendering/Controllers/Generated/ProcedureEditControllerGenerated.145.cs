@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager;
@@ -23,13 +22,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsTable;
 		protected MVCViewTableRow _trComplianceOtherValueRow;
 		protected MVCViewTableCell _trComplianceOtherValueRowTdEmptyCell1;
 		protected MVCViewTableCell _tdComplianceOtherValueRBCell;

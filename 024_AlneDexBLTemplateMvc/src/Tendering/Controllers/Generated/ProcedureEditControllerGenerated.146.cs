@@ -15,17 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// These fields cache the built elements. Each stays null until its Initialize method runs,
-        /// and the null check in that method relies on this.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceOtherValueRow;
-        
-        protected MVCViewDiv _tdComplianceOtherValueRBCellDivComplianceOtherValueRBDiv;
-        
-        protected MVCViewRadioButton _tdComplianceOtherValueRBCellDivComplianceOtherValueRBDivRdbComplianceOtherValueRB;
-        
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCell;
         
         protected MVCViewTable _tdComplianceOtherValueFieldCellTblComplianceOtherValueTable;
         
@@ -36,28 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MvcViewNumericBox _nbxComplianceOtherValueField;
         
         protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
-        
-        /// <summary>
-        /// The name of the area the particular controller is part of
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "BusinessLine.Tendering";
-            }
-        }
-        
-        /// <summary>
-        /// The name of the controller inside the area
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
         
         /// <summary>
         /// Initialize the ComplianceOtherValueRBCellComplianceOtherValueRBDivComplianceOtherValueRB element bindings and properties

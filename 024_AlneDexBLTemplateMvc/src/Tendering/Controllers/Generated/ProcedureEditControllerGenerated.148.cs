@@ -14,41 +14,20 @@ using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AccessControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Allowances;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ClickTriggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ModalTriggers;
 using Fenlalio.CommonLibrary.Service;
-using EntityMaps = System.Collections.Generic.IDictionary<string, Fenlalio.CommonLibrary.BaseEntities.IEntityIdentifier>;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Marketplace.MetaData.Tendering.Constants;
-using AlneDex.Marketplace.MetaModel.Constants;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Converters.GridDesign;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Capacity.Models;
-using AlneDex.ProcurementProcedureDocuments.Enumerations.Models;
-using AlneDex.Mvc.Community.Capacity.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Catalogs;
-using AlneDex.Sale.Enumerations.MetaModel.Models;
-using AlneDex.ServicesCatalog.MetaModel.Models;
-using AlneDex.ServicesCatalogN.MetaModel.Models;
-using AlneDex.Mvc.Community.Capacity.Models.Generated.Facilities;
-using AlneDex.Common.MetaModel.Models;
-using AlneDex.Sale.MetaModel.Models;
-using AlneDex.Archive.MetaModel.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -57,10 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// <see cref="MVCViewTable"/> <see cref="tblFinancialSettings"/> element instance field
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
 
         /// <summary>
         /// <see cref="MVCViewTableRow"/> "CivilLiabilityMinWagesRow" row element instance field
@@ -88,19 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <see cref="MVCViewTableRow"/> - "CivilLiabilityMinWagesRow" cell element instance field
         /// </summary>
         protected MVCViewTableCell _trCivilLiabilityMinWagesRowTdCell3;
-
-
-
-
-        /// <summary>
-        /// <see cref="ProcedureEdit"/> Area name
-        /// </summary>
-        public override string AreaName => "Tendering";
-
-        /// <summary>
-		/// <see cref="ProcedureEdit"/> controller name
-		/// </summary>
-		public override string ControllerName => "ProcedureEdit";
 
 
         /// <summary>

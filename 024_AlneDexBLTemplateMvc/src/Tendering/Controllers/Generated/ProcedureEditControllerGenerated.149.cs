@@ -1,21 +1,18 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Document;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
-    using Fenlalio.BI.MvcLib.Models.Generated;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.System;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels.Documents;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -26,8 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcModels.TreeModel;
-    using Fenlalio.CommonLibrary.MvcModels.ViewElements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
@@ -36,8 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
         
         protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
         

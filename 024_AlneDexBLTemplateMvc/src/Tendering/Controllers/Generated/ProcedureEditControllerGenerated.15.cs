@@ -21,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRelatedDossierRowTdCell2TblRelatedDossiersEditTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrAddRelatedDossiersRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrAddRelatedDossiersRowTdCell1;

@@ -7,25 +7,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using Fenlalio.CommonLibrary.AutoMapper;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.Business.EntityManager;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.Business.MetaObject;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.Business.Occurrence;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.Iterator;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.PersistentFilter;
-    using Fenlalio.CommonLibrary.MetaModels.Descriptors.Policies;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Container;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.EnableDisable;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.OpenedClosed;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.VisibleHidden;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.UIPath;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -33,26 +21,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     //Automapper Support
-    using AutoMapper;
 
     //AlneDex Assemlies Support
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.DualProperties;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.BusinessItemLibrary.Services.Contracts;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.Instances;
-    using AlneDex.ProcurementProcedureDocuments.EntityManagerLib;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.CommonBusiness.MetaModel;
-    using AlneDex.ReferenceData.Mvc.Client.ViewManagers;
     using AlneDex.CommonBusiness.Mvc.Common;
 
     //Fenlalio Assemlies Support
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-    using Fenlalio.CommonLibrary.DocumentsViewer;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Properties;
@@ -65,21 +47,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Constants
-        
-        /// <summary>
-        /// Area of this controller; the triggers below repeat the literal "Tendering" rather than
-        /// reading this constant, so a rename must touch both.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion Constants
         
         #region Protected Members
-        
-        /// <summary>
-        /// Gets the _divRequestSettingsWrapper value
-        /// </summary>
-        protected MVCViewDiv _divRequestSettingsWrapper;
 
         /// <summary>
         /// Gets the _divWarrantyDocumentsDivDivButtons value
@@ -125,11 +96,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Gets the _fdsDeliveryLocationTblDeliveryLocationTrRow1TdCell2 value
         /// </summary>
         protected MVCViewTableCell _fdsDeliveryLocationTblDeliveryLocationTrRow1TdCell2;
-
-        /// <summary>
-        /// Gets the _fdsDeliveryLocationTblDeliveryLocationTrRow2 value
-        /// </summary>
-        protected MVCViewTableRow _fdsDeliveryLocationTblDeliveryLocationTrRow2;
 
         #endregion Protected Members
     

@@ -1,13 +1,10 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Modeling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BusinessItems;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntityState;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -26,64 +23,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		
 		/// <summary>
-		/// The _fds delivery location tbl delivery location tr row1_ td cell2
-		/// </summary>
-		protected MVCViewTableCell _fdsDeliveryLocationTblDeliveryLocationTrRow1TdCell2;
-		
-		/// <summary>
 		/// The _fds delivery location tbl delivery location tr row2_ td cell1
 		/// </summary>
 		protected MVCViewTableCell _fdsDeliveryLocationTblDeliveryLocationTrRow2TdCell1;
 		
 		/// <summary>
-		/// The _fds delivery location tbl delivery location tr row2_ td cell2
-		/// </summary>
-		protected MVCViewTableCell _fdsDeliveryLocationTblDeliveryLocationTrRow2TdCell2;
-		
-		/// <summary>
-		/// The _fds delivery location tbl delivery location tr row2_ td cell3
-		/// </summary>
-		protected MVCViewTableCell _fdsDeliveryLocationTblDeliveryLocationTrRow2TdCell3;
-		
-		/// <summary>
-		/// The _lbl delivery conditions gen
-		/// </summary>
-		protected MVCViewLabel _lblDeliveryConditionsGen;
-		
-		/// <summary>
-		/// The _lbl delivery options gen
-		/// </summary>
-		protected MVCViewLabel _lblDeliveryOptionsGen;
-		
-		/// <summary>
-		/// The _fds delivery location tbl delivery location tr row1
-		/// </summary>
-		protected MVCViewTableRow _fdsDeliveryLocationTblDeliveryLocationTrRow1;
-		
-		/// <summary>
-		/// The _fds delivery location tbl delivery location tr row2
-		/// </summary>
-		protected MVCViewTableRow _fdsDeliveryLocationTblDeliveryLocationTrRow2;
-		
-		/// <summary>
-		/// The _fds delivery location tbl delivery location
-		/// </summary>
-		protected MVCViewTable _fdsDeliveryLocationTblDeliveryLocation;
-		
-		/// <summary>
 		/// The _sel delivery conditions select
 		/// </summary>
 		protected MVCViewSelect _selDeliveryConditionsSelect;
-		
-		/// <summary>
-		/// The _sel standard delivery options
-		/// </summary>
-		protected MVCViewSelect _selStandardDeliveryOptions;
-		
-		/// <summary>
-		/// The _sel incoterms delivery options p2 gen
-		/// </summary>
-		protected MVCViewSelect _selIncotermsDeliveryOptionsP2Gen;
 
 
         

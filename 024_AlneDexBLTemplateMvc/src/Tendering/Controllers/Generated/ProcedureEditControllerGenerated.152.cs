@@ -17,8 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewFieldSet _fdsFinantialInformation;
-        protected MVCViewTable _fdsFinantialInformationTblFinantialInformation;
         protected MVCViewTableRow _fdsFinantialInformationTblFinantialInformationTrRow1;
         protected MVCViewTableCell _fdsFinantialInformationTblFinantialInformationTrRow1TdCell1;
         protected MVCViewLabel _lblPaymentMethodGen;

@@ -11,17 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Watchers;
-using Fenlalio.CommonLibrary.Common.Entity.Query;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Common.Base;
-using Fenlalio.CommonLibrary.Common.Sentence;
-using Fenlalio.CommonLibrary.MetaModels.Association;
-using Fenlalio.CommonLibrary.MetaModels.Domain;
-using Fenlalio.CommonLibrary.MetaModels.ElementModifiers;
-using Fenlalio.CommonLibrary.MetaModels.Statistics;
 using Fenlalio.CommonLibrary.MetaModels.Translation;
-using Fenlalio.CommonLibrary.MvcBase.Models.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Controllers;
@@ -33,12 +25,8 @@ using System.ServiceModel;
 using System.ServiceModel.Syndication;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-using Fenlalio.CommonLibrary.Common.Services.Contracts.Customizing.DTO;
-using Fenlalio.CommonLibrary.Common.DataModifiers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
-using Fenlalio.CommonLibrary.Common.ReportServices;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.DataModel.Documents;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -49,11 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Initialize method creates its element at most once, links it to its parent and registers it
     /// under a fixed key with AddViewElementInstance.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Elements
-
-        protected MVCViewDiv _divRequestSettingsWrapper;
 
         protected MVCViewTableRow _trAdditionalInformationRow;
 
@@ -67,21 +53,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewFieldSet _fdsPriceBoundaries;
 
-        protected MVCViewTable _fdsPriceBoundariesTblPriceBoundaries;
-
-        protected MVCViewTableRow _trDefineBasePriceRow;
-
         protected MVCViewTableCell _trDefineBasePriceRowTdCell1;
 
         protected MVCViewLabel _lblDefineBaseTotalPriceGen;
 
         protected MVCViewTableCell _trDefineBasePriceRowTdCell2;
-
-        protected MVCViewRadioButtonGroup _rdbgDefineBasePriceP2Gen;
-
-        protected MVCViewTableCell _trDefineBasePriceRowTdCell3;
-
-        protected MVCViewTableRow _trBasePriceRow;
 
         protected MVCViewTableRow _trUsePriceListValuesRow;
 

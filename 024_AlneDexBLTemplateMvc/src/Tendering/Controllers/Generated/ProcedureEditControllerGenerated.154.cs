@@ -2,28 +2,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.BLTemplate.Mvc.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.DependencyInjection;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ApplicationParameterizations;
-using Fenlalio.CommonLibrary.Common.EntityReferenceParsing;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.CurrencyService.Contracts;
-using Fenlalio.CommonLibrary.Common.CurrencyService;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.MetaModels.Contracts;
-using Fenlalio.CommonLibrary.Common.MetaModels.ServiceNotifications;
 using Fenlalio.CommonLibrary.MvcBase.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityReferences;
-using Fenlalio.CommonLibrary.EntitiesBase.Interface.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -33,15 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compression;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Invocations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileTemplates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ControllerAction;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Contexts;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -57,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Constants
-        private const string AREA_NAME = "Tendering";
         #endregion
 
         #region Declarations

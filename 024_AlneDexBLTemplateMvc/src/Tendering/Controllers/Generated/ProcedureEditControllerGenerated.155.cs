@@ -3,27 +3,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Attributes.Documents;
-    using Fenlalio.CommonLibrary.EntitiesBase.Attributes.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Atributes;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewBehaviorControllers.ViewBehaviors.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlEditor;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCService;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Models;
-    using AlneDex.Mvc.Community.Lotting.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Archive.Client.Controllers;
 
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewDiv _divRequestSettingsWrapper;
-        protected MVCViewTableRow _fdsPriceBoundariesTblPriceBoundariesTrRow4;
         protected MVCViewTableRow _fdsPriceBoundariesTblPriceBoundariesTrRow4TdCell2TblPriceTrRow1;
 
         #region fdsPriceBoundaries_tblPriceBoundaries_trRow4_tdCell2_tblPrice_trRow1_tdCell1 [ViewElement]
@@ -166,7 +157,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region BudgetSettings [ViewElement]
 
         protected MVCViewFieldSet _fdsBudgetSettings;
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         protected MVCViewTable _fdsBudgetSettingsTblSIIFIntegrationTable;
 
         /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Configuration.Application;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
@@ -13,34 +12,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Http;
     using Fenlalio.CommonLibrary.MvcLib.Net;
     using Fenlalio.CommonLibrary.MvcLib.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Data;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Enum;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Gateways;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Gateways.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Gateways.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ActionListeners;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DataTypes.Enumerations;
     using Fenlalio.CommonLibrary.Common.Collections;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.Common.Utilities;
     using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Configuration;
-    using Fenlalio.CommonLibrary.Common.Configuration.Application;
-    using Fenlalio.CommonLibrary.Common.Configuration.Publisher;
-    using Fenlalio.CommonLibrary.Common.ContentStorage;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -56,7 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trFrameworkAgreementPillarsRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell1;

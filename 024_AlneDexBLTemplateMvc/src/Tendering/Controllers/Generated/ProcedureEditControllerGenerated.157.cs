@@ -13,10 +13,8 @@ using Fenlalio.CommonLibrary.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormHandling;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PopUp.Controllers;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -36,20 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase< AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Protected Data
-        /// <summary>
-        /// Element for View ProcedureEdit 
-        /// </summary>
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-
-        /// <summary>
-        /// Element for View ProcedureEdit 
-        /// </summary>
-        protected MVCViewTableRow _trFrameworkAgreementPillarsRow;
-
-        /// <summary>
-        /// Element for View ProcedureEdit 
-        /// </summary>
-        protected MVCViewTableCell _trFrameworkAgreementPillarsRowTdCell3;
 
         /// <summary>
         /// Element for View ProcedureEdit 

@@ -19,23 +19,18 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib.StateManagement;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.JsonActions;
-using Fenlalio.CommonLibrary.MvcLib.Web.Mappers.TreeNodes;
 
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Events;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Exceptions.Services;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Web.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -48,36 +43,24 @@ using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Generated;
-using AlneDex.Services.Marketplace.Contracts.Global.Parameters;
-using AlneDex.Services.Marketplace.Contracts.Global.Parameters.Supports;
-using AlneDex.Services.Marketplace.Contracts.Global.Parameters.Supports.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Shortcodes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Services.Contracts;
 
-using BLTemplate.DataSheetManager;
 
 using AlneDex.Mvc.Community;
-using AlneDex.BLTemplate.Mvc.Tendering.Service;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ReferenceData;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Admin;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Manager;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Global.Messages.AddRequest;
-using AlneDex.Services.Marketplace.Contracts.Global.Model;
-using AlneDex.Mvc.Marketplace.Common.Metamodel;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 
@@ -85,12 +68,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
         protected MVCViewTableRow _trBudgetOriginFieldsRow;
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginTitleLabel;
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell2;
-        protected MVCViewTable _tblBudgetOriginTable;
         protected MVCViewHidden _trBudgetOriginFieldsRowTdCell2HdnBugetOriginStepName;
         protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell3;
         

@@ -8,20 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ReadonlyRelatedTables;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.CopyModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.InvalidateModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PublishModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ReadonlyRelatedTables.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.CopyModels.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.InvalidateModels.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PublishModels.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -29,12 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region View Element instances
-
-        protected MVCViewTable _tblIdentificationTable;
-
-        protected MVCViewTableRow _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrAddRelatedDossiersRow;
-
-        protected MVCViewTableCell _trRelatedDossierRowTdCell2TblRelatedDossiersEditTableTrAddRelatedDossiersRowTdCell1;
 
         protected MVCViewLink _lnkAddRelatedDossiers;
 

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.MVC.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -20,12 +19,7 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FileSystem;
-using Fenlalio.CommonLibrary.Ports.ExceptionPages;
 using Fenlalio.CommonLibrary.ReferenceData;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
-using AlneDex.Mvc.Community.Shared.Services;
-using Fenlalio.CommonLibrary.Services.Authentication;
-using Fenlalio.CommonLibrary.Ports.WorkItems.Entities;
 
 #endregion
 
@@ -36,10 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>	
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-        /// <summary>
-        /// The area used to route the change trigger to this controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 		#region MVCViewElements
 
         #region Containers

@@ -14,85 +14,43 @@ using Fenlalio.CommonLibrary.MetaModels.Base;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ValueInfoModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.ProcurementProcedureDocuments.Cache;
 using AlneDex.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntitiesMetaData;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MobileControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MobileControls.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.DocumentsManager.BLLibrary;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
  
-using AlneDex.ProcurementProcedureProfile.Engine.Models.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Popups.BudgetLines;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Mvc.Entities.Generated;
 using AlneDex.ProcurementProcedureProfile.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Grids;
-using Fenlalio.ReferenceData.MVC.Entities;
 using AlneDex.DataSheetManager.MvcLib;
-using AlneDex.Mvc.Marketplace.Tendering.Entities;
 using Fenlalio.ReferenceData.MVC.Models;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntitiesMetaData.Common;
 using Fenlalio.CommonLibrary.BI.MvcLib;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Mvc.Marketplace.Core.UserManagement2.Entities;
-using AlneDex.BusinessItemLibrary.Entities;
-using AlneDex.Mvc.Marketplace.Core.Resources.Entities;
-using AlneDex.Mvc.Community.Community.Entities;
-using AlneDex.Archive.Public.ArchiveContracts;
-using AlneDex.Archive.Public.ArchiveContracts.Entities;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Popups.DocumentLines;
-using AlneDex.Services.Marketplace.EntitiesBase;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntitiesMetaData.Sheets;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Entities;
-using AlneDex.ProcurementProcedureProfile.Mvc.MVCViewElements.Elements;
-using AlneDex.ProcurementProcedureProfile.Mvc.MVCViewElements.Classifications;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Views.ItemsTable;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MVCViewElements.Elements.Sheet;
-using AlneDex.ProcurementProcedureProfile.Privileges.Enums;
-using AlneDex.ProcurementProcedureProfile.Mvc.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MVCViewElements.Classifications;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using Fenlalio.CommonLibrary.ErrorHandling.Exceptions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntitiesMetaData.Permissions;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Events;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Grids.Controllers;
  
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Area under which the ProcedureEdit controller is addressed when the radio group's click
-        /// posts back to the server.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #region Element declaration
-        
-        protected MVCViewTable _tblBudgetOriginTable;
         protected MVCViewTableRow _trBudgetOriginGSPRow;
         protected MVCViewTableCell _trBudgetOriginGSPRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginGSPLabel;

@@ -17,9 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
     using Fenlalio.CommonLibrary.Services.Client;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DocumentFormShell;
-    using Fenlalio.CommonLibrary.Common.Contracts.MetaModel;
-    using AlneDex.CommonBusiness.Mvc.UserManagment.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -27,33 +24,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
-    using AlneDex.BusinessItemLibrary.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.NotifyOutcome;
 
     /// <summary>
     /// The Procedure edit controller generated.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Constants
-
-        /// <summary>
-        /// The AREA_NAME.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion Constants
 
         #region Fields
-        /// <summary>
-        /// The tr row budget origin g sp row.
-        /// </summary>
-        protected MVCViewTableRow _trBudgetOriginGSPRow;
-
-        /// <summary>
-        /// The tr row budget origin g sp row td cell 3.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginGSPRowTdCell3;
 
         /// <summary>
         /// The cbx budget origin g sp value.
@@ -63,27 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Fields
 
         #region Properties
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
         #endregion Properties
 
         #region Methods

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.AsyncProvider;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Converters;
 using Fenlalio.CommonLibrary.Common.Linq;
@@ -16,70 +15,32 @@ using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListProvider;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RenderEngines;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.ValidationEngines;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.ValidationEngines.Rules;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util.ClientScript;
-using Fenlalio.CommonLibrary.Util.IO;
 using Fenlalio.ReferenceData.Mvc.Services;
 
 using AlneDex.ReferenceData.Mvc.Client.Services;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataProvider;
-using Fenlalio.ReferenceData.Services.Contracts.ProductReferenceData;
-using AlneDex.BusinessItemLibrary.MVC.BusinessComponents.BusinessItems;
-using AlneDex.BusinessItemLibrary.MVC.DataList;
-using AlneDex.BusinessItemLibrary.MVC.Butigo;
-using Fenlalio.CommonLibrary.MetaModels.Dependency;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.BI.MvcLib.Interfaces;
-using Fenlalio.BI.MvcLib.MetaModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.LWC;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using Fenlalio.CommonLibrary.ActivityMonitor.Services.Contracts;
-using Fenlalio.CommonLibrary.ActivityMonitor.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
-using Fenlalio.CommonLibrary.Common.XPath;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Services.Contracts.BaseReferenceData;
-using AlneDex.BusinessItemLibrary.MVC.DataTable.TableRenderEngine;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
-using Fenlalio.CommonLibrary.Specification;
-using Fenlalio.CommonLibrary.Specification.ObjectSpecifications;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.EntityHistory;
-using Fenlalio.CommonLibrary.ActivityMonitor.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CommunicationHelpers;
-using Fenlalio.CommonLibrary.MvcLib.EntityViewManager;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.CostNode;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.Mvc.ListProvider;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
-using AlneDex.Services.Community.Contracts.CommunityReferenceData;
-using Fenlalio.CommonLibrary.Services.Contracts.UI.Objects;
-using Fenlalio.CommonLibrary.Services.Contracts.UI.Tree;
-using AlneDex.ReferenceData.Mvc.Client.Helper;
-using Fenlalio.CommonLibrary.Services.Contracts.Articles;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using Fenlalio.BI.Services.Contract;
-using AlneDex.Services.Marketplace.Contracts.Config;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ViewModels.Shared;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Reports;
-using Fenlalio.CommonLibrary.Services.Contracts.Transaction;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -91,16 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region ViewElement's definition
 
 		/// <summary>
-		/// Elemento _tblBudgetOriginTable (Table) criado no Controller ProcedureEdit.
-		/// </summary>
-		protected MVCViewTable _tblBudgetOriginTable;
-
-		/// <summary>
-		/// Elemento _trBudgetOriginPFERow (TableRow) criado no Controller ProcedureEdit.
-		/// </summary>
-		protected MVCViewTableRow _trBudgetOriginPFERow;
-
-		/// <summary>
 		/// Elemento _trBudgetOriginPFERowTdCell1 (TableCell) criado no Controller ProcedureEdit.
 		/// </summary>
 		protected MVCViewTableCell _trBudgetOriginPFERowTdCell1;
@@ -109,21 +60,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// Elemento _lblBudgetOriginPFELabel (Label) criado no Controller ProcedureEdit.
 		/// </summary>
 		protected MVCViewLabel _lblBudgetOriginPFELabel;
-
-		/// <summary>
-		/// Elemento _trBudgetOriginPFERowTdCell2 (TableCell) criado no Controller ProcedureEdit.
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginPFERowTdCell2;
-
-		/// <summary>
-		/// Elemento _rdbgBudgetOriginPFECheckValueP2Gen (RadioButtonGroup) criado no Controller ProcedureEdit.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginPFECheckValueP2Gen;
-
-		/// <summary>
-		/// Elemento _trBudgetOriginPFERowTdCell3 (TableCell) criado no Controller ProcedureEdit.
-		/// </summary>
-		protected MVCViewTableCell _trBudgetOriginPFERowTdCell3;
 
 		/// <summary>
 		/// Initializes view element BudgetOriginPFERow

@@ -9,28 +9,16 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelComponents;
 using Fenlalio.CommonLibrary.MvcLib.Requests;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuSerializer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Savers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serializers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebScripts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Archive.Client;
-using AlneDex.AV.Client;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureProfile;
-using AlneDex.CommonBusiness.Client;
-using AlneDex.CommonBusiness.MasterData.Client;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Requests;
-using AlneDex.Services.Tendering.MetaModel;
-using AlneDex.Services.Tendering.MetaModel.Media;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -40,7 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         #region UI Element Members
 
         protected MVCViewTableRow                  _trBudgetOriginPFERow;                      //TR  ( Table-Row )

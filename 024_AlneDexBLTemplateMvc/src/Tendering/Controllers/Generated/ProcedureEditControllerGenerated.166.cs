@@ -10,12 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Diagnostics.CodeAnalysis;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ValidationFramework;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.Serialization.Serializers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Options;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
@@ -26,27 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTableCell _trBudgetOriginPFERowTdCell3;
-
-        protected MvcViewCurrencyBox _cbxBudgetOriginPFEValue;
-
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
 
         public virtual void InitializeBudgetOriginPFEValueElement()
         {

@@ -13,14 +13,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utilities;
     using Fenlalio.CommonLibrary.EntitiesBase.Security;
-    using Fenlalio.CommonLibrary.EntitiesBase.Multilanguage;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Comparers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Transformation;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
     using Fenlalio.CommonLibrary.MvcLib.Binding;
     using System;
     using System.Linq.Expressions;
@@ -31,24 +28,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements.Forms;
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Area name. To change area name, update this property
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        
-        /// <summary>
-        /// View element for the managing budgetoriginpfhrow instance tdcell3
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginPFHRowTdCell3;
-        
-        /// <summary>
-        /// View element for the managing budgetoriginpfhvalue instance cbxbudgetoriginpfhvalue
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginPFHValue;
         
         /// <summary>
         /// Initializes the cbxbudgetoriginpfhvalue instance of budgetoriginpfhvalue view element

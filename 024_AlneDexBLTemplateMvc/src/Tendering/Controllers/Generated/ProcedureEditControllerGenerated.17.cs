@@ -11,33 +11,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Resources;
-    using Fenlalio.CommonLibrary.Sentences;
-    using Fenlalio.CommonLibrary.NodeEvents;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Menus.Model;
-    using Fenlalio.CommonLibrary.Helpers.HtmlHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Commands;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodesDataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsDataBinding;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblIdentificationTable;
-        protected MVCViewTableCell _trWithProposalsPresentationPhaseRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgWithProposalsPresentationPhaseP2Gen;
         protected MVCViewTableRow _trUniqueIdentifierRow;
         protected MVCViewTableCell _trUniqueIdentifierRowTdCell1;
         protected MVCViewLabel _lblDossierUniqueIdentifierGen;

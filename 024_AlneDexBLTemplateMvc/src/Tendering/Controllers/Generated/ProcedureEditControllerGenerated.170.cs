@@ -12,19 +12,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Help;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Wizards;
-    using Fenlalio.CommonLibrary.MvcLib.Validations.Implementation;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.ErrorModels;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.ExceptionHandling;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.Messaging;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.Facade;
     using Fenlalio.CommonLibrary.MvcLib.Dispatchers;
-    using Fenlalio.CommonLibrary.MvcLib.ParameterEncoding;
     using Fenlalio.CommonLibrary.MvcLib.Trace;
-    using Fenlalio.CommonLibrary.MvcLib.Internalization;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -32,33 +23,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region Generated
 
         #region Local Variables
-		protected MVCViewTableRow _trBudgetOriginGPPRow;
-		
-		protected MVCViewTableCell _trBudgetOriginGPPRowTdCell2;
-		
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPPCheckValueP2Gen;
-		
-		protected MVCViewTableCell _trBudgetOriginGPPRowTdCell3;
-		
-		protected MvcViewCurrencyBox _cbxBudgetOriginGPPValue;
 		#endregion
 
 		#region Area and Controller names
-
-		public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
         #endregion
 		
 		#region Elements

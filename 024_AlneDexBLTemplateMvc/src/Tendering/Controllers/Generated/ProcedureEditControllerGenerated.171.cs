@@ -23,40 +23,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.Mvc.Client.TreeModels;
-using Fenlalio.ReferenceData.Mvc.Client.ViewElements;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-		private const string AREA_NAME = "Tendering";
-
-		/// <summary>
-		/// The area name of the this controller.
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
-		
-		/// <summary>
-		/// The name of the this controller.
-		/// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPPRowTdCell3;
 		
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPPValue;

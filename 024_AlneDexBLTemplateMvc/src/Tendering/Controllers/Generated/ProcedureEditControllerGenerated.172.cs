@@ -6,10 +6,7 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.GCFramework.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Core.MVCController;
-using Fenlalio.CommonLibrary.MvcBase.Core.MVCControllerState;
 using Fenlalio.CommonLibrary.MvcBase.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -25,41 +22,27 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.ProcurementProcedureDocuments.MVC;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Tendering;
-using Fenlalio.ReferenceData.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Mvc;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.BI.MVC.Controls.Elements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.Mvc.Marketplace.DataPreparation;
 using AlneDex.Mvc.Community.Constants;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.Services.Contracts.CompanyImpersonation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblBudgetOriginTable;
-    
-        protected MVCViewTableRow _trBudgetOriginSARRow;
         protected MVCViewTableCell _trBudgetOriginSARRowTdCell1;
         
         protected MVCViewLabel _lblBudgetOriginSARLabel;
-        
-        protected MVCViewTableCell _trBudgetOriginSARRowTdCell2;
-        
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginSARCheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginSARRowTdCell3;
         
     
         public virtual void InitializeBudgetOriginSARRowElement()

@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         #region Declarations
 
         /// <summary>

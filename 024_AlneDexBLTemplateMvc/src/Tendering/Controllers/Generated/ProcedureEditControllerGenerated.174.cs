@@ -14,15 +14,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableBuilder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chart;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
@@ -35,56 +32,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Procedure edit controller generated class.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
 		#region [ Fields ]
-
-		/// <summary>
-        /// SET: The name of the area associated with this controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// The _tr budget origin SAR row td cell3.<para />
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginSARRowTdCell3;
-
-        /// <summary>
-        /// The _cbx budget origin SAR value<para />
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginSARValue;
 
         #endregion [ Fields ]
 
         #region [ Properties ]
-
-        /// <summary>
-        /// GETS: Gets the name of the area associated with this controller.<para />
-        /// </summary>
-        /// <value>
-        /// The name of the area associated with this controller.<para />
-        /// </value>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// GETS: Gets the name of controller associated with this controller.<para />
-        /// </summary>
-        /// <value>
-        /// The name of controller associated with this controller.<para />
-        /// </value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
 
         #endregion [ Properties ]
 

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System;
     using System.Web.UI.WebControls;
-    using Microsoft.Practices.Unity;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Interfaces;
@@ -12,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.SecurityService;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -25,14 +23,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.ProcessData;
     using AlneDex.ProcurementProcedureProfile.Engine.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-    using RequestsModuleGenerated = AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestsModuleGenerated;
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblBudgetOriginTable;
 
         protected MVCViewTableRow _trBudgetOriginCultureRow;
 
@@ -41,8 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblBudgetOriginCultureLabel;
 
         protected MVCViewTableCell _trBudgetOriginCultureRowTdCell2;
-
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginCultureCheckValueP2Gen;
 
         protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
 

@@ -15,52 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-    	private const string AREA_NAME = "Tendering";
-        /// <summary>
-        /// <para>
-        /// Area name this controller belongs to.
-        /// </para>
-        /// </summary>
-        /// <value>
-        /// String containing area name (or empty string if controller does not belong in any area).
-        /// </value>
-        /// <remarks>
-        /// <para>
-        /// Area name this controller belongs to.
-        /// </para>
-        /// </remarks>
-        public override string AreaName { get { return "Tendering"; } }
-        /// <summary>
-        /// <para>
-        /// Name to be used as web element URL for this controller. If not specified, controller class name will be used
-        /// (without "Controller" suffix).
-        /// </para>
-        /// </summary>
-        /// <value>
-        /// Web element URL for this view element.
-        /// </value>
-        /// <remarks>
-        /// <para>
-        /// Name to be used as web element URL for this controller. If not specified, controller class name will be
-        /// used (without "Controller" suffix).
-        /// </para>
-        /// </remarks>
-        public override string ControllerName { get { return "ProcedureEdit"; } }
-
-
-        protected MVCViewTableRow _trBudgetOriginCultureRow;
-
-
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell2;
-
-
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginCultureCheckValueP2Gen;
-
-
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-
-
-        protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 
 
 

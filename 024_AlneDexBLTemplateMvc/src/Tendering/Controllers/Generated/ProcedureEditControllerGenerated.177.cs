@@ -3,28 +3,18 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.LocalValidations;
 
-using AlneDex.CommonBusiness.Mvc.Attachment;
-using AlneDex.CommonBusiness.Mvc.Attachment.Models;
-using AlneDex.CommonBusiness.Mvc.Attachment.Models.Generated;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Specifics;
-using AlneDex.BusinessItemLibrary.MVC.Attachment;
-using AlneDex.BusinessItemLibrary.MVC.Attachment.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Specifics.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Extensions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 
@@ -32,8 +22,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 
-using AlneDex.Mvc.Marketplace.Community.Filters;
-using AlneDex.Mvc.Marketplace.Tendering.Configurations;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.ViewElements;
 
@@ -41,8 +29,6 @@ using System.Web;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Generic;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Specifics;
 using Fenlalio.Translator.Services.Contracts;
 
 
@@ -50,17 +36,8 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        
-        public override string AreaName => "Tendering";
-        
-        public override string ControllerName => "ProcedureEdit";
-
-        protected MVCViewTableCell _trBudgetOriginCultureRowTdCell3;
-        
-        protected MvcViewCurrencyBox _cbxBudgetOriginCultureValue;
 
         /// <summary>
         ///             Initialize BudgetOriginCultureValue. 

@@ -1,12 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Core.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Core.Messages;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
@@ -15,23 +12,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Accounts.DataContracts;
-using AlneDex.Services.Community.Contracts.Organizations.DataContracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.CPV;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.DataContracts.DataContractsIN;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.DataContracts.DataContractsOUT;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Messages;
-using AlneDex.Services.Marketplace.Contracts.Messages.CPV;
-using AlneDex.Services.Marketplace.Contracts.Procurements.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Procurements.Messages;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts.ExternalIntegration;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Messages;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Messages.ExternalIntegration;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web.Mvc;
@@ -41,18 +26,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Services.Common.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel;
-using Fenlalio.CommonLibrary.MVCViewTables;
 using Fenlalio.ReferenceData.Services.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Core;
 using static AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
@@ -61,16 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        /// <summary>
-        /// The _tblBudgetOriginTable variable.
-        /// </summary>
-        protected MVCViewTable _tblBudgetOriginTable;
-
-        /// <summary>
-        /// The _trBudgetOriginGPFIRow variable.
-        /// </summary>
-        protected MVCViewTableRow _trBudgetOriginGPFIRow;
 
         /// <summary>
         /// The _trBudgetOriginGPFIRowTdCell1 variable.
@@ -81,21 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// The _lblBudgetOriginGPFILabel variable.
         /// </summary>
         protected MVCViewLabel _lblBudgetOriginGPFILabel;
-
-        /// <summary>
-        /// The _trBudgetOriginGPFIRowTdCell2 variable.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell2;
-
-        /// <summary>
-        /// The _rdbgBudgetOriginGPFICheckValueP2Gen variable.
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPFICheckValueP2Gen;
-
-        /// <summary>
-        /// The _trBudgetOriginGPFIRowTdCell3 variable.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
 
         /// <summary>
         /// Initializes the GPFI row.

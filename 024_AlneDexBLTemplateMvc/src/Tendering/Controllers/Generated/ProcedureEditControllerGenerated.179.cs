@@ -6,23 +6,14 @@ using System.Web.Mvc;
 using System.Data;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DocumentsManagement;
 using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-using Fenlalio.CommonLibrary.EmailsStandaloneServiceLib.Entities;
-using Fenlalio.CommonLibrary.EmailsStandaloneServiceLib.Query.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Metamodel;
 using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.MvcBase.Models.FormPagePart;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Cache;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,13 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormFields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Storages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
 using Fenlalio.ReferenceData.MetaModel;
-using Fenlalio.ReferenceData.MetaModel.Query;
-using Fenlalio.ReferenceData.MetaModel.ServiceLib.Contracts;
-using Fenlalio.ReferenceData.MetaModel.Templates;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -73,8 +60,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Entities;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Extensions.Entities;
-using AlneDex.Archive.Client.Entities.Media;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -82,9 +67,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Controller Definition
-
-        // DEVELOPER: This field is a constant, so its lifetime is the same as the application
-        private const string AREA_NAME = "Tendering";
 
     #endregion
 

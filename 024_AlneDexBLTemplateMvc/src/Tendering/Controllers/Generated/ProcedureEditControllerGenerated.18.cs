@@ -1,11 +1,9 @@
 using AlneDex.Mvc.Community.SupportData.Controllers;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideConfigurationBuilder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ResultRendering.Results;
 using Fenlalio.CommonLibrary.MvcLib.Toolbar;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
@@ -13,22 +11,17 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using AlneDex.Archive.Azure.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.DocumentsManager.GuiModel.Values;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Contracts.Tendering.MetaModel;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MetaModel.Attributes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-		protected MVCViewTable _tblIdentificationTable;		protected MVCViewTableRow _trLegalFrameworkRow;		protected MVCViewTableCell _trLegalFrameworkRowTdCell1;		protected MVCViewLabel _lblGeneralLegalFrameworkGen;		protected MVCViewTableCell _trLegalFrameworkRowTdCell2;		protected MVCViewSelect _selLegalFrameworkP2Gen;		protected MVCViewTableRow _trSpecificLegalFrameworkRow;		protected MVCViewTableCell _trSpecificLegalFrameworkRowTdCell1;		protected MVCViewLabel _lblSpecificLegalFrameworkGen;		protected MVCViewTableCell _trSpecificLegalFrameworkRowTdCell2;		protected MVCViewSelect _selSpecificLegalFrameworkP2Gen;		
+protected MVCViewSelect _selLegalFrameworkP2Gen;		protected MVCViewTableRow _trSpecificLegalFrameworkRow;		protected MVCViewTableCell _trSpecificLegalFrameworkRowTdCell1;		protected MVCViewLabel _lblSpecificLegalFrameworkGen;		protected MVCViewTableCell _trSpecificLegalFrameworkRowTdCell2;		protected MVCViewSelect _selSpecificLegalFrameworkP2Gen;		
 
         public virtual void InitializeGeneralLegalFrameworkGenElement()
         {

@@ -11,29 +11,19 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Web.Configuration;
 using System.Net.Http;
-using Fenlalio.CommonLibrary.Common.Network.Factories;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.Links;
-using Fenlalio.CommonLibrary.Services.Contracts.Support;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts.Models;
 using System.Xml.Serialization;
 using AlneDex.Services.Community;
-using Fenlalio.CommonLibrary.Collections.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using AlneDex.Mvc.Marketplace;
 using System.Web;
-using AlneDex.Services.Marketplace.Contracts.Models.Queries;
-using AlneDex.Services.Marketplace.Contracts.Models.Queries.Requests;
-using AlneDex.Services.Marketplace.Contracts.Models.Portal.ProcedurePartsAndItems;
-using AlneDex.Services.Marketplace.Contracts.Models.SystemSetup;
 using AlneDex.DataSheetManager;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Services.Marketplace.Contracts.Models.Portal.Catalog;
 using AlneDex.Common.Mvc;
-using AlneDex.Services.Community.Contracts.Models.Queries;
-using AlneDex.Services.Marketplace.Contracts.Models.ContractManagement;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -47,18 +37,11 @@ using AlneDex.DataSheetManager.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.SDOMModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewTableRow _trBudgetOriginGPUCRow;
-        protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPUCCheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
         protected MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
         
         public virtual void InitializeBudgetOriginGPUCCheckValueP2GenElement()

@@ -1,40 +1,25 @@
 using AlneDex.Mvc.Marketplace.ExternalIntegration;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ViewElements;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ViewElements.Elements.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements.Generated;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models.ViewElements;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements.Generated;
 using AlneDex.BLTemplate;
 using AlneDex.BLTemplate.Tendering;
-using AlneDex.BLTemplate.Tendering.Models.ViewElements;
-using AlneDex.BLTemplate.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Tendering.Models;
-using AlneDex.BLTemplate.Tendering.ViewElements.Elements.Generated;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.Models.ViewElements;
 using AlneDex.BLTemplate.Mvc.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.ViewElements.Elements.Generated;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Models.ViewElements;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
 using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
@@ -43,57 +28,39 @@ using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Common.Contracts.Generated;
 using AlneDex.Services.Common.Contracts;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.CommonBusiness.MetaModel;
-using AlneDex.CommonBusiness.MetaModel.Generated;
 using AlneDex.CommonBusiness;
 using AlneDex.BLTemplate.MetaModel;
 using AlneDex.BLTemplate.MetaModel.Generated;
-using AlneDex.BLTemplate.Binders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.EntityAttributes;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Actions;
-using Fenlalio.CommonLibrary.MetaModels.InteractionTriggers.ImportExport;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.WebFramework.UploadManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebFramework.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.WebFramework.ViewEngines;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.WCFImplementation;
 using Fenlalio.Translator.Services.Contracts.Generated;
 using Fenlalio.Translator.Services.Contracts;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTableCell _trBudgetOriginGPUCRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
-        
-        public override string AreaName => AREA_NAME;
-        
-        public override string ControllerName => MVCControllerUtility.GetControllerNameForType(this.GetType());
     
         
         public virtual void InitializeBudgetOriginGPUCValueElement()

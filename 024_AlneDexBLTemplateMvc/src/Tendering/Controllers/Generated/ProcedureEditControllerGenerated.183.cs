@@ -1,10 +1,8 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace.Tendering.Filters;
-    using AlneDex.Mvc.Marketplace.Tendering.Validators;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -13,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Modals;
-	using Fenlalio.CommonLibrary.MvcLib.ExternalData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generators;
     
@@ -22,14 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-	    private const string AREA_NAME = "Tendering";
 	    
 	    #region Elements fields definitions
-        
-        protected MVCViewTableRow _trBudgetOriginSARow;
-        protected MVCViewTableCell _trBudgetOriginSARowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginSACheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
         protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
         
         #endregion

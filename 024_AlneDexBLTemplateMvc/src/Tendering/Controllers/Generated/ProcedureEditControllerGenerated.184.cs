@@ -16,40 +16,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Abstract base for the procedure edit page; elements are built lazily and registered by name
 	/// so the view can look them up.
 	/// </summary>
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
 	{
 		#region Constants
-
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region Controller
-
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
 		#endregion
 
 		#region Elements
 
 		#region Elements declaration
-
-
-		protected MVCViewTableCell _trBudgetOriginSARowTdCell3;
-		protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
 		#endregion
 
 		#region Elements initialization

@@ -3,8 +3,6 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Identifiers;
-using Fenlalio.CommonLibrary.MvcBase.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -13,81 +11,28 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Binders;
 using Fenlalio.CommonLibrary.MvcModels;
-using Fenlalio.CommonLibrary.MvcModels.Flow;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Contexts;
-using Fenlalio.CommonLibrary.Services.MetadataService.Contracts;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.Mvc.Core.Services.Client;
-using Fenlalio.Mvc.Core.Services.Contracts.ControlService;
 using Fenlalio.ReferenceData.Mvc.Services.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Clients;
-using Fenlalio.ReferenceData.Services.Contracts.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Repositories;
-using Fenlalio.ReferenceData.Services.Contracts.Requests.Availability;
-using Fenlalio.ReferenceData.Services.Contracts.Responses.Availability;
-using AlneDex.Archive.Client.Containers;
 using AlneDex.Archive.Client.Exceptions;
 using AlneDex.BLTemplate.Services.Client;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Models.Common;
-using AlneDex.BLTemplate.Services.Contracts.Requests.Encryption;
-using AlneDex.BLTemplate.Services.Contracts.Requests.ExternalUsers;
-using AlneDex.BLTemplate.Services.Contracts.Requests.FavoritesManagement;
-using AlneDex.BLTemplate.Services.Contracts.Requests.ProcedureXml;
-using AlneDex.BLTemplate.Services.Contracts.Requests.Search;
-using AlneDex.BLTemplate.Services.Contracts.Responses.Encryption;
-using AlneDex.BLTemplate.Services.Contracts.Responses.ExternalUsers;
-using AlneDex.BLTemplate.Services.Contracts.Responses.Search;
-using AlneDex.BusinessItemLibrary.Mvc.Controllers;
-using AlneDex.BusinessItemLibrary.Mvc.ViewElements.Selectors.Supplier;
-using AlneDex.BusinessLibrary.Generated.BusinessLogic.ReferenceData.BusinessFields;
-using AlneDex.BusinessLibrary.Generated.BusinessModel.CommonBusiness;
-using AlneDex.BusinessLibrary.Generated.BusinessModel.ExternalUsers.BusinessFields;
-using AlneDex.BusinessLibrary.Generated.BusinessModel.OpenProcedure.BusinessFields;
-using AlneDex.BusinessLibrary.Generated.BusinessModel.UserPaths.BusinessFields;
-using AlneDex.BusinessLogic.Constants;
-using AlneDex.BusinessLogic.Extensions;
-using AlneDex.BusinessLogic.TechService;
-using AlneDex.BusinessLogic.TechService.Constraints;
-using AlneDex.BusinessLogic.TechService.Resources;
-using AlneDex.BusinessLogic.TechService.TranslateAndConvert;
-using AlneDex.BusinessLogic.TechService.Utilities;
-using AlneDex.BusinessLogic.TechService.Utilities.Tendering;
-using AlneDex.BusinessLogic.TechService.Utilities.Tendering.MarketCheck;
-using AlneDex.BusinessLogic.TechService.XmlParser;
-using AlneDex.CommonBusiness.Services.Contracts.Adapters;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.Requests.Execution;
 using AlneDex.CommonBusiness.Services.Contracts.Responses;
-using AlneDex.CommonBusiness.Services.Contracts.Responses.Execution;
-using AlneDex.Mvc.Community.Consts;
-using AlneDex.Mvc.CommunityLib.ViewElements.Selectors;
 using AlneDex.Mvc.Marketplace.ExternalIntegration;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Enums;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ViewElements.Selectors;
-using AlneDex.Mvc.Marketplace.Models.Fields;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Fields;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Documents.Elements;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses.Validations.RuleSet;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models.Common;
 using AlneDex.Services.Marketplace.Contracts.Requests;
-using AlneDex.Services.Marketplace.Contracts.Requests.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Responses;
-using AlneDex.Services.Marketplace.Contracts.Responses.Tendering;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -95,15 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
     {
         #region Constants
-        private const string AREA_NAME = "Tendering";
         #endregion
-        protected MVCViewTableRow _trBudgetOriginIRRow;
-
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell2;
-
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginIRCheckValueP2Gen;
-
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
 
         protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
 

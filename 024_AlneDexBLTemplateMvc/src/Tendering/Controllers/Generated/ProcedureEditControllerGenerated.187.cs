@@ -4,41 +4,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServiceActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServerControlEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
   {
-    private const string AREA_NAME = "Tendering";
-    /// <summary>
-    /// BudgetOriginSFPCheckValueP2Gen - This element is associated with BusinessItem(Value) Metadata.BooleanCheck
-    /// </summary>
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginSFPCheckValueP2Gen;
-
-    /// <summary>
-    /// trBudgetOriginSFPRow
-    /// </summary>
-		protected MVCViewTableRow _trBudgetOriginSFPRow;
-
-
-    /// <summary>
-    /// trBudgetOriginSFPRow_tdCell2
-    /// </summary>
-		protected MVCViewTableCell _trBudgetOriginSFPRowTdCell2;
-
-    /// <summary>
-    /// BudgetOriginSFPValue
-    /// </summary>
-		protected MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
-
-
-		protected MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
 
  /// <summary>
     /// This method initializes the view element: RadioButtonGroup BudgetOriginSFPCheckValueP2Gen - This element is associated with BusinessItem(Value) Metadata.BooleanCheck.

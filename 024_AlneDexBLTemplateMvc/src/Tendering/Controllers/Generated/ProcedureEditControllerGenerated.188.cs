@@ -18,40 +18,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Kontroler widoku ProcedureEdit
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated:
+    public abstract partial class ProcedureEditControllerGenerated:
         AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Constants
 
-        private const string AREA_NAME = "Tendering";
-
         #endregion
 
         #region Protected fields
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginSFPRowTdCell3;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
 
         #endregion
 
         #region Public properties
-
-        /// <summary>
-        /// Nazwa obszaru konfiguracji
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// Nazwa kontrolera MVC
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
 
         #endregion
 

@@ -12,24 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         #region Fields
         
-        /// <summary>
-        /// Table that owns the budget-origin rows; it is only read here, as the row's parent, so it
-        /// must be set before InitializeBudgetOriginMBMRRowElement runs or the row gets a null
-        /// parent.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginMBMRRow;
-        
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginMBMRRowTdCell1;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBudgetOriginMBMRLabel;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginMBMRRowTdCell2;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginMBMRCheckValueP2Gen;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
         #endregion
 
         #region Element Initializations

@@ -7,8 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ResourceTranslation;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceActionsUtil;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,10 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// its parent.
         /// </summary>
         protected MVCViewTableRow _trRowHeaderTableMain;
-        
-        protected MVCViewTableCell _trSpecificLegalFrameworkRowTdCell2;
-        
-        protected MVCViewSelect _selSpecificLegalFrameworkP2Gen;
         
         protected MVCViewTableCell _tdRowHeaderTableMainCell2;
         

@@ -1,8 +1,6 @@
 using Microsoft.VisualBasic;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.CommonBusiness.Requests;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Requests;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FilterModel;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -28,7 +25,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Composite = AlneDex.ProcurementProcedureDocuments.MetaModel.Composite;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common.Collections;
@@ -37,14 +33,10 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager;
-using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness.Requests;
 using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness;
-using AlneDex.BusinessItemLibrary.ServiceContracts.Requests;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibrary.ServiceContracts;
-using AlneDex.BusinessItemLibrary.Core.BusinessItemRequests;
 using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.Common.Utils;
 
@@ -54,7 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 /// </summary>
 public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 {
-private const string AREA_NAME = "Tendering";
 
 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginMBMRRow = null;
 
@@ -65,22 +56,6 @@ protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton
 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginMBMRRowTdCell3 = null;
 
 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginMBMRValue = null;
-
-public override string AreaName
-{
-get
-{
-return AREA_NAME;
-}
-}
-
-public override string ControllerName
-{
-get
-{
-return "ProcedureEdit";
-}
-}
 public virtual void InitializeBudgetOriginMBMRCheckValueP2GenElement()
 {
 // The null check makes initialization run once per controller instance; later calls reuse the

@@ -3,7 +3,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Reflection;
-using Fenlalio.CommonLibrary.CSharp;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -18,50 +17,30 @@ using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc;
 using Html = System.Web.HttpUtility;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MarketRequestActions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ProtestaBids;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModelMappers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering;
-using Fenlalio.BI.MvcLib.Dashboards;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Configurations;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Mvc.Community.Tools;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.MarketRequestActions;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.ProtestaBids;
 
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region /* ProcedureEditControllerGenerated - Generated (Template: Mvc/Controller/Edit/TemplateMvcServerControllerClassEditGenerated.cs.t4) */
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region /* CONSTANTS DECLARATION */
-        private const string AREA_NAME = "Tendering";
         #endregion
 
-        protected MVCViewTableCell _trBudgetOriginMBMRRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginMBMRValue;
-
         #region /* CONTROLLER INFORMATION */
-        /// <summary>
-        /// Gets the Area Name
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
-        /// <summary>
-        /// Gets the Controller Name
-        /// </summary>
-        public override string ControllerName { get { return "ProcedureEdit"; } }
 
         #endregion
 

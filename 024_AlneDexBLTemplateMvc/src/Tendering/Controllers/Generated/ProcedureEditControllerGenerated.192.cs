@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI.WebControls;
@@ -13,38 +12,21 @@ using Fenlalio.CommonLibrary.Common.Filters;
 using Fenlalio.Translator.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.LogicalOperators;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.RelationalOperators;
 using Fenlalio.CommonLibrary.Tree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tree;
 using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
-using AlneDex.Mvc.Marketplace.Tendering.Validations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fragment = AlneDex.BLTemplate.Mvc.Tendering.Views.Components.Procurement.ProcedureEdit.ProcedureEdit;
-using Fenlalio.CommonLibrary.MvcLib.ClientXML;
-using X = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement;
-using Attributes = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement;
-using Clazz = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElement;
-using Fenlalio.CommonLibrary.MvcLib.ClientXML.Base;
-using Fenlalio.CommonLibrary.MvcLib.ClientXML.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewTable _tblBudgetOriginTable;
-		protected MVCViewTableRow _trBudgetOriginDWBSRow;
 		protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginDWBSLabel;
-		protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell2;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginDWBSCheckValueP2Gen;
-		protected MVCViewTableCell _trBudgetOriginDWBSRowTdCell3;
 
 		public virtual void InitializeBudgetOriginDWBSRowElement()
 		{

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using System.Web.Caching;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Compression.Package;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.Localization;
 using Newtonsoft.Json;
@@ -18,67 +17,33 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.ActionModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedFilters;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedForms;
-using Fenlalio.CommonLibrary.MvcLib.PageNavigation;
-using Fenlalio.CommonLibrary.MvcLib.PagingNavigation;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Result;
-using Fenlalio.CommonLibrary.MvcLib.Secure;
-using Fenlalio.CommonLibrary.MvcLib.MailUtility;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagement;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagement.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagement.Specification;
 using Fenlalio.CommonLibrary.MvcLib.Culture;
 using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.MVCFramework.AdvancedSearch;
 using Fenlalio.CommonLibrary.MvcLib.Styles;
-using Fenlalio.CommonLibrary.MvcLib.UnderConstruction.Models;
-using Fenlalio.CommonLibrary.MvcLib.Selectors.Models;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.MVCTables;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorLogCollector;
-using Fenlalio.CommonLibrary.Services.Contracts.ProfessionalProfile;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessBudget;
-using AlneDex.CommonBusiness.Services.Contracts.PropertyBag;
 using AlneDex.CommonBusiness.Services.Contracts.BusinessItems;
-using AlneDex.CommonBusiness.Services.Contracts.Competences;
-using AlneDex.CommonBusiness.Services.Contracts.DiscussionClient;
-using AlneDex.CommonBusiness.Services.Contracts.Review;
-using AlneDex.CommonBusiness.Services.Contracts.Blogs.Topics;
 using AlneDex.CommonBusiness.Services.Contracts.References;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Views.Generated;
 using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.Mvc.Community.Master;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Services;
 using AlneDex.Mvc.Community;
-using AlneDex.CommonBusiness.Mvc.Selectors.Models;
-using AlneDex.CommonBusiness.Mvc.Common.CommonPages.Models;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.ViewModels;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Wrappers;
-using AlneDex.BLTemplate.Services.Contracts.Organization;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-		/// <summary>
-		/// Must stay equal to the AreaName property, since click triggers route with this constant
-		/// rather than the property.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		public virtual void InitializeBudgetOriginDWBSCheckValueP2GenElement()
 		{
 			// Lazy, idempotent creation: repeated calls reuse the existing group and register it
@@ -178,20 +143,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				this._trBudgetOriginDWBSRowTdCell3.ChildElements.Add(_cbxBudgetOriginDWBSValue);
 				AddViewElementInstance("BudgetOriginDWBSRowCell3", _trBudgetOriginDWBSRowTdCell3);
 			}
-		}
-		public override string AreaName
-		{
-		    get
-		    {
-		        return "Tendering";
-		    }
-		}
-		public override string ControllerName
-		{
-		    get
-		    {
-		        return "ProcedureEdit";
-		    }
 		}
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginDWBSRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginDWBSRowTdCell2;

@@ -7,34 +7,17 @@ using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.ServicesContracts.Services.CommonApproachBusinessItemTypeDefinition;
 using AlneDex.CommonBusiness.MvcLib;
-using AlneDex.CommonBusiness.MvcLib.Definitions;
-using AlneDex.CommonBusiness.MvcLib.Events;
-using AlneDex.CommonBusiness.MvcLib.Validation;
-using AlneDex.DataSheetManager.MVC.Editor.Models;
-using AlneDex.Mvc.Community.ExternalProcedures.Models;
-using AlneDex.Mvc.Community.ExternalProcedures.Services;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Services;
-using AlneDex.Mvc.Marketplace.Tendering.Definitions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Permissions.Documents;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Tendering.Services.TenderingServiceTypes;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Community.Contracts.Services.ProcurementService;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Fenlalio.ReferenceDataAccess.Contracts;
-using AlneDex.Fenlalio.ReferenceDataAccess.Contracts.ReferenceData;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Expressions;
-using Fenlalio.BI.MvcLib.Graph.GraphElements;
-using Fenlalio.BI.MvcLib.TreeModel.Events;
-using Fenlalio.BI.MvcLib.ViewElements.Elements.BaseDropDowns;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -45,14 +28,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AttachmentImplementation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RichTextFramework;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Table;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Registers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsContainer;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Registries;
 using Fenlalio.ReferenceData.MvcLib;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -71,27 +49,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion
 
         #region Controller Declaration
-
-        /// <summary>
-        /// Area name for the FormEdit Controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-         
-        /// <summary>
-        /// The document-area cache associated with Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBoxBase`1[Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper].
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginCECCValue;
-
-        /// <summary>
-        /// The document-area cache associated with Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell.
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginCECCRowTdCell3;
-
-        /// <summary>
-        /// The document-area cache associated with Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable.
-        /// </summary>
-        protected MVCViewTable _tblBudgetOriginTable;
 
         /// <summary>
         /// The document-area cache associated with Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow.

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Security.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Collections.Generic;
 using System.Resources;
@@ -6,40 +5,27 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Expressions.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Validators.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using static Fenlalio.CommonLibrary.MvcLib.Controllers.Generated.MVCControllerBaseGenerated;
-using Fenlalio.ReferenceData.MvcLib.ViewElements.BusinessEntities;
-using Fenlalio.ReferenceData.MvcLib.ViewElements.BusinessEntities.Generated;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Archive.Azure.Storage.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Upload;
-using AlneDex.Archive.Azure.Storage.BusinessContract;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.Common.Structures;
-using Fenlalio.CommonLibrary.MvcLib.Core.Utils.Patterns.Generic;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ValueMetaModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.CommonLibrary.Services.BusinessContract;
-using Fenlalio.CommonLibrary.Core.Context;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 
@@ -53,37 +39,11 @@ AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<A
     {
         #region Private Members
 
-
-            /// <summary>
-            /// The area is shared by AreaName and the click trigger; changing it moves the AJAX
-            /// target too.
-            /// </summary>
-            private const string AREA_NAME = "Tendering";
-
-
-
-            /// <summary>
-            /// The BudgetOriginGRSRow
-            /// </summary>
-            protected MVCViewTableRow _trBudgetOriginGRSRow;
-
-            /// <summary>
-            ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
-            /// The BudgetOriginGRSRowCell1
-            /// </summary>
-            protected MVCViewTableCell _trBudgetOriginGRSRowTdCell1;
-
             /// <summary>
             ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
             /// The BudgetOriginGRSLabel
             /// </summary>
             protected MVCViewLabel _lblBudgetOriginGRSLabel;
-
-            /// <summary>
-            ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
-            /// The BudgetOriginGRSRowCell2
-            /// </summary>
-            protected MVCViewTableCell _trBudgetOriginGRSRowTdCell2;
 
             /// <summary>
             ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
@@ -93,31 +53,11 @@ AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<A
 
             /// <summary>
             ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
-            /// The BudgetOriginGRSRowCell3
-            /// </summary>
-            protected MVCViewTableCell _trBudgetOriginGRSRowTdCell3;
-
-            /// <summary>
-            ///Tags: UpdatedProcessed:true, CapabilityName:Identification and Planning, CanDisableCondition, CanHide, CanDisable, UIName:Procurement Procedure Profile BLT, PhaseName:Procurement Profile Phase
             /// The BudgetOriginGRSValue
             /// </summary>
             protected MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
 
         #endregion
-
-        /// <summary>
-        /// Gets the area name where the <see cref="ProcedureEditController"/> belongs to.
-        /// </summary>
-        /// <value>
-        /// The area name.
-        /// </value>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
         /// <summary>
         /// Gets the name of the controller responsible for the instance <see cref="ProcedureEditController"/>.

@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Classes;
 	using Fenlalio.CommonLibrary.MvcLib.Services;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
@@ -25,15 +24,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <seealso cref="ProcedureEditController" />
 		public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 		{
-			private const string AREA_NAME = "Tendering";
-			
-			protected MVCViewTable _tblBudgetOriginTable;
-			protected MVCViewTableCell _trBudgetOriginGRSRowTdCell3;
-			protected MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
 			protected MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
 			protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell1;
 			protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell2;
-			protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
 			
 			/// <summary>
 			/// Initializes the element '_cbxBudgetOriginGRSValue'

@@ -20,19 +20,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Constants
-        private const string AREA_NAME = "Tendering";
         #endregion
 
         #region Fields
-        /// <summary>
-        ///The trBudgetOriginOwnResourcesAGRIRow table row element.
-        ///</summary>
-        protected MVCViewTableRow _trBudgetOriginOwnResourcesAGRIRow;
-
-        /// <summary>
-        ///The trBudgetOriginOwnResourcesAGRIRow_tdCell1 table cell element.
-        ///</summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell1;
 
         /// <summary>
         ///The lblOwnResourcesAGRILabel label element.
@@ -40,24 +30,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblOwnResourcesAGRILabel;
 
         /// <summary>
-        ///The trBudgetOriginOwnResourcesAGRIRow_tdCell2 table cell element.
-        ///</summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell2;
-
-        /// <summary>
         ///The rdbgBudgetOriginOwnResourcesAGRICheckValueP2Gen radio button group element.
         ///</summary>
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesAGRICheckValueP2Gen;
-
-        /// <summary>
-        ///The trBudgetOriginOwnResourcesAGRIRow_tdCell3 table cell element.
-        ///</summary>
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
-
-        /// <summary>
-        ///The cbxOwnResourcesAGRIValue currency box element.
-        ///</summary>
-        protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
         #endregion
 
         #region Properties
@@ -71,19 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The area name is shared with the click trigger, so route generation and the AJAX
                 // call resolve to the same area.
                 return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        ///controller name of the class.
-        ///</summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // This must equal the ControllerName given to the click trigger and the service
-                // action key prefix.
-                return "ProcedureEdit";
             }
         }
         #endregion

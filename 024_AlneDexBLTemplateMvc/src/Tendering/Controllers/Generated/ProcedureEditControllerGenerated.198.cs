@@ -10,10 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 		
-		private const string AREA_NAME = "Tendering";
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
-		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginOwnResourcesAGRIRowTdCell3;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
@@ -25,22 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell2;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
-		
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
-		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
 
 		/// <summary>
 		/// Builds the own-resources currency box once per controller instance; later calls do

@@ -1,54 +1,35 @@
 using AlneDex.BLTemplate.Services.Contracts.MetaModels;
-using AlneDex.BLTemplate.Services.Contracts.Proxy;
-using AlneDex.BLTemplate.Mvc.Tendering.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.Mvc;
-using AlneDex.BusinessItemLibrary.Services.Contracts.MetaModels;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Proxy;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.MetaModels;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Filters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.ProcedureLog.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.MetaModels;
-using AlneDex.Services.Marketplace.Contracts.Proxy;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MVC.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DependentControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.Models.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.BI.Contracts.Services.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Services.Contracts.Proxy;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureEditControllerGenerated
+    public abstract partial class ProcedureEditControllerGenerated
          : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Constants
 
-        private const string AREA_NAME = "Tendering";
-
         #endregion
 
         #region Variables
-
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginCreditResourcesRowTdCell3;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trBudgetOriginOwnResourcesRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell1;
@@ -56,15 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
 
         #endregion
-
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
 
         /// <summary>
         /// Builds the credit-resources amount box once; later calls reuse the existing instance

@@ -1,56 +1,24 @@
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.UIModels;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Response;
-using AlneDex.BLTemplate.Services.Contracts.WCF.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration;
-using AlneDex.Mvc.Marketplace.NextPortalApi.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.Tendering.ExternalIntegration.ViewModels.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.PerformanceAndFeedback;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Response;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Wizard;
 using AlneDex.Marketplace;
-using AlneDex.Marketplace.Services.Contracts;
-using AlneDex.Marketplace.Services.Contracts.WCF;
-using AlneDex.Mvc.Community.UIModels;
-using AlneDex.Mvc.Marketplace.Attributes;
-using AlneDex.Mvc.Marketplace.Enums;
-using AlneDex.Mvc.Marketplace.NextPortalApi.Models;
-using AlneDex.Mvc.Marketplace.Operation.Models;
-using AlneDex.Mvc.Marketplace.Searching.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Wizard;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MilestonePlanning;
-using AlneDex.Mvc.Marketplace.Tendering.UIModels;
 using AlneDex.Mvc.Marketplace.ViewData;
 using Newtonsoft.Json;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Highcharts.Chart.Options;
-using AlneDex.CommonBusiness.Mvc.Elements;
 using AlneDex.CommonBusiness.Mvc.Enums;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.ViewModel;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.BI.Contracts;
-using Fenlalio.BI.MvcLib.DataSources;
-using Fenlalio.BI.MvcLib.Highcharts.Chart;
-using Fenlalio.BI.MvcLib.Highcharts.Chart.Options.Plotting;
-using Fenlalio.BI.MvcLib.Highcharts.Charts;
-using Fenlalio.BI.MvcLib.Highcharts.Charts.PieChart;
-using Fenlalio.BI.MvcLib.Highcharts.Utility;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Globalization;
 using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Common.Setup;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
@@ -58,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Grid.GridHandling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -66,16 +33,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Enums;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.WCF;
-using Fenlalio.ReferenceData.Services.Contracts.WCF;
-using Fenlalio.ReferenceData.Services.Contracts.WCF.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.DocumentLibrary;
-using Fenlalio.DocumentLibrary.Enums;
-using Fenlalio.DocumentLibrary.Interfaces;
 using System;
 using System.ServiceModel;
 using System.Web.Mvc;
@@ -85,44 +44,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base class used to initialize view elements, responsible for handling requests for the <see cref="ProcedureEdit"/> action
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// The name of the area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// Get the name of the area in which the controller exists
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-
-        /// <summary>
-        /// Get the name of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
-        
-        /// <summary>
-        /// Cell for the budgetOriginIRValue
-        /// </summary>
-        protected MVCViewTableCell _trBudgetOriginIRRowTdCell3;
-        
-        /// <summary>
-        /// Defines the view element cbxBudgetOriginIRValue.
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
         
         /// <summary>
         /// Initializes the 'cbxBudgetOriginIRValue' element

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Linq;
-using Fenlalio.CommonLibrary.MvcBase.WebsiteConfiguration;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -13,35 +12,20 @@ using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Systems.Logging.Loggers;
 using Fenlalio.CommonLibrary.Resources;
 using System.Runtime.CompilerServices;
 using System.Web.Mvc;
 using Marketplace = AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
 using System.ServiceModel;
-using AlneDex.CommonBusiness.Services.Contracts.ImportExportConfiguration;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureSubject.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentTreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents.Models.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.SearchFacets;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
-        
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewTable _tblBudgetOriginTable;
-        
-        protected MVCViewTableRow _trBudgetOriginGNBRow;
         
         protected MVCViewTableCell _trBudgetOriginGNBRowTdCell1;
         
@@ -50,8 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected MVCViewTableCell _trBudgetOriginGNBRowTdCell2;
         
         protected MVCViewRadioButtonGroup _rdbgBudgetOriginGNBCheckValueP2Gen;
-        
-        protected MVCViewTableCell _trBudgetOriginGNBRowTdCell3;
 
         public virtual void InitializeBudgetOriginGNBRowElement() {
             // Each Initialize method builds its element once; a second call returns without change

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.MvcLib.Util;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewActions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -32,45 +31,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.BusinessEntities;
 	using AlneDex.BLTemplate.Mvc.Core.Controllers;
-	using AlneDex.BLTemplate.Mvc.Core.Controllers.Generated;
 	using AlneDex.BLTemplate.Mvc.Core.Models;
-	using AlneDex.BLTemplate.Mvc.Core.Models.Generated;
 	
     using AlneDex.CommonBusiness.Mvc.Models;
 	using AlneDex.CommonBusiness.Mvc.Models.Generated;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.BusinessEntities;
 	using AlneDex.DataSheetManager;	
-	using AlneDex.BLTemplate.Services.Contracts.BusinessEntities.Enums;
-	using AlneDex.BLTemplate.Services.Contracts.BusinessEntities.Channels;
 	
 	using AlneDex.Mvc.Marketplace.Models;
 	using AlneDex.Mvc.Marketplace.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.BusinessEntities;
 	using AlneDex.ReferenceData.Mvc.Client.Helpers;
 	
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;	
-	using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.MetaModel;
-	using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Constants;	
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.BLTemplate.Mvc.Engine.Controllers;
 	
 	public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// Area used by the first three breadcrumb redirects. The work-area link targets the
-		/// "Common" area instead, so it does not use this constant.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-        protected MVCViewDiv _divPostItContainer;
         protected MVCViewDiv _divPostItHeader;
         protected MVCViewSpan _spnPostItRequestState;
         protected MVCViewButton _btnButtonEditPostIt;
@@ -78,10 +60,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewBreakline _divPostItContainerBrkBreakline2;
         protected MVCViewSpan _spnPostItRequestType;
         protected MVCViewBreakline _divPostItContainerBrkBreakline3;
-        protected MVCViewSpan _spnPostItRequestTitle;
-        protected MVCViewBreakline _divPostItContainerBrkBreakline4;
-        protected MVCViewDiv _divDivBO;
-        protected MVCViewDiv _divDivTeam;
 
 
         /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Translator.CoreServiceManager;
-using Fenlalio.CommonLibrary.DwWrapper.CoreDataWindow;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -11,22 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.DwWrapper.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Sanitizer;
-using Fenlalio.CommonLibrary.MvcLib.Mailing;
-using Fenlalio.CommonLibrary.MvcLib.Scheduler;
-using Fenlalio.CommonLibrary.StateServer;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.CommonBusiness.Mvc.Companies.Configuration;
-using AlneDex.CommonBusiness.Mvc.Emailing.Controllers;
-using AlneDex.CommonBusiness.Mvc.Emailing.Models;
-using AlneDex.CommonBusiness.Mvc.WFSEngineInstancePlatforms.Controllers;
-using AlneDex.CommonBusiness.Mvc.WFSEngineInstancePlatforms.Models;
-using AlneDex.Mvc.BoardLogging.Mailing.Controllers;
-using AlneDex.Mvc.BoardLogging.Mailing.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
             
@@ -38,18 +24,8 @@ namespace  AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// the backing field for null first, and registers it by key through AddViewElementInstance.
     /// Overrides should keep that guard, or repeated calls will register duplicates.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        protected MVCViewTable _tblProcedureInformationTable;
-        
-        protected MVCViewDiv _divDossierMainInfoDetailBoxContainerBottomRightAreaBottom_CompanyName;
-        
-        protected MVCViewSpan _spnDossierMainInfoDetailBoxContainerBottomRightAreaBottom_CompanyName_Label;
-        
-        protected MVCViewBreakline _divDossierMainInfoDetailBoxContainerBottomRightAreaBottom_CompanyNameBrkDossierMainInfoDetailBoxContainerBottomRightAreaBottom_CompanyName_break;
-        
-        protected MVCViewContentZone _divDossierMainInfoDetailBoxContainerBottomRightAreaBottom_CompanyNameCtzBuyerCompanyName;
         
         protected MVCViewTableRow _tblProcedureInformationTableTrCategorizationRow;
         

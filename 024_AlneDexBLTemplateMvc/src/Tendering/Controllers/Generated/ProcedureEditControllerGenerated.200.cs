@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -15,22 +14,15 @@ using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.FormModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Util.ServiceRequests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ParameterParser;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraint;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using VortalCM = Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.VortalCommonMembers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.BI.Mvc.Helpers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
@@ -39,18 +31,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const String AREA_NAME = "Tendering";
         
         #region Default locations fields
-        
-        
-        protected MVCViewTableRow _trBudgetOriginOwnResourcesRow;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginOwnResourcesLabel;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesCheckValueP2Gen;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginOwnResourcesValue;
 
         #endregion Default locations fields
 

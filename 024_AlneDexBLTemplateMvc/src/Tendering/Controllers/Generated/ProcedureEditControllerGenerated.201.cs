@@ -21,11 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTable _tblBudgetOriginTable;
-        protected MVCViewTableCell _trBudgetOriginOwnResourcesRowTdCell3;
-        protected MvcViewCurrencyBox _cbxBudgetOriginOwnResourcesValue;
         protected MVCViewTableRow _trBudgetOriginTotalRow;
         protected MVCViewTableCell _trBudgetOriginTotalRowTdCell1;
         protected MVCViewLabel _lblBudgetOriginTotalLabel;

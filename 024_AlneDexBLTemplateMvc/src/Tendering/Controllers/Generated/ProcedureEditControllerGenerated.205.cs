@@ -8,34 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Vortal.FrameworkMVCTool", "1")]
     public abstract partial class ProcedureEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        /// <summary>
-        /// String that defines the area which this controller is located.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-    
-        /// <summary>
-        /// Gets the name of the Area in which this controller is located.
-        /// </summary>
-        public override string AreaName
-        {
-            // Returns the same value as AREA_NAME, which the click triggers use. Change both
-            // together.
-            get
-            {
-                return "Tendering";
-            }
-        }
-    
-        /// <summary>
-        /// Gets the name of the Controller from which this view was called.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
     
         /// <summary>
         /// MVCViewElement for instanceName: fdsBudgetSettings_tblBugetSettingsTable

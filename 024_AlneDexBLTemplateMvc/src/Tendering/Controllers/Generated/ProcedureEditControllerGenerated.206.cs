@@ -13,15 +13,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region Variables
 
         #region View Elements 
-          
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewTableRow _trSPGRTableTitleRow;
-        protected MVCViewTableCell _trSPGRTableTitleRowTdCell1;
         protected MVCViewLabel _lblSPGRTableTitleLabel;
         protected MVCViewTableRow _trSPGRTableRow;
-        protected MVCViewTableCell _trSPGRTableRowTdCell1;
         protected MVCViewGrid _grdSPGRCDPGrid;
-        protected MVCViewDiv _divSPGRGridActionsDiv;
 
         #endregion
 

@@ -1,51 +1,36 @@
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.DataTables;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.CommonBusiness;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using AlneDex.BusinessItemLibrary.Mvc.PriceMgmt.Models;
-using AlneDex.BusinessItemLibrary.Mvc.PriceMgmt.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.BudgetMgmt.Models;
-using AlneDex.CommonBusiness.Mvc.BudgetMgmt.Services;
-using AlneDex.Services.Community.Models;
-using AlneDex.Services.Marketplace.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcClient.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 using AlneDex.Mvc.Community.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Mappers;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.CommonBusiness.ViewElements.BudgetSetting;
 using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.Common.Security;
 using AlneDex.Services.Contracts;
 using System.Xml.Serialization;
-using AlneDex.DataSheetManager.Client.DataSheets;
-using Fenlalio.CommonLibrary.MvcLib.Principals;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Rendering;
-using Fenlalio.CommonLibrary.Business.LibraryObject;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Wrappers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Mappers;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Bootstrap;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
@@ -54,36 +39,13 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.Business;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Exceptions;
-using AlneDex.Services.Marketplace.Business;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Breadcrumb;
-using AlneDex.ReferenceData.Mvc.Client.Config;
-using AlneDex.ProcurementProcedureDocuments.Procedure;
 using AlneDex.DataSheetManager.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-
-		/// <summary>
-		/// The area name
-		/// </summary>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
-
-		/// <summary>
-		/// The controller name
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return "ProcedureEdit"; }
-		}
 
 		/// <summary>
 		/// Method used to initialize and configure the <see cref="ProcedureEditControllerBase.SPGRIntegrationCheckboxElement"/>.

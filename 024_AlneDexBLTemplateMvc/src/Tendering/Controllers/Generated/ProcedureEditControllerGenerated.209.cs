@@ -12,48 +12,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsCollections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fieldsets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Wmi;
-    using Fenlalio.CommonLibrary.MvcLib.Wmi.ModelBinders;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Model;
-    using AlneDex.Mvc.Marketplace.EnumTypes;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Mvc.Tendering.Controllers;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.Engine.Interfaces;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Enums;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ValueWrappers.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Enums.Profile;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ServicesWrappers;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Mvc.Base;
-    using Fenlalio.CommonLibrary.Common.Exceptions.Mvc;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.Queries.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.Queries;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.Responses;
-    using Fenlalio.CommonLibrary.Services.Contracts.Model.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopupsModal;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.Reports;
-    using Vortal.Reports.Report;
     using Fenlalio.CommonLibrary.Common.Data;
-    using Vortal.BI.MvcLib.ViewElements.Charts;
     using Fenlalio.CommonLibrary.DocumentsManager.Extensions;
-    using Fenlalio.CommonLibrary.DocumentsManager.WmiTools;
-    using AlneDex.CommonBusiness.Mvc.Model;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ValueWrappers;
-    using AlneDex.Mvc.Tendering.ServicesWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IFrames;
     
     
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         
         #region InitializeSPGRIntegrationBalanceElement Methods

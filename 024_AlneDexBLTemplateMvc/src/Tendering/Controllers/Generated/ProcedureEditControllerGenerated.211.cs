@@ -5,23 +5,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Xml.Serialization;
-    using AlneDex.BusinessItemLibrary.Model;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Community.Utils;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Dto;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.Services.Contracts.Dto;
-    using AlneDex.Marketplace.Entities;
     using AlneDex.Mvc.Community;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-    using AlneDex.Services.Community.DTO;
-    using AlneDex.Services.Community.Dto;
     using AlneDex.Services.Marketplace.Contracts.Dto;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -32,17 +27,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.ReferenceData.Mvc.Client.ParameterConfigurations;
-    using Fenlalio.ReferenceData.Mvc.Client.Tendering;
 
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        protected MVCViewDiv _divSPGRGridActionsDiv;
-        protected MVCViewButton _btnSPGRRemoveCDPButton;
-        protected MVCViewButton _btnSPGRAddCDPButton;
         protected MVCViewTableRow _trSPGRIntegrationActionsRow;
         protected MVCViewTableCell _trSPGRIntegrationActionsRowTdCell1;
 

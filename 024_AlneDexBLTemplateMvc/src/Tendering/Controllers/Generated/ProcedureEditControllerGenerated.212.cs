@@ -9,9 +9,7 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Security.AccessManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Http;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,29 +18,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Tables;
 
 using Fenlalio.CommonLibrary.CommonModels;
-using Fenlalio.CommonLibrary.CommonModels.Security;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Http;
-using Fenlalio.CommonLibrary.Monitoring;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Ajax;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ContainerMessages;
-using Vortal.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Vortal.BI.MvcLib;
-using Fenlalio.CommonLibrary.Helpers.Cache;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
-using Fenlalio.CommonLibrary.Helpers.Generics;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Definitions;
-using Fenlalio.CommonLibrary.Validation.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.Extensions.Collections;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -50,18 +36,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
 	{
 		#region Protected Members
-
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-		protected MVCViewDiv _divSPGRIntegrationActionsDiv;
-		protected MVCViewButton _btnSPGRIntegrationButton;
 		protected MVCViewTableRow _trCompanyRegisteredInSIIFRow;
 		protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell1;
 		protected MVCViewLabel _lblCompanyRegisteredInSIIFLabel;
 		protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell2;
-		/// <summary>
-		/// Radio group with an ajax postback that saves the yes/no answer on every click.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgCompanyRegisteredInSIIFValue;
 		protected MVCViewTableCell _trCompanyRegisteredInSIIFRowTdCell3;
 		protected MVCViewTableRow _trPCICodeRow;
 		protected MVCViewTableCell _trPCICodeRowTdCell1;

@@ -10,43 +10,11 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Exceptions.Mvc;
-using Fenlalio.CommonLibrary.Controls.AttachmentManagerControls.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Enumerations;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Multifile;
-using Fenlalio.CommonLibrary.DataContainers.Base;
 using Fenlalio.CommonLibrary.Messaging;
-using Fenlalio.CommonLibrary.Messaging.Enumerations;
-using Fenlalio.CommonLibrary.Messaging.MessageUtils;
-using Fenlalio.CommonLibrary.LogRepository;
-using Fenlalio.CommonLibrary.LogRepository.Mvc;
-using Fenlalio.CommonLibrary.LogRepository.Mvc.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.Metadata.Xml;
-using Fenlalio.CommonLibrary.Options.Cache;
-using Fenlalio.CommonLibrary.Options.Code;
-using Fenlalio.CommonLibrary.Metadata.Enumerations;
 using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.Options.ValidEvents;
-using Fenlalio.CommonLibrary.Options.Code.MetadataVisitors;
-using Fenlalio.CommonLibrary.Options.Runtime;
-using Fenlalio.CommonLibrary.Options.Runtime.LoginActions;
-using Fenlalio.CommonLibrary.Options.Runtime.Pool;
-using Fenlalio.CommonLibrary.Options.Runtime.Stack;
-using Fenlalio.CommonLibrary.Options.Process;
-using Fenlalio.CommonLibrary.Options.Process.Models;
-using Fenlalio.CommonLibrary.Options.Process.Options;
-using Fenlalio.CommonLibrary.Options.Process.Options.Models;
-using Fenlalio.CommonLibrary.Options.Process.Logic;
-using Fenlalio.CommonLibrary.Model.Serialization;
-using Fenlalio.CommonLibrary.Options.Log;
-using Fenlalio.CommonLibrary.Options.Log.Mvc;
-using Fenlalio.CommonLibrary.Options.Log.Options;
-using Fenlalio.CommonLibrary.Options.Log.Options.Data;
-using Fenlalio.CommonLibrary.Options.Log.Options.Search;
-using Fenlalio.CommonLibrary.Metadata.Validations;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -61,54 +29,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.INavigationMVC;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModelBase;
-using Fenlalio.CommonLibrary.BaseDataContainers.Configuration;
-using Fenlalio.CommonLibrary.BaseDataContainers.DocumentManager;
-using Fenlalio.CommonLibrary.BaseDataContainers.Log;
-using Fenlalio.CommonLibrary.BaseDataContainers.Messaging;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Model.Serialization.ModelResolution;
 using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.BLTemplate;
-using Fenlalio.CommonLibrary.MetaModels.Defaults;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.GenericQueryService;
-using Fenlalio.CommonLibrary.MetaModels.ReferenceData;
-using Fenlalio.CommonLibrary.MetaModels.Security.Customize;
 using Fenlalio.CommonLibrary.MetaModels.Translation;
-using Fenlalio.CommonLibrary.MetaModels.Translation.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.User;
-using Fenlalio.CommonLibrary.WorkflowAction;
-using Fenlalio.CommonLibrary.BaseDataContainers.Company;
-using Fenlalio.CommonLibrary.DocumentsManager.DBModel;
-using Fenlalio.CommonLibrary.MetaModels.ExternalSystem;
-using Fenlalio.CommonLibrary.Metadata.Events;
-using Fenlalio.CommonLibrary.WorkflowAction.Ext;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Models;
-using Fenlalio.BI.MvcLib.Utils;
-using Fenlalio.ReferenceData.Mvc.Translation;
 using Fenlalio.ReferenceData.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.DataContracts;
-using Fenlalio.ReferenceData.Services.DataContracts.MetaModelBase;
-using Fenlalio.ReferenceData.Services.DataContracts.ReferenceData;
-using Fenlalio.ReferenceData.DataContainers;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.MetaModels;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.DataContracts;
-using AlneDex.CommonBusiness.Services.DataContracts.CommonBusiness;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentsManagement;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentsManagement.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentsManagement.DataContracts.Enumerations;
-using AlneDex.BusinessItemLibrary.MVC.Model;
-using AlneDex.CommonBusiness.Mvc.DataItemsEditor.Controllers;
-using Fenlalio.ReferenceData.Mvc.DataItemsEditor.Models;
-using Fenlalio.CommonLibrary.MetaModels.Jobs;
-using Fenlalio.CommonLibrary.Services.Contracts.Jobs.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -121,39 +54,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
     {
         
-        
-        
-        protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-        
-        protected MVCViewTableRow _trPCICodeRow;
-        
-        protected MVCViewTableCell _trPCICodeRowTdCell1;
-        
         protected MVCViewLabel _lblPCICodeLabel;
         
-        protected MVCViewTableCell _trPCICodeRowTdCell2;
-        
         protected MVCViewTextBox _txtPCICodeValue;
-        
-        protected MVCViewTableCell _trPCICodeRowTdCell3;
         
         protected MVCViewTableRow _trAccessRequestRow;
         
         protected MVCViewTableCell _trAccessRequestRowTdCell1;
-        
-        protected MVCViewTable _tblAccessRequestTable;
         
         protected MVCViewTableRow _trAccessRequestGridTitleRow;
         
         protected MVCViewTableCell _trAccessRequestGridTitleRowTdCell1;
         
         protected MVCViewLabel _lblAccessRequestGridTitleLabel;
-        
-        protected MVCViewTableRow _trRequestButtonRow;
-        
-        protected MVCViewTableRow _trAuthorizationCodeRow;
-        
-        protected MVCViewTableRow _trAuthorizationMessageRow;
 
         /// <summary>
         /// Initializes PCICodeRowCell1 element of Procedure

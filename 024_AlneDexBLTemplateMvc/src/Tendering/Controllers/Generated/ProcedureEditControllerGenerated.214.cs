@@ -1,41 +1,20 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MetaModels.CommonBusiness;
-using Fenlalio.CommonLibrary.MetaModels.EnterpriseBranchOffice;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Mvc.Marketplace.Customization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary.MetaModelLinks;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Generic.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary.Users;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Configurations;
-using Fenlalio.CommonLibrary.MetaModels.Procurement;
-using Fenlalio.CommonLibrary.MetaModels.Procurement.Management;
-using Fenlalio.CommonLibrary.MetaModels.Calendars;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using System.Web;
-using Vortal.BI.MvcLib.Api;
-using AlneDex.Mvc.Marketplace.Lots.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.Metadata.Services;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Helpers.Html;
-using Fenlalio.CommonLibrary.Metadata.Services.Contracts.Exceptions;
-using Vortal.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.ContentFile.Services;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.DataSheetManager.Object.Domain.Services;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.Archive.Client.Resources;
-using AlneDex.DataSheetManager.Object.Domain.DataGenerator;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace;
@@ -51,14 +30,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Converters;
-using Fenlalio.CommonLibrary.SqlParser;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Archive.Azure.Storage.Managers;
 using Newtonsoft.Json;
-using Vortal.BI.MvcLib.Output;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Services.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Definition;
@@ -82,30 +57,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAuthorizationCodeRowTdCell3;
 		
 		#region Controller Info
-		///<summary>
-		///Area name of the Mvc Controller and Area for routes generation.
-		///</summary>
-		public override string AreaName
-		{
-			// Used for route generation and as the AreaName of the button's postback trigger.
-			get
-			{
-				return "Tendering";
-			}
-		}
-		
-		///<summary>
-		///Mvc Controller name for routes generation. In ASP.Net MVC, by convention, the "Controller" suffix can be omitted.
-		///</summary>
-		public override string ControllerName
-		{
-			// Used for route generation and in the button's postback trigger. The "Controller"
-			// suffix is omitted.
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
 		#endregion
 		
 		#region View Elements Methods

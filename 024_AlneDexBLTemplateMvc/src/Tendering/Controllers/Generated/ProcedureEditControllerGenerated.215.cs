@@ -9,11 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ContractsHelpers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.ProcurementProcedureProfile.Metamodel.Entities;
-	using AlneDex.ProcurementProcedureProfile.Service.Contracts.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Helper;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
     using System.Net; 
@@ -21,19 +17,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 {
 
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAccessRequestTable;
-
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAuthorizationCodeRow;
-
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAuthorizationCodeRowTdCell2;
-
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoRefresh _arfAuthCodeAutoRefresh;
-
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaAuthorizationCodeValue;
 
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSpace;
-
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAuthorizationCodeRowTdCell3;
 
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRemoveCodeButton;
 

@@ -11,24 +11,18 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.AppConfig;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResourcesManagement;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BuilderHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TablePair;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Template;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -40,21 +34,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	// Generator Object - 532f6a77-3025-47c3-96b6-af16ba84a19f
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewTable _fdsBudgetSettingsTblBugetSettingsTable;
-		
-		// AuthorizationMessageRow
-		protected MVCViewTableRow _trAuthorizationMessageRow;
-		
-		// AuthorizationMessageRow_tdCell1
-		protected MVCViewTableCell _trAuthorizationMessageRowTdCell1;
 		protected MVCViewLabel _lblSIIFMessageLabel;
-		
-		// AuthorizationMessageRow_tdCell2
-		protected MVCViewTableCell _trAuthorizationMessageRowTdCell2;
 		protected MVCViewTextArea _txaSIIFMessageValue;
-		
-		// AuthorizationMessageRow_tdCell3
-		protected MVCViewTableCell _trAuthorizationMessageRowTdCell3;
 		
 		// GridTitleRow
 		protected MVCViewTableRow _trGridTitleRow;
@@ -65,10 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		// GridRow
 		protected MVCViewTableRow _trGridRow;
-		
-		// GridRow_tdCell1
-		protected MVCViewTableCell _trGridRowTdCell1;
-		protected MVCViewGrid _grdCDPVigenciasFuturasGrid;
 		protected MVCViewDiv _divActionsDiv;
 		
 		//// AuthorizationMessageRow_tdCell1 #VIEW_ELEMENT_INSTANCE# - 79254de3-d633-42e7-8a54-e316797d82ee

@@ -3,33 +3,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #region Usings
 
     using Microsoft.Ajax.Utilities;
-    using AlneDex.DataSheetManager.Common.DataMappingModel.MappingModel.AccessPoints;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Common.CoreCustom;
-    using AlneDex.Mvc.Marketplace.CatalogueRequests.Models;
-    using AlneDex.Mvc.Marketplace.Contracts.Controllers;
     using AlneDex.Mvc.Marketplace.Contracts.Models;
-    using AlneDex.Mvc.Marketplace.OrganizationalManagement.Models;
-    using AlneDex.Mvc.Marketplace.Catalog.Hierarchical.Controllers;
-    using AlneDex.Mvc.Marketplace.Catalog.Hierarchical.Models;
-    using AlneDex.Mvc.Marketplace.Communities.Controllers;
-    using AlneDex.Mvc.Marketplace.Exchange.Controllers;
-    using AlneDex.Mvc.Marketplace.Exchange.Models;
-    using AlneDex.Mvc.Marketplace.Tenders.Controllers;
-    using AlneDex.Mvc.Marketplace.Tenders.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.UsersManagement.Controllers;
-    using AlneDex.Mvc.Marketplace.UsersManagement.Models;
-    using AlneDex.Mvc.Marketplace.UsersManagement;
-    using AlneDex.Mvc.Marketplace.Tenders;
-    using AlneDex.Mvc.Marketplace.OrganizationalManagement;
     using AlneDex.Mvc.Marketplace.Contracts;
-    using AlneDex.Mvc.Marketplace.CatalogueRequests;
-    using AlneDex.Mvc.Marketplace.Catalog.Hierarchical;
-    using AlneDex.Mvc.Marketplace.Exchange;
-    using AlneDex.Mvc.Marketplace.Catalog.Hierarchical.Models.CategoryHierarchy.New;
     using Models.Generated;
     using System;
     using System.Collections.Generic;
@@ -39,17 +18,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Filters;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.KeyValuePairs;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.EventHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.HelpText;
     using Fenlalio.CommonLibrary.MvcLib.Http;
     using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-    using Fenlalio.CommonLibrary.MvcLib.Listing;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Tags;
     using Fenlalio.CommonLibrary.MvcLib.Templates;
@@ -57,32 +33,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Command;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Command.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Diagram;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Previewer;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Slider;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dashboards;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notification;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RichTextEditor;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateCells;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Timeline;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeViewSelector;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.DataContracts.ProcedureDataContracts;
     using AlneDex.BLTemplate.Mvc.Common;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureDocuments.DSMGeneration.Models;
-    using AlneDex.ProcurementProcedureDocuments.DSMGeneration.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Widgets;
     #endregion
 
     /// <summary>

@@ -8,11 +8,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Error;
 	using Fenlalio.CommonLibrary.Communication;
 	using Fenlalio.CommonLibrary.Localization;
 	using Fenlalio.CommonLibrary.Caching;
-	using Fenlalio.CommonLibrary.Common.DependencyInjection;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,23 +19,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewAdapters;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.DateTimeHelper;
-	using AlneDex.BLTemplate.Mvc.Catalog.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Engine.Generated;
-	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ViewModels;
 	using AlneDex.Mvc.Community.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcBase.Attributes;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.Archive.Mvc.ArchiveService;
 	using AlneDex.Archive.Client.ArchiveService;
 	using AlneDex.BLTemplate.Mvc;
-	using AlneDex.BLTemplate.Mvc.Promo;
-	using Fenlalio.CommonLibrary.MvcLib.HistoryServices;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.Security;
@@ -49,12 +39,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.ProcuredItems.Contracts;
 	using AlneDex.Mvc.KnowledgeBase;
 	using AlneDex.CommonBusiness;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Services;
-	using AlneDex.Services.Catalog.Contracts;
 	using AlneDex.DataSheetManager;
 	using AlneDex.BusinessItemLibrary.MVC.Controllers;
 	using Fenlalio.BI.MvcLib;
@@ -62,8 +50,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.History;
-	using Fenlalio.CommonLibrary.MetaModels.MetaModelAttributes;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -83,7 +69,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			protected  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAppTdCell2;
 			protected  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAppViewLink;
 			protected  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAppTdCell3;
-			private const string AREA_NAME = "Tendering";
 		
       public virtual void InitializeAcquisitionFromAnnualPurchasingPlanRadioElement() 
       { 

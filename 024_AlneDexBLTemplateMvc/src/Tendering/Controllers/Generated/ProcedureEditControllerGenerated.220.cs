@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Advanced;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Community.Activities.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -29,21 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		
 		#region ViewElements
-
-		/// <summary>
-		/// The underlying declared type of TdMoreAuctionSettingsCell.
-		/// </summary>
-		protected MVCViewTableCell _tdMoreAuctionSettingsCell;
-
-		/// <summary>
-		/// The underlying declared type of SumMoreAuctionSettingsInfo.
-		/// </summary>
-		protected MVCViewSummaryWidget _sumMoreAuctionSettingsInfo;
-
-		/// <summary>
-		/// The underlying declared type of TblMoreAuctionSettingsTable.
-		/// </summary>
-		protected MVCViewTable _tblMoreAuctionSettingsTable;
 		protected MVCViewTableRow _trMoreAuctionSettingsExtensionMethodRow;
 		protected MVCViewTableCell _trMoreAuctionSettingsExtensionMethodRowTdMoreAuctionSettingsExtensionMethodLabelCell;
 		protected MVCViewLabel _lblMoreAuctionSettingsExtensionMethodLabel;
@@ -55,11 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableRow _trMoreAuctionSettingsValuesChangeLimitsMaxRow;
 		protected MVCViewTableRow _trMoreAuctionSettingsAllowInfoRow;
 		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesRow;
-		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewTheirRankingPositionRow;
-		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewBestAuctionValueRow;
-		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRow;
-		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewTheirEvaluationScoreRow;
-		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow;
 		protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;
 
 		/// <summary>

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenFormatters;
     using Fenlalio.CommonLibrary.MvcLib.ViewData;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,31 +18,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Marketplace.ProductCatalogue.Models;
-    using AlneDex.Mvc.Marketplace.BLPortfolioTemplatesManager.Models;
-    using AlneDex.Mvc.Marketplace.TechnicalDocumentation.Models;
-    using AlneDex.Mvc.Marketplace.DocumentBlockingRules.Models;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
-    using AlneDex.Mvc.Marketplace.RegisterForStages.Models;
-    using AlneDex.Mvc.Marketplace.ShowStages.Models;
-    using AlneDex.Mvc.Marketplace.TechnicalSpecification.Models;
-    using AlneDex.Mvc.Marketplace.ContractManagement.Models;
-    using AlneDex.Mvc.Marketplace.SendInvoiceTemplates.Models;
-    using AlneDex.Mvc.Marketplace.updateExpenseFiles.Models;
-    using AlneDex.Mvc.Marketplace.DownloadInvoiceExpenseFiles.Models;
-    using AlneDex.Mvc.Marketplace.MarketPlaceButtons.Models;
-    using AlneDex.Mvc.Marketplace.TechnicalDocumentationNoPermission.Models;
     using AlneDex.Mvc.Marketplace.Evaluation.Models;
-    using AlneDex.Mvc.Marketplace.PrecontractualTasksDashboard.Models;
-    using AlneDex.Mvc.Marketplace.DocumentBlockingDynamicFrame.Models;
-    using AlneDex.Mvc.Marketplace.PerformanceExecution.Models;
-    using AlneDex.Mvc.Marketplace.PrecontractualInformationMenu.Models;
-    using AlneDex.Mvc.Marketplace.ComplaintDocuments.Models;
-    using AlneDex.Mvc.Marketplace.ProfileAuthors.Models;
-    using AlneDex.Mvc.Marketplace.BookOfProceedingsDocuments.Models;
-    using AlneDex.Mvc.Marketplace.StagesComplaintDocuments.Models;
-    using AlneDex.Mvc.Marketplace.ContractNotification.Models;
-    using AlneDex.Mvc.Marketplace.InformationInvoice.Models;
     using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
@@ -55,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Libraries;
     #endregion
 
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>

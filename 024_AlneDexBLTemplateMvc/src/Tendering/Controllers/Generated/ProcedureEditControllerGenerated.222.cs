@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Maps;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

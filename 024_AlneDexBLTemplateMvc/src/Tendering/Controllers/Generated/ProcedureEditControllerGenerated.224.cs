@@ -5,8 +5,6 @@ using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Controllers.Base;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MvcModels;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.v25;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
@@ -21,17 +19,10 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.Views.Search;
-using Fenlalio.CommonLibrary.Protocols;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.Xml;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Types.Documents;
-using Fenlalio.CommonLibrary.Protocols.Generated;
-using Fenlalio.CommonLibrary.ExpressionLib.Domain;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MVC;
 
@@ -42,35 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        ///<summary>
-        /// MVCViewTable _tblMoreAuctionSettingsTable 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMoreAuctionSettingsTable;
-
-        ///<summary>
-        /// MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRow 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRow;
-
-        ///<summary>
-        /// MVCViewLabel _lblMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsLabel 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsLabel;
-
-        ///<summary>
-        /// MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRow_tdMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsFieldCell 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRowTdMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsFieldCell;
-
-        ///<summary>
-        /// MVCViewRadioButtonGroup _rdbgMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsField 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsField;
-
-        ///<summary>
-        /// MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRow_tdMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsValidationCell 
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsRowTdMoreAuctionSettingsAllowEachBidderToKnowTheNumberOfParticipantsValidationCell;
 
         ///<summary>
         /// MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewTheirEvaluationScoreRow 

@@ -16,47 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>        
     {
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsTable element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsTable.</pt>
-        ///</summary>
-        protected MVCViewTable _tblMoreAuctionSettingsTable;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow.</pt>
-        ///</summary>
-        protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationLabel element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationLabel.</pt>
-        ///</summary>
-        protected MVCViewLabel _lblMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationLabel;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationCell element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationCell.</pt>
-        ///</summary>
-        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRowTdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationCell;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationField element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationField.</pt>
-        ///</summary>
-        protected MVCViewRadioButtonGroup _rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationField;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationValidationCell element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationValidationCell.</pt>
-        ///</summary>
-        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRowTdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationValidationCell;
-
-        ///<summary>
-        /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow element.</en>
-        /// <pt>Obtém ou define o elemento MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow.</pt>
-        ///</summary>
-        protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;
 
         ///<summary>
         /// <en>Gets or sets MoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell element.</en>

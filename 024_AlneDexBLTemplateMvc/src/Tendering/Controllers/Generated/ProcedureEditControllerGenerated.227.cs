@@ -1,7 +1,5 @@
 #region using
 
-using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
@@ -16,48 +14,22 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationMechanism;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationMechanism.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationMechanism.JsValidators;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.KeyValueStorageService;
-using Fenlalio.CommonLibrary.Services.Contracts.DynamicDictionaryService;
-using Fenlalio.CommonLibrary.Services.Contracts.StructuredExportService;
-using Fenlalio.CommonLibrary.Services.Contracts.StructuredExportService.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ExcelExportService;
-using Fenlalio.Translator.Services.Contracts.SignalRService;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.CrossCommunication.Async.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.CrossCommunication.Synch.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.ResxExtractor.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.SchemaTranslatorService;
-using Fenlalio.CommonLibrary.Services.Contracts.SchemaTranslatorService.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.Generated;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.EAuction;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.PublicProcurement;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationMechanism.Validators.Collections;
-using Fenlalio.CommonLibrary.ResxExtractor.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Generator;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 
 using ControllerModelType = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel;
-using SecurityHelper = AlneDex.BLTemplate.Mvc.BLTemplate.SecurityHelper;
 
-using ModelDataContractType = AlneDex.BLTemplate.Services.Contracts.DataContracts.ProcedureDataContract;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Documents;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Mvc.Community.Models;
 using System.Web.Mvc.Html;
 using AlneDex.Mvc.Marketplace.Eauctions;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.BLTemplate.Mvc.BLTemplate;
-using AlneDex.BLTemplate.Mvc.BLTemplate.HtmlHelpers;
-using AlneDex.BLTemplate.Mvc.PopulatePermissionView;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

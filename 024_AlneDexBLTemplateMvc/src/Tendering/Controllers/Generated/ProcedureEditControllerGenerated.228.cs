@@ -16,11 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
   {
-    /// <summary>
-    /// Backing fields start null and are filled on first call of the matching Initialize method; a
-    /// non-null value means the element is already built and registered.
-    /// </summary>
-    protected MVCViewFieldSet _fdsAuctionDetailsFieldSet = null;
     protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1 = null;
     protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblReference_ContainerTrRow1TdCell2 = null;
     protected MVCViewTextBox _txtRequestInformation_Field = null;

@@ -11,11 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Newtonsoft.Json.Serialization;
 
 
-	using AlneDex.DataSheetManager.Services.Contracts.Entities;
-	using AlneDex.DataSheetManager.Services.Contracts.Entities.Other;
-	using AlneDex.DataSheetManager.Services.Contracts.HeaderEntities;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.BusinessItemLibrary.Operations.Contracts;
 	using AlneDex.Mvc.Marketplace.Eauctions.Models;
 	using AlneDex.Services.Marketplace.Contracts.Eauctions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -25,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewResults;
 	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.AjaxResponse.AjaxResults;
 	using Fenlalio.CommonLibrary.MvcLib;
 
 

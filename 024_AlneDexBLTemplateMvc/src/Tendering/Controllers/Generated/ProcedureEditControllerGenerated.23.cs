@@ -16,37 +16,22 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.Sentences;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Sentences;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.MVCMessages;
-using AlneDex.Marketplace.Services.Contracts.Marketplace;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Searches;
-using AlneDex.Mvc.Marketplace.App.Factories;
-using AlneDex.ProcurementProcedureTemplates.Services.Contracts.Metadata;
-using AlneDex.Services.Marketplace.Contracts.DataSheetTemplate;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.DataSheetTemplateDocument.Api;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataSheetTemplateDocument;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<
 	ProcedureEditModel>
 	{
-		protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
 		#region RowApp
-		protected MVCViewTableRow _trRowApp;
-		protected MVCViewTableCell _trRowAppTdCell2;
-		protected MVCViewLink _lnkAppViewLink;
-		protected MVCViewTableCell _trRowAppTdCell3;
 		/// <summary>
 		/// Each Initialize method is idempotent: its null check means repeat calls reuse the
 		/// element already registered rather than adding a second instance.

@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Mvc.OutskippedCode;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Routing.Routables.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.OperationProcessors;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.EnumLabeler;
-using Fenlalio.CommonLibrary.Common.Geography;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -25,18 +20,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region ViewElements
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
         protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1;
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell2;
         protected MVCViewSelect _selAuctionVersion_Field;
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell3;
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblProcedureType_Container;
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1;
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1TdCell1;
         protected MVCViewLabel _lblProcedureType_Label;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1TdCell2;
-        protected MVCViewTextBox _txtProcedureType_Field;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1TdCell3;
         #endregion ViewElements
 
         public virtual void InitializeAuctionVersion_FieldElement()

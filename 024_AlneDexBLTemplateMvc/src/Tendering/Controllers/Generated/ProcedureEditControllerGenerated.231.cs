@@ -5,21 +5,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcClientInstrumentation.HelpModel;
-    using Fenlalio.CommonLibrary.MvcLib.Client.Marketplace;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ATGS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ServicesLib.Clients.Marketplace;
     using AlneDex.BusinessItemLibrary.Common;
-    using AlneDex.BusinessItemLibrary.Common.ReferenceData.MetaModels;
-    using AlneDex.BusinessItemLibrary.Marketplace.Services.MetaModels;
-    using AlneDex.BLTemplate.Mvc.Structure;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Resources;
-    using Fenlalio.CommonLibrary.DocumentsManager.Utilities;
     
     
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel> {

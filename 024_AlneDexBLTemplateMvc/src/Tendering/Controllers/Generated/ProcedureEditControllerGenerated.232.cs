@@ -13,22 +13,17 @@ using Fenlalio.CommonLibrary.CommonBase;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.BusinessMessages;
-using Fenlalio.CommonLibrary.DocumentManager.Entities;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Models.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		#region Variables
-		  protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
 		  protected	MVCViewTableRow _fdsAuctionDetailsFieldSetTblExtraTimeInterval_ContainerTrRow1;
 		  protected	MVCViewTableCell _fdsAuctionDetailsFieldSetTblExtraTimeInterval_ContainerTrRow1TdCell1;
 		  protected	MVCViewLabel _lblExtraTimeInterval_Label;

@@ -14,13 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
-using Fenlalio.CommonLibrary.MvcLib.FormaDetails;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.DynamicForms;
 using Fenlalio.CommonLibrary.MvcLib.Icons;
-using Fenlalio.CommonLibrary.MvcLib.SortingOptions;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Identification;
 using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;

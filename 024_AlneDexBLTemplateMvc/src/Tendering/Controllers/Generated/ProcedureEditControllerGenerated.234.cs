@@ -1,30 +1,20 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.WorkItems.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
-using AlneDex.Mvc.Marketplace.WorkItems.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ModelTemplates;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.WorkItems.Models.Generated;
-using AlneDex.Mvc.Marketplace.WorkItems.Models.Items;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.XmlModel;
-using Fenlalio.CommonLibrary.MvcLib.XmlModel.Generator;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.BI.MvcLib.Charts;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Configurations;
-using Fenlalio.BI.MvcLib.DataProvider;
-using Fenlalio.BI.MvcLib.Filters;
-using Fenlalio.BI.MvcLib.Converters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,33 +1,18 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ImportExport.JsonModel.CondSupport;
-using Fenlalio.CommonLibrary.MvcLib.ExportSupport;
-using Fenlalio.CommonLibrary.MvcLib.ExportSupport.Html;
-using Fenlalio.CommonLibrary.MvcLib.ExportSupport.CommonWordOpenXml;
-using Fenlalio.CommonLibrary.MvcLib.ExportSupport.VotSimpleTextFile;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Support;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ImportExport.JsonModel.CondSupport.ExpectedCells;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.Common.Dal;
-using Fenlalio.CommonLibrary.Common.Core;
-using Fenlalio.CommonLibrary.MvcLib.WebUI.Models;
 using Fenlalio.CommonLibrary.Common.Tree;
-using Fenlalio.CommonLibrary.Common.DataAccessContract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.MvcController;
-using Fenlalio.CommonLibrary.DataExchangeSupport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Breadcrumb;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SideBar;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Models;
@@ -35,8 +20,6 @@ using AlneDex.BLTemplate.Services.Contracts.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
-using AlneDex.Customization.Services.Contracts.Model;
-using AlneDex.Customization.Services.Contracts.Client;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Client;
 using Newtonsoft.Json;
@@ -48,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewFieldSet _fdsAuctionDetailsFieldSet = null;
 		protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblTestAuction_ContainerTrRow1 = null;
 		protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblTestAuction_ContainerTrRow1TdCell2 = null;
 		protected MVCViewRadioButtonGroup _rdbgTestAuction_Field = null;
@@ -66,22 +48,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTable _fdsBidersGridOptionsTblHideBidderCurrentBid_Container = null;
 		protected MVCViewTable _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_Container = null;
 		protected MVCViewTable _fdsBidersGridOptionsTblBestBid_Container = null;
-
-		public override string AreaName
-		{
-			get
-			{
-				return "BusinessLine";
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
 
 		#region Controller's elements initialization
 

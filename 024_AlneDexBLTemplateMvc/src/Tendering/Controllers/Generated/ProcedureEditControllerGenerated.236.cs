@@ -9,51 +9,28 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Archive.Azure.Storage;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Persistence;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueStore;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueStore.Implicit;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueStore.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxEvents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.BI.MvcLib.ViewElements.Controls;
-using Fenlalio.ReferenceData.Mvc.Entities;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Controls.Entities;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
-using AlneDex.Mvc.Community.Lists.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DependantLists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DependantLists.DependantListEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DependantLists.DependantListValueModifiers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DependantLists.DependantListValueModifiers.Modifiers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DependantLists.DependantListValueModifiers.ModifierElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ForeverCms.Validation;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.Lists.Model.Modifiers;
-using AlneDex.BLTemplate.Mvc.Lists.Model;
 using AlneDex.Archive.Client.Services;
-using AlneDex.Mvc.Marketplace.Eauctions.Views;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using AlneDex.Mvc.Marketplace.Eauctions.Controllers;
 using AlneDex.Mvc.Marketplace.Eauctions;
-using AlneDex.Mvc.Community.Communities.Controllers;
-using AlneDex.Mvc.Community.Communities.Views;
-using AlneDex.Mvc.Community.Communities.Models;
-using AlneDex.Mvc.Community.Communities.Models.Generated;
-using AlneDex.Mvc.Community.CommunityParticipants.Controllers;
 using AlneDex.Mvc.Community;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -64,19 +41,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _fdsBidersGridOptionsTblBiddersName_Container;
-        protected MVCViewTableRow _fdsBidersGridOptionsTblBiddersName_ContainerTrBiddersNameRow1;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblBiddersName_ContainerTrBiddersNameRow1TdCell1;
-        protected MVCViewLabel _lblBiddersName_Label;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblBiddersName_ContainerTrBiddersNameRow1TdCell2;
         protected MVCViewCheckBox _chkBiddersNameForOwner;
         protected MVCViewSpan _spnBiddersNameForOwnerSpan;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblBiddersName_ContainerTrBiddersNameRow1TdCell3;
-        protected MVCViewTableRow _trBiddersNameRow2;
-        protected MVCViewTableCell _trBiddersNameRow2TdCell2;
         protected MVCViewCheckBox _chkBiddersNameForOtherBidders;
-        protected MVCViewSpan _spnBiddersNameForOtherBiddersSpan;
-        protected MVCViewTableCell _trBiddersNameRow2TdCell3;
 
         #region ViewElement Instatiators
         

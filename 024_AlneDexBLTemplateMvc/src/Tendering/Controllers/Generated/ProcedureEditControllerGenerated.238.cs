@@ -8,14 +8,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.IO;
 using Fenlalio.CommonLibrary.MvcLib.Log;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Evaluation;
 
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Results;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Report;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.MenuSystem;
@@ -24,21 +20,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationMessages;
 
-using Fenlalio.CommonLibrary.MvcLib.StateProcessing.EftStructure;
-using Fenlalio.CommonLibrary.MvcLib.StateProcessing.EftStructure.Interfaces;
 
-using Fenlalio.CommonLibrary.Services.Doc;
-using Fenlalio.CommonLibrary.MetaModels.EAD;
-using Fenlalio.CommonLibrary.MetaModels.EAD.PackageMethod.ContextElements;
 
 using AlneDex.Archive.Client;
 
-using AlneDex.CommonBusiness.Mvc.Archive;
-using AlneDex.CommonBusiness.Mvc.Archive.Controllers;
-using AlneDex.CommonBusiness.Mvc.Archive.Models;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -50,24 +36,18 @@ using Fenlalio.Translator.Services.Contracts.Extensions;
 
 using AlneDex.Mvc.Marketplace.Eauctions;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.Mvc.Marketplace.Eauctions.Methods;
-using AlneDex.Mvc.Marketplace.Eauctions.Clients;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Procedures;
-using AlneDex.Services.Marketplace.Contracts.Eauictions;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Performance;
 
-using Fenlalio.Translator.Services.Models.Extensions;
 
 using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
 
 using Newtonsoft.Json;
 

@@ -6,11 +6,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Grid.Model;
-using Fenlalio.CommonLibrary.MvcLib.Logic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,9 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region Private fields
 
         /// <remarks />
-        protected MVCViewFieldSet _fdsBidersGridOptions;
-
-        /// <remarks />
         protected MVCViewTableRow _fdsBidersGridOptionsTblHideBidderCurrentBid_ContainerTrRow1;
 
         /// <remarks />
@@ -37,9 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         /// <remarks />
         protected MVCViewTableCell _fdsBidersGridOptionsTblHideBidderCurrentBid_ContainerTrRow1TdCell3;
-
-        /// <remarks />
-        protected MVCViewTable _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_Container;
 
         /// <remarks />
         protected MVCViewTableRow _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_ContainerTrRow1;

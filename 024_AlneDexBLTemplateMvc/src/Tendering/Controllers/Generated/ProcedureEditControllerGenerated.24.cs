@@ -6,23 +6,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;		
 	using System.Xml.XPath;
 	
-	using Fenlalio.CommonLibrary.BusinessModuleLoader;
-	using Fenlalio.CommonLibrary.BusinessModuleLoader.Profiling;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Authorization;
-	using Fenlalio.CommonLibrary.ConnectionFactory;
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Presentation.Core;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.Alerts;
 	using Fenlalio.CommonLibrary.MvcLib.Authorization;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLine.TabHandling;
 	using Fenlalio.CommonLibrary.MvcLib.Classes;
 	using Fenlalio.CommonLibrary.MvcLib.Events;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -38,33 +32,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 	using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using global::AlneDex.BusinessItemLibrary.MVC;
-	using global::AlneDex.BusinessItemLibrary.MVC.Media;
 	using global::AlneDex.BusinessItemLibrary.MVC.Models;
-	using global::AlneDex.BusinessItemLibrary.MVC.Utils;
 	using global::AlneDex.CommonBusiness.Mvc;
-	using global::AlneDex.CommonBusiness.Mvc.Authorization;
 	using global::AlneDex.CommonBusiness.Services.Contracts;
 	using global::AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 	using global::AlneDex.CommonBusiness.Services.Contracts.ServiceContracts;
 	using global::AlneDex.DataSheetManager;
 	using global::AlneDex.Mvc.Marketplace.Tendering.Models;
 	using global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using global::AlneDex.Mvc.Marketplace.Tendering.Models.Tasks;
-	using global::AlneDex.Mvc.Marketplace.Tendering.Models.Tasks.Generated;
 	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
-	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Identifiers;	
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.DataContracts;
 	using AlneDex.Services.Marketplace.Contracts.ServiceContracts;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Model;
 	using AlneDex.Services.Community.Contracts.ServiceContracts;
 	using AlneDex.Mvc.Community.Models;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Services.Community.Contracts;
 	using global::AlneDex.BLTemplate.Services.Contracts;
-	using global::AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
 	using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
@@ -76,12 +62,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		
-		/// <summary>
-		/// Declaration of the element fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails as a 
-		///  instance of type MVCViewTable.
-		/// </summary>
-		protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
 		
 		
 		/// <summary>

@@ -1,43 +1,28 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using AlneDex.BLTemplate.Mvc.Models.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeCollections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.CommonData;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionToTree;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Commerce;
-using Fenlalio.CommonLibrary.MvcLib.Features;
-using Fenlalio.CommonLibrary.MvcLib.Models.Core;
-using AlneDex.Mvc.Marketplace.Communities.Models;
-using AlneDex.Mvc.Marketplace.CommonModels.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Managers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ValueNodes;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Classifications;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ColumnElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MetaModels.ProcedureGenerators.Preprocessors.Generator;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divRequestSettingsWrapper;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBidersGridOptionsTblBestBid_ContainerTrRow1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBidersGridOptionsTblBestBid_ContainerTrRow1TdCell2;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBestBid_Field;

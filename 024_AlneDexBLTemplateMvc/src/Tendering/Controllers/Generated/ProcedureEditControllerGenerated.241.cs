@@ -11,46 +11,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region ViewElements\Declaration
 
         /// <summary>
-        /// 
-		/// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divRequestSettingsWrapper;
-
-        /// <summary>
-        /// 
-        /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowAdvancedSettings;
-
-        /// <summary>
-        /// 
-        /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAdvancedSettingsTdCell1;
-
-        /// <summary>
-        /// 
-        /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAdvancedSettingsLabel;
-
-        /// <summary>
-        /// 
-        /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAdvancedSettingsTdCell2;
-
-        /// <summary>
         /// !!!If view "DefineAdvancedSettings" is missing false value, then have to use a normal checkbox!!!<br />
         /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgEditAdvancedSettingsField;
-
-        /// <summary>
-        /// 
-        /// Type: Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAdvancedSettingsTdCell3;
 
         /// <summary>
         /// 

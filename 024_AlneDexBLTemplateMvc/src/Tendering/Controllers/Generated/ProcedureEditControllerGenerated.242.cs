@@ -7,19 +7,15 @@ using System.Xml.Schema;
 
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EJ;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MappingTreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 
@@ -30,9 +26,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Validators;
-using DC = AlneDex.ProcurementProcedureDocuments.DataContracts;
-using BC = AlneDex.BusinessItemLibrary.DataContracts;
 using DICO = AlneDex.DataSheetManager.DataContracts;
 using IBL = AlneDex.BLTemplate.Services.Contracts;
 
@@ -48,30 +41,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #region AreaName Constant
 
-        /// <summary>
-        /// Defines Tendering Value of AreaName
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
         #endregion
 
         #region Elements
 
-        protected MVCViewTable _fdsRequestConfigurationsTblRequestConfigurations;
-
-        protected MVCViewTableRow _fdsRequestConfigurationsTblRequestConfigurationsTrRow1;
-
-        protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow1TdCell1;
-
         protected MVCViewLabel _lblNumberOfIntermediumDecimalPlacGen;
-
-        protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow1TdCell2;
-
-        protected MVCViewSelect _selIntermediumDecimalPlacesP2Gen;
-
-        protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow1TdCell3;
-
-        protected MVCViewTableRow _fdsRequestConfigurationsTblRequestConfigurationsTrRow2;
 
         protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow2TdCell1;
 

@@ -7,7 +7,6 @@ using AlneDex.Mvc.CommonBusiness;
 using AlneDex.Services.CommonBusiness;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.ClientReferenceData;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MVC;
 using AlneDex.CommonBusiness.Models;
@@ -27,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserMessages;
 using CommonLib=Fenlalio.CommonLibrary;
 using MvcLib=Fenlalio.CommonLibrary.MvcLib;
 using CommonBusModels=AlneDex.CommonBusiness.Models;
@@ -41,35 +39,21 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 ////IMPORTS:END
 ////CUSTOMCODE:START
-using AlneDex.Mvc.Tendering.Helpers;
-using AlneDex.Mvc.ClientReferenceData;
 using AlneDex.Services.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureLayout.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Models;
-using AlneDex.DataSheetManager.Designer.Mvc;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ProcurementProcedureLayout.Engine.Mvc.Helpers.Generic;
-using AlneDex.ProcurementProcedureLayout.Engine.Models;
 using Fenlalio.CommonLibrary.Templating;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Cryptography.MvcLib.Controller;
-using Fenlalio.Cryptography.MvcLib.Service.Generated;
 ////CUSTOMCODE:END
 
 public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 {
   private const string AREA_NAME = @"Tendering";
-
-  protected MVCViewTableRow _fdsRequestConfigurationsTblRequestConfigurationsTrRow2;
-  protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow2TdCell1;
   protected MVCViewLabel _lblNumberOfTotalsDecimalPlacesGen;
-  protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow2TdCell2;
-  protected MVCViewSelect _selTotalsDecimalPlacesP2Gen;
-  protected MVCViewTableCell _fdsRequestConfigurationsTblRequestConfigurationsTrRow2TdCell3;
 
   public virtual void InitializeRequestConfigurationsRequestConfigurationsRow2Cell1Element()
   {

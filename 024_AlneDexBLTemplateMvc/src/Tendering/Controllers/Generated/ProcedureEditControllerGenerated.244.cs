@@ -17,18 +17,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Parsers;
     using Fenlalio.CommonLibrary.MvcLib.Scripting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBehaviors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Web;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.CommonBusiness.Mvc.Authentication;
-    using AlneDex.CommonBusiness.Mvc.Authentication.Generated;
-    using AlneDex.CommonBusiness.Mvc.LookUp;
-    using AlneDex.CommonBusiness.Mvc.LookUp.Generated;
     using AlneDex.CommonBusiness.Mvc.Security;
-    using AlneDex.CommonBusiness.Mvc.Security.Generated;
     using AlneDex.DataSheetManager;
     using AlneDex.DataSheetManager.MetaModel;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -41,15 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         
-        protected MVCViewDiv _divRequestSettingsWrapper;
-        
-        protected MVCViewTableRow _fdsCommunicationSettingsTblCommunicationSettingsTrRow1;
-        
-        protected MVCViewTableCell _fdsCommunicationSettingsTblCommunicationSettingsTrRow1TdCell3;
-        
         protected MVCViewFieldSet _fdsBiddingRules;
-        
-        protected MVCViewTable _tblBiddingRulesTable;
         
         protected MVCViewTableRow _tblBiddingRulesTableTrRowAcceptedBidsFormats;
         
@@ -65,10 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTableRow _trWhenWillSampleSubmissionBeRequiredRow;
         
-        protected MVCViewTableRow _trSampleSubmissionNotesRow;
-        
-        protected MVCViewTableRow _trOpeningOfProposalsIsAPublicEventRow;
-        
         protected MVCViewTableRow _trOpeningProposalsEventNotesRow;
         
         protected MVCViewTableRow _trBiddingRulesTableHeaderRow;
@@ -80,12 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _tblBiddingRulesTableTrExtraItemsRow;
         
         protected MVCViewTableRow _tblBiddingRulesTableTrAlternativeItemsRow;
-        
-        protected MVCViewTableRow _tblBiddingRulesTableTrBundleItemsRow;
-        
-        protected MVCViewTableRow _tblBiddingRulesTableTrSplitItemsRow;
-        
-        protected MVCViewTableRow _tblBiddingRulesTableTrVolumeDiscountRow;
         
         protected MVCViewTableRow _tblBiddingRulesTableTrAwardsByArticle;
 

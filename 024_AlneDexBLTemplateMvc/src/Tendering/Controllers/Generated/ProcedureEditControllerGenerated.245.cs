@@ -10,27 +10,21 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Webs;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.ModelGenerator;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Routing;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelGenerator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Descriptors;
-using Fenlalio.CommonLibrary.MvcLib.Descriptors.Factories;
-using Fenlalio.CommonLibrary.Documenting;
-using Fenlalio.CommonLibrary.Documenting.StyleTree;
 using Fenlalio.CommonLibrary.Ui;
 using System.Web.Configuration;
 using System.ServiceModel;
@@ -40,16 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Controller that is responsible for the Procedure Edit page.
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
-            
-      /// <summary>
-      /// Gets or sets the BiddingRulesTable instance.
-      /// </summary>
-      protected MVCViewTable _tblBiddingRulesTable;
-      
-      /// <summary>
-      /// Gets or sets the RequireSubmissionOfSamplesRow instance.
-      /// </summary>
-      protected MVCViewTableRow _trRequireSubmissionOfSamplesRow;
       
       /// <summary>
       /// Gets or sets the RequireSubmissionOfSamplesLabelCell instance.
@@ -75,11 +59,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
       /// Gets or sets the RequireSubmissionOfSamplesRowCell3 instance.
       /// </summary>
       protected MVCViewTableCell _trRequireSubmissionOfSamplesRowTdCell3;
-      
-      /// <summary>
-      /// Gets or sets the WhenWillSampleSubmissionBeRequiredRow instance.
-      /// </summary>
-      protected MVCViewTableRow _trWhenWillSampleSubmissionBeRequiredRow;
       
       /// <summary>
       /// Gets or sets the WhenWillSampleSubmissionBeRequiredLabelCell instance.

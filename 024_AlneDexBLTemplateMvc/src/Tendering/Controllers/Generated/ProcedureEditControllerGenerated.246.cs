@@ -11,38 +11,26 @@ using AlneDex.BLTemplate.Mvc.Resources;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.RepositoryManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.LoanManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemAdministration;
 using Fenlalio.CommonLibrary.Services.Contracts.Translations;
-using AlneDex.BLTemplate.Services.Contracts.GeneratedProxies;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Services.Marketplace.TenderDossier.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.GeneratedProxies.TenderDossier;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-using Fenlalio.CommonLibrary.MvcBase.BackOffice;
-using Fenlalio.CommonLibrary.MvcBase.BackOffice.Models;
-using Fenlalio.CommonLibrary.MvcBase.BackOffice.Services;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Metadata.Services;
-using Fenlalio.CommonLibrary.MvcLib.Work;
 using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -57,18 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///        </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblBiddingRulesTable;
-        protected MVCViewTableRow _trWhenWillSampleSubmissionBeRequiredRow;
-        protected MVCViewLabel _lblWhenWillSampleSubmissionBeRequiredLabel;
-        protected MVCViewTableCell _tdWhenWillSampleSubmissionBeRequiredFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgWhenWillSampleSubmissionBeRequiredField;
-        protected MVCViewTableCell _trWhenWillSampleSubmissionBeRequiredRowTdCell3;
-        protected MVCViewTableRow _trSampleSubmissionNotesRow;
         protected MVCViewTableCell _tdSampleSubmissionNotesLabelCell;
-        protected MVCViewLabel _lblSampleSubmissionNotesLabel;
-        protected MVCViewTableCell _tdSampleSubmissionNotesFieldCell;
-        protected MVCViewTextArea _txaSampleSubmissionNotesField;
-        protected MVCViewTableCell _trSampleSubmissionNotesRowTdCell3;
 
         /// <summary> 
         /// Initializes view element WhenWillSampleSubmissionBeRequiredField

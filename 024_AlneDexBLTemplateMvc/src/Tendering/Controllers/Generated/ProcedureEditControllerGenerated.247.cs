@@ -4,12 +4,7 @@
     using System.Web.Security;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Localization;
-    using Fenlalio.CommonLibrary.MvcBase.Mvc.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcBase.WebControllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Community;
-    using Fenlalio.CommonLibrary.MvcLib.ClientServiceCalls;
-    using Fenlalio.CommonLibrary.MvcLib.ClientServiceCalls.Authentication;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerServiceCalls;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Mvc.ActionResults;
@@ -19,24 +14,18 @@
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Common.DesignByContract;
-    using Fenlalio.CommonLibrary.Common.Entity;
-    using Fenlalio.CommonLibrary.Common.Entity.Paging;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Search;
-    using Fenlalio.CommonLibrary.EntitiesBase.Sentences;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Context;
     using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Data;
 
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Models.Common;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Models.Procedures;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

@@ -9,13 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Data.Common;
-using Fenlalio.CommonLibrary.Data.Queries;
-using Fenlalio.CommonLibrary.Data.Schema;
-using Fenlalio.CommonLibrary.Data.Schema.Relations;
-using Fenlalio.CommonLibrary.DataSerialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Business;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -26,24 +20,14 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewMessages;
-using Fenlalio.CommonLibrary.MVCPerformMetaData;
-using Fenlalio.CommonLibrary.MvcSchema.ViewControls;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.SystemLog;
-using AlneDex.BI;
 using AlneDex.BLTemplate.MetaModel.Generated;
-using AlneDex.BLTemplate.Mvc.Community;
-using AlneDex.BLTemplate.Mvc.Community.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Services;
 using AlneDex.BLTemplate.Services;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Generated;
-using AlneDex.DataSheet.Services;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
@@ -56,6 +40,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -66,10 +51,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #pragma warning disable 0169, 0108, 0114
-        protected MVCViewTable _tblBiddingRulesTable;
-        protected MVCViewTableRow _trOpeningOfProposalsIsAPublicEventRow;
-        protected MVCViewTableCell _trOpeningOfProposalsIsAPublicEventRowTdCell3;
-        protected MVCViewTableRow _trOpeningProposalsEventNotesRow;
         protected MVCViewTableCell _tdOpeningProposalsEventNotesLabelCell;
         protected MVCViewLabel _lblOpeningProposalsEventNotesLabel;
         protected MVCViewTableCell _tdOpeningProposalsEventNotesFieldCell;

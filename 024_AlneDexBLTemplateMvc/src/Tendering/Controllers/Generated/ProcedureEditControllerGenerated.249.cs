@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Writer;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -21,10 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Tables
-        /// <summary>Table BiddingRulesTable</summary>
-        protected MVCViewTable _tblBiddingRulesTable;
-        /// <summary>Table row BiddingRulesTable/VariantBidsRow</summary>
-        protected MVCViewTableRow _tblBiddingRulesTableTrVariantBidsRow;
         /// <summary>Table row cell BiddingRulesTable/VariantBidsRow/Cell1</summary>
         protected MVCViewTableCell _tblBiddingRulesTableTrVariantBidsRowTdCell1;
         /// <summary>Label VariantBidsGen</summary>
@@ -35,8 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewRadioButtonGroup _rdbgVariantBids;
         /// <summary>Table row cell BiddingRulesTable/VariantBidsRow/Cell3</summary>
         protected MVCViewTableCell _tblBiddingRulesTableTrVariantBidsRowTdCell3;
-        /// <summary>Table row BiddingRulesTable/PartialBidsRow</summary>
-        protected MVCViewTableRow _tblBiddingRulesTableTrPartialBidsRow;
         /// <summary>Table row cell BiddingRulesTable/PartialBidsRow/Cell1</summary>
         protected MVCViewTableCell _tblBiddingRulesTableTrPartialBidsRowTdCell1;
         /// <summary>Label PartialBidsGen</summary>

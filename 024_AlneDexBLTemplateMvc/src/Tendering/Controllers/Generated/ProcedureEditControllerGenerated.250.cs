@@ -7,19 +7,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-	using Fenlalio.CommonLibrary.MvcLib.UIModel;
-	using Fenlalio.CommonLibrary.MvcLib.UIModel.AreaBreadcrumb;
-	using Fenlalio.CommonLibrary.MvcLib.UIModel.Menu;
-	using BusinessLine.Tendering.Definitions;
-	using Fenlalio.CommonLibrary.MvcLib.UIModel.Dialog;
-	using Fenlalio.CommonLibrary.MvcLib.UIModel.Messages;
 	using Fenlalio.CommonLibrary.Common;
 	using Newtonsoft.Json;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Common.RequestMenu;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,14 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewTable _tblBiddingRulesTable;
-		protected MVCViewTableRow _tblBiddingRulesTableTrPartialBidsRow;
-		protected MVCViewTableCell _tblBiddingRulesTableTrPartialBidsRowTdCell1;
-		protected MVCViewLabel _lblPartialBidsGen;
-		protected MVCViewTableCell _tblBiddingRulesTableTrPartialBidsRowTdCell2;
 		protected MVCViewRadioButtonGroup _rdbgPartialBids;
-		protected MVCViewTableCell _tblBiddingRulesTableTrPartialBidsRowTdCell3;
-		protected MVCViewTableRow _tblBiddingRulesTableTrExtraItemsRow;
 		protected MVCViewTableCell _tblBiddingRulesTableTrExtraItemsRowTdCell1;
 		protected MVCViewLabel _lblExtraItemsGen;
 		protected MVCViewTableCell _tblBiddingRulesTableTrExtraItemsRowTdCell2;

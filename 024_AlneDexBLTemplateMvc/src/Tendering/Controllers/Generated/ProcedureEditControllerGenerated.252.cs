@@ -7,7 +7,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Api;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
  using AlneDex.BLTemplate.Mvc.Tendering.Models; 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -27,19 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
 		#region MVCViewElement declarations
 		
-		protected MVCViewTable _tblBiddingRulesTable = null;
-		
-		protected MVCViewTableRow _tblBiddingRulesTableTrSplitItemsRow = null;
-		
-		protected MVCViewTableCell _tblBiddingRulesTableTrSplitItemsRowTdCell1 = null;
-		
-		protected MVCViewLabel _lblSplitItemsGen = null;
-		
-		protected MVCViewTableCell _tblBiddingRulesTableTrSplitItemsRowTdCell2 = null;
-		
 		protected MVCViewRadioButtonGroup _rdbgSplitItems = null;
-		
-		protected MVCViewTableCell _tblBiddingRulesTableTrSplitItemsRowTdCell3 = null;
 		
 		protected MVCViewTableRow _tblBiddingRulesTableTrVolumeDiscountRow = null;
 		

@@ -16,12 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTable _tblBiddingRulesTable;
-            protected MVCViewTableRow _tblBiddingRulesTableTrVolumeDiscountRow;
-                protected MVCViewTableCell _tblBiddingRulesTableTrVolumeDiscountRowTdCell2;
-                    protected MVCViewRadioButtonGroup _rdbgVolumeDiscount;
-                protected MVCViewTableCell _tblBiddingRulesTableTrVolumeDiscountRowTdCell3;
-                protected MVCViewTableRow _tblBiddingRulesTableTrAwardsByArticle;
                     protected MVCViewTableCell _tblBiddingRulesTableTrAwardsByArticleTdCell1;
                         protected MVCViewLabel _lblAwardsCanBeMadeByArticleGen;
                     protected MVCViewTableCell _tblBiddingRulesTableTrAwardsByArticleTdCell2;

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Resources;
 using System.Collections.Generic;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.ErrorResources;
 using AlneDex.CommonBusiness.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Sessions;
@@ -13,26 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.CommonBusiness.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideModel;
-using Fenlalio.CommonLibrary.Services.InputBase;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Impl.InputModels;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.BI.MvcLib.Sessions;
 using AlneDex.CommonBusiness;
-using Fenlalio.BI.MvcLib.BIComponents;
-using AlneDex.CommonBusiness.Controllers.Impl;
-using CloneExtensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.InputModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Users.OutputModels;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessLines.InputModels;
-using Fenlalio.CommonLibrary.Services.Impl;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.InputModels;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessLines.OutputModels;
-using ProcurementProcedureDocuments.Services;
-using Fenlalio.CommonLibrary.Services.Impl.InputModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Dynamics.InputModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -46,40 +29,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #region Elements
 
-        protected MVCViewDiv _divRequestSettingsWrapper;
-
         protected MVCViewFieldSet _fdsAuctionSettings;
-        protected MVCViewTable _tblAuctionSettingsTable;
-
-
-        protected MVCViewTableRow _trProcessWillAllowAuctionRow;
         protected MVCViewTableCell _trProcessWillAllowAuctionRowTdProcessWillAllowAuctionLabelCell;
-        protected MVCViewLabel _lblProcessWillAllowAuctionLabel;
-        protected MVCViewTableCell _trProcessWillAllowAuctionRowTdProcessWillAllowAuctionFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgProcessWillAllowAuctionField;
-        protected MVCViewTableCell _trProcessWillAllowAuctionRowTdProcessWillAllowAuctionValidationCell;
-
-        protected MVCViewTableRow _trAuctionSettingsRow;
 
         protected MVCViewTableRow _trRoundsRow;
 
         protected MVCViewTableRow _trValuesChangeLimitsMinRow;
 
-        protected MVCViewTableRow _trValuesChangeLimitsMaxRow;
-
-        protected MVCViewTableRow _trAllowInfoRow;
-
-        protected MVCViewTableRow _trAllowEachBidderToViewTheirCurrentSubmitedValuesRow;
-
-        protected MVCViewTableRow _trAllowEachBidderToViewTheirRankingPositionRow;
-
-        protected MVCViewTableRow _trAllowEachBidderToViewBestAuctionValueRow;
-
         protected MVCViewTableRow _trAllowEachBidderToKnowTheNumberOfParticipantsRow;
-
-        protected MVCViewTableRow _trAllowEachBidderToViewTheirEvaluationScoreRow;
-
-        protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsEvaluationRow;
 
         protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;
 

@@ -12,13 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblAuctionSettingsTable;
-        protected MVCViewTableRow _trAuctionSettingsRow;
-        protected MVCViewLabel _lblExtensionMethodLabel;
-        protected MVCViewTableCell _trAuctionSettingsRowTdExtensionMethodFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgExtensionMethodField;
-        protected MVCViewTableCell _trAuctionSettingsRowTdExtensionMethodValidationCell;
-        protected MVCViewTableRow _trRoundsRow;
         protected MVCViewTableCell _trRoundsRowTdRoundsRowCell;
         protected MVCViewFieldSet _fdsRoundsRowFieldsetP2Gen;
         protected MVCViewTable _tblRoundsRowFieldsetTable;

@@ -10,115 +10,71 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DragAndDrop;
-using Fenlalio.CommonLibrary.MvcLib.DynamicColumns;
-using Fenlalio.CommonLibrary.MvcLib.Editors.Document;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlParser;
-using Fenlalio.CommonLibrary.MvcLib.Linking;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServicesContracts;
 using Fenlalio.ReferenceData.Client;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcLib;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using DataSheetManager.Client.Controls;
-using AlneDex.EditorsModel.Client.ProcedureOrTender;
 
-using CommonLibrary.Common.Base.Interfaces;
 
-using CommonLibrary.Common.Entities.Entities;
 
-using CommonLibrary.Common.Querying.Common;
 
-using CommonLibrary.Common.Querying.Nodes;
 
-using CommonLibrary.Mvc.Controls.ControlFrames;
 
-using CommonLibrary.Mvc.Controls.ControlFrames.Services;
 
-using CommonLibrary.Mvc.Controls.ControlsTree;
 
-using CommonLibrary.Mvc.Controls.Controls;
 
-using CommonLibrary.Mvc.Controls.Controls.Options.CollectorControlNS;
 
-using CommonLibrary.Mvc.Controls.Controls.Options.DynamicCodeControl;
 
-using CommonLibrary.Mvc.Controls.Controls.Options.OptionsTypes;
 
-using CommonLibrary.Mvc.Controls.Documents;
 
-using CommonLibrary.Mvc.Controls.Documents.Controllers;
 
-using CommonLibrary.Mvc.Controls.Documents.EditorProviders;
 
-using CommonLibrary.Mvc.Controls.Documents.Services;
 
-using CommonLibrary.Mvc.Controls.Helpers;
 
-using CommonLibrary.Mvc.Controls.Services;
 
-using CommonLibrary.Mvc.Controls.Utils;
 
 using AlneDex.Archive.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 
-using AlneDex.CommonBusiness.Mvc.Masterdata.ViewModels;
 
-using AlneDex.CommonBusiness.Mvc.Members.ViewModels;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Generic.Extensions;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Properties;
 
 
-using CommonLibrary.Mvc.Controls.Repository.Controls;
-
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options.OptionsTypes;
-
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options.DynamicCodeControl;
-
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options.CollectorControlNS;
-
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options.ActionUpdateControl;
 
 
-using AlneDex.ProcurementProcedureDocuments.EditorMetaModel;
+
+
+
+
 
 
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dynamic;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
-using static AlneDex.FunctionalClasses.Client.GenericDataSeriesFunctionQueryComposition;
 
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options;
 
-using CommonLibrary.Mvc.Controls.Repository.Controls.Options.ReferenceTypes;
 
-using DataSheetManager.Client.Refreshing;
 
 using Fenlalio.CommonLibrary.MvcLib.Services;
 
-using Fenlalio.CommonLibrary.MetaModels.XmlModel;
 
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 
-using Fenlalio.CommonLibrary.MetaModels.Nodes;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
@@ -139,17 +95,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase< ProcedureEditModel >
 	{
-        
-		protected MVCViewTable _tblRoundsRowFieldsetTable;
-		protected MVCViewTableRow _trNumberOfRoundsRow;
-		protected MVCViewTableCell _trNumberOfRoundsRowTdNumberOfRoundsLabelCell;
-		protected MVCViewLabel _lblNumberOfRoundsLabel;
-		protected MVCViewTableCell _trNumberOfRoundsRowTdNumberOfRoundsFieldCell;
 		protected MVCViewSpan _spnNumberOfRoundsField;
-		protected MVCViewTableCell _trNumberOfRoundsRowTdNumberOfRoundsValidationCell;
-		protected MVCViewTableRow _trRoundsGridRow;
 		protected MVCViewTableCell _trRoundsGridRowTdRoundsFieldCell;
-		protected MVCViewGrid _grdRoundsGrid;
 		protected MVCViewDiv _divAuctionAddRoundDiv;
 		
 		

@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 #pragma warning disable
-using Anotar.NLog;
-using Microsoft.Practices.ObjectBuilder2;
 using AlneDex.CommonBusiness.MetaModels;
 using AlneDex.CommonBusiness.Models;
 using AlneDex.CommonBusiness.Mvc;
@@ -11,7 +9,6 @@ using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ConfigurationSection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logger;
@@ -22,7 +19,6 @@ using Fenlalio.CommonLibrary.MetaModels.Extensions;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.PortalFactory;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
@@ -32,44 +28,20 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presenters;
 using Fenlalio.CommonLibrary.Plugins;
-using Fenlalio.CommonLibrary.SentenceManager;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.TextProcessor;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.BI.Mvc.Models;
-using Fenlalio.BI.Mvc.ViewModels;
-using Fenlalio.Core.Engine.Translation;
-using Fenlalio.Core.Engine.Translation.Extensions;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using AlneDex.ProcurementProcedureProfile.Engine.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Managers;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
-using AlneDex.Services.CommonBusiness.Constants;
-using AlneDex.Services.CommonBusiness.Dtos;
-using AlneDex.Services.CommonBusiness.Entities;
-using AlneDex.Services.CommonBusiness.Utils;
-using AlneDex.ProcurementProcedureProfile.Engine.Managers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Eauctions.ViewComponents;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Extensions;
-using AlneDex.Mvc.Marketplace.Eauctions.ViewComponents;
-using AlneDex.Mvc.Marketplace.Eauctions.Controllers.Admin;
-using AlneDex.Mvc.Marketplace.Eauctions.Controllers.Admin.Generated;
-using AlneDex.Mvc.Marketplace.Eauctions.Services;
-using AlneDex.Mvc.Marketplace.Eauctions.MetaModels;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Procurement.Contracts.Entities;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -77,9 +49,6 @@ using System.Web.Mvc;
 	public abstract partial class ProcedureEditControllerGenerated:
 		ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAllowInfoRowTdAllowInfoLabelCell;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAllowInfoLabel;
 
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAllowEachBidderToViewTheirCurrentSubmitedValuesRow;

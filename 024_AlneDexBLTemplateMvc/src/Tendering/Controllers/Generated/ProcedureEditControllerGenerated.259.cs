@@ -22,11 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region Protected Fields
 
         /// <summary>
-        /// Auto generated view element field, for the controls used in the view
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
-
-        /// <summary>
         /// Auto generated view element field, for the View.Controls used in the view
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAllowEachBidderToViewTheirRankingPositionRow;

@@ -9,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Html;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Common.MVC;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -25,7 +23,6 @@ using AlneDex.BusinessItemLibrary.MVC.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.Model;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -35,7 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region View Elements Declarations
-        protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
         protected MVCViewTableRow _trRowMinimaCuantiaContractLimit;
         protected MVCViewTableCell _trRowMinimaCuantiaContractLimitTdCell2;
         protected MvcViewCurrencyBox _cbxMinimaCuantiaContractLimitCBox;

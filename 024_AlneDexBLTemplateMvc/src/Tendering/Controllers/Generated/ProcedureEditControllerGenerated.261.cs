@@ -11,17 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Eauctions;
-using AlneDex.Mvc.Marketplace.Eauctions.Tables;
-using AlneDex.Mvc.Marketplace.Eauctions.Tables.Generated;
-using AlneDex.Mvc.Marketplace.Eauctions.Values;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.UserActions;
-using AlneDex.ProcurementProcedureProfile.Engine.Scripts;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.MessageExecutors;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
@@ -30,15 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		#region Protected MVC director view element members
-
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.tblAuctionSettingsTable.
-		/// </summary>
-		protected MVCViewTable _tblAuctionSettingsTable;
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.trAllowEachBidderToKnowTheNumberOfParticipantsRow.
-		/// </summary>
-		protected MVCViewTableRow _trAllowEachBidderToKnowTheNumberOfParticipantsRow;
 		/// <summary>
 		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.lblAllowEachBidderToKnowTheNumberOfParticipantsLabel.
 		/// </summary>
@@ -56,29 +39,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected MVCViewTableCell _trAllowEachBidderToKnowTheNumberOfParticipantsRowTdAllowEachBidderToKnowTheNumberOfParticipantsValidationCell;
 		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.trAllowEachBidderToViewTheirEvaluationScoreRow.
-		/// </summary>
-		protected MVCViewTableRow _trAllowEachBidderToViewTheirEvaluationScoreRow;
-		/// <summary>
 		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.trAllowEachBidderToViewTheirEvaluationScoreRow.tdAllowEachBidderToViewTheirEvaluationScoreLabelCell.
 		/// </summary>
 		protected MVCViewTableCell _trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreLabelCell;
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.lblAllowEachBidderToViewTheirEvaluationScoreLabel.
-		/// </summary>
-		protected MVCViewLabel _lblAllowEachBidderToViewTheirEvaluationScoreLabel;
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.trAllowEachBidderToViewTheirEvaluationScoreRow.tdAllowEachBidderToViewTheirEvaluationScoreCell.
-		/// </summary>
-		protected MVCViewTableCell _trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreCell;
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.rdbgAllowEachBidderToViewTheirEvaluationScoreField.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewTheirEvaluationScoreField;
-		/// <summary>
-		/// Holds a reference to the MVC View element having identifier Tendering.ProcedureEdit.trAllowEachBidderToViewTheirEvaluationScoreRow.tdAllowEachBidderToViewTheirEvaluationScoreValidationCell.
-		/// </summary>
-		protected MVCViewTableCell _trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreValidationCell;		
 
 		#endregion Protected MVC director view element members
 

@@ -3,33 +3,18 @@ using System.ComponentModel.Design;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Expressions.Relations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Hierarchies;
-using Fenlalio.CommonLibrary.Hierarchies.Criterias;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Applications;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MultipleAspectControllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.PartialViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UIFactories;
-using Fenlalio.CommonLibrary.MvcLib.UIProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers.DragAndDrop;
-using Fenlalio.CommonLibrary.MvcWidgets.Modal;
-using Fenlalio.CommonLibrary.MvcWidgets;
-using Fenlalio.CommonLibrary.MvcWidgets.TabsView;
-using Fenlalio.CommonLibrary.MvcWidgets.TabsView.ViewElements;
-using Fenlalio.CommonLibrary.MvcWidgets.TabsView.ViewElements.TabOptions;
-using Fenlalio.CommonLibrary.MvcWidgets.TabsView.ViewElements.TabPanels;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.MvcLib;
 using Fenlalio.Translator.Mvc.Client;
@@ -37,45 +22,20 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewOptions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc;
-using AlneDex.Mvc.CommonLibrary;
-using AlneDex.Mvc.CommonLibrary.Widgets.Modal;
-using AlneDex.Mvc.Community.Authority;
-using AlneDex.Mvc.Community.FileTransfer;
-using AlneDex.Mvc.Community.GenericUserRole;
 using AlneDex.Mvc.Community.User.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Basic.Attachments;
-using AlneDex.Mvc.Marketplace.Basic.Cpv;
 using AlneDex.Mvc.Marketplace.Eauctions;
-using AlneDex.Mvc.Marketplace.Eauctions.Settings;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.Fields.Model;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.Groups.Model;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.Values.Model;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.ViewElements;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.ViewElements.ModalDialogs;
-using AlneDex.Mvc.Marketplace.Entities.Processes;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Administrator.TasksManagement;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Administrator.ValveManagement;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Administrator.ValveManagement.ViewElements.ModalFields;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Administrator.ValveManagement.ViewElements.Panels;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Scheduling;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Scheduling.ViewElements;
-using AlneDex.Mvc.Marketplace.Entities.Processes.Tasks.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Users.Administrators;
-using Fenlalio.BI.Data.Contracts.Administration;
 using Fenlalio.BI.Mvc;
 using ModelsGenerated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using ServicesGenerated = AlneDex.BLTemplate.Services.Contracts.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 
-using AlneDex.Mvc.Marketplace.Entities.CustomFields;
-using AlneDex.Mvc.Marketplace.Entities.CustomFields.Values.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -86,18 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>    
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-		/// <summary>
-		/// These elements are created lazily by their Initialize methods and stay null until those
-		/// run. Each initializer checks its own field, so calling it again returns without
-		/// rebuilding.
-		/// </summary>
-		protected MVCViewTable _tblAuctionSettingsTable;
-		protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsEvaluationRow;
-		protected MVCViewLabel _lblAllowEachBidderToViewOtherParticipantsEvaluationLabel;
-		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationCell;
-		protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewOtherParticipantsEvaluationField;
-		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationValidationCell;
-		protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;
 		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell;
 		protected MVCViewLabel _lblAllowEachBidderToViewOtherParticipantsSubmittedValuesLabel;
 		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesCell;

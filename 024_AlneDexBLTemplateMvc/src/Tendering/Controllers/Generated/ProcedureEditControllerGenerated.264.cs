@@ -205,8 +205,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #endregion
         #region CategoryInvitationTableRow
-
-        protected MVCViewTableRow _trCategoryInvitationTableRow;
         #region Text = Row, Type = RowElement.
 
         /// <summary>
@@ -315,11 +313,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
         #endregion
-
-        /// <summary>
-        /// Second cell of the classification row; its initializer is called above.
-        /// </summary>
-        protected MVCViewTableCell _trCategoryInvitationTableRowTdCell2;
 
         #endregion
     }

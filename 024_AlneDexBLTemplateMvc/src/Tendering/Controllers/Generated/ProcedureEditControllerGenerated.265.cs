@@ -5,11 +5,8 @@ using System.Linq.Expressions;
 using System.Xml.XPath; 
 
 using Fenlalio.CommonLibrary.Common; 
-using Fenlalio.CommonLibrary.CommunicationEvents; 
-using Fenlalio.CommonLibrary.Contracts.Contracts; 
 using Fenlalio.CommonLibrary.Contracts.Messages; 
 using Fenlalio.CommonLibrary.Globalization; 
-using Fenlalio.CommonLibrary.Interception; 
 using Fenlalio.CommonLibrary.MetaModels; 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers; 
@@ -27,8 +24,6 @@ using Fenlalio.ReferenceData.Services.Contracts.Search;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models; 
-using AlneDex.BLTemplate.Services.Contracts.Operations.Tendering; 
-using AlneDex.BLTemplate.Services.Contracts.Operations.Tendering.Search;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,24 +1,11 @@
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Generated;
-using AlneDex.Mvc.Marketplace.Common.CPV;
-using AlneDex.Mvc.Marketplace.InvitationConfirmation;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.BusinessLine;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.BusinessLine.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.BusinessLine.TemplateSectionTree;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MessageTemplate;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProceduereObjectData;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureObjectResources;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureObjectResources.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Providers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Results;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.OrganizationProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -28,16 +15,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Infragistics.SolutionBuilder.TemplateReaders.EDXL.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataBinders;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProviders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCActionAttributes;
-using Fenlalio.CommonLibrary.MvcLib.MVCControllers;
 using Fenlalio.CommonLibrary.MvcLib.MVCRouting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -47,25 +28,8 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-  public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+  public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
   {
-    private const string AREA_NAME = "Tendering";
-
-    public override string AreaName
-    {
-      get
-      {
-        return "Tendering";
-      }
-    }
-
-    public override string ControllerName
-    {
-      get
-      {
-        return typeof (ProcedureEditController).Name;
-      }
-    }
 
     /// <summary>
     /// Builds the feedback icon for one row of the invited suppliers grid;

@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.BusinessConfiguration;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
@@ -46,17 +45,14 @@ using DataSheetManagerController = AlneDex.DataSheetManager.DataSheet.Controller
 using DataSheetManagerMVC = AlneDex.DataSheetManager.DataSheet.Models;
 using MarketplaceMvc = AlneDex.Mvc.Marketplace;
 using ProcedureMvc = AlneDex.Mvc.Marketplace;
-using MarketplaceMetainformation = AlneDex.Mvc.Marketplace.Metainformation.Form;
 using Entities = AlneDex.Services.Marketplace.Contracts.Entities;
 using ProcDocumentsMetaData = AlneDex.ProcurementProcedureDocuments.MetaModel;
 using ProcProfileEngine = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using PPPMvc = AlneDex.Mvc.Marketplace;
-using NWSchemeprovider = AlneDex.BLTemplate.Mvc.Schemeprovider;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcProfileEngine.ProcedureDocumentControllerBase<BLTemplateMvc.Tendering.Models.ProcedureEditModel>
     {
-      private const string AREA_NAME = "Tendering";
       protected MVCViewTableCell _trBiddersContentRowTdCell1;
       protected MVCViewDiv _trBiddersContentRowTdCell1DivButtonBiddersBottomLine;
       protected MVCViewButton _btnDownloadBiddersExcel;

@@ -6,124 +6,59 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Translations;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.App_GlobalResources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompoundElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.DataProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.LabelProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.StyleProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.UrlProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.VisibilityProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.ConfigView;
-using Fenlalio.CommonLibrary.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.Services.Contracts.Message;
 using Fenlalio.CommonLibrary.Services.Contracts.Storage;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.BusinessData;
-using Fenlalio.ReferenceData.Services.Contracts.Catalog;
-using Fenlalio.ReferenceData.Services.Contracts.Config;
 using Fenlalio.ReferenceData.Services.Contracts.Organization;
 using Fenlalio.ReferenceData.Services.Contracts.User;
-using Fenlalio.ReferenceData.Services.Contracts.Workflow;
-using Fenlalio.ReferenceData.Services.Contracts.Workflow.Request;
-using Fenlalio.ReferenceData.Services.Contracts.Workflow.Response;
 using AlneDex.Mvc.Marketplace.Controllers;
-using Fenlalio.CommonLibrary.EntitiesBase.SpecificTypes;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.ViewElements.Providers.DataProviders;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Services.Marketplace.Contracts.Entities.Requests;
 using Fenlalio.ReferenceData.Services.Contracts.Localization;
-using Fenlalio.ReferenceData.Services.Contracts.Localization.GlobalDictionaries;
-using Fenlalio.ReferenceData.Services.Contracts.Localization.GlobalTranslationSets;
-using Fenlalio.ReferenceData.Services.Contracts.Localization.GlobalTranslationStar;
-using Fenlalio.ReferenceData.Services.Contracts.Localization.LocalizedResources;
-using Fenlalio.ReferenceData.Services.Contracts.SubscriptionNotification;
-using Fenlalio.ReferenceData.Services.Contracts.Workflow.Response.Extended;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.DocumentsManager.TextReplaceUtils;
-using AlneDex.BLTemplate.Services.Contracts.ProcedurePhaseConfiguration.Entities;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.CustomRequest;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.CustomResponse;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.Entities.BusinessItems.Conditions;
-using AlneDex.BusinessItemLibrary.Entities.BusinessItems;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Community.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Community.ViewElements.Providers.DataProviders;
-using AlneDex.Community.Services.Contracts.Entities;
-using AlneDex.DataSheetManager.Facade.Headers;
-using AlneDex.DataSheetManager.DataSheetQuery;
 using AlneDex;
-using AlneDex.DataSheetManager.Facade;
-using AlneDex.DataSheetManager.ExtendedObjects;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Entities;
 using AlneDex.DataSheetManager;
-using AlneDex.BLTemplate.Mvc.Tendering.Configuration;
-using Fenlalio.CommonLibrary.MetaModels.BusinessData;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Entities.TenderingAction;
-using Fenlalio.ReferenceData.Services.Contracts.Archive;
-using AlneDex.Core.General;
 using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.ReferenceData;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Converter;
-using AlneDex.BLTemplate.Mvc.Tendering.Results.Documents;
 using System.Transactions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc;
-using AlneDex.BusinessItemLibrary.Services.BusinessItemRelations;
-using AlneDex.BusinessItemLibrary.Validation.ConditionAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Files;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureContext;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHierarchies;
 using Fenlalio.BI.MvcLib.Common;
 using Fenlalio.CommonLibrary.Common.Workflow;
-using AlneDex.BLTemplate.Services.Contracts.ProcedurePhaseConfiguration;
-using Fenlalio.ReferenceData.Services.Contracts.Workflow.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureAction;
 using Fenlalio.CommonLibrary.Common.Encryption;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.JavaScriptSerializers;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Response;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-using Fenlalio.CommonLibrary.Common.Email;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ConstraintTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
-using AlneDex.BLTemplate.Mvc.Tendering.Configuration.ModelProviders;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region ViewElement Class Fields
-
-        /// <summary>
-        /// The dialog field is never assigned in this file. The initializers below only read it as
-        /// a parent. The three span and button fields are the only ones with short Ids, and those
-        /// Ids are not prefixed with the dialog path.
-        /// </summary>
-        protected MVCViewModalDialog _mdboxNoPAAPublishedCurrentYearValidationDialog;
-        protected MVCViewTable _mdboxNoPAAPublishedCurrentYearValidationDialogTblmodalContentTable;
         protected MVCViewTableRow _mdboxNoPAAPublishedCurrentYearValidationDialogTblmodalContentTableTrrow1;
         protected MVCViewTableCell _mdboxNoPAAPublishedCurrentYearValidationDialogTblmodalContentTableTrrow1Tdcell1;
         protected MVCViewDiv _mdboxNoPAAPublishedCurrentYearValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning1;
         protected MVCViewSpan _spnNoPAAPublishedCurrentYearSpan;
         protected MVCViewDiv _mdboxNoPAAPublishedCurrentYearValidationDialogTblmodalContentTableTrrow1Tdcell1DivWarning2;
         protected MVCViewSpan _spnNoPAAPublishedCurrentYearContinueSpan;
-        protected MVCViewButton _btnNoPAAPublishedCurrentYearCancelDialogModal;
 
         #endregion
 

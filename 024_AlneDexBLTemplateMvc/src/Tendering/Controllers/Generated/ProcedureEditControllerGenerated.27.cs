@@ -8,24 +8,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UserParameters;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ModelParts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Translator.Services.Client;
 using Fenlalio.CommonLibrary.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.AppStarter;
-using AlneDex.Mvc.Common.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Elements;
 using Newtonsoft.Json;
 using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Metadata;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -36,8 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _tblNoAcquisitionsAssociatedReasonsTableGrid;
-        protected MVCViewTableRow _tblNoAcquisitionsAssociatedReasonsTableGridTrNoAcquisitionsAssociatedReasonsGridRow;
         protected MVCViewTableCell _tblNoAcquisitionsAssociatedReasonsTableGridTrNoAcquisitionsAssociatedReasonsGridRowTdCell1;
         protected MVCViewRepeater _rptNoAcquisitionsAssociatedRepeater;
 

@@ -6,30 +6,20 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AsyncActions;
-using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.Caching.Serializers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Compression;
-using Fenlalio.CommonLibrary.ViewServices;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.BLTemplate.Services.Contracts.Entities;
-using Fenlalio.BLTemplate.Services.Contracts.Entities.Filters;
-using Fenlalio.Razor.ViewServices;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities.Filters;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Marketplace.Contracts.Entities.Filters;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
@@ -38,32 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> 
     {
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// Declaration of element _mdboxAmortizationPlanRemoval
-        /// </summary>
-        protected MVCViewModalDialog _mdboxAmortizationPlanRemoval;
-
-        /// <summary>
-        /// Declaration of element _mdboxAmortizationPlanRemovalTblmodalContentTableTrrow1Tdcell1
-        /// </summary>
-        protected MVCViewTableCell _mdboxAmortizationPlanRemovalTblmodalContentTableTrrow1Tdcell1;
-
-        /// <summary>
-        /// Declaration of element _spnAmortizationPlanRemovalContent
-        /// </summary>
-        protected MVCViewSpan _spnAmortizationPlanRemovalContent;
-
-        /// <summary>
-        /// Declaration of element _btnConfirmAmortizationPlanRemoval
-        /// </summary>
-        protected MVCViewButton _btnConfirmAmortizationPlanRemoval;
-
-        /// <summary>
-        /// Declaration of element _btnCancelAmortizationPlanRemoval
-        /// </summary>
-        protected MVCViewButton _btnCancelAmortizationPlanRemoval;
 
         /// <summary>
         /// Declaration of element _mdboxConfirmDialogEvaluationChange

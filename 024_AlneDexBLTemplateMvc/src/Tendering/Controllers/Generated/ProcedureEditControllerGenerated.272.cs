@@ -15,21 +15,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-		/// <summary>
-		/// The area name is shared by the Confirm button's action trigger and the BPIN content
-		/// zone's parentAreaName argument, so changing it moves both.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
 		#region Protected fields
-		protected MVCViewModalDialog _mdboxConfirmDialogEvaluationChange;
-		protected MVCViewTableCell _mdboxConfirmDialogEvaluationChangeTblmodalContentTableTrrow1Tdcell1;
-		protected MVCViewLabel _lblValidationDialoglblTopEvaluationUpdate;
-		protected MVCViewBreakline _mdboxConfirmDialogEvaluationChangeTblmodalContentTableTrrow1Tdcell1BrkBL3;
-		protected MVCViewBreakline _mdboxConfirmDialogEvaluationChangeTblmodalContentTableTrrow1Tdcell1BrkBL4;
-		protected MVCViewLabel _lblValidationDialoglblBottomEvaluationUpdate;
-		protected MVCViewButton _btnConfirmCancelDialogModalEvaluationUpdate;
-		protected MVCViewButton _btnConfirmConfirmDialogModalEvaluationUpdate;
 		protected MVCViewModalDialog _mdboxBPINConsultModal;
 		protected MVCViewContentZone _mdboxBPINConsultModalCtzBPINConsultMVC;
 		#endregion

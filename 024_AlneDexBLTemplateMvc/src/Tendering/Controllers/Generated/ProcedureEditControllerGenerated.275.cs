@@ -1,41 +1,19 @@
-using AlneDex.Mvc.Marketplace.Buyers.Models;
 using AlneDex.Mvc.Marketplace.Common.Helpers;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
-using AlneDex.Mvc.Marketplace.Suppliers.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Translator;
-using AlneDex.Mvc.Marketplace.Workflows.Enums;
-using AlneDex.Mvc.Support3.Exceptions;
-using AlneDex.Mvc.Support3.Helpers;
-using AlneDex.Mvc.Support3.MasterData.Models;
-using AlneDex.Mvc.Support3.MasterData.Services;
-using AlneDex.Mvc.Support3.Marketplace.Companies.Models;
-using AlneDex.Mvc.Support3.Notifications.Exceptions;
-using AlneDex.Mvc.Support3.TenderingSupport.Models;
-using AlneDex.Mvc.Support3.Translator.Helpers;
-using AlneDex.Mvc.Support3.Workflows.Services;
-using AlneDex.Services.Marketplace.Metamodel;
 using System;
-using AlneDex.Engine.BrandingService;
-using AlneDex.Mvc.Marketplace.Common.Events;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Common.Enums.Values;
-using Fenlalio.CommonLibrary.Common.Objects.EntityModels;
-using Fenlalio.CommonLibrary.Common.Objects.EntityModels.ExtensionData;
-using Fenlalio.CommonLibrary.Common.Objects.EntityModels.ExtensionData.CodeValues;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Utils.Attributes;
 using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.State;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
 using System.Web;
 using System.Web.Mvc;
@@ -45,49 +23,21 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Objects.EntityModels.SubObjects;
 using Fenlalio.CommonLibrary.Common.Utils.Enums;
-using Fenlalio.CommonLibrary.Common.Utils.Functions;
-using Fenlalio.CommonLibrary.Common.Utils.PostProcess;
-using Fenlalio.CommonLibrary.Common.Utils.Traversal;
-using Fenlalio.CommonLibrary.Common.Utils.Validation;
-using Fenlalio.CommonLibrary.Common.Utils.Validation.ValidationAttributes;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.Formats.Csv;
-using Fenlalio.CommonLibrary.MvcLib.Formats.Excel;
-using Fenlalio.CommonLibrary.MvcLib.LookupHandlers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.StaticResources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQueryUI;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Services;
-using Fenlalio.Translator.Services.Common.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities.Multivalue;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.ProcurementProcedureProcess.Services.Helpers;
-using AlneDex.ProcurementProcedureProcess.Services.Models;
-using AlneDex.Mvc.Marketplace.Search.Models;
-using AlneDex.Mvc.Support.Contract.Models;
-using AlneDex.ProcurementProcedureProcess.Services.Services;
-using Fenlalio.CommonLibrary.Common.Objects.MetaModels;
-using Fenlalio.CommonLibrary.Common.Utils.ValueProvider.Services;
-using AlneDex.Mvc.Marketplace.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Objects.EntityModels.Base;
 using System.Runtime.Serialization.Json;
-using Fenlalio.CommonLibrary.Common.Utils.IoC;
-using Fenlalio.BI.MvcLib.Constants;
-using Fenlalio.BI.MvcLib.Common.Objects;
-using Fenlalio.BI.MvcLib.Common.Objects.Gauge;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders.OData;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -111,19 +61,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#endregion
 		
 		#region Private fields
-
-        
-        /// <summary>
-        /// Raw JSON posted with a jump to a step. These fields hold values for one request only,
-        /// and they are null when the form lacks the key.
-        /// </summary>
-        private string _stepManagerGoToStepViewModelsDataJSONStringBusinessItemValues;
-
-        private string _stepManagerGoToStepViewModelsDataJSONPricelistLineValues;
-
-        private string _stepManagerGoToStepViewModelsDataJSONStringEvaluation;
-
-        private string _stepManagerGoToStepviewModelsDataJSONLotValues;
 		#endregion
 		
 

@@ -10,16 +10,9 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.ModelGlue;
-using Fenlalio.CommonLibrary.MvcLib.FormFieldDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.MenuDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.TableBuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
-using Fenlalio.CommonLibrary.MvcLib.XmlSerialization;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ChartBuilder.Views;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -34,12 +27,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// validates the dossier, checks credits, runs the before step, the Internal hook and the after
     /// step, then records the credit use.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        public override string ViewName { get { return "ProcedureEdit/Index"; } }
-
-        public override string ScreenCode { get { return "ProcedureEdit"; } }
     
         [ProcedureEditCreateDossierRedirectToCreateRequestAuthorizationAttribute]
         public ActionResult CreateDossierRedirectToCreateRequest(FormCollection frmData)

@@ -3,54 +3,31 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.BI;
-using Fenlalio.CommonLibrary.Businesses;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.Managers.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelFields;
 using Fenlalio.CommonLibrary.ModelBase;
-using Fenlalio.CommonLibrary.ModelBase.Generated;
-using Fenlalio.CommonLibrary.Modelling;
 using Fenlalio.CommonLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ModelExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelBase.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRule;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.History;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JsonMessages;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.CommonLibrary.Transactions.Generated;
-using AlneDex.BLTemplate.MetaModels.BusinessLines;
 using AlneDex.BLTemplate.Mvc.ViewModels;
-using AlneDex.BLTemplate.Mvc.ViewModels.Common;
-using AlneDex.BLTemplate.Mvc.ViewModels.Community;
-using AlneDex.BLTemplate.Mvc.ViewModels.Community.Generated;
-using AlneDex.BLTemplate.Mvc.ViewModels.Generated;
-using AlneDex.BLTemplate.Mvc.ViewModels.Marketplace;
-using AlneDex.BLTemplate.Mvc.ViewModels.Marketplace.Generated;
 using AlneDex.BLTemplate.Mvc.ViewModels.Tendering;
-using AlneDex.BLTemplate.Mvc.ViewModels.Tendering.Generated;
-using AlneDex.BLTemplate.Mvc.Managers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Api;
 using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -63,15 +40,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>	
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
         protected MVCViewTableRow _trRowReasonCreateProcedureWithoutAquisitions;
         protected MVCViewTableCell _trRowReasonCreateProcedureWithoutAquisitionsTdCell1;
         protected MVCViewSpan _spnReasonCreateProcedureWithoutAquisitionsLabel;
         protected MVCViewTableCell _trRowReasonCreateProcedureWithoutAquisitionsTdCell2;
         protected MVCViewTable _tblCreateProcedureWithoutAquisitionsReasonsTableGrid;
         protected MVCViewTableRow _tblCreateProcedureWithoutAquisitionsReasonsTableGridTrCreateProcedureWithoutAquisitionsReasonsGridRow;
-        protected MVCViewTableCell _tblCreateProcedureWithoutAquisitionsReasonsTableGridTrCreateProcedureWithoutAquisitionsReasonsGridRowTdCell1;
-        protected MVCViewRepeater _rptCreateProcedureWithoutAquisitionsReasonsRepeater;
 
 
 

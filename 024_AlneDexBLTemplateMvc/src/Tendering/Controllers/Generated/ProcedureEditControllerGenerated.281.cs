@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Helpers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.ReferenceData.Mvc.Models;
 

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// before-step, the overridable Internal method, then the after-step, and charge credits only
     /// when the action reports success.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         /// <summary>
         /// Raw JSON strings captured from the form during PublishRequest so a subclass's
@@ -25,16 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private string _publishRequestViewModelsDataJSONPricelistLineValues;
         private string _publishRequestViewModelsDataJSONStringEvaluation;
         private string _publishRequestviewModelsDataJSONLotValues;
-         
-        public override string ViewName
-        {
-            get { return "ProcedureEdit"; }
-        }
-
-        public override string ScreenCode
-        { 
-            get { return "BLTemplate"; }
-        }
         [ProcedureEditPublishRequestAuthorization]
         public System.Web.Mvc.ActionResult PublishRequest(System.Web.Mvc.FormCollection frmData)
         { 

@@ -7,15 +7,11 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.ViewModelProviders;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MVCModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using PlatformEngine = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -277,7 +273,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             /// This is the only action with its own authorization attribute, so the amendment check
             /// runs before any model work.
             /// </summary>
-            [AlneDex.BLTemplate.Mvc.Authorization.ProcedureEditSaveAmendmentAuthorization]
+            [AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditSaveAmendmentAuthorization]
             public ActionResult SaveAmendment(FormCollection frmData)
             {
                 if(!this.ModelStorageEnabled && Model == null) {

@@ -6,22 +6,15 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonProject.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Managers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Migration;
-using FieldType = Fenlalio.CommonLibrary.Common.FieldType;
-using AlneDex.Mvc.Attributes.Restriction;
-using Fenlalio.CommonLibrary.MvcLib.Components.EntityMultiSelect;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.GroupAccess;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.VFPP;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

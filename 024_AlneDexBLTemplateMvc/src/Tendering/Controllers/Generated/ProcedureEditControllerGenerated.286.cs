@@ -1,28 +1,17 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
   using System.Web.Mvc;
-  using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
   using AlneDex.BLTemplate.Mvc.Tendering.Models;
-  using AlneDex.ProcurementProcedureProfile.Engine.Contracts.ProcedureMetaModels;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-  using AlneDex.ProcurementProcedureProfile.Engine.MvcApi.Helpers;
-  using AlneDex.ProcurementProcedureProfile.Engine.Procedure;
-  using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Procedures.DataContract;
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.MetaModels.HiddenFields;
-  using Fenlalio.CommonLibrary.Services.Contracts.BusinessItems;
   using Fenlalio.CommonLibrary.Services.Contracts.Common;
-  using Fenlalio.CommonLibrary.Services.Contracts.HiddenFields.DataContracts;
   using AlneDex.CommonBusiness.Mvc;
   using Fenlalio.CommonLibrary.MvcBase.Exceptions;
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
   using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-  using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataManager.DataContracts;
   using AlneDex.Mvc.Community.Helpers;
-  using AlneDex.Services.Marketplace.Contracts.Marketplace.DataContracts;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-  using AlneDex.Services.Marketplace.Contracts.Services.Procedures.DataContracts;
   using AlneDex.Mvc.Marketplace.Controllers;
 
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {

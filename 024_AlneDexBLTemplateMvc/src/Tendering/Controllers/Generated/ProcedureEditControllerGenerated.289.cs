@@ -7,14 +7,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels.MetaModel;
-    using Fenlalio.CommonLibrary.MetaModels.Metadata;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Authentication;
-    using Fenlalio.CommonLibrary.MvcLib.ALERT;
     using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ActionElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.MetaModel;
     using Fenlalio.CommonLibrary.MvcBase;

@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
 		protected MVCViewTableRow _trRowReasonCreateProcedureHigherBasePrice;
 			protected MVCViewTableCell _trRowReasonCreateProcedureHigherBasePriceTdCell1;
 				protected MVCViewSpan _spnReasonCreateProcedureHigherBasePriceLabel;

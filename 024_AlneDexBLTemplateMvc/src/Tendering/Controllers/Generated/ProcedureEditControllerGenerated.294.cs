@@ -1,10 +1,7 @@
 using System;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MetaModels.ScreenModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Vortal.BI.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Vortal.BI.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;

@@ -19,8 +19,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.ActionResult;
-using Fenlalio.CommonLibrary.DocumentsManager.ActionResult.OpenArchiveActionResult;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -11,8 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.GridPopulation;
-    using Fenlalio.CommonLibrary.MvcLib.GridPopulation.Caching;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Common;
     
@@ -41,30 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		private bool? _updateSelectedSPGRIntegrationItemsValue;
 		
 		private string _onSPGRIntegrationItemAddedPopupModelKey;
-        
-        /// <summary>
-        /// Sealed so that every action renders the same view. The name is also the second segment
-        /// of every credit key built below.
-        /// </summary>
-        public override sealed string ViewName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
-        
-        /// <summary>
-        /// Sealed because it prefixes every credited action key. For example, FilterSuppliers is
-        /// credited as "Tendering.ProcedureEdit.FilterSuppliers".
-        /// </summary>
-        public override sealed string ScreenCode
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
         #region Action FilterSuppliers
 

@@ -16,9 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region Declarations
 
 		#region Variable Declarations
-
-		// Variable declarations for elements and actions
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoRefresh _arfAuthCodeAutoRefresh;
 		/// <summary>
 		/// Action arguments are kept in fields before the bind hook runs, so overrides of the
 		/// Process...BoundArguments and ...Internal methods can read them without taking
@@ -36,13 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		private Nullable<long> _editCommentId;
 		#endregion
 		#region Properties
-
-		/// <summary>
-		/// ViewName and ScreenCode return the same text. ScreenCode also prefixes every credit key
-		/// charged below, so changing it changes what is billed, not only which view renders.
-		/// </summary>
-		public override string ViewName { get { return "db_ProcedureEdit"; } }
-		public override string ScreenCode { get { return "db_ProcedureEdit"; } }
 
 		#endregion
 

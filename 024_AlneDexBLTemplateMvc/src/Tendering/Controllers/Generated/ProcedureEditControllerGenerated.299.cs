@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Entries;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -9,24 +8,18 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Globalization;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Common.CodeGeneration.Templating;
-using Fenlalio.CommonLibrary.Common.CodeGeneration.Generation;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Tendering;
 using AlneDex.Services.Marketplace;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxy;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceMethods;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Extended;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>

@@ -21,19 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region FieldSet Declarations
-        
-        protected MVCViewFieldSet _fdsBidersGridOptions;
-        protected MVCViewTableRow _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_ContainerTrRow1;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_ContainerTrRow1TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgOnlyAllowBidsBellowBest_Field;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblOnlyAllowBidsBellowBest_ContainerTrRow1TdCell3;
-        protected MVCViewTable _fdsBidersGridOptionsTblBestBid_Container;
-        protected MVCViewTableRow _fdsBidersGridOptionsTblBestBid_ContainerTrRow1;
         protected MVCViewTableCell _fdsBidersGridOptionsTblBestBid_ContainerTrRow1TdCell1;
         protected MVCViewLabel _lblBestBid_Label;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblBestBid_ContainerTrRow1TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgBestBid_Field;
-        protected MVCViewTableCell _fdsBidersGridOptionsTblBestBid_ContainerTrRow1TdCell3;
         #endregion
 
         #region ViewElement Initializers

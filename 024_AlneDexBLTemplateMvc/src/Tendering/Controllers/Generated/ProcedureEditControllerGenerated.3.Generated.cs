@@ -7,42 +7,22 @@ using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.BusinessStateEngine.Items;
-using Fenlalio.CommonLibrary.EXSH.Helpers;
-using Fenlalio.CommonLibrary.EXSH.Tracing;
-using Fenlalio.CommonLibrary.EXSH.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Requests;
-using AlneDex.Mvc.Marketplace.Tendering.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataExchangeHandlers;
-using Fenlalio.Translator.EntitiesLib.Contracts.Fragments;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Filter.ActionFilter;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProvider;
 using Fenlalio.CommonLibrary.MvcLib.Helper;
-using Fenlalio.ReferenceData.EntitiesLib.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Upload;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.BI.Services.Contracts.Report;
-using Fenlalio.ReferenceData.Mvc.Proxy;
-using Fenlalio.CommonLibrary.EntitiesLib.Contracts.ReferenceData;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcessTemplates.ProcessTemplates_4.ProcurementProcedureForm;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ExcelDocument;
-using Fenlalio.CommonLibrary.ExcelDocument;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.ServiceInvoker;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Authorization;
-using AlneDex.ProcurementProcedureProfile.Entities.ProcurementProcedure;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -56,23 +36,12 @@ using FullProcedureEditModel= AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureE
 using ProcedureEditModel =  AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel;
 using ProcedureEditController= AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated;
 //---------SERVICES-----------
-using IEntityCategoryService = Fenlalio.ReferenceData.Services.Contracts.IEntityCategoryService;
-using IProcedureServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.IProcedureServiceClient;
-using IReferenceDataService = Fenlalio.ReferenceData.Services.Contracts.IReferenceDataService;
-using IProcessTemplateService = AlneDex.Services.Marketplace.Contracts.Tendering.IProcessTemplateService;
-using IGeographyService = Fenlalio.ReferenceData.Services.Contracts.IGeographyService;
 //---------ENTITIES-----------
-using EntityCategory = Fenlalio.ReferenceData.EntitiesLib.Contracts.EntityCategory;
-using EntityCategoryFilter = Fenlalio.ReferenceData.EntitiesLib.Contracts.EntityCategoryFilter;
-using ReferenceData = Fenlalio.CommonLibrary.EntitiesLib.Contracts.ReferenceData.ReferenceData;
-using ReferenceDataFilter = Fenlalio.CommonLibrary.EntitiesLib.Contracts.ReferenceData.ReferenceDataFilter;
-using ProcedureTranslation = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureTranslation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblBudgetOriginTable;
 
 		/// <summary>
 		/// Instance for the element: View Element ID: trBudgetOriginCECCRow.
@@ -90,10 +59,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// Instance for the element: View Element ID: BudgetOriginCECCRow_epmTdCell2.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginCECCRowTdCell2;
-		/// <summary>
-		/// Instance for the element: View Element ID: BudgetOriginCECCRow_epmTdCell2ChkBudgetOriginCECCCheckValue.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginCECCCheckValueP2Gen;
 
 		/// <summary>
 		/// Instance for the element: View Element ID: BudgetOriginCECCRow_tdCell3.

@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Newtonsoft.Json;
-    using AlneDex.BLTemplate.Mvc.Tendering.ActionResults;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.DataSheetManager.Client;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureApplicationServices;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
@@ -15,17 +13,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.ProcedureApplication.Models;
     using AlneDex.Mvc.Marketplace.Shared.Models;
-    using AlneDex.Mvc.Marketplace.SRMFlowManager.Models;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.ContractApplicationServices;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureApplicationServices.SRMFlowManager;
-    using Fenlalio.CommonLibrary.MvcBase.WebBundles;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ResourceBundles;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -43,21 +35,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Area used both for the modal's controller route and for the RefreshPostIt callback URL;
-        /// both point into this same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewDiv _divPostItContainer;
-        protected MVCViewDiv _divPostItHeader;
-        protected MVCViewSpan _spnPostItRequestState;
-        protected MVCViewButton _btnButtonEditPostIt;
-        protected MVCViewDiv _divDivReference;
         protected MVCViewLabel _lblPostItRequestReferenceLabel;
         protected MVCViewSpan _spnPostItRequestReference;
-        protected MVCViewBreakline _divPostItContainerBrkBreakline2;
-        protected MVCViewSpan _spnPostItRequestType;
-        protected MVCViewBreakline _divPostItContainerBrkBreakline3;
 
         #region InitializeViewElementControls
 

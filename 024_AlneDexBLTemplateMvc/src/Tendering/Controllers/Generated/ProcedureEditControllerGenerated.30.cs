@@ -19,8 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTableCell _tblCreateProcedureHigherBasePriceReasonsTableGridTrCreateProcedureHigherBasePriceReasonsGridRowTdCell1;
-        protected MVCViewRepeater _rptCreateProcedureHigherBasePriceReasonsRepeater;
 
         /// <summary>
         /// Builds the repeater that renders one table row per higher base price reason. It runs

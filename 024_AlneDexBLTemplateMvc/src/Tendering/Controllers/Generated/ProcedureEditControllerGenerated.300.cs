@@ -2,30 +2,18 @@ using System;
 using System.Web.Mvc;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityManagementAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelLayer.ContractsOutlay;
-using Fenlalio.CommonLibrary.MvcLib.ModelLayer.Navigation;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ViewLayer.Report;
-using Fenlalio.CommonLibrary.ViewLayer.ModelStorage;
-using Fenlalio.CommonLibrary.ServicesLogic;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Settings;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewLogic;
-using AlneDex.BLTemplate.Mvc.Tendering.RepositoryLogic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
-using AlneDex.ProcurementProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -34,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// follows the same steps: parse the posted amount, run the bound-argument hook, check credits,
 	/// run the before-rule, render, run the after-rule, then record credit use on success.
 	/// </summary>
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		#region Constructors
 
@@ -42,30 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#endregion
 
 		#region Public Properties
-
-		/// <summary>
-		/// Every action renders this one view path, including the failure re-renders.
-		/// </summary>
-		public override String ViewName
-			{
-			get
-				{
-				return "~/Tendering/Views/Procedure/ProcedureEdit.cshtml";
-				}
-			}
-			
-
-		/// <summary>
-		/// This value prefixes the key passed to CreditViewAction, but it is not part of the key
-		/// passed to HasCreditsToPerformAction.
-		/// </summary>
-		public override String ScreenCode
-			{
-			get
-				{
-				return "Tendering";
-				}
-			}
 			
 
 		#endregion
@@ -81,10 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		private Decimal? _updateBudgetOriginGPPValueTotalBudgetOriginGPPValue;		
 		private Decimal? _updateBudgetOriginSARValueTotalBudgetOriginSARValue;		
 		private Decimal? _updateBudgetOriginCultureValueTotalBudgetOriginCultureValue;		
-		private Decimal? _updateBudgetOriginGPFIValueTotalBudgetOriginGPFIValue;		
-		private Decimal? _updateBudgetOriginGPUCValueTotalBudgetOriginGPUCValue;		
-		private Decimal? _updateBudgetOriginSAValueTotalBudgetOriginSAValue;		
-		private Decimal? _updateBudgetOriginIRValueTotalBudgetOriginIRValue;		
 
 		#endregion
 		#region Actions

@@ -10,11 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
-using Fenlalio.CommonLibrary.UserProfiles;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Configurations.Transversal;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Helpers;
@@ -25,10 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 		#region UpdateBudgetOriginSFPValueTotal
-		//
-		// Action Arguments
-		//
-		private Nullable<decimal> _updateBudgetOriginSFPValueTotalBudgetOriginSFPValue;
 
 
 		//
@@ -145,10 +139,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region UpdateBudgetOriginMBMRValueTotal
-		//
-		// Action Arguments
-		//
-		private Nullable<decimal> _updateBudgetOriginMBMRValueTotalBudgetOriginMBMRValue;
 
 
 		//
@@ -237,10 +227,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region UpdateBudgetOriginDWBSValueTotal
-		//
-		// Action Arguments
-		//
-		private Nullable<decimal> _updateBudgetOriginDWBSValueTotalBudgetOriginDWBSValue;
 
 
 		//
@@ -329,10 +315,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region UpdateBudgetOriginCECCValueTotal
-		//
-		// Action Arguments
-		//
-		private Nullable<decimal> _updateBudgetOriginCECCValueTotalBudgetOriginCECCValue;
 
 
 		//
@@ -421,10 +403,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region ComplyWithMinimalPurchaseValueChanged
-		//
-		// Action Arguments
-		//
-		private Nullable<bool> _complyWithMinimalPurchaseValueChangedValue;
 
 
 		//
@@ -503,16 +481,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region UpdateSelectedBPINItems
-		//
-		// Action Arguments
-		//
-		private Nullable<long> _updateSelectedBPINItemsItemId;
-
-		/// <summary>
-		/// Both the item id and the flag may be null when absent or unparsable. Overrides must
-		/// check them before use.
-		/// </summary>
-		private Nullable<bool> _updateSelectedBPINItemsValue;
 
 
 		//
@@ -712,16 +680,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		#endregion
 		#region UpdateBPINCodeModel
-		//
-		// Action Arguments
-		//
-		private Nullable<long> _updateBPINCodeModelItemId;
-
-		/// <summary>
-		/// The code is kept as raw text. Any format checking is left to the hooks or the Internal
-		/// override.
-		/// </summary>
-		private string _updateBPINCodeModelValue;
 
 
 		//
@@ -800,16 +758,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region UpdateBPINYearModel
-		//
-		// Action Arguments
-		//
-		private Nullable<long> _updateBPINYearModelItemId;
-
-		/// <summary>
-		/// The year is kept as raw text, not parsed. An empty or non-numeric year reaches the hooks
-		/// unchanged.
-		/// </summary>
-		private string _updateBPINYearModelValue;
 
 
 		//
@@ -888,10 +836,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region ExpenseTypeChanged
-		//
-		// Action Arguments
-		//
-		private string _expenseTypeChangedValue;
 
 
 		//
@@ -969,22 +913,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		#region OnBPINInformationConsulted
-		//
-		// Action Arguments
-		//
-		private Nullable<bool> _onBPINInformationConsultedBpinValidated;
-
-		private string _onBPINInformationConsultedBpinEntity;
-
-		private string _onBPINInformationConsultedBpinProject;
-
-		private string _onBPINInformationConsultedBpinResources;
-
-		private string _onBPINInformationConsultedBpinResult;
-
-		private string _onBPINInformationConsultedBpinTerm;
-
-		private string _onBPINInformationConsultedBpinFinalTerm;
 
 
 		//

@@ -3,17 +3,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #region Using Directives
 
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Web;
     using System.Web.Mvc;
     using System.Drawing.Printing;
-    using AlneDex.BLTemplate.Mvc.Tendering.MetaModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts.Generated;
-    using AlneDex.PersonalManager.Services.Contracts.Generated;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Generated;
     using AlneDex.Services.Marketplace.Contracts;
@@ -23,10 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Generated;
-    using Fenlalio.CommonLibrary.EntitiesBase.Metamodel;
-    using Fenlalio.CommonLibrary.MetaModels.RuntimeExtensionMethod;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.MetamodelToModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -41,16 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Properties
 
-        private ProcedureEditPerspectiveEnum? _currentPerspective;
-        private ProcedureEditInitActionEnum? _currentInitAction;
-
         private bool? _onlyPublicityChangedValue;
-        private string _filterAwardedCompanyName;
-        private string _onAwardedCompanySelectedAutoCompleteCompanyCode;
-        private string _onAwardedCompanySelectedAutoCompleteCompanyName;
-        private string _onAwardedCompanySelectedPopupModelKey;
-        private string _updateBasePriceFromLotsLotIdentifier;
-        private decimal? _updateBasePriceFromLotsUpdatedBasePrice;
 
         #endregion
 

@@ -6,9 +6,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.DocumentsManager.FileStorage;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.EntityData;
-using AlneDex.Services.Contracts.Tendering.Messages.EntityData;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -21,31 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-
-		/// <summary>
-		/// DocUIniqueIdentifier for the Update init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private string _updateDocUniqueIdentifier;
-		/// <summary>
-		/// DocUIniqueIdentifier for the View init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private string _viewDocUniqueIdentifier;
-		/// <summary>
-		/// Id for the View init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private long? _viewId;
-		/// <summary>
-		/// DocUIniqueIdentifier for the Amendment init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private string _amendmentDocUniqueIdentifier;
-		/// <summary>
-		/// PPI  for the Amendment init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private string _amendmentPPI;
-		/// <summary>
-		/// RequestDocUniqueName  for the Amendment init action, should be set before calling the InitAction method in this controller from the controller that inherits it
-		/// </summary>
-		private string _amendmentRequestDocUniqueName;
 
 
 		/// <summary>

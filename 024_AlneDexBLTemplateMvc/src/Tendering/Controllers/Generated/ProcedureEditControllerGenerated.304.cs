@@ -15,32 +15,22 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Lots.Controllers;
-using AlneDex.Mvc.Marketplace.Lots.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.DataSheetManager.DataSheet.Modules;
-using AlneDex.Mvc.Community.Identities.Controllers;
-using AlneDex.Mvc.Community.Identities.Models;
 using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 public  abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 {
-    protected MVCViewSelect _selSubProcedureTypeSelected;
-    protected MVCViewInclude<CategorizationEditController, CategorizationEditModel, ProcedureEditModel> _divCategorizationRowIncDossierCategorization;
-    protected MVCViewRadioButtonGroup _rdbgAcquisitionFromAnnualPurchasingPlanRadio;
     protected MVCViewRadioButtonGroup _rdbgOnlyPublicityOptions;
     protected MVCViewSelect _selTypeOfContractSelect;
     protected MVCViewSelect _selJustificationTypeOfContractSelected;
-    protected MVCViewCheckBox _chkSameAddressOfOperation;
     protected MVCViewInclude<LocationEditInMarketplaceController, LocationEditInMarketplaceModel, ProcedureEditModel> _tblSameAddressOfOperationDetailsTableTrRow3TdCell1IncDossierLocationDetails;
-    protected MVCViewInclude<ProcedureWorkflowDossierViewController, ProcedureWorkflowDossierViewModel, ProcedureEditModel> _incProcedureWorkflowDossierView;
     protected MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ProcedureEditModel> _incIdentifiersSummaryWidget;
     protected MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, ProcedureEditModel> _incQuestionnaire;
     protected MVCViewInclude<EvaluationConfigEditController, EvaluationConfigEditModel, ProcedureEditModel> _incEvaluation;
@@ -50,7 +40,6 @@ public  abstract partial class ProcedureEditControllerGenerated : ProcedureDocum
     protected MVCViewInclude<ProcedureRequestOpeningPhasesConfigController, ProcedureRequestOpeningPhasesConfigModel, ProcedureEditModel> _incOpeningPhases;
     protected MVCViewInclude<InvitationConfigurationEditController, InvitationConfigurationEditModel, ProcedureEditModel> _incInvitations;
     protected MVCViewInclude<ChooseProcedureEditController, ChooseProcedureEditModel, ProcedureEditModel> _incProceduresToChoose;
-    protected MVCViewInclude<DataSheetManagerItemsBoxController, DataSheetManagerItemsBoxModel, ProcedureEditModel> _incDataSheetManagerItemsBox;
 
     protected AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerItemsBoxController GetDataSheetManagerItemsBoxController()
     {

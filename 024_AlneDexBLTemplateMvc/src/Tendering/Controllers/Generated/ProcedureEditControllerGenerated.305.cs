@@ -24,11 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
 
-        /// <summary>
-        /// Element _grdAdditionalLocationsGrid declared on the view.
-        /// </summary>
-        protected MVCViewGrid _grdAdditionalLocationsGrid;
-
         /// <returns>
         /// Returns an instance of the corresponding template element.
         /// </returns>
@@ -102,11 +97,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Same value as GetExpr_3; both rely on DossierMainLocation being set.
             return this.Model.DossierMainLocation.Value.Id;
         }
-
-        /// <summary>
-        /// Element _grdCommercialAgreementGrid declared on the view.
-        /// </summary>
-        protected MVCViewGrid _grdCommercialAgreementGrid;
 
         /// <returns>
         /// Returns the requested value.

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Form;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,42 +22,23 @@ using AlneDex.Mvc.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Models;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.BI.MvcLib.AmChart;
-using Fenlalio.BI.MvcLib.AmChart.DataSource;
-using Fenlalio.BI.Services.Contracts.DataModels;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Models;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Presentation.BL;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Presentation.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Presentation.Referenced;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForm.Services;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.FillModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Options;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.TableFormNodes;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Types;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ConstraintModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.Services.BL;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.DataModels;
-using Fenlalio.Translator.Services.Contracts.BL.Objects;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Enum;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -67,13 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		
 		protected MVCViewGrid _grdChosenLanguages;
 		
-		protected MvcViewCurrencyBox _cbxFromValueGen;
-		
 		protected MvcViewCurrencyBox _cbxToValueGen;
-		
-		protected MVCViewCheckBox _chkDismissWorkflow;
-		
-		protected MVCViewGrid _grdGridDocumentList;
 		
 		protected MVCViewTextArea _txaInternalUserComment;
 		

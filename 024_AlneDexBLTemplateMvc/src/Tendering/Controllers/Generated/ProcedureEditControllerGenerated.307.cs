@@ -1,15 +1,10 @@
 #pragma warning disable 0108, 0114
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Contracts.Tranaslator;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ModelLoading;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationGUI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.TreeMenu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ModelLoading.Attributes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -33,12 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		///  Can be manually modified into a read-only or hidden property.
 		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgRenewableContractRadio;
-	
-	
-		/// <summary>
-		///  Can be manually modified into a read-only or hidden property.
-		/// </summary>
 		protected MVCViewRadioButtonGroup _rdbgMipymeTableRowRadioButton;
 	
 	
@@ -46,12 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		///  Can be manually modified into a read-only or hidden property.
 		/// </summary>
 		protected MVCViewRadioButtonGroup _rdbgDefineLotsP2Gen;
-	
-	
-		/// <summary>
-		///  Can be manually modified into a read-only or hidden property.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgLimitToSmallCompaniesByLotP2Gen;
 	
 	
 		/// <summary>

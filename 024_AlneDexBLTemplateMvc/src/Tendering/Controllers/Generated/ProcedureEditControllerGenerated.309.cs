@@ -12,23 +12,15 @@ using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Shared;
-using AlneDex.BLTemplate.Mvc.Shared.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.ItemsGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attribute;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Suppliers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewGrid _grdWarrantyDocumentsGrid;
-		protected MVCViewRadioButtonGroup _rdbgDefineBasePriceP2Gen;
-		protected MvcViewCurrencyBox _cbxBasePrice;
 		protected MVCViewCheckBox _chkUsePriceListValues;
 		protected MVCViewRadioButtonGroup _rdbgFrameworkAgreementValue;
 		protected MVCViewSelect _selFrameworkAgreementPointsSelect;

@@ -4,70 +4,41 @@ using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ResourcesProvider;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcLib.Common.ResourcesProvider;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FilterControlDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.FilterControlDefinitions.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Templates;
-using Fenlalio.CommonLibrary.MvcLib.Hierarchies;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Menus.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PageParts;
 using Fenlalio.CommonLibrary.MvcLib.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.SchemeParsers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GanttChart;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TranslationManagement;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TemplateManagement;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Hierarchies;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Marketplace.Common.ResourcesProvider;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Menus;
-using AlneDex.Mvc.Marketplace.Tendering.Menus.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewItems.MetaData;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewItems.MetaData;
-using AlneDex.Mvc.Community.Common.ResourcesProvider;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Tendering.Menus;
-using AlneDex.Mvc.Community.Tendering.Menus.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewItems.MetaData;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.ViewItems.MetaData.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// View elements for the planned acquisitions section. Each field stays null until its
-		/// Initialize method runs, and a non-null field means that element has already been built.
-		/// </summary>
-		protected MVCViewTable _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetails;
 		protected MVCViewTableRow _trRowAnnualPurchasingPlanList;
 		protected MVCViewTableCell _trRowAnnualPurchasingPlanListTdCell1;
 		protected MVCViewTable _tblAnnualPurchasingPlanList;
@@ -75,9 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _tblAnnualPurchasingPlanListTrRow1TdCell1;
 		protected MVCViewSpan _spnGridAcquisitionsHeaderTitleSpan;
 		protected MVCViewTableRow _tblAnnualPurchasingPlanListTrRow2;
-		protected MVCViewTableCell _tblAnnualPurchasingPlanListTrRow2TdCell1;
 		protected MVCViewGrid _grdProcedurePlannedAcquisitionsGrid;
-		protected MVCViewDiv _divAcqActionsDiv;
 		/// <summary>
 		/// Constructs and initializes a virtual view element instance of type
 		/// Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow.

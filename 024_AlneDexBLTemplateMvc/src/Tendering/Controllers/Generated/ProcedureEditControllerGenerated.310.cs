@@ -8,23 +8,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsModels;
     public abstract partial class ProcedureEditControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        
-        protected MVCViewSelect _selExpenseTypeSelect;
-        
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGNBCheckValueP2Gen;
-        
-        protected MvcViewCurrencyBox _cbxBudgetOriginGNBValue;
-        
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginGSPCheckValueP2Gen;
-        
-        protected MvcViewCurrencyBox _cbxBudgetOriginGSPValue;
-        
-        protected MVCViewRadioButtonGroup _rdbgBudgetOriginPFECheckValueP2Gen;
-        
-        protected MvcViewCurrencyBox _cbxBudgetOriginPFEValue;
         
         /// <summary>
         /// This builds one dropdown option for a single expense type node.

@@ -15,10 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewRadioButtonGroup                                  _rdbgBudgetOriginPFHCheckValueP2Gen;
         protected MvcViewCurrencyBox                                       _cbxBudgetOriginPFHValue;
-        protected MVCViewRadioButtonGroup                                  _rdbgBudgetOriginGPPCheckValueP2Gen;
-        protected MvcViewCurrencyBox                                       _cbxBudgetOriginGPPValue;
-        protected MVCViewRadioButtonGroup                                  _rdbgBudgetOriginSARCheckValueP2Gen;
-        protected MvcViewCurrencyBox                                       _cbxBudgetOriginSARValue;
         protected MVCViewRadioButtonGroup                                  _rdbgBudgetOriginCultureCheckValueP2Gen;
         protected MvcViewCurrencyBox                                       _cbxBudgetOriginCultureValue;
         

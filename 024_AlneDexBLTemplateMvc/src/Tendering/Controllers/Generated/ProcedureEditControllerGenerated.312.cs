@@ -13,7 +13,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.DataSheetManager;
-using Fenlalio.ReferenceData.Mvc.ViewClientMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
@@ -23,23 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// Each budget origin pairs a radio group for its check with a currency box for its amount.
-		/// Indigenous reserves has only the radio group here.
-		/// </summary>
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPFICheckValueP2Gen;
-
-		protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
-
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGPUCCheckValueP2Gen;
-
-		protected MvcViewCurrencyBox _cbxBudgetOriginGPUCValue;
-
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginSACheckValueP2Gen;
-
-		protected MvcViewCurrencyBox _cbxBudgetOriginSAValue;
-
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginIRCheckValueP2Gen;
 
 		/// <summary>
 		/// Node, visibility and element accessors come in matching triples per field. Each

@@ -10,21 +10,6 @@ public abstract partial class ProcedureEditControllerGenerated : ProcedureDocume
 {
 
     #region Fields
-
-    // Element links
-    protected MvcViewCurrencyBox _cbxBudgetOriginIRValue;
-    /// <summary>
-    /// Each check radio group is paired with the currency box declared after it. The amount field's
-    /// condition reads the check's answer, so renaming or removing one side requires updating both
-    /// condition methods.
-    /// </summary>
-    protected MVCViewRadioButtonGroup _rdbgBudgetOriginSFPCheckValueP2Gen;
-    protected MvcViewCurrencyBox _cbxBudgetOriginSFPValue;
-    protected MVCViewRadioButtonGroup _rdbgBudgetOriginMBMRCheckValueP2Gen;
-    protected MvcViewCurrencyBox _cbxBudgetOriginMBMRValue;
-    protected MVCViewRadioButtonGroup _rdbgBudgetOriginDWBSCheckValueP2Gen;
-    protected MvcViewCurrencyBox _cbxBudgetOriginDWBSValue;
-    protected MVCViewRadioButtonGroup _rdbgBudgetOriginCECCCheckValueP2Gen;
     #endregion Fields
 
     #region Properties

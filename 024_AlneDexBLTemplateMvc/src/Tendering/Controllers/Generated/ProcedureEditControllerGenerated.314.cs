@@ -2,70 +2,32 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using System.Web.Mvc;
-using AlneDex.BusinessItemLibrary.Mvc.TreeModel;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.Mvc.Marketplace.RuleValidation;
-using AlneDex.Archive.Client.Common;
-using AlneDex.Mvc.Marketplace.ShoppingBasket.Models;
-using Fenlalio.CommonLibrary.ClientHelpers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Services.Integrations.Clients;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ReferenceData.MVC.Client.Library;
-using AlneDex.DataSheetManager.Calculation;
 using AlneDex.Services.Common.Contracts;
-using AlneDex.Archive.Client.Library.Data.SharePoint;
-using Fenlalio.BI.MvcLib.Query;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Base.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using AlneDex.Mvc.Marketplace.Authorization;
-using Fenlalio.CommonLibrary.Business.Lookups;
-using AlneDex.Mvc.Marketplace.Base.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.BLTemplate.Mvc.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Services.Marketplace.Models.Generated;
-using AlneDex.Services.NotificationCenter.Contracts;
-using AlneDex.Mvc.Marketplace.Company.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.BusinessProcesses.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Common.Libraries;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using System.ServiceModel;
-using AlneDex.Archive.Client.Library;
-using AlneDex.Services.Common.Models;
-using AlneDex.Services.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Authorization.Services.Managers.Base;
-using AlneDex.DataSheetManager.Calculation.Common;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Common.Contracts.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.ShoppingBasket.Contracts.Models;
-using AlneDex.Services.Notifications.Contracts;
-using AlneDex.Archive.Client.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationContext;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Action;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{	
-	
-		protected MvcViewCurrencyBox _cbxBudgetOriginCECCValue;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginGRSCheckValueP2Gen;
-		protected MvcViewCurrencyBox _cbxBudgetOriginGRSValue;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginOwnResourcesAGRICheckValueP2Gen;
-		protected MvcViewCurrencyBox _cbxOwnResourcesAGRIValue;
-		protected MVCViewRadioButtonGroup _rdbgBudgetOriginCreditResourcesCheckValueP2Gen;
-		protected MvcViewCurrencyBox _cbxBudgetOriginCreditResourcesValue;
 
 
 		/// <summary>

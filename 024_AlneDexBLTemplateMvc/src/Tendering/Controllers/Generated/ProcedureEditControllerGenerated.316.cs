@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Mvc;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Common.Updates;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -24,14 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 
-using Procedures;
 
-using Tenders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.List;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Common.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -42,18 +37,10 @@ using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Eauctions;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.Services.ProcurementProcedures.Documents.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Deprecated.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.Business.Contracts;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Business.SharePoint.Contracts;
-using AlneDex.Common.Environment;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.NodeSets;
-using Fenlalio.CommonLibrary.Business.Attachments.Contracts.Datasheets;
-using Tenders.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// This is a generated class. Do NOT alter the contents of this class.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.ProcedureEditModel>
     {
         #region Grid elements
         /// <summary>

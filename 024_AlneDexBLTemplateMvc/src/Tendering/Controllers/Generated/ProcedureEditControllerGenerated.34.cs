@@ -11,11 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
         
         /// <summary>
-        /// The name of the area where the controller is located.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        
-        /// <summary>
         /// Backing field for the first cell of the second row of the annual purchasing plan list table.
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblAnnualPurchasingPlanListTrRow2TdCell1;

@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BusinessItemLibrary.MVC.Denormalization.Controllers;
 	using AlneDex.CommonBusiness.MVC.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -18,8 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Expressions;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Operands;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -30,31 +27,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.ServiceModel.Platform;
 	using INode = Fenlalio.CommonLibrary.MvcLib.TreeModel.INode;
 
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// The name of the area populated by this controller.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-		protected MVCViewTable _fdsPublicityTblPublicityTable;
-
-		protected MVCViewTableRow _fdsPublicityTblPublicityTableTrOnlyPublicityRow;
-
-		protected MVCViewTableCell _fdsPublicityTblPublicityTableTrOnlyPublicityRowTdCell2;
-
-		protected MVCViewDiv _divOnlyPublicityOptionsDiv;
-
-		protected MVCViewRadioButtonGroup _rdbgOnlyPublicityOptions;
-
-		protected MVCViewSpan _spnOnlyPublicityHelpText;
-
-		protected MVCViewTableCell _fdsPublicityTblPublicityTableTrOnlyPublicityRowTdCell4;
-
-		protected MVCViewTableRow _trAwardedCompanyRow;
 
 		protected MVCViewTableCell _trAwardedCompanyRowTdCell1;
 

@@ -4,7 +4,6 @@ using Newtonsoft.Json.Linq;
 
 using System.Web.Routing;
 
-using Fenlalio.CommonLibrary.Service.Contracts.Attributes;
 using Fenlalio.CommonLibrary.Service.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -22,63 +21,41 @@ using FenlalioMarketplaceModels = AlneDex.Mvc.Marketplace.Tendering.Models;
 using FenlalioBusinessLine = AlneDex.Mvc.Marketplace.Tendering;
 using FenlalioBusinessLineModels = AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using FenlalioMarketplaceModels_Documents__BriefModels = AlneDex.Mvc.Marketplace.Documents.BriefModels;
-using FenlalioMarketplaceModels_TBLG_Documents__BriefModels = AlneDex.Mvc.Marketplace.IndustryStandards.TBLG.Documents.BriefModels;
-using FenlalioMarketplaceModels_Profiles__Documents__BriefModels = AlneDex.Mvc.Marketplace.IndustryStandards.Profiles.Documents.BriefModels;
 
 
 using CommonBusiness = Fenlalio.CommonLibrary.Business;
-using BasketBusiness = AlneDex.Basket.Business;
 using ReferenceData = Fenlalio.ReferenceData.Mvc.Models;
 using ReferenceDataServiceClient = Fenlalio.ReferenceData.Client;
 
-using CommonAddressModels = AlneDex.Mvc.Marketplace.CommonModels;
 using ReferenceDataAddressModels = Fenlalio.ReferenceData.Mvc.Models;
 
 using AlneDexReferenceDataServiceClient = AlneDex.ReferenceData.Mvc.Client.Services;
 using AlneDexReferenceDataServiceClientModels = AlneDex.ReferenceData.Mvc.Client.Models;
 
 using Community = AlneDex.Mvc.Community;
-using AlneDex.Gateway.Client.ExchangeRates;
-using BankAccounts = AlneDex.Mvc.Community.BankAccounts;
-using Bancks = AlneDex.Mvc.Community.Banks;
-using CommunityCommonModels = AlneDex.Mvc.Community.CommonModels;
-using CommunityAddressModels = AlneDex.Mvc.Community.CommonModels;
 using CommunityCompanyModels = AlneDex.Mvc.Community.Companies.Models;
-using CommunityEmployeeModels = AlneDex.Mvc.Community.Employees.Models;
 using CommunityContactsModels = AlneDex.Mvc.Community.Contacts.Models;
 
 
-using BankAccounts_ServiceClient = AlneDex.Community.Client.BankAccounts;
-using Bank_ServiceClient = AlneDex.Community.Client.Banks;
 
-using AlneDex.Archive.Client.Documents;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using FenlalioProcurementProcedureProfile = AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDexProcurementProcedure = AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 
-using ServiceDirectory = AlneDex.CommonBusiness.Mvc.ServiceDirectory;
 using AlneDexCommonBusiness = AlneDex.CommonBusiness;
-using AlneDexCommunityBusiness = AlneDex.Community.Business;
 
 using AlneDex.BusinessItemLibrary.MVC;
 
-using BLTemplate.Mvc.Tendering.Controllers;
 
 using VTL = System.Web.HttpContext;
 
-using CommunityExternalCompanyAssociation   = AlneDex.Mvc.Marketplace.Tendering.Models.CommunityExternalCompanyAssociationModel;
-using CollaboratorModel = AlneDex.Mvc.Community.Companies.Models.CompanyCollaboratorsModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
 
 using BL = AlneDex.BLTemplate;
 using BLModels = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using BLSM = AlneDex.BLTemplate.Services.Contracts;
-using BLCommand = AlneDex.BLTemplate.Services.Contracts.Commands;
-using BLQuery = AlneDex.BLTemplate.Services.Contracts.Queries;
-using BLProxy = AlneDex.BLTemplate.ClientProxies;
 
 using BLMVC = AlneDex.BLTemplate.Mvc;
 using BLMVCModels = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -87,21 +64,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        /// <summary>
-        /// Every trigger built here routes to the "Tendering" area. The trigger's area, controller
-        /// and action names must match the actual routes.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
 
 
         #region Elements
 
         #region AwardedCompany
-
-
-		protected MVCViewTableCell _trAwardedCompanyRowTdCell2;
-		protected MVCViewLookup _lkpAwardedCompany;
 		protected MVCViewHidden _hdnAwardedCompanyHidden;
 		protected MVCViewTextBox _txtAwardedCompanyText;
         protected MVCViewButton _btnAwardedCompanyButton;

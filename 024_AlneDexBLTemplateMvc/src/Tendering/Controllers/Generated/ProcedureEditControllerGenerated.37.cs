@@ -11,17 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI.KeyboardHandlerBehavior;
-using Fenlalio.CommonLibrary.MvcLib.UI.Xhr;
 using Fenlalio.CommonLibrary.MvcLib.Validator;
-using Fenlalio.CommonLibrary.MvcLib.Validator.Rules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Xml;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using Fenlalio.Translator.Services.Contracts;
@@ -34,20 +30,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _tblProcedureInformationTable;
-		protected MVCViewTableRow _trAwardedCompanyRow;
-		protected MVCViewLookup _lkpAwardedCompany;
-		protected MVCViewButton _btnAwardedCompanyButton;
-		protected MVCViewTableCell _trAwardedCompanyRowTdCell3;
 		protected MVCViewTableRow _tblProcedureInformationTableTrContractingAuthorityAreaRow;
 		protected MVCViewTableCell _tblProcedureInformationTableTrContractingAuthorityAreaRowTdCell1;
 		protected MVCViewFieldSet _fdsContractingAuthorityArea;
 		protected MVCViewTable _tblCompanySelection;
-		protected MVCViewTableRow _tblCompanySelectionTrRow1;
-		protected MVCViewTableCell _tblCompanySelectionTrRow1TdCell1;
-		protected MVCViewRadioButtonGroup _rdbgContractingAuthorityTypeP2Gen;
-		protected MVCViewTableCell _tblCompanySelectionTrRow1TdCell2;
 		
 		#region AwardedCompanyButton
 

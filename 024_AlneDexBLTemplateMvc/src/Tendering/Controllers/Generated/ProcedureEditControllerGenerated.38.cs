@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
 using Fenlalio.CommonLibrary.MvcLib.Responses;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -13,58 +12,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
-using Fenlalio.CommonLibrary.ServiceReferences;
-using Fenlalio.CommonLibrary.MvcLib.ServiceReferences;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedures;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedures.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Roles;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflow.Actions;
-using AlneDex.BLTemplate.Mvc.Services;
-using AlneDex.BLTemplate.Mvc.Models.Common;
-using AlneDex.BLTemplate.Mvc.Models.Step0;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.ControlElements.Generic;
-using AlneDex.BusinessItemLibrary.MVC.ControlElements.Listing;
-using AlneDex.BusinessItemLibrary.MVC.DataSource;
-using AlneDex.BusinessItemLibrary.MVC.Models.Criteria;
-using AlneDex.Mvc.Community.BusinessLine.Evaluation.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Model.ServiceReferences;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Ploa;
-using AlneDex.Mvc.ProcurementProcedureDocuments.ViewModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Community.Contracts.Evaluation;
-using AlneDex.Services.Marketplace.Contracts.ServiceReferences;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Criteria;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Dossiers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Offers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa.Interface;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa.Interface.Extra;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa.Interface.Extra.Procedure;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa.RequestDto;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Ploa.WrapperList;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Tendering.Library;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Colors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedures.Colors;
-using Fenlalio.CommonLibrary.Services.Contracts.Supplier.Services;
-using Fenlalio.CommonLibrary.MvcLib.ServiceReferences.Dto;
-using Fenlalio.ReferenceData.Mvc.Models.Groups;
-using Fenlalio.ReferenceData.Services.Contracts.DTOs;
-using Fenlalio.ReferenceData.Services.Contracts.DTOs.Party;
-using Fenlalio.ReferenceData.Services.Contracts.DTOs.Verification;
-using Fenlalio.ReferenceData.Services.Contracts.Party;
-using AlneDex.Mvc.ProcurementProcedureDocuments.ViewModel.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -91,14 +48,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion  /View variables
 
         #region Overridden members
-        public override string AreaName
-        {
-            get { return @"BusinessLine"; }
-        }
-        public override string ControllerName
-        {
-            get { return @"BusinessLine/Tendering/ProcedureEdit"; }
-        }
 
         #endregion  /Overridden members
 

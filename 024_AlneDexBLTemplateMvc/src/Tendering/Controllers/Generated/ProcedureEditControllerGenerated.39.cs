@@ -13,21 +13,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTableCell _tblCompanySelectionTrRow1TdCell2DivContAuthDivTblContAuthTableTrRow2TdCell2;
-
-        protected MVCViewLookup _lkpContractingAuthorityGroup;
 
         protected MVCViewHidden _hdnContractingAuthorityGroupHidden;
 
         protected MVCViewTextBox _txtContractingAuthorityGroupText;
 
         protected MVCViewButton _btnContractingAuthorityGroupButton;
-
-        public override string AreaName => AREA_NAME;
-
-        public override string ControllerName => "ProcedureEdit";
 
         public virtual void InitializeContractingAuthorityGroupElement()
         {

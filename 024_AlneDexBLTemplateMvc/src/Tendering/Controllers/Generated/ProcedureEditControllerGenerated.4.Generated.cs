@@ -27,24 +27,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 
 		#region Constants
-
-		
-		private const string AREA_NAME = "Tendering";
 	
 
 		#endregion
 
 		#region Fields
-
-		
-		protected MVCViewStepManager _stpmStepManager;
-		protected MVCViewTable _frmMainFormTblMainTable;
-		protected MVCViewToolBarWidget<ToolBarEnum> _trRowToolbarTopTdCell1TbToolBar;
 		protected MVCViewButton _btnDorviFenButton;
 		protected MVCViewContextMenu _cmViewOptionsContextMenu;
 		protected MVCViewButton _trRowToolbarTopTdCell1TbToolBarBtnClosePopUp;
 		protected MVCViewLink _trRowToolbarTopTdCell1TbToolBarLnkBack;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRowCanceled;
 		protected MVCViewTableCell _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1;
 	
 		#endregion

@@ -1,11 +1,8 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.EnvelopeOpenningCommittee;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Enumerators;
-using Fenlalio.CommonLibrary.Common.Enumerators.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web.Hosting;
@@ -20,33 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Enumerators.Advertising;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Net.Mail;
-using AlneDex.Services.Proc.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using AlneDex.Services.CommonBusiness.Contracts.Procurement;
-using AlneDex.Services.Tendering.Contracts.TenderRFC;
-using AlneDex.Mvc.Marketplace.Tendering.Models.EnvelopeOpenningCommittee;
-using Fenlalio.CommonLibrary.Common.Downloads;
-using AlneDex.Services.Marketplace.Contracts.Suppliers;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityDefinitions;
-using AlneDex.Services.Proc.Contracts.Documents;
 using System;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
-using AlneDex.Services.Proc.Contracts.Procurement;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentData;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentData.Procurement;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BidTabulation;
-using AlneDex.Mvc.Marketplace.MVCViewElements.Widgets;
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessFacade;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems;
-using AlneDex.BLTemplate.Mvc.Common.Tendering;
-using AlneDex.Mvc.Marketplace.Models.CommonBusiness.Tendering;
-using AlneDex.BLTemplate.Mvc.Common.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
@@ -56,13 +33,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 
 		#region Editor/Designer fields (controller members)
-
-		private const string AREA_NAME = "Tendering";
 		protected MVCViewCountdown _ctdCountDown;
 		protected MVCViewDiv _divApprovalArea;
 		protected MVCViewDiv _divDivClear;
-		protected MVCViewStepManager _stpmStepManager;
-		protected MVCViewStepsPlaceHolder _stphStepPlace;
 
 		#endregion
 

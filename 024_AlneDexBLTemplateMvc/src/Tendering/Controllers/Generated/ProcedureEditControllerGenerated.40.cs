@@ -5,25 +5,17 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Documents.Entities.Generated;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Generated;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Metamodels.Datapoint;
-using Fenlalio.CommonLibrary.Metamodels.Datapoint.Entities.Generated;
-using Fenlalio.CommonLibrary.Metamodels.DocumentsManager.Procedures;
-using Fenlalio.CommonLibrary.Metamodels.ParametricDocuments;
-using Fenlalio.CommonLibrary.MVC.ViewElements;
-using Fenlalio.CommonLibrary.MVC.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Satisfaction;
 using Fenlalio.CommonLibrary.Security;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -31,10 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Procedure Document ProcedureEdit generated controller base.
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>{
-        /// <summary>
-        /// FDS - ProcedureEdit::tblProcedureInformationTable
-        /// </summary>
-        protected MVCViewTable _tblProcedureInformationTable;
         /// <summary>
         /// FDS - ProcedureEdit.fdsObjectClassification::trRowObjectClassificationTitle
         /// </summary>
@@ -47,10 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// FDS - ProcedureEdit.fdsObjectClassification
         /// </summary>
         protected MVCViewFieldSet _fdsObjectClassification;
-        /// <summary>
-        /// FDS - ProcedureEdit.fdsObjectClassification::tblObjectClassificationTable
-        /// </summary>
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
         /// <summary>
         /// FDS - ProcedureEdit.fdsObjectClassification::trRowTypeOfContract
         /// </summary>
@@ -91,14 +75,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// FDS - ProcedureEdit.fdsObjectClassification::trRowObjectDescription
         /// </summary>
         protected MVCViewTableRow _trRowObjectDescription;
-        /// <summary>
-        /// FDS - ProcedureEdit.fdsObjectClassification::trRowDuration
-        /// </summary>
-        protected MVCViewTableRow _trRowDuration;
-        /// <summary>
-        /// FDS - fdsObjectClassification::tblObjectClassificationTable::trContractEndDateRow
-        /// </summary>
-        protected MVCViewTableRow _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRow;
 		#region Initialize UI Elements Methodes
         /// <summary>
         /// lkpContractingAuthorityGroup$AutoComplete3-rowIdx{0}::lkpContractingAuthorityGroup_acplAutoComplete3_spnItemContractAuthName.

@@ -23,68 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-		/// <summary>
-		/// Constant for the Area name.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
         #region Controls 
-
-        /// <summary>
-        /// Gets or sets the Nested Table Element.
-        /// 
-        /// GUID: 96850B3D-9447-6486-ED72-7F34DC35F77E						
-        /// </summary>
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-
-        /// <summary>
-        /// Gets or sets the TableRow Element.
-        /// 
-        /// GUID: 01ACA823-A757-9007-B72A-9C2D34DF4D46						
-        /// </summary>
-        protected MVCViewTableRow _trRowTypeOfContract;
-
-        /// <summary>
-        /// Gets or sets the TableCell Element.
-        /// 
-        /// GUID: 6A4054BD-1B33-918E-F44F-C4118C6AA19B						
-        /// </summary>
-        protected MVCViewTableCell _trRowTypeOfContractTdCell1;
-
-        /// <summary>
-        /// Gets or sets the _lblTypeOfContractGen Element.
-        /// 
-        /// GUID: 9F188722-D7DB-95FA-F156-45439737160F						
-        /// </summary>
-        protected MVCViewLabel _lblTypeOfContractGen;
-
-        /// <summary>
-        /// Gets or sets the TableCell Element.
-        /// 
-        /// GUID: 31624CB3-BA5C-DC29-F328-6D415241EA19						
-        /// </summary>
-        protected MVCViewTableCell _trRowTypeOfContractTdCell2;
-
-        /// <summary>
-        /// Gets or sets the Simple Select Element.
-        /// 
-        /// GUID: 6A23169A-2465-5B13-3E98-83134D06522E						
-        /// </summary>
-        protected MVCViewSelect _selTypeOfContractSelect;
-
-        /// <summary>
-        /// Gets or sets the TableCell Element.
-        /// 
-        /// GUID: 56655379-043D-16DC-8799-0FA8B2034B60						
-        /// </summary>
-        protected MVCViewTableCell _trRowTypeOfContractTdCell3;
-
-        /// <summary>
-        /// Gets or sets the TableRow Element.
-        /// 
-        /// GUID: 5AFA5E4B-52A1-902D-1206-776F13FC943A						
-        /// </summary>
-        protected MVCViewTableRow _trRowSubTypeOfContract;
 
         /// <summary>
         /// Gets or sets the TableCell Element.

@@ -7,19 +7,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.InputModels;
-using AlneDex.ProcurementProcedureProfile.MetaModel.InputModels;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.FormElements;
-using AlneDex.BusinessItemLibrary.Mvc.Tendering.Common.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Community.Actors.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Generated.Tables;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -28,15 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
     {
         #region '' Member Variables ''
-
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-        protected MVCViewTableRow _trRowSubTypeOfContract;
-        protected MVCViewTableCell _trRowSubTypeOfContractTdCell1;
         protected MVCViewLabel _lblSubTypeOfContractGen;
-        protected MVCViewTableCell _trRowSubTypeOfContractTdCell2;
         protected MVCViewSelect _selSubTypeOfContractSelected;
-        protected MVCViewTableCell _trRowSubTypeOfContractTdCell3;
-        protected MVCViewTableRow _trRowJustificationTypeOfContract;
         protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell1;
         protected MVCViewLabel _lblJustificationTypeOfContractGen;
         protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell2;

@@ -20,55 +20,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.RenderingInfo;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.Mvc.Marketplace.Tendering.MvcModels;
 	using Fenlalio.Translator.Models;
 	using Fenlalio.Translator.Services.Contracts.ServiceContracts;
-	using Fenlalio.Translator.Services.Contracts.Enums;
 	using AlneDex.Mvc.Marketplace.Tendering.Resources;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.Entities;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Enums;
 	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 	using AlneDex.Mvc.Community.SupportData.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-
-		
-		protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-
-		
-		protected MVCViewTableRow _trRowJustificationTypeOfContract;
-		protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell1;
-		protected MVCViewLabel _lblJustificationTypeOfContractGen;
-		protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell2;
-		protected MVCViewSelect _selJustificationTypeOfContractSelected;
-		protected MVCViewTableRow _trRowJustificationTypeOfContractFreeText;
 		protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell1;
 		protected MVCViewLabel _lblJustificationTypeOfContractFreeTextLabel;
 		protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell2;
 		protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell3;
-		///<summary>
-		///AreaName is the name of the Area which has been indicated in the controller
-		///</summary>
-		public override string AreaName
-		{
-			get { return AREA_NAME; }
-		}
-
-		///<summary>
-		///ControllerName is the name of the Controller from which this controller is derived from
-		///</summary>
-		public override string ControllerName
-		{
-			get { return "ProcedureEdit"; }
-		}
 
 		
 		///<summary>

@@ -17,17 +17,13 @@ using AlneDex.Mvc.Marketplace.Common.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Common.Models.UsersSearch;
 using AlneDex.Mvc.Marketplace.Common;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Mails;
 using Fenlalio.CommonLibrary.Mvc;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceWCFInternal;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
@@ -37,17 +33,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
 
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-
         #region RowJustificationTypeOfContractFreeText
-        protected MVCViewTableRow _trRowJustificationTypeOfContractFreeText;
 
         #region Cell1
-
-        protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell1;
         #region Label
-
-        protected MVCViewLabel _lblJustificationTypeOfContractFreeTextLabel;
     /// <summary>
     /// Initializes the "JustificationTypeOfContractFreeTextLabel" element - Use this method before using the element. After using the element the method "InitializeJustificationTypeOfContractFreeTextLabelElement" is called.
     /// </summary>
@@ -95,8 +84,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Cell1
 
         #region Cell2
-
-        protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell2;
     /// <summary>
     /// Initializes the "TableCell2" element - Use this method before using the element. After using the element the method "InitializeRowJustificationTypeOfContractFreeTextCell2Element" is called.
     /// </summary>
@@ -167,11 +154,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Cell2
 
         #region Cell3
-
-        /// <summary>
-        /// Cell 3 carries the "Validation" CSS class and gets no child elements here.
-        /// </summary>
-        protected MVCViewTableCell _trRowJustificationTypeOfContractFreeTextTdCell3;
     /// <summary>
     /// Initializes the "TableCell3" element - Use this method before using the element. After using the element the method "InitializeRowJustificationTypeOfContractFreeTextCell3Element" is called.
     /// </summary>
@@ -195,7 +177,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion RowJustificationTypeOfContractFreeText
 
         #region RowIsPublic
-        protected MVCViewTableRow _trRowIsPublic;
     /// <summary>
     /// Initializes the "RowIsPublic" element - Use this method before using the element. After using the element the method "InitializeRowIsPublicElement" is called.
     /// </summary>

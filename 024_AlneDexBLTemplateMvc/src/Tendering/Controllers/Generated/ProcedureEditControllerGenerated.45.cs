@@ -14,17 +14,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Initialize method, so calling an initializer twice reuses the existing instance instead of
     /// registering a second one.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Elements
-
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-
-        protected MVCViewTableCell _trRowIsPublicTdCell2;
-
-        protected MVCViewRadioButtonGroup _rdbgIsPublicGen;
-
-        protected MVCViewTableRow _trRowObjectDescription;
 
         protected MVCViewTableCell _trRowObjectDescriptionTdCell1;
 

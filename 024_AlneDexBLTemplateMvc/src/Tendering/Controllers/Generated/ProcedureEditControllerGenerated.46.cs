@@ -8,13 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Context;
-    using Fenlalio.CommonLibrary.Context.Extensibility;
-    using Fenlalio.CommonLibrary.Controllers.EditForm;
-    using Fenlalio.CommonLibrary.Controllers.ListManagement;
-    using Fenlalio.CommonLibrary.DataModeling.Process;
-    using Fenlalio.CommonLibrary.DocumentsManager.Core.Controllers;
-    using Fenlalio.CommonLibrary.EntitiesBase.DTO;
-    using Fenlalio.CommonLibrary.EntitiesBase.Handling;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,8 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.UI;
     using Fenlalio.CommonLibrary.ViewElements;
-    using AlneDex.BLTemplate.BusinessFacade.Entities;
-    using AlneDex.BLTemplate.BusinessFacade.Tendering.Services;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {

@@ -22,28 +22,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region Declarations
-        
-        protected MVCViewTable _fdsObjectClassificationTblObjectClassificationTable;
-        
-        protected MVCViewTableRow _trRowDuration;
-        
-        protected MVCViewTableCell _trRowDurationTdCell2;
-        
-        protected MVCViewSelect _selDurationTypeP2Gen;
-
-        protected MVCViewTableCell _trRowDurationTdCell3;
-
-        protected MVCViewTableRow _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRow;
 
         protected MVCViewTableCell _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRowTdContractEndLabelCell1;
-        
-        protected MVCViewLabel _lblContractEndDateLabelGen;
-        
-        protected MVCViewTableCell _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRowTdContractEndCell2;
-        
-        protected MVCViewDateTimeBox _dtmbContractEndDateGen;
-
-        protected MVCViewTableCell _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRowTdValidation;
         #endregion
         #region Initialize Methods
         public virtual void InitializeDurationTypeP2GenElement()

@@ -3,42 +3,25 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ContextService;
 using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ReportValidation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
-using Fenlalio.CommonLibrary.Calendar;
-using Fenlalio.ReferenceData.ContractSignature.MetaModels;
-using Fenlalio.ReferenceData.Location.MetaModels;
 using Fenlalio.ReferenceData.MetaModels;
-using Fenlalio.ReferenceData.Mvc.Util;
-using Fenlalio.CommonLibrary.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.Help;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.ReportValidation;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Common;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
-using Fenlalio.ReferenceData.Mvc.Util.Subrogate;
-using Fenlalio.ReferenceData.ContractSignature.Mvc;
-using Fenlalio.ReferenceData.Location.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.CommonBusiness.MetaModels.Procurement;
-using AlneDex.BusinessItemLibrary.MetaModels.Procurement;
 using AlneDex.Mvc.Marketplace.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using AlneDex.BLTemplate.Mvc.Localisation;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc; 
@@ -48,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTable _tblProcedureInformationTable = null;
 
         protected MVCViewTableRow _fdsObjectClassificationTblObjectClassificationTableTrContractEndDateRow = null;
 

@@ -4,56 +4,29 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Generics;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Common.EntitiesBase;
-using Fenlalio.CommonLibrary.Documents.Collections;
-using Fenlalio.CommonLibrary.Documents.EntitiesBase;
-using Fenlalio.CommonLibrary.Documents.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitySettings.TreeView.Collections;
-using Fenlalio.CommonLibrary.EntitySettings.TreeView.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Forms.TreeView;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RenderContext;
 using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Sorting.EntitiesBase.Sorting;
-using Fenlalio.CommonLibrary.States;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Fenlalio.CommonLibrary.Collections.ComponentModel;
-using Fenlalio.CommonLibrary.EntitySettings.TreeView.ComponentModel;
-using Fenlalio.CommonLibrary.Helpers.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ComponentModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	// Generated from model ProcedureEditModel
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-		protected MVCViewTable _fdsObjectContractAreaTblContractDetails;
-		protected MVCViewTableRow _fdsObjectContractAreaTblContractDetailsTrRow1;
-		protected MVCViewTableCell _fdsObjectContractAreaTblContractDetailsTrRow1TdCell2;
-		protected MVCViewCheckBox _chkSameAddressOfOperation;
-		protected MVCViewSpan _spnSameAddressOfBusinessOperationGen;
-		protected MVCViewTableCell _fdsObjectContractAreaTblContractDetailsTrRow1TdCell4;
-		protected MVCViewTableRow _fdsObjectContractAreaTblContractDetailsTrRowAddressDetails;
 		protected MVCViewTableCell _fdsObjectContractAreaTblContractDetailsTrRowAddressDetailsTdCell1;
 		protected MVCViewDiv _divSameAddressOfOperationDetails;
 		protected MVCViewTable _tblSameAddressOfOperationDetailsTable;
@@ -62,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow2TdCell2;
 		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow2TdCell3;
 		protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow3;
-		protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow5;
 
 		public virtual void InitializeSameAddressOfOperationElement()
 		{

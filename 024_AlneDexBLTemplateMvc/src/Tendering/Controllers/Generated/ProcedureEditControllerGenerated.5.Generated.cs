@@ -7,9 +7,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Abstract base for the procedure edit screen; the only action shown is Save, which validates
     /// the submitted form and persists it when validation and credits allow.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{ 
-	    [AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditSaveAuthorizationAttribute()]
+	    [AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditSaveAuthorizationAttribute()]
 	    public ActionResult Save(FormCollection frmData)
 	    {
 			// Without model storage there may be no model yet, so it is created before the form

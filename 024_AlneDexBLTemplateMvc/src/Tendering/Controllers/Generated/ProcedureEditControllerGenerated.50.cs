@@ -9,16 +9,12 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ModelsContainer;
-using Fenlalio.CommonLibrary.MvcLib.CallServices.AjaxHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelsContainer.ContainerSerialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EntityNodeCompoundEditor;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Infrastructure;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -35,15 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow2;
-        
-        protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow2TdCell1;
         
         protected MVCViewLabel _lblMainSiteOrLocationOfWorksPlaceGen;
-        
-        protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow2TdCell2;
         
         protected MVCViewLookup _lkpDossierLocation;
         

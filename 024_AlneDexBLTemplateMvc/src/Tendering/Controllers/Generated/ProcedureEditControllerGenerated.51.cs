@@ -23,26 +23,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		#region Constants
-		/// <summary>
-		/// This area is used in the dialog callback URL. The dialog itself lives in the Common
-		/// area.
-		/// </summary>
-		private const String AREA_NAME = "Tendering";
 		#endregion
 
 #region Protected Members
-		protected MVCViewTable _tblSameAddressOfOperationDetailsTable;
-		protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow2;
-		protected MVCViewLookup _lkpDossierLocation;
-		protected MVCViewHidden _hdnDossierLocationHidden;
-		protected MVCViewTextBox _txtDossierLocationText;
-		protected MVCViewButton _btnDossierLocationButton;
-		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow2TdCell3;
-		protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow3;
 		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow3TdCell1;
-		protected MVCViewInclude<LocationEditInMarketplaceController, LocationEditInMarketplaceModel, ProcedureEditModel> _tblSameAddressOfOperationDetailsTableTrRow3TdCell1IncDossierLocationDetails;
-		protected MVCViewTableRow _tblSameAddressOfOperationDetailsTableTrRow5;
-		protected MVCViewTableCell _tblSameAddressOfOperationDetailsTableTrRow5TdCell1;
 #endregion
 
 		/// <summary>

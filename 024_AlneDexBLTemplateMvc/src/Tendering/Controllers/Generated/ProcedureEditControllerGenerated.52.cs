@@ -23,8 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>	
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewTable _fdsAdditionalLocationTblAdditionalLocationsTable;
-        protected MVCViewTableRow _fdsAdditionalLocationTblAdditionalLocationsTableTrRow2;
         protected MVCViewTableCell _fdsAdditionalLocationTblAdditionalLocationsTableTrRow2TdCell1;
         protected MVCViewDiv _fdsAdditionalLocationTblAdditionalLocationsTableTrRow2TdCell1DivButtonLine;
         protected MVCViewButton _btnRemoveSelectedAdditionalLocationsGen;

@@ -1,11 +1,9 @@
-using AlneDex.ReferenceData.MetaModel;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.ReferenceData.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.BI.MetaModel;
 using Fenlalio.Translator.MetaModel;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -14,18 +12,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.Loggers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.FileUpload;
 using Fenlalio.CommonLibrary.Validation;
-using AlneDex.BusinessItemLibrary.MVC.Attributes;
 using Fenlalio.CommonLibrary.SecurityProvider;
-using Fenlalio.CommonLibrary.SecurityProvider.UserActions;
-using Fenlalio.CommonLibrary.ArchiveData;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelListWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -33,33 +25,21 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Common.Files;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Sanitization;
-using Fenlalio.CommonLibrary.MvcLib.FlowContainer;
-using AlneDex.ReferenceData.MetaModel.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.FileUpload.Images;
 
 using AlneDex.Archive.Client;
 using System.Security.Cryptography;
 
 
-using UseCaseExecutionFlags = Fenlalio.CommonLibrary.Common.Constants.UseCaseExecutionFlags;
-using RecordNames = Fenlalio.CommonLibrary.EntitiesBase.RecordNames;
 
-using AlneDex.BLTemplate.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ValueProviders;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-using AlneDex.DataSheets;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Javascript;
 using AlneDex.Mvc.Community.Common.Models;
-using ProcedureKind = AlneDex.Mvc.Tendering.Models.ProcedureKind;
-using ProcedureType = AlneDex.Mvc.Tendering.Models.ProcedureType;
 
-using ServiceActionsConfig = AlneDex.ProcurementProcedureProfile.Engine.ServiceActionsConfig;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -70,13 +50,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class  ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region constants
-       private const string AREA_NAME = "Tendering";
         #endregion
         #region fields
-        protected MVCViewTable _tblProcedureInformationTable;
-        protected MVCViewDiv _fdsAdditionalLocationTblAdditionalLocationsTableTrRow2TdCell1DivButtonLine;
-        protected MVCViewButton _btnRemoveSelectedAdditionalLocationsGen;
-        protected MVCViewButton _btnAddLocationGen;
         protected MVCViewTableRow _trRowCommercialAgreementTitle;
         protected MVCViewTableCell _trRowCommercialAgreementTitleTdSingeCell;
         protected MVCViewFieldSet _fdsCommercialAgreementArea;

@@ -20,17 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         
-        
-        /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'fdsCommercialAgreementArea_tblObjectCommercialAgreementTable'.
-        /// </summary>
-        protected MVCViewTable _fdsCommercialAgreementAreaTblObjectCommercialAgreementTable;
-        
-        /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementRow'.
-        /// </summary>
-        protected MVCViewTableRow _trCommercialAgreementRow;
-        
         /// <summary>
         /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementRow_tdCell1'.
         /// </summary>
@@ -57,50 +46,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _trCommercialAgreementRowTdCell3;
         
         /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementGridRow'.
-        /// </summary>
-        protected MVCViewTableRow _trCommercialAgreementGridRow;
-        
-        /// <summary>
         /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementGridRow_tdCell1'.
         /// </summary>
         protected MVCViewTableCell _trCommercialAgreementGridRowTdCell1;
         
         /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementGridRow_tdCell2'.
-        /// </summary>
-        protected MVCViewTableCell _trCommercialAgreementGridRowTdCell2;
-        
-        /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'grdCommercialAgreementGrid'.
-        /// </summary>
-        protected MVCViewGrid _grdCommercialAgreementGrid;
-        
-        /// <summary>
-        /// INTERNAL ONLY: Element cache for element: 'divCommercialAgreementButtons'.
-        /// </summary>
-        protected MVCViewDiv _divCommercialAgreementButtons;
-        
-        /// <summary>
         /// INTERNAL ONLY: Element cache for element: 'trCommercialAgreementGridRow_tdCell3'.
         /// </summary>
         protected MVCViewTableCell _trCommercialAgreementGridRowTdCell3;
-
-        /// <summary>
-        /// The postback trigger uses this value to route to this controller's area.
-        /// </summary>
-        public override string AreaName
-		{
-			get { return "BusinessLine"; }
-		}
-
-        /// <summary>
-        /// The postback trigger uses this value as the controller to route to.
-        /// </summary>
-        public override string ControllerName
-		{
-			get { return "ProcedureEdit"; }
-		}
 
         /// <summary>
         /// Builds the yes/no row once and caches it. Each cell is created by its own initializer

@@ -1,63 +1,36 @@
-using Fenlalio.CommonLibrary.Common.DatesHelper;
-using Fenlalio.CommonLibrary.Services.Contracts.ClientServicesAdapters.DataTransferObjects;
-using Fenlalio.BI.MvcLib.ViewElements.Charts;
-using Fenlalio.BI.MvcLib.ViewElements.Charts.Dimensions;
-using Fenlalio.BI.MvcLib.ViewElements.Charts.ZoomAndPan;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BusinessMessage;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BusinessItemLibrary.MVC.ViewElements;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.Mvc.Community.ViewElements.DropdownSearchView;
-using AlneDex.Mvc.Community.ViewElements.SearchView;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements.IndexView;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Communication;
-using Fenlalio.CommonLibrary.Common.FileManager;
-using Fenlalio.CommonLibrary.Common.ImageManager;
-using Fenlalio.CommonLibrary.Common.Serialization.ServiceResultToStringSerialization;
-using Fenlalio.CommonLibrary.Common.SmallItems;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.MemoryPersistenceProviders;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ControlServices;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Bundling;
-using Fenlalio.CommonLibrary.MvcLib.Bundling.ExternalModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllersFilters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ExecutionMessage;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Users;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridPolicies;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.NavigationModel;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.ScriptHandlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DialogesView.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.ViewElements.DropdownView;
-using Fenlalio.ReferenceData.Mvc.ViewElements.ReferenceDataMultiSelect;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Unit;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using ModelsGenerated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     
@@ -65,7 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
         public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
         {
-                private const string AREA_NAME = "Tendering";
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCommercialAgreementGridRowTdCell2 = null;
 
                 protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdCommercialAgreementGrid = null;//CommercialAgreementGrid

@@ -12,15 +12,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.AlertEventHandling;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataStorage;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Factory;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.History;
-	using Fenlalio.CommonLibrary.MvcLib.IO;
 	using Fenlalio.CommonLibrary.MvcLib.Messages;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
@@ -28,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Crumbs;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
@@ -41,40 +36,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.ReferenceData;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.BusinessItemLibrary.MVC.Library.Constants.Storage.Generated;
-	using AlneDex.CommonBusiness.Mvc.FieldManagement.Models;
-	using Fenlalio.CommonLibrary.MvcLib.GeneratedControllers;
-	using AlneDex.BusinessItemLibrary.MVC.Library.Constants.Storage;
 	using AlneDex.Mvc.Marketplace.Tendering;
 	using AlneDex.Common;
-	using AlneDex.CommonLibrary.Services.Contracts;
 	using System.Linq.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Icons;
 	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.CommonLibrary.MVCLib.Messages.Implementations;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.NodeIdentifiers.Generated;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.NodeIdentifiers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Generated;
-	using AlneDex.BusinessItemLibrary.MVC.Library.Constants.Security;
 	using AlneDex.Services.Marketplace.Contracts;
 
 	/// <summary>Controller for the ProcedureEdit view.</summary>
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		/// <summary>
-		/// The area is used for the callback URL back to this page; the dialog target area is set
-		/// separately as a literal.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-		protected MVCViewTable _tblProcedureInformationTable;
-		protected MVCViewTableRow _trCommercialAgreementGridRow;
-		protected MVCViewDiv _divCommercialAgreementButtons;
-		protected MVCViewButton _btnAddCommercialAgreementGen;
-		protected MVCViewTableCell _trCommercialAgreementGridRowTdCell3;
 		protected MVCViewTableRow _tblProcedureInformationTableTrLocalizationOptionsRow;
 		protected MVCViewTableCell _tblProcedureInformationTableTrLocalizationOptionsRowTdCell1;
 		protected MVCViewFieldSet _fdsLocalizationOptions;

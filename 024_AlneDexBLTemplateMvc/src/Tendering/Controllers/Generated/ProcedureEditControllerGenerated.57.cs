@@ -4,72 +4,34 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EntityFrameworkExtensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.UserContext;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.Java;
-using Fenlalio.CommonLibrary.Components.Expando;
 using System.Dynamic;
 using System.Net.Mail;
-using Fenlalio.CommonLibrary.NotificationsManager;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.WF.Common;
-using Fenlalio.CommonLibrary.WF.Components.Delegated;
-using Fenlalio.CommonLibrary.WF.Tasks;
-using Fenlalio.CommonLibrary.WF.SmartFunctions;
-using Fenlalio.CommonLibrary.WF.Components.ConfigurationComponentSearch;
-using Fenlalio.CommonLibrary.WF.Engine;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Log.Log4Net;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.MetaModels.BusinessFacts;
-using Fenlalio.CommonLibrary.MetaModels.BusinessFacts.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Ads.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Tables;
-using Fenlalio.CommonLibrary.MetaModels.Tables.Generated;
 using Fenlalio.CommonLibrary.MetaModels.Forms;
-using Fenlalio.CommonLibrary.MetaModels.Forms.Generated;
 using Fenlalio.CommonLibrary.MetaModels.Search;
-using Fenlalio.CommonLibrary.MetaModels.Search.Generated;
-using Fenlalio.CommonLibrary.MetaModels.DWH;
-using Fenlalio.CommonLibrary.MetaModels.DWH.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Sessions.Generated;
 using System.Xml.Serialization;
-using AlneDex.CommonBusiness.Common.ProcurementProcedureDefinition99.V2016;
-using AlneDex.CommonBusiness.Server.Language;
 using Fenlalio.CommonLibrary.MetaModels.Common;
 
 
 using AlneDex.CommonBusiness.MetaModels;
 
-using Fenlalio.CommonLibrary.MetaModels.Forms.Common;
-using AlneDex.CommonBusiness.Forums.Entities;
 
 
-using AlneDex.CommonBusiness.Forums.Logic;
-using AlneDex.CommonBusiness.Server.Profiling;
-using Fenlalio.CommonLibrary.Core.DependencyInjection;
-using AlneDex.CommonBusiness.Server.Items;
 
-using AlneDex.Mvc.Marketplace.Tendering.ViewEventsHandlers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Core.Loaders;
-using Fenlalio.CommonLibrary.MetaModels.Domains;
-using Fenlalio.CommonLibrary.CrossCutting.CalculusContext;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
-using Fenlalio.CommonLibrary.EntitiesBase.InformationRepository;
 using AlneDex.BusinessItemLibrary;
-using AlneDex.BusinessItemLibrary.Server.Implementation;
-using AlneDex.BusinessItemLibrary.Server.Algorithms;
-using Fenlalio.CommonLibrary.ServiceReferenceHelpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.ViewDescriptors.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -79,32 +41,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Models.Grids.Querying;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-
-
-		/// <summary>
-		/// The area name routes the currency change trigger to the Tendering area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-		/// <summary>
-		/// These element fields start as null and are filled lazily by the matching Initialize
-		/// methods. Their null state is what those methods test to decide whether to build.
-		/// </summary>
-		protected MVCViewTable _fdsLocalizationOptionsTblLocalizationOptionsTable;
-		protected MVCViewTableRow _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow5;
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow5TdCell1;
-		protected MVCViewLabel _lblCurrencyInWichProjectsOrRequesGen;
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow5TdCell2;
-		protected MVCViewSelect _selLocalizationCurrency;
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow5Tdcell3;
-		protected MVCViewTableRow _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguage;
 		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguageTdCell1;
 		protected MVCViewLabel _lblLanguagesInWichProjectsOrRequeGen;
 		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguageTdCell2;

@@ -1,6 +1,5 @@
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.StateBind;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Enums;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Strategies;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
@@ -27,51 +25,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 		#region Element Fields
 		
-		/// <summary>
-		/// Table holding the localization section: one row with label, drop-down and button, and
-		/// one row with the grid of chosen languages.
-		/// </summary>
-		protected MVCViewTable _fdsLocalizationOptionsTblLocalizationOptionsTable;
-		
-		protected MVCViewTableRow _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguage;
-		
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguageTdCell1;
-		
-		protected MVCViewLabel _lblLanguagesInWichProjectsOrRequeGen;
-		
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguageTdCell2;
-		
 		protected MVCViewSelect _selLocalizationSelect;
-		
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowAddLanguageTdCell3;
 		
 		protected MVCViewButton _btnAddLanguageGen;
 		
-		protected MVCViewTableRow _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowGrid;
-		
 		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowGridTdCell1;
-		
-		protected MVCViewGrid _grdChosenLanguages;
 
 		#endregion Element Fields
 
 		#region MVCControllerBase members
-		
-		public override string AreaName
-		{
-			get
-			{
-				return "BusinessLine.Tendering";
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
 
 		#endregion MVCControllerBase members
 		

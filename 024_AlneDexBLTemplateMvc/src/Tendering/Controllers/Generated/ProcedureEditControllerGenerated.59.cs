@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Options;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Help;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Types;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -38,34 +36,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{     
 		#region Constants
-		private const string AREA_NAME = "Tendering";
 	  	#endregion
 
 		#region Element Fields
-		protected MVCViewTable _tblProcedureInformationTable;
-
-		protected MVCViewTable _fdsLocalizationOptionsTblLocalizationOptionsTable;
-
-		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRowGridTdCell1;
-
-		protected MVCViewGrid _grdChosenLanguages;
-
-		protected MVCViewTableRow _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow3;
 
 		protected MVCViewTableCell _fdsLocalizationOptionsTblLocalizationOptionsTableTrRow3TdCell1;
 
 		protected MVCViewButton _btnRemoveSelectedGen;
 
 		protected MVCViewTableRow _trRowBudgetInfoTitle;
-
-		protected MVCViewTableCell _trRowBudgetInfoTitleTdSingeCell;
-
-		protected MVCViewFieldSet _fdsBudgetInfo;
 		#endregion
 
 		#region Properties
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "ProcedureEdit"; } }
 		#endregion
 
 		#region Element Initialization Methods

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.HelperClasses;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web;
@@ -13,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcParameters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,19 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.ProcedureEdit;
-using Fenlalio.CommonLibrary.Utility.Localization;
 using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.ProcedureEdit.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.ProcedureEdit.ViewNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Utility.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.SessionHelper.SessionModelBase;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -26,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///  Base class for the ProcedureEdit controller. 
     /// </summary>
     // ProcedureEdit Controller ----------------------------------------------
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
         {	
 			#region Variables
 		
@@ -41,7 +34,6 @@ protected MVCViewTableCell _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo
 protected MVCViewTextBox _txtBudgetItemGen = null;
 protected MVCViewTableCell _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo1TdCell3 = null;
 protected MVCViewTableRow _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo2 = null;
-protected MVCViewTableRow _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo3 = null;
 
 		#endregion		
 

@@ -23,9 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        //Elements definition
-        protected MVCViewTable _fdsBudgetInfoTblObjectBudgetInfoTable;
-        protected MVCViewTableRow _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo2;
         protected MVCViewTableCell _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo2TdCell1;
         protected MVCViewLabel _lblEstimatedValueGen;
         protected MVCViewHidden _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo2TdCell1HdnHiddenHideEstimatedValue;

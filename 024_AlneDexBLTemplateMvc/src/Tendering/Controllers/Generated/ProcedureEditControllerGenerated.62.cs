@@ -19,22 +19,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        protected MVCViewDiv _divBugetDetailsDiv;
-        protected MVCViewDiv _divBugetDetailsRadioButtonDiv;
-        protected MVCViewRadioButton _rdbBudgetChoiceExact;
-        protected MVCViewDiv _divDivExact;
         protected MVCViewTable _tblTableExact;
         protected MVCViewTableRow _tblTableExactTrRow1;
         protected MVCViewTableCell _tblTableExactTrRow1TdCell1;
         protected MvcViewCurrencyBox _cbxBuyerDossierBasePriceBox;
         protected MVCViewTableCell _tblTableExactTrRow1TdCell2;
-
-        public override string AreaName { get { return "Tendering"; } }
-        /// <summary>
-        /// Takes the runtime type name and removes every "Controller" in it. For example,
-        /// ProcedureEditController becomes ProcedureEdit, and postback triggers use that result.
-        /// </summary>
-        public override string ControllerName { get { return this.GetType().Name.Replace("Controller", ""); } }
 
 
         #region BudgetChoiceExact Element

@@ -5,12 +5,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Expressions.Constants.Strings;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Constants;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,17 +19,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.BI.Expressions;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using AlneDex.BLTemplate.Mvc.Model;
     using AlneDex.BLTemplate.Mvc.Controllers;
-    using AlneDex.BLTemplate.Mvc.Areas.Tendering.Controllers;
-    using AlneDex.CommonBusiness.DossierModel.Mvc;
     using Fenlalio.Translator.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.ProcurementProcedureProfile.MvcLib.Interfaces;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Extensions;   
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.TableModels;   
     
     
     /// <summary>
@@ -40,27 +33,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region consts
-    
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewTableRow _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1;
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell1;
-        /// <summary>
-        /// Field for lazy initialization of the element FromValueGen
-        /// </summary>
-        protected MvcViewCurrencyBox _cbxFromValueGen;
-        /// <summary>
-        /// Field for lazy initialization of the element TableRangeRow1Cell3RangeTableRow1Cell2
-        /// </summary>
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell2;
         /// <summary>
         /// Field for lazy initialization of the element AndGen
         /// </summary>
         protected MVCViewLabel _lblAndGen;
-        /// <summary>
-        /// Field for lazy initialization of the element TableRangeRow1Cell3RangeTableRow1Cell3
-        /// </summary>
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell3;
-        protected MvcViewCurrencyBox _cbxToValueGen;
 
         #endregion
         

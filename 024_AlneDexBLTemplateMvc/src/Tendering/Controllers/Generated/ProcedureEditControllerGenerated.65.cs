@@ -20,51 +20,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Area and controller names
-
-        const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Element store variables
-
-        protected MVCViewTableRow _tblTableRangeTrRow1;
-
-        protected MVCViewTableRow _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1;
-
-        protected MvcViewCurrencyBox _cbxFromValueGen;
-
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell3;
-
-        protected MvcViewCurrencyBox _cbxToValueGen;
-
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell3TblRangeTableTrRow1TdCell4;
-
-        protected MVCViewTableCell _tblTableRangeTrRow1TdCell4;
 
         protected MVCViewSelect _selCurrencyRangeValueP3Gen;
 
         #endregion
 
         #region Overriden properties
-
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureEdit";
-            }
-        }
 
         #endregion
 

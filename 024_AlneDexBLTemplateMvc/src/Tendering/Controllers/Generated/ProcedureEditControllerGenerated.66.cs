@@ -7,9 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// created before their children, because a child stores the parent field as ParentElement at
     /// creation time. If a child is initialized first, it keeps a null parent.
     /// </summary>
-    public abstract class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
-        
-        private const string AREA_NAME = "Tendering";
+    public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblProcedureInformationTable;
 
@@ -34,18 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsTeamConfigurationTblTeamConfigurationTableTrRow1TdCell3;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDismissWorkflowRow;
-
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
-
-        public override string ControllerName {
-            get {
-                return "ProcedureEdit";
-            }
-        }
 
         /// <summary>
         /// The parent row field must already hold its instance when this runs. Otherwise the cell

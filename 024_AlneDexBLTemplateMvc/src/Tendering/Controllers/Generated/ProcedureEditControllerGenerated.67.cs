@@ -6,8 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Core.Entities;
-using Fenlalio.CommonLibrary.Core.Web.ActionResults;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Expressions.Operators;
@@ -16,10 +14,7 @@ using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TemplateManager;
-using Fenlalio.CommonLibrary.MvcLib.TemplateManager.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditableGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -107,8 +102,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			}
 		}
 
-		protected MVCViewTableRow _trDismissWorkflowRow = null;
-
 		/// <summary>
 		/// Single cell that spans both columns of the team table and holds the workflow include.
 		/// </summary>
@@ -163,14 +156,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 
 		protected MVCViewInclude<AlneDex.BLTemplate.Mvc.Workflow.Controllers.ProcedureWorkflowDossierViewController, AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowDossierViewModel, AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> _incProcedureWorkflowDossierView = null;
-
-		protected MVCViewTable _tblProcedureInformationTable = null;
-
-		protected MVCViewTable _fdsTeamConfigurationTblTeamConfigurationTable = null;
-
-		protected MVCViewTableRow _fdsTeamConfigurationTblTeamConfigurationTableTrRow1 = null;
-
-		protected MVCViewTableCell _fdsTeamConfigurationTblTeamConfigurationTableTrRow1TdCell3 = null;
 
 		/// <summary>
 		/// Third cell of the team table's first row, holding the no-workflow label. It is 99% wide

@@ -7,20 +7,14 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ClientCommands.ClientTypes;
-using Fenlalio.CommonLibrary.MvcLib.ClientCommands.Composition;
-using Fenlalio.CommonLibrary.MvcLib.ClientCommands.IntegrationWithExtClients;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PageBase;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveEngine;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Editors.InlineEdit;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -28,36 +22,13 @@ using Fenlalio.CommonLibrary.Services;
 using AlneDex.BusinessItemLibrary;
 using AlneDex.BLTemplate.Services;
 using Fenlalio.CommonLibrary.Services.Clients;
-using Fenlalio.CommonLibrary.Services.Clients.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.ExtensionMethods;
-using AlneDex.Documents.Models;
-using AlneDex.Documents.ExtensionMethods;
-using AlneDex.Language.MVC;
-using Fenlalio.CommonLibrary.Services.Result;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.Services.Result;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
 using AlneDex.Common;
 
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>  {
-        private const string AREA_NAME = "Tendering";
-        
-
-        
-
-        
-        protected MVCViewTableCell _fdsInternalDocsTblInternalDocsTableTrRow2TdCell1 = null;
-        
-        
-
-        
-
-        
-
-        protected MVCViewGrid _grdGridDocumentList = null;
 
         
         

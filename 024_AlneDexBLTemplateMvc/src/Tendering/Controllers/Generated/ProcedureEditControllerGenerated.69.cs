@@ -1,12 +1,8 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Areas.Documents.Models;
-using AlneDex.Mvc.Marketplace.Areas.Documents.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Generated;
-using AlneDex.MvcLib;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Expressions;
@@ -18,18 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandlers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandlers.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandlers.Middleware;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandlers.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Storage.Core.File;
-using Fenlalio.Ndox.Archive.Client.Model;
-using Fenlalio.Ndox.Archive.Client.Query.Contracts;
-using Fenlalio.Ndox.Archive.Client.Services;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
@@ -44,27 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Stores the AreaName
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         #region Properties
-
-        /// <summary>
-        /// Gets the AreaName
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// Gets the name of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ProcedureEdit"; }
-        }
 
         #endregion
 

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.V1.Tendering.DataContracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
@@ -14,15 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.V1.DataContracts;
-using AlneDex.Mvc.Marketplace.Base.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.V1.DataContracts;
 using AlneDex.Mvc.Marketplace.Filters;
-using AlneDex.BLTemplate.Mvc.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.Services.Marketplace.Contracts.V1.DataContracts.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using AlneDex.Services.Marketplace.Contracts.V1.DataContracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -34,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated
 			: ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblIdentificationTable;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSubProcedureTypeRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trSubProcedureTypeRowTdCell1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSubProcedureTypeLabelGen;

@@ -14,11 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Resources.CommonMvc;
 using Newtonsoft.Json.Linq;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.ProcedureEdit;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Documents.Controllers;
@@ -34,12 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Builds, for each document row in the document grid, the signature column (a repeater with
 	/// one row per signature, or "-" when there are none) and the download link column.
 	/// </summary>
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
-
-		public override string AreaName { get { return "Tendering"; } }
-		public override string ControllerName { get { return "ProcedureEdit"; } }
 
 		/// <summary>
 		/// Returns the signature repeater for one document row; rowIdxGridDocumentList is the index

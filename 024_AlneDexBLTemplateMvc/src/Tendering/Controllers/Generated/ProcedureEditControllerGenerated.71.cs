@@ -7,13 +7,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Research;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Entities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
@@ -26,17 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewTable _tblProcedureInformationTable;
-
-        /// <summary>
-        /// Parent cell of the internal-documents button bar; it must be assigned before the button
-        /// bar is built, because the bar takes it as its ParentElement.
-        /// </summary>
-        protected MVCViewTableCell _fdsInternalDocsTblInternalDocsTableTrRow2TdCell1;
-
-        protected MVCViewDiv _fdsInternalDocsTblInternalDocsTableTrRow2TdCell1DivButtons;
 
         protected MVCViewButton _btnUploadDocumentGen;
 
@@ -45,12 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trRowInternalComments;
 
         protected MVCViewTableCell _trRowInternalCommentsTdCell1;
-
-        protected MVCViewFieldSet _fdsInternalCommentsFieldSet;
-
-        protected MVCViewGrid _grdGridInternalCommentsList;
-
-        protected MVCViewTextArea _txaInternalUserComment;
 
         protected MVCViewDiv _divInternalCommentButtons;
 

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Rules.Validation;
 	using Fenlalio.CommonLibrary.Common.Extensions;
 	using Fenlalio.CommonLibrary.Common.Services;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,8 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Utils;
-	using Fenlalio.CommonLibrary.Common.Utils.Caching;
-	using Fenlalio.CommonLibrary.Common.Utils.Logging;
 	using Fenlalio.CommonLibrary.Common.Utils.Security;
 	
 	using ProcurementProcedureProfileEngineServices = AlneDex.ProcurementProcedureProfile.Engine.Services;
@@ -30,8 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using MarketplaceServices = AlneDex.Services.Marketplace;
 	using CommunityServices = AlneDex.Services.Community;
 	using DataSheetManagerServices = AlneDex.DataSheetManager.Services;
-	using MarketplaceData = AlneDex.Data.Marketplace;
-	using CommunityData = AlneDex.Data.Community;
 	using CommonBusinessServices = AlneDex.CommonBusiness.Services;
 	using LibraryServices = Fenlalio.CommonLibrary.Services;
 	using AlneDexMvcMarketplace = AlneDex.Mvc.Marketplace;

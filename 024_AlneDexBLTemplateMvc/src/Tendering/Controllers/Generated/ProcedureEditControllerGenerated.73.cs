@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ValueObjects;
-using Fenlalio.CommonLibrary.ServiceCore.PoolTypes;
-using Fenlalio.CommonLibrary.ServiceCore.ContractWrappers;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.Contracts;
@@ -18,19 +15,10 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
-using AlneDex.ProcedureProfileAccess.Service.Generated;
-using AlneDex.ProcurementProcedureDocuments.CommandLibrary.Generated;
 using Newtonsoft.Json;
-using AlneDex.ProcurementProcedureDocuments.CommandLibrary.Tendering;
-using AlneDex.BusinessAreaDiscovery.Service.Generated;
-using AlneDex.AskAMatch.Service.Generated;
-using AlneDex.AnnualBilateralPlanning.Service.Generated;
-using AlneDex.ProcurementProcedureDocuments.Service.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase;
 using System.Web.Script.Serialization;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -41,7 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         #region Constants
-        private const string AREA_NAME = "Tendering";
         #endregion Constants
 
         #region User methods
@@ -287,9 +274,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion User methods
         
         #region Fields
-        protected MVCViewFieldSet _fdsInternalCommentsFieldSet;
-        protected MVCViewTextArea _txaInternalUserComment;
-        protected MVCViewDiv _divInternalCommentButtons;
         protected MVCViewButton _btnButtonAddInternalComment;
         protected MVCViewButton _btnButtonConfirmChangesInternalComment;
         protected MVCViewButton _btnButtonCancelInternalComment;

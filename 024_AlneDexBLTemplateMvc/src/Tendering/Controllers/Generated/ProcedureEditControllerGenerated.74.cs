@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Mvc.Map.Displayers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Attributes;
@@ -27,22 +26,13 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 using Fenlalio.BI.Services.Contracts;
 
-using AlneDex.ProcurementProcedureProfile.DataSheetManager.Displayers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.DivItems;
 
-using AlneDex.ProcurementProcedureDocuments.Operations;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.PackageConfigurations;
-using AlneDex.ProcurementProcedureProfile.DataSheetManager.Basics;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.MvcLib.Controllers;
-using AlneDex.CommonBusiness.MvcLib.Models;
-using AlneDex.CommonBusiness.MvcLib.Controllers.Interfaces;
 
-using AlneDex.Services.DataSheet.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Operations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
@@ -50,17 +40,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
         #region ViewElements' declaration
-
-        protected MVCViewStepManager _stpmStepManager;
-        protected MVCViewDiv _divInternalCommentButtons;
-        protected MVCViewButton _btnButtonCancelInternalComment;
         protected MVCViewStep _stpAmendment;
-        protected MVCViewFieldSet _fdsOptionsP2Gen;
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
-        protected MVCViewTable _stpAmendmentTblAmendmentPurpose;
-        protected MVCViewStepsPlaceHolder _stphStepPlace;
 
         #endregion
 

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
@@ -17,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Enums;
-using AlneDex.Mvc.Marketplace.Models.Validation;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -28,11 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-
-        /// <summary>
-        /// Area name generated based on model name: Tendering
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region Elements
 
@@ -116,19 +108,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Elements
 
         #region Properties
-
-        /// <summary>
-        /// Retrieve the value of the current area name or set the new value of the current area name
-        /// The area name is automatically generated based on the model type. If the controller is within a folder mode name use only the model name
-        /// ex: WorkspaceConfiguration.ProcedureDetail - The model is not within a folder: ProcedureDetail
-        /// ex: WorkspaceConfiguration.ProcedureDetails.ProcedureDetail - The model if within a folder: ProcedureDetail
-        /// </summary>
-        public override string AreaName { get { return AREA_NAME; } }
-
-        /// <summary>
-        /// The controller name is fixed here and does not come from the class name.
-        /// </summary>
-        public override string ControllerName { get { return @"ProcedureEdit"; } }
 
         #endregion Properties
 

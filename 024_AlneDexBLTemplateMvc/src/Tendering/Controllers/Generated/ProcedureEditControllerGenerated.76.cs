@@ -9,15 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Breadcrumb;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.DashboardManagement;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.FeedManagement;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.WidgetManagement;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionManagement;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ServerTriggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MetaModels;
     using System.Web.Mvc;
@@ -29,9 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using AlneDex.ProcurementProcedureProfile.Engine;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Requests;
-    using Fenlalio.CommonLibrary.Common.EntityContracts;
-    using Fenlalio.CommonLibrary.Services.EntityContracts;
     using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Constants;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -41,17 +32,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Services.Tendering.Contracts;
-    using BLTemplateConstant = AlneDex.BLTemplate.Mvc.CommonFunctions.Constants;
     
-    public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
-        
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
-        
-        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRowChangeObjectClassificationDescriptionTdCell1;
-        
-        protected MVCViewSpan _spnThisObjectClassificationChangeWillAllowYouToGen;
-        
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRowChangeSchedule;
+    public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {
         
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRowChangeScheduleTdCell1;
         
@@ -59,25 +41,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewHidden _fdsOptionsP2GenTblOptionsTableTrRowChangeScheduleTdCell1HdnHdnChangeRequestSchedule;
         
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRowChangeScheduleDescription;
-        
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRowChangeScheduleDescriptionTdCell1;
         
         protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouToGen;
-        
-        private const string AREA_NAME = "Tendering";
-        
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
-        
-        public override string ControllerName {
-            get {
-                return "ProcedureEdit";
-            }
-        }
         
         /// <summary>
         /// Builds the descriptive span for the classification-change option once; the null check

@@ -7,21 +7,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::System.Xml;
     using global::System.Linq;
     using global::System.Configuration;
-    using global::Fenlalio.CommonLibrary.Authorization.Session;
-    using global::Fenlalio.CommonLibrary.Authorization.Authenticators;
-    using global::Fenlalio.CommonLibrary.Authorization.Contracts;
-    using global::Fenlalio.CommonLibrary.Portals.Configuration;
 
     using global::AlneDex.CommonBusiness.Mvc.Utils;
-    using global::Fenlalio.CommonLibrary.Localization.Settings;
     using global::Fenlalio.CommonLibrary.MvcLib;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using global::Fenlalio.CommonLibrary.MvcLib.Controllers.Collection;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Extensions;
     using global::Fenlalio.CommonLibrary.MvcLib.Filters;
-    using global::Fenlalio.CommonLibrary.MvcLib.HtmlMvcStringCreator;
-    using global::Fenlalio.CommonLibrary.MvcLib.ActiveFields;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
@@ -36,24 +28,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendars;
     using global::AlneDex.Mvc.Marketplace;
     using global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using global::Fenlalio.CommonLibrary.Portals.Models;
     using global::AlneDex.ReferenceData.Mvc.Client;
-    using global::AlneDex.ReferenceData.Contracts.Client.Models;
-    using global::Fenlalio.CommonLibrary.Portals.Helpers.Culture;
     using global::System.Text.RegularExpressions;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewTable;
-    using global::Fenlalio.CommonLibrary.Portals.MetaModels;
-    using global::Fenlalio.CommonLibrary.Portals.ViewElements;
     using global::AlneDex.DataSheetManager;
     using global::AlneDex.BusinessItemLibrary.MVC;
     
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using global::Fenlalio.CommonLibrary.Models.Documents.Types;
     using global::System.Xml.Linq;
-    using global::AlneDex.Archive.Resources;
-    using global::Fenlalio.CommonLibrary.DocumentsManager.ResourceTypes;
     using global::Fenlalio.CommonLibrary.Security;
-    using global::Fenlalio.CommonLibrary.Translator.Translation;
     using global::Fenlalio.CommonLibrary.MvcLib.Extensions.ViewModels;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
     
@@ -62,18 +44,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region FIELDS
 
         #region Area and controller name
-        private const string AREA_NAME = "Tendering";       
         #endregion
         #region View elements from view
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRowChangeRequestSettings;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRowChangeRequestSettingsTdCell1;
         protected MVCViewLink _lnkChangeRequestSettingsP3Gen;
         protected MVCViewHidden _fdsOptionsP2GenTblOptionsTableTrRowChangeRequestSettingsTdCell1HdnHdnChangeRequestSettings;
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRowChangeRequestSettingsDescription;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRowChangeRequestSettingsDescriptionTdCell1;
         protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo1Gen;
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRow5;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow5TdCell1;
         #endregion
         #endregion
@@ -81,17 +58,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region PROPERTIES
 
         #region AreaName
-        public override string AreaName
-        {
-            get { return @"Tendering"; }
-        }
         #endregion
 
         #region ControllerName
-        public override string ControllerName
-        {
-            get { return @"ProcedureEdit"; }
-        }
         #endregion
 
         #endregion

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ListValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
@@ -22,9 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Persistence;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Translator.FilterHelper;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -32,20 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        /// <summary>
-        /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable' of type 'MVCViewTable'
-        /// </summary>
-        protected MVCViewTable _fdsOptionsP2GenTblOptionsTable;
-
-        /// <summary>
-        /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow5' of type 'MVCViewTableRow'
-        /// </summary>
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRow5;
-
-        /// <summary>
-        /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow5_tdCell1' of type 'MVCViewTableCell'
-        /// </summary>
-        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow5TdCell1;
 
         /// <summary>
         /// Field for the element 'changeQuestionnaireP3Gen' of type 'MVCViewLink'
@@ -58,11 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewHidden _fdsOptionsP2GenTblOptionsTableTrRow5TdCell1HdnHdnChangeQuestionnaire;
 
         /// <summary>
-        /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow6' of type 'MVCViewTableRow'
-        /// </summary>
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRow6;
-
-        /// <summary>
         /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow6_tdCell1' of type 'MVCViewTableCell'
         /// </summary>
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow6TdCell1;
@@ -71,11 +49,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Field for the element 'spnAddAndOrRemoveQuestionsLinesOfGen' of type 'MVCViewSpan'
         /// </summary>
         protected MVCViewSpan _spnAddAndOrRemoveQuestionsLinesOfGen;
-
-        /// <summary>
-        /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow11' of type 'MVCViewTableRow'
-        /// </summary>
-        protected MVCViewTableRow _fdsOptionsP2GenTblOptionsTableTrRow11;
 
         /// <summary>
         /// Field for the element 'fdsOptionsP2Gen_tblOptionsTable_trRow11_tdCell1' of type 'MVCViewTableCell'

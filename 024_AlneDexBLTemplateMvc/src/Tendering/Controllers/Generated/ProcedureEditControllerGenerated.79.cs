@@ -12,20 +12,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contents;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Areas.HelpAreas;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Ajax;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Rest;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.SpecialEvents;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExtendedControls;
-    using Fenlalio.CommonLibrary.MvcLib.Generation.MetadataGeneration;
-    using Fenlalio.CommonLibrary.MvcLib.Generation.ViewGeneration;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -35,44 +28,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Reporting;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Specific.ServicesApi;
-    using Fenlalio.CommonLibrary.Services.Contracts.Specific.ServicesApi.Configuration;
-    using Fenlalio.CommonLibrary.Services.Contracts.Specific.ServicesApi.Internals;
-    using Fenlalio.CommonLibrary.WebReporting;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ServiceCalls.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Specific.Marketplace;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModels.Generated;
     using AlneDex.BLTemplate.Mvc.Models;
 
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetAllTenders30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetAmendmentTypes30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetMarketPlace30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetAllTendersByUser30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetAllTendersByEntity30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetTemplateTenders30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetBySupplierMarkedToBid30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetEntityTenders30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.GetTodoTendersByUser30;
-    using AlneDex.BLTemplate.Services.Contracts.Specific.Api.Internals.Generated.SaveAmendment30;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Expressions;
     
     
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>

@@ -4,75 +4,27 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Community.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using ProcedureSuspensionModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureSuspensionModel;
-using ExitFromProcedureSuspensionModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromProcedureSuspensionModel;
-using OutstandingFormalitiesModel = AlneDex.BLTemplate.Mvc.Tendering.Models.OutstandingFormalitiesModel;
-using ModifyOfferModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ModifyOfferModel;
-using ExitFromOutstandingFormalitiesmModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromOutstandingFormalitiesModel;
-using PrequalificationModel = AlneDex.BLTemplate.Mvc.Tendering.Models.PrequalificationModel;
-using ExitFromPrequalificationModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromPrequalificationModel;
-using OpeningOfferModel = AlneDex.BLTemplate.Mvc.Tendering.Models.OpeningOfferModel;
-using PublisherOfTheTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.PublisherOfTheTenderModel;
-using BidModificationModel = AlneDex.BLTemplate.Mvc.Tendering.Models.BidModificationModel;
-using CancellationOfTheTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.CancellationOfTheTenderModel;
-using TenderingModel = AlneDex.BLTemplate.Mvc.Tendering.Models.TenderingModel;
-using ExitFromTenderingModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromTenderingModel;
-using PublishPublicTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.PublishPublicTenderModel;
-using PublishingTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.PublishingTenderModel;
-using PublishRestrictedAndNegotiatedTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.PublishRestrictedAndNegotiatedTenderModel;
-using ModifyChallengeTheBidGradeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ModifyChallengeTheBidGradeModel;
-using ChallengeTheBidGradeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ChallengeTheBidGradeModel;
-using ExitFromChallengeTheBidGradeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromChallengeTheBidGradeModel;
-using ListingOfAdmitedModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ListingOfAdmitedModel;
-using ListOfFormsModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ListOfFormsModel;
-using ListOfBiddersModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ListOfBiddersModel;
-using EvaluationModel = AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationModel;
-using EvaluationProposalAdquisitionModel = AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationProposalAdquisitionModel;
-using EvaluationResultModel = AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationResultModel;
-using ExitFromFintheProcedureModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExitFromFintheProcedureModel;
-using ApprovalOfTheTenderModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ApprovalOfTheTenderModel;
-using LauchingProcudureModel = AlneDex.BLTemplate.Mvc.Tendering.Models.LauchingProcudureModel;
-using ExcludingTheBitterModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ExcludingTheBitterModel;
-using CancellationFintheProcudureModel = AlneDex.BLTemplate.Mvc.Tendering.Models.CancellationFintheProcudureModel;
-using ApproveStudyProcudureModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ApproveStudyProcudureModel;
 using ProcedureEditModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.General.Session;
-using Fenlalio.CommonLibrary.PatternsAndRules;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TORRELIX;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.LANSARA;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.ReferenceData.Mvc.Configuration.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using static Fenlalio.ReferenceData.Mvc.Configuration.Expressions.V.ReferenceData;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.BI.MvcLib.ViewElements.Elements.Charts;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Datasheets;
-using MVCHelpers.Helpers;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElementsV2.Datasheets;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Exceptions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TORRELIX.Exceptions;
-using Fenlalio.CommonLibrary.General.Logging;
-using AlneDex.Mvc.Marketplace.Services.Models;
-using AlneDex.Services.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -81,16 +33,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Abstract base for the procedure edit page controller. It builds each view element once,
 	/// binds it to a node of the ProcedureEditModel and registers it with the controller.
 	/// </summary>
-	public abstract class ProcedureEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>  
+	public abstract partial class ProcedureEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>  
 	{
-		/// <summary>
-		/// Parent cell for both hidden dossier labels. It must be assigned before either
-		/// initializer runs, because each label stores this field as its ParentElement when it is
-		/// created.
-		/// </summary>
-		protected MVCViewTableCell _trSubProcedureTypeRowTdCell2;
-		protected MVCViewLabel _trSubProcedureTypeRowTdCell2LblToRemoveCurrentDossierDescription;
-		protected MVCViewLabel _trSubProcedureTypeRowTdCell2LblToRemoveCurrentDossierOperationId;
 		/// <summary>
 		/// CurrentDossier._Description
 		/// </summary>

@@ -5,90 +5,52 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Linq.Expressions;
 	
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Collections.Collections;
-	using Fenlalio.CommonLibrary.Collections.Collections.Specialized;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ActionMethods;
-	using Fenlalio.CommonLibrary.MvcLib.ActionStates;
-	using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DependentProperties;
 	using Fenlalio.CommonLibrary.MvcLib.Events;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.GlobalSettings;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.Localizations;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Notifications;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ValidationMessages;
 	using Fenlalio.CommonLibrary.MvcLib.Validators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewOptionProviders;
 	using Fenlalio.CommonLibrary.MvcLib.Wizards;
 	
-	using AlneDex.BLTemplate.Mvc.Tendering.Utils;
-	using AlneDex.BLTemplate.Mvc.Tendering.ModelConverters;
-	using AlneDex.CommonBusiness.Mvc.Models.Digitalk;
-	using AlneDex.BLTemplate.Mvc.Utils.Managers;
-	using AlneDex.Mvc.Marketplace.Localizations;
-	using AlneDex.BLTemplate.Mvc.ModelConverters;
-	using AlneDex.Mvc.Marketplace.Constants;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tools;
-	using AlneDex.Mvc.Marketplace.Procedures.Phase2;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
-	using AlneDex.BusinessItemLibrary.Mvc.ModelConverters;
 	using AlneDex.Services.Marketplace.Contracts.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Services;
 	using AlneDex.Services.Marketplace.Contracts.Queries;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.BLTemplate.Utils;
-	using AlneDex.CommonBusiness.Mvc.Utils.Phase2;
-	using AlneDex.BLTemplate.Mvc.Views.Tendering.ProcedureEdit.Generated;
 	using AlneDex.Mvc.Marketplace.Utils;
-	using AlneDex.Services.Marketplace.Contracts.Queries.Generated;
-	using AlneDex.BLTemplate.Mvc.Utils;
 	using AlneDex.CommonBusiness.Mvc.Utils;
-	using AlneDex.BLTemplate.Mvc.Tendering.Providers.Procedure;
-	using AlneDex.BLTemplate.Mvc.Tendering.ModelConverters.Generated;
 	using AlneDex.Services.Community.Contracts.Generated;
-	using AlneDex.Mvc.Community.ModelConverters.Generated;
-	using Fenlalio.ReferenceData.Mvc.ViewHelpers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Storage;
-	using Fenlalio.CommonLibrary.MvcLib.Verification;
 	using Fenlalio.CommonLibrary.MvcLib.Menu;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Configuration.Clients;
 	using AlneDex.Mvc.Community;
 	using Fenlalio.CommonLibrary.Common.Collections;
 	using System.Web.UI;
 	using AlneDex.Archive.Client;
-	using AlneDex.DataSheetManager.DataSources;
 	using System.Web.Hosting;
 	using System.Web.Caching;
 	using System.Web;
 	using System.Configuration.Provider;
-	using AlneDex.Mvc.Marketplace.Webtokens;
 	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-	using Fenlalio.ReferenceData.Mvc.ViewHelpers.Generated;
-	using Fenlalio.ReferenceData.Mvc.ViewHelpers.Objects;
 	using Fenlalio.ReferenceData.Mvc.Models;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.CommonBusiness.Generated;
 	using Fenlalio.ReferenceData.Mvc.Utils;
-	using AlneDex.Mvc.Marketplace.Utils.Revisions;
-	using AlneDex.Mvc.Marketplace.Tendering.Utils;
 	
 	/// <summary>
 	/// Generated base for the procedure edit controller. It builds the request settings step as a
@@ -97,16 +59,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// overridden to change an element, but the fields are shared, so an override must still assign
 	/// the field and set ParentElement.
 	/// </summary>
-	public abstract class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 	
 		protected MVCViewStep _stpRequestSettings;
-		protected MVCViewDiv _divRequestSettingsWrapper;
 		protected MVCViewTable _tblRequestProcessInformationTable;
 		protected MVCViewTableRow _trProcessInformationRow;
 		protected MVCViewTableCell _tdProcessInformationCell;
 		protected MVCViewDiv _tdProcessInformationCellDivIdentifiersSummaryWidgetContainer;
-		protected MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ProcedureEditModel> _incIdentifiersSummaryWidget;
 		protected MVCViewFieldSet _fdsExternalReferences;
 		protected MVCViewFieldSet _fdsIdentification;
 		protected MVCViewFieldSet _fdsSpecialProceduralInstruments;
@@ -116,24 +76,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewFieldSet _fdsAnnouncement;
 		protected MVCViewFieldSet _fdsInternationalAnnouncement;
 		protected MVCViewFieldSet _fdsDocumentsType;
-		protected MVCViewFieldSet _fdsDecree248;
 		protected MVCViewFieldSet _fdsSentenceT302;
-		protected MVCViewFieldSet _fdsScheduling;
 		protected MVCViewFieldSet _fdsMipyme;
 		protected MVCViewFieldSet _fdsLotsList;
-		protected MVCViewFieldSet _fdsFinancialSettings;
-		protected MVCViewFieldSet _fdsDeliveryLocation;
-		protected MVCViewFieldSet _fdsFinantialInformation;
 		protected MVCViewFieldSet _fdsVisits;
-		protected MVCViewFieldSet _fdsPriceBoundaries;
-		protected MVCViewFieldSet _fdsBudgetSettings;
 		protected MVCViewFieldSet _fdsNegotiationAndAuctions;
-		protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-		protected MVCViewFieldSet _fdsAdvancedSettings;
-		protected MVCViewFieldSet _fdsRequestConfigurations;
-		protected MVCViewFieldSet _fdsCommunicationSettings;
-		protected MVCViewFieldSet _fdsBiddingRules;
-		protected MVCViewFieldSet _fdsAuctionSettings;
 		
 		/// <summary>
 		/// Builds the wrapper div under _stpRequestSettings. It holds the process information table

@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExecutionResults.ViewResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,24 +15,13 @@ using AlneDex.DataSheetManager.MetaModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments;
 using Fenlalio.ReferenceData.MetaModels;
-using Fenlalio.ReferenceData.MetaModels.Iterators;
-using AlneDex.CommonBusiness.MetaModels.Iterators;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Iterators;
-using Fenlalio.CommonLibrary.MetaModels.Transformations;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Iterators;
-using Fenlalio.CommonLibrary.Cloud;
-using Fenlalio.CommonLibrary.Cloud.Transformations;
-using Fenlalio.CommonLibrary.Cloud.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		protected MVCViewDiv _divRequestSettingsWrapper;
-		
-		protected MVCViewFieldSet _fdsExternalReferences;
 		
 		protected MVCViewTable _tblExternalReferencesTable;
 		

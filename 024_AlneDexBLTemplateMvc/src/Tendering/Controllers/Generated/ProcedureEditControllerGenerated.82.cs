@@ -8,29 +8,22 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageMap;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Json;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Localization.Services;
 using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Engines.Tendering.Dto;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Communication.Models;
-using AlneDex.Mvc.Marketplace.Communication.Models.Generated;
-using AlneDex.Mvc.Marketplace.Communication.Models.Generated.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
@@ -44,10 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     abstract public partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         #region ViewElements
-        
-        protected MVCViewDiv _divRequestSettingsWrapper;
-        
-        protected MVCViewFieldSet _fdsIdentification;
             
         protected MVCViewTable _tblHeaderTable;
             

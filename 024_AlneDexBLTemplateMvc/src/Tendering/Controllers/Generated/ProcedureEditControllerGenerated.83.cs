@@ -11,45 +11,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.TranslatableString;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FilterExpressions;
 	using Fenlalio.CommonLibrary.MvcLib.Routing;
 	using Fenlalio.CommonLibrary.MvcLib.StateManager;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Icons;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolBar;
 	#endregion
 
 
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
-		/// <summary>
-		/// All element fields start as null. Each Initialize method creates its element once,
-		/// stores it in the cache under a fixed key, and afterwards does nothing while the field is
-		/// set. Row 4's visibility is evaluated from StateLabel.IsVisible through a delegate, so it
-		/// follows the model after creation, while the elements themselves are built only once.
-		/// </summary>
-		protected MVCViewTable _tblHeaderTable;
-		protected MVCViewTableRow _tblHeaderTableTrRow3;
 		protected MVCViewTableCell _tblHeaderTableTrRow3TdCell1;
 		protected MVCViewLabel _lblRequestDescriptionGen;
 		protected MVCViewTableCell _tblHeaderTableTrRow3TdCell2;
 		protected MVCViewTextArea _txaRequestDescription;
 		protected MVCViewTableCell _tblHeaderTableTrRow3TdCell3;
-		/// <summary>
-		/// Row 4 is hidden when StateLabel.IsVisible converts to false. Convert.ToBoolean turns a
-		/// null value into false, so a missing flag hides the row.
-		/// </summary>
-		protected MVCViewTableRow _tblHeaderTableTrRow4;
 		protected MVCViewTableCell _tblHeaderTableTrRow4TdCell1;
 		protected MVCViewLabel _lblStateGen;
 		protected MVCViewTableCell _tblHeaderTableTrRow4TdCell2;

@@ -7,19 +7,14 @@ using System.Drawing.Design;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.AsyncEvents;
 using Fenlalio.CommonLibrary.Common.Paging;
 using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcBase.Flows;
-using Fenlalio.CommonLibrary.MVCBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.CommonLibrary.Services.Interfaces.ComponentsHealthCheck;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -35,16 +30,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
 		#region Public Control Elements
-
-        protected MVCViewTable _tblHeaderTable;
-
-        protected MVCViewTableRow _tblHeaderTableTrRow9;
         protected MVCViewTableCell _tblHeaderTableTrRow9TdCell1;
         protected MVCViewLabel _lblShowAwardDetailsOnPublicSearchLabel;
         protected MVCViewTableCell _tblHeaderTableTrRow9TdCell2;
         protected MVCViewRadioButtonGroup _rdbgShowAwardDetailsOnPublicSearchField;
         protected MVCViewTableCell _tblHeaderTableTrRow9TdCell3;
-        protected MVCViewTableRow _tblHeaderTableTrRow10;
         protected MVCViewTableCell _tblHeaderTableTrRow10TdCell1;
         protected MVCViewLabel _lblCustomerCategoryCode;
         protected MVCViewTableCell _tblHeaderTableTrRow10TdCell2;

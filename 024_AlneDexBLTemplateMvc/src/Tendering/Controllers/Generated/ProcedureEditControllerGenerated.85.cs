@@ -1,46 +1,31 @@
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using FenlalioConstants = Fenlalio.CommonLibrary.Constants.EFConstants;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceAccess;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.AuthenticationHelper;
-using Fenlalio.ReferenceData.Services.Contracts.BaseTypes;
 using Fenlalio.ReferenceData.Services.Contracts.Reference;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseTypes;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.BI.MvcLib.Charting;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ServiceAccess.Return;
 using Fenlalio.CommonLibrary.Services.Contracts.Criterias;
-using Fenlalio.CommonLibrary.Helpers.UIControlAccess;
-using ListItem = Fenlalio.CommonLibrary.MvcLib.ListItem;
 using AlneDex.Mvc.Community.Constants;
-using AlneDex.Mvc.Marketplace.CommonTypes.Documents;
-using AlneDex.Mvc.Marketplace.Community.Helpers;
 using AlneDex.Mvc.Marketplace.Marketplace;
-using AlneDex.Mvc.Marketplace.Marketplace.Helpers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Entities.Tendering;
-using AlneDex.Mvc.Marketplace.CommonTypes.Tendering.Parameters;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 /// <summary>
@@ -53,10 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        /// <summary>
-        /// The name of this area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
     
         /// <summary>
         /// fdsExternalIntegrationRegionTblIntegrationsTable element instance.
@@ -82,11 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// trIntegrateRow_tdCell2 element instance.
         /// </summary>
         protected MVCViewTableCell _trIntegrateRowTdCell2;
-    
-        /// <summary>
-        /// rdbgContractNoticeExtIntegrationRB element instance.
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgContractNoticeExtIntegrationRB;
     
         /// <summary>
         /// trIntegrateRow_tdCell3 element instance.

@@ -1,10 +1,6 @@
-using Master.DomainBase.Engines;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.EngineElements;
-using AlneDex.CommonBusiness.DataContracts.Solutions;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.AccessTokens;
 using AlneDex.Mvc.Marketplace.Framework;
 using AlneDex.Mvc.Marketplace.Services;
 using AlneDex.Mvc.Marketplace.Tendering;
@@ -15,23 +11,12 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCRequestModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewSectionModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewSectionModel.OutputFormatModel.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewSectionModel.OutputFormatModel.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewSectionModel.OutputFormatModel.Json;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.WebFramework;
-using Fenlalio.CommonLibrary.WebFramework.PageModel;
-using Fenlalio.CommonLibrary.WebFramework.PageModel.MessageModel;
-using Fenlalio.CommonLibrary.WebFramework.PageModel.ScriptModel;
-using Fenlalio.CommonLibrary.WebFramework.WebPageModel;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
  
@@ -43,42 +28,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///See The Class <see cref="T:AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController"/> for functional comments.
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        //Element declaration for ExternalIntegrationRegionTblIntegrationsTable
-
-        /// <summary>
-        /// ExternalIntegrationRegionTblIntegrationsTable Table
-        /// </summary>
-        protected MVCViewTable _fdsExternalIntegrationRegionTblIntegrationsTable;
-        //Element declaration for IntegrateNationalRow
-
-        /// <summary>
-        /// IntegrateNationalRow Table Row
-        /// </summary>
-        protected MVCViewTableRow _trIntegrateNationalRow;
-        //Element declaration for IntegrateNational
-
-        /// <summary>
-        /// IntegrateNational Label
-        /// </summary>
-        protected MVCViewLabel _lblIntegrateNational;
-        //Element declaration for IntegrateNationalRowCell2
-
-        /// <summary>
-        /// IntegrateNationalRowCell2 Table Cell
-        /// </summary>
-        protected MVCViewTableCell _trIntegrateNationalRowTdCell2;
         //Element declaration for ContractNoticeExtNationalIntegrationRB
 
         /// <summary>
         /// ContractNoticeExtNationalIntegrationRB Radio Button Group
         /// </summary>
         protected MVCViewRadioButtonGroup _rdbgContractNoticeExtNationalIntegrationRB;
-        //Element declaration for IntegrateNationalRowCell3
-
-        /// <summary>
-        /// IntegrateNationalRowCell3 Table Cell
-        /// </summary>
-        protected MVCViewTableCell _trIntegrateNationalRowTdCell3;
         //Element declaration for IntegrateInternationalRow
 
         /// <summary>

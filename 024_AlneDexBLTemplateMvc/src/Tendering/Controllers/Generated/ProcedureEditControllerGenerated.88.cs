@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.QueryResults;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ServiceAPI.DataContractsEntities.CommonEntity;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CodeAbstractions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -22,21 +19,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.ProcurementCommittee.Models;
-using AlneDex.Mvc.Marketplace.Unit.Models;
-using AlneDex.Mvc.Marketplace.Meeting.Models;
 using AlneDex.Mvc.Marketplace.Catalog.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.CommonBusiness.Mvc.Components;
-using AlneDex.Mvc.Marketplace.CoreProcess.Models;
-using AlneDex.Mvc.Marketplace.MonetaryItems.Models;
-using AlneDex.Mvc.Marketplace.Marketing.Models;
-using AlneDex.Mvc.Marketplace.Guidelines.Models;
-using AlneDex.Mvc.Marketplace.Registers.GPP.Models;
-using AlneDex.Mvc.Marketplace.Registers.DRPF.Models;
-using AlneDex.Mvc.Marketplace.Registers.RegistrationStatus.Models;
-using AlneDex.Mvc.Marketplace.Registers.Models;
-using AlneDex.Mvc.Marketplace.Registers.RestrictedPersons.Models;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
@@ -53,21 +38,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
 	{
-		private const string AREA_NAME = "Tendering";
-    
-		protected MVCViewDiv _divRequestSettingsWrapper;
 		protected MVCViewTableRow _trOriginBuyerCatalogSelectRow;
-		protected MVCViewLookup _lkpOriginBuyerCatalogSelect;
-		protected MVCViewTextBox _txtOriginBuyerCatalogSelectText;
-		protected MVCViewButton _btnOriginBuyerCatalogSelectButton;
 		protected MVCViewTableCell _trOriginBuyerCatalogSelectRowTdCell3;
-		protected MVCViewFieldSet _fdsAnnouncement;
-		protected MVCViewTable _fdsAnnouncementTblAnnouncementTable;
 		protected MVCViewTableRow _trNationalOfficialPlatformOriginatedRow;
 		protected MVCViewTableRow _trAnnouncementRow;
 		protected MVCViewTableRow _trNationalOfficialPublishingDateRow;
-		protected MVCViewTableRow _trNationalOfficialNoticeNumberRow;
-		protected MVCViewTableRow _trNationalOfficialNoticePlatformRow;
     
 		
 		#region **** OriginBuyerCatalogSelectText ****

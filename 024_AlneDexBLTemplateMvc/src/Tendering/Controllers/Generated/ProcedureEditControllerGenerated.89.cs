@@ -1,28 +1,16 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Translator.MetaModels;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.EntityManager;
-using Fenlalio.CommonLibrary.EntityManager.Services.Contracts;
-using Fenlalio.CommonLibrary.PageDispatcher;
-using Fenlalio.CommonLibrary.Pages;
 using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.RequestDispatcher;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Facade;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntityManager.UserProjectEntityManager;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.DataTypesAndEnums;
-using Fenlalio.CommonLibrary.MvcBase._Attributes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.AccessControl;
 using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.Dispatcher;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Model;
@@ -30,41 +18,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.WebViewService;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Processors;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.OnlineSurvey;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Translator.Model;
-using Vortal.ReferenceSheetCollection.Services.Contracts.DataContracts;
-using Vortal.ReferenceSheetCollection.Services.Contracts;
-using Fenlalio.CommonLibrary.Errors;
-using Vortal.BI.Services.Contracts;
-using Vortal.BI.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.DataSource;
-using Vortal.ScheduledJobs.Services.Contracts;
-using Vortal.ScheduledJobs.Services.Contracts.DataContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BusinessItemLibrary.MvcLib.Model.Common;
-using AlneDex.Mvc.Marketplace.Model;
-using AlneDex.Mvc.Marketplace.ModelFactoryConfiguration;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.MVCModelFactory;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Services;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.MVCModelFactory;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModelFactoryConfiguration;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -80,15 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 		{
-				/// <summary>
-				/// Element {fdsAnnouncement.tblAnnouncement} of type MVCViewTable. 
-				/// </summary>
-				protected MVCViewTable _fdsAnnouncementTblAnnouncementTable;
-				
-				/// <summary>
-				/// Element {trNationalOfficialPlatformOriginatedRow} of type MVCViewTableRow. 
-				/// </summary>
-				protected MVCViewTableRow _trNationalOfficialPlatformOriginatedRow;
 				
 				/// <summary>
 				/// Element {trNationalOfficialPlatformOriginatedRow_tdCell1} of type MVCViewTableCell. 
@@ -116,11 +79,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				protected MVCViewTableCell _trNationalOfficialPlatformOriginatedRowTdCell3;
 				
 				/// <summary>
-				/// Element {trAnnouncementRow} of type MVCViewTableRow. 
-				/// </summary>
-				protected MVCViewTableRow _trAnnouncementRow;
-				
-				/// <summary>
 				/// Element {trAnnouncementRow_tdCell1} of type MVCViewTableCell. 
 				/// </summary>
 				protected MVCViewTableCell _trAnnouncementRowTdCell1;
@@ -139,28 +97,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				/// Element {trAnnouncementRow_tdCell3} of type MVCViewTableCell. 
 				/// </summary>
 				protected MVCViewTableCell _trAnnouncementRowTdCell3;
-				
-				/// <summary>
-				/// Name of the Area the controller is located
-				/// </summary>
-				public override string AreaName
-				{
-					 // The postback trigger on the radio group copies this area name, so the
-					 // NationalOfficialPlatformOriginatedChanged action is routed under this area.
-					 get{ return "BusinessLine.Tendering"; }
-					
-				}
-
-				/// <summary>
-				/// Name of the controller
-				/// </summary>
-				public override string ControllerName
-				{
-					 // The postback trigger also copies this controller name. Renaming it changes
-					 // where the yes/no answer posts back.
-					 get{ return "ProcedureEdit"; }
-					
-				}
 				
 				/// <summary>
 				/// Generated method for element Element {trNationalOfficialPlatformOriginatedRow}

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.SupportData.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Data.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System;
     using System.Collections.Generic;
@@ -25,30 +24,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewTable _tblIdentificationTable;
-
-        protected MVCViewTableRow _trSubProcedureTypeRow;
-
-        protected MVCViewTableCell _trSubProcedureTypeRowTdCell2;
-
-        protected MVCViewSelect _selSubProcedureTypeSelected;
-
-        protected MVCViewTableCell _trSubProcedureTypeRowTdCell3;
-
-        protected MVCViewTableRow _trProcedurePurposeRow;
 
         protected MVCViewTableCell _trProcedurePurposeRowTdCell1;
 
         protected MVCViewLabel _lblProcedurePurposeGen;
-
-        protected MVCViewTableCell _trProcedurePurposeRowTdCell2;
-
-        protected MVCViewSelect _selProcedurePurposeP2Gen;
-
-        protected MVCViewTableCell _trProcedurePurposeRowTdCell3;
 
         /// <summary>
         /// Builds the sub-procedure type dropdown at most once; later calls return without change

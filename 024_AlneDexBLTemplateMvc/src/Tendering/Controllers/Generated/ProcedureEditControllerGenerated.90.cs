@@ -16,52 +16,25 @@ using Fenlalio.CommonLibrary.Utility;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web.Mvc.Html;
-using Fenlalio.ReferenceData.Mvc.Expressions;
-using Fenlalio.CommonLibrary.Common.Attachments;
-using Fenlalio.CommonLibrary.DocumentsManager.MVC;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.CommonBusiness.Mvc.Models.BusinessProcessRegistries;
-using AlneDex.CommonBusiness.DocumentsMetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Validators;
-using Fenlalio.CommonLibrary.Services.Contracts.Service.Requests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.BI.MVCLib.Elements.Elements;
-using AlneDex.CommonBusiness.MetaModel.Enums;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Delegates.Tendering;
 using AlneDex.CommonBusiness.Mvc.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.HTMLBuilders;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Operations;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JS.ToolTip.Elements;
 using AlneDex.CommonBusiness.Mvc.Services;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Delegates.Tendering.Services.Contracts;
-using AlneDex.DataSheetDataSheetManager.DataSheetEntries;
-using AlneDex.Services.Community.Contracts.Service.Responses;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Validators.ErrorsHandlers;
-using AlneDex.CommonBusiness.Services.Contracts.Service.FocusedAttachments;
-using AlneDex.CommonBusiness.Services.Contracts.Service.Requests.FocusedAttachments;
-using Fenlalio.CommonLibrary.Common.Attachments.LocalAttachments;
-using Fenlalio.CommonLibrary.Common.Attachments.GoogleAttachments;
-using Fenlalio.CommonLibrary.Common.Attachments.AmazonAttachments;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Common.Attachments.InternalAttachments;
-using AlneDex.BusinessItemLibrary.MVC.BusinessObjects.BusinessProcedures;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Shallow;
-using Fenlalio.BI.MvcLib.MVCViewElements.ToolTips;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JS.MacroProcessing.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -73,42 +46,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 
-		/// <summary>
-		/// The default expected area where this controller should be found.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
 		#endregion
 
 
 		#region Fields
-
-		/// <summary>
-		/// Fields start as null and are created lazily by the Initialize methods, so each element
-		/// is built once per controller instance and reused by the elements that reference it.
-		/// </summary>
-		protected MVCViewTableRow _trAnnouncementRow;
-		protected MVCViewTableCell _trAnnouncementRowTdCell1;
-		protected MVCViewLabel _lblChooseAnnouncementGen;
-		protected MVCViewTableCell _trAnnouncementRowTdCell2;
 		protected MVCViewLookup _lkpAnnoucementSelect;
 		protected MVCViewHidden _hdnAnnoucementSelectHidden;
 		protected MVCViewTextBox _txtAnnoucementSelectText;
 		protected MVCViewButton _btnAnnoucementSelectButton;
 		#endregion
 		#region Properties
-
-		/// <summary>
-		/// Gets the area name where this controller should exists.
-		/// </summary>
-		/// <value>The name of the area.</value>
-		public override string AreaName { get { return AREA_NAME; } }
-
-		/// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override string ControllerName { get { return "ProcedureEdit"; } }
         #endregion
 
         public virtual void InitializeChooseAnnouncementGenElement()

@@ -25,20 +25,13 @@ using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Utils;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModel;
 using AlneDex.BLTemplate.Resources;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Middlewares;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.CommonBusiness.Tendering.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.FDS.DTOs;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Infrastructure.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
@@ -46,16 +39,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated: ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		private const string AREA_NAME = @"Tendering";
 		
 		#region Elements
-		
-		protected MVCViewTable _fdsAnnouncementTblAnnouncementTable;
-		protected MVCViewTableRow _trAnnouncementRow;
-		protected MVCViewLookup _lkpAnnoucementSelect;
-		protected MVCViewButton _btnAnnoucementSelectButton;
-		protected MVCViewTableCell _trAnnouncementRowTdCell3;
-		protected MVCViewTableRow _trNationalOfficialPublishingDateRow;
 		protected MVCViewTableCell _trNationalOfficialPublishingDateRowTdCell1;
 		protected MVCViewLabel _lblNationalOfficialPublishingDateGen;
 		protected MVCViewTableCell _trNationalOfficialPublishingDateRowTdCell2;
@@ -64,25 +49,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 #endregion
 		
 		#region Factories
-		
-		/// <summary>
-		/// AREA_NAME is also passed to the modal trigger, so the dialog opens in this same area.
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		
-		public override string ControllerName
-		{
-			get
-			{
-				return "ProcedureEdit";
-			}
-		}
 		
 		#region Elements Initializers
 		

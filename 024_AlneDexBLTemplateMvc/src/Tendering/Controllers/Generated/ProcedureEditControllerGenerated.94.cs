@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.SessionShared.SessionClient;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using System;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.ReferenceData.Mvc.Client.Cache;
-	using Fenlalio.CommonLibrary.Expressions.Base;
 	using Fenlalio.CommonLibrary.Services.Enumerations;
 	using Fenlalio.CommonLibrary.MvcBase.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Binders;
@@ -25,33 +23,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MetaModel.MetaModels.ValueTypes;
 	using System.ServiceModel;
 	using System.Web.Security;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MetaModel.Entities;
 	using Newtonsoft.Json;
-	using Fenlalio.CommonLibrary.Logging.Enumerations;
-	using Fenlalio.CommonLibrary.Logging.Entities;
 	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MetaModel.MetaModels;
-	using Fenlalio.CommonLibrary.Documents.Entities;
-	using Fenlalio.CommonLibrary.Documents.Enumerations;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Containers.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Containers;
-	using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Containers.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine;
-	using AlneDex.Service.Marketplace.Contracts;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using Fenlalio.BI.MvcLib.Charts;
-	using Fenlalio.BI.MvcLib.Charts.Util;
-	using Fenlalio.BI.MvcLib.Util;
-	using Fenlalio.BI.MvcLib.WebApplicationGetMethodName.ServicesClient;
 	using AlneDex.ReferenceData.Mvc.Client;
 	
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>

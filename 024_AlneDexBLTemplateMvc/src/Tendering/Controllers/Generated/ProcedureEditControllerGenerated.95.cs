@@ -37,33 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         
         protected MVCViewTableCell _fdsDocumentsTypeTblDocumentsTypeTableTrRow1TdCell3;
         
-        protected MVCViewTableRow _trDocumentsTypeClassRow;
-        
         protected MVCViewTableCell _trDocumentsTypeClassRowTdCell1;
         
         protected MVCViewLabel _lblDocumentsTypeClassGen;
-        
-        protected MVCViewTableCell _trDocumentsTypeClassRowTdCell2;
-        
-        protected MVCViewDiv _divDocumentsTypeClassSelDiv;
-        
-        protected MVCViewSelect _selDocumentsTypeClassSel;
-        
-        protected MVCViewSpan _spnDocumentsTypeClassSpan;
-        
-        protected MVCViewTableCell _trDocumentsTypeClassRowTdCell3;
-        
-        public override string AreaName {
-            get {
-                return "LTemplate";
-            }
-        }
-        
-        public override string ControllerName {
-            get {
-                return "ProcedureEdit";
-            }
-        }
 
         public virtual void InitializeDocumentsTypeDocumentsTypeTableRow1Cell3Element() {
             // Every Initialize method is idempotent. It builds its element only when the backing

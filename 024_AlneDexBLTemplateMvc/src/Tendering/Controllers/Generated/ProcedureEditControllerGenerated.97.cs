@@ -12,17 +12,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
   {
    		#region Constants
-		private const string AREA_NAME = "Tendering";
 		#endregion
     #region Fields
-
-    protected MVCViewTable _fdsDecree248TblDecree248Table;
-    protected MVCViewTableRow _trComplyWithMinimalPurchaseTableRow;
     protected MVCViewTableCell _trComplyWithMinimalPurchaseTableRowTdCell1;
     protected MVCViewLabel _lblComplyWithMinimalPurchaseTableRowLabel;
     protected MVCViewTableCell _trComplyWithMinimalPurchaseTableRowTdCell2;
     protected MVCViewDiv _divComplyWithMinimalPurchaseRBDiv;
-    protected MVCViewRadioButtonGroup _rdbgComplyWithMinimalPurchaseValue;
     protected MVCViewSpan _spnComplyWithMinimalPurchaseInfoHelpTextSpan;
     protected MVCViewTableCell _trComplyWithMinimalPurchaseTableRowTdCell3;
     #endregion

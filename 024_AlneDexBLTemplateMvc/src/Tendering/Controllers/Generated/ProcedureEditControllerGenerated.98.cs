@@ -15,19 +15,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ProcedureEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{ 
-		protected MVCViewTableRow _trComplyWithMinimalPurchaseTableRow;
-		protected MVCViewTableCell _trComplyWithMinimalPurchaseTableRowTdCell3;
-		protected MVCViewTableRow _trHasItemsNotRelatedTableRow;
 		protected MVCViewTableCell _trHasItemsNotRelatedTableRowTdCell1;
 		protected MVCViewLabel _lblHasItemsNotRelatedTableRowLabel;
 		protected MVCViewTableCell _trHasItemsNotRelatedTableRowTdCell2;
 		protected MVCViewRadioButtonGroup _rdbgHasItemsNotRelatedTableRowRadioButton;
 		protected MVCViewTableCell _trHasItemsNotRelatedTableRowTdCell3;
-		protected MVCViewDiv _divRequestSettingsWrapper;
-		protected MVCViewFieldSet _fdsSentenceT302;
-		protected MVCViewTable _fdsSentenceT302TblSentenceT302Table;
-		protected MVCViewTable _fdsDecree248TblDecree248Table;
-		protected MVCViewTableRow _trProcessAssociatedWithSentenceT302TableRow;
 		
 		public virtual void InitializeComplyWithMinimalPurchaseTableRowCell3Element()
 		{

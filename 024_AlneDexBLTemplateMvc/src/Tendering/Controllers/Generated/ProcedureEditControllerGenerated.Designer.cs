@@ -6,24 +6,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.CommonBusiness.Mvc.Models;
 	using Fenlalio.CommonLibrary.Common.Messages;
-	using Fenlalio.CommonLibrary.Common.Messages.Extensions;
 	using System.Web.Mvc;
 	using System.Web.UI;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.ExpressionEvaluation.Values.Reference;
-	using Fenlalio.CommonLibrary.MvcBase.ExpressionEvaluation.Values.Hierarchical;
-	using Fenlalio.CommonLibrary.MvcBase.ProcessConfiguration;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Container;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Entities;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Notifications;
-	using CommonMessageType = Fenlalio.CommonLibrary.Common.Messages.MessageType;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Annotation;
 	using Fenlalio.CommonLibrary.MvcLib.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Jobs;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Routing;
 	using Fenlalio.CommonLibrary.MvcLib.StateManagement;
@@ -35,9 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Common.Extensions;
 	using Fenlalio.CommonLibrary.MetaModels.Attributes;
-	using Fenlalio.CommonLibrary.MetaModels.Attributes.Validation;
-	using Fenlalio.CommonLibrary.MetaModels.Result;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.Interface;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using AlneDex.BusinessItemLibrary.MVC.Controllers;
 	using AlneDex.BusinessItemLibrary.MVC.Models;
@@ -52,16 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		#region Web control fields
-
-		/// <summary>
-		/// Table cell that holds the planned acquisitions grid.
-		/// </summary>
-		protected MVCViewTableCell _tblAnnualPurchasingPlanListTrRow2TdCell1;
-
-		/// <summary>
-		/// Allows defining an ebSpecifical ProcedurePlannedAcquisition.
-		/// </summary>
-		protected MVCViewGrid _grdProcedurePlannedAcquisitionsGrid;
 
 		#endregion
 		

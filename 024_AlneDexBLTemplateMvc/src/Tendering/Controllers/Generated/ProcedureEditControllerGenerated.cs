@@ -4,8 +4,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.CommonBusiness.MetaModel;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.ViewModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Messages;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -13,10 +11,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.Common.UIModel;
 using AlneDex.BusinessItemLibrary;
-using Fenlalio.BI.MvcLib.Ribbon.Models;
-using Fenlalio.BI.MvcLib.Ribbon;
 using Fenlalio.BI.MvcLib;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -50,15 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// screen; changing any of them changes the routes and view lookups built from them.
         /// </summary>
         public override string ReleaseName { get { return "BusinessLine"; } }
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "ProcedureEdit"; } }
-        public override string ViewName { get { return "ProcedureEdit"; } }
-        /// <summary>
-        /// The screen code is the release name, the area and the controller name joined with dots,
-        /// for example "BusinessLine" + "Tendering" + "ProcedureEdit". Keep it in step with those
-        /// three values.
-        /// </summary>
-        public override string ScreenCode { get { return "BusinessLine.Tendering.ProcedureEdit"; } }
         /// <summary>
         /// The screen renders inside the step workflow master page instead of the default one.
         /// </summary>

@@ -13,10 +13,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.ApplicationEventHandling;
 using Fenlalio.CommonLibrary.DocumentsManager.FileManagement;
-using Fenlalio.CommonLibrary.DocumentsManager.Extraction;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -32,15 +29,10 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Catalogs;
-using Fenlalio.CommonLibrary.MvcLib.PropFind;
-using Fenlalio.CommonLibrary.MvcLib.PropFind.TargetFunctions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Info;
 using Fenlalio.CommonLibrary.MvcLib.Auth;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.BLTemplate;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

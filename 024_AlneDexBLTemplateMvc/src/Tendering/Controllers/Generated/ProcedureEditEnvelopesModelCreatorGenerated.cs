@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Common;
 using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Html.Model;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Support;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

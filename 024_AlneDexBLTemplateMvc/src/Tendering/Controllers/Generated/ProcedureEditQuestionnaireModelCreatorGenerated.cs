@@ -7,7 +7,6 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
