@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private bool ValidateQuestionnaire(long? currentRequestId, long? currentAmmendmentId, bool? isAmendment = false)
         {
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 ValidateProcedureRequestQuestionnaireRequestMessage request = new ValidateProcedureRequestQuestionnaireRequestMessage(CurrentUserContext);
                 request.ProcedureRequestId = currentRequestId;
@@ -160,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             ValidateProcedureRequestToPublishResponseMessage response = null;
 
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 ValidateProcedureRequestToPublishRequestMessage request = new ValidateProcedureRequestToPublishRequestMessage(UserContext.CurrentUserContext);
 

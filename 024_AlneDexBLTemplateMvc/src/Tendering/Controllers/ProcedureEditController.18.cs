@@ -261,7 +261,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // This is a WCF call. The using block disposes the client, and a fault or
                     // communication error propagates to the caller.
-                    using (TenderingServiceClient bdsp = new TenderingServiceClient())
+                    using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient bdsp = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                     {
                         GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage msg = new GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage(CurrentUserContext)
                         {

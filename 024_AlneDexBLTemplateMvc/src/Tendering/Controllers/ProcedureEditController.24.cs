@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 RemoveLotsFromProcedureRequestResponseMessage response;
 
-                using ( var service = new TenderingServiceClient())
+                using ( var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     response = service.RemoveLotsFromProcedureRequest(new RemoveLotsFromProcedureRequestRequestMessage(UserContext.CurrentUserContext)
                     {

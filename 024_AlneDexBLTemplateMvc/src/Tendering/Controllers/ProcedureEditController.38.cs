@@ -151,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // The client is disposed in finally, so an exception from the service call still
             // releases it. Any exception then propagates, and no message is added.
-            var adapter = new TenderingServiceClient();
+            var adapter = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient();
             try
             {
                 AddWarrantyDocumentsRequestMessage request = new AddWarrantyDocumentsRequestMessage(CurrentUserContext);
@@ -226,7 +226,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // validation message is shown before the grid refresh.
             if (Model.SelectedWarrantyDocs.HasValue && Model.SelectedWarrantyDocs.Value.ChildNodesCount > 0)
             {
-                using (var adapter = new TenderingServiceClient())
+                using (var adapter = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var bleRemoved = new CustomList<long>();
                     // Selected rows hold warranty document ids as nullable longs. Reading .Value

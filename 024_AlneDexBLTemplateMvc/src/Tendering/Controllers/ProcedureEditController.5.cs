@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (Model.CurrentRequest != null && Model.CurrentRequest.HasValue)
             {
                 GetOpeningPhasesByPPIAndRequestUniqueIdentifierResponseMessage resp = new GetOpeningPhasesByPPIAndRequestUniqueIdentifierResponseMessage();
-                using (TenderingServiceClient service = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     GetOpeningPhasesByPPIAndRequestUniqueIdentifierRequestMessage request = new GetOpeningPhasesByPPIAndRequestUniqueIdentifierRequestMessage(CurrentUserContext);
                     request.PPI = Model.CurrentRequest.Value.PPI;

@@ -153,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 
         // Adds the business-transaction process info for a buyer-originated procedure to the
         // request before it is sent.
-        ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(documentService, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
+        AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(documentService, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
 
         CreateProcedureRequestResponseMessage response = client.CreateProcedureRequest(request);
 

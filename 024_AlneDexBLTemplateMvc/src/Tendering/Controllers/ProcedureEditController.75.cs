@@ -170,7 +170,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             try
             {
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     ApplyRequestAmendmentRequestMessage request = new ApplyRequestAmendmentRequestMessage(CurrentUserContext)
                     {
@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     request.ReadyState = readyState;
                     request.StartingState = startingState;
 
-                    ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request,
+                    AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request,
                         ProcedureOriginSideDataContract.Buyer, CurrentDocument, null);
 
                     response = client.ApplyRequestAmendment(request);

@@ -278,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.AssociateBuyerDossierPAAReasonNoDefinedAquisitions.Value = new NodeBase<AssociatedBuyerDossierPAAReasonModelValueNode>();
             Model.AssociateBuyerDossierPAAReasonHigherBasePrice.Value = new NodeBase<AssociatedBuyerDossierPAAReasonModelValueNode>();
 
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 InitProcedureEditModelRequestMessage initProcedureEditModelRequest = new InitProcedureEditModelRequestMessage(this.CurrentUserContext)
                 {

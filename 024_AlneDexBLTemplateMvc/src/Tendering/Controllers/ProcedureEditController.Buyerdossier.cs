@@ -43,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             var resp = new UpdateProcedureOpeningPhasesResponseMessage();
 
-            var proxy = new TenderingServiceClient();
+            var proxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient();
             try
             {
                 // When there are no phases in edition, an empty list is sent rather than null, so

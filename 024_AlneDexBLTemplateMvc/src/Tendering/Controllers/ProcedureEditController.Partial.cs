@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     relatedDossierIds = new CustomList<long>(Model.SelectedRelatedDossiers.Value.ChildNodes.Select(o => o.Value.Id.Value.Value).ToList());
                 }
 
-                using (TenderingServiceClient tendClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tendClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     //Save Previous and Perform migration
                     SaveProcedureRequestMessage request = new SaveProcedureRequestMessage(CurrentUserContext)
