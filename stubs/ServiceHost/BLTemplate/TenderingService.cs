@@ -133,6 +133,9 @@
 // The init of the buyer dossier workspace detail: the dossiers and their procedure requests are kept by the marketplace backend, which
 // no part ships, so it answers the dossier asked for (its identifier only) and the request asked for as the one selected, with no
 // request listed, no message, and none of the dossier's widgets or actions offered.
+// The init of the buyer dossier workspace: its search as typed, the folder asked for (else the fixed view of the whole instance), the
+// view and the dossier asked for as the one selected; the dossiers are kept by the marketplace backend, which no part ships, so none
+// is found and no action is offered on them.
 // The init of the reply envelope: the replies and their envelopes are kept by the marketplace backend, which no part ships, so the
 // stand-in keeps the envelope of each procedure request it is asked for, made at its first ask: an envelope (the next id, with an
 // identifier of its own) with one item for the supplier's own (ad hoc) documents, holding none yet, not submitted, signed nor ciphered;
@@ -1277,6 +1280,43 @@ namespace ServiceHost.BLTemplate
                 IsPublicContractNoticeLinkAreaVisible = false,
                 IsPublicContractNoticeLinkVisible = false,
                 IsCompanyOrCompanyGroupApproved = false,
+            };
+        }
+
+        /// <summary>Answers the buyer dossier workspace's search as typed, the folder and view asked for and the dossier asked for as the
+        /// one selected; no dossier found (the dossiers are the marketplace backend's), no action offered on them.</summary>
+        public InitBuyerDossierWorkspaceModelResponseMessage InitBuyerDossierWorkspaceModel(InitBuyerDossierWorkspaceModelRequestMessage request)
+        {
+            return new InitBuyerDossierWorkspaceModelResponseMessage
+            {
+                GlobalKeyword = request.allWords2Search,
+                NameToSearch = request.name,
+                ReferenceToSearch = request.reference,
+                DescriptionToSearch = request.description,
+                BusinessOperationToSearchId = request.businessOperationId,
+                BusinessOperationName = request.businessOperationIdText,
+                ProcedureProfileToSearchUniqueName = request.procedureProfileType,
+                RepliesNumberFromToSearch = request.totalRepliesFrom,
+                RepliesNumberToToSearch = request.totalRepliesTo,
+                CreateDateFromToSearch = request.createDateFrom,
+                CreateDateToToSearch = request.createDateTo,
+                StateToSearch = request.baseState,
+                FolderToSearch = request.folderToSearch,
+                SelectedFilter = request.filteringState,
+                SelectedSort = request.sortingState,
+                SelectedBuyerDossierUniqueIdentifier = request.selectedDossier,
+                SelectedRequestUniqueIdentifier = request.selectedRequest,
+                ShowAdvancedSearch = request.showAdvancedSearch ?? false,
+                ShowAdvancedSearchFields = request.showadvancedsearchfields ?? false,
+                // The folder asked for, else the fixed view of the whole instance (no state imposed).
+                SelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract { FolderCode = request.folderCode ?? Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceFixedViewsDataContract.Instance.ToString() },
+                FindingInSelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract { FolderCode = request.folderCode ?? Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceFixedViewsDataContract.Instance.ToString() },
+                ShowDeleteOptions = false,
+                ShowCopyOptions = false,
+                FilteringCritiriaReturnsResults = false,
+                HasMoreEntities = false,
+                OnlyShowReplyDeadlineInFuture = false,
+                SimpleSearch = true,
             };
         }
 

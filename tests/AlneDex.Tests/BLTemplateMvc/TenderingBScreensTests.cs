@@ -984,6 +984,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/Index?docUniqueIdentifier=BD-7", body);
         }
 
+        // The buyer dossier workspace: it opens on its search, filters and orderings and the dossiers the marketplace Tendering service's
+        // search finds (the plain stand-in finds none), with no dossier selected; a simple search keeps the empty list, and choosing a
+        // dossier shows the workspace detail of that dossier.
+        [Test]
+        public void TheBuyerDossierWorkspaceOpensEmptySearchesAndShowsTheDossierChosen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkspace/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtSimpleSearchInput\"", body);
+            StringAssert.Contains("BuyerDossierWorkspaceNoBuyerDossiersToList", body);
+            StringAssert.Contains("id=\"divBuyerDossierNothingSelected\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BuyerDossierWorkspace/ExecuteSimpleSearch?inputText=road&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BuyerDossierWorkspaceNoBuyerDossiersToList", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierWorkspace/SelectBuyerDossier?buyerDossierUId=BD-7&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"incBuyerDossierDetail\"", body);
+            StringAssert.DoesNotContain("id=\"divBuyerDossierNothingSelected\"", body);
+        }
+
         // The buyer work area as the workspace detail's link opens it: the service host holds no dossier, so its init answers the dossier
         // asked for as a new one (in draft, a step of no region, no action offered): the page shows the dossier's bar with its identifier
         // and its state coloured as a draft's.

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Community;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Common.Generated;
 using Fenlalio.CommonLibrary.MetaModels.Security;
 using Fenlalio.CommonLibrary.MetaModels;
 
@@ -21,9 +20,6 @@ using Fenlalio.ReferenceData.MetaModel;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ModelWrappers;
-using Fenlalio.CommonLibrary.MvcBase.ModelWrappers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ModelWrappers.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -31,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -46,7 +41,6 @@ using AlneDex.Archive.Client;
 
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
 
-using AlneDex.BLTemplate.Mvc.Common.Controllers.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 

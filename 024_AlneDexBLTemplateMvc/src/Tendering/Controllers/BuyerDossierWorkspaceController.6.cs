@@ -15,14 +15,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Workspace;
 using System;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.SOA.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -142,8 +141,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         MVCViewLink link = new MVCViewLink();
                         // Link ids are "alnk_" plus the action code, so each action yields one
                         // distinct id.
-                        link.Id = "alnk_" + buyerDossierWorkspaceActionState.Value.Value.Value.ToString();
-                        link.Text = new StringValueWrapper(TranslatorManager.GetSentenceValue("CommonLibrary.Common.BuyerDossierWorkspaceActions." + buyerDossierWorkspaceActionState.Value.Value.Value.ToString(), SentenceTypeDataContract.Tooltip));
+                        link.Id = "alnk_" + buyerDossierWorkspaceActionState.Value.Value.ToString();
+                        link.Text = new StringValueWrapper(TranslatorManager.GetSentenceValue("CommonLibrary.Common.BuyerDossierWorkspaceActions." + buyerDossierWorkspaceActionState.Value.Value.ToString(), SentenceTypeDataContract.Tooltip));
 
                         // change state to this action state
                         link.OnClick.Add(new MVCViewElementCallActionTrigger()
@@ -157,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     // The action code string is what SelectActionState receives,
                                     // matching the enum's ToString.
                                     Name = "Code",
-                                    Value = new StringValueWrapper(buyerDossierWorkspaceActionState.Value.Value.Value.ToString())
+                                    Value = new StringValueWrapper(buyerDossierWorkspaceActionState.Value.Value.ToString())
                                 }
                             },
                             UseAjax = true

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.BusinessLogic.BuyerDossier.DataSheetWorkspace;
-using AlneDex.BLTemplate.Mvc.Tendering.BusinessLogic.BuyerDossier.DataSheetWorkspace.BuyerDossierDataList;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -14,12 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Respondents;
-using Fenlalio.CommonLibrary.MvcLib.Respondents.Abstract;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using AlneDex.Mvc.CommonBusiness.Models.CommonApp;
-using AlneDex.CommonBusiness.Services.Contracts.DataContract;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Collections;
@@ -41,20 +35,13 @@ using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Workspace;
 using AlneDex.Archive.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BLTemplate.Mvc.Configuration;
 using AlneDex.Mvc.Marketplace.References.Models.Generated;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.Services.Community.Contracts.ContractAwards;
-using AlneDex.Services.Community.Contracts.Respondents;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class BuyerDossierWorkspaceController : BuyerDossierWorkspaceControllerGenerated, IMVCViewInfiniteScrollFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
-        /// <summary>
-        /// Chunk size for the buyer dossier list
-        /// </summary>
-        public const int BUYER_DOSSIERS_LIST_CHUNK_SIZE = 20;
 
         private void FillAdvancedSearchFieldsWithSystemFolderArguments(string folderCode, bool extraFolderIsGuid, bool lockElements = false)
         {
@@ -240,7 +227,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
                 
                 // The client-side dossier count is refreshed after every chunk that returned rows.
-                jQuery.ExecuteStaticMethodItem executeStaticMethodItem = new jQuery.ExecuteStaticMethodItem();
+                Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.ExecuteStaticMethodItem executeStaticMethodItem = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.ExecuteStaticMethodItem();
                 executeStaticMethodItem.MethodName = "RefreshBuyerDossierCount";
                 this.AddJavaScriptActionItem(executeStaticMethodItem);
 

@@ -6,52 +6,25 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Common.Guards;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Areas.Security.Models;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Areas.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Areas.WebZones.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Providers;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessDataContracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common.Utils.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGridView;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CheckBoxComponent;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common.Utils;
-using AlneDex.BLTemplate.Services.Contracts.BusinessDataContracts.BuyerDossierManagement;
 using AlneDex.Mvc.Community;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.Web.Models.Workflow;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProfileDataView.Web.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Web.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Web.ViewElements.SearchComponent;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.UI.HtmlControls;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-using AlneDex.BLTemplate.Services.Contracts.BusinessDataContracts.Tendering;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.ViewElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.ViewElements.Panels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Archive.Client.Common.Web.Utils.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web.Areas.Common.Utils;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProfileDataView.Web.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProfileDataView.Web.Models.Property;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Workflow.Common.Web.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class BuyerDossierWorkspaceController : BuyerDossierWorkspaceControllerGenerated, IMVCViewInfiniteScrollFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent {
@@ -121,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             }
 
             if (clearFields) {
-                FillAdvancedSearchFieldsWithFolderArguments(folder, clearArguments: true);
+                FillAdvancedSearchFieldsWithFolderArguments(folder, lockElements: true);
             } else {
                 FillAdvancedSearchFieldsWithSystemFolderArguments(Model.FindingInSelectedFolder.Value.FolderCode.Value, validGuid, true);
             }

@@ -3,10 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dumper.Helper;
-using Fenlalio.CommonLibrary.MvcBase.ModalDialog;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dialog;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,13 +12,8 @@ using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViewer.ViewBuilder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions;
-using Fenlalio.CommonLibrary.MvcLib.WorkingContexts;
 using Fenlalio.CommonLibrary.MVCLib;
-using Fenlalio.CommonLibrary.MVCBase.Widgets;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -37,7 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Defines the <see cref="BuyerDossierWorkspaceControllerGenerated" />
 	/// </summary>
-    public abstract partial class BuyerDossierWorkspaceControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceModel>
+    public abstract partial class BuyerDossierWorkspaceControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceModel>
     {
 		/// <summary>
 		/// The InitializeAlertTableElement

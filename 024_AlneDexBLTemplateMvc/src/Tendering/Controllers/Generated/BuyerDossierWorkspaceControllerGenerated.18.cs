@@ -6,31 +6,18 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.DataExchange;
-using Fenlalio.CommonLibrary.Common.DataExchange.Enum;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.EntitiesManager;
-using Fenlalio.CommonLibrary.Services.Contracts.BIServiceContracts;
 
 using AlneDex.BLTemplate.Mvc.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using AlneDex.BLTemplate.Mvc.Community;
 using AlneDex.BLTemplate.Services.Contracts.Community;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureDocuments;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureDocuments;
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureProfile;
-using AlneDex.BLTemplate.Mvc.CommonBusiness.NewFolder1;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
-using AlneDex.BLTemplate.Mvc.DataSheetManager.DataSheetManager;
-using AlneDex.BLTemplate.Services.Contracts.DataSheetManager;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerDossierWorkspaceControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceModel>

@@ -1,28 +1,18 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Event;
-using Fenlalio.CommonLibrary.SecurityContract.Translate;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UIControls.ValueTypes;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
-using Fenlalio.CommonLibrary.Services.Contracts.Multimedia;
-using Fenlalio.CommonLibrary.Services.Contracts.Alert;
-using Fenlalio.CommonLibrary.Services.Contracts.Translate;
-using Fenlalio.CommonLibrary.Services.Contracts.Tracking;
-using Fenlalio.CommonLibrary.Services.Contracts.Help;
-using Fenlalio.CommonLibrary.Services.Contracts.Backup;
-using Fenlalio.CommonLibrary.Services.Contracts.DataExport;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {	

@@ -5,13 +5,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModel.RequestMessages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
@@ -30,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.Tendering.InitBuyerDossierWorkspaceModelRequestMessage req)
     {
-      if(Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Common.Models.GenericControllerInitActionEnumModel.Index)
+      if(Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceInitActionEnum.Index)
       {
         req.allWords2Search = _indexallWords2Search;
         req.name = _indexname;

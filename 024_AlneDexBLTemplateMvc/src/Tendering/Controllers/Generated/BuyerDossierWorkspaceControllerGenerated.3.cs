@@ -12,7 +12,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     // <BaseClassDefinition>
-    public abstract class BuyerDossierWorkspaceControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceModel>
+    public abstract partial class BuyerDossierWorkspaceControllerGenerated : BusinessLineControllerBase<BuyerDossierWorkspaceModel>
     {
     // </BaseClassDefinition>
         // <AreaName>

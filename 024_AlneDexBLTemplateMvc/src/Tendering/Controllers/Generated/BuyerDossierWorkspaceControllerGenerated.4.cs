@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Bundle;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;

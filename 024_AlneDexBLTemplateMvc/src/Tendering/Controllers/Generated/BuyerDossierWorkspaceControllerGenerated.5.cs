@@ -6,7 +6,6 @@ using Fenlalio.BI.MvcLib;
 using System.Runtime.CompilerServices;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Controllers.BusinessLineDossier;
 using AlneDex.Mvc.Community.ViewModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entity;
@@ -14,30 +13,19 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.CommonMetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData.Entity;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelSerialization;
-using Fenlalio.CommonLibrary.MvcLib.ModelSerialization.Serializers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.MvcModels;
-using Fenlalio.CommonLibrary.MvcLib.PageDataProvidersPool.DataProviders;
-using Fenlalio.CommonLibrary.MvcLib.PageDataProvidersPool.DataUnits.DataRequestUnits;
 using Fenlalio.CommonLibrary.MvcLib.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.RazorRelated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Element;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonServices;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BusinessLine.QueryContracts;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.QueryContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Implementation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// txtBusinessOperationLookupText
 	/// btnBusinessOperationLookupButton
 	/// </summary>
-	public abstract partial class BuyerDossierWorkspaceControllerGenerated : Business.Mvc.Controllers.BusinessLineControllerBase<Models.BuyerDossierWorkspaceModel>
+	public abstract partial class BuyerDossierWorkspaceControllerGenerated : BusinessLineControllerBase<Models.BuyerDossierWorkspaceModel>
 	{
 		#region View Elements
 		/// <summary>

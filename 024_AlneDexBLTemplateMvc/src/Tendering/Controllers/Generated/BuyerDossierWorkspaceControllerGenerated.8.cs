@@ -18,31 +18,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.TextProviders;
-using Fenlalio.CommonLibrary.MvcLib.Inject;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.PseudoCode;
-using Fenlalio.CommonLibrary.Common.Templates;
-using WebPages = Fenlalio.CommonLibrary.Common.Configurations.WebPages;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Stream;
 using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Iterator;
 using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.MvcBase.Security.CaptchaControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExtendedElements;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Binding;
-using Fenlalio.Translator.Services.Client.Data;
 using Fenlalio.CommonLibrary.MvcLib.Content;
 
 #endregion

@@ -4,32 +4,23 @@ using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Interfaces.BundledData.Core;
-using Fenlalio.CommonLibrary.Interfaces.BundledData.Custom;
-using Fenlalio.CommonLibrary.MetaModels.OutputModelsMetaModels.Core;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dependencies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridRecordProviders;
-using Fenlalio.CommonLibrary.MvcLib.InputModels;
-using Fenlalio.CommonLibrary.MvcLib.MenuModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Helpers;
-using DataTable = Fenlalio.CommonLibrary.Collections.CustomDataTable;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.BLTemplate.Services.Contracts.OperationParameters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AsynchronousOperationId = System.Guid;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-  public abstract partial class BuyerDossierWorkspaceControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceModel>
+  public abstract partial class BuyerDossierWorkspaceControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceModel>
   {
     #region  Element initialization methods
 

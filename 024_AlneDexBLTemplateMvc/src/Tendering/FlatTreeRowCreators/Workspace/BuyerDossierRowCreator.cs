@@ -1,9 +1,9 @@
 using System;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Helpers;
 

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace.ProcurementProcedures;
-using AlneDex.Mvc.Marketplace.CommonBusiness.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Workspace

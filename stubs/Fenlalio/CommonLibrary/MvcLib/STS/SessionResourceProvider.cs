@@ -37,6 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers may copy a procedure request (part 024's buyer work area offers the copy).
         public bool CopyProcedureRequestServiceIsActive => IsActive("CopyProcedureRequestService");
 
+        // The buyers may copy a buyer dossier (part 024's buyer dossier workspace offers the copy).
+        public bool CopyBuyerDossierServiceIsActive => IsActive("CopyBuyerDossierService");
+
         private static bool IsActive(string resource)
         {
             bool active;

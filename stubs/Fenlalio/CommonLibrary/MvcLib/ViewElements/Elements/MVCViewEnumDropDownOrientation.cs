@@ -156,6 +156,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DefinedByScreen = Default,
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
         BottomOrEverywhere,
-        Inital
+        Inital,
+        // Named by part 024's buyer dossier workspace (its procedure profile list opens to the left).
+        LEFT = Left
     }
 }

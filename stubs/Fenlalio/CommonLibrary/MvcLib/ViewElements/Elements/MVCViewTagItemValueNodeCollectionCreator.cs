@@ -24,6 +24,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = elementSelectorRoutine;
         }
 
+        // The same, the item made by a function of the value node (part 024's buyer dossier workspace's created-by tag list).
+        public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> valueNodeCollection, System.Func<TNode, MVCViewTagItem> itemCreator)
+            : this(valueNodeCollection, new MVCViewTagItemValueNodeCreator<TNode, T>(itemCreator))
+        {
+        }
+
         public IEnumerable<MVCViewTagItem> CreateItems()
         {
             if (collection == null || collection.Value == null)

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         BEFORE_CONTENT,
         // The positions part 024's supplier opportunity dossier workspace gives its list's paging: before the rows, and both sides.
         TOP = BEFORE_CONTENT,
-        BOTH
+        BOTH,
+        // The position part 024's buyer dossier workspace gives its list's paging: below the rows only.
+        OnlyBelow = BOTTOM
     }
 }

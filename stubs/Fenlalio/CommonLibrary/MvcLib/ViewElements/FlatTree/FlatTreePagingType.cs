@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         NumberedUIDPageNavigation,
         // The names part 024's supplier opportunity dossier workspace gives the scrolled list's paging (its list, its child rows).
         INFINITE_SCROLL = InfiniteScroll,
-        LoadMore = InfiniteScroll
+        LoadMore = InfiniteScroll,
+        // The name part 024's buyer dossier workspace gives its list's pages asked of the server.
+        AJAX = DB
     }
 }

@@ -5,6 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     public enum ContextMenuPosition
     {
         Right,
-        Left
+        Left,
+        // Part 024's buyer dossier workspace opens its actions menu at the top left (on the left).
+        TOP_LEFT = Left
     }
 }

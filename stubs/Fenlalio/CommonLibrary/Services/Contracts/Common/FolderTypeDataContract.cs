@@ -145,5 +145,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Public = Search,
         // ... and part 024's supplier opportunity dossier workspace's folder of the dossiers (its standard reset).
         Dossiers = Search,
+        STATIC = Search,
     }
 }

@@ -378,6 +378,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         BasicLabel = Label,
         // Part 024's negotiation request edit's scopes of its screen's sentences and of its fields' labels.
         SCREEN = Screen,
-        FieldLabel = TextProcessingExtra + 77
+        FieldLabel = TextProcessingExtra + 77,
+        Tooltip = ToolTipSentence
     }
 }
