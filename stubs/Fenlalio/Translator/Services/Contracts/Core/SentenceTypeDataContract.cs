@@ -381,6 +381,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         FieldLabel = TextProcessingExtra + 77,
         // Part 024's buyer dossier workspace grids: the scope of its states' tool tips and of a reference data item's label.
         ScreenToolTipSentenceType = ToolTipSentence,
-        ReferenceType = ReferenceData
+        ReferenceType = ReferenceData,
+        // Part 024's buyer dossier workspace: the scope of its tool tips.
+        Tooltip = ToolTipSentence
     }
 }
