@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.EntitiesBase.Context;
 using Fenlalio.CommonLibrary.MvcLib.DataContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

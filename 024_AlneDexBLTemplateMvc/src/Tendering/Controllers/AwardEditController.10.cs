@@ -1,7 +1,6 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.AwardingEvaluationEvent;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System;
 using System.Collections.Generic;
@@ -9,11 +8,7 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionField;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageTitle;
-using ProcedureProfileRoleDataContract=AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileRoleDataContract;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent

@@ -9,32 +9,21 @@ using Fenlalio.CommonLibrary.Services.Core;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.MenuInternal;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Screens;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.Services.BaseData;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.SOA;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Components;
 
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Screen.SignalR;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ServerSide.Models;
-using Fenlalio.CommonLibrary.SOADataTransfer.DocumentsManagement;
 using DocumentsModels = AlneDex.DataSheetManager.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Frames;
-using AlneDex.Mvc.Marketplace.Components;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -42,7 +31,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Components;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class AwardEditController : AwardEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewPaginatedFlatTreeController, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeInfiniteScrollComponent {
 

@@ -1,13 +1,8 @@
-using AlneDex.BLTemplate.Mvc.Documents.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.DocumentUploaderSignatureInclude.Pages;
-using AlneDex.Mvc.Marketplace.DocumentUploaderSignatureInclude.Structures;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Actions;
-using AlneDex.Mvc.Marketplace.Tendering.ViewsModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Configurations;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
@@ -27,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Procurement.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MVCPageLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 
@@ -37,7 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     {
 
 
-        public override StepMetaDataModel CurrentStep { get; set; }
 
 
         /// <summary>

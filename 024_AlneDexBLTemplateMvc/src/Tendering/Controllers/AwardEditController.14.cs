@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Models;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
@@ -15,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Wizard;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;

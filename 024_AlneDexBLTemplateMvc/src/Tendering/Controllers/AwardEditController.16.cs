@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.PathFinding.Paths;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
@@ -29,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// adjust the post-it summary, the qualification toggle scripts, the print option menus and the
     /// bidder links.
     /// </summary>
-    public class AwardEditController : Generated.AwardEditControllerGenerated,
+    public partial class AwardEditController : Generated.AwardEditControllerGenerated,
         IMVCViewFlatTreeController,
         IMVCViewPaginatedFlatTreeController,
         IMVCViewFlatTreeInfiniteScrollComponent

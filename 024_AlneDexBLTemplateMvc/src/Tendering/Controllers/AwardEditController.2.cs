@@ -1,30 +1,21 @@
 using System;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.Award.Data;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.Award;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.StandardMvcModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.Award.Functions;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.LocalLicensing.Data;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.NegotiationNotice.Data;
-using Fenlalio.CommonLibrary.MvcLib.Control.CaptchaV2;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.Derective52.Data;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Protocols.Award.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

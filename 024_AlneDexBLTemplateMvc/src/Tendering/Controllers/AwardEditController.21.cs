@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-    using Fenlalio.CommonLibrary.Collections.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Helpers;
@@ -22,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
     public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
-        public override Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement> PrintElements { get { return ElementsToPrint; } }
 
         /// <summary>
         /// Looks up the evaluation this user's company has already made of the awarded supplier for

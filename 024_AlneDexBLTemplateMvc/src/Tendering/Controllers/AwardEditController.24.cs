@@ -1,15 +1,10 @@
 using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Controllers.ExceptionHandling;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.KeyBase;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Resources;
-using AlneDex.BLTemplate.Mvc.Resources.Office;
-using AlneDex.BLTemplate.Mvc.Resources.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Office.Models;
-using AlneDex.Mvc.Marketplace.Resources.Office;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Office;
@@ -17,52 +12,36 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Fields.ReferenceData;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.HelperClasses;
-using Fenlalio.CommonLibrary.MvcBase.HelperClasses.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Models.Base;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.NavigationModels;
-using Fenlalio.CommonLibrary.MvcLib.NavigationModels.Models;
-using Fenlalio.CommonLibrary.MvcLib.ResourcesTranslator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Control;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HiddenArea;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LeftMenu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Taskbar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.StringGenerator;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Process;
-using Fenlalio.Translator.Services.Contracts.ProcessHandlers;
-using Fenlalio.Translator.Services.Contracts.ProcessMessages;
 using System.IO.Compression;
 using System.Linq;
 using System.ServiceModel;
 using System.Web.Mvc;
 using System.Web.UI;
-using Utils = AlneDex.BLTemplate.Mvc.Helpers.Utils;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class AwardEditController : Generated.AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
+    public partial class AwardEditController : Generated.AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
         protected override ActionResult ViewDocumentInternal(FormCollection frmData)
         {

@@ -17,16 +17,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using static Fenlalio.CommonLibrary.MvcBase.BucketAccessConsumerSettings;
 using AlneDex.Services.Marketplace.Contracts.Office;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.MetaModels;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.PPPDocuments;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.Cst;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.PortalSettings.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

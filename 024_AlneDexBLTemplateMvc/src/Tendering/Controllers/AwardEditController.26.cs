@@ -5,54 +5,27 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.CommonModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Newtonsoft.Json;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Proxy;
-using Fenlalio.CommonLibrary.MetaModels.Proxy.GenericProxy.TemplatedProxy;
-using Fenlalio.CommonLibrary.MvcLib.ActionResult.JSON;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.WindsorProperties;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CallStackControllers.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Controls.ControlProcessors.DateTimeProcessors;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Popups.Modal;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Popups.Modal.MessageBox;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.SortsFilters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tabs;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Proxy.GenericProxy.TemplatedProxy;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Proxy.GenericProxy.TemplatedProxy.JSONProxy;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabPanels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TitlePanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers.TitledPanel;
-using Fenlalio.CommonLibrary.MvcLib.WindsorController.WrapperControllers.DataModels;
 
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
+    public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
         protected override ActionResult CreateAwardInternal()
         {

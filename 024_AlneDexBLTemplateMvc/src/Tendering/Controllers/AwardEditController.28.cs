@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Services.Contracts.Office;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Office;

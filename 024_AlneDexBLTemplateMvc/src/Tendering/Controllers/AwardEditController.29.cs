@@ -1,6 +1,3 @@
-using AlneDex.BLTemplate.Mvc.GeneratedClient.Filters;
-using AlneDex.BLTemplate.Mvc.GeneratedClient.PresentationModels.TenderingModels;
-using AlneDex.BLTemplate.Mvc.GeneratedClient.ViewElements;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -13,12 +10,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Services.Contracts.Utils.Tendering;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

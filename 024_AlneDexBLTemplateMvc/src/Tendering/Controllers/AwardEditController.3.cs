@@ -2,7 +2,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.CacheManager;
+using static AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

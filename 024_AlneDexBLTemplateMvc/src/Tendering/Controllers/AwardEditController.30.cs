@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Modules.FileSystem;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Marketplace.References.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

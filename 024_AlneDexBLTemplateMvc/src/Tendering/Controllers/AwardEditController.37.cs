@@ -1,8 +1,6 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BusinessItemLibrary.Documents;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

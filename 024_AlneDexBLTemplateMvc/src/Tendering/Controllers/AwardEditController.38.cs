@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.BLTemplate.Mvc.ProcedureProfile;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.Mvc.Marketplace.CommonBusiness.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
@@ -13,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Linq;
     using System.Web.Mvc;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.BusinessException;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels.Generated;
     using Fenlalio.CommonLibrary.Messages;
@@ -21,7 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.CustomValidation;
-    using Fenlalio.CommonLibrary.MvcLib.Exceptions.ActionCancelation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

@@ -5,13 +5,8 @@ using System.Web.UI;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.FlowLib.Base;
-using Fenlalio.CommonLibrary.FlowLib.Models;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Addresses.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Base;
-using Fenlalio.CommonLibrary.MvcBase.Grids.DataTableGrids;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -20,23 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.SubMenus;
-using AlneDex.Mvc.Marketplace.Mvc.Base;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Base;
-using AlneDex.ProcurementProcedureProfile.Engine.Metamodel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Base;
-using AlneDex.BLTemplate.Mvc.Constants;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants.Generated;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.EvaluationGrid;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Base;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Report;
-using AlneDex.BLTemplate.Services.Contracts.WorkflowStages;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

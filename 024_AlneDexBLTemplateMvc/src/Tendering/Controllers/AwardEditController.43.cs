@@ -14,18 +14,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using TendersIntegrationServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Services.Marketplace.Contracts.ContractsHandling;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedures;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
+    public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
         protected override System.Web.Mvc.ActionResult UpdateQualifiedPartiesInternal()
         {

@@ -28,16 +28,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
     using global::AlneDex.BLTemplate.Mvc;
     using global::AlneDex.BLTemplate.Mvc.Helpers;
-    using global::AlneDex.BLTemplate.Mvc.Helpers.Notifications;
-    using global::AlneDex.BLTemplate.Mvc.Helpers.Excel;
     using global::AlneDex.BLTemplate.Mvc.Tendering;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using global::AlneDex.BLTemplate.Mvc.Tendering.Presenters;
-    using global::AlneDex.BLTemplate.Mvc.Tendering.Renders;
-    using global::AlneDex.BLTemplate.Mvc.Tendering.Structures;
-    using global::AlneDex.BLTemplate.Services.Contracts.Tendering.QueryFacades;
-    using global::AlneDex.BLTemplate.Services.Contracts.Infrastructure.Notifications;
 
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::System.Xml;
@@ -62,20 +55,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewResults;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Presenters;
     using System.Linq;
 
 
     using Fenlalio.CommonLibrary.MvcLib.ViewResults;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using MarketplaceTenderingModels = AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.SortAndFilter;
     using CommonMvcModels = Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using CommonMvcFilters = Fenlalio.CommonLibrary.MvcBase.Filters;
 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.QueryFacades;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.SOA;
     using System.Web;

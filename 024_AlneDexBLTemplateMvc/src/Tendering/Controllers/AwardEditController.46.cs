@@ -11,7 +11,7 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class AwardEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.AwardEditControllerGenerated,
+    public partial class AwardEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.AwardEditControllerGenerated,
                                         IMVCViewFlatTreeController,
                                         IMVCViewPaginatedFlatTreeController,
                                         IMVCViewFlatTreeInfiniteScrollComponent

@@ -3,47 +3,28 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.TreeComplex;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageEntryPanel.TabForm;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Icons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Cell;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Cell.GridCells;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Container;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Container.Sheet;
 
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.EntityRelations.Filtering;
-using Fenlalio.CommonLibrary.Common.ResourceManagers;
 
-using AlneDex.CommonBusiness.Services.Contracts.Dtos;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Dtos;
 using AlneDex.CommonBusiness.Mvc.Forms;
 using AlneDex.CommonBusiness.Mvc.Metadata;
-using AlneDex.CommonBusiness.Mvc.Metadata.Object;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Form.Fields.Templates;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Form;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Sheet;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.AwardModel;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Grid;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Ribbon;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.PostData;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -51,17 +32,8 @@ using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.MetaData.DataSheet;
-using AlneDex.Mvc.Marketplace.ViewElements.Galleries.Documents;
-using AlneDex.Mvc.CommunityFramework;
-using AlneDex.Mvc.CommunityFramework.ViewElements;
-using AlneDex.Mvc.Marketplace.ViewElements.Galleries.Label;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models.Collections;
-using AlneDex.BLTemplate.Mvc.Dtos;
-using AlneDex.Mvc.CommunityFramework.Fields.Inputs.Boolean;
-using AlneDex.Mvc.CommunityFramework.Fields.Inputs.Textual;
-using AlneDex.Mvc.Community.Companies.Models.Adapters;
 using AlneDex.Mvc.Community.Companies;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

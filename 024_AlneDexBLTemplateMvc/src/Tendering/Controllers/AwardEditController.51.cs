@@ -12,7 +12,6 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -1,15 +1,10 @@
-using AlneDex.Archive.Client.DataContracts;
-using AlneDex.Archive.Client.Utilities;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Requestors.Structs;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Newtonsoft.Json;
 using System.Linq;
@@ -19,11 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MCI.Intefaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MCI.Models.Dropdown.ControlHandlers;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorTypes;
-using Fenlalio.CommonLibrary.EntitiesBase.Query.Compiler.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -10,12 +10,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Caching;
-    using Fenlalio.CommonLibrary.MvcLib.DecisionStatement;
     using Fenlalio.CommonLibrary.MvcLib.Messages;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.SOA;
-    using MarketplaceServicesResources = Fenlalio.CommonLibrary.MvcLib.Resources.Marketplace.MarketplaceServicesResource;
 
     /// <summary>
     /// Controller to handle Award pages request

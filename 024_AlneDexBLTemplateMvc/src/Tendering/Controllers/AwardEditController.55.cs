@@ -1,5 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -10,13 +10,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.CommonBusiness.Mvc.Buyer.Controllers;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
     using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Marketplace.Buyer;
-    using AlneDex.Services.Marketplace.Contracts.LegalDocuments;
-    using AlneDex.Mvc.Marketplace.Tendering.Generation.Models;
-    using AlneDex.Services.Marketplace.Contracts.Buyer;
     using AlneDex.BusinessItemLibrary.MVC.Controllers;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
@@ -29,11 +24,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.Mvc.Marketplace.ExternalIntegration.Purchasing.Messages;
-    using AlneDex.CommonBusiness.Mvc.ExternalIntegration.Messages;
-    using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Messages;
 
     public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {

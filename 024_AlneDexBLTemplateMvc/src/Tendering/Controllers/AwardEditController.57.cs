@@ -4,10 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.EntitiesBase.DataModels;
 using Fenlalio.CommonLibrary.MvcLib.ValidationModel;
-using Fenlalio.CommonLibrary.MvcLib.Web.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Core;
 using System.Web.UI;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,18 +12,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Web.Controllers;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using System.Web.Routing;
 using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -34,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	/// <summary>
 	/// An <see cref="AwardEditController"/> controller, which ties togheter presentation tier For more information, check the online documentation.
 	/// </summary>	
-	public class AwardEditController : AwardEditControllerGenerated,  IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
+	public partial class AwardEditController : AwardEditControllerGenerated,  IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
 	{
 		
 		#region  Private methods

@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.View;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -9,38 +8,13 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.DocumentsManager.BlobHandling;
-using Fenlalio.BI.MetaModel;
-using Fenlalio.BI.MvcLib.ViewElements.Components;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Paging;
-using AlneDex.DataSheetManager.MVC.ViewElements;
 using AlneDex.CommonBusiness.MVC;		
-using AlneDex.CommonBusiness.MVC.Enums.View;
-using AlneDex.CommonBusiness.Services.Contracts.ViewContexts;
-using AlneDex.CommonBusiness.Services.Contracts.Logs.Views;
-using AlneDex.CommonBusiness.Services.Contracts.MonitorChange;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Querying;
-using Fenlalio.Commonlibrary.Business.Contracts.Querying;
-using Fenlalio.Commonlibrary.Services.Common.ViewElements.Querying.QueryFilter;
-using AlneDex.Services.Marketplace.Contracts.Tendering.EntityDataContracts;
-using Fenlalio.Commonlibrary.Services.Common.ViewElements.Querying;
-using Fenlalio.CommonLibrary.EntitiesBase.ViewModels;
-using Fenlalio.BI.MetaModel.Criteria.Operand;
-using Fenlalio.BI.MetaModel.Query;
-using Fenlalio.BI.MetaModel.Criteria.Operand.Params;
-using static Fenlalio.BI.MetaModel.Criteria.Operand.Params.OperationParam;
-using Fenlalio.BI.MetaModel.Criteria;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Entities;
-using Fenlalio.ReferenceData.WCFService.Generated;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using AlneDex.DataSheetManager.MVC.ViewElements.ControlExtensions;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Views.Code_Lists;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures;
 
 
 

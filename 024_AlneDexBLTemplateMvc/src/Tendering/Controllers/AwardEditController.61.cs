@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Logic;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
@@ -9,12 +8,7 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Config;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Looklet;
-using AlneDex.BLTemplate.Mvc.Helpers.Archive;
 using AlneDex.Mvc.Archive.Models;
-using AlneDex.ReferenceData.Services.Contract.SupplementaryInformation;
-using AlneDex.Mvc.Archive.Models.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

@@ -4,39 +4,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.Attributes;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.ResponseEntities;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.ViewElements.ActionElements;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.ViewElements.Customization;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.ViewElements.FlatTree.ActionElements;
-    using Fenlalio.CommonLibrary.MvcBase.Entities.ViewElements.PaginatedFlatTree;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.Infrastructure.ResponseEntities;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.ActionElements;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.ActionElements.Impementation;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.ColumnOptions;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.Customization;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.FlatTree;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.FlatTree.ActionElements;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.PaginatedFlatTree;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.ViewElements.Sorter;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Mappers.Entities.DataTransform;
-    using Fenlalio.CommonLibrary.MvcLib.Mappers.Entities.DataTransform.Tree;
-    using Fenlalio.CommonLibrary.MvcLib.Mappers.Entities.Response;
-    using Fenlalio.CommonLibrary.MvcLib.Mappers.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mapper.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCView.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PaginatedFlatTree;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Entities.Translation;
     using System.Data;
 
     using Fenlalio.BI.Common;
@@ -44,11 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Common.MultiLanguage;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.ViewServer.Common;
-    using Fenlalio.ReferenceData.Mvc.Common.Models.Conventions.Articles;
-    using Fenlalio.ReferenceData.Mvc.Common.Models.Generated.ControlledLists;
     using Fenlalio.Translator.Services.Contracts.Common;
-    using Fenlalio.ReferenceData.Mvc.Common.Models.Entities.Extensions;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -59,7 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.DataContracts;
     using AlneDex.Services.Marketplace.Contracts.Messages;
-    using AlneDex.Services.Marketplace.Contracts.Messages.Base;
     using AlneDex.Services.Marketplace.Contracts.Services;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
@@ -67,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using TenderingMarketplaceContracts = AlneDex.Services.Marketplace.Contracts.Tendering;
     using TenderingServiceContracts = AlneDex.BLTemplate.Services.Contracts.Tendering;
     using ReferenceDataContracts = Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Mappers;
 
     /// <summary>
     /// Controller extensions logic for Template

@@ -17,8 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Awarding.QueryInvokes;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedViewElements.Excel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 

@@ -2,25 +2,16 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.AwardEdit;
-using AlneDex.Mvc.Marketplace.CommonObjects;
-using AlneDex.Mvc.Marketplace.ErrorHandling.Helpers;
-using AlneDex.Mvc.Marketplace.ImportAndExport.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatNewTreeOption;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCDynamicContent.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

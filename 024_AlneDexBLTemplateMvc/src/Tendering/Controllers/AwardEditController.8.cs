@@ -1,9 +1,9 @@
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Common;

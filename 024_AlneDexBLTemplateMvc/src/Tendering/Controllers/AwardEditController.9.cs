@@ -1,5 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System;
 using System.Web.Mvc;
 using System.Web.UI;

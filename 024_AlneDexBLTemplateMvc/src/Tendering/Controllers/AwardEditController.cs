@@ -2,31 +2,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     #region
 
-    using global::Common;
-    using global::Selection;
-    using Kendo.Mvc.Extensions;
     using Microsoft.Ajax.Utilities;
     using AlneDex.BLTemplate.Mvc.Extensions;
-    using AlneDex.BLTemplate.Mvc.Flow.Models;
-    using AlneDex.BLTemplate.Mvc.MetaModel;
-    using AlneDex.BLTemplate.Mvc.MetaModel.Content.LotQuantitiesOverride;
-    using AlneDex.BLTemplate.Mvc.MetaModel.Steps;
-    using AlneDex.BLTemplate.Mvc.MetaModel.Tendering;
     using AlneDex.BLTemplate.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Security;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Views;
     using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
-    using AlneDex.BLTemplate.Mvc.Util;
     using AlneDex.BLTemplate.Services.Contracts.Community;
-    using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureDocuments;
-    using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureProfileEngine;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Community.SimpleQuestionareFilling.Models;
-    using AlneDex.Mvc.Marketplace.AnalyticalReport.Models;
     using AlneDex.Mvc.Marketplace.Common.Models;
     using AlneDex.Mvc.Marketplace.Marketplace;
     using AlneDex.Mvc.Marketplace.ProcedureProfile;
@@ -46,26 +33,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.UI;
     using System.Xml.Serialization;
     using System.ServiceModel;
-    using ValidationMvc = Fenlalio.CommonLibrary.MvcBase.Common.Util.ValidationMvc;
-    using User = Fenlalio.CommonLibrary.MvcBase.Common.User;
-    using Utilities = Fenlalio.CommonLibrary.MvcBase.Common.Util.Utilities;
     using System.Web.Security;
-    using AlneDex.BusinessItemLibrary.MVC.Databases;
     using Newtonsoft.Json;
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Autorization;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Util;
     using Fenlalio.CommonLibrary.MvcBase.Documents;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Links;
-    using Fenlalio.CommonLibrary.MvcBase.Toolbars.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Wizards;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Codes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Display;
@@ -76,28 +54,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements._Generated;
     using AlneDex.Services.Marketplace.Contracts.Supplier;
-    using AlneDex.Services.Marketplace.Contracts.BuyerGroup;
-    using AlneDex.Services.Marketplace.Contracts.Buyer;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Services.Marketplace.Contracts.Guest;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.AnalyticalReport;
-    using AlneDex.Services.Community.Contracts.ExportAndImportData;
-    using AlneDex.Services.Community.Contracts.Processes;
     using AlneDex.CommonBusiness.Mvc;
-    using Fenlalio.BI.MvcLib.Tenders;
     using AlneDex.Archive.Client;
-    using AlneDex.Mvc.Marketplace.LotWizzard.Mvc;
     using AlneDex.BusinessItemLibrary.MVC;
     using AlneDex.Mvc.Community;
     using AlneDex.Archive.Azure.Storage;
-    using MessageSeverity = Fenlalio.CommonLibrary.Messages.MessageSeverity;
     using IMessage = Fenlalio.CommonLibrary.Messages.IMessage;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
-    using User_TimeSpan = Fenlalio.CommonLibrary.MvcBase.Common.User.TimeSpan;
     using Fenlalio.BI.MvcLib;
-    using AlneDex.BLTemplate.Mvc.Marketplace.ProcedureProfile;
 
     #endregion
 
@@ -174,16 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         #region Properties (Overriden)
 
-        public override StepMetaDataModel CurrentStep
-        {
-            get { return Model.CurrentStep.Value; }
-            set { Model.CurrentStep.Value = value; }
-        }
 
-        public override IProcedureDocumentModel CurrentDocument
-        {
-            get { return Model.CurrentAward.Value; }
-        }
 
         protected override MVCViewCompositeElement<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement> ApprovalArea
         {

@@ -1,22 +1,12 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Tendering.AwardIntermediate;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Tendering.FinalReport;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Models.Legal;
-using AlneDex.BusinessItemLibrary.MVC.Models.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.Models.Tendering.AwardIntermediate;
-using AlneDex.BusinessItemLibrary.MVC.Models.Tendering.FinalReport;
-using AlneDex.BusinessItemLibrary.MVC.Tendering;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.IntermediateExtensionRequest;
-using AlneDex.Services.Marketplace.Contracts.Award;
 using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,7 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// Holds the id of the template-generated report document to remove; null when there is
         /// none.
         /// </summary>
-        public long? ReportDocumentToRemove { get; set; }
 
        
         protected override ActionResult OnFinalReportUploadedInternal()

@@ -1,10 +1,8 @@
 using System.Web;
 using System.Web.Security;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Users;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -15,9 +13,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.Custom;
 using AlneDex.BLTemplate.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {

@@ -1,13 +1,10 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.GridLayout;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Api;
-using Fenlalio.CommonLibrary.MvcBase.ComponentTreeHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modals;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.MvcLib;
 using Fenlalio.ReferenceData.Mvc.Client;

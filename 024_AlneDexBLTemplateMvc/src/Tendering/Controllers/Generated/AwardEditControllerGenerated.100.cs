@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewEvents;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Office.Models;
     using AlneDex.Mvc.Marketplace.Services;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.BI.Data;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entity;
     using Fenlalio.CommonLibrary.Expressions;
@@ -31,7 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Local;
     public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {		
 		/// <summary>

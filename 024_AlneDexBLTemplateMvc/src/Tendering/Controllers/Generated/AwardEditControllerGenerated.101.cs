@@ -8,21 +8,17 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.TriggerActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Communication;
 using Fenlalio.CommonLibrary.MVCLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Users.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.BI.MvcLib.Controls;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessLayerMvcLib.Controls;
 
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -30,7 +26,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Awarding;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

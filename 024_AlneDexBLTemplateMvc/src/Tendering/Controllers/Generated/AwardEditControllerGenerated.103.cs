@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web.UI.WebControls;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc; 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.DynamicData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -8,14 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ServiceClients;
-using Fenlalio.CommonLibrary.MvcLib.ModelExtensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
-using Fenlalio.CommonLibrary.MvcLib.MetaInfo;
-using Fenlalio.CommonLibrary.MvcLib.MarkupLanguage;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -29,7 +25,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Resources.PageResource;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
@@ -37,20 +32,15 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Resources;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Countries;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Timezones;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Extentions;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Community.Criteria;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -65,30 +55,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Generated base class for the MVC controller AwardEdit.
 	/// </summary>
-	public abstract class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
+	public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
 	{
 		/// <summary>
 		/// Defines the location for parent action execution methods.
 		/// </summary>
-		private const string AREA_NAME = "Tendering";
 			
-		/// <summary>
-		/// Gets the name of the area the controller is located in.
-		/// </summary>
-		/// <value>The name of the area.</value>
-		public override string AreaName
-		{
-			get { return "Tendering"; }
-		}
 		
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>The name of the controller.</value>
-		public override string ControllerName
-		{
-			get { return "AwardEdit"; }
-		}
 		
 		#region Elements Initialization
 		

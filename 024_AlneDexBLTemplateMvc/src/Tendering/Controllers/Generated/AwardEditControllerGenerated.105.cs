@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using ResourceTexts = Fenlalio.CommonLibrary.DocumentsManager.Helpers.ResourceTexts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,10 +16,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.Common.ServiceHelpers;
 using AlneDex.ProcurementProcedureProfile.Mvc.Models;
-using AlneDex.Services.Procurement.Common.ProcurementProfile;
-using AlneDex.Mvc.Marketplace.Common.Services.Procurements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 // ReSharper disable AccessToModifiedClosure

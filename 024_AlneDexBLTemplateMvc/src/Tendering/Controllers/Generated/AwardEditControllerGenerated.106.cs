@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.ValidationContext;
-using Fenlalio.CommonLibrary.MetaModel.AttributeItemContext;
-using Fenlalio.CommonLibrary.MetaModel.Items;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,183 +17,56 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Pager.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeView;
 using Fenlalio.CommonLibrary.MvcLib.Navigator;
-using Fenlalio.CommonLibrary.MvcLib.Navigator.Modes;
-using Fenlalio.CommonLibrary.MvcLib.Router;
-using Fenlalio.CommonLibrary.MvcLib.Master;
-using Fenlalio.CommonLibrary.MvcLib.Pager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.Services.Contracts.Business.Interface;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement.Document.Context;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement.Process;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement.Process.Context;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.GenericService;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.UOW;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.Community.Contracts.Permissions;
-using AlneDex.Services.Community.Contracts.Profile;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement.User;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Organization;
-using AlneDex.Services.Marketplace.Contracts.Permissions;
 using AlneDex.Services.Marketplace.Contracts.Procurement;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Base.Reporting;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.ReportBuilder.Elements;
-using AlneDex.Services.Marketplace.Contracts.Services.Archive;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Enums.BI;
-using Fenlalio.ReferenceData.Services.Contracts.Constructors;
-using AlneDex.Services.Marketplace.Contracts.Procurement.WorkflowSettings;
-using Fenlalio.CommonLibrary.Services.Contracts.Components;
-using Fenlalio.CommonLibrary.Services.Contracts.Components.Context;
-using Fenlalio.CommonLibrary.Services.Contracts.Metamodel.Module.Recipients;
-using Fenlalio.CommonLibrary.Services.Contracts.Interface.Business;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-using Fenlalio.CommonLibrary.DocumentsManager.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Business.Interface.User;
-using Fenlalio.CommonLibrary.EntitiesBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.Services.Contracts.Diagnostics;
 using AlneDex.Services.Marketplace.Contracts.Documents;
-using AlneDex.Services.Marketplace.Contracts.BusinessLine;
-using AlneDex.Services.Marketplace.Contracts.ExchangeRate;
 using Fenlalio.CommonLibrary.Common.Types;
-using AlneDex.Specifications.ItemManager.MetaModel.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Report;
-using AlneDex.BusinessItemLibrary.BusinessContracts.Interfaces.Managers;
 using AlneDex.Services.Community.Contracts.User;
 using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
-using Fenlalio.CommonLibrary.MetaModels.ProcedureElements;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TemplateSettings;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Evaluation;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericRepository;
-using AlneDex.Specifications.ItemManager.MetaModel;
-using AlneDex.Specifications.ItemManager.MetaModel.ValidationContext;
-using AlneDex.Specifications.ItemManager.MetaModel.Actions;
 using Fenlalio.CommonLibrary.Cache;
-using AlneDex.Web.Core;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.Organization.ItemsManager;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Scheduler;
-using Fenlalio.BI.ModelObjects;
 using Fenlalio.BI.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Container;
 using Fenlalio.CommonLibrary.MvcLib.Architecture;
 using Fenlalio.CommonLibrary.MVC;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Services.Marketplace.Contracts.Analysis;
-using AlneDex.Services.Marketplace.Contracts.BusinessLine.Analysis;
 using AlneDex.Services.Marketplace.Contracts.Dashboard;
 using AlneDex.Services.Marketplace.Contracts.Reports;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Connections;
-using Fenlalio.CommonLibrary.EntitiesBase.DataHolder;
-using Fenlalio.CommonLibrary.EntitiesBase.User;
-using AlneDex.Services.Marketplace.Entities.BusinessLine;
-using AlneDex.Services.Marketplace.Entities.ExchangeRate;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Analysis;
-using AlneDex.Services.Marketplace.Entities.Procurement.Analysis;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.Invitation;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Cache;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericRepository.Abstraction;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Components.Interface;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericService;
-using Fenlalio.CommonLibrary.Test.Context;
-using Fenlalio.CommonLibrary.DataAccess.Common;
-using Fenlalio.CommonLibrary.MetaModel.AttributeItemContext;
-using Fenlalio.CommonLibrary.MetaModel.FormContext;
-using Fenlalio.CommonLibrary.MetaModel.Organization;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Test;
-using Fenlalio.IIS.Messages;
-using Fenlalio.CommonLibrary.Log.Abstractions;
-using Fenlalio.CommonLibrary.Common.Log.Entries;
-using Fenlalio.CommonLibrary.DataAccess.Common.Select;
-using Fenlalio.CommonLibrary.DataAccess.Common.Insert;
-using Fenlalio.CommonLibrary.DataAccess.Common.Update;
-using Fenlalio.CommonLibrary.DataAccess.Common.Delete;
-using Fenlalio.CommonLibrary.DataHolder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DocumentControl;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.GridColumnSet;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ChartColumnSet;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.BusinessItemLibrary.BusinessContracts.Interfaces;
 using AlneDex.Services.Marketplace.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.CriterionProfiles;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Models;
-using AlneDex.Services.Marketplace.Contracts.System;
 using Fenlalio.CommonLibrary.Services.Contracts.Document;
-using Fenlalio.CommonLibrary.Services.Contracts.Document.Interface;
-using Fenlalio.CommonLibrary.DocumentsManager.Context;
-using AlneDex.Services.Marketplace.Contracts.Identification;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.BusinessItemLibrary.BusinessContracts.Entities.Managers;
-using AlneDex.BusinessItemLibrary.BusinessManager.Client;
-using AlneDex.BusinessItemLibrary.BusinessContracts.Entities;
-using AlneDex.Mvc.Community.UserProfiles.Profile;
-using AlneDex.Mvc.Community.UserProfiles.Contacts;
-using AlneDex.Mvc.Community.UserProfiles.Organization;
-using AlneDex.Mvc.Community.UserProfiles.Organization.Contacts;
-using AlneDex.Mvc.Community.UserProfiles.Organization.Identification;
-using AlneDex.Mvc.Community.UserProfiles.Organization.ContactPerson;
-using AlneDex.Mvc.Community.UserProfiles.Organization.LegalRepresentative;
-using AlneDex.Mvc.Community.UserProfiles.Organization.Staff;
-using AlneDex.Mvc.Community.UserProfiles.User.ContactPerson;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericRepository.Wrapper;
-using Fenlalio.CommonLibrary.Services.Contracts.Interface.Business.BusinessContext;
-using Fenlalio.CommonLibrary.DataAccess.Common.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Business.BusinessContext.Delegates;
-using Fenlalio.CommonLibrary.Services.Contracts.Interface.Business.BusinessContextManager;
-using Fenlalio.CommonLibrary.MVC.Base.Form.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Interface.Business.BusinessContext.BusinessIntelligence;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericRepository.Abstraction.QueryObjectAbstraction;
-using AlneDex.Mvc.Procurement.UsersPortal.Models;
-using Fenlalio.BI.ModelObjects.Result;
-using Fenlalio.CommonLibrary.Services.Contracts.Interface.BI.Element;
 using Fenlalio.BI.MvcLib.Models;
-using Fenlalio.CommonLibrary.MVC.Base.Base;
-using Fenlalio.CommonLibrary.MVC.Base.Mail;
-using Fenlalio.CommonLibrary.MVC.Base.Grid;
-using AlneDex.Services.Marketplace.Contracts.Organization.Permissions;
-using AlneDex.CommonBusiness.Services.Contracts.Business.Guarantees;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Manager;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericRepository.Connections;
-using AlneDex.Services.Marketplace.Contracts.Procurement.ClarificationRequestsAnswers;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.GeneralUtils;
-using AlneDex.Mvc.Marketplace.Tendering.ListObjects.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Reporting.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Entities;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Entities.CriterionProfiles;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Entities.FinalReport;
-using AlneDex.DataSheetManager.Context;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -262,23 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		#region Elements' Initialization Methods
 		
-		/// <summary>
-		/// Gets the Controller Area Name identification string value.
-		/// </summary>
-		public override string AreaName
-		{
-			// The area and controller names are also written as literals in the trigger above, so
-			// they must be kept the same in both places.
-			get { return @"BusinessLine"; }
-		}
 		
-		/// <summary>
-		/// Gets the Controller Name identification string value.
-		/// </summary>
-		public override string ControllerName
-		{
-			get { return @"Tendering"; }
-		}
 		
 		/// <summary>
 	    /// Initialization method for 'rdbgCreateFromTemplateFRadioButton' element of type 'MVCViewRadioButtonGroup'.

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.UseCase;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Collections.Generic;
 
@@ -17,12 +16,8 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Office.Common.Models;
-using AlneDex.Mvc.Marketplace.Community.Models.Community;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Documents.Awards;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.CommonLibrary.Client.Services;
 
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

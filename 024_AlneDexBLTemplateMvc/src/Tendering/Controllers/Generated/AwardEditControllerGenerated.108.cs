@@ -11,30 +11,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ListControl;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.Compass.Controllers;
-using Fenlalio.Compass.Controllers.Utils;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureEngine.Entities.Enums;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.MvcLib.index;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.CommonLibrary.MvcLib.CustomLookups;
-using Fenlalio.Compass.Controllers.ViewElements.Widgets.BIReportControl;
-using Fenlalio.Compass.ModelValidator.Attributes;
-using Fenlalio.Compass.MetadataModel.Utils.CustomLookups;
-using AlneDex.Mvc.Marketplace.Tendering.CustomLookups;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.DataSheetUnits;
-using AlneDex.Mvc.Marketplace.CustomLookups;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -52,8 +40,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewContextMenu _cmFinalReportAttachDocuments;
 		protected MVCViewTable _tblFinalReportDocumentTable;
 		protected MVCViewTableRow _tblFinalReportDocumentTableTrDocumentRow;
-		protected MVCViewTableCell _tblFinalReportDocumentTableTrDocumentRowTdDocumentCell;
-		protected MVCViewGrid _grdFinalReportDocument;
 		protected MVCViewTableRow _tblFinalReportDocumentTableTrRowFinalReportButtons;
 		protected MVCViewTableRow _tblFinalReportDocumentTableTrAnnouncementFinalReport;
 		protected MVCViewTableRow _tblFinalReportDocumentTableTrActionsRow;

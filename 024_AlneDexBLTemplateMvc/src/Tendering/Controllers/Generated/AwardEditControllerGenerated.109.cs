@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -33,7 +32,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Output;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Statics;
 
 //custom using for registering namespaces for Mvc area
 using Fenlalio.CommonLibrary.MvcLib;
@@ -43,10 +41,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Generated;
 using AlneDex.ReferenceData.Mvc;
-using AlneDex.ReferenceData.Mvc.Generated;
-using AlneDex.ReferenceData.Mvc.Client.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Archive.Azure.Storage;
@@ -59,31 +54,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Generated base class for AwardEdit controller.  DO NOT MODIFY.
     /// </summary>
-    public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel> {
+    public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel> {
         
-        private const string AREA_NAME = "Tendering";
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblFinalReportDocumentTableTrDocumentRowTdDocumentCell;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdFinalReportDocument;
 
-        public override string AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName {
-            get {
-                return "AwardEdit";
-            }
-        }
         
-        public override string ScreenCode {
-            get {
-                return "AwardEdit";
-            }
-        }
         
         /// <summary>
         /// Instantiate FinalReportDocument element.

@@ -18,42 +18,21 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UserControlRepository;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.AuxiliaryElements;
-using Fenlalio.CommonLibrary.Services.Contracts.Response;
 
-using AlneDex.BusinessItemLibrary.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Enumerations;
 using AlneDex.BLTemplate.MetaModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Mappers;
-using AlneDex.CommonDictionary.MetaModels;
-using AlneDex.CommonLibrary.EntitiesBase;
-using AlneDex.DocumentsMap.MetaModel;
-using AlneDex.Mvc.Community.AppearInSearch.Models.Generated;
-using AlneDex.Mvc.Community.Documents.Models.Generated;
-using AlneDex.Mvc.Community.LinkedDocuments.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Mvc.Marketplace.Profiles.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets.AuxiliaryElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets.AuxiliaryEntityWidgets;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Widgets.Intervale;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Providers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.Services.Marketplace.Instance.DataContract.Enumerations;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
-using AlneDex.ProcedureProfileDataSource.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

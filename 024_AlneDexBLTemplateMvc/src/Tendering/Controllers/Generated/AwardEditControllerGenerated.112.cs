@@ -19,19 +19,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.Common.Mvc.SecurityContext.Client;
 
     using Fenlalio.CommonLibrary.Common.Services;
 
     using Fenlalio.CommonLibrary.Common.Services.Contracts;
 
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.Document;
 
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.Document.ComplexTypes;
 
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.ServiceResponse;
 
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.User;
 
     using Fenlalio.CommonLibrary.MetaModels;
 
@@ -43,13 +38,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    using Fenlalio.CommonLibrary.MvcLib.Module.GlobalTracker;
 
-    using Fenlalio.CommonLibrary.MvcLib.Module.Lookup;
 
-    using Fenlalio.CommonLibrary.MvcLib.Module.Notifications;
 
-    using Fenlalio.CommonLibrary.MvcLib.Module.Translator;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -67,19 +58,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using global::System.Security.AccessControl;
 
-    using global::AlneDex.BLTemplate.Services.Contracts.TenderingService.Document;
 
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-    using global::AlneDex.BLTemplate.Services.Contracts.TenderingService;
 
-    using global::AlneDex.BLTemplate.Services.Contracts.TenderingService.Document.Person;
 
     using global::AlneDex.Mvc.Marketplace.Tendering.Models;
 
     using global::Fenlalio.CommonLibrary.Services.Contracts.Document;
 
-    using global::Fenlalio.ReferenceData.Mvc.Modals;
 
     using global::Fenlalio.ReferenceData.Services.Contracts;
 

@@ -23,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// The AreaName property returns its own literal and does not read this constant, so the
         /// two values must be kept in step by hand.
         /// </summary>
-        private const string AREA_NAME = "Tendering";
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _frmMainFormTblMainTable;
         protected MVCViewTableRow _frmMainFormTblMainTableTrRow1;
@@ -34,21 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _frmMainFormTblMainTableTrRow2;
         protected MVCViewTableRow _frmMainFormTblMainTableTrRow4;
         
-        /// <summary>
-        /// Area name
-        /// </summary>
-        public override string AreaName
-        {
-            get { return "Tendering"; }
-        }
         
-        /// <summary>
-        /// Controller name
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "AwardEdit"; }
-        }
         
         /// <summary>
         /// Virtual function to initialize (set parameters) of FinalReportSubmissionDateElement element

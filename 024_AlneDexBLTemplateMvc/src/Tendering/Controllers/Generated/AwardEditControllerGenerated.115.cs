@@ -18,19 +18,15 @@ using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.PaginateContainerWidget;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Generated.Base;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
 
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Bases;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     // Start AwardEditControllerGenerated CLASS

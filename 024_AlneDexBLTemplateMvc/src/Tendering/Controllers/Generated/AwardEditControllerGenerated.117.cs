@@ -1,15 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using Helpers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Translations;
+    using static Translations;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Translations.Generated;
     using System.Collections.Generic;
     using System;
     using Fenlalio.CommonLibrary.Common;
@@ -18,10 +16,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Common.Converters;
     using Fenlalio.CommonLibrary.DocumentsManager.Attributes;
-    using AlneDex.CommonBusiness.Services.Contracts.MetaModel;
     using Fenlalio.Translator.Services.Contracts;
     using ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.CommonLibrary.Translator.WebControls.Configuration;
     using Fenlalio.CommonLibrary.Security.Entities;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -12,11 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Common;
-	using AlneDex.BusinessItemLibrary.Mvc.BusinessLines.Customer;
-	using AlneDex.BusinessItemLibrary.Mvc.BusinessLines.Customer.Models;
-	using AlneDex.BusinessItemLibrary.Mvc.BusinessLines.Customer.Controllers;
-	using Fenlalio.CommonLibrary.CommonEntities.Customer.Profile;
-	using Fenlalio.CommonLibrary.CommonEntities.Customer.NavigationMenu;
 
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -36,12 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Models;
-	using Fenlalio.CommonLibrary.MVCBase.GlobalContext;
-	using Fenlalio.CommonLibrary.MVCBase.WorkContext;
-	using Fenlalio.CommonLibrary.MVCBase.SecurityContext;
-	using Fenlalio.CommonLibrary.MVCBase.ResourceContext;
-	using Fenlalio.CommonLibrary.MVCBase.ConfigurationContext;
-	using Fenlalio.CommonLibrary.CommonBusinessLogicalService;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
@@ -63,7 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Utils;
 	using Newtonsoft.Json;
 
-	using Fenlalio.CommonLibrary.MvcLib.DevExtreme;
 
 	public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
 	{

@@ -7,12 +7,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Resolver;
-using Fenlalio.CommonLibrary.MvcBase.Writers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,146 +17,60 @@ using Fenlalio.CommonLibrary.MvcLib.Wizard;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Renders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DocumentsManager.Schema;
-using Fenlalio.CommonLibrary.DocumentsManager.Schema.Enums;
-using Fenlalio.CommonLibrary.MetaData.Translator;
 
-using Fenlalio.BI.Client;
 
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Calculations;
-using AlneDex.DataSheetManager.Validations;
-using AlneDex.DataSheetManager.FileExport;
 
-using LocalizedValueBuilder = Fenlalio.CommonLibrary.MvcLib.Providers.LocalizedValueBuilder;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Marketplace.Controllers;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Collections.Lists;
-using Fenlalio.CommonLibrary.Collections.Builders;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Criteria;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Forms;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Filters;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Criteria;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Annotations;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DataSheet;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Filters;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Criterias;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.Engine.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Events;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Collections;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Forms;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Widgets;
 using AlneDex.Services.Community.Contracts.Documents;
 using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Community.Contracts.Filters;
-using AlneDex.Services.Community.Contracts.Identifiers;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Gizmo;
-using AlneDex.CommonBusiness.Common.Gizmo.BaseTypes;
-using AlneDex.CommonBusiness.Flow.MvcEngine.ExternalEvents;
-using AlneDex.CommonBusiness.Sensors;
-using AlneDex.CommonBusiness.Sensors.Structure;
-using AlneDex.CommonBusiness.Flow.Data;
 using AlneDex.CommonBusiness.Providers;
-using AlneDex.CommonBusiness.Providers.Database;
-using AlneDex.CommonBusiness.Documents;
-using AlneDex.CommonBusiness.Documents.Contracts;
-using AlneDex.CommonBusiness.Documents.Model;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.Binders;
-using AlneDex.CommonBusiness.ReferenceData.Binder;
-using AlneDex.CommonBusiness.Document.MetaModel;
-using AlneDex.CommonBusiness.DataSheet.FlowData;
-using AlneDex.CommonBusiness.Flow.MvcEngine.ViewElements;
-using AlneDex.CommonBusiness.Services.Flow;
-using AlneDex.CommonBusiness.Mvc.Binding;
-using AlneDex.CommonBusiness.DataSheet.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.SessionAgent;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chart;
-using Fenlalio.CommonLibrary.MvcLib.Common.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Common.PageData;
-using Fenlalio.CommonLibrary.MvcLib.Common.ClientActions;
-using Fenlalio.CommonLibrary.MvcLib.Common.PrintOut;
-using Fenlalio.CommonLibrary.MvcLib.Common.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Common.UploadFile;
-using Fenlalio.CommonLibrary.MvcLib.Common.CommonHeader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Renders;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.CommonBusiness.FlowActionScreen;
 using AlneDex.BusinessItemLibrary.MVC.Common;
-using AlneDex.BusinessItemLibrary.MVC.Binders;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Archive;
-using Fenlalio.CommonLibrary.DocumentsManager.Containers;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Util;
-using AlneDex.BusinessItemLibrary.MVC.Documents;
 using AlneDex.BusinessItemLibrary.MVC;
 
 using AlneDex.Archive.Azure.Storage;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensors;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BusinessItemLibrary.DataObjects.Settings;
-using AlneDex.BusinessItemLibrary.Documents.Model;
-using AlneDex.BusinessItemLibrary.Documents.Contracts;
-using AlneDex.BusinessItemLibrary.Core;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensors.Wizards.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Render;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Underneath;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Render;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.ModelData;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Constants;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Definition;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Documents.Forms;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Documents;
 using AlneDex.BusinessItemLibrary.MVC.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Dispatchers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Security.Policy;
-using Fenlalio.CommonLibrary.Common.Security.Definition;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
-using Fenlalio.CommonLibrary.MvcLib.Security.Context;
-using AlneDex.ProcurementProcedureProfile.Services.Filter.Criteria.Tender;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Tender;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Tender.Selection;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Settings;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Waive;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Waive.Selection;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Criteria.Tender;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Criteria.Waive;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -172,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// AddViewElementInstance. The methods are virtual so a subclass can change an element before
     /// or instead of the default build.
     /// </summary>
-    public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
     {
 		#region Screen Elements
 

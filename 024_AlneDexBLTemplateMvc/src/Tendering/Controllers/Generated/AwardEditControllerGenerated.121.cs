@@ -2,28 +2,16 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.MetaModel;
 
-using AlneDex.MetaModel.ReferenceData;
-using AlneDex.ReferenceData.MetaModel.Api;
-using AlneDex.ReferenceData.MetaModel.Api.ReferenceDataTypes;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.MetaModels.Api;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Api;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TinyMce;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CkEditor;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.IBoWSelectLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.IBoWSelectLib.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Download;
 
-using AlneDex.BLTemplate.Services.Contracts.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

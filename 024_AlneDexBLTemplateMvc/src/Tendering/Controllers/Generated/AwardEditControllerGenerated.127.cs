@@ -9,8 +9,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.DynamicPriceTable;
-using AlneDex.CommonBusiness.Mvc.Download;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Types;

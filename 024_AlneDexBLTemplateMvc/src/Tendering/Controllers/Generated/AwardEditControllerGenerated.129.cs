@@ -21,41 +21,23 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Integration;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Deployment;
-using Fenlalio.CommonLibrary.MetaModels.WorkflowObjects;
-using Fenlalio.CommonLibrary.Mvc.Driver;
-using Fenlalio.CommonLibrary.Mvc.ObjectMetaModel.FenlalioControls;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Roles;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Common.DataMappers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Data;
 using Fenlalio.ReferenceData.Services.Client;
 using Fenlalio.ReferenceData.Common;
 using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Mvc.Security;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Mvc.ObjectMetaModel;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Epub.Bi.Metamodels;
-using Fenlalio.CommonLibrary.DataImport;
-using Fenlalio.CommonLibrary.DataImport.Matching;
-using Fenlalio.CommonLibrary.ImportDataProcessing;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.IntegrationServices.Interfaces;
-using Fenlalio.CommonLibrary.BI.BO;
 
 // Customer customizations here -->
-using Fenlalio.CommonLibrary.Services.Generic;
-using Fenlalio.CommonLibrary.Services.Business;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContext;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -82,10 +64,7 @@ using System.Security.Principal;
 //- Fenlalio custom references -->
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContext;
-using Fenlalio.CommonLibrary.Services.Generic;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Business;
 
 // <!-- Customer customizations here
 

@@ -1,50 +1,22 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	using System.Data.Objects;
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.UI;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
-	using Fenlalio.BI.ModelExplorer.Tools;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Tools;
-	using Fenlalio.CommonLibrary.CommonBusiness.EntitiesBase;
-	using Fenlalio.CommonLibrary.DataSheetManager.MetaModel;
-	using Fenlalio.CommonLibrary.DataSheetManager.SearchManager;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.JobManager;
-	using Fenlalio.CommonLibrary.JobManager.EntitiesBase;
-	using Fenlalio.CommonLibrary.JobManager.MetaModel;
-	using Fenlalio.CommonLibrary.MvcBase.AreaPermissionProfiles.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Batches.Models;
-	using Fenlalio.CommonLibrary.MvcBase.BIQueries.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Models.Grids;
-	using Fenlalio.CommonLibrary.MvcBase.DataEntities.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Jobs.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Notifications.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Threads.Models;
 	using Fenlalio.CommonLibrary.MvcBase.UserManagement.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Utility.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Components;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Controls;
-	using Fenlalio.CommonLibrary.MvcLib.Web.HtmlContents;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Scripting;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ScriptingV2.JQueryController;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ScriptingV2.JQueryController.Components;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ScriptingV2.JQueryController.Instructions;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ScriptingV2.JQueryController.NestedObjects;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ScriptingV2.JQueryController.WidgetCalls;
-	using Fenlalio.CommonLibrary.ReferenceData.Common.Models;
-	using Fenlalio.ReferenceData.Mvc.Common.Models;
 	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc.Common;
 	using AlneDex.BLTemplate.Mvc.Common.Controllers;
@@ -52,32 +24,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.Types;
-	using AlneDex.BusinessItemLibrary.MVC.Common.Attributes;
-	using AlneDex.BusinessItemLibrary.MVC.Common.ConvertionHelpers;
 	using AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements;
-	using AlneDex.CommonBusiness.EntitiesBase;
 	using AlneDex.CommonBusiness.MetaModel;
-	using AlneDex.CommonBusiness.Mvc.Elements.Controls.Elements;
 	using AlneDex.Mvc.Community.Common.Models;
-	using AlneDex.Mvc.Community.Organizational.Models;
-	using AlneDex.Mvc.Community.Organizational.Models.ContactPeople;
-	using AlneDex.Mvc.Community.Organizational.Models.Departments;
-	using AlneDex.Mvc.Community.Organizational.Models.InformationChanges;
-	using AlneDex.Mvc.Community.Organizational.Models.OrganizationalUnits;
-	using AlneDex.Mvc.Community.Organizational.Models.UsersInBranches;
-	using AlneDex.Mvc.Community.Procurement.Models;
-	using AlneDex.Mvc.Community.Procurement.Models.ItemTypes;
 	using AlneDex.Mvc.Marketplace.Tendering;
-	using AlneDex.Mvc.Marketplace.Tendering.CommonModels;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.ProcurementProcedure.MetaModels.Marketplace.Tendering;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Helpers;
-	using AlneDex.ProcurementProcedureProfile.MetaModels;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.Types;
-	using HierarchicalBusinessItemConfigModel = AlneDex.ProcurementProcedureProfile.Engine.Mvc.HierarchicalBusinessItemConfigModel;
     
 	public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
 	{
@@ -86,12 +39,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// This field is the step manager element that is rendered and queried for its steps and
 		/// current step when the user changes steps.
 		/// </summary>
-		protected	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepManager _stpmStepManager;
 		/// <summary>
 		/// This field is the placeholder holding the step panels. Its client id is the prefix of
 		/// each step panel's element id.
 		/// </summary>
-		protected	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
 	
  
 

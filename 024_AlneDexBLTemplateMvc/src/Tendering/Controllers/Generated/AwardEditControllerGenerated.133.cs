@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -20,22 +18,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// optionally validate, check credits, run the before hook, the Internal method and the after
     /// hook, then record credits only on success.
     /// </summary>
-    public abstract class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
         protected MVCViewStepManager _stpmStepManager;
         protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
 
         #region ViewName
-        public override string ViewName
-        {
-            get { return "/Tendering/Award/AwardEdit.cshtml"; }
-        }
         #endregion
         #region ScreenCode
-        public override string ScreenCode
-        {
-            get { return "TenderAwardEdit"; }
-        }
         #endregion
         #region Actions
         public virtual ActionResult StepManagerGoToDorviFen(FormCollection frmData)

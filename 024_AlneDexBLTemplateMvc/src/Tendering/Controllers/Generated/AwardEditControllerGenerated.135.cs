@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ClassUtils;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -13,15 +12,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.DataSources;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Models.HomePage;
-using Fenlalio.CommonLibrary.MvcBase.Models.Account;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Workflows;
 using System.Linq;
 using System.Text;
 using System.Web;
@@ -30,7 +25,6 @@ using Fenlalio.BI.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -6,19 +6,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.IO;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.EntityQuery;
 	using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.AttributesBase;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.StepModel;
-	using Fenlalio.CommonLibrary.MvcLib.StepModel.StepManagers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionManagers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Logic;
-	using Fenlalio.CommonLibrary.MvcLib.EntityModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc.Html;
 	using System.Web.UI;
 	using System.Linq.Expressions;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureData;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 	using AlneDex.Services.Marketplace.Contracts.Community;

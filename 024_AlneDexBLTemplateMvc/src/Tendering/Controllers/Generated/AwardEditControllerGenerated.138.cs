@@ -1,12 +1,9 @@
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Models.Contract;
 using AlneDex.CommonBusiness.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Models.Contract;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
@@ -21,16 +18,10 @@ using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Modules;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Downloads;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.JSON;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Contract;
 using Fenlalio.CommonLibrary.MvcLib.Popups;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -41,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller generated abstract base class for Edit screen of Award business process
     /// </summary>
-    public abstract partial class AwardEdit​ControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
 
         /// <summary>

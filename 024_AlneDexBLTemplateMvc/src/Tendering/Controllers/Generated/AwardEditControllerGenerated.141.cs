@@ -14,8 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-    using Fenlalio.CommonLibrary.MvcLib.Dynamic;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -25,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller generated for the builtin screen "AwardEdit".
     /// </summary>
-    public abstract class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
         # region Local properties
         /// <summary>
@@ -101,24 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         # endregion
         
         # region Common overrides
-        /// <summary>
-        /// Every View call in this class renders this name, so changing it switches the view for
-        /// every action and failure path at once.
-        /// </summary>
-        public override string ViewName
-        {
-            get { return "AwardEdit";}
-        }
 
-        /// <summary>
-        /// ScreenCode
-        /// </summary>
-        public override string ScreenCode
-        {
-            // Prefixed to every credit key recorded below, giving keys such as
-            // "AwardEditIdentifier.AwardEdit.QualifyYesNo".
-            get { return "AwardEditIdentifier"; }
-        }
         # endregion
         
         /// <summary>

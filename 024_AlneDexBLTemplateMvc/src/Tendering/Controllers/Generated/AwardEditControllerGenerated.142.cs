@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Composing;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -15,8 +14,6 @@ using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common.DataStructures;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.CodeGeneration.TreeModel.ValueNodes;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validators;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -24,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgCompanyRegisteredInSIIFValue;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkUniqueContractBySupplierCheckBox;
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<ComparativeEvaluationGridController, AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationGridModel, AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel> _incComparativeEvaluationTree;
 
@@ -282,7 +281,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetChkUniqueContractBySupplierCheckBoxSelectedValue()
         {
-            return _chkUniqueContractBySupplierCheckBox;
         }
         private bool GetIncComparativeEvaluationTreeVisible()
         {

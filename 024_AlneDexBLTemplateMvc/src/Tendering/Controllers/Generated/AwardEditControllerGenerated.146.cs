@@ -16,16 +16,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PropBag;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling.ProcedureExceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Parsers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcBase.Lookup.Models.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcBase.Lookup.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Common.Comparers;
@@ -37,10 +33,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.DocumentsManager;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.Collections;
 
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Collections;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.CommonBusiness.Mvc.ActionFilters;
     using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -1,22 +1,18 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Criteria;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.MessageHandling;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
 using System.Web;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.List.Controllers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.GridRowDragAndDrop;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -26,24 +22,15 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.RequestProcessing;
-using Fenlalio.CommonLibrary.MvcLib.RequestProcessing.Commands;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Service;
-using Fenlalio.ReferenceData.Services.Contracts.Manager;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Service;
-using Fenlalio.CommonLibrary.Services.Contracts.Manager;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common.Http;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Validation;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Service;
-using AlneDex.CommonBusiness.Services.Contracts.Manager;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Preparation;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Preparation.Service;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Preparation.Manager;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

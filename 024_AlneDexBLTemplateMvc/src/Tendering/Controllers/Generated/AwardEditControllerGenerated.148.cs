@@ -9,21 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.EntitiesBase.Generated;
 using Fenlalio.CommonLibrary.Common.CommonTypes;
-using Fenlalio.CommonLibrary.Common.CommonEnumerations;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Documents.Mvc.Engine.Models;
-using AttributeSet = Fenlalio.CommonLibrary.Documents.Mvc.Engine.Models.AttributeSet;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Supplier.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.User.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -8,72 +8,47 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Routing;
     using System.Web.Configuration;
     using System.Web.Security;
-    using System.EnterpriseServices;
 
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.RichText;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUploader;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Queryable;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
     using Fenlalio.CommonLibrary.Web.HTML;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Mododels;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.MVC;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Tools;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editor;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ResponseItems;
     using Fenlalio.CommonLibrary.Tools;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.Serializer;
 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.BLTemplate;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.BLTemplate;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.CommonBusiness.Mvc.Models.BLTemplate;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.BLTemplate;
     using AlneDex.Services.CommonBusiness.Contracts;
-    using AlneDex.Services.CommonBusiness.Contracts.ResponseItems;
-    using AlneDex.BLTemplate.Mvc.Tendering.Components;
     using AlneDex.BLTemplate.Mvc.Helpers;
 
-    using AwardEditControllerGeneratedMetaData = Fenlalio.BLTemplate.Mvc.Tendering.Controllers.MetaData.AwardEditControllerMetaData;
     #region custom using statments
 
     using System.Web.Helpers;
     using System.Web.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Models.BLTemplate;
-    using AlneDex.BLTemplate.Mvc.Code.Components;
     using System.Web.Configuration;
-    using AlneDex.Mvc.Marketplace.Models.Tendering.BLTemplate;
-    using Fenlalio.CommonLibrary.Collections.Translation;
-    using Fenlalio.CommonLibrary.MvcLib.CalculationModels;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Window;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Pagination;
     using Fenlalio.CommonLibrary.Translation;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Filters;
-    using Fenlalio.CommonLibrary.MetaModels.TypesHandlers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ProjectConfig;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCreators;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.DataModel;
-    using Fenlalio.BLTemplate.Services.Contracts.CommunityActivity;
 
     #endregion
 

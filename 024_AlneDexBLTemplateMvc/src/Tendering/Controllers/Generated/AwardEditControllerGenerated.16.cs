@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Act;
 
 using Fenlalio.CommonLibrary.Collections;
 
@@ -17,15 +16,12 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Controls.Tooltip;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
-using Fenlalio.CommonLibrary.Services.ClientProxies;
-using Fenlalio.ReferenceData.Services.ClientProxies;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -12,9 +12,6 @@ using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.Configurator;
-using AlneDex.Mvc.Marketplace.Organizations;
-using AlneDex.Mvc.Marketplace.Reference;
 using AlneDex.Mvc.Marketplace.Catalog;
 using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -23,9 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AwardEditModel>
     {
-        private const string AREA_NAME = @"Tendering";
         
-        protected MVCViewTable _tblContractDossierSummaryTable;
 
         protected MVCViewTableRow _tblContractDossierSummaryTableTrAwardStateRow;
 
@@ -39,7 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewTableCell _tblContractDossierSummaryTableTrAwardStateRowTdCell3;
 
-        protected MVCViewTableRow _tblContractDossierSummaryTableTrDossierReferenceRow;
 
         protected MVCViewTableCell _tblContractDossierSummaryTableTrDossierReferenceRowTdCell1;
 
@@ -49,7 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewLink _tblContractDossierSummaryTableTrDossierReferenceRowTdCell2LnkContractDossierSummary;
 
-        protected MVCViewTableCell _tblContractDossierSummaryTableTrDossierReferenceRowTdCell3;
         
 		/// <summary>
 		/// Lazily builds the label for the request state row; calling it again returns early and

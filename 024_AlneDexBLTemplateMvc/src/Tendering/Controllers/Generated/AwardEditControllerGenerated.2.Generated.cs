@@ -17,32 +17,19 @@ using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
         #region Private Constants
 
-        private const String AREA_NAME = "Tendering";
 
         #endregion
 
         #region Protected Fields
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPreliminaryReportSectionTblPreliminaryReportTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow6;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow6TdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divPRDocumentOptionsContainer;
 
         #endregion Protected Fields
             #region Public Properties
-        public override String AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override String ControllerName
-        {
-            get { return "AwardEdit"; }
-        }
 
         #endregion Public Properties
             #region Public Methods

@@ -13,9 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 
-using Fenlalio.CommonLibrary.Enums.BI;
 using ModelType = AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel;
-using Services = AlneDex.BLTemplate.Mvc.Tendering.BLTemplateServices;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

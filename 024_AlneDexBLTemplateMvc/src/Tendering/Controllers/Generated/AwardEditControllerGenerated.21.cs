@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.RBAC;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -7,16 +7,10 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.ApplicationSession;
 using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.BaseTypes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Base;
-using Fenlalio.CommonLibrary.Common.UIDefinitions;
-using Fenlalio.CommonLibrary.CommonMetaModel.Statuses;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.DataAccess.Query;
-using Fenlalio.CommonLibrary.DataAccess.SearchParameters;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
@@ -29,9 +23,7 @@ using Fenlalio.CommonLibrary.MvcLib.Api;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.MailTemplates;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.MetricDesigner.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Modules;
 using Fenlalio.CommonLibrary.MvcLib.Search;
@@ -40,18 +32,14 @@ using Fenlalio.CommonLibrary.MvcLib.Storage;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Razor;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Razor.Parser;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Performance;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.UIDefinitions;
-using Fenlalio.CommonLibrary.UIDefinitions.Metamodels;
 using Fenlalio.CommonLibrary.Web;
 
 
-using Fenlalio.ApplicationServices.Objects.Application.CommonLibrary;
 
 using Fenlalio.CommonLibrary.Common;
 
@@ -60,13 +48,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
 using Fenlalio.CommonLibrary.Mail;
-using Fenlalio.CommonLibrary.MvcRoot.Security;
 
 
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Member.Models;
 
 
 
@@ -92,7 +78,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Handlers.Events;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

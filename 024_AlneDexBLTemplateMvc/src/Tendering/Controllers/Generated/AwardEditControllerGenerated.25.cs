@@ -8,28 +8,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Identity;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Layout;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.GridModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ComposerCheck;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataLayoutElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsCollisions;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.DataLayoutModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.DataLayoutModels.DataLayoutArea;
     using AlneDex.BLTemplate.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.DataSheetManager.Concrete;
-    using AlneDex.DataSheetManager.Interface;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionElements.Menu;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.BaseElements;
     public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
         #region Methods

@@ -15,11 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Extensions;
 	using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Reflection;
-	using Fenlalio.CommonLibrary.MvcBase.Routes;
 	using Fenlalio.CommonLibrary.MvcBase.Session;
-	using Fenlalio.CommonLibrary.MvcBase.States;
-	using Fenlalio.CommonLibrary.MvcBase.UI;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

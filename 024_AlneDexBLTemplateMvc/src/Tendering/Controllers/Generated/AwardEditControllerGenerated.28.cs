@@ -12,31 +12,16 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeCacheContainer;
-using Fenlalio.CommonLibrary.Common.EncryptProxies;
-using Fenlalio.CommonLibrary.Common.AttributeHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.CommonLibrary.Common.DataTransferObjs;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Dtos;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.Dtos.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.EngineModels;
 using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Services.Marketplace.Contracts.Dtos;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.Dtos;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Dtos;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.BI.Data;
-using Fenlalio.CommonLibrary.Common.Props;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Common.HTMLBuilder;
 using Fenlalio.CommonLibrary.DocumentsManager.Enums;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 { 

@@ -8,20 +8,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Metadata;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.MetaModels.Documents;
-	using Fenlalio.CommonLibrary.MetaModels.RTE;
-	using Fenlalio.CommonLibrary.MetaModels.UI;
-	using Fenlalio.CommonLibrary.MetaModels.Views;
 	using Fenlalio.CommonLibrary.Utils;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Utils.Extensions;
 	using Fenlalio.CommonLibrary.Services.Extensions;
-	using Fenlalio.CommonLibrary.MetaModels.Collaboration.Services;
 	using Fenlalio.CommonLibrary.MetaModels.Common;
-	using Fenlalio.CommonLibrary.MetaModels.Entities.Extensions;
-	using Fenlalio.CommonLibrary.MetaModels.Trees;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonLibrary.Documents.Manager;
-	using Fenlalio.CommonLibrary.MvcLib.ModelContracts;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -32,17 +24,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Entities;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Wizard;
 	using Fenlalio.CommonLibrary.MvcLib.ViewExtensions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Currencies;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Logic.Models.Events;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 	using Fenlalio.BI.MvcLib.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering;
@@ -53,49 +41,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Linq.Expressions;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Documents;
-	using AlneDex.ProcurementProcedureProfile.Logic.Contracts.Models;
-	using AlneDex.ProcurementProcedureProfile.Logic.Models.Data.BusinessCard.QA;
-	using AlneDex.ReferenceData.Mvc.Client.ViewModels.Field;
-	using AlneDex.Archive.Azure.Storage.Services.Document;
-	using Fenlalio.CommonLibrary.DocumentsManager.Factories;
 	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 	using Fenlalio.CommonLibrary.DocumentsManager.Models;
-	using Fenlalio.CommonLibrary.DocumentsManager.Models.Documents;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Documents;
 	using AlneDex.BusinessItemLibrary.MVC.Models;
-	using Fenlalio.BI.DataOntology.Services.Contracts.Metamodel;
-	using AlneDex.Services.Mvc.Common.Models.ModelView;
 	using System.Linq.Expressions;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.BusinessItemLibrary.MVC.Controllers;
 	using AlneDex.BusinessItemLibrary.MVC.Models;
 	using Fenlalio.BI.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Binding;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Items;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.Suppliers;
 	using AlneDex.Mvc.Marketplace.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.StateUI;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Views;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.Views.Models.Wizard;
-	using AlneDex.Mvc.Marketplace.Tendering.Views.Models.ProcessingDocumentTypes;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Tags;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Suggestions;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Navigation;
 	using AlneDex.Services.Community.Contracts.Procurement;
-	using AlneDex.Services.Community.Contracts.BusinessCard;
 	using AlneDex.Mvc.Community.Helpers;
 	using AlneDex.Mvc.Community.Models;
 	using AlneDex.Mvc.Community.Models.Generated;
-	using AlneDex.ProcurementProcedureProfile.Logic.Models.Event;
-	using Fenlalio.CommonLibrary.MvcLib.Models.LookupTables;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ListGroups;
-	using AlneDex.BLTemplate.Mvc.Marketplace.Tendering.Controllers.TenderingOpenCommit;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
@@ -104,7 +68,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPreliminaryReportSectionTblPreliminaryReportTable;
 
@@ -134,21 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trPreliminarReportObjectionsDueDateRowTdCell3;
 
-		/// <summary>
-		/// Gets the name of the area.
-		/// </summary>
-		/// <value>
-		/// The name of the area.
-		/// </value>
-		public override string AreaName { get; } = "Tendering";
 
-		/// <summary>
-		/// Gets the name of the controller.
-		/// </summary>
-		/// <value>
-		/// The name of the controller.
-		/// </value>
-		public override string ControllerName { get; } = "AwardEdit";
 
 		/// <summary>
 		/// Initializes the PRDocumentOptionsContainer element.

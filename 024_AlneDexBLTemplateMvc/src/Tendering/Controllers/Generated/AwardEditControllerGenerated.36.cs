@@ -12,30 +12,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.TreeContextMenus;
-	using Fenlalio.CommonLibrary.MvcLib.TreeContextMenus.Items;
 		
-	using Fenlalio.CommonLibrary.Services.Contracts.Description;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.EFormProcInst;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.Extensions;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.US;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.VSRBase;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.VSRBase.Generic000006;
 	using Fenlalio.CommonLibrary.Services.Contracts.Files;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18N.Configuration;
-	using Fenlalio.CommonLibrary.Services.Contracts.Justification;
-	using Fenlalio.CommonLibrary.Services.Contracts.Justification.Entities;
-	using Fenlalio.CommonLibrary.Services.Contracts.RiskManagment.BindingParameters;
-	using Fenlalio.CommonLibrary.Services.Contracts.RiskManagment.Entities;
-	using Fenlalio.CommonLibrary.Services.Contracts.Triggers;
 	using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-	using Fenlalio.CommonLibrary.Translator.Services.Contracts.ExternalServices;
-	using Fenlalio.CommonLibrary.Translator.Services.Contracts.Logging;
-	using Fenlalio.ReferenceData.Mvc.Reference;
 	
-	using AlneDex.DataSheetManager.Services.Contracts.Sheets;
-	using AlneDex.DataSheetManager.Services.Contracts.Sheets.Configuration.XSD;
-	using AlneDex.BLTemplate.Mvc.Partners;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

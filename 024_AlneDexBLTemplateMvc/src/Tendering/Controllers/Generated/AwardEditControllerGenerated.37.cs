@@ -5,19 +5,13 @@ using Fenlalio.CommonLibrary.DataTypes;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Tasks;
-using Fenlalio.CommonLibrary.MetaModels.Validations;
-using Fenlalio.CommonLibrary.MvcFilters;
-using Fenlalio.CommonLibrary.MvcFilters.Attributes;
 using Fenlalio.CommonLibrary.MvcHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.MVCButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MVCSettings;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,7 +20,6 @@ using Fenlalio.CommonLibrary.Enumerations;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.CommonBusiness.Mvc.Configurations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,8 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Configuration;
     using System.Web.Mvc;
     using AlneDex.DataSheetManager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ParameterModel;
-    using Fenlalio.CommonLibrary.MvcLib.Drivers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts;

@@ -16,35 +16,19 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Languages;
-using Fenlalio.CommonLibrary.MvcLib.Operation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuBuilder;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchEngine;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchEngine.Filters;
 
-using Fenlalio.CommonLibrary.MetaModels.Json;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.PublishedLanguage;
 
-using Fenlalio.DocumentsManager.Azure;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Factories;
 using Fenlalio.CommonLibrary.MvcBase.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Builders;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ApprovalView;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.FormsBuilder;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Search.Builder;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.FormsBuilder.Context;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.FormsBuilder.SummarySpecification;
 
 using System.Web;
 using System.Web.Mvc;
@@ -55,24 +39,16 @@ using AlneDex.BLTemplate.Mvc.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Authentication;
-using AlneDex.BLTemplate.Services.Contracts.Cr;
-using AlneDex.BLTemplate.Services.Contracts.Cr.UserData;
 using AlneDex.BLTemplate.Services.Contracts.Community;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.UserExceptions;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Factories.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Factories;
-using AlneDex.Services.Community.Contracts.Cr.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Factories;
 
 #pragma warning disable 108
 

@@ -2,41 +2,30 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using Fenlalio.Translator.Mvc.Backend.TranslatorUI.StringResources;
-using Fenlalio.Translator.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Linq.Expressions;
-using Fenlalio.Translator.Mvc.Backend.TranslatorUI.Route;
 using System.ServiceModel;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Controllers;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Models;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Controllers.ActionFilter;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.MetaModel;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.ActionFilter;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using Fenlalio.CommonLibrary.Common.Data;
@@ -51,19 +40,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Base;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelSerializers;
-using Fenlalio.CommonLibrary.MvcLib.RequestParameters;
-using Translation = Fenlalio.Common.Constants.BLTemplateModuleCommons;
-using LocalizationPackage = Fenlalio.Translator.Services.Contracts.Enums.LocalizationPackageEnum;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using ModelStatus = Fenlalio.CommonLibrary.Services.Contracts.Enums.ModelStatusEnum;
 
-using AlneDex.Mvc.Marketplace.Tendering.Enums.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Enums.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Constants;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers;
 
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
@@ -71,16 +50,6 @@ using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 
 
 
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.StringResources;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Constants.Generated;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.EntityResources;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Models;
-using AlneDex.Mvc.Marketplace.EngineProcedureDocuments.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.StringResources;
-using AlneDex.Mvc.Marketplace.Tendering.Constants.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Enums.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.EntityResources;
-using AlneDex.Mvc.Marketplace.Tendering.Utilities;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

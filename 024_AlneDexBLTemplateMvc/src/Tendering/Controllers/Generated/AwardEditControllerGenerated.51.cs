@@ -13,19 +13,10 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+	public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
 	{
-		private const string AREA_NAME = "Tendering";
         #region Controller specific Initializations
 
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return AreaName + "/AwardEdit"; } }
-        protected MVCViewFieldSet _fdsClassification_Selection_FieldSet;
-        protected MVCViewDiv _divUniqueContractBySupplierContainer;
-        protected MVCViewCheckBox _chkUniqueContractBySupplierCheckBox;
-        protected MVCViewLabel _lblUniqueContractBySupplierCheckBoxLabel;
-        protected MVCViewBreakline _brkUniqueContractBySupplierBreak;
-        protected MVCViewSpan _spnUniqueContractInfoHelper;
         protected MVCViewDiv _divTotalValueContainer;
         protected MVCViewDiv _divTotalValueInnerContainer;
 

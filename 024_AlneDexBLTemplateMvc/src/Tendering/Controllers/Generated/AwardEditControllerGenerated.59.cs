@@ -3,44 +3,29 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web.Mvc;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BusinessItemLibrary.MVC.ActivityTransition.Models;
-	using AlneDex.BusinessItemLibrary.MVC.Comments.Models;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
-	using AlneDex.CommonBusiness.Mvc.ViewEngines;
-	using AlneDex.CommonBusiness.Services.Contracts.Comments;
-	using AlneDex.DataSheetManager.Definition;
-	using AlneDex.DataSheetManager.ValueNode;
 	using AlneDex.Mvc.Community.Extensions;
 	using AlneDex.Mvc.Marketplace.Helpers;
-	using AlneDex.Mvc.Marketplace.Permissions;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Z__Code00___MANUAL_MERGE_DO_NOT_CHANGE._Resources;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Activity;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-	using AlneDex.Services.Community.Contracts.BusinessProcess;
 	using AlneDex.Services.Marketplace.Contracts.Data;
-	using AlneDex.Services.Marketplace.Contracts.Reference;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.ExpressionParser;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Identifiers;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Permissions;
-	using Fenlalio.CommonLibrary.MvcLib.SerializableActions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EnumerableNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Permissions;
 	using Fenlalio.ReferenceData.Mvc.Models;
@@ -54,29 +39,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// The name of the area this controller belongs to.
 		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		
-		/// <summary>
-		/// Gets the name of the current area
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 		
-		/// <summary>
-		/// Gets the name of the current controller.
-		/// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				return "AwardEdit";
-			}
-		}	
 		
 				/// <summary>
 				/// Builds one row's link to the supplier's reply analysis, opening in a new window.

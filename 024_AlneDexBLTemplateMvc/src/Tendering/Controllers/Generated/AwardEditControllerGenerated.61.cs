@@ -28,18 +28,12 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Proposal;
 using Fenlalio.BI.Mvc.Lib;
-using Fenlalio.BI.Mvc.Lib.Controls;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 
-using AlneDex.Services.Marketplace.Contracts.Archive;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Proposal.Messages;
-using AlneDex.BusinessItemLibrary.MVC.DocumentsManagerHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.Internal;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -3,16 +3,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BinderCommands;    
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;    
-    using Fenlalio.CommonLibrary.MvcLib.WorkflowProcedure;
     using Fenlalio.CommonLibrary.MvcLib.Workspace;
-    using Fenlalio.CommonLibrary.RemoteService;
     using MVC = System.Web.Mvc;
     using WEB = System.Web.UI.WebControls;
     using Marketplace = AlneDex.Mvc.Marketplace;

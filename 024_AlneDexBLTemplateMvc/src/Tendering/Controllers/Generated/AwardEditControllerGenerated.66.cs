@@ -4,16 +4,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using System.Web.UI.HtmlControls;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.CommandExecutors;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Controllers;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Builders;
-	using Fenlalio.CommonLibrary.MetaModels.FilterStatements;
 	using Fenlalio.CommonLibrary.MetaModels.Queries;
 	using Fenlalio.CommonLibrary.MvcBase.Infrastructure;
-	using Fenlalio.CommonLibrary.MvcBase.Infrastructure.RouteConstraints;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,63 +17,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Components;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Components.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Containers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Messages;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Reports;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Templates;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Toolbars;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Tooltips;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.ReferenceData.Mvc.ViewModels.LoggedUserInfo;
-	using Fenlalio.CommonLibrary.MvcBase.Infrastructure.RouteConstraints;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Messages;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.ReferenceData.Metamodel;
 	using Fenlalio.BI.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Reports;
 	using Microsoft.VisualBasic;
 	using Fenlalio.CommonLibrary.Common.Expressions;
-	using Fenlalio.CommonLibrary.Integration;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Editors.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Receptors;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModels.Editors;
-	using Fenlalio.DocumentsManager.Metadata;
-	using Fenlalio.DocumentsManager.Entities.MetaModels.Queries;
-	using Fenlalio.UserManagement.Metamodel.Services.Contracts;
-	using Fenlalio.UserManagement.Metamodel.Entities;
-	using Fenlalio.UserManagement.Entities.MetaModels.Queries;
-	using Fenlalio.ClassificationService.Mvc.ViewModels.Receptors;
-	using ClassificationServiceContracts = Fenlalio.ClassificationService.Contracts;
-	using Fenlalio.UserContextService.Contracts.ServiceContracts;
-	using Fenlalio.UserContextService.Core.Entities;
-	using Fenlalio.UserContextService.MetaModel.Entities;
-	using Fenlalio.ClassificationService.Mvc.Controllers;
-	using Fenlalio.CommonLibrary.Authorization.Common.MetaModel.Services.Contracts;
-	using Fenlalio.CommonLibrary.Authorization.Common.MetaModel.Entities;
-	using Fenlalio.ClassificationService.Mvc.ViewModels.Editors;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Infrastructure.Constraints;
-	using Fenlalio.CommonLibrary.MvcLib.Infrastructure.LoggedUser;
-	using Fenlalio.CommonLibrary.MvcLib.View.Media;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Formats;
-	using AlneDex.Mvc.Marketplace.Tendering.Infrastructure;
 	using AlneDex.CommonBusiness.Mvc.ViewModels;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using System.Web.UI;
 	/// <summary>
     /// Summary description for AwardEditController .
     /// </summary>
-    public abstract class AwardEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<BLTemplate.Mvc.Tendering.Models.AwardEditModel>
     {
         /// <summary>
         /// Builds the read-only currency box for one supplier's base total on one lot. The box is

@@ -8,9 +8,6 @@ using System.Drawing.Imaging;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DTO;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
-using Fenlalio.CommonLibrary.EntitiesBase.Query.Projections;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -18,19 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ConditionalVisualizationExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Association;
-using Fenlalio.CommonLibrary.MvcLib.Models.ManyToMany;
-using Fenlalio.CommonLibrary.MvcLib.Models.NoKeyColumn;
-using Fenlalio.CommonLibrary.MvcLib.Models.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelValidators;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -48,31 +38,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// The area name.
         /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// The area name.
-        /// </summary>
-        public override string AreaName
-        {
-            // The value comes from AREA_NAME, which the click trigger also uses, so the two cannot
-            // drift apart.
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// The name of the current controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "AwardEdit";
-            }
-        }
 
         /// <summary>
         /// Defines the label "Award" of an awarded supplier row.

@@ -13,42 +13,31 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BundlingAndMinification;
 using Fenlalio.CommonLibrary.Utilities;
 
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using SE = AlneDex.BLTemplate.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Utilities.FenlalioExceptions;
 
 using SV = AlneDex.BLTemplate.Mvc.Tendering.Views;
 
 using nm = AlneDex.BLTemplate.Mvc.Tendering.Models;
 using nc = AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using ne = AlneDex.BLTemplate.Mvc.Tendering.Elements;
-using api = AlneDex.BLTemplate.Mvc.Tendering.AjaxAPI;
 
 using rm = Fenlalio.ReferenceData.Mvc.Models;
 using nwd = AlneDex.ReferenceData.Mvc.Client.Models;
-using nwri = AlneDex.ReferenceData.MetaModels;
 
 using diw = AlneDex.CommonBusiness.Mvc.Core;
 
-using sdme = AlneDex.DataSheetManager.Extensions.Generated;
-using msde = AlneDex.BusinessItemLibrary.MVC.Elements.Generated;
 using spm = AlneDex.CommonBusiness.Mvc.Core.Models;
 using asdh = AlneDex.DataSheetManager;
-using msce = AlneDex.Mvc.Community.Elements.Generated;
 using nma = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using bsle = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using loc = Fenlalio.Translator.Services.Contracts.Entities;
 using ssm = Fenlalio.BI.MvcLib;
-using sde = AlneDex.Mvc.Marketplace.Tendering.Elements.Generated;
 using sgm = AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using vre = Fenlalio.ReferenceData.Mvc.Elements;
-using rge = Fenlalio.ReferenceData.Mvc.Elements.Generated;
-using nps = AlneDex.ProcurementProcedureDocuments.MetaModel.States.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

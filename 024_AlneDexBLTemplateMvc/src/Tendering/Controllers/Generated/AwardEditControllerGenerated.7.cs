@@ -26,7 +26,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
 
 using AlneDex.Mvc.Community;
@@ -38,13 +37,7 @@ using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.Mvc.Marketplace.Proposal;
-using AlneDex.Mvc.Marketplace.Proposal.Models;
-using AlneDex.Mvc.Marketplace.Proposal.Models.Generated;
 
-using AlneDex.Mvc.ProcurementOperations;
-using AlneDex.Mvc.ProcurementOperations.Models;
-using AlneDex.Mvc.ProcurementOperations.Models.Generated;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Models;

@@ -2,24 +2,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceStubs;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 
 using Fenlalio.Translator.Services;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.ServiceActions;
-using Fenlalio.Translator.Services.Contracts.ServiceActions.TranslationToolTemplates;
-using Fenlalio.Translator.Services.Contracts.ServiceActions.TranslationToolControllers;
 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ValueObjects;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.BLTemplate.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
@@ -30,26 +24,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MeetingAgenda;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.DeclarativeConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ImperativeConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ViewConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ViewConstraints.DataSourceConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ViewConstraints.NavigationConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ViewConstraints.TemplateSourceConstraints;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.ViewConstraints.VisibilityConstraints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ActiveReportingElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JavaScriptTrigger;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Common;

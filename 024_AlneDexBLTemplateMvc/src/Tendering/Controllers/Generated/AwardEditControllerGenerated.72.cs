@@ -14,30 +14,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Localizations;
-    using Vortal.ReferenceData.Mvc.Expressions;
-    using Vortal.ReferenceData.Mvc.EntityFilter;
-    using Vortal.ReferenceData.Mvc.Controllers;
     
-    using AlneDex.Mvc.Community.System;
     using AlneDex.Mvc.Community.Users;
-    using AlneDex.Mvc.Marketplace.Company;
     using index = Fenlalio.CommonLibrary.MvcLib.Constants;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedure;
 
-    public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
     
     {
         #region Fixed Members
-        private const string AREA_NAME = "Tendering";
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-        public override string ControllerName
-        {
-            get { return "AwardEdit"; }
-        }
         #endregion
         #region		Elements initialization methods
         /// <summary>

@@ -1,5 +1,3 @@
-using AlneDex.BusinessItemLibrary.MVC.Statements.Generated;
-using AlneDex.ReferenceData.MVC.Controllers;
 using AlneDex.Services.Common.Contracts;
 using System;
 using System.Collections.Generic;
@@ -17,38 +15,20 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.MvcMetaModels.DesignerBoundElements;
-using AlneDex.ProcurementProcedureProfile.MvcMetaModels.DesignerBoundElements.ProcedureFields;
 using Fenlalio.CommonLibrary.Common.Helper;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using AlneDex.ProcurementProcedureProfile.MvcMetaModels.Document;
-using AlneDex.ProcurementProcedureProfile.Model;
-using Fenlalio.BI.MVCLib.View;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.CurrencyHandling;
-using Fenlalio.TimezoneConverter.Common;
-using Fenlalio.CommonLibrary.Collections.CustomContainers;
-using Fenlalio.TimezoneConverter.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using Action = Fenlalio.CommonLibrary.MvcLib.Constants.Action;
-using ActionParameters = Fenlalio.CommonLibrary.MvcLib.Constants.ActionParameters;
 using Fenlalio.CommonLibrary.MvcLib.Helper;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Helper.Html;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Microlocations;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentData;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Converters;
-using AlneDex.ProcurementProcedureProfile.MVCLib.Helper;
-using Fenlalio.BI.MVCLib.ViewElements.Elements;
-using ValueElements = AlneDex.BusinessItemLibrary.MVC.ViewElements.ValueElements;
-using AlneDex.ProcurementProcedures.Services.Contracts;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -56,11 +36,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
 {
     #region public constants
-    private const string AREA_NAME = "Tendering";
     #endregion //public constants
 
     #region protected members for elements
-    protected MVCViewFieldSet _fdsClassification_Selection_FieldSet;
     protected MVCViewDiv _divPRActionsContainer;
     protected MVCViewButton _btnNewPreliminaryReportStep1;
     protected MVCViewButton _btnCreateFinalReportStep1;
@@ -71,21 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #endregion   //protected   members for elements
 
 
-    /// <summary>
-    /// Gets the name of the controller area
-    /// </summary>
-    public override string AreaName
-    {
-        get { return AREA_NAME; }
-    }
 
-    /// <summary>
-    /// Gets the name of the controller 
-    /// </summary>
-    public override string ControllerName
-    {
-        get { return "AwardEdit"; }
-    }
     
     #region public methods to return declared elements
 

@@ -4,27 +4,19 @@ using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCBase.Search;
-using Fenlalio.CommonLibrary.MVCBase.Search.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.ListView;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomModelBinders;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying.Context;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying.Model;
-using FieldType = Fenlalio.CommonLibrary.Services.Contracts.Common.FieldTypeContract;
-using AlneDex.Mvc.Marketplace.Tendering.ValueNodeProviders.RedirectionConfigurationNodeProviders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
@@ -34,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Builds the display spans for one row of the buyer catalog search result. Each element Id
 	/// carries the row index, so ids stay unique across rows.
 	/// </summary>
-	public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+	public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
 	{
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeTitleColP2GenTitleElement(
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement titleColColumn, 

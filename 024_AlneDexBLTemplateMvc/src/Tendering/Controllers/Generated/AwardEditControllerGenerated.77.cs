@@ -11,20 +11,11 @@ using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.Services.Contracts.Community;
-using AlneDex.Services.Contracts.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Contracts.MetaModel.ProcurementProcedureDocuments;
-using AlneDex.Services.Contracts.BLTemplate;
-using AlneDex.Services.Contracts.BusinessItemLibrary;
-using AlneDex.Services.Contracts.CommonBusiness;
 using AlneDex.Services.Contracts.DataSheetManager;
 
-using AlneDex.Client.Archive;
-using AlneDex.Client.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Catalog;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -47,7 +38,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.SearchQueries;
 using AlneDex.BusinessItemLibrary.MVC;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

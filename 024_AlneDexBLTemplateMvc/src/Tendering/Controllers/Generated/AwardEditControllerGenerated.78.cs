@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Contracts.GridContracts;
-using Fenlalio.CommonLibrary.DataContracts.GridDataContracts;
-using Fenlalio.CommonLibrary.DataContracts.GridDataContracts.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
@@ -13,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebApplication;
-using Fenlalio.CommonLibrary.MvcLib.WebApplication.Configuration;
 using Fenlalio.ReferenceData.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -30,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// key. Parent fields such as _divButtonConfirmationInformationContainer and _fdsAward_FieldSet
     /// must already be set, or the new element gets a null ParentElement.
     /// </summary>
-    public abstract class AwardEditControllerGenerated:ProcedureDocumentControllerBase<AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated:ProcedureDocumentControllerBase<AwardEditModel>
 	{
 		protected MVCViewStep _stpRepliesSelection;
 
@@ -52,21 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#region Public
 		
-		public override string AreaName
-		{
-			get
-			{
-				return "BusinessLine";
-			}
-		}
 
-		public override string ControllerName
-		{
-			get
-			{
-				return "AwardEdit";
-			}
-		}
 
 		public virtual void InitializeButtonConfirmationInformationFinalLotsLabelElement()
 		{

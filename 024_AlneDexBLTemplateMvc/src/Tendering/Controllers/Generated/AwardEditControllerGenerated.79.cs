@@ -10,15 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.DataElements;
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MetaModels.References;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeListControl;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

@@ -2,15 +2,9 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Brokering.Contracts.MessageStructures;
-using Fenlalio.CommonLibrary.Brokering.Contracts.OperationsSignatures.OperationResult;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.FilterSortGroup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.KendoElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewSections;
-using Fenlalio.CommonLibrary.MvcLib.Xml;
 
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

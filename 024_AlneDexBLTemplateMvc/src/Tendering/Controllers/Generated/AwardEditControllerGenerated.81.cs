@@ -18,15 +18,10 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
-using Fenlalio.ReferenceData.Mvc.Components;
-using Fenlalio.ReferenceData.Mvc.Components.ListPicker;
 using System;
 using System.IO;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MarkupLanguages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGrids.Templates.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

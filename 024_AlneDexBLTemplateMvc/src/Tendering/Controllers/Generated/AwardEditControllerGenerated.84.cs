@@ -6,15 +6,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.DataAccess;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseElements;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.EntitiesBase.ErrorHandling;
     using Fenlalio.CommonLibrary.Helpers;
     using System.Web.Hosting;
     using System.Web.Mvc;
@@ -26,10 +22,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
     {
         protected MVCViewStep _stpReports;
-        protected MVCViewFieldSet _fdsPreliminaryReportSection;
         protected MVCViewDiv _divCreateNewPreliminaryReportAction;
         protected MVCViewButton _btnCreatePreliminaryReport;
-        protected MVCViewTable _fdsPreliminaryReportSectionTblPreliminaryReportTable;
         protected MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow0;
         protected MVCViewTableCell _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow0TdCell0;
         protected MVCViewLabel _lblCreateTemplate;
@@ -38,27 +32,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _trAttachRow;
         protected MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow4;
         protected MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow6;
-        protected MVCViewTableRow _trPreliminarReportObjectionsDueDateRow;
-        protected MVCViewTableRow _trPreliminarReportAnnouncementMessageRow;
-        protected MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow5;
-        protected MVCViewBreakline _fdsPreliminaryReportSectionBrkBreakLine1;
-        protected MVCViewTable _tblPreliminaryReportsTable;
 
-        public override string AreaName
-        {
-            get
-            {
-                return "BusinessLine";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "AwardEdit";
-            }
-        }
 
         /// <summary>
         /// Builds the "Preliminary Report" fieldset under the reports step. Each child is

@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DocumentsManager.DataLayer;
-using Fenlalio.CommonLibrary.DocumentsManager.DTO;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -10,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Questions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator;
 using AlneDex.BusinessItemLibrary;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Code.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -28,13 +24,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Protected members
 
-		protected MVCViewTable _fdsPreliminaryReportSectionTblPreliminaryReportTable;
-		protected MVCViewTableRow _trAttachRow;
 		protected MVCViewTableCell _trAttachRowTdCell1;
 		protected MVCViewSpan _spnAttachmentsCMLabel;
 		protected MVCViewTableCell _trAttachRowTdCell2;
 		protected MVCViewContextMenu _cmPreliminaryReportAttachDocuments;
-		protected MVCViewTableRow _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow4;
 		protected MVCViewTableCell _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow4TdCell1;
 		protected MVCViewGrid _grdPreliminarReportDocument;
 

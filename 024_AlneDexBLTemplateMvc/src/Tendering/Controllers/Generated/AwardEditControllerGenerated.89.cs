@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using DataSheetManager.Mvc.TemplateControls.ViewElements;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.CommonBusiness.Mvc.Controllers;
@@ -11,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.ActionResults;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

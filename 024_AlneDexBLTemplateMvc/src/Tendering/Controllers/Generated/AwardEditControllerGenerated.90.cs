@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Callers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -14,8 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using BSF = AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-    using AlneDex.Services.Community.Contracts.Moderation;
-    using AlneDex.BLTemplate.Mvc.Client;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -28,9 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This file is part of the code generation and is automatically generated. It should never be modified.
 	/// All modifications regarding customization of the MVCControllers have to be made in the subclasses of this class.
     /// </remarks>
-    public abstract class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.AwardEditModel>
+    public abstract partial class AwardEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<Models.AwardEditModel>
     {
-        protected MVCViewTable _fdsPreliminaryReportSectionTblPreliminaryReportTable;
         
         protected MVCViewTableRow _trPreliminarReportAnnouncementMessageRow;
         
@@ -49,30 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _fdsPreliminaryReportSectionTblPreliminaryReportTableTrRow5TdCell1;
         
         protected MVCViewButton _btnSendPreliminaryReport;
-        /// <summary>
-        /// Property that returns the name of the defined area on initialization or an empty value if the controller is not inside an area
-        /// </summary>
-        public override string AreaName
-        {
-             get
-             {
-                  // An empty area name means this controller is not inside an area. The send
-                  // trigger uses this value to build its target.
-                  return @"";
-             }
-        }
         
-        /// <summary>
-        /// Property that returns the name of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-             get
-             {
-                  // The send trigger posts to the controller named here.
-                  return @"AwardEditController";
-             }
-        }
         
         public virtual void InitializeAnnoucementAreaElement()
         {

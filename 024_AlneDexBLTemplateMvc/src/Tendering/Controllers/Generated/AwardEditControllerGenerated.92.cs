@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.DocumentsManager.Excel.OXmlExcelFiles;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -14,10 +13,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Utilities;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementCollections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using Fenlalio.BI.MvcLib.Model.Chart;
 	using AlneDex.DataSheetManager.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	

@@ -2,32 +2,18 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Award;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Award.Objection;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.DataObjectModels;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.Convert;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.CustomProps;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.Logical;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.Relational;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators.StringOperation;
-using Fenlalio.CommonLibrary.MvcLib.FluentApi;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.STS.Localization;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
+using static Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewFormLayout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTreeTable;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,85 +1,29 @@
 using System.ServiceModel;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.BusinessProcedure;
-using AlneDex.BLTemplate.Services.Contracts.BusinessProcedure.Item;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Item;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Item.Algorithm;
-using AlneDex.BusinessItemLibrary.MVC.Models.Item;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Buyer;
 using AlneDex.CommonBusiness.Services.Contracts.Profile;
-using AlneDex.CommonBusiness.Services.Contracts.Supplier;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Algorithm;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Analysis;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Contracting;
-using AlneDex.Services.Marketplace.Contracts.Procedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.FinalReport;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Item;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Item.Algorithm;
-using AlneDex.Services.Marketplace.Contracts.Tendering.PreliminaryReport;
-using AlneDex.Services.Marketplace.Contracts.Tendering.PublicationReport;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Query.DataContracts;
-using Fenlalio.CommonLibrary.Common.WebApp;
 using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Item;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.FormControl.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.FormControl;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.FormControl.Commands.Controller;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class AwardEditControllerGenerated : ProcedureDocumentControllerBase<AwardEditModel>
     {
-        /// <summary>
-        /// Each member has an explicit number, running from 5 to 29 without gaps. Anything that
-        /// stores or compares these as integers depends on those numbers, so a new entry should
-        /// take a fresh number rather than shift the existing ones.
-        /// </summary>
-        protected enum ToolBarEnum
-        {
-            ToolbarNew = 5,
-            ToolBarCancel = 6,
-            ToolBarApprove = 7,
-            ToolBarConvert = 8,
-            ToolBarResendAwardNoti = 9,
-            ToolBarSummaryView = 10,
-            ToolBarSupplierView = 11,
-            ToolBarSupplierAwardItemsView = 12,
-            ToolBarCounterProposal = 13,
-            ToolBarSimpleService = 14,
-            ToolBarPartialAward = 15,
-            ToolBarSimpleProcedure = 16,
-            ToolBarRenotification = 17,
-            ToolBarUpdate = 18,
-            ToolBarContracting = 19,
-            ToolBarAddITemToBasket = 20,
-            ToolBarConfirmAward = 21,
-            ToolBarAddObjection = 22,
-            ToolBarReplyToObjection = 23,
-            ToolBarViewObjectionDecision = 24,
-            ToolBarManageMarketRegister = 25,
-            ToolBarMapView = 26,
-            ToolBarChangeAwardEvaluationType = 27,
-            ToolbarViewBillOfQUantities = 28,
-            ToolBarPayInvoice = 29,
-        }
         /// <summary>
         /// Selects which toolbar entry is shown as active. The base returns null, meaning no entry
         /// is selected, and a derived controller overrides this to pick one of the ToolBarEnum

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Store.Caches;
 using AlneDex.Services.Marketplace.Contracts.Community;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Community;

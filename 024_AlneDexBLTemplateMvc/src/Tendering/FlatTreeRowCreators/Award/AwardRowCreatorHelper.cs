@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
 {
+    using AlneDex.BusinessItemLibraryProperties;
     using System.Web.UI.WebControls;
     using AlneDex.BusinessItemLibrary.MVC;
     using Fenlalio.CommonLibrary.Common;

@@ -1,3 +1,4 @@
+using AlneDex.BusinessItemLibraryProperties;
 using System;
 
 using System.Linq;
@@ -23,11 +24,9 @@ using AlneDex.Extensions;
 
 using AlneDex.CommonBusiness.MetaModels;
 
-using AlneDex.CommonBusiness.Mvc.Provider;
 
 using AlneDex.CommonBusiness.Mvc.TreeModel;
 
-using AlneDex.CommonBusiness.Mvc.Bindings;
 
 using AlneDex.CommonBusiness.Mvc.Models;
 
@@ -51,11 +50,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewComponents;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewComponents.LookupComponent;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewComponents.LookupComponent.GridData;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -65,17 +61,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModels.Control;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModels.Properties;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModels.Control.StepFlows;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-using Fenlalio.CommonLibrary.MetaModels.MetaModels.Control.Steps;
 
 
 using System.Web.Mvc;
@@ -87,9 +79,7 @@ using System.Web.UI.WebControls;
 
 
 
-using AlneDex.CommonBusiness.MetaModels.Modules;
 
-using AlneDex.CommonBusiness.Mvc.Models.EntitiesBasedOnBusinessItem;
 
 
 
@@ -97,13 +87,11 @@ using System.Runtime.Serialization.Json;
 
 
 
-using Fenlalio.BI.Common.Searches;
 
 using Fenlalio.BI.MvcLib.ViewElements;
 
 using Fenlalio.BI.MvcLib;
 
-using Fenlalio.CommonLibrary.Common.Filter;
 
 using Fenlalio.ReferenceData.Mvc;
 
@@ -113,13 +101,10 @@ using Fenlalio.ReferenceData.Mvc;
 
 
 
-using AlneDex.Cpp.Mvc;
-
-using AlneDex.Cpp.Mvc.Extensions;
 
 
 
-using AlneDex.Task.Mvc;
+
 
 
 
@@ -133,11 +118,8 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 
 
 
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BIL.RowCreators;
 
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BIL.RowModels;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowModels;
-using AlneDex.BLTemplate.Mvc.Filters.BIL;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 

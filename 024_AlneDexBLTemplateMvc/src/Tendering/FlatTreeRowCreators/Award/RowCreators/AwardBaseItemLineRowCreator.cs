@@ -1,3 +1,4 @@
+using AlneDex.BusinessItemLibraryProperties;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,15 +18,11 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Permissions;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.WorkFlow;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Caching;
-using AlneDex.Mvc.Marketplace.CacheManager;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Baseline.RowModels;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Baseline;
+using static AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowModels;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using System.Globalization;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators

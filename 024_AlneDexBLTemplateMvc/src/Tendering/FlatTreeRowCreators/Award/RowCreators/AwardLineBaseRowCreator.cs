@@ -1,10 +1,7 @@
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Base;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.ValueTypes;
 using System;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;

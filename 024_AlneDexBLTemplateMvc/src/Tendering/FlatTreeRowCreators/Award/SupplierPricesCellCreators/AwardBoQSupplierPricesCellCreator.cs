@@ -1,5 +1,5 @@
+using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators;
@@ -383,7 +383,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.SupplierPri
         /// decimal rules and formula recalculation, and any other mask produces a text box. A cell
         /// is always added, and it stays empty when line is null.
         /// </summary>
-        private void AddCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, MVCViewTableRow row1, AlneDex.BusinessItemLibrary.MVC.BusinessItemConfiguration cfg, PropertyTypeBase prop,
+        private void AddCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, MVCViewTableRow row1, AlneDex.BusinessItemLibraryProperties.BusinessItemConfiguration cfg, PropertyTypeBase prop,
             AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemLineModel line, Unit cellWidth, string cellCss,  bool isContentEditable, NumberDataMask? dataFormat, BusinessItemLineByOwnerModel linesBySupplier, string rowContextId)
         {
             MVCViewTableCell cell = new MVCViewTableCell();
@@ -545,7 +545,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.SupplierPri
         /// Builds a read-only total: two empty 210px spacer cells, then a cell with a numeric box.
         /// Together with the 20px cell added by the caller, each total row has four cells.
         /// </summary>
-        private void AddTotalCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, MVCViewTableRow row1, AlneDex.BusinessItemLibrary.MVC.BusinessItemConfiguration cfg, PropertyTypeBase prop,
+        private void AddTotalCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, MVCViewTableRow row1, AlneDex.BusinessItemLibraryProperties.BusinessItemConfiguration cfg, PropertyTypeBase prop,
     AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemLineModel line, Unit cellWidth, string cellCss, NumberDataMask? dataFormat, BusinessItemLineByOwnerModel linesBySupplier, string rowContextId)
         {
             // First input cell
