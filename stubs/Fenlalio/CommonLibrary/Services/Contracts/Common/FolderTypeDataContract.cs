@@ -145,6 +145,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Public = Search,
         // ... and part 024's supplier opportunity dossier workspace's folder of the dossiers (its standard reset).
         Dossiers = Search,
+        // ... and part 024's buyer dossier workspace's name of a folder a user adds (the standard reset).
         STATIC = Search,
     }
 }
