@@ -980,6 +980,22 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         // executed (save, publish, edit).
         SaveNegotiationRequest,
         PublishNegotiationRequest,
-        EditNegotiationRequest
+        EditNegotiationRequest,
+
+        // Added (not in the first commit): the actions of a step that the buyer dossier work area reads (part 024): its creation
+        // actions, the choice of the bidders' and the bids' lists, the dossier's change, the team change and a step's execution.
+        CreateProcedureRequestActionName,
+        CreateNegotiationRequestActionName,
+        CreateExternalProposalActionName,
+        CreateEvaluationSheetActionName,
+        CreateComparativeMapActionName,
+        CreateAwardActionName,
+        CreateAmendmentActionName,
+        CreateClarificationActionName,
+        ChooseBiddersList,
+        ChooseBidsAndProposalsList,
+        ModifyDossier,
+        ChangeProcedureTeamForProcedureActionName,
+        Execute
     }
 }

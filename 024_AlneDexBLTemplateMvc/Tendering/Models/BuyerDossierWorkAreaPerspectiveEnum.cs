@@ -4,6 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     public enum BuyerDossierWorkAreaPerspectiveEnum
     {
-        Default
+        Default,
+        Standard
     }
 }

@@ -156,6 +156,142 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(AvaiableUsersGroups);
             DocumentsList = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNodeCollectionValueNode();
             this.AddChildNode(DocumentsList);
+            ActiveRequestClarificationsMessageBoxId = new Int64ValueNode();
+            this.AddChildNode(ActiveRequestClarificationsMessageBoxId);
+            ActiveRequestErrorsAndOmissionsMessageBoxId = new Int64ValueNode();
+            this.AddChildNode(ActiveRequestErrorsAndOmissionsMessageBoxId);
+            AllowAuctionInfo = new BooleanValueNode();
+            this.AddChildNode(AllowAuctionInfo);
+            AllowAuctions = new BooleanValueNode();
+            this.AddChildNode(AllowAuctions);
+            AllowNegotiationRequests = new BooleanValueNode();
+            this.AddChildNode(AllowNegotiationRequests);
+            AmendmentsList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetAmendmentsByPPIQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(AmendmentsList);
+            AssessmentState = new AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseAssessmentStateValueNode();
+            this.AddChildNode(AssessmentState);
+            AuctionCurrentRequestUniqueIdentifier = new StringValueNode();
+            this.AddChildNode(AuctionCurrentRequestUniqueIdentifier);
+            AuctionExpectedEndDate = new DateTimeValueNode();
+            this.AddChildNode(AuctionExpectedEndDate);
+            AuctionRoundNumber = new Int64ValueNode();
+            this.AddChildNode(AuctionRoundNumber);
+            AuctionStartDate = new DateTimeValueNode();
+            this.AddChildNode(AuctionStartDate);
+            AuctionState = new AlneDex.Mvc.Marketplace.Eauctions.Models.AuctionStateValueNode();
+            this.AddChildNode(AuctionState);
+            AuctionStates = new AlneDex.Mvc.Marketplace.Eauctions.Models.AuctionStateValueNodeCollection();
+            this.AddChildNode(AuctionStates);
+            AwardList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByPPIQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(AwardList);
+            BiddersListIsPublic = new BooleanValueNode();
+            this.AddChildNode(BiddersListIsPublic);
+            BiddersProposalsListIsPublic = new BooleanValueNode();
+            this.AddChildNode(BiddersProposalsListIsPublic);
+            CategoryTypes = new Fenlalio.ReferenceData.Mvc.Core.Models.CategoryTypeRefDataModelValueNodeCollectionValueNode();
+            this.AddChildNode(CategoryTypes);
+            ClarificationsDueDate = new DateTimeValueNode();
+            this.AddChildNode(ClarificationsDueDate);
+            CompaniesInterestedMessageRecipients = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(CompaniesInterestedMessageRecipients);
+            CompanySearchCategoryTypeCode = new StringValueNode();
+            this.AddChildNode(CompanySearchCategoryTypeCode);
+            ComparativeAnalysisList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByPPIQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(ComparativeAnalysisList);
+            ContractWidgetContracts = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractBuyerDossierWidgetQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(ContractWidgetContracts);
+            ContractWidgetCurrentRequest = new StringValueNode();
+            this.AddChildNode(ContractWidgetCurrentRequest);
+            ContractWidgetRequests = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModelValueNodeCollectionValueNode();
+            this.AddChildNode(ContractWidgetRequests);
+            DeadlineToMakeAmendmetsIsLowerThanToday = new BooleanValueNode();
+            this.AddChildNode(DeadlineToMakeAmendmetsIsLowerThanToday);
+            DisclaimerBiddersList = new StringValueNode();
+            this.AddChildNode(DisclaimerBiddersList);
+            DisclaimerBiddersProposalsList = new StringValueNode();
+            this.AddChildNode(DisclaimerBiddersProposalsList);
+            EnvelopesList = new AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeWidgetSearchQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(EnvelopesList);
+            EvaluationSheetList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetEvaluationSheetsByPPIQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(EvaluationSheetList);
+            Events = new AlneDex.CommonBusiness.Mvc.Events.Models.BusinessEventModelValueNodeCollectionValueNode();
+            this.AddChildNode(Events);
+            EventsGrid = new AlneDex.CommonBusiness.Mvc.Events.Models.BusinessEventModelValueNodeCollectionValueNode();
+            this.AddChildNode(EventsGrid);
+            ExternalProposalSubmited = new BooleanValueNode();
+            this.AddChildNode(ExternalProposalSubmited);
+            ExternalProposalsList = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureReplySearchExternalProposalsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(ExternalProposalsList);
+            FilterClarificationsUniqueIdentifier = new StringValueNode();
+            this.AddChildNode(FilterClarificationsUniqueIdentifier);
+            FilterErrorsAndOmissionsUniqueIdentifier = new StringValueNode();
+            this.AddChildNode(FilterErrorsAndOmissionsUniqueIdentifier);
+            GeneralMessages = new Fenlalio.CommonLibrary.MvcBase.Messages.Models.GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(GeneralMessages);
+            HasDocumentsToSend = new BooleanValueNode();
+            this.AddChildNode(HasDocumentsToSend);
+            HasEvaluationModel = new BooleanValueNode();
+            this.AddChildNode(HasEvaluationModel);
+            HasReplyCreationFinished = new BooleanValueNode();
+            this.AddChildNode(HasReplyCreationFinished);
+            InboxUniqueIdentifier = new StringValueNode();
+            this.AddChildNode(InboxUniqueIdentifier);
+            IsChangeProcedureTeamAvailable = new BooleanValueNode();
+            this.AddChildNode(IsChangeProcedureTeamAvailable);
+            IsCreateAuctionRequestActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateAuctionRequestActionAvailable);
+            IsCreateClarificationAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateClarificationAvailable);
+            IsCreateExternalProposalActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateExternalProposalActionAvailable);
+            IsCreateExternalProposalWidgetAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateExternalProposalWidgetAvailable);
+            IsCreateNegotiationRequestActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateNegotiationRequestActionAvailable);
+            IsEditionPhase = new BooleanValueNode();
+            this.AddChildNode(IsEditionPhase);
+            IsFinishRequestAvailable = new BooleanValueNode();
+            this.AddChildNode(IsFinishRequestAvailable);
+            IsRedirectToCreateClarificationsActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsRedirectToCreateClarificationsActionAvailable);
+            NegotiationRequestList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetNegotiationRequestsByPPIQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(NegotiationRequestList);
+            PPCDefaultLanguage = new StringValueNode();
+            this.AddChildNode(PPCDefaultLanguage);
+            ProcedureWorkflowDossierViewModelKey = new StringValueNodeCollection();
+            this.AddChildNode(ProcedureWorkflowDossierViewModelKey);
+            PublishInterestedListAvailable = new BooleanValueNode();
+            this.AddChildNode(PublishInterestedListAvailable);
+            Receipts = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(Receipts);
+            RelatedDossiersList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetBuyerDossierChildrenQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(RelatedDossiersList);
+            ReplyAnalysisList = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyAnalysisWidgetSearchQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(ReplyAnalysisList);
+            ReplyUIdBeingCreated = new StringValueNode();
+            this.AddChildNode(ReplyUIdBeingCreated);
+            RequestProfileDocUniqueName = new StringValueNode();
+            this.AddChildNode(RequestProfileDocUniqueName);
+            SelectedCompanyExternalProposal = new StringValueNodeCollection();
+            this.AddChildNode(SelectedCompanyExternalProposal);
+            SelectedRequestUniqueIdentifier = new StringValueNode();
+            this.AddChildNode(SelectedRequestUniqueIdentifier);
+            ShouldCreateScheduleAmendment = new BooleanValueNode();
+            this.AddChildNode(ShouldCreateScheduleAmendment);
+            ShowNewMessageButton = new BooleanValueNode();
+            this.AddChildNode(ShowNewMessageButton);
+            SuppliersSent = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierGetDocumentsSentRecipientQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(SuppliersSent);
+            TaskApprovalModelKey = new StringValueNode();
+            this.AddChildNode(TaskApprovalModelKey);
+            TasksList = new AlneDex.Mvc.Marketplace.Tendering.Models.GetUserTaskByObjectKeyQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(TasksList);
+            TimeZoneCode = new StringValueNode();
+            this.AddChildNode(TimeZoneCode);
+            WallFilters = new AlneDex.Mvc.Marketplace.Tendering.Models.WallFiltersValueNodeCollection();
+            this.AddChildNode(WallFilters);
+            WallOrderFilters = new AlneDex.Mvc.Marketplace.Tendering.Models.WallOrderFiltersValueNodeCollection();
+            this.AddChildNode(WallOrderFilters);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -326,5 +462,141 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual UsersGroupModelValueNodeCollectionValueNode AvaiableUsersGroups { get; protected set; }
 
         public virtual Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNodeCollectionValueNode DocumentsList { get; protected set; }
+
+        public virtual Int64ValueNode ActiveRequestClarificationsMessageBoxId { get; protected set; }
+
+        public virtual Int64ValueNode ActiveRequestErrorsAndOmissionsMessageBoxId { get; protected set; }
+
+        public virtual BooleanValueNode AllowAuctionInfo { get; protected set; }
+
+        public virtual BooleanValueNode AllowAuctions { get; protected set; }
+
+        public virtual BooleanValueNode AllowNegotiationRequests { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetAmendmentsByPPIQueryResultSetModelValueNodeCollectionValueNode AmendmentsList { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseAssessmentStateValueNode AssessmentState { get; protected set; }
+
+        public virtual StringValueNode AuctionCurrentRequestUniqueIdentifier { get; protected set; }
+
+        public virtual DateTimeValueNode AuctionExpectedEndDate { get; protected set; }
+
+        public virtual Int64ValueNode AuctionRoundNumber { get; protected set; }
+
+        public virtual DateTimeValueNode AuctionStartDate { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Eauctions.Models.AuctionStateValueNode AuctionState { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Eauctions.Models.AuctionStateValueNodeCollection AuctionStates { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByPPIQueryResultSetModelValueNodeCollectionValueNode AwardList { get; protected set; }
+
+        public virtual BooleanValueNode BiddersListIsPublic { get; protected set; }
+
+        public virtual BooleanValueNode BiddersProposalsListIsPublic { get; protected set; }
+
+        public virtual Fenlalio.ReferenceData.Mvc.Core.Models.CategoryTypeRefDataModelValueNodeCollectionValueNode CategoryTypes { get; protected set; }
+
+        public virtual DateTimeValueNode ClarificationsDueDate { get; protected set; }
+
+        public virtual AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode CompaniesInterestedMessageRecipients { get; protected set; }
+
+        public virtual StringValueNode CompanySearchCategoryTypeCode { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByPPIQueryResultSetModelValueNodeCollectionValueNode ComparativeAnalysisList { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractBuyerDossierWidgetQueryResultSetModelValueNodeCollectionValueNode ContractWidgetContracts { get; protected set; }
+
+        public virtual StringValueNode ContractWidgetCurrentRequest { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModelValueNodeCollectionValueNode ContractWidgetRequests { get; protected set; }
+
+        public virtual BooleanValueNode DeadlineToMakeAmendmetsIsLowerThanToday { get; protected set; }
+
+        public virtual StringValueNode DisclaimerBiddersList { get; protected set; }
+
+        public virtual StringValueNode DisclaimerBiddersProposalsList { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeWidgetSearchQueryResultSetModelValueNodeCollectionValueNode EnvelopesList { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetEvaluationSheetsByPPIQueryResultSetModelValueNodeCollectionValueNode EvaluationSheetList { get; protected set; }
+
+        public virtual AlneDex.CommonBusiness.Mvc.Events.Models.BusinessEventModelValueNodeCollectionValueNode Events { get; protected set; }
+
+        public virtual AlneDex.CommonBusiness.Mvc.Events.Models.BusinessEventModelValueNodeCollectionValueNode EventsGrid { get; protected set; }
+
+        public virtual BooleanValueNode ExternalProposalSubmited { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureReplySearchExternalProposalsQueryResultSetModelValueNodeCollectionValueNode ExternalProposalsList { get; protected set; }
+
+        public virtual StringValueNode FilterClarificationsUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode FilterErrorsAndOmissionsUniqueIdentifier { get; protected set; }
+
+        public virtual Fenlalio.CommonLibrary.MvcBase.Messages.Models.GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode GeneralMessages { get; protected set; }
+
+        public virtual BooleanValueNode HasDocumentsToSend { get; protected set; }
+
+        public virtual BooleanValueNode HasEvaluationModel { get; protected set; }
+
+        public virtual BooleanValueNode HasReplyCreationFinished { get; protected set; }
+
+        public virtual StringValueNode InboxUniqueIdentifier { get; protected set; }
+
+        public virtual BooleanValueNode IsChangeProcedureTeamAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateAuctionRequestActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateClarificationAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateExternalProposalActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateExternalProposalWidgetAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateNegotiationRequestActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsEditionPhase { get; protected set; }
+
+        public virtual BooleanValueNode IsFinishRequestAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsRedirectToCreateClarificationsActionAvailable { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetNegotiationRequestsByPPIQueryResultSetModelValueNodeCollectionValueNode NegotiationRequestList { get; protected set; }
+
+        public virtual StringValueNode PPCDefaultLanguage { get; protected set; }
+
+        public virtual StringValueNodeCollection ProcedureWorkflowDossierViewModelKey { get; protected set; }
+
+        public virtual BooleanValueNode PublishInterestedListAvailable { get; protected set; }
+
+        public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNodeCollectionValueNode Receipts { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetBuyerDossierChildrenQueryResultSetModelValueNodeCollectionValueNode RelatedDossiersList { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ReplyAnalysisWidgetSearchQueryResultSetModelValueNodeCollectionValueNode ReplyAnalysisList { get; protected set; }
+
+        public virtual StringValueNode ReplyUIdBeingCreated { get; protected set; }
+
+        public virtual StringValueNode RequestProfileDocUniqueName { get; protected set; }
+
+        public virtual StringValueNodeCollection SelectedCompanyExternalProposal { get; protected set; }
+
+        public virtual StringValueNode SelectedRequestUniqueIdentifier { get; protected set; }
+
+        public virtual BooleanValueNode ShouldCreateScheduleAmendment { get; protected set; }
+
+        public virtual BooleanValueNode ShowNewMessageButton { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierGetDocumentsSentRecipientQueryResultSetModelValueNodeCollectionValueNode SuppliersSent { get; protected set; }
+
+        public virtual StringValueNode TaskApprovalModelKey { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.GetUserTaskByObjectKeyQueryResultSetModelValueNodeCollectionValueNode TasksList { get; protected set; }
+
+        public virtual StringValueNode TimeZoneCode { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.WallFiltersValueNodeCollection WallFilters { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.WallOrderFiltersValueNodeCollection WallOrderFilters { get; protected set; }
     }
 }

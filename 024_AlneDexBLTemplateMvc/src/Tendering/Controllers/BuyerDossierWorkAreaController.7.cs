@@ -225,7 +225,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 GetUserTaskByObjectKeyResponseMessage getUserTaskByObjectKeyResponseMessage = service.GetUserTaskByObjectKey(request);
                 var QueryResult =
-                    Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(
+                    AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(
                         null, getUserTaskByObjectKeyResponseMessage.QueryResult);
 
                 // The list is replaced only when the query returns rows. An empty or null result

@@ -6,23 +6,15 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel : MVCEntityModelBase
+    public class GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel : Generated.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelGenerated
     {
         public GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel()
         {
-            InterestedCompanyCode = new StringValueNode();
-            AddChildNode(InterestedCompanyCode);
-            InterestedCompanyName = new StringValueNode();
-            AddChildNode(InterestedCompanyName);
             OpportunityDossierUniqueIdentifier = new StringValueNode();
             AddChildNode(OpportunityDossierUniqueIdentifier);
             OpportunityDossierPPI = new StringValueNode();
             AddChildNode(OpportunityDossierPPI);
         }
-
-        public StringValueNode InterestedCompanyCode { get; set; }
-
-        public StringValueNode InterestedCompanyName { get; set; }
 
         // The supplier's opportunity dossier on the procedure and its procedure profile instance (part 024's supplier documents widget
         // addresses its messages to them).

@@ -105,7 +105,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The same, read as a value of the type of the default given (the default when the step has no such parameter or it does not
         // read as that type).
-        public T GetActionParameterValue<T>(Enum actionType, string parameterName, T defaultValue)
+        public T GetActionParameterValue<T>(Enum actionType, string parameterName, T defaultValue = default(T))
         {
             string text = GetActionParameterValue(actionType, parameterName);
             if (text == null)

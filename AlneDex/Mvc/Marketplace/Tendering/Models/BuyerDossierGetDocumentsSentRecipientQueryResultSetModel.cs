@@ -8,37 +8,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class BuyerDossierGetDocumentsSentRecipientQueryResultSetModel : MVCEntityModelBase
+    public class BuyerDossierGetDocumentsSentRecipientQueryResultSetModel : Generated.BuyerDossierGetDocumentsSentRecipientQueryResultSetModelGenerated
     {
         public BuyerDossierGetDocumentsSentRecipientQueryResultSetModel()
         {
-            MessageId = new Int64ValueNode();
-            AddChildNode(MessageId);
-            MessageSubject = new StringValueNode();
-            AddChildNode(MessageSubject);
-            MessageDate = new DateTimeValueNode();
-            AddChildNode(MessageDate);
-            MessageState = new MessageStateDataContractValueNode();
-            AddChildNode(MessageState);
-            IsReply = new BooleanValueNode();
-            AddChildNode(IsReply);
             SupplierCode = new StringValueNode();
             AddChildNode(SupplierCode);
         }
 
-        // The message, its subject and date.
-        public Int64ValueNode MessageId { get; set; }
-
-        public StringValueNode MessageSubject { get; set; }
-
-        public DateTimeValueNode MessageDate { get; set; }
-
-        // Its state (new, read, sent, draft) and whether it is the supplier's reply.
-        public MessageStateDataContractValueNode MessageState { get; set; }
-
-        public BooleanValueNode IsReply { get; set; }
-
-        // The supplier's company code.
+        // The supplier's company code (the message, its subject, date, state and whether it is the supplier's reply are in the
+        // generated base).
         public StringValueNode SupplierCode { get; set; }
     }
 }

@@ -29,5 +29,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             return this;
         }
+
+        // The held dossier's identifier and PPI (none while the node holds no dossier): part 024's buyer dossier work area reads them through the node.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier
+        {
+            get { return Value == null ? null : Value.UniqueIdentifier; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PPI
+        {
+            get { return Value == null ? null : Value.PPI; }
+        }
     }
 }

@@ -5,30 +5,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel : MVCEntityModelBase
+    public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel : Generated.GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelGenerated
     {
         public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel()
         {
-            AddChildNode(Name = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(BaseState = new ProcedureRequestStateValueNode());
-            AddChildNode(StateLabel = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(State = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(RequestType = new RequestTypeValueNode());
             AddChildNode(Reference = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
-        // The request's name, state (its base state, code and label), identifier and type, as the procedure request copy puts a
-        // new copy at the top of the list.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Name { get; set; }
-
+        // The request's state (its base state and code) and type (its name, identifier and state label are in its generated base),
+        // as the procedure request copy puts a new copy at the top of the list.
         public ProcedureRequestStateValueNode BaseState { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel { get; set; }
-
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
 
         public RequestTypeValueNode RequestType { get; set; }
 

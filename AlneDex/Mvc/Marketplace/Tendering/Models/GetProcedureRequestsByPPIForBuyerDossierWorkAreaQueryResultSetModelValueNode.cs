@@ -10,5 +10,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode()
         {
         }
+
+        // The held request's identifier and state (none while the node holds none): part 024's buyer dossier work area reads them through the node.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier
+        {
+            get { return Value == null ? null : Value.UniqueIdentifier; }
+        }
+
+        public ProcedureRequestStateValueNode BaseState
+        {
+            get { return Value == null ? null : Value.BaseState; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State
+        {
+            get { return Value == null ? null : Value.State; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel
+        {
+            get { return Value == null ? null : Value.StateLabel; }
+        }
     }
 }

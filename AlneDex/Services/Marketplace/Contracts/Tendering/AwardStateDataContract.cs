@@ -36,6 +36,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         Awarded,
         [EnumMember]
         ReadyToFinalize,
+        // An award rejected (part 024's buyer dossier work area's awards widget tells it apart from an awarded one).
+        [EnumMember]
+        Rejected,
         // An award waiting for its approval (the business item line map is enabled then).
         [EnumMember]
         ApprovalPending

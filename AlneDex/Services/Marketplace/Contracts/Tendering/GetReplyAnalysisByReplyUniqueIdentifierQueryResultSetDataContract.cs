@@ -17,5 +17,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string StateLabel { get; set; }
+
+        // The reply's state code (part 024's buyer dossier work area copies it to its reply row).
+        [DataMember]
+        public string State { get; set; }
     }
 }

@@ -9,6 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class PartyDataContract
     {
+        // The party's id (part 024's buyer dossier work area finds a contract's supplier by it).
+        [DataMember]
+        public long Id { get; set; }
+
         [DataMember]
         public string Name { get; set; }
 

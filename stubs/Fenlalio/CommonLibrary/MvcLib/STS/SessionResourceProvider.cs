@@ -40,6 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers may copy a buyer dossier (part 024's buyer dossier workspace offers the copy).
         public bool CopyBuyerDossierServiceIsActive => IsActive("CopyBuyerDossierService");
 
+        // The buyer dossier work area shows its contracts widget (part 024).
+        public bool BuyerDossierContractsWidgetIsActive => IsActive("BuyerDossierContractsWidget");
+
         private static bool IsActive(string resource)
         {
             bool active;

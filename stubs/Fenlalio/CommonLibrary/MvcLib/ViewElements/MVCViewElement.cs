@@ -279,5 +279,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public Action<Action<MVCViewElementInitializedTrigger>> Initialized { get; set; }
 
         public Action<Action<MVCViewElementDisposedTrigger>> Disposed { get; set; }
+
+        // An element's visibility worked out each time it is read (part 024's buyer dossier work area: a reply's link shown only for a
+        // procedure reply).
+        public class DelegateMVCViewElementVisibleWrapper : Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>
+        {
+            public DelegateMVCViewElementVisibleWrapper(Func<bool> visible)
+                : base(() => visible())
+            {
+            }
+        }
     }
 }

@@ -121,6 +121,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(State);
             BaseState = new BuyerDossierStateValueNode();
             AddChildNode(BaseState);
+            StateLabel = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(StateLabel);
+            SuppliersDocumentsBoxId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
+            AddChildNode(SuppliersDocumentsBoxId);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -255,5 +259,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode ObjectDescription { get; set; }
 
         public AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode VirtualCategory { get; set; }
+
+        // The dossier's state label and its suppliers' documents message box (part 024's buyer dossier work area).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode SuppliersDocumentsBoxId { get; set; }
     }
 }

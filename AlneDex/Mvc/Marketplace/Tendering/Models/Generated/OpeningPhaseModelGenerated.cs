@@ -39,6 +39,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(EstimatedOpeningDateTime);
             IsNegotiation = new BooleanValueNode();
             AddChildNode(IsNegotiation);
+            TranslatedLabel = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(TranslatedLabel);
+            ReceivedAllEnvelopes = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(ReceivedAllEnvelopes);
         }
 
         // The phase's label: "#" separated, its sentence code second and its default text third.
@@ -74,5 +78,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode EstimatedOpeningDateTime { get; set; }
 
         public BooleanValueNode IsNegotiation { get; set; }
+
+        // The phase's translated label and whether all its envelopes arrived (part 024's buyer dossier work area).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode TranslatedLabel { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ReceivedAllEnvelopes { get; set; }
     }
 }

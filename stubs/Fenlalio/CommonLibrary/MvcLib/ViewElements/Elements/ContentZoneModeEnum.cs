@@ -183,6 +183,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's negotiation reply edit's names of a zone loaded by invoking another screen's action (the buyer's and the replying
         // company's business cards).
         RenderActionFromInstance = InvokeAction,
-        RenderAutomatically = InvokeAction
+        RenderAutomatically = InvokeAction,
+        // Part 024's buyer dossier work area's names of a zone loaded by invoking another screen's action (MVCInstance,
+        // ChildGetOrCreateParentExists) and of a zone of its own elements (Vertical).
+        MVCInstance = InvokeAction,
+        ChildGetOrCreateParentExists = InvokeAction,
+        Vertical = Combined
     }
 }

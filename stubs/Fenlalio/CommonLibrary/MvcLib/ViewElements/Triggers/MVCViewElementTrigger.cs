@@ -33,6 +33,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             writer.Write(WrapWithScriptTags ? "<script type=\"text/javascript\">" + script + "</script>" : script);
         }
 
+        // Writes the script of a trigger that needs no element (part 024's buyer dossier work area writes its open-dialog trigger so).
+        public void Render(System.IO.TextWriter writer)
+        {
+            string script = GetScript(null);
+            if (WrapWithScriptTags && script.EndsWith("return false;"))
+                script = script.Substring(0, script.Length - "return false;".Length).TrimEnd();
+            writer.Write(WrapWithScriptTags ? "<script type=\"text/javascript\">" + script + "</script>" : script);
+        }
+
         // Writes the script for the element to run at once (inside a script block an ajax answer adds to the page: the modal dialog
         // triggers, and part 024's buyer dossier second step's signing popup).
         public virtual void Render(MVCViewElement element, System.Web.UI.HtmlTextWriter writer, string eventName)

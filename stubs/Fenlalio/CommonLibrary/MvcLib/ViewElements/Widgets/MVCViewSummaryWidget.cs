@@ -31,6 +31,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // Elements shown in the title bar, after the title.
         public MVCViewElementCollection<MVCViewElement> HeaderChildElements { get; set; }
 
+        // Links to the widget's other actions, shown in the title bar after its elements (part 024's buyer dossier work area's dossier
+        // details).
+        public MVCViewElementCollection<MVCViewLink> OtherActions { get; set; }
+
         public IValueWrapper<bool?> ContentStartsClosed { get; set; }
 
         // Whether the widget keeps its open state in the user's runtime setting of this key.
@@ -58,6 +62,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 if (HeaderChildElements != null)
                     foreach (MVCViewElement element in HeaderChildElements)
                         element?.Render(writer);
+                if (OtherActions != null)
+                    foreach (MVCViewLink link in OtherActions)
+                        link?.Render(writer);
                 writer.RenderEndTag();
             }
             writer.AddAttribute(HtmlTextWriterAttribute.Class, UseElevator != null && UseElevator.Value == true ? "SummaryWidgetContent Elevator" : "SummaryWidgetContent");

@@ -50,6 +50,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Full = Content,
         Default = Auto,
         Autofit = Auto,
-        OnlyArrowButtonRightAligned = Right
+        OnlyArrowButtonRightAligned = Right,
+        // Part 024's buyer dossier work area: its summaries open below their title or header (AfterTitle, BelowHeader, HEADER,
+        // TitleNextLine, Followed), at their bottom (BottomRight, ContentBottom, DownCenter), on their right (HeaderRight,
+        // OpenContentRight), on their content (Middle), above their elements (BeforeChildeElements) or where the widget decides (None).
+        AfterTitle = BelowTitle,
+        BelowHeader = BelowTitle,
+        HEADER = BelowTitle,
+        TitleNextLine = BelowTitle,
+        Followed = BELOW,
+        BottomRight = Bottom,
+        ContentBottom = Bottom,
+        DownCenter = DOWN,
+        HeaderRight = Right,
+        OpenContentRight = Right,
+        Middle = Content,
+        BeforeChildeElements = Top,
+        None = Auto
     }
 }

@@ -41,6 +41,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         [EnumMember]
         Approved = New_EntityState + 2,
         // Its errors and omissions widget's name of a read message.
-        Opened = Read
+        Opened = Read,
+        // Part 024's buyer dossier work area's names: a message received (sent to its reader), one answered, and one open and not
+        // delegated (read).
+        Received = Sent,
+        [EnumMember]
+        Answered = New_EntityState + 3,
+        OpenNotDelegated = Read
     }
 }

@@ -379,6 +379,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // Part 024's negotiation request edit's scopes of its screen's sentences and of its fields' labels.
         SCREEN = Screen,
         FieldLabel = TextProcessingExtra + 77,
-        Tooltip = ToolTipSentence
+        Tooltip = ToolTipSentence,
+        // Part 024's buyer dossier work area's scopes: the client's, the configuration's, the core messages' and an entity's sentences.
+        Client = TextProcessingExtra + 77,
+        Configuration = TextProcessingExtra + 78,
+        CoreMessage = TextProcessingExtra + 79,
+        Entity = TextProcessingExtra + 80
     }
 }
