@@ -1,7 +1,8 @@
 // Stand-in for the product's own generated code: the piece of the generated buyer dossier work area controller that holds what the
 // first commit's pieces name but do not hold: the label and link hooks that the screen's controller overrides (the inbox items' state,
 // the receipts' event and document types, the e-auction link), and the request list's identifier and left parenthesis spans, built
-// as the first commit's piece 26 builds the state label and the right parenthesis beside them.
+// as the first commit's piece 26 builds the state label and the right parenthesis beside them; the tasks widget's caching and last
+// touches hooks (none done).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
@@ -42,6 +43,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             element.ParentElement = parent;
             element.Text = new StringValueWrapper(@"(");
             return element;
+        }
+
+        // The hooks the tasks widget's builder calls on the widget it makes: its caching, set up first, and its last touches, once
+        // its children are attached (none here: the widget stays as built).
+        protected virtual void InitializeSummaryWidgetCaching(Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSummaryWidget widget)
+        {
+        }
+
+        protected virtual void InitializeSummaryWidgetElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSummaryWidget widget, StepMetaDataRegionModelValueNode item)
+        {
         }
     }
 }
