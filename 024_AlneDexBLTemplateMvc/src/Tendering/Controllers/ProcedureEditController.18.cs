@@ -6,47 +6,27 @@ using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.UserPublicProfiles;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossiers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TechnicalEvaluations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ControlMetaDataChildOperations;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ContextualErrors;
-using Fenlalio.CommonLibrary.MvcLib.ContextualMessages;
 using Fenlalio.CommonLibrary.MvcLib.Room;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.ProcurementProcedureDocuments.Engine.Mvc;
 using System.Globalization;
-using AlneDex.Services.Common.Classifications;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelControl.CUD.Delete;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelControl.CUD.Delete.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelControlGroup.CUD.Delete;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelControlGroup.CUD.Delete.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.UIModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiLevelControl.InputViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurableDetail.CreationViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Onboarding;
-using AlneDex.Mvc.Marketplace.Onboarding.Models;
 using AlneDex.Services.Marketplace.Contracts.UserProfile;
 using AlneDex.Services.Community.Contracts;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ControlMetaDataChildOperations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Marketplace.Contracts.DossierProposals;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Collaboration;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -281,7 +261,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // This is a WCF call. The using block disposes the client, and a fault or
                     // communication error propagates to the caller.
-                    using (TenderingServiceClient bdsp = new TenderingServiceClient())
+                    using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient bdsp = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                     {
                         GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage msg = new GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage(CurrentUserContext)
                         {

@@ -7,7 +7,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.CustomerExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
@@ -35,12 +34,10 @@ using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.BLTemplate.Services.Contracts.ReportManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using System.Web.UI;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Archive;
-using AlneDex.BLTemplate.Mvc.Helpers.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -281,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.AssociateBuyerDossierPAAReasonNoDefinedAquisitions.Value = new NodeBase<AssociatedBuyerDossierPAAReasonModelValueNode>();
             Model.AssociateBuyerDossierPAAReasonHigherBasePrice.Value = new NodeBase<AssociatedBuyerDossierPAAReasonModelValueNode>();
 
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 InitProcedureEditModelRequestMessage initProcedureEditModelRequest = new InitProcedureEditModelRequestMessage(this.CurrentUserContext)
                 {

@@ -1,11 +1,7 @@
-using AlneDex.BLTemplate.Mvc.Marketplace.Tendering;
-using AlneDex.BLTemplate.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcLib.MenuComponents.MenuItems;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Utils;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Procedure.OpeningData;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -14,11 +10,9 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Sentences;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Adapters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using System;
@@ -49,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             var resp = new UpdateProcedureOpeningPhasesResponseMessage();
 
-            var proxy = new TenderingServiceClient();
+            var proxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient();
             try
             {
                 // When there are no phases in edition, an empty list is sent rather than null, so

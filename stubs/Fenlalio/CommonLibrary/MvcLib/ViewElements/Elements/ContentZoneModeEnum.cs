@@ -188,6 +188,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // ChildGetOrCreateParentExists) and of a zone of its own elements (Vertical).
         MVCInstance = InvokeAction,
         ChildGetOrCreateParentExists = InvokeAction,
-        Vertical = Combined
+        Vertical = Combined,
+        // Part 024's opportunity dossier creation's names of a zone loaded by invoking another screen's action (the contracting
+        // entity's business card; a found company's business card in its dialog's grid).
+        RemoteActionResult = InvokeAction,
+        OnDemand = Ajax
     }
 }
