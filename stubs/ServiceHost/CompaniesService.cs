@@ -14,7 +14,8 @@
 // replaces the stored one of its id (an id not stored is answered without success), with the codes of the countries it names, and
 // the edit's init (InitCompanyRegistrationConfirmationEditModel) answers the stored one of its id and its countries. A registry
 // field's save (SaveCompanyRegistryField, the registry configuration's add and edit field dialogs) answers the saved field: a new
-// one (id 0) gets the next id, an edited one keeps its id. The backend's other operations answer empty.
+// one (id 0) gets the next id, an edited one keeps its id. The stored companies of a list of codes (CompanyGetCompaniesByCodes, part
+// 024's buyer dossier work area's replies widget) are answered from the companies kept. The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
@@ -244,6 +245,18 @@ namespace ServiceHost
             if (company != null)
                 rows.Add(new GetCompanyDefaultValuesByCodeQueryResultSetDataContract { Name = company.Name });
             return new GetCompanyDefaultValuesByCodeResponseMessage { QueryResult = new CustomListDataContract<GetCompanyDefaultValuesByCodeQueryResultSetDataContract> { Items = rows } };
+        }
+
+        // The stored companies of the codes asked (codes none has are left out).
+        public CompanyGetCompaniesByCodesResponseMessage CompanyGetCompaniesByCodes(CompanyGetCompaniesByCodesRequestMessage request)
+        {
+            var found = new CustomListDataContract<CompanyDataContract> { Items = new CustomList<CompanyDataContract>() };
+            lock (companies)
+                if (request.CompanyCodes != null)
+                    foreach (CompanyDataContract company in companies.Values)
+                        if (request.CompanyCodes.Contains(company.Code))
+                            found.Items.Add(company);
+            return new CompanyGetCompaniesByCodesResponseMessage { QueryResult = found };
         }
 
         public GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)

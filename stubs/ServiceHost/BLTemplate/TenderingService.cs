@@ -540,6 +540,28 @@ namespace ServiceHost.BLTemplate
             return response;
         }
 
+        /// <summary>Answers the buyer dossier work area as the buyer work area is answered: the dossier asked for as a new dossier is
+        /// (its identifier only, in draft, kept by the marketplace backend), no to each of its yes-or-no states and none of each count,
+        /// a step of no region and no request, reply, receipt or document listed.</summary>
+        public InitBuyerDossierWorkAreaModelResponseMessage InitBuyerDossierWorkAreaModel(InitBuyerDossierWorkAreaModelRequestMessage request)
+        {
+            BuyerDossierDataContract dossier = NewBuyerDossier(request.DocUniqueIdentifier);
+            dossier.BaseState = BuyerDossierStateDataContract.Draft;
+            dossier.Id = 0;
+            var response = new InitBuyerDossierWorkAreaModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+                else if (property.CanWrite && property.PropertyType == typeof(int?))
+                    property.SetValue(response, 0);
+            }
+            response.CurrentDossier = dossier;
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
+            response.CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceSimpleViewDataContract();
+            return response;
+        }
+
         /// <summary>Answers the procedure reply edit the reply kept under the unique identifier asked for, else the reply asked for (its
         /// unique identifier and id, none for a new one) with its empty questionnaire data, a step of no region, and no to each of its
         /// yes-or-no states but the envelopes' encryption, done.</summary>

@@ -1052,6 +1052,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("BuyerDossierState_Draft", body);
         }
 
+        // The buyer dossier work area as the dossier selection's link opens it: the service host holds no dossier, so its init answers the
+        // dossier asked for as a new one (in draft, a step of no region, no request, reply or document listed): the page shows the
+        // dossier's detail with its identifier, the timeline widget of the dossier and a back link to the workspace.
+        [Test]
+        public void TheBuyerDossierWorkAreaOpensOnTheDossierAskedFor()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkArea/Index?docUniqueIdentifier=BD-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("spnUniqueIdentifier\">BD-7<", body);
+            StringAssert.Contains("dossierUniqueIdentifier=BD-7", body);
+            StringAssert.Contains("/Tendering/BuyerDossierWorkspace/Index", body);
+        }
+
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
         {
             var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);

@@ -9,5 +9,22 @@ namespace AlneDex.Services.Community.Contracts
     [DataContract]
     public class ReplyAnalysisWidgetSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string OriginatorPartyName { get; set; }
+
+        [DataMember]
+        public string OriginatorCompanyCode { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public bool? StateIsCreating { get; set; }
     }
 }

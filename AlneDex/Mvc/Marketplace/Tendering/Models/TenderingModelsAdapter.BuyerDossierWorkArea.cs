@@ -22,7 +22,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public static ReplyAnalysisWidgetSearchQueryResultSetModel Transform(ReplyAnalysisWidgetSearchQueryResultSetModel model, AlneDex.Services.Community.Contracts.ReplyAnalysisWidgetSearchQueryResultSetDataContract dc)
         {
-            return model ?? new ReplyAnalysisWidgetSearchQueryResultSetModel();
+            model = model ?? new ReplyAnalysisWidgetSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Name.Value = dc.Name;
+            model.OriginatorPartyName.Value = dc.OriginatorPartyName;
+            model.OriginatorCompanyCode.Value = dc.OriginatorCompanyCode;
+            model.StateIsCreating.Value = dc.StateIsCreating;
+            return model;
         }
 
         // A row per item of the external proposals, added to the given list (a new list when none is given).
@@ -119,22 +127,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public static InboxEnvelopeWidgetSearchQueryResultSetModel Transform(InboxEnvelopeWidgetSearchQueryResultSetModel model, AlneDex.Services.Community.Contracts.Common.InboxEnvelopeWidgetSearchQueryResultSetDataContract dc)
         {
             return model ?? new InboxEnvelopeWidgetSearchQueryResultSetModel();
-        }
-
-        // A row per item of the inbox's opening phases, added to the given list (a new list when none is given).
-        public static NodeBase<OpeningPhaseModelValueNode> Transform(NodeBase<OpeningPhaseModelValueNode> list, CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseSimpleViewDataContract> dcs)
-        {
-            list = list ?? new NodeBase<OpeningPhaseModelValueNode>();
-            if (dcs == null)
-                return list;
-            foreach (AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseSimpleViewDataContract dc in dcs)
-                list.AddChildNode(new OpeningPhaseModelValueNode(Transform((OpeningPhaseModel)null, dc)));
-            return list;
-        }
-
-        public static OpeningPhaseModel Transform(OpeningPhaseModel model, AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseSimpleViewDataContract dc)
-        {
-            return model ?? new OpeningPhaseModel();
         }
 
         // A row per item of the contracts widget's requests, added to the given list (a new list when none is given).

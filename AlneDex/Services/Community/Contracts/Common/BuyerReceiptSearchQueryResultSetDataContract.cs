@@ -9,5 +9,19 @@ namespace AlneDex.Services.Community.Contracts.Common
     [DataContract]
     public class BuyerReceiptSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? ReceiptId { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract? DocumentType { get; set; }
+
+        [DataMember]
+        public string DocumentReference { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract? EventType { get; set; }
+
+        [DataMember]
+        public DateTime? CreatedDate { get; set; }
     }
 }

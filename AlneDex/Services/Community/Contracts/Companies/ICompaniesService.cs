@@ -15,6 +15,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         [OperationContract]
         GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request);
 
+        [OperationContract]
+        CompanyGetCompaniesByCodesResponseMessage CompanyGetCompaniesByCodes(CompanyGetCompaniesByCodesRequestMessage request);
+
         /// <summary>Looks for the companies whose name matches a text (the skin edition's company field).</summary>
         [OperationContract]
         GetCompanyByNameSearchResponseMessage GetCompanyByNameSearch(GetCompanyByNameSearchRequestMessage request);

@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class DocumentSimpleViewDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -110,6 +110,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         RepliesListBuyerWorkAreaResponseMessage RepliesListBuyerWorkArea(RepliesListBuyerWorkAreaRequestMessage request);
 
         [OperationContract()]
+        ReplyAnalysisWidgetSearchResponseMessage ReplyAnalysisWidgetSearch(ReplyAnalysisWidgetSearchRequestMessage request);
+
+        [OperationContract()]
         GetReplyAnalysisByReplyUniqueIdentifierResponseMessage GetReplyAnalysisByReplyUniqueIdentifier(GetReplyAnalysisByReplyUniqueIdentifierRequestMessage request);
 
         [OperationContract()]

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     using System;
 
     [Serializable]
-    public class BooleanValueWrapper : ValueWrapper<bool?>, IValueWrapper<bool?>
+    public class BooleanValueWrapper : ValueWrapper<bool?>, IValueWrapper<bool?>, IValueWrapper<bool>
     {
         object IValueWrapper.Value => Value;
 
@@ -24,7 +24,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = expression;
         }
 
+        // A fixed yes or no as a generated screen writes it ("True" or "False"; none for an empty text): part 024's buyer dossier
+        // work area's tasks widget.
+        public BooleanValueWrapper(string value)
+        {
+            Value = string.IsNullOrEmpty(value) ? (bool?)null : bool.Parse(value);
+        }
+
         public override bool? Value { get; set; }
+
+        // The wrapper given where a plain flag's wrapper is asked (a link's OpenInNewWindow): true only when it holds true.
+        bool IValueWrapper<bool>.Value
+        {
+            get { return Value == true; }
+            set { Value = value; }
+        }
 
         public new bool HasValue => Value.HasValue;
 

@@ -91,6 +91,38 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         INode INode.GetChildNodeAt(int index) => Children.ElementAt(index);
 
+        // The node below this one (at any depth) whose identifier is the one given (a row's, as a screen's element gave it to an
+        // action); none when no node has it.
+        public INode GetChildNodeRecursive(string id)
+        {
+            foreach (INode child in Children)
+            {
+                if (child == null)
+                    continue;
+                if (child.NodeId != null && child.NodeId.Id == id)
+                    return child;
+                INode found = FindBelow(child, id);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        private static INode FindBelow(INode node, string id)
+        {
+            foreach (INode child in node.Children)
+            {
+                if (child == null)
+                    continue;
+                if (child.NodeId != null && child.NodeId.Id == id)
+                    return child;
+                INode found = FindBelow(child, id);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
         // The nodes below this one that validation and form binding walk through.
         protected virtual IEnumerable<INode> Children => childNodes.Cast<INode>();
 

@@ -11,6 +11,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public abstract INode Owner { get; set; }
 
+        private readonly string id = Guid.NewGuid().ToString();
+
+        public virtual string Id => id;
+
         public abstract Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
     }
 }

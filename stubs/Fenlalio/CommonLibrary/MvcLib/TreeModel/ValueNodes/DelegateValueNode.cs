@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: the value of a model node that a delegate finds each time it is read (a trigger's argument
-// that follows the node the model holds then, not the one it held when the trigger was built).
+// that follows the node the model holds then, not the one it held when the trigger was built); a delegate giving a plain value (a row
+// node's identifier, part 024's buyer dossier work area) gives that value.
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
@@ -7,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class DelegateValueNode<TNode> : IValueWrapper<object> where TNode : class, IValueWrapper
+    public class DelegateValueNode<TNode> : IValueWrapper<object> where TNode : class
     {
         private readonly Func<TNode> getter;
 
@@ -23,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
                 TNode node = getter();
                 if (node == null)
                     return null;
+                if (!(node is IValueWrapper))
+                    return node;
                 Type wrapper = node.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.Name == "IValueWrapper`1");
                 return wrapper == null ? null : wrapper.GetProperty("Value").GetValue(node);
             }
