@@ -184,6 +184,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // company's business cards).
         RenderActionFromInstance = InvokeAction,
         RenderAutomatically = InvokeAction,
+        // Part 024's buyer dossier work area's names of a zone loaded by invoking another screen's action (MVCInstance,
+        // ChildGetOrCreateParentExists) and of a zone of its own elements (Vertical).
+        MVCInstance = InvokeAction,
+        ChildGetOrCreateParentExists = InvokeAction,
+        Vertical = Combined,
         // Part 024's opportunity dossier creation's names of a zone loaded by invoking another screen's action (the contracting
         // entity's business card; a found company's business card in its dialog's grid).
         RemoteActionResult = InvokeAction,
