@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
  
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
