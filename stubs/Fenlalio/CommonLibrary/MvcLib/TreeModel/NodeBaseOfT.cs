@@ -95,17 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // action); none when no node has it.
         public INode GetChildNodeRecursive(string id)
         {
-            foreach (INode child in Children)
-            {
-                if (child == null)
-                    continue;
-                if (child.NodeId != null && child.NodeId.Id == id)
-                    return child;
-                INode found = FindBelow(child, id);
-                if (found != null)
-                    return found;
-            }
-            return null;
+            return FindBelow(this, id);
         }
 
         private static INode FindBelow(INode node, string id)
