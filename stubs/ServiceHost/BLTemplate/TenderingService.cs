@@ -523,14 +523,7 @@ namespace ServiceHost.BLTemplate
             // No dossier is stored here: its id is none of the backend's (0).
             dossier.Id = 0;
             var response = new InitBuyerWorkAreaModelResponseMessage();
-            // No to each of its yes-or-no states, none of each of its counts (nothing is held of the dossier).
-            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
-            {
-                if (property.CanWrite && property.PropertyType == typeof(bool?))
-                    property.SetValue(response, false);
-                else if (property.CanWrite && property.PropertyType == typeof(int?))
-                    property.SetValue(response, 0);
-            }
+            AnswerNoAndNone(response);
             response.CurrentDossier = dossier;
             // A step of no region (the steps are the engine's, which no part ships) in a procedure profile instance of no name.
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
@@ -538,6 +531,18 @@ namespace ServiceHost.BLTemplate
             response.BuyerDossierUniqueIdentifier = request.DocUniqueIdentifier;
             response.SelectedRequestUniqueIdentifier = request.RequestUniqueIdentifier;
             return response;
+        }
+
+        // No to each of a work area's yes-or-no states, none of each of its counts (nothing is held of the dossier).
+        private static void AnswerNoAndNone(object response)
+        {
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+                else if (property.CanWrite && property.PropertyType == typeof(int?))
+                    property.SetValue(response, 0);
+            }
         }
 
         /// <summary>Answers the buyer dossier work area as the buyer work area is answered: the dossier asked for as a new dossier is
@@ -549,13 +554,7 @@ namespace ServiceHost.BLTemplate
             dossier.BaseState = BuyerDossierStateDataContract.Draft;
             dossier.Id = 0;
             var response = new InitBuyerDossierWorkAreaModelResponseMessage();
-            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
-            {
-                if (property.CanWrite && property.PropertyType == typeof(bool?))
-                    property.SetValue(response, false);
-                else if (property.CanWrite && property.PropertyType == typeof(int?))
-                    property.SetValue(response, 0);
-            }
+            AnswerNoAndNone(response);
             response.CurrentDossier = dossier;
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
             response.CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceSimpleViewDataContract();
