@@ -1066,6 +1066,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerDossierWorkspace/Index", body);
         }
 
+        // The work area's request choice and reply analysis filter on the page's stored model (__ModelKey): the choice is kept, the
+        // plain stand-in backend lists no reply analysis and the step has no region, so the filter redraws an empty widgets table.
+        [Test]
+        public void TheBuyerDossierWorkAreaFiltersTheReplyAnalysisOnItsStoredModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkArea/Index?docUniqueIdentifier=BD-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BuyerDossierWorkArea/SelectedRequestChanged?__ModelKey=" + key + "&requestUniqueIdentifier=PR-3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            body = WebApplication.Get("Tendering/BuyerDossierWorkArea/FilterReplyAnalysisByRequest?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<table id='frmWidgetsForm_tblTableWidgets'> <tbody></tbody></table>"));
+        }
+
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
         {
             var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);
