@@ -301,6 +301,23 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             // Added (not in the first commit): the region of a buyer dossier's classifications and CPV items, whose visibility the
             // buyer dossier edit (part 024) reads.
             ClassificationsAndCpvItems,
+            // Added (not in the first commit): the procedure request's regions whose visibility the procedure edit (part 024)
+            // reads (schedule, questionnaire, financial, evaluation, dispatch and budget settings, amendments, team ...).
+            ScheduleRegions,
+            QuestionnaireRegions,
+            FinancialSettings,
+            EvaluationRegions,
+            DispatchRegions,
+            BugetSettingsRegions,
+            RequestSettingsRegions,
+            ProcedureDesignerAmendments,
+            FinancialSettingsRegions,
+            EvaluationSettingsRegions,
+            CreateEauction,
+            Category,
+            BudgetSettings,
+            BUYER_TEAM,
+            AmendmentDispatchRegions,
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

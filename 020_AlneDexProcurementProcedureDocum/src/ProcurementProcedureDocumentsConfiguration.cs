@@ -996,6 +996,39 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         ChooseBidsAndProposalsList,
         ModifyDossier,
         ChangeProcedureTeamForProcedureActionName,
-        Execute
+        Execute,
+
+        // Added (not in the first commit): the procedure request's step actions the procedure edit (part 024) reads, runs and
+        // reports as executed (save, publish, amendments, suspension, status changes, the dossier's creation and approval ...).
+        CreateAmendmentAfterPublication,
+        ApplyAmendment,
+        SaveRequest,
+        SaveDossier,
+        CancelReqBeforePublish,
+        _0052,
+        _0049,
+        _0019,
+        UnsuspendProcedureRequest,
+        SuspendProcedureRequest,
+        StartAmendmentSpecificationCreation,
+        SetRequestStatusAction,
+        SetDossierStatusAction,
+        SaveDocument,
+        PublishPLACEProcedure,
+        Publish,
+        NewRequestAction,
+        FinishEditingRequest,
+        ExecuteAttachedProperties,
+        CreateProcedure,
+        CreateNewFlow,
+        CreateDossierAction,
+        ContractNoticeSetRequestClosedForReplies,
+        ConfirmDossier,
+        CancelRequestAmendment,
+        BuyerSigned,
+        Back,
+        ApproveDossierAction,
+        AnswerToMessage,
+        AcceptRemoteRepliesAction
     }
 }

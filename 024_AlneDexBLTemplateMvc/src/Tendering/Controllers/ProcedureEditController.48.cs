@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Editing is allowed when budget settings details are unset or false, or when they are
             // on and this part's check flag is true. A null or false flag with details on skips
             // the update, and only ReloadBPINElements runs.
-            var canUpdateGSP = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.SIIFIntegration.GeneralSystemOfParticipationsCheck.HasValue && Model.CurrentRequest.SIIFIntegration.GeneralSystemOfParticipationsCheck == true);
+            var canUpdateGSP = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipationsCheck.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipationsCheck == true);
             if (canUpdateGSP)
             {
                 // Null or negative input is not stored. It goes to the else branch and resets the
@@ -46,10 +46,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // TotalsDecimalPlaces must hold a value here or this throws. Math.Round on
                     // decimal rounds half to even, so with 2 places 10.125 becomes 10.12 and
                     // 10.135 becomes 10.14.
-                    UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue = Math.Round(UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue.Value, Model.CurrentRequest.TotalsDecimalPlaces.Value.Value);
+                    UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue = Math.Round(UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue.Value, Model.CurrentRequest.Value.TotalsDecimalPlaces.Value.Value);
                     // The rounded value is written back to the action parameter and then to the
                     // model, so both hold the same figure.
-                    Model.CurrentRequest.SIIFIntegration.GeneralSystemOfParticipations.Value = UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue.Value;
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value = UpdateBudgetOriginGSPValueTotalBudgetOriginGSPValue.Value;
 
                     //tuka trebit da se kalkulira pak stojnosta na sumaOfBugetOrigin i da se vnese nazad vo poleto
                     CalculateSumOfBugetOrigin();
@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // A rejected entry resets the stored amount to zero rather than keeping the
                     // previous value.
-                    Model.CurrentRequest.SIIFIntegration.GeneralSystemOfParticipations.Value = 0m;
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value = 0m;
 
                     #region Need to recalculate this row, since adding invalid value does not update it
                     CalculateSumOfBugetOrigin();
@@ -99,7 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // This uses the same permission rule as the GSP update, gated on the education check
             // flag.
-            var canUpdatePFE = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.SIIFIntegration.ParticipationForEducationCheck.HasValue && Model.CurrentRequest.SIIFIntegration.ParticipationForEducationCheck == true);
+            var canUpdatePFE = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForEducationCheck.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForEducationCheck == true);
             if (canUpdatePFE)
             {
 
@@ -107,8 +107,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue != null && UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue >= 0)
                 {
                     // TotalsDecimalPlaces must hold a value here. Rounding is half to even.
-                    UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue = Math.Round(UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue.Value, Model.CurrentRequest.TotalsDecimalPlaces.Value.Value);
-                    Model.CurrentRequest.SIIFIntegration.ParticipationForEducation.Value = UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue.Value;
+                    UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue = Math.Round(UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue.Value, Model.CurrentRequest.Value.TotalsDecimalPlaces.Value.Value);
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForEducation.Value = UpdateBudgetOriginPFEValueTotalBudgetOriginPFEValue.Value;
 
                     //tuka trebit da se kalkulira pak stojnosta na polheVo i sumataofBugetOrigin i da se vnese nazad vo poleto
                     CalculateGSPValue();
@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // A rejected entry is stored as zero, and GSP and the total are recalculated
                     // from that zero.
-                    Model.CurrentRequest.SIIFIntegration.ParticipationForEducation.Value = 0m;
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForEducation.Value = 0m;
 
                     #region Need to recalculate these rows, since adding invalid value does not update it
                     CalculateGSPValue();
@@ -163,15 +163,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // This uses the same permission rule as the GSP update, gated on the health check
             // flag.
-            var canUpdatePFH = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.SIIFIntegration.ParticipationForHealthCheck.HasValue && Model.CurrentRequest.SIIFIntegration.ParticipationForHealthCheck == true);
+            var canUpdatePFH = !Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.HasBudgetSettingsDetails.Value == true && Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForHealthCheck.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForHealthCheck == true);
             if (canUpdatePFH)
             {
                 // Null or negative input resets the health amount to zero in the else branch.
                 if (UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue != null && UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue >= 0)
                 {
                     // TotalsDecimalPlaces must hold a value here. Rounding is half to even.
-                    UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue = Math.Round(UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue.Value, Model.CurrentRequest.TotalsDecimalPlaces.Value.Value);
-                    Model.CurrentRequest.SIIFIntegration.ParticipationForHealth.Value = UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue.Value;
+                    UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue = Math.Round(UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue.Value, Model.CurrentRequest.Value.TotalsDecimalPlaces.Value.Value);
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForHealth.Value = UpdateBudgetOriginPFHValueTotalBudgetOriginPFHValue.Value;
 
                     //tuka trebit da se kalkulira pak stojnosta na polheVo i sumataofBugetOrigin i da se vnese nazad vo poleto
                     CalculateGSPValue();
@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // A rejected entry is stored as zero, and GSP and the total are recalculated
                     // from that zero.
-                    Model.CurrentRequest.SIIFIntegration.ParticipationForHealth.Value = 0m;
+                    Model.CurrentRequest.Value.SIIFIntegration.Value.ParticipationForHealth.Value = 0m;
 
                     #region Need to recalculate these rows, since adding invalid value does not update it
                     CalculateGSPValue();

@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     if (Model.CurrentPerspective != ProcedureEditPerspectiveEnum.AmendmentRequest)
                     {
                         // A request with no base state is compared as the enum value 0.
-                        ProcedureRequestStateDataContract state = Model.CurrentRequest.BaseState ?? 0;
+                        ProcedureRequestStateDataContract state = Model.CurrentRequest.Value.BaseState ?? 0;
                         ProcedureRequestStateDataContract nextState = (ProcedureRequestStateDataContract)Enum.Parse(typeof(ProcedureRequestStateDataContract), toState.NextDocBaseState);
                         // toDraft is true whenever the base state changes. fromDraft is true only
                         // when the target base state is Draft. Together they run the questionnaire
@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
                         else
                         {
-                            requestId = new long?(Model.CurrentRequest.Id.Value.Value);
+                            requestId = new long?(Model.CurrentRequest.Value.Id.Value.Value);
                         }
 
                         if (!ValidateQuestionnaire(requestId, amendementId, false))
@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 else
                 {
 
-                    Model.CurrentRequest.State = Model.ChangeDocStatePostbackArguments;
+                    Model.CurrentRequest.Value.State = Model.ChangeDocStatePostbackArguments;
                     OnDocumentChangedState(Model.ChangeDocStatePostbackArguments);
                     // A failed request save sets success to false, which skips reloading and
                     // re-rendering the request-only sections below.
@@ -159,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // The request is reloaded from the service before the elements are rebuilt, so
                     // they show the saved state.
-                    CallInitTransactionToFillModel(Model.CurrentRequest.UniqueIdentifier);
+                    CallInitTransactionToFillModel(Model.CurrentRequest.Value.UniqueIdentifier);
                     InitializeSchedulingElement();
                     if (Model.CurrentRequest.HasValue)
                     {

@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
             // The name is the sanitized request reference plus a UTC timestamp, for example
             // "REF1_20240101120000.zip".
-            string fileName = this.Model.CurrentRequest.Reference.Value.RemoveInvalidCharsFromStringToUseAsFileName()+"_"+DateTime.UtcNow.ToString("yyyyMMddHHmmss" )+ ".zip";
+            string fileName = this.Model.CurrentRequest.Value.Reference.Value.RemoveInvalidCharsFromStringToUseAsFileName()+"_"+DateTime.UtcNow.ToString("yyyyMMddHHmmss" )+ ".zip";
             CustomList<string> filesIds = new CustomList<string>();
             CustomList<string> filesKeys = new CustomList<string>();
             CustomList<string> filesNames = new CustomList<string>();
@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             this.Model.BiddersGridList.Value = GetBiddersList(1,int.MaxValue,default(GetAllSuppliersByRequestOrderParamDataContract));
             // The PDF goes first in the zip. Dots in the unique identifier are replaced with
             // underscores so the file has a single extension.
-            PrintRequestToFile(this.Model.CurrentRequest.UniqueIdentifier.Value.Replace(".", "_") + ".pdf",this.Model.CurrentRequest.Reference.Value, out doc);
+            PrintRequestToFile(this.Model.CurrentRequest.Value.UniqueIdentifier.Value.Replace(".", "_") + ".pdf",this.Model.CurrentRequest.Value.Reference.Value, out doc);
             filesIds.Add(doc.FileId);
             filesKeys.Add(doc.KeyLocation);
             filesNames.Add(doc.Name);
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     // location, unlike the stored documents, which keep their own
                                     // key.
                                     filesKeys.Add("Temp");
-                                    filesNames.Add(string.Format("{0}.{1}", this.Model.CurrentRequest.UniqueIdentifier.Value + "_" + order.ToString(),this.CurrentUserContext.ExportFormat));
+                                    filesNames.Add(string.Format("{0}.{1}", this.Model.CurrentRequest.Value.UniqueIdentifier.Value + "_" + order.ToString(),this.CurrentUserContext.ExportFormat));
                                     order++;
                                 }
                             }
@@ -161,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             OnDocumentExecutedAction(ActionTypeName.StartAmendmentSpecificationCreation);
             SaveRequest(false, false);
-            RedirectToProcedureEdit(this.Model.CurrentRequest.UniqueIdentifier.Value, "Update");
+            RedirectToProcedureEdit(this.Model.CurrentRequest.Value.UniqueIdentifier.Value, "Update");
             return new EmptyResult();
         }
 
@@ -176,7 +176,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 var req = new CountRequestAmendmentsByRequestUniqueIdentifierRequestMessage(this.CurrentUserContext);
                 req.QueryParameters = new CountRequestAmendmentsByRequestUniqueIdentifierQueryParametersDataContract();
-                req.QueryParameters.ProcedureRequestUniqueIdentifier = this.Model.CurrentRequest.UniqueIdentifier.Value;
+                req.QueryParameters.ProcedureRequestUniqueIdentifier = this.Model.CurrentRequest.Value.UniqueIdentifier.Value;
                 resp = service.CountRequestAmendmentsByRequestUniqueIdentifier(req);
             }
             if (resp != null && resp.QueryResult != null && resp.QueryResult.AmendmentsInEditionCount > 0)
