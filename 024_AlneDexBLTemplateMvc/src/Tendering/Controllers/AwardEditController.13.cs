@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Helpers;
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;

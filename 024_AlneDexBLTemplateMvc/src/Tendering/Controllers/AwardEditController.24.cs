@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // selection error is shown instead of calling the service.
                 if (Model.PreliminaryReportTemplate.Value != null && Model.PreliminaryReportTemplate.Value.Id.Value > 0)
                 {
-                    using (var tenderingService = new TenderingServiceClient())
+                    using (var tenderingService = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         var request = new AwardPrintReportRequestMessage(CurrentUserContext)
                         {

@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     ChangeQualificationItemResultChoosenAssessmentState = (AwardItemResultDataContract)Enum.Parse(typeof(AwardItemResultDataContract), Model.ChangeReplyAssessmentArgs["ChoosenAssessmentState"]);
             }
 
-            using (TenderingServiceClient sc = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient sc = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 UpdateAwardQualificationAndLotAssessmentStateRequestMessage request = new UpdateAwardQualificationAndLotAssessmentStateRequestMessage(this.CurrentUserContext);
                 // Only one lot is sent per request, even though the message takes a list.

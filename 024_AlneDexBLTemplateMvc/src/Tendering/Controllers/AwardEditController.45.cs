@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
+    using AlneDex.BLTemplate.Mvc.Helpers;
     // Required for PagedListMvc
     using global::Fenlalio.CommonLibrary.EntitiesBase;
     using global::Fenlalio.CommonLibrary.MvcBase.Validators;

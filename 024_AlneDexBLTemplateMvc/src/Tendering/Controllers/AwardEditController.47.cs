@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
             }
 
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 ConfirmAwardRequestMessage request = new ConfirmAwardRequestMessage(UserContext.CurrentUserContext)
                 {

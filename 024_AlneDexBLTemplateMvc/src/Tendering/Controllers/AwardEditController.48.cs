@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 				// The event is recorded before the approval and supplier checks. It is therefore
 				// added even when the method later returns without saving.
-				using (var client = new TenderingServiceClient())
+				using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					var request = new AddEventToPotRequestMessage(CurrentUserContext);
 					request.EventId = "BusinessLine.Tendering.AceptarValorDeLaSeleccion";

@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     if (Model.CurrentAnalysis != null && Model.CurrentAnalysis.Value != null)
                     {
-                        using (var service = new TenderingServiceClient())
+                        using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
 
                             // Dereferences CurrentAward, PPI, RequestUniqueIdentifier and the

@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         }
       }
 
-      using (TenderingServiceClient tc = new TenderingServiceClient())
+      using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tc = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
       {
         SaveAwardRequestMessage request = new SaveAwardRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext)
         {
@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         // #10073: Atualizar a entidade de contrato, sempre que se aceda a construção do CoCP/regras de fornecedores adjudicados, quando este seja inválido/bloqueado.
         if (Model.CurrentAward.HasValue && Model.CurrentAward.Value.UniqueIdentifier.HasValue)
         {
-          using (TenderingServiceClient tsclient = new TenderingServiceClient())
+          using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tsclient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
           {
             var changeStateMsg = new ProcurementContractChangeStateNotEditableRequestMessage(CurrentUserContext)
             {

@@ -24,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private bool ValidateAssessment(bool finishAssessment)
         {
-            using (var tenderingServiceClient = new TenderingServiceClient())
+            using (var tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var validateAssessmentRequestMessage = new ValidateAssessmentRequestMessage(CurrentUserContext);
 
@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private bool CheckIfDisqualifiedEnvelopesHaveNonConformity()
         {
-            using (var tenderingServiceClient = new TenderingServiceClient())
+            using (var tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 // The request carries the same phase and inbox identifiers as the assessment
                 // check, each set only when the model has a value.

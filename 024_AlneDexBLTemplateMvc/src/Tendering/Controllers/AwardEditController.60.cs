@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // and selections stay in the model.
             if (!string.IsNullOrEmpty(Model.SelectedLotIdentifier.Value))
             {
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new GetComparativeAnalysisForAwardLotIdentifierRequestMessage(CurrentUserContext)
                     {

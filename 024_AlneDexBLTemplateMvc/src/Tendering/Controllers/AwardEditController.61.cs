@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var req = new CreateAwardSupplierContractRequestMessage(this.CurrentUserContext)
                     {

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
 
 

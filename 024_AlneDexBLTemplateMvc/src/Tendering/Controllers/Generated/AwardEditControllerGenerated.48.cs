@@ -1,4 +1,5 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.BoQRowModel
             // award model says otherwise.
             bool readOnlyMode = awardModel.ForceReadOnlyMode?.Value ?? false;
 
-            using (TenderingServiceClient serviceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 AwardGetBoQItemsRequestMessage request = new AwardGetBoQItemsRequestMessage(UserContext.CurrentUserContext);
 
@@ -175,7 +175,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.BoQRowModel
             List<string> basketSelection = awardModel.GetBasketSelectionFromBD(UserContext.CurrentUserContext);
             List<ComparativeAnalysisItemDataContract> fullBasketSelection = awardModel.GetBasketFullSelectionFromBD(UserContext.CurrentUserContext);
 
-            using (TenderingServiceClient serviceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 AwardGetBoQItemsRequestMessage request = new AwardGetBoQItemsRequestMessage(UserContext.CurrentUserContext);
 
