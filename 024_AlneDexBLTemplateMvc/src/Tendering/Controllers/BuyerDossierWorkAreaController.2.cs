@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 				if (requestState.HasValue)
 				{
-					actionName = requestState.Value.GetReplyAnalysisAction(); 
+					actionName = DossierHelper.GetReplyAnalysisAction(requestState.Value); 
 				}
 			}
 
