@@ -21,6 +21,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ParentCode { get; set; }
 
         [MessageBodyMember]
-        public string Code { get; set; }
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -29,9 +29,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         }
 
         /// <summary>The types of contract under the parent type, read for the caller; none when the service answers none.</summary>
-        public static CustomListDataContract<TypeOfContractItemDataContract> GetAllTypeOfContract(IRequestCaller caller, string parentCode, string code)
+        public static CustomListDataContract<TypeOfContractItemDataContract> GetAllTypeOfContract(IRequestCaller caller, string parentCode, string uniqueIdentifier)
         {
-            var request = new GetAllTypeOfContractRequestMessage(caller) { ParentCode = parentCode, Code = code };
+            var request = new GetAllTypeOfContractRequestMessage(caller) { ParentCode = parentCode, UniqueIdentifier = uniqueIdentifier };
             using (var client = new SupportDataServiceClient())
             {
                 GetAllTypeOfContractResponseMessage response = client.GetAllTypeOfContract(request);
