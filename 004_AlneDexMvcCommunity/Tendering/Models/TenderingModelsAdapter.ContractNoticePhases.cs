@@ -1,6 +1,6 @@
 // The part's own code that no file holds: the Tendering models adapter's transform of the contract notices that the contract notice
 // phases screen's init answers (one a phase, in the answer's order) to its list of contract notice models: each notice's identifier
-// and phase name, which the screen shows; a notice's invitation scope, yes-or-no settings, financial settings, contact, documents
+// and phase name, which the screen shows; a notice's request, invitation scope, yes-or-no settings, financial settings, contact, documents
 // list and cancel data (part 024's contract notice view).
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -43,6 +43,11 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                 {
                     model.PhaseName.Value = dc.PhaseName;
                     model.PhaseName.OriginalValue = model.PhaseName.Value;
+                }
+                if (dc.RequestUniqueIdentifier != null)
+                {
+                    model.RequestUniqueIdentifier.Value = dc.RequestUniqueIdentifier;
+                    model.RequestUniqueIdentifier.OriginalValue = model.RequestUniqueIdentifier.Value;
                 }
                 if (dc.InvitationScope != null)
                 {

@@ -183,7 +183,7 @@ namespace ServiceHost.BLTemplate
         private static long lastComparativeEvaluationId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
-        /// <summary>Answers the contract notice asked for (its unique identifier only: the notices are kept by the Community tendering
+        /// <summary>Answers the contract notice asked for (its unique identifier and request only: the notices are kept by the Community tendering
         /// backend, which no part ships; open to all, no to its settings, its financial settings and contact empty), the right to read it (no rule on who reads a notice
         /// is kept here), no to each of its other yes-or-no states, no list filled and its auction, e-auction request and annual
         /// purchasing plan empty.</summary>
@@ -201,6 +201,8 @@ namespace ServiceHost.BLTemplate
             response.CurrentNotice = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDataContract
             {
                 UniqueIdentifier = request.Notice,
+                // Its request under the notice's own identifier (no request is kept here; every notice publishes one).
+                RequestUniqueIdentifier = request.Notice,
                 FinancialSettings = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewFinancialSettingsDataContract(),
                 Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(),
                 InvitationScope = AlneDex.Services.Community.Contracts.Tendering.InvitationScopeTypeDataContract.All

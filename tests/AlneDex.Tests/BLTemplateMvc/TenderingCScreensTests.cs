@@ -112,6 +112,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The notice view's download of all its documents, on its stored model: the documents' zip is named after the notice's request
+        // and asked of the documents service, whose plain stand-in gives none, so the page sends the browser nowhere.
+        [Test]
+        public void TheContractNoticeViewDownloadOfAllDocumentsAsksForTheZipOfTheNoticesRequest()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=41", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ContractNoticeView/DownloadAllDocs?__ModelKey=" + key, cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
         // The reply assessment change dialog, opened from another screen than the comparative evaluation, shows its second message; its
         // Confirm closes it and calls back the action of the screen that opened it, on that screen's model.
         [Test]
@@ -194,6 +210,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Index?perspective=AllComparativeAnalysiss", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;All&#39;", body);
+        }
+
+        // A folder of its folder bar, opened by its link on the page's stored model, shows its folders with the one asked for selected
+        // and orders the search its own way.
+        [Test]
+        public void TheComparativeAnalysisFolderLinkOpensTheFolderAsked()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Index", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Folder?folderName=AllComparativeAnalysiss&folderCode=Folder&__ModelKey=" + key, cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li class=\"Selected\"><a href=\"/Tendering/ComparativeAnalysisManagement/Folder?folderName=AllComparativeAnalysiss&amp;folderCode=Folder\">", body);
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;All&#39;", body);
         }
 

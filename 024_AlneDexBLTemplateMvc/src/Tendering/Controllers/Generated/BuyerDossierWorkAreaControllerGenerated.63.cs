@@ -337,7 +337,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			}
 			if(((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).Receipts != null && ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).Receipts.Count > 0 )
 			{
-				this.Model.Receipts.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.Receipts.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).Receipts);
+				this.Model.Receipts.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(this.Model.Receipts.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).Receipts);
 				this.Model.Receipts.OriginalValue = this.Model.Receipts.Value;
 			}
 			// Each message box id is guarded on its own.
@@ -468,7 +468,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			}
 			if(((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).DocumentsList != null && ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).DocumentsList.Count > 0 )
 			{
-				this.Model.DocumentsList.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(this.Model.DocumentsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).DocumentsList);
+				this.Model.DocumentsList.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(this.Model.DocumentsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).DocumentsList);
 				this.Model.DocumentsList.OriginalValue = this.Model.DocumentsList.Value;
 			}
 			if(((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).AdditionalLocationsList != null && ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitBuyerDossierWorkAreaModelResponseMessageGenerated)resp).AdditionalLocationsList.Count > 0 )

@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     DefaultSelected = PerpectiveFoldersEnum.Back,
                     Selected = () => { return GetPerpectiveFoldersSelectedItem();},
                     DefaultSelectedFolderName = "LastModifiedComparativeAnalysiss",
-                    SelectedFolderName = Model.SelectedFolder != null ? Model.SelectedFolder.Value.Name.Value : null,
+                    SelectedFolderName = Model.SelectedFolder.HasValue ? Model.SelectedFolder.Value.Name.Value : null,
                     ReleaseName = "BusinessLine",
                     TranslatedTextFunction = (folderName, folderLabel) => {  return new StringValueWrapper(folderLabel); },
                 };

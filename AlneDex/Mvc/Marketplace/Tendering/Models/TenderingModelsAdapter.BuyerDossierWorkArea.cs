@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: puts the lists of the business-line Tendering service's answer to the buyer dossier work area's
 // init into the work area's model (part 024): the replies, external proposals, comparative analyses, evaluation sheets, awards,
-// amendments, envelopes of the inbox, its opening phases and the contracts widget's requests. Their contracts name no member yet:
-// each item becomes a row of its list.
+// amendments, envelopes of the inbox, its opening phases and the contracts widget's requests (their contracts name no member yet:
+// each item becomes a row of its list), the dossier's documents and the buyer's receipts (with their contracts' members).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -143,6 +143,42 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public static ProcedureRequestModel Transform(ProcedureRequestModel model, AlneDex.Services.Community.Contracts.Common.ProcedureRequestStateInfoDataContract dc)
         {
             return model ?? new ProcedureRequestModel();
+        }
+            // A document model per document of the dossier (its id, name and unique identifier), added to the given list (a new list when
+        // none is given).
+        public static NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> Transform(NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> list, CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.DocumentSimpleViewDataContract> dcs)
+        {
+            list = list ?? new NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (AlneDex.Services.Marketplace.Contracts.Tendering.DocumentSimpleViewDataContract dc in dcs)
+            {
+                var model = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+                list.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(model));
+            }
+            return list;
+        }
+
+        // A row per receipt of the buyer, added to the given list (a new list when none is given).
+        public static NodeBase<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode> Transform(NodeBase<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode> list, CustomListDataContract<AlneDex.Services.Community.Contracts.Common.BuyerReceiptSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (AlneDex.Services.Community.Contracts.Common.BuyerReceiptSearchQueryResultSetDataContract dc in dcs)
+            {
+                var model = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModel();
+                model.ReceiptId.Value = dc.ReceiptId;
+                model.DocumentType.Value = dc.DocumentType;
+                model.DocumentReference.Value = dc.DocumentReference;
+                model.EventType.Value = dc.EventType;
+                model.CreatedDate.Value = dc.CreatedDate;
+                list.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.BuyerReceiptSearchQueryResultSetModelValueNode(model));
+            }
+            return list;
         }
     }
 }

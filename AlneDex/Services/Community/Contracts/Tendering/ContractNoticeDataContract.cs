@@ -36,6 +36,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [DataMember]
         public string PhaseName { get; set; }
 
+        // The identifier of the procedure request the notice publishes (the contract notice view names its documents' zip after it).
+        [DataMember]
+        public string RequestUniqueIdentifier { get; set; }
+
         // The notice's current version (the buyer work area compares it with its request's before it finishes the request).
         [DataMember]
         public int CurrentVersion { get; set; }

@@ -25,26 +25,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return model;
         }
 
-        // The documents of another service's simple view (part 024's buyer dossier work area: the marketplace's, which the product's
-        // services declare): a model each (its id, name and unique identifier, the contract's same-named members) added to the given
-        // list (a new one when none is given).
-        public static NodeBase<DocumentModelValueNode> Transform(NodeBase<DocumentModelValueNode> list, System.Collections.IEnumerable dcs)
-        {
-            list = list ?? new NodeBase<DocumentModelValueNode>();
-            if (dcs == null)
-                return list;
-            foreach (object dc in dcs)
-            {
-                System.Func<string, object> member = name => dc.GetType().GetProperty(name)?.GetValue(dc);
-                DocumentModel model = new DocumentModel();
-                model.Id.Value = (long?)member("Id");
-                model.Name.Value = (string)member("Name");
-                model.UniqueIdentifier.Value = (string)member("UniqueIdentifier");
-                list.AddChildNode(new DocumentModelValueNode(model));
-            }
-            return list;
-        }
-
         // The document of the model (none for no model).
         public static DocumentDataContract Transform(DocumentModel model)
         {

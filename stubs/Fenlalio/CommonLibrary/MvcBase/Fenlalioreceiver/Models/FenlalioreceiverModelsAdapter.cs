@@ -71,27 +71,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
             return models;
         }
 
-        // A buyer's receipts (part 024's buyer dossier work area, whose contract the product's services declare): a node per receipt
-        // added to the given list (a new one when none is given), with the contract's same-named members.
-        public static NodeBase<BuyerReceiptSearchQueryResultSetModelValueNode> Transform(NodeBase<BuyerReceiptSearchQueryResultSetModelValueNode> models, System.Collections.IEnumerable dataContracts)
-        {
-            models = models ?? new NodeBase<BuyerReceiptSearchQueryResultSetModelValueNode>();
-            if (dataContracts == null)
-                return models;
-            foreach (object dataContract in dataContracts)
-            {
-                System.Func<string, object> member = name => dataContract.GetType().GetProperty(name)?.GetValue(dataContract);
-                var model = new BuyerReceiptSearchQueryResultSetModel();
-                model.ReceiptId.Value = (long?)member("ReceiptId");
-                model.DocumentType.Value = (DocumentTypeDataContract?)member("DocumentType");
-                model.DocumentReference.Value = (string)member("DocumentReference");
-                model.EventType.Value = (ReceiptEventDataContract?)member("EventType");
-                model.CreatedDate.Value = (System.DateTime?)member("CreatedDate");
-                models.AddChildNode(new BuyerReceiptSearchQueryResultSetModelValueNode(model));
-            }
-            return models;
-        }
-
         public static ReceiptIndexedSearchQueryResultSetModel Transform(ReceiptIndexedSearchQueryResultSetModel model, ReceiptIndexedSearchQueryResultSetDataContract dataContract)
         {
             model = model ?? new ReceiptIndexedSearchQueryResultSetModel();
