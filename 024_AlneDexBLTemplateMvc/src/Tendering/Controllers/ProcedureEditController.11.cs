@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 LocationGetByIdRequestMessage request = new LocationGetByIdRequestMessage(UserContext.CurrentUserContext);
                 request.Id = id;
                 LocationGetByIdResponseMessage response = client.LocationGetById(request);
-                LocationModel result = CommonModelsAdapter.Transform(null, response.QueryResult);
+                LocationModel result = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(null, response.QueryResult);
                 LocationModelValueNode newNode = new LocationModelValueNode();
                 newNode.Value = result;
                 Model.FoundLocations.Value = new NodeBase<LocationModelValueNode>();
@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 SearchLocationsResponseMessage response = client.SearchLocations(request);
                 // Overwrites any earlier search results, including the single node left by the
                 // location lookup.
-                this.Model.FoundLocations.Value = CommonModelsAdapter.Transform(null, response.QueryResult);
+                this.Model.FoundLocations.Value = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(null, response.QueryResult);
             }
             this.RefreshLocationLookup();
             return new EmptyResult();
@@ -212,7 +212,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // below.
                     if (getLocResponse != null && getLocResponse.QueryResult != null)
                     {
-                        location = CommonModelsAdapter.Transform(null, getLocResponse.QueryResult);
+                        location = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(null, getLocResponse.QueryResult);
                     }
                 }
             }

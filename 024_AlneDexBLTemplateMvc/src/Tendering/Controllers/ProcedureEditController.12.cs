@@ -96,7 +96,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // without an error.
                 if (response != null && response.QueryResult != null)
                 {
-                    location = CommonModelsAdapter.Transform(null, response.QueryResult);
+                    location = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(null, response.QueryResult);
                 }
             }
 

@@ -158,7 +158,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 GetCompanyDefaultValuesByCodeResponseMessage companyResp = null;
 
-                using (CompaniesServiceClient spServiceCli = new CompaniesServiceClient())
+                using (AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient spServiceCli = new AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient())
                 {
                     GetCompanyDefaultValuesByCodeRequestMessage defaultValuesReq = new GetCompanyDefaultValuesByCodeRequestMessage(CurrentUserContext);
                     defaultValuesReq.QueryParameters = new GetCompanyDefaultValuesByCodeQueryParametersDataContract

@@ -92,7 +92,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             string defLangCode;
             // The company defaults are fetched on every fill, even when the dossier already has
             // languages and the default language is never used.
-            using (CompaniesServiceClient companiesClient = new CompaniesServiceClient())
+            using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient companiesClient = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
             {
                 GetCompanyDefaultValuesByCodeRequestMessage request =
                     new GetCompanyDefaultValuesByCodeRequestMessage(CurrentUserContext);

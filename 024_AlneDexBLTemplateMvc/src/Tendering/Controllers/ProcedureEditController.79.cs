@@ -205,7 +205,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             
             // The service client here is only used as a scope; the request is built locally, and
             // CreateAmendmentForBuyer sets its date, document and step again.
-            using (var client = new ProcedureProfileServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 var req_ = new CommitDocumentInstanceChangeRequestMessage(this.CurrentUserContext);
                 
@@ -250,7 +250,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             OnDocumentExecutedAction(ActionTypeName.CreateAmendmentAfterPublication);
 
-            using (var client = new ProcedureProfileServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 // Overwrites the date, document and step already set by the caller, so the
                 // committed values are the ones current at the moment of commit.
