@@ -523,6 +523,55 @@ namespace AlneDex.BusinessItemLibraryProperties {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         Activeceilingprice,
 
+        // Added (not in the first commit): the property types the award edit's row and cell creators (part 024) look up, of another
+        // version of this configuration (from 1000 on, so that no value repeats one above).
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DecimalValue = 1000,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DoubleIntegerValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DoubleNumericValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        FrameworkAgreementQuantity,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        MultipleNumericValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Name,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Number,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        OfferedUnitOfMeasure,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PositiveIntegerSingleValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PositiveNumericSingleValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PriceValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Qty,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SingleIntegerValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SingleNumericValue,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Total,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalTax,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitPriceQuantityWithQuantitySegments,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitValue,
+        // Added (not in the first commit): the names the award edit's header row (part 024) gives the reference, description, unit
+        // and quantity columns.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PROP_REFERENCE = Reference,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PROP_DESCRIPTION = Description,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PROP_UNIT_OF_MEASURE = UnitOfMeasure,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PROP_QUANTITY = Quantity,
+
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -648,6 +697,23 @@ namespace AlneDex.BusinessItemLibraryProperties {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         Currency = PercentageDecimals,
+
+        // Added (not in the first commit): the decimal types the award edit's cells (part 024) format with, of another version of this
+        // configuration (from 1000 on, so that no value repeats one above).
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        BaseCurrency = 1000,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        FixedLimitedByOffers,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        FixedNumberofPosition,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ImRate,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        IntermediateUnitPrice,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        IntermediumCurrency,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Prices,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -318,6 +318,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             BudgetSettings,
             BUYER_TEAM,
             AmendmentDispatchRegions,
+
+            // Added (not in the first commit): the award's region of the delivery date for inspection, whose visibility the award edit
+            // (part 024) reads.
+            ReplyAnalysisDeliveryDateForInspection,
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

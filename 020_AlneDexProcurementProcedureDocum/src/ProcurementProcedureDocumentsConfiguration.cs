@@ -1029,6 +1029,22 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         Back,
         ApproveDossierAction,
         AnswerToMessage,
-        AcceptRemoteRepliesAction
+        AcceptRemoteRepliesAction,
+
+        // Added (not in the first commit): the award's step actions the award edit (part 024) reads and runs (confirmation, cancel,
+        // preliminary and final reports and their signature, objections, the contract's signature, invitations, revision request).
+        AwardCancel,
+        BL_AlneDex_Tendering_Award_FinalReport,
+        ConfirmationArAward,
+        ConfirmationNonArAward,
+        ConnectContractSignAction,
+        EmittingFinalAssessmentReport,
+        EmittingPreliminarAssessmentReport,
+        FinalReportSignAction,
+        ObjectionResolution,
+        OpeningSupplierAwardConfirm,
+        SendInvitationsToTenderers,
+        SignedPreliminaryReport,
+        provideEssentialInformationOriginator_editAward_requestRevision_action1,
     }
 }

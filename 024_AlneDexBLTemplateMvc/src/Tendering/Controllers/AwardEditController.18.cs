@@ -30,6 +30,8 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

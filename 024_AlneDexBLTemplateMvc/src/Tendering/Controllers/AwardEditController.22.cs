@@ -28,6 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     #endregion Imports
 

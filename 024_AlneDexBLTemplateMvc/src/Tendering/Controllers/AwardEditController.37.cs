@@ -349,7 +349,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 };
                 // The request carries the business process info from the buyer side for the
                 // current document.
-                ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument, null);
+                AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument, null);
 
                 var response = client.CheckAwardCreationState(request);
 

@@ -96,7 +96,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         // removal only once, even when a later call fails.
         ReportDocumentToRemove = null;
 
-        ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract.Client, CurrentDocument);
+        AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract.Client, CurrentDocument);
 
         SaveAwardResponseMessage response = tc.SaveAward(request);
 

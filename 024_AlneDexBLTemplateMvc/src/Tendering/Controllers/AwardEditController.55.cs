@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using System;
 using System.Web.Mvc;
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

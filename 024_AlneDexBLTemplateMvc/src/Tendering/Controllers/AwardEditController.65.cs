@@ -19,6 +19,7 @@ using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.Mvc;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using Fenlalio.CommonLibrary.CommonObjects;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
