@@ -20,7 +20,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using TenderingEventIdEnumFenlalioComDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingEventIdEnumDataContract;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Search;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
