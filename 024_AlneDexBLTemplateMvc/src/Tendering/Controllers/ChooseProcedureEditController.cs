@@ -15,15 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Actions;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CatalogPresentation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.BusinessItemLibrary.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

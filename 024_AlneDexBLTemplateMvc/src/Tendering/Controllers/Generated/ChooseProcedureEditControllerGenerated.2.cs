@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataComponent.Providers;
 
 
 
@@ -187,7 +186,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Called once per item in the collection with its zero-based index. It builds a
                 // fresh row and its seven cells each time, in the same order as the header
                 // columns, so position and HeaderId both line up.
-                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode> createRow = (int rowIdxGrdProceduresAvailable, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode item) =>
+                System.Func<int, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode, MVCViewGridRow> createRow = (int rowIdxGrdProceduresAvailable, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureToSelectModelValueNode item) =>
                 {
                     var grdGrdProceduresAvailableRowElement = new MVCViewGridRow(this._grdGrdProceduresAvailable, rowIdxGrdProceduresAvailable, null);
                     grdGrdProceduresAvailableRowElement.Controller = this;

@@ -12,10 +12,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessInterceptors;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.BI.MvcLib.CrudBase;
     
     
     /// <summary>

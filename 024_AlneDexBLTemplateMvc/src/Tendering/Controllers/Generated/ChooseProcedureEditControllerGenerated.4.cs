@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ReferenceData.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Presentations;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.I18n;
     using Fenlalio.CommonLibrary.MvcLib.Config;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenDefinition;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -28,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Dependencies;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -40,13 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.Archive.Client;
-    using AlneDex.BItemLibrary.MVC.Commons;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.BItemLibrary.MVC.ControllerExtensions;
-    using static AlneDex.Mvc.Marketplace.Tendering.Controllers.TenderingControllerI18n;
-    using AlneDex.Mvc.Marketplace.Tendering.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPipeline;
-    using Fenlalio.BI.MvcLib.ExtensionMethods;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     public abstract partial class ChooseProcedureEditControllerGenerated : ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ChooseProcedureEditModel>
@@ -224,7 +215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // IsSelectable is false, so the grid only lists blocked procedures and gives no
                 // way to pick one.
-                _grdGrdProceduresBlocked = new MVCViewGrid(id: "BusinessLine.Tendering.ChooseProcedureEdit.grdGrdProceduresBlocked")
+                _grdGrdProceduresBlocked = new MVCViewGrid("BusinessLine.Tendering.ChooseProcedureEdit.grdGrdProceduresBlocked")
                 {
                     Controller = this,
                     Id = "grdGrdProceduresBlocked",
@@ -242,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 
                 // Generating column level header content (include both sortable and not sortable columns).             
-                var thUniqueIdentifier1P2Gen = new MVCViewGridHeaderColumn(id: "BusinessLine.Tendering.ChooseProcedureEdit.tdUniqueIdentifier1P2Gen@")
+                var thUniqueIdentifier1P2Gen = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ChooseProcedureEdit.tdUniqueIdentifier1P2Gen@")
                 {
                     Id = "grdGrdProceduresBlocked_thUniqueIdentifier",
                     Text = new StringValueWrapper("Unique Identifier"),
@@ -255,7 +246,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // HeaderId.
                 this._grdGrdProceduresBlocked.HeaderColumns.Add(thUniqueIdentifier1P2Gen);
                 
-                var thDescription1P2Gen = new MVCViewGridHeaderColumn(id: "BusinessLine.Tendering.ChooseProcedureEdit.tdDescription1P2Gen@")
+                var thDescription1P2Gen = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ChooseProcedureEdit.tdDescription1P2Gen@")
                 {
                     Id = "grdGrdProceduresBlocked_thDescription",
                     Text = new StringValueWrapper("Description"),
@@ -264,7 +255,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     
                 this._grdGrdProceduresBlocked.HeaderColumns.Add(thDescription1P2Gen);
                 
-                var thBlockerMessages1P2Gen = new MVCViewGridHeaderColumn(id: "BusinessLine.Tendering.ChooseProcedureEdit.tdBlockerMessagesP2Gen@")
+                var thBlockerMessages1P2Gen = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ChooseProcedureEdit.tdBlockerMessagesP2Gen@")
                 {
                     Id = "grdGrdProceduresBlocked_thBlockerMessages",
                     Text = new StringValueWrapper("Messages"),
@@ -274,7 +265,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._grdGrdProceduresBlocked.HeaderColumns.Add(thBlockerMessages1P2Gen);                
 
                 // A row creator that create a grid row for a single item.
-                MVCViewGridRowCreator<ProcedureToSelectModelValueNode> grdGrdProceduresBlockedRowCreator = (int rowIdxGrdProceduresBlocked, ProcedureToSelectModelValueNode item)=>
+                System.Func<int, ProcedureToSelectModelValueNode, MVCViewGridRow> grdGrdProceduresBlockedRowCreator = (int rowIdxGrdProceduresBlocked, ProcedureToSelectModelValueNode item)=>
                 {
                     // A row takes the grid's visibility at the moment it is created; later changes
                     // to the grid's IsVisible do not reach rows that already exist.

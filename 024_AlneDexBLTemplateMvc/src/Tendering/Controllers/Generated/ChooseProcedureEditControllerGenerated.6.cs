@@ -3,7 +3,6 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using System.Web;
 
-using Fenlalio.CommonLibrary.Common.Contants;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -11,10 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Behavior;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.MvcLib.ModelMapping;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeFactories;
-using Fenlalio.CommonLibrary.MvcLib.View.Settings;
 using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
 
 using System.Web.Mvc;
@@ -23,19 +19,12 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.View.Settings;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.ModelMapping;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ModelMapping;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Items;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Renderers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.ModelMapping;
-using AlneDex.CommonBusiness.Mvc.Trust;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 { 

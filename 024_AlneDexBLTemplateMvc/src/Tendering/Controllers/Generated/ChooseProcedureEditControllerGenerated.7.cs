@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelTranslation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -10,24 +10,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Models.Generated;
 
     using Fenlalio.CommonLibrary.Expressions.Operators;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.CommonMvcController;
-    using Fenlalio.CommonLibrary.MvcBase.CommonMvcController.PageElements;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewStates;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.StaticTextBase;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    using StringMatchingOperatorType=Fenlalio.CommonLibrary.Expressions.Operators.StringMatchingOperatorType;
 
     public abstract partial class ChooseProcedureEditControllerGenerated : ProcedureDocumentControllerBase<ChooseProcedureEditModel>
     {
