@@ -65,6 +65,9 @@ CREATE TABLE IF NOT EXISTS dbo.companyref (
     code text NOT NULL UNIQUE,
     name text
 );
+-- The company the web application signs in with (009's Web.config, SignedInCompanyCode): its reference, whence the service host
+-- answers the company's defaults (the Marketplace companies gateway, which part 024's buyer dossier edit reads).
+INSERT INTO dbo.companyref (code, name) VALUES ('company1', 'Signed-in company') ON CONFLICT (code) DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS dbo.guarantingbalance (
     id bigserial PRIMARY KEY,

@@ -149,6 +149,8 @@
 // The init of the opportunity dossier creation: the dossiers, leads, operations and teams are kept by the marketplace backends, which
 // no part ships, so it answers a new dossier (nothing filled), the lead asked for (its id only, none when none is), no list and no to
 // each yes-or-no state.
+// The save of a procedure (SaveProcedure, which part 024's buyer dossier edits send): the dossiers are kept by the marketplace backend,
+// which no part ships, so nothing is kept; it answers the dossier sent as saved, with no other step to go to.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -662,6 +664,12 @@ namespace ServiceHost.BLTemplate
                 replies[reply.UniqueIdentifier] = reply;
             }
             return new SaveProcedureReplyResponseMessage { SavedReply = reply };
+        }
+
+        /// <summary>Answers the dossier sent as saved (the dossiers are kept by the marketplace backend, which no part ships).</summary>
+        public SaveProcedureResponseMessage SaveProcedure(SaveProcedureRequestMessage request)
+        {
+            return new SaveProcedureResponseMessage { SavedDossier = request.Dossier };
         }
 
         /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its

@@ -1054,9 +1054,11 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The buyer dossier work area as the dossier selection's link opens it: the service host holds no dossier, so its init answers the
         // dossier asked for as a new one (in draft, a step of no region, no request, reply or document listed): the page shows the
-        // dossier's detail with its identifier, the timeline widget of the dossier and a back link to the workspace.
+        // dossier's detail with its identifier, the timeline widget of the dossier and a back link to the workspace. Its request choice and
+        // reply analysis filter work on the page's stored model (__ModelKey): the choice is kept, the plain stand-in backend lists no reply
+        // analysis and the step has no region, so the filter redraws an empty widgets table.
         [Test]
-        public void TheBuyerDossierWorkAreaOpensOnTheDossierAskedFor()
+        public void TheBuyerDossierWorkAreaOpensOnTheDossierAskedForAndFiltersTheReplyAnalysisOnItsStoredModel()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/BuyerDossierWorkArea/Index?docUniqueIdentifier=BD-7", out status);
@@ -1064,16 +1066,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("spnUniqueIdentifier\">BD-7<", body);
             StringAssert.Contains("dossierUniqueIdentifier=BD-7", body);
             StringAssert.Contains("/Tendering/BuyerDossierWorkspace/Index", body);
-        }
-
-        // The work area's request choice and reply analysis filter on the page's stored model (__ModelKey): the choice is kept, the
-        // plain stand-in backend lists no reply analysis and the step has no region, so the filter redraws an empty widgets table.
-        [Test]
-        public void TheBuyerDossierWorkAreaFiltersTheReplyAnalysisOnItsStoredModel()
-        {
-            HttpStatusCode status;
-            string body = WebApplication.Get("Tendering/BuyerDossierWorkArea/Index?docUniqueIdentifier=BD-7", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
 
             body = WebApplication.Get("Tendering/BuyerDossierWorkArea/SelectedRequestChanged?__ModelKey=" + key + "&requestUniqueIdentifier=PR-3", out status);
@@ -1081,6 +1073,81 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/BuyerDossierWorkArea/FilterReplyAnalysisByRequest?__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.EqualTo("<table id='frmWidgetsForm_tblTableWidgets'> <tbody></tbody></table>"));
+        }
+
+        // The work area's dossier edit dialog, as its "View/Edit Dossier" link opens it (the work area's model key): both steps of the
+        // dossier, its identifier shown disabled; the signed-in company's defaults come from its reference, which the "Marketplace"
+        // schema holds, and the second step refreshes the dossier's internal documents (none) through the documents service.
+        [Test]
+        public void TheBuyerDossierWorkAreaOpensItsDossierEditDialog()
+        {
+            string key = BuyerDossierWorkAreaOnTheSchemasCompany();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EditBuyerDossierSupport/View?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"incBuyerDossierGeneralInformation\">", body);
+            StringAssert.Contains("<div id=\"incBuyerDossierConfigureProcess\">", body);
+            StringAssert.Contains("value=\"BD-7\" id=\"txtUniqueIdentifierGen\" disabled=\"disabled\"", body);
+        }
+
+        // The dialog's save sends the dossier to the business-line Tendering service's SaveProcedure and shows the dossier it answers
+        // saved (the host's stand-in answers the one sent), with the success message.
+        [Test]
+        public void TheBuyerDossierWorkAreaDossierEditDialogSavesTheDossier()
+        {
+            string key = BuyerDossierWorkAreaOnTheSchemasCompany();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EditBuyerDossierSupport/Update?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            body = WebApplication.Post("Tendering/EditBuyerDossierSupport/Save", "__ModelKey=" + key + "&txtDossierReference=R-1&txtDossierName=Roads", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>Buyer Dossier: the operation was successful.</li>", body);
+            StringAssert.Contains("value=\"BD-7\" id=\"txtUniqueIdentifierGen\"", body);
+        }
+
+        // The "Marketplace" schema gives the company the web application signs in with (009's Web.config) its reference.
+        [Test]
+        public void TheMarketplaceSchemaHoldsTheSignedInCompanysReference()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                string schema = System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql"));
+                using (var transaction = connection.BeginTransaction())
+                {
+                    using (var command = new NpgsqlCommand(schema, connection, transaction))
+                        command.ExecuteNonQuery();
+                    using (var command = new NpgsqlCommand("DELETE FROM dbo.companyref WHERE code = @code", connection, transaction))
+                    {
+                        command.Parameters.AddWithValue("code", "company1");
+                        command.ExecuteNonQuery();
+                    }
+                    using (var command = new NpgsqlCommand(schema, connection, transaction))
+                        command.ExecuteNonQuery();
+                    using (var command = new NpgsqlCommand("SELECT name FROM dbo.companyref WHERE code = @code", connection, transaction))
+                    {
+                        command.Parameters.AddWithValue("code", "company1");
+                        Assert.That(command.ExecuteScalar(), Is.EqualTo("Signed-in company"));
+                    }
+                    transaction.Rollback();
+                }
+            }
+        }
+
+        // The model key of the buyer dossier work area opened on dossier BD-7, the "Marketplace" schema laid as it ships.
+        private static string BuyerDossierWorkAreaOnTheSchemasCompany()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkArea/Index?docUniqueIdentifier=BD-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            return Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
 
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)

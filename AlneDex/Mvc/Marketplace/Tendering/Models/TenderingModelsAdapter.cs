@@ -49,12 +49,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
-        // (none while the dossier has no team), whether it falls under a commercial agreement and the plan its acquisitions come from.
+        // (none while the dossier has no team), whether it falls under a commercial agreement and the plan its acquisitions come from, and
+        // what the model reads back from a saved one (its identifiers, state and the first step's flags: the buyer dossier edits' save).
         public static BuyerDossierDataContract Transform(this BuyerDossierModel model)
         {
             if (model == null)
                 return null;
             var dataContract = new BuyerDossierDataContract { CommercialAgreement = model.CommercialAgreement.Value, APPIdId = model.APPIdId.Value };
+            dataContract.UniqueIdentifier = model.UniqueIdentifier.Value;
+            dataContract.PPI = model.PPI.Value;
+            dataContract.BaseState = model.BaseState.Value;
+            dataContract.Id = model.Id.Value;
+            dataContract.GeneralMessageBoxId = model.GeneralMessageBoxId.Value;
+            dataContract.SameAddressOfOperation = model.SameAddressOfOperation.Value;
+            dataContract.ContractingAuthorityIsTheManagingAuthority = model.ContractingAuthorityIsTheManagingAuthority.Value;
+            dataContract.IsEstimatedValueExact = model.IsEstimatedValueExact.Value;
+            dataContract.IsRelatedToBuyerDossier = model.IsRelatedToBuyerDossier.Value;
             if (model.Team != null && model.Team.HasValue && model.Team.Value.Id.HasValue)
                 dataContract.Team = new AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract { Id = model.Team.Value.Id.Value.Value };
             return dataContract;
