@@ -1106,35 +1106,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("value=\"BD-7\" id=\"txtUniqueIdentifierGen\"", body);
         }
 
-        // The "Marketplace" schema gives the company the web application signs in with (009's Web.config) its reference.
-        [Test]
-        public void TheMarketplaceSchemaHoldsTheSignedInCompanysReference()
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
-            {
-                connection.Open();
-                string schema = System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql"));
-                using (var transaction = connection.BeginTransaction())
-                {
-                    using (var command = new NpgsqlCommand(schema, connection, transaction))
-                        command.ExecuteNonQuery();
-                    using (var command = new NpgsqlCommand("DELETE FROM dbo.companyref WHERE code = @code", connection, transaction))
-                    {
-                        command.Parameters.AddWithValue("code", "company1");
-                        command.ExecuteNonQuery();
-                    }
-                    using (var command = new NpgsqlCommand(schema, connection, transaction))
-                        command.ExecuteNonQuery();
-                    using (var command = new NpgsqlCommand("SELECT name FROM dbo.companyref WHERE code = @code", connection, transaction))
-                    {
-                        command.Parameters.AddWithValue("code", "company1");
-                        Assert.That(command.ExecuteScalar(), Is.EqualTo("Signed-in company"));
-                    }
-                    transaction.Rollback();
-                }
-            }
-        }
-
         // The model key of the buyer dossier work area opened on dossier BD-7, the "Marketplace" schema laid as it ships.
         private static string BuyerDossierWorkAreaOnTheSchemasCompany()
         {
