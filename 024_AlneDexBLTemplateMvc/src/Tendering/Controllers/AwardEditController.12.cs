@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     controllerName: MVCPages.AwardEdit.Name,
                     actionName: MVCPages.AwardEdit.OnPreliminarReportChanged,
                     areaName: MVCPages.Tendering,
-                    args: argsForChange)
+                    modelKey: Model.ModelKey.Value, parameters: argsForChange)
                 });
 
                 toReturn.Links.Add(changeLink);
@@ -172,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // Hiding the menu keeps whatever links the base method added out of view, so no
                 // action is offered while signing is not allowed.
-                toReturn.IsVisible = false;
+                toReturn.IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
             }
 
 
@@ -275,7 +275,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     controllerName: MVCPages.AwardEdit.Name,
                     actionName: MVCPages.AwardEdit.OnFinalReportChanged,
                     areaName: MVCPages.Tendering,
-                    args: argsForChange)
+                    modelKey: Model.ModelKey.Value, parameters: argsForChange)
                 });
 
                 toReturn.Links.Add(changeLink);
@@ -316,7 +316,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                toReturn.IsVisible = false;
+                toReturn.IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
             }
 
 

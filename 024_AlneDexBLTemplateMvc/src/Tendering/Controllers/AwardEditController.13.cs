@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Call the base InitializeFRCtxOptionsElement.
             base.InitializeFRCtxOptionsElement();
-            _cmFRCtxOptions.ButtonTitle = new ValueWrapper<string>(BusinessLineSentences.TenderingMessages.ActionsContextMenuTitle);
+            _cmFRCtxOptions.ButtonTitle = BusinessLineSentences.TenderingMessages.ActionsContextMenuTitle;
             _cmFRCtxOptions.CssClass = GetCssClass("ContextMenu4 pull-right");
             _cmFRCtxOptions.MenuButtonCssClass = GetCssClass("btn btn-sm ContextMenuButton_6");
             _cmFRCtxOptions.MenuButtonNoContentCssClass = GetCssClass("ContextMenuButtonNoContent_4");
@@ -208,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             #region _cmAttachDocuments
             _cmPreliminaryReportAttachDocuments.ButtonTitle =
-                new ValueWrapper<string>(BusinessLineSentences.TenderingMessages.ActionsContextMenuTitle);
+                BusinessLineSentences.TenderingMessages.ActionsContextMenuTitle;
             // Unlike the final report menu, this CssClass has no pull-right.
             _cmPreliminaryReportAttachDocuments.CssClass = GetCssClass("ContextMenu4");
             _cmPreliminaryReportAttachDocuments.MenuButtonCssClass = GetCssClass("btn btn-sm ContextMenuButton_6");

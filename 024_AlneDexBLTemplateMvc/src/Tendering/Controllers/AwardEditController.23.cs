@@ -147,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 foreach (var catalog in response.QueryResult.Items)
                 {
                     PDocPrintTemplateModel documentCatalog = new PDocPrintTemplateModel();
-                    documentCatalog.Id.Value = new long?(catalog.Id);
+                    documentCatalog.Id.Value = catalog.Id;
                     documentCatalog.Name.Value = catalog.Name;
                     documentCatalog.Description.Value = catalog.Description;
 

@@ -147,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // Must follow the award updates above so that the flags, ids and report list are
                 // persisted together.
-                Save();
+                Save(false);
 
                 if (create)
                 {

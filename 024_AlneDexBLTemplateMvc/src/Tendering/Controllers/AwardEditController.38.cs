@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 true,
                                 null,
                                 false,
-                                false);
+                                false, null, null);
                 writer.Write(", false);}}, 5000);");
                 writer.WriteLine("</script>");
                 writer.Flush();

@@ -107,7 +107,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                     // Saving happens before the grid is redrawn, so the rendered grid reflects
                     // what was actually stored.
-                    Save(false, validate: true);
+                    Save(false);
                     RefreshAndRenderAwardAttachmentsGrid();
                     RefreshInternalNoDocs();
                 
@@ -254,7 +254,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // The save, redraw and success message run even when the upload list is empty. In that
             // case the award is saved unchanged.
-            this.Save(false, validate: true);
+            this.Save(false);
 
             RefreshAndRenderAwardAttachmentsGrid();
             RefreshInternalNoDocs();

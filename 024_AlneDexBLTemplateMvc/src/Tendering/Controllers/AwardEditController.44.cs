@@ -114,7 +114,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The true argument builds the tree data for printing; the data is stored under the
             // same key the element reads from.
             CreateFlatTreeData(true);
-            AddElementData(CLASSIFICATION_FLAT_TREE_DATA_KEY, Model.ClassificationFlatTree);
+            Model.AddElementData(CLASSIFICATION_FLAT_TREE_DATA_KEY, Model.ClassificationFlatTree);
             _fltClassificationFlatTree.ContextKey = CLASSIFICATION_FLAT_TREE_DATA_KEY;
             _fltClassificationFlatTree.DataKey = CLASSIFICATION_FLAT_TREE_DATA_KEY;
             // Print mode renders the tree for the PDF instead of as the interactive grid.
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The tree is rendered into a discarded writer only so that its rows are built; that
             // output is never sent.
             InitializeClassificationFlatTreeElement();
-            MVCViewFlatTreeData flatTree = GetElementData<MVCViewFlatTreeData>(CLASSIFICATION_FLAT_TREE_DATA_KEY);
+            MVCViewFlatTreeData flatTree = (MVCViewFlatTreeData)GetElementData(CLASSIFICATION_FLAT_TREE_DATA_KEY);
             using (TextWriter sw = new StringWriter())
             {
                 using (var writer = new HtmlTextWriter(sw))
@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // The row id is matched against lot rows only; if no row matches, no row is
                 // written and only the totals are returned.
-                if(row.RowCreator is AwardLotRowCreator && row.RowCreator.FlatTreeRowClientId == rowId)
+                if(row.RowCreator is AwardLotRowCreator && ((AwardLotRowCreator)row.RowCreator).FlatTreeRowClientId == rowId)
                 {
                     row.RenderRow(this, true, false);
                 }

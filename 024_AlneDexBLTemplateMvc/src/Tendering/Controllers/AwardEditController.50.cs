@@ -145,7 +145,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Every failed check below ends with an empty result and leaves the award state and
             // stored data unchanged.
-            if (IsValidAward())
+            if (IsValidAward(false, false))
             {
                 // The false argument is passed through as is; an unfinished assessment stops the
                 // state change.

@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                             // selected, so the previous reply's items are not
                                             // reused.
                                             Model.CurrentSupplierItemsBySupplier.Value = null;
-                                            Model.SelectedReplyUniqueIdentifier.Value = option.Value.Value;
+                                            Model.SelectedReplyUniqueIdentifier.Value = (string)option.Value.Value;
                                             htw.WriteBreak();
                                         }
                                     }

@@ -61,11 +61,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Order of choice: an existing single contract for this supplier wins, then an
             // explicit contract identifier, and only otherwise a new supplier contract is created.
             if (isUniqueContractVaule)
-                UpdateAwardSupplierReportForSingleContract(isUniqueContract: isUniqueContractVaule, currentBasketItemsSelectedLots: currentBasketItemsSelectedLots);
+                UpdateAwardSupplierReportForSingleContract(singleContract: isUniqueContractVaule, lsBascketItems: currentBasketItemsSelectedLots);
             else
             if (!string.IsNullOrEmpty(contractUniqueIdentifier))
             {
-                UpdateAwardSupplierReportForSingleContract(isUniqueContract: isUniqueContractVaule, contractUniqueIdentifier: contractUniqueIdentifier, currentBasketItemsSelectedLots: currentBasketItemsSelectedLots);
+                UpdateAwardSupplierReportForSingleContract(singleContract: isUniqueContractVaule, contractUniqueIdentifier: contractUniqueIdentifier, lsBascketItems: currentBasketItemsSelectedLots);
             }
             else
             {

@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Tree data must be built before it is registered, so that the element data stored
             // under the key is the populated tree.
             CreateFlatTreeData(false);
-            AddElementData(CLASSIFICATION_FLAT_TREE_DATA_KEY, Model.ClassificationFlatTree);
+            Model.AddElementData(CLASSIFICATION_FLAT_TREE_DATA_KEY, Model.ClassificationFlatTree);
 
             // Context and data keys share one constant so paging and infinite scrolling requests
             // resolve to the same stored tree.

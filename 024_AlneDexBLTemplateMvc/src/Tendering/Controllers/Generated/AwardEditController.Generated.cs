@@ -116,8 +116,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 _thCheckCheckBox.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
                 _thCheckCheckBox.Name = "grdLotSelectionGrid";
                 _thCheckCheckBox.IsChecked = false;
-                _thCheckCheckBox.InsideColumnHeader = new System.Nullable<bool>(true);
-                _thCheckCheckBox.HasSelectAll = new System.Nullable<bool>(true);
+                _thCheckCheckBox.InsideColumnHeader = true;
+                _thCheckCheckBox.HasSelectAll = true;
                 _tHCheck.CheckBox = _thCheckCheckBox;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn _tHLotNameCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("BusinessLine.Tendering.AwardEdit.tdLotNameColP2G" +
                             "en@");
@@ -140,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 _tHLotNumberCol.DisplayOrderBy = false;
                 _tHLotNumberCol.Width = new System.Web.UI.WebControls.Unit("15.0%");
                 this._grdLotSelectionGrid.HeaderColumns.Add(_tHLotNumberCol);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> gridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode>(CreateLotSelectionGridRow);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> gridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode>(CreateLotSelectionGridRow);
                 // The row creator captures AvailableRequestLots at this moment. Replacing that
                 // node on the model afterwards is not picked up by the rows, although ValueNode
                 // reads it again on each call.

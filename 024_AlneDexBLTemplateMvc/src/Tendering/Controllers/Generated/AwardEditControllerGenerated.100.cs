@@ -106,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// The parent _stpReports must already be initialized, because the field only
 				// captures its current value.
-				this._fdsFinalReportSection = new MVCViewFieldSet("BusinessLine.Tendering.AwardEdit.fdsFinalReportSection"){Controller = this, Id = "fdsFinalReportSection", IsVisible = new DelegateValueWrapper<bool?>(delegate(DelegateValueWrapper<bool?> item)
+				this._fdsFinalReportSection = new MVCViewFieldSet("BusinessLine.Tendering.AwardEdit.fdsFinalReportSection"){Controller = this, Id = "fdsFinalReportSection", IsVisible = new DelegateValueWrapper<bool?>(delegate()
 										{
 											// Shown when the award is not a cancellation with a
 											// visible lottery, the state is neither Confirmed nor
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The parent is read from _fdsFinalReportSection. When called from the section
 				// initializer, that field is already set, so the link holds; called on its own
 				// first, the parent would be null.
-				this._tblLotteryTable = new MVCViewTable(null){Controller = this, Id = "tblLotteryTable", CssClass = "Form", IsVisible = new DelegateValueWrapper<bool?>(delegate(DelegateValueWrapper<bool?> item)
+				this._tblLotteryTable = new MVCViewTable(null){Controller = this, Id = "tblLotteryTable", CssClass = "Form", IsVisible = new DelegateValueWrapper<bool?>(delegate()
 										{
 											// Mirrors the first clause of the section's visibility
 											// rule: the lottery table shows only for a procedure

@@ -189,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// "Attach". The checked state is taken from the model value at initialization
 				// time. The text keys let both captions be localized, and the false key matches
 				// the key passed to the group constructor.
-				_rdbgCreateFromTemplateFRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgCreateFromTemplateFRadioButton, checkedValue:@Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate.Value, trueText: "From Template", falseText: "Attach", trueTextKey: "BusinessLine.Tendering.AwardEdit.rdbgCreateFromTemplateFRadioButtonTrueText", falseTextKey: "BusinessLine.Tendering.AwardEdit.rdbgCreateFromTemplateFRadioButtonFalseText");
+				_rdbgCreateFromTemplateFRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgCreateFromTemplateFRadioButton, node: @Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate, trueText: new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("From Template"), falseText: new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Attach"), trueSentenceCode: "BusinessLine.Tendering.AwardEdit.rdbgCreateFromTemplateFRadioButtonTrueText", falseSentenceCode: "BusinessLine.Tendering.AwardEdit.rdbgCreateFromTemplateFRadioButtonFalseText");
 				// The node identifier is attached only when the model node exists and is enabled.
 				// This links the form field name back to the model node so the posted value can be
 				// matched to it.
@@ -244,7 +244,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				var _tblFinalReportTemplateTableTrRow1Temp = new MVCViewTableRow() {
 					Controller = this,
 					Id = "tblFinalReportTemplateTable_trRow1",
-					IsVisible = () => @Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate != null && (@Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate.Value != null && (@Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate.Value.Value == true && (!@Model.FinalReportDocuments.HasValue || (@Model.FinalReportDocuments.HasValue && @Model.FinalReportDocuments.Value.ChildNodesCount == 0)))),
+					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => @Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate != null && (@Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate.Value != null && (@Model.CurrentFinalReport.Value.ReportGeneratedFromTemplate.Value.Value == true && (!@Model.FinalReportDocuments.HasValue || (@Model.FinalReportDocuments.HasValue && @Model.FinalReportDocuments.Value.ChildNodesCount == 0))))),
 					ParentElement = _tblFinalReportTemplateTable
 				};
 				_tblFinalReportTemplateTableTrRow1 = _tblFinalReportTemplateTableTrRow1Temp; 

@@ -159,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 documentActionsCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(String.Empty);
                 documentActionsCol.DisplayOrderBy = false;
                 this._grdFinalReportDocument.HeaderColumns.Add(documentActionsCol);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> gridrowcreatorFinalReportDocument = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(delegate(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxFinalReportDocument, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row) {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> gridrowcreatorFinalReportDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>((int rowIdxFinalReportDocument, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item) => { var row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdFinalReportDocument, rowIdxFinalReportDocument) { Controller = this }; foreach (var headerColumn in this._grdFinalReportDocument.HeaderColumns) row.Columns.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(row) { HeaderId = headerColumn.Id });
                             // Row columns are indexed by the order in which header columns were
                             // added above: 0 is the check box, 1 type, 2 document name and 3
                             // signed status. Inserting or reordering a header column shifts these
@@ -167,10 +167,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement documentTypeColColumn = row.Columns[1];
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement documentNameColColumn = row.Columns[2];
                             Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement documentSignedColColumn = row.Columns[3];
-                            documentTypeColColumn.Controls.Add(this.InitializeFinalReportGenElement(documentTypeColColumn, item, rowIdxFinalReportDocument));
-                            documentNameColColumn.Controls.Add(this.InitializeFRDocumentElement(documentNameColColumn, item, rowIdxFinalReportDocument));
-                            documentSignedColColumn.Controls.Add(this.InitializeDocumentSignedColP2GenDocumentSignedElement(documentSignedColColumn, item, rowIdxFinalReportDocument));
-                        });
+                            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn)documentTypeColColumn).Elements.Add(this.InitializeFinalReportGenElement(documentTypeColColumn, item, rowIdxFinalReportDocument));
+                            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn)documentNameColColumn).Elements.Add(this.InitializeFRDocumentElement(documentNameColColumn, item, rowIdxFinalReportDocument));
+                            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn)documentSignedColColumn).Elements.Add(this.InitializeDocumentSignedColP2GenDocumentSignedElement(documentSignedColColumn, item, rowIdxFinalReportDocument));
+                        return row; });
                 // The rows creator walks Model.FinalReportDocuments and calls the delegate above
                 // once per document, passing the row index used in element ids.
                 this._grdFinalReportDocument.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel>(base.Model.FinalReportDocuments, gridrowcreatorFinalReportDocument);

@@ -146,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 tmpthFinalReportActionsColColumn.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty);
                 tmpthFinalReportActionsColColumn.DisplayOrderBy = false;
                 _grdHistoryFinalReports.HeaderColumns.Add(tmpthFinalReportActionsColColumn);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.FinalReportModelValueNode> tmpRowCreatorForHistoryFinalReports;
+                System.Func<int, AlneDex.Mvc.Marketplace.Tendering.Models.FinalReportModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> tmpRowCreatorForHistoryFinalReports;
                 // The grid calls this once per report, passing the zero-based row index and the
                 // report node. The column Ids are the same on every row. Only the child elements
                 // get Ids that include the row index.
@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     return tmpRowForHistoryFinalReports;
                 }
                 ;
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.FinalReportModelValueNode> tmpRowCreatorForHistoryFinalReportsLocalFinal = tmpRowCreatorForHistoryFinalReports;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.FinalReportModelValueNode> tmpRowCreatorForHistoryFinalReportsLocalFinal = tmpRowCreatorForHistoryFinalReports;
                 // Unlike the ValueNode lambda above, this passes this.Model.FinalReports as it is
                 // at this moment. The model must therefore already hold the final reports when
                 // this method runs. If it is replaced later, the rows are still built from the

@@ -148,8 +148,8 @@ FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(
             {
                 ModalDialogId = "PreliminaryReportDetailsSupportModal", 
                 Title = (string)Model.ReportDetailsSupportTitle, 
-                DialogHeight = (int?)400, 
-                DialogWidth = (int?)800, 
+                DialogHeight = 400, 
+                DialogWidth = 800, 
                 ScrollBar = (bool?)false, 
                 EscClose = (bool?)false, 
                 ModalClose = (bool?)true, 

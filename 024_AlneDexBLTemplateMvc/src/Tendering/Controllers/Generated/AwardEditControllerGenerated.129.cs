@@ -208,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     CssClass = @"FenlalioModalDialogBox",
                     HelpText = initialTextValue,
                     Title = initialTextValue,
-                    DialogTitle = "Confirm cancel award",
+                    DialogTitle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Confirm cancel award"),
                     AddTitle = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE,
                     AddTitleCloseButton = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE,
                     AddActionsArea = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE,
@@ -217,8 +217,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ScrollBar = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE,
                     EscClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE,
                     ModalClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE,
-                    DialogHeight = 250,
-                    DialogWidth = 650,
+                    DialogHeight = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(250),
+                    DialogWidth = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(650),
                 };
                 // Each collection is created before its children are added; adding to a null
                 // collection would throw.

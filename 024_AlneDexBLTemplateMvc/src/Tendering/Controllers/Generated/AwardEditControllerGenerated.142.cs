@@ -729,7 +729,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this.FillModel(response);
                 // The page title is looked up after FillModel, so a FillModel that sets
                 // CurrentPageName has that value replaced by the "Award" screen label.
-                this.Model.CurrentPageName = this.GetScreenLabelSentenceValue(ScreenCode, "Award");
+                this.Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.GetScreenLabelSentenceValue(ScreenCode, "Award"));
             }
         }
 

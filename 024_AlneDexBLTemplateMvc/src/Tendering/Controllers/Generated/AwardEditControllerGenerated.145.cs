@@ -280,7 +280,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return Model.CurrentAward.Value.UniqueContractBySupplier;
         }
         private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetChkUniqueContractBySupplierCheckBoxSelectedValue()
-        {
+        { return null;
         }
         private bool GetIncComparativeEvaluationTreeVisible()
         {

@@ -221,7 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one row per opening record, with its row index and value node; the four
 				// cells are added in the same order as the header columns (role, name, opening
 				// time, situation), and each cell's HeaderId points at its header's Id.
-				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningDetailModelValueNode> rowCreator = (rowIdxOpeningDetailsList, item) => 
+				System.Func<int, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningDetailModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator = (rowIdxOpeningDetailsList, item) => 
 				{
 						var row = new MVCViewGridRow(_grdOpeningDetailsListP2Gen, rowIdxOpeningDetailsList, null) { Controller = this };
 						// Each row shares the grid's own visibility wrapper, so a hidden grid also

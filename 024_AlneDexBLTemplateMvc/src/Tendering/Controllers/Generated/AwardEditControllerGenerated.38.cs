@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					};
 					this._grdCDPVigenciasFuturasGrid.HeaderColumns.Add(col);
 				}
-				MVCViewGridRowCreator<SIIFIntegrationItemModelValueNode> rowCreator = null;
+				System.Func<int, SIIFIntegrationItemModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator = null;
 				rowCreator = delegate(Int32 rowIdxCDPVigenciasFuturasGrid, SIIFIntegrationItemModelValueNode item)
 				{
 					var row = new MVCViewGridRow(_grdCDPVigenciasFuturasGrid, rowIdxCDPVigenciasFuturasGrid, null)

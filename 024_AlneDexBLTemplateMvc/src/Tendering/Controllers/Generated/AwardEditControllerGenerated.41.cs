@@ -68,7 +68,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
             // Inline-block with automatic width lets the box size to its content inside the grid
             // column.
-            SIIFIntegrationUsedValueElement.AddAttributes["style"] = "display:inline-block;width:auto";
+            SIIFIntegrationUsedValueElement.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("display:inline-block;width:auto");
             SIIFIntegrationUsedValueElement.Value = item.Value.UsedValue;
             
             if (item.Value.UsedValue != null)

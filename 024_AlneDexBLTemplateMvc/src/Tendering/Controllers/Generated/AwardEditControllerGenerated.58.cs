@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// so it always builds rows against this same grid.
         /// </summary>
         public virtual void InitializePartyAndItemsQualificationListElement() {
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardQualificationItemsByAwardUniqueIdentifierQueryResultSetModelValueNode> rowCreator_grdPartyAndItemsQualificationList = null;
+            System.Func<int, AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardQualificationItemsByAwardUniqueIdentifierQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator_grdPartyAndItemsQualificationList = null;
             if ((this._grdPartyAndItemsQualificationList == null)) {
                 // One empty wrapper is shared as both the grid's help text and title, so neither
                 // shows a caption.

@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             
                 // Called once per result item with its zero-based row index; the index is passed
                 // to every cell initializer so element Ids stay unique across rows.
-                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogIndexedSearchQueryResultSetModelValueNode> instance = (rowIdxBuyerCatalogDetails, item) => {
+                System.Func<int, AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogIndexedSearchQueryResultSetModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> instance = (rowIdxBuyerCatalogDetails, item) => {
 
                 
                 // Rows take the grid's visibility at the moment they are created, so changing grid

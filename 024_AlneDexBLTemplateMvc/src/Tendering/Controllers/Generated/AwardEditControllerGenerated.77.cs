@@ -171,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 // _stpRepliesSelection must already be set before this runs, because it is taken
                 // as the parent at this point.
-                _stpRepliesSelectionBrkBreakline7_1 = new MVCViewBreakline(label: null)
+                _stpRepliesSelectionBrkBreakline7_1 = new MVCViewBreakline(sentenceCode: null)
                 {
                     Controller = this 
                     , Id = "stpRepliesSelection_brkBreakline7_1"
@@ -236,7 +236,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // parent at this point, so it should already be assigned when the call is made.
             if (_divButtonConfirmationInformationContainer == null)
             {
-                _divButtonConfirmationInformationContainer = new MVCViewDiv(label: null)
+                _divButtonConfirmationInformationContainer = new MVCViewDiv(sentenceCode: null)
                 {
                     Controller = this 
                     , Id = "divButtonConfirmationInformationContainer"
@@ -316,7 +316,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // and the final lots note.
             if (_divButtonConfirmationInformationContainerBrkBreakline7_2 == null)
             {
-                _divButtonConfirmationInformationContainerBrkBreakline7_2 = new MVCViewBreakline(label: null)
+                _divButtonConfirmationInformationContainerBrkBreakline7_2 = new MVCViewBreakline(sentenceCode: null)
                 {
                     Controller = this 
                     , Id = "divButtonConfirmationInformationContainer_brkBreakline7_2"

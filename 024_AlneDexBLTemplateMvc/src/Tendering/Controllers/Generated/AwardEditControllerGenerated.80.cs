@@ -69,8 +69,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Method = System.Web.Mvc.HttpVerbs.Post,
                 Arguments = new MVCViewArgumentCollection
                 {
-                    new MVCViewArgument(@"value")
-                    {
+                    new MVCViewArgument()
+                    { Name = @"value",
                         // The posted value is read from the text area at change time and
                         // URI-encoded, so line breaks and reserved characters in the comment reach
                         // OnCommentChanged intact.

@@ -261,7 +261,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         AreaName = "Documents",
         ControllerName = "DocumentDisplay",
         ActionName = "Index",
-        PopupWidth = new int?(750),
+        PopupWidth = 750,
         PopupHeight = new int?(550),
         ShowScrollBars = new bool?(true),
         PopupResizable = new bool?(true),

@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             @element.Controller = (MVCControllerBase)(this);
             @element.Id = string.Format("{0}_{1}", "spnPRHeaderObjectionsDueDateSentSpan", rowIdxPreliminaryReportsRepeater);
             // Adds right padding so the label is set apart from the date box that follows it.
-            @element.CssClass = (new StringValueWrapper("PaddingRight3"));
+            @element.CssClass = ("PaddingRight3");
             // Initialize MVCViewElement
             @element.ParentElement = parent;
             @element.HelpText = constantValueWrapper0;
@@ -292,7 +292,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             @element.Controller = (MVCControllerBase)(this);
             @element.Id = string.Format("{0}_{1}_{2}_{3}", "tblPreliminaryReportWidgetHeaderTable", rowIdxPreliminaryReportsRepeater, "trRow2", "tdCell1");
             // Floats the first cell to the left so its spans and link line up on one side.
-            @element.CssClass = (new StringValueWrapper("pull-left"));
+            @element.CssClass = ("pull-left");
             // Initialize MVCViewElement
             @element.ParentElement = parent;
             // Initialize MVCViewCompositeElement`1

@@ -711,7 +711,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
             var params1 = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "DocUniqueIdentifier", Value = new StringValueWrapper(uniqueId) } });
             // Links open the reply analysis view in a new window under the Tendering service layer
             // base path.
-            link.Href = new StringValueWrapper(MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering_Service_Layer), controllerName: "Tendering", actionName: "ReplyAnalysisEdit", actionOptions: "View", arguments: params1));
+            link.Href = new StringValueWrapper(MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Tendering_Service_Layer), modelKey: null, areaName: "Tendering", controllerName: "ReplyAnalysisEdit", actionName: "View", arguments: params1));
             contentCell.ChildElements.Add(link);
 
             return contentCell;
@@ -733,7 +733,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
             link.Text = text;
             link.OpenInNewWindow = new DelegateValueWrapper<bool>(() => true);
             var params1 = new MVCViewArgumentCollection(new[] { new MVCViewArgument { Name = "companyCode", Value = new StringValueWrapper(code) } });
-            link.Href = new StringValueWrapper(MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Fenlalio_Business_Portal_Service_Layer), controllerName: "CompanyProfiles", actionName: "DynamicMyCompanyProfile", actionOptions: "ViewProfile", arguments: params1));
+            link.Href = new StringValueWrapper(MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Fenlalio_Business_Portal_Service_Layer), modelKey: null, areaName: "CompanyProfiles", controllerName: "DynamicMyCompanyProfile", actionName: "ViewProfile", arguments: params1));
             contentCell.ChildElements.Add(link);
 
             return contentCell;

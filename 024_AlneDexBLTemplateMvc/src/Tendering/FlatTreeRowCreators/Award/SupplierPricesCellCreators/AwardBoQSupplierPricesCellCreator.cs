@@ -480,9 +480,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.SupplierPri
                             // step with the box. It is the same model serialized into the
                             // SelectItem calls.
                             BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger(viewModelName: "BillOfQuantitiesLineValues",
-                                rootId: line.Id.Value.ToString(), collectionId: "ValuesDictionary",
-                                itemId: val.Value.Id.Value.ToString(),
-                                element: numB.OnChange);
+                                viewModelKey: line.Id.Value.ToString(), propertyName: "ValuesDictionary",
+                                propertyKey: val.Value.Id.Value.ToString(),
+                                elementTrigger: numB.OnChange);
                             // The formula trigger recalculates dependent values within
                             // rowContextId. It reads both decimal place nodes directly, so both
                             // must be set whenever a numeric cell with a matching value is built.
@@ -527,9 +527,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.SupplierPri
                             txt.IsReadOnly = !isContentEditable;
                             txt.Attributes.Add("style", "text-align:right");
                             BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger(viewModelName: "BillOfQuantitiesLineValues",
-                                rootId: line.Id.Value.ToString(), collectionId: "ValuesDictionary",
-                                itemId: val.Value.Id.Value.ToString(),
-                                element: txt.OnChange);
+                                viewModelKey: line.Id.Value.ToString(), propertyName: "ValuesDictionary",
+                                propertyKey: val.Value.Id.Value.ToString(),
+                                elementTrigger: txt.OnChange);
                         }
                     }
                     cell.ChildElements.Add(txt);
@@ -613,9 +613,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.SupplierPri
             }
 
             BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger(viewModelName: "BillOfQuantitiesLineValues",
-              rootId: line.Id.Value.ToString(), collectionId: "ValuesDictionary",
-              itemId: val.Value.Id.Value.ToString(),
-              element: numB.OnChange);
+              viewModelKey: line.Id.Value.ToString(), propertyName: "ValuesDictionary",
+              propertyKey: val.Value.Id.Value.ToString(),
+              elementTrigger: numB.OnChange);
 
             // The total id uses the raw owner code with no dot replacement, for example
             // "txtTotal_SUP1".
