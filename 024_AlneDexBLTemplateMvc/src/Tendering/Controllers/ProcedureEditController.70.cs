@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     ResetQuestionnaire();
                     DataSheetManagerController questionController = GetQuestionnaireController();
-                    questionController.DataSheetCurrentPerpective = DataSheetManagerPerspectiveEnum.Bidder;
+                    questionController.DataSheetCurrentPerpective = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerPerspectiveEnum.Bidder;
                 }
             }
             // The sections are rendered into one writer in this order: information table, lots

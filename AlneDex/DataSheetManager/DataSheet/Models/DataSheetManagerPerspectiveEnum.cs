@@ -15,6 +15,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         // The questionnaire as part 024's procedure reply edit opens it: answered (its ride's print), filled on the plan, or plain.
         Answer,
         PlanFill,
-        Normal
+        Normal,
+        // ... and as the bidder sees it (part 024's procedure edit, after the auction's questionnaire is set).
+        Bidder = Supplier
     }
 }

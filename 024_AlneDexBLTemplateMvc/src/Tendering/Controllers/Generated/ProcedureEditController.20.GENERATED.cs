@@ -204,8 +204,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				_rdbgBudgetOriginCreditResourcesCheckValueP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgBudgetOriginCreditResourcesCheckValueP2Gen,Model.CurrentRequest.Value.SIIFIntegration.Value.CreditResourcesCheck,
 					trueText: new StringValueWrapper("Yes"),
 					falseText: new StringValueWrapper("No"),
-					trueTextTranslation: @"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginCreditResourcesCheckValueP2GenTrueText",
-					falseTextTranslation: @"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginCreditResourcesCheckValueP2GenFalseText");
+					trueSentenceCode: @"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginCreditResourcesCheckValueP2GenTrueText",
+					falseSentenceCode: @"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginCreditResourcesCheckValueP2GenFalseText");
 				// The node identifier is attached only when the request and its integration both
 				// have a value and the check exists and is enabled. When any of these fails, the
 				// check keeps whatever NodeId it already had. The element itself is still

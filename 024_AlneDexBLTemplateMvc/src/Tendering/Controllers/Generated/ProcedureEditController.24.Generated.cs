@@ -83,12 +83,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // this point, so the field must already be constructed. It builds the two boolean
                 // options, with "Yes" and "No" as default labels and a localisation key for each.
                 this._rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesField.ItemCreator = new MVCViewRadioButtonBooleanCreator(
-                    viewElement: this._rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesField,
-                    currentValue: this.Model.Auction.Value.AllowEachBidderToViewTheirCurrentSubmitedValues,
-                    trueLabel: new StringValueWrapper("Yes"),
-                    falseLabel: new StringValueWrapper("No"),
-                    trueText: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesFieldTrueText",
-                    falseText: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesFieldFalseText");
+                    group: this._rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesField,
+                    node: this.Model.Auction.Value.AllowEachBidderToViewTheirCurrentSubmitedValues,
+                    trueText: new StringValueWrapper("Yes"),
+                    falseText: new StringValueWrapper("No"),
+                    trueSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesFieldTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesFieldFalseText");
 
                 // The node identifier is attached only when the auction value exists, the setting
                 // node is not null and the node is enabled. In any other case the node's NodeId is
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "trMoreAuctionSettingsAllowEachBidderToViewTheirRankingPositionRow",
                     IsVisible = new DelegateValueWrapper<bool?>(
-                        @delegate: () => this.Model.Auction.Value.AllowEachBidderToViewTheirRankingPosition.IsVisible),
+                        delegateExpression: () => this.Model.Auction.Value.AllowEachBidderToViewTheirRankingPosition.IsVisible),
                     ParentElement = this._tblMoreAuctionSettingsTable
                 };
 

@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_btnChangeGen == null)
             {
 				displayName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Change");
-                _btnChangeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(screenElementDescription: "BusinessLine.Tendering.ProcedureEdit.btnChangeGen");
+                _btnChangeGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(CommandName: "BusinessLine.Tendering.ProcedureEdit.btnChangeGen");
 
                 _btnChangeGen.Controller = this;
                 _btnChangeGen.Id = "btnChangeGen";
@@ -196,7 +196,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_fdsSpecialProceduralInstruments == null)
             {
 				displayName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Special Procedural Instruments");
-                _fdsSpecialProceduralInstruments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet(screenElementDescription: "BusinessLine.Tendering.ProcedureEdit.fdsSpecialProceduralInstruments");
+                _fdsSpecialProceduralInstruments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet(sentenceCode: "BusinessLine.Tendering.ProcedureEdit.fdsSpecialProceduralInstruments");
 
                 _fdsSpecialProceduralInstruments.Controller = this;
                 _fdsSpecialProceduralInstruments.Id = "fdsSpecialProceduralInstruments";

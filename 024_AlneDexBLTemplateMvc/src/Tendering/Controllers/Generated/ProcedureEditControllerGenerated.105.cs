@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
                 // The parent row is read from _trProofOfDepositRow when this runs; if the row has
                 // not been built yet, ParentElement stays null.
-                this._tdProofOfDepositFieldCell = new MVCViewTableCell(whereAmI: null)
+                this._tdProofOfDepositFieldCell = new MVCViewTableCell()
                     {
                         Controller = this,
                         Id = "tdProofOfDepositFieldCell",
@@ -157,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
                 // The third cell has CssClass "Validation" and no child elements; it only takes up
                 // the validation column of the row.
-                this._trProofOfDepositRowTdCell3 = new MVCViewTableCell(whereAmI: null)
+                this._trProofOfDepositRowTdCell3 = new MVCViewTableCell()
                     {
                         Controller = this,
                         Id = "trProofOfDepositRow_tdCell3",
@@ -173,7 +173,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if(this._trDefinePaymentPlanRow == null)
             {
             
-                this._trDefinePaymentPlanRow = new MVCViewTableRow(whereAmI: null)
+                this._trDefinePaymentPlanRow = new MVCViewTableRow()
                     {
                         Controller = this,
                         Id = "trDefinePaymentPlanRow",
@@ -199,7 +199,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if(this._tdDefinePaymentPlanLabelCell == null)
             {
             
-                this._tdDefinePaymentPlanLabelCell = new MVCViewTableCell(whereAmI: null)
+                this._tdDefinePaymentPlanLabelCell = new MVCViewTableCell()
                     {
                         Controller = this,
                         Id = "tdDefinePaymentPlanLabelCell",
@@ -252,7 +252,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if(this._tdDefinePaymentPlanFieldCell == null)
             {
             
-                this._tdDefinePaymentPlanFieldCell = new MVCViewTableCell(whereAmI: null)
+                this._tdDefinePaymentPlanFieldCell = new MVCViewTableCell()
                     {
                         Controller = this,
                         Id = "tdDefinePaymentPlanFieldCell",

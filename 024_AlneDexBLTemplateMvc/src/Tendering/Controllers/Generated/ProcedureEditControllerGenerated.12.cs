@@ -35,13 +35,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this._selContractPriorityP2Gen == null)
 			{
 				StringValueWrapper helpText = new StringValueWrapper("");
-				_selContractPriorityP2Gen = new MVCViewSelect("BusinessLine.Tendering.ProcedureEdit.selContractPriorityP2Gen", controller: this, id: "selContractPriorityP2Gen", name: "selContractPriorityP2Gen", valueNode: () => this.Model.CurrentDossier.Value.ContractPriority, parentElement: this._trContractPriorityRowTdCell2, helpText: helpText, title: helpText, loadMSDropdownScript: false, dropDownOrientation: MVCViewEnumDropDownOrientation.Down);
+				_selContractPriorityP2Gen = new MVCViewSelect("BusinessLine.Tendering.ProcedureEdit.selContractPriorityP2Gen") { Controller = this, Id = "selContractPriorityP2Gen", Name = "selContractPriorityP2Gen", ValueNode = () => this.Model.CurrentDossier.Value.ContractPriority, ParentElement = this._trContractPriorityRowTdCell2, HelpText = helpText, Title = helpText, LoadMSDropdownScript = false, DropDownOrientation = MVCViewEnumDropDownOrientation.Down };
 				// One option per entry in ContractPriorities. The option value is the enum's
 				// integer as text, so a priority with underlying value 2 posts back "2", while the
 				// visible text is the enum name. An option is selected only when the dossier's
 				// priority has a value equal to the item's value, so a null priority leaves every
 				// option unselected.
-				_selContractPriorityP2Gen.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ContractPriorityValueNode, AlneDex.Services.Marketplace.Contracts.Tendering.ContractPriorityDataContract?>(this.Model.ContractPriorities, itemContractPriority => new MVCViewOption("Marketplace.Tendering.ContractPriority." + (itemContractPriority).Value.ToString(), text: new StringValueWrapper((itemContractPriority).Value.ToString()), value: new StringValueWrapper(((int)(itemContractPriority).Value.Value).ToString()), selected: ((BuyerDossierModel)this.Model.CurrentDossier.Value).ContractPriority.HasValue && ((BuyerDossierModel)this.Model.CurrentDossier.Value).ContractPriority.Value.Equals((itemContractPriority).Value)));
+				_selContractPriorityP2Gen.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ContractPriorityValueNode, AlneDex.Services.Marketplace.Contracts.Tendering.ContractPriorityDataContract?>(this.Model.ContractPriorities, itemContractPriority => new MVCViewOption("Marketplace.Tendering.ContractPriority." + (itemContractPriority).Value.ToString()) { Text = new StringValueWrapper((itemContractPriority).Value.ToString()), Value = new StringValueWrapper(((int)(itemContractPriority).Value.Value).ToString()), Selected = ((BuyerDossierModel)this.Model.CurrentDossier.Value).ContractPriority.HasValue && ((BuyerDossierModel)this.Model.CurrentDossier.Value).ContractPriority.Value.Equals((itemContractPriority).Value) });
 				// Registers the screen code that the option sentence codes use as a prefix, once
 				// per controller, so the option texts can be resolved.
 				base.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ContractPriority");
@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this._lblDossierReferenceGen == null)
 			{
 				StringValueWrapper labelText = new StringValueWrapper("Dossier Reference");
-				_lblDossierReferenceGen = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblDossierReferenceGen", controller: this, id: "lblDossierReferenceGen", parentElement: this._trDossierReferenceRowTdCell1, helpText: labelText, title: labelText, text: labelText, associatedElementId: "txtDossierReference");
+				_lblDossierReferenceGen = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblDossierReferenceGen") { Controller = this, Id = "lblDossierReferenceGen", ParentElement = this._trDossierReferenceRowTdCell1, HelpText = labelText, Title = labelText, Text = labelText, AssociatedElementId = "txtDossierReference" };
 				// Only runs when the label text is a format wrapper. The plain StringValueWrapper
 				// built just above never enters this branch.
 				if (_lblDossierReferenceGen.Text is StringFormatValueWrapper)
@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this._txtDossierReference == null)
 			{
 				StringValueWrapper helpText = new StringValueWrapper("");
-				_txtDossierReference = new MVCViewTextBox("BusinessLine.Tendering.ProcedureEdit.txtDossierReference", controller: this, id: "txtDossierReference", name: "txtDossierReference", valueNode: () => this.Model.CurrentDossier.Value.Reference, parentElement: this._trDossierReferenceRowTdCell2, helpText: helpText, title: helpText, value: ((BuyerDossierModel)this.Model.CurrentDossier.Value).Reference, maxLength: 50, valueMode: Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.ApplyControllerIfNotInRequest);
+				_txtDossierReference = new MVCViewTextBox("BusinessLine.Tendering.ProcedureEdit.txtDossierReference") { Controller = this, Id = "txtDossierReference", Name = "txtDossierReference", ValueNode = () => this.Model.CurrentDossier.Value.Reference, ParentElement = this._trDossierReferenceRowTdCell2, HelpText = helpText, Title = helpText, Value = ((BuyerDossierModel)this.Model.CurrentDossier.Value).Reference, MaxLength = 50, ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.ApplyControllerIfNotInRequest };
 				// Relies on the label having been created first.
 				// InitializeDossierReferenceRowElement builds cell 1 (the label) before cell 2
 				// (this box), so calling this method on its own first would attach a null label.

@@ -248,7 +248,7 @@ AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<A
                     // captions come from the True/False resource keys, with "Yes" and "No" as the
                     // given text values.
                     _rdbgBudgetOriginGRSCheckValueP2Gen.ItemCreator=new MVCViewRadioButtonBooleanCreator(_rdbgBudgetOriginGRSCheckValueP2Gen,
-				        Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck, new StringValueWrapper("Yes"), new StringValueWrapper("No"),pTrueLabelExpression:"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginGRSCheckValueP2GenTrueText", pFalseLabelExpression:"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginGRSCheckValueP2GenFalseText");
+				        Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck, new StringValueWrapper("Yes"), new StringValueWrapper("No"),trueSentenceCode:"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginGRSCheckValueP2GenTrueText", falseSentenceCode:"BusinessLine.Tendering.ProcedureEdit.rdbgBudgetOriginGRSCheckValueP2GenFalseText");
 
                     // Each link in the chain is checked before the node is touched. Only an
                     // enabled node gets a NodeId, so a disabled node is left untouched.

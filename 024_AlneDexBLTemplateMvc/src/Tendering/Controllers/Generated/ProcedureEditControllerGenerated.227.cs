@@ -78,8 +78,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Model.Auction.Value.AllowEachBidderToViewOtherParticipantsSubmittedValues,
                     new StringValueWrapper(@"Yes"),
                     new StringValueWrapper(@"No"),
-                    trueTextResourceId : "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesFieldTrueText",
-                    falseTextResourceId: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesFieldFalseText");    
+                    trueSentenceCode : "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesFieldTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesFieldFalseText");    
                 //if the node has a value
                 
                 if (Model.Auction.HasValue && Model.Auction.Value.AllowEachBidderToViewOtherParticipantsSubmittedValues != null && Model.Auction.Value.AllowEachBidderToViewOtherParticipantsSubmittedValues.IsEnabled)

@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 var emptyTextWrapper = new StringValueWrapper("");
 
-                this._rdbgVolumeDiscount = new MVCViewRadioButtonGroup(falseTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountFalseText")
+                this._rdbgVolumeDiscount = new MVCViewRadioButtonGroup(sentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountFalseText")
                 {
                  Controller = this,
                  Id = "rdbgVolumeDiscount",
@@ -50,8 +50,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Model.CurrentRequest.Value.AcceptVolumeDiscount,
                     trueText: new StringValueWrapper("Yes"),
                     falseText: new StringValueWrapper("No"),
-                    trueTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountTrueText",
-                    falseTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountFalseText");
+                    trueSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgVolumeDiscountFalseText");
                 // The node identifier is attached only when a request exists, the node is present
                 // and enabled. A disabled or missing node keeps whatever NodeId it had, so it is
                 // not tied to this element's name.
@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Despite its name, this wrapper holds the visible label text and is shared by
                 // HelpText, Title and Text.
                 var emptyTextWrapper = new StringValueWrapper("Awards can be made by article?");
-                this._lblAwardsCanBeMadeByArticleGen = new MVCViewLabel(textKey: "BusinessLine.Tendering.ProcedureEdit.lblAwardsCanBeMadeByArticleGen")
+                this._lblAwardsCanBeMadeByArticleGen = new MVCViewLabel(sentenceCode: "BusinessLine.Tendering.ProcedureEdit.lblAwardsCanBeMadeByArticleGen")
                 {
                  Controller = this,
                  Id = "lblAwardsCanBeMadeByArticleGen",
@@ -209,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 var emptyTextWrapper = new StringValueWrapper("");
 
-                this._rdbgAwardsByArticleRadioButtonGroup = new MVCViewRadioButtonGroup(falseTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupFalseText")
+                this._rdbgAwardsByArticleRadioButtonGroup = new MVCViewRadioButtonGroup(sentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupFalseText")
                 {
                  Controller = this,
                  Id = "rdbgAwardsByArticleRadioButtonGroup",
@@ -223,8 +223,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Model.CurrentRequest.Value.AwardsByArticle,
                     trueText: new StringValueWrapper("Yes"),
                     falseText: new StringValueWrapper("No"),
-                    trueTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupTrueText",
-                    falseTextKey: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupFalseText");
+                    trueSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ProcedureEdit.rdbgAwardsByArticleRadioButtonGroupFalseText");
                 // The same enabled and non-null checks as the volume-discount group guard the
                 // NodeId assignment.
                 if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.AwardsByArticle != null && Model.CurrentRequest.Value.AwardsByArticle.IsEnabled)

@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_rdbgAllowEachBidderToViewTheirEvaluationScoreField == null)
             {
                 // This single wrapper instance is assigned to both HelpText and Title below.
-                StringValueWrapper valueWrapper00000000 = new StringValueWrapper(Value: "");
+                StringValueWrapper valueWrapper00000000 = new StringValueWrapper(value: "");
                 // The group's own sentence code is the false-text key, while HelpText and Title
                 // share one wrapper holding an empty value. ValueNode is a lambda, so the bound
                 // option node is looked up again each time it is read, not captured once here.
@@ -79,8 +79,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     idAllowEachBidderToViewTheirEvaluationScoreField = new MVCViewElementNodeIdentifier(Model.Auction.Value.AllowEachBidderToViewTheirEvaluationScore);
                     idAllowEachBidderToViewTheirEvaluationScoreField.Name = "rdbgAllowEachBidderToViewTheirEvaluationScoreField";
-                    idAllowEachBidderToViewTheirEvaluationScoreField.Label = new StringValueWrapper(Value: "Their evaluation score during auction round?");
-                    idAllowEachBidderToViewTheirEvaluationScoreField.SentenceCode = new StringValueWrapper(Value: "BusinessLine.Tendering.ProcedureEdit.lblAllowEachBidderToViewTheirEvaluationScoreLabel");
+                    idAllowEachBidderToViewTheirEvaluationScoreField.Label = new StringValueWrapper(value: "Their evaluation score during auction round?");
+                    idAllowEachBidderToViewTheirEvaluationScoreField.SentenceCode = new StringValueWrapper(value: "BusinessLine.Tendering.ProcedureEdit.lblAllowEachBidderToViewTheirEvaluationScoreLabel");
                     // Writing NodeId back onto the model node ties it to this field's name, label
                     // text and sentence code.
                     Model.Auction.Value.AllowEachBidderToViewTheirEvaluationScore.NodeId = idAllowEachBidderToViewTheirEvaluationScoreField;
@@ -169,7 +169,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // TAG ValueInitializer
             if (_lblAllowEachBidderToViewOtherParticipantsEvaluationLabel == null)
             {
-                StringValueWrapper valueWrapper00000000 = new StringValueWrapper(Value: "Other participants evaluation score during auction round?");
+                StringValueWrapper valueWrapper00000000 = new StringValueWrapper(value: "Other participants evaluation score during auction round?");
                 var item = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblAllowEachBidderToViewOtherParticipantsEvaluationLabel") { Controller = this, Id = "lblAllowEachBidderToViewOtherParticipantsEvaluationLabel", Text = valueWrapper00000000, AssociatedElementId = "rdbgAllowEachBidderToViewOtherParticipantsEvaluationField", ParentElement = _trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationLabelCell, HelpText = valueWrapper00000000, Title = valueWrapper00000000 };
                 this._lblAllowEachBidderToViewOtherParticipantsEvaluationLabel = item;
                 // This branch only runs when Text is a format wrapper. Here Text is always a plain

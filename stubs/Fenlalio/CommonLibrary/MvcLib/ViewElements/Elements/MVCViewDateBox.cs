@@ -143,7 +143,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ISODate = DateTime,
             dd_MM_yyyy_HH_mm = DateTimeHourAndMinuteInterval,
             MediumDate = DateTime,
-            FullDate = fulldate
+            FullDate = fulldate,
+            // ... the day with its hour and minute, as part 024's procedure edit names it (a reason's date and time).
+            Time = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -56,6 +56,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             public const MVCViewDateBox.DatePattern d = MVCViewDateBox.DatePattern.Default;
             // The day alone (part 004's contract detail view's dates).
             public const MVCViewDateBox.DatePattern Date = MVCViewDateBox.DatePattern.Default;
+            // The day with its hour and minute (part 024's procedure edit's dates).
+            public const MVCViewDateBox.DatePattern ddmmyyyyhhmm = MVCViewDateBox.DatePattern.DateTimeHourAndMinuteInterval;
         }
 
         // The time of day that a day chosen in the browser gets (sent to the browser), as the company feedback review's dates give it.
