@@ -2071,6 +2071,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
+        // The award's comparative evaluation dialog works on the award edit's model (its screen is out of the build): without it, it
+        // closes; on it, opened as the award's lot row opens it (Index with the lot's identifier), it selects the lot and drops the grid
+        // kept for an earlier lot, and its include builds the comparative evaluation grid anew on the lot and the award's evaluation
+        // sheet (the grid's init through the business-line Tendering service, whose plain stand-in answers no evaluation), keeps the
+        // grid's model key on the award edit's model and shows the grid's evaluation tree area with the evaluation's flat tree.
+        [Test]
+        public void TheComparativeEvaluationDialogShowsTheGridOfTheLotChosen()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EvaluationResumeSupport/Index?lotIdentifier=LOT-1", out status));
+
+            var controller = InRequest(new EvaluationResumeSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Update, AwardEditPerspectiveEnum.UpdateAward);
+            controller.Model.CurrentAward.Value = new AwardModel();
+            controller.Model.CurrentAward.Value.EvaluationSheetUniqueIdentifier.Value = "ES-1";
+            controller.Model.ComparativeEvaluationTreeSVModelKey.Value = "earlier-lot-grid";
+            var result = (ViewResult)controller.Index("LOT-1");
+            Assert.That(controller.Model.SelectedLotUniqueIdentifier.Value, Is.EqualTo("LOT-1"));
+            Assert.That(controller.Model.ComparativeEvaluationTreeSVModelKey.Value, Is.Null);
+
+            var include = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<ComparativeEvaluationGridController, ComparativeEvaluationGridModel, AwardEditModel>)
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)result.ViewData["frmMainForm"]).ChildElements[0];
+            include.ModelCreator.LoadModel(include);
+            var grid = include.IncludedController;
+            Assert.That(grid.Model.LotUniqueIdentifier.Value, Is.EqualTo("LOT-1"));
+            Assert.That(grid.Model.EvaluationSheetUniqueIdentifier.Value, Is.EqualTo("ES-1"));
+            Assert.That(grid.Model.Evaluations.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Model.ComparativeEvaluationTreeSVModelKey.Value, Is.EqualTo(grid.Model.ModelKey.Value));
+            Assert.That(grid.ViewElementInstances.ContainsKey("EvaluationTreeArea"));
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            include.Render(new System.Web.UI.HtmlTextWriter(output));
+            StringAssert.Contains("<div id=\"divEvaluationTreeArea\">", output.ToString());
+            StringAssert.Contains("<div id=\"fltEvaluationTree\">", output.ToString());
+        }
+
         // The negotiation reply edit, opened on a reply as its links build the URL: the business-line Tendering service's init answers
         // the reply asked for (its identifier only) and a step of no region, so the edit shows the reply's identifier in its general
         // information, with its three steps; its save and submit are refused by their authorization rules, the step offering neither.

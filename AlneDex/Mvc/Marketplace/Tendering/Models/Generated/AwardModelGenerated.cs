@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(RequestUniqueIdentifier);
             SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
             AddChildNode(SIIFIntegration);
+            EvaluationSheetUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(EvaluationSheetUniqueIdentifier);
         }
 
         // The award's id (part 024's objection reply dialog binds a new decision to it).
@@ -40,5 +42,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The award's SIIF integration (its items, which part 024's SIIF item edit checks an edited item against).
         public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
+
+        // The evaluation sheet the award was made from (part 024's comparative evaluation dialog shows the grid of its lot).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode EvaluationSheetUniqueIdentifier { get; set; }
     }
 }
