@@ -151,6 +151,9 @@
 // each yes-or-no state.
 // The save of a procedure (SaveProcedure, which part 024's buyer dossier edits send): the dossiers are kept by the marketplace backend,
 // which no part ships, so nothing is kept; it answers the dossier sent as saved, with no other step to go to.
+// The init of the invitation configuration edit: the requests and their invitations are kept by the marketplace backend, which no
+// part ships, so it answers a step of no region, an empty request and its invitation configuration (id 1, no company invited) and
+// the plain business card.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -612,6 +615,25 @@ namespace ServiceHost.BLTemplate
             response.CurrentNegotiationReply = new NegotiationReplyDataContract { UniqueIdentifier = request.DocUniqueIdentifier };
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
             response.CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract();
+            return response;
+        }
+
+        /// <summary>Answers the invitation configuration edit of the request in edition: the requests and their invitations are kept by the
+        /// marketplace backend, so a step of no region, an empty procedure request and its invitation configuration (the first, id 1:
+        /// no scope, no company invited), the plain business card (no name of its own), and no to each of its yes-or-no states.</summary>
+        public InitInvitationConfigurationEditModelResponseMessage InitInvitationConfigurationEditModel(InitInvitationConfigurationEditModelRequestMessage request)
+        {
+            var response = new InitInvitationConfigurationEditModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract();
+            response.CurrentRequest = new ProcedureRequestDataContract();
+            response.CurrentRequestInvitations = new InvitationConfigDataContract { Id = 1 };
+            response.SupplierBusinessCardName = string.Empty;
+            response.CustomSupplierBusinessCardName = string.Empty;
             return response;
         }
 

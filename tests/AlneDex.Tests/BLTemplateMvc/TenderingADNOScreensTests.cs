@@ -2108,6 +2108,29 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
 
+        // The invitation configuration edit: it opens on the request in edition's configuration (no company invited: the empty
+        // suppliers grid), a notification sender chosen shows the sender's address row, and removing with no company selected is
+        // refused with the screen's message.
+        [Test]
+        public void TheInvitationConfigurationEditOpensOnTheConfigurationAndRefusesRemovingNoCompany()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/InvitationConfigurationEdit/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmInvitationConfiguration\"", body);
+            StringAssert.Contains("id=\"grdInvitations_thCompanyBusinessCardColumn\">Supplier (0)<", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/InvitationConfigurationEdit/NotificationSenderTypeSelected?__ModelKey=" + key + "&notificationSenderType=OtherNotification", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"selNotificationSenderEmail\"", body);
+
+            body = WebApplication.Post("Tendering/InvitationConfigurationEdit/RemoveInvitedParties", "__ModelKey=" + key + "&grdInvitationsSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("InvitationConfigurationSelectSupplierToRemove", body);
+        }
+
         [Test]
         public void TheOpportunityDossierFromScratchOpensOnANewDossierAndRefusesSaveWithoutItsCompanyAndOperation()
         {

@@ -4,11 +4,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.ViewModels.Procedures;
     using AlneDex.CommonBusiness.Mvc.Categories.Models;
-    using AlneDex.CommonBusiness.Mvc.Helpers.BusinessCards;
     using AlneDex.CommonBusiness.Mvc.Referencedata.Models;
-    using AlneDex.CommonBusiness.Mvc.Servicehelpers;
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -31,14 +28,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Logging;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.DynamicModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Psr.Entities;
     using Fenlalio.CommonLibrary.SOA;
 
     public class InvitationConfigurationEditController : InvitationConfigurationEditControllerGenerated
@@ -52,11 +47,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             get
             {
-                return this.Model.CurrentStep;
+                return this.Model.CurrentStep.Value;
             }
             set
             {
-                this.Model.CurrentStep = value;
+                this.Model.CurrentStep.Value = value;
             }
         }
 
@@ -275,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 RemoveAllInviteesByCategoryMatchResponseMessage removeAllModelsResponse = null;
 
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     RemoveAllInviteesByCategoryMatchRequestMessage removeAllModelsRequest = new RemoveAllInviteesByCategoryMatchRequestMessage(this.CurrentUserContext);
                     removeAllModelsRequest.InvitationConfigId = this.Model.CurrentRequestInvitations.Value.Id.Value.Value;
@@ -309,7 +304,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// <returns>The Action result for the "controller action" that executes the logic</returns>
         protected override ActionResult SelectUsualSuppliersChangedInternal(FormCollection frmData)
         {
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 FilterInvitedPartiesByUsualSuppliersMatchRequestMessage request = new FilterInvitedPartiesByUsualSuppliersMatchRequestMessage(this.CurrentUserContext);
                 request.InvitationConfigId = this.Model.CurrentRequestInvitations.Value.Id.Value.Value;
@@ -394,7 +389,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     this.Model.CurrentRequest.Value.UniqueIdentifier :
                     this.Model.CurrentAmendment != null ? this.Model.CurrentAmendment.Value.UniqueIdentifier : null;
 
-                    using (TenderingServiceClient client = new TenderingServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         AddInvitationToRequestRequestMessage request = new AddInvitationToRequestRequestMessage(this.CurrentUserContext);
                         request.PPI = this.Model.PPI.Value;
@@ -576,7 +571,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             bool result = false;
 
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 RemoveCategoriesFromInvitationRequestMessage request = new RemoveCategoriesFromInvitationRequestMessage(this.CurrentUserContext);
                 request.CategoriesToRemovesIds = new CustomListDataContract<long>();
@@ -725,7 +720,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 GetInvitedPartiesByInvitationConfigResponseMessage response = null;
 
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     GetInvitedPartiesByInvitationConfigRequestMessage request = new GetInvitedPartiesByInvitationConfigRequestMessage(this.CurrentUserContext);
                     request.PPI = this.Model.PPI.Value;
@@ -824,7 +819,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.Model.CurrentAmendment != null ? this.Model.CurrentAmendment.Value.UniqueIdentifier : null;
 
             RemoveInvitationsFromRequestResponseMessage response = null;
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 RemoveInvitationsFromRequestRequestMessage request = new RemoveInvitationsFromRequestRequestMessage(this.CurrentUserContext);
                 request.SelectedInvitations = invitationsToRemove;
@@ -868,7 +863,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // present.
             if ((this.Model.CurrentRequestInvitations.Value.Id.Value.Value > 0) && this.Model.IsEnabled)
             {
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     SaveInvitationConfigPartialllyRequestMessage request = new SaveInvitationConfigPartialllyRequestMessage(this.CurrentUserContext);
                     request.InvitationConfigToSave = TenderingModelsAdapter.TransformToPartialSave(this.Model.CurrentRequestInvitations.Value);
@@ -923,7 +918,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private void PerformSearch(bool mantainPreviousValues, bool resetPaging = false)
         {
             GetVisibleInvitedPartiesByInvitationConfigResponseMessage response = null;
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 GetVisibleInvitedPartiesByInvitationConfigRequestMessage request = new GetVisibleInvitedPartiesByInvitationConfigRequestMessage(this.CurrentUserContext);
                 request.InvitationConfigId = this.Model.CurrentRequestInvitations.Value.Id.Value.Value;
@@ -978,7 +973,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         private void FilterInvitedPartiesByRegionSuppliersMatch()
         {
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 FilterInvitedPartiesByRegionSuppliersMatchRequestMessage request = new FilterInvitedPartiesByRegionSuppliersMatchRequestMessage(this.CurrentUserContext);
                 request.InvitationConfigId = this.Model.CurrentRequestInvitations.Value.Id.Value.Value;

@@ -96,6 +96,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and part 024's buyer dossier workspace detail's success (a request's copy finished).
         Sucess = Success,
         // ... and part 024's negotiation reply edit's notice (its envelopes not all encrypted).
-        General = Information
+        General = Information,
+        // ... and part 024's invitation configuration edit's refusal of a company invited by hand under the category scope (an error).
+        NoPermission = Error
     }
 }

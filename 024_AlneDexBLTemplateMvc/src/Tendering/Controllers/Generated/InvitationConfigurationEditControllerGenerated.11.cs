@@ -14,18 +14,13 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Services;
 using AlneDex.Mvc;
-using AlneDex.ReferenceData.Mvc.Client.Views;
-using AlneDex.Services.Community.Contracts.Methods;
 using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Community.Contracts.Services;
 using AlneDex.Services.Marketplace.Contracts.Models;
 using AlneDex.ReferenceData.Client;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Methods;
 using System.Web.UI.WebControls;
-using AlneDex.Marketplace.Client.Search;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

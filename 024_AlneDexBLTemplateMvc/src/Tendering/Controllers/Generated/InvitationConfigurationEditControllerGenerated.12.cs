@@ -11,11 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using ViewEngine = Fenlalio.CommonLibrary.MvcLib.ViewEngines.MVCView;
-using BindAttribute = Fenlalio.CommonLibrary.MvcLib.MVCActionResult.BindAttribute;
-using UseModelStateAttribute = Fenlalio.CommonLibrary.MvcLib.Attributes.UseModelStateAttribute;
-using UseSessionAttribute = Fenlalio.CommonLibrary.MvcLib.Attributes.UseSessionAttribute;
-using UseTemporaryDataAttribute = Fenlalio.CommonLibrary.MvcLib.Attributes.UseTemporaryDataAttribute;
 using System.Web;
 using System.Web.Mvc;
 #pragma warning disable 1591

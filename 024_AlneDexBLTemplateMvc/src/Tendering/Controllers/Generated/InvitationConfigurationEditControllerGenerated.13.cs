@@ -3,7 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Libraries;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ViewModels;
 using AlneDex.Mvc.Marketplace.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

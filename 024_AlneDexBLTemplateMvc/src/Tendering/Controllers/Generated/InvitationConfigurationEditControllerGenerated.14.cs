@@ -4,20 +4,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Extensions.CoreExtensions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Hierarchy;
-    using Fenlalio.CommonLibrary.MvcBase.Facade.Proxies;
     using Fenlalio.CommonLibrary.MvcBase.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase.Entities;
-    using Fenlalio.CommonLibrary.MvcBase.TableCreators;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Forms;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Menus;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Toolbar;
-    using Fenlalio.CommonLibrary.MvcBase.Tables.SortableTables;
-    using Fenlalio.CommonLibrary.MvcBase.Tables.TableCreators.DataDrivenTables;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.MasterPages;
@@ -25,29 +16,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Xml;
-    using Fenlalio.CommonLibrary.MvcLib.Tables.TableCreators;
-    using Fenlalio.CommonLibrary.MvcLib.Definitions.XMLBinder;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Converters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.Conditionals;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PostBackTrigger.PostBackCommand;
     using Fenlalio.CommonLibrary.MvcBase.Forms;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcLib.Filter;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Json.PostBackCommand;
-    using Fenlalio.CommonLibrary.MvcBase.GridFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Facade.Exceptions;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.PostBackTrigger;
-    using Fenlalio.CommonLibrary.ServiceCommands;
-    using Fenlalio.CommonLibrary.MvcBase.CookieRegulation.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messaging;
 
     using CompanyBusinessCardsController = Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers.CompanyBusinessCardsController;
     using CompanyBusinessCardsModel = Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardsModel;
@@ -82,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     // The paginator is sized from the node's child count and its has-more flag,
                     // read once here at initialization.
-                    MvcViewPaginatorGrid __mvcViewNumberedPaginatorGridInvitations = new MVCViewNumberedPaginatorGrid(this.Model.InvitedParties.Value.ChildNodesCount, this.Model.InvitedParties.Value.HasMoreChildNodes, this._grdInvitations);                                        
+                    MVCViewPaginatorGrid __mvcViewNumberedPaginatorGridInvitations = new MVCViewNumberedPaginatorGrid(this.Model.InvitedParties.Value.ChildNodesCount, this.Model.InvitedParties.Value.HasMoreChildNodes, this._grdInvitations);                                        
                     
                     // The postback route is area, action and controller. Paging posts to
                     // SelectedSuppliersGoToPage on InvitationConfigurationEdit, so renaming that

@@ -19,9 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModelVisitor;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.Documents.DocumentsManager;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;

@@ -2,20 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Configuration;
-using Fenlalio.CommonLibrary.ActionParameters;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ActionParameters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.WebResources;
-using AlneDex.CommonBusiness.MetaModel.Generated;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
-using Fenlalio.BI.MetaModel.Generated;
-using AlneDex.Community.MetaModel.Generated;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.TreeModel.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -26,15 +21,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Selectors;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.InvocationList;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using FdsCategorySelectionResultsModel = AlneDex.BLTemplate.Mvc.Tendering.Models.FdsCategorySelectionResultsModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

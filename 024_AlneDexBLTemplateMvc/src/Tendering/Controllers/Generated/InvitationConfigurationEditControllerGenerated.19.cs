@@ -6,15 +6,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseCompositeTypes;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensibility;
-using Fenlalio.CommonLibrary.EntitiesBase.OperationResults;
-using Fenlalio.CommonLibrary.EntitiesBase.Observability;
 using Fenlalio.CommonLibrary.EntitiesBase.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.PredicateFilters;
-using Fenlalio.CommonLibrary.EntitiesBase.PredicateFilters.Abstract;
-using Microsoft.Practices.Unity;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts;
@@ -26,17 +19,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MVC.PredicateFilters.Abstract;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.DataGrid;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Archive.Services.Contracts;
-using AlneDex.Archive.Services.Contracts.ServiceModel.DataContracts;
-using Microsoft.WindowsAzure.Storage;
-using AlneDex.DataSheetManager.Core.Designer.Arguments;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.ServiceModel.DataContracts;
 using AlneDex.CommonBusiness.Mvc.Models;
 
 

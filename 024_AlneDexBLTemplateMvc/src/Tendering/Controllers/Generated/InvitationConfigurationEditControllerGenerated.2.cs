@@ -19,31 +19,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcMarkdown;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using AttributeDataContract = Fenlalio.ReferenceData.Services.Contracts.AttributeDataContract;
-using AlneDex.Mvc.Marketplace.Base;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Financial;
-using AlneDex.Services.Marketplace.Contracts.Suppliers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ReferenceData.Mvc.Client.ControlViewFormating;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerator;
-using AlneDex.Services.Marketplace.Contracts.Enumerators;
-using AlneDex.Services.Marketplace.Contracts.Other;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.ProcedureDocument;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Content.Models;
-using AlneDex.Mvc.Marketplace.Other;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

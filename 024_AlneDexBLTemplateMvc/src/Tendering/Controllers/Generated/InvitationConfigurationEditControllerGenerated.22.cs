@@ -11,16 +11,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModuleField;
-using Fenlalio.CommonLibrary.MvcLib.ModuleTranslator;
 using Fenlalio.CommonLibrary.MvcLib.Notification;
-using Fenlalio.CommonLibrary.MvcLib.SessionManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Util.DateProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -4,9 +4,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MVCElements.Views.Elements;
-using Fenlalio.CommonLibrary.MVCElements.Views.Elements.Collections;
-using Fenlalio.ReferenceData.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
@@ -15,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using System.Collections.Generic;
 

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Host;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScriptBehaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,22 +17,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.Marketplace.BusinessLine.Tendering.Models;
-using AlneDex.Mvc.Marketplace.BusinessLine.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Virtual;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Virtual;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Filters.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.Views.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using System.Collections.Generic;
@@ -16,18 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MVC;
-	using Fenlalio.CommonLibrary.MVC.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ModelFields;
-	using Fenlalio.CommonLibrary.MvcLib.ModelReferences;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MVCSEO;
-	using Fenlalio.CommonLibrary.Security.AccessControl;
-	using Fenlalio.CommonLibrary.UserRuntimeContext;
 
 	/// <summary>
 	/// Controller to edit invitation config.

@@ -1,22 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.RenderingInfo;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Interface;
 
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ListCommands;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveAwareObject;
-using Fenlalio.CommonLibrary.MvcLib.MetadataBindings.GeneralEditing;
-using Fenlalio.CommonLibrary.MvcLib.GeneralEditing;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

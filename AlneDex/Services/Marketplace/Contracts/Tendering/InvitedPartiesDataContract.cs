@@ -26,5 +26,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? IsVisibleToBuyer { get; set; }
+
+        // The invitation, whether it came by the categories matching, and the company's name (its business card's, filled when asked for).
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public bool? ChosenByCategoryMatching { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
     }
 }

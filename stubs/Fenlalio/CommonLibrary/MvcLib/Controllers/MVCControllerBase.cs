@@ -362,6 +362,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // button names its grid before building it).
         public string GetId(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element) => element == null ? null : element.Id;
 
+        // The values of the route that opened the screen (but its area, controller and action), as arguments for an element's
+        // trigger to send along (part 024's invitation configuration edit sends them with its grid's selection).
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] GetElementRouteValues()
+        {
+            var arguments = new System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument>();
+            if (RouteData != null)
+                foreach (var value in RouteData.Values)
+                    if (value.Key != "area" && value.Key != "controller" && value.Key != "action")
+                        arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Name = value.Key, Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(System.Convert.ToString(value.Value)) });
+            return arguments.ToArray();
+        }
+
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 
@@ -729,6 +741,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element, bool flag)
         {
             return GetServiceActionConfiguration(actionCodes, element);
+        }
+
+        // The same for one action (part 024's invitation configuration edit's remove button).
+        protected string[] GetServiceActionConfiguration(string actionCode, MVCViewElement element)
+        {
+            return GetServiceActionConfiguration(new[] { actionCode }, element);
         }
 
         // The sentence code an element is built with, as another generator version writes it (the award bulk action's buttons): the

@@ -38,6 +38,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CopiedFrom = new StringValueNode());
             AddChildNode(AnnouncementId = new Int64ValueNode());
             AddChildNode(ProcedureCountryCode = new StringValueNode());
+            AddChildNode(PublicScope = new BooleanValueNode());
             AddChildNode(TimeZoneCode = new StringValueNode());
             AddChildNode(NationalOfficialPlatformOriginated = new BooleanValueNode());
             AddChildNode(DefineLots = new BooleanValueNode());
@@ -199,5 +200,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public BooleanValueNode AllowAuction { get; set; }
 
         public Int16ValueNode IntermediumDecimalPlaces { get; set; }
+
+        // Whether the request is open to every company (part 024's invitation configuration edit shows its invitation scope when
+        // this or one of its configuration's choices is visible).
+        public BooleanValueNode PublicScope { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, T> : IMVCViewGridRowsCreator, IMVCViewGridOwnedRowsCreator
+    public class MVCViewGridCollectionValueNodeRowsCreator<TNode, T> : IMVCViewGridRowsCreator, IMVCViewGridOwnedRowsCreator, IMVCViewGridCellsMapOwner
         where TNode : MVCModelValueNodeBase<T>
         where T : IMVCModel
     {
@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         public MVCViewGrid Grid { get; set; }
+
+        // The cells of the row being made, by their names (for a row creator that fills them: MVCViewGridRowCreator's cells map form).
+        public MVCViewGridCellsMap CellsMap { get; } = new MVCViewGridCellsMap();
 
         // The order of the rows: when set, the items are shown sorted by it (items it finds equal keep their order); else in the
         // collection's order.

@@ -135,6 +135,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.fillRowOfGrid = fillRowOfGrid;
         }
 
+        private readonly Delegate fillCellsMap;
+
+        // The row made here, whose cells the function given finds by their names in its rows creator's CellsMap (each cell made on
+        // the row at its first ask, so in the order it asks for them), from the row's writer, the item, its index and the rows
+        // creator (another generator version's: part 024's invitation configuration edit's invited companies).
+        public MVCViewGridRowCreator(Delegate fillCellsMap)
+        {
+            this.fillCellsMap = fillCellsMap;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -145,6 +155,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (create != null)
                 return create(rowIndex, item);
+            if (fillCellsMap != null)
+            {
+                var mapRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                var rowsCreator = grid?.RowCreator;
+                var cellsMap = rowsCreator as IMVCViewGridCellsMapOwner;
+                if (cellsMap != null)
+                    cellsMap.CellsMap.Row = mapRow;
+                fillCellsMap.DynamicInvoke(null, item, rowIndex, rowsCreator);
+                return mapRow;
+            }
             if (fillRowOfGrid != null)
             {
                 var gridRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };

@@ -19,6 +19,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        // The arguments and, after them, the route values of the element (part 024's invitation configuration edit's triggers).
+        public MVCViewArgumentCollection(IEnumerable<MVCViewArgument> arguments, IEnumerable<MVCViewArgument> routeValues)
+            : base(arguments)
+        {
+            foreach (MVCViewArgument routeValue in routeValues)
+                Add(routeValue);
+        }
+
         // The arguments as a URL's query ("?name=value&..."; without arguments, nothing), as MVCHelper.CreateUrlArguments writes them
         // (part 024's supplier's opportunity dossier workspace appends them to a screen's link).
         public string CreateUrlArguments()
