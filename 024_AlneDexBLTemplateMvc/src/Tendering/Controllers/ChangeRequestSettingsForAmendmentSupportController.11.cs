@@ -25,6 +25,7 @@ using Fenlalio.CommonLibrary.MvcLib.Util;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase;
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
 
 
 

@@ -173,8 +173,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The compliance-wages node's min and max are detached before the base initializer
             // runs and restored afterwards, so the base builds the field without those bounds
             // while the model keeps them. If the base throws, the bounds stay null on the node.
-            Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper minValue = null;
-            Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper maxValue = null;
+            Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> minValue = null;
+            Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> maxValue = null;
 
             var decimalNumberNode = Model.CurrentAmendment.Value.FinancialSettings.Value.ComplianceWagesPercentage;
 

@@ -11,6 +11,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

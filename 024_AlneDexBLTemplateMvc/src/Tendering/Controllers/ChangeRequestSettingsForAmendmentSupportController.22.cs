@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -23,6 +23,7 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Newtonsoft.Json;
 
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class ChangeRequestSettingsForAmendmentSupportController : Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

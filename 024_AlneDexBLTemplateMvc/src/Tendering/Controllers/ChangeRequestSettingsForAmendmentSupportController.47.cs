@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         DefaultValue = new StringValueWrapper("SIIF_ERROR")
                     };
 
-                    ValidationHelper.AddValidationErrorMessage(Model.BugetOriginStepName, ValidationMessagesTypeEnum.Error, msg: validationMsg.Value);
+                    ValidationHelper.AddValidationErrorMessage(Model.BugetOriginStepName, ValidationMessagesTypeEnum.Error, message: validationMsg.Value);
                 }
                 // The amendment is only ever set invalid here, never reset to valid, so errors
                 // found elsewhere are kept.

@@ -30,24 +30,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // adds the Required key. A "yes" with a missing amount or an amount of zero or
                     // less adds the InvalidValue key. A "no" needs no amount.
                     if (!siifNode.Value.GeneralNationalBudgetCheck.HasValue) result.Add("GeneralNationalBudgetRequired");
-                    if (siifNode.Value.GeneralNationalBudgetCheck.HasValue && siifNode.Value.GeneralNationalBudgetCheck.Value && (!siifNode.Value.GeneralNationalBudget.HasValue || siifNode.Value.GeneralNationalBudget.Value <= 0)) result.Add("GeneralNationalBudgetInvalidValue");
+                    if (siifNode.Value.GeneralNationalBudgetCheck.HasValue && siifNode.Value.GeneralNationalBudgetCheck.Value == true && (!siifNode.Value.GeneralNationalBudget.HasValue || siifNode.Value.GeneralNationalBudget.Value <= 0)) result.Add("GeneralNationalBudgetInvalidValue");
 
                     if (!siifNode.Value.GeneralRoyaltySystemCheck.HasValue) result.Add("GeneralRoyaltySystemRequired");
-                    if (siifNode.Value.GeneralRoyaltySystemCheck.HasValue && siifNode.Value.GeneralRoyaltySystemCheck.Value && (!siifNode.Value.GeneralRoyaltySystem.HasValue || siifNode.Value.GeneralRoyaltySystem.Value <= 0)) result.Add("GeneralRoyaltySystemInvalidValue");
+                    if (siifNode.Value.GeneralRoyaltySystemCheck.HasValue && siifNode.Value.GeneralRoyaltySystemCheck.Value == true && (!siifNode.Value.GeneralRoyaltySystem.HasValue || siifNode.Value.GeneralRoyaltySystem.Value <= 0)) result.Add("GeneralRoyaltySystemInvalidValue");
 
                     if (!siifNode.Value.OwnResourcesAGRICheck.HasValue) result.Add("OwnResourcesAGRIRequired");
-                    if (siifNode.Value.OwnResourcesAGRICheck.HasValue && siifNode.Value.OwnResourcesAGRICheck.Value && (!siifNode.Value.OwnResourcesAGRI.HasValue || siifNode.Value.OwnResourcesAGRI.Value <= 0)) result.Add("OwnResourcesAGRIInvalidValue");
+                    if (siifNode.Value.OwnResourcesAGRICheck.HasValue && siifNode.Value.OwnResourcesAGRICheck.Value == true && (!siifNode.Value.OwnResourcesAGRI.HasValue || siifNode.Value.OwnResourcesAGRI.Value <= 0)) result.Add("OwnResourcesAGRIInvalidValue");
 
                     if (!siifNode.Value.CreditResourcesCheck.HasValue) result.Add("CreditResourcesRequired");
-                    if (siifNode.Value.CreditResourcesCheck.HasValue && siifNode.Value.CreditResourcesCheck.Value && (!siifNode.Value.CreditResources.HasValue || siifNode.Value.CreditResources.Value <= 0)) result.Add("CreditResourcesInvalidValue");
+                    if (siifNode.Value.CreditResourcesCheck.HasValue && siifNode.Value.CreditResourcesCheck.Value == true && (!siifNode.Value.CreditResources.HasValue || siifNode.Value.CreditResources.Value <= 0)) result.Add("CreditResourcesInvalidValue");
 
                     if (!siifNode.Value.OwnResourcesCheck.HasValue) result.Add("OwnResourcesRequired");
-                    if (siifNode.Value.OwnResourcesCheck.HasValue && siifNode.Value.OwnResourcesCheck.Value && (!siifNode.Value.OwnResources.HasValue || siifNode.Value.OwnResources.Value <= 0)) result.Add("OwnResourcesInvalidValue");
+                    if (siifNode.Value.OwnResourcesCheck.HasValue && siifNode.Value.OwnResourcesCheck.Value == true && (!siifNode.Value.OwnResources.HasValue || siifNode.Value.OwnResources.Value <= 0)) result.Add("OwnResourcesInvalidValue");
 
                     if (!siifNode.Value.GeneralSystemOfParticipationsCheck.HasValue) result.Add("GeneralSystemOfParticipationsCheckRequired");
                     // The participation sub-items are checked only when this answer is yes. A "no"
                     // skips every participation key, including the two summary keys at the end.
-                    if (siifNode.Value.GeneralSystemOfParticipationsCheck.HasValue && siifNode.Value.GeneralSystemOfParticipationsCheck.Value)
+                    if (siifNode.Value.GeneralSystemOfParticipationsCheck.HasValue && siifNode.Value.GeneralSystemOfParticipationsCheck.Value == true)
                     {
                         int participationCount = 0;
                         int valueCount = 0;
@@ -64,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // A ticked item with an amount above zero adds to both counters. A ticked
                         // item without one adds only to participationCount plus its own
                         // InvalidValue key.
-                        if (siifNode.Value.ParticipationForEducationCheck.HasValue && siifNode.Value.ParticipationForEducationCheck.Value)
+                        if (siifNode.Value.ParticipationForEducationCheck.HasValue && siifNode.Value.ParticipationForEducationCheck.Value == true)
                         {
                             participationCount++;
 
@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (!siifNode.Value.ParticipationForHealthCheck.HasValue)
                                 result.Add("ParticipationForHealthCheckRequired");
                         }
-                        if (siifNode.Value.ParticipationForHealthCheck.HasValue && siifNode.Value.ParticipationForHealthCheck.Value)
+                        if (siifNode.Value.ParticipationForHealthCheck.HasValue && siifNode.Value.ParticipationForHealthCheck.Value == true)
                         {
                             participationCount++;
 
@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (!siifNode.Value.DrinkingWaterAndBasicSanitationCheck.HasValue)
                                 result.Add("DrinkingWaterAndBasicSanitationCheckRequired");
                         }
-                        if (siifNode.Value.DrinkingWaterAndBasicSanitationCheck.HasValue && siifNode.Value.DrinkingWaterAndBasicSanitationCheck.Value)
+                        if (siifNode.Value.DrinkingWaterAndBasicSanitationCheck.HasValue && siifNode.Value.DrinkingWaterAndBasicSanitationCheck.Value == true)
                         {
                             participationCount++;
 
@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (!siifNode.Value.ComprehensiveEarlyChildhoodCareCheck.HasValue)
                                 result.Add("ComprehensiveEarlyChildhoodCareCheckRequired");
                         }
-                        if (siifNode.Value.ComprehensiveEarlyChildhoodCareCheck.HasValue && siifNode.Value.ComprehensiveEarlyChildhoodCareCheck.Value)
+                        if (siifNode.Value.ComprehensiveEarlyChildhoodCareCheck.HasValue && siifNode.Value.ComprehensiveEarlyChildhoodCareCheck.Value == true)
                         {
                             participationCount++;
 
@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
 
                         if (!siifNode.Value.GeneralPurposeParticipationCheck.HasValue) result.Add("GeneralPurposeParticipationCheckRequired");
-                        if (siifNode.Value.GeneralPurposeParticipationCheck.HasValue && siifNode.Value.GeneralPurposeParticipationCheck.Value)
+                        if (siifNode.Value.GeneralPurposeParticipationCheck.HasValue && siifNode.Value.GeneralPurposeParticipationCheck.Value == true)
                         {
                             // The group total is tested only for zero, and a missing total counts
                             // as zero. A negative total passes this test, unlike the per-item
@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // valueCount directly. They go through subValueCount.
                             if (siifNode.Value.SportsAndRecreationCheck.HasValue)
                             {
-                                if (siifNode.Value.SportsAndRecreationCheck.Value)
+                                if (siifNode.Value.SportsAndRecreationCheck.Value == true)
                                 {
                                     participationCount++;
                                     if (siifNode.Value.SportsAndRecreation.Value > 0)
@@ -161,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             }
                             if (siifNode.Value.CultureCheck.HasValue)
                             {
-                                if (siifNode.Value.CultureCheck.Value)
+                                if (siifNode.Value.CultureCheck.Value == true)
                                 {
                                     participationCount++;
                                     if (siifNode.Value.Culture.Value > 0)
@@ -180,7 +180,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             }
                             if (siifNode.Value.GeneralPurposeFreeInvestmentCheck.HasValue)
                             {
-                                if (siifNode.Value.GeneralPurposeFreeInvestmentCheck.Value)
+                                if (siifNode.Value.GeneralPurposeFreeInvestmentCheck.Value == true)
                                 {
                                     participationCount++;
                                     if (siifNode.Value.GeneralPurposeFreeInvestment.Value > 0)
@@ -198,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 result.Add("GeneralPurposeUnrestrictedCategoriesCheckRequired");
                             if (siifNode.Value.GeneralPurposeUnrestrictedCategoriesCheck.HasValue)
                             {
-                                if (siifNode.Value.GeneralPurposeUnrestrictedCategoriesCheck.Value)
+                                if (siifNode.Value.GeneralPurposeUnrestrictedCategoriesCheck.Value == true)
                                 {
                                     participationCount++;
                                     if (siifNode.Value.GeneralPurposeUnrestrictedCategories.Value > 0)
@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
                         if (siifNode.Value.SpecialAllocationsCheck.HasValue)
                         {
-                            if (siifNode.Value.SpecialAllocationsCheck.Value)
+                            if (siifNode.Value.SpecialAllocationsCheck.Value == true)
                             {
                                 // Same rule as the General Purpose total: only a missing or zero
                                 // amount is rejected here.
@@ -240,7 +240,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     result.Add("IndigenousReservesCheckRequired");
                                 if (siifNode.Value.IndigenousReservesCheck.HasValue)
                                 {
-                                    if (siifNode.Value.IndigenousReservesCheck.Value)
+                                    if (siifNode.Value.IndigenousReservesCheck.Value == true)
                                     {
                                         participationCount++;
                                         if (siifNode.Value.IndigenousReserves.Value > 0)
@@ -256,7 +256,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     result.Add("SchoolFeedingProgramsCheckRequired");
                                 if (siifNode.Value.SchoolFeedingProgramsCheck.HasValue)
                                 {
-                                    if (siifNode.Value.SchoolFeedingProgramsCheck.Value)
+                                    if (siifNode.Value.SchoolFeedingProgramsCheck.Value == true)
                                     {
                                         participationCount++;
                                         if (siifNode.Value.SchoolFeedingPrograms.Value > 0)
@@ -272,7 +272,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     result.Add("MunicipalitiesBanksMagdalenaRiverCheckRequired");
                                 if (siifNode.Value.MunicipalitiesBanksMagdalenaRiverCheck.HasValue)
                                 {
-                                    if (siifNode.Value.MunicipalitiesBanksMagdalenaRiverCheck.Value)
+                                    if (siifNode.Value.MunicipalitiesBanksMagdalenaRiverCheck.Value == true)
                                     {
                                         participationCount++;
                                         if (siifNode.Value.MunicipalitiesBanksMagdalenaRiver.Value > 0)

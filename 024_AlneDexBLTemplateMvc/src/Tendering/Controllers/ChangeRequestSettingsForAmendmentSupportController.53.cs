@@ -8,6 +8,7 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

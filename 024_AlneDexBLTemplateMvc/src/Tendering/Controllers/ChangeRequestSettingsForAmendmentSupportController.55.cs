@@ -11,6 +11,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
+using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

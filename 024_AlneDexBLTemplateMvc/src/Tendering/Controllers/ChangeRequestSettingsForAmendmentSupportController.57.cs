@@ -4,6 +4,7 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
 using NG = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
+using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class ChangeRequestSettingsForAmendmentSupportController: NG.ChangeRequestSettingsForAmendmentSupportControllerGenerated

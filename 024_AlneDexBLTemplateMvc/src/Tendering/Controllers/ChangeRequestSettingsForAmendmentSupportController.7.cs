@@ -35,6 +35,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Metadata;
 using AlneDex.CommonBusiness.Services.Contracts.Community;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Model;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -6,7 +6,7 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controls.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins;
+using jQuery = Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Tables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -25,6 +25,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -98,7 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         private void ToggleLotsBasePrice()
         {
-            bool value = this.Model.CurrentAmendment.Value.PriceBoundariesPerLot ?? false;
+            bool value = this.Model.CurrentAmendment.Value.PriceBoundariesPerLot.Value ?? false;
             // "6" and "7" pick the column that the page script toggles in the rows matched by
             // TOGGLE_LOTS_PRICES_TABLE_ID.
             jQuery.ExecuteStaticMethodItem ajaxCallProcessingElement = ProcedureRequestHelper.GetToggleLotsPriceMethodItem(value, TOGGLE_LOTS_PRICES_TABLE_ID, "6");
@@ -114,7 +115,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The minimum-price column shows only when the amendment defines a minimum price and
             // the request, not the amendment, has per-lot price boundaries; a null flag counts as
             // false.
-            bool value = (this.Model.CurrentAmendment.Value.DefineMinimumPrice ?? false) && (this.Model.CurrentRequest.Value.PriceBoundariesPerLot ?? false);
+            bool value = (this.Model.CurrentAmendment.Value.DefineMinimumPrice.Value ?? false) && (this.Model.CurrentRequest.Value.PriceBoundariesPerLot.Value ?? false);
             jQuery.ExecuteStaticMethodItem ajaxCallProcessingElement = ProcedureRequestHelper.GetToggleLotsPriceMethodItem(value, TOGGLE_LOTS_PRICES_TABLE_ID, "7");
 
             this.RenderCommonAjaxElements = false;

@@ -15,6 +15,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
 using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

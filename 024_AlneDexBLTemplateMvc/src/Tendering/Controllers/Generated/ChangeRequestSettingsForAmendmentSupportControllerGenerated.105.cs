@@ -149,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				        // Each format value becomes an empty-keyed pair, and a value that is not
 				        // set becomes an empty string, so the list keeps one entry per value and
 				        // the positions still line up.
-				        ___formatParameters.Add(new Tuple<string, string>(String.Empty, ___textValue.HasValue ? ___textValue.Value : String.Empty));
+				        ___formatParameters.Add(new System.Tuple<string, string>(String.Empty, ___textValue.HasValue ? ___textValue.Value : String.Empty));
 				    }
 				    this._tdComplianceGoodsPercentageAmendmentLabelCellDivComplianceGoodsPercentageAmendmentRBDivRdbComplianceGoodsPercentageAmendmentRB.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(___formatParameters);
 				}

@@ -146,10 +146,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                                          // must be exactly true, and an unset value counts as
                                                          // false.
                                                          if ((this.Model.CurrentAmendment.Value.FinancialSettings.Value.Warranties.HasValue &&
-                                                              this.Model.CurrentAmendment.Value.FinancialSettings.Value.Warranties != (ValueNode<bool?>) null &&
+                                                              this.Model.CurrentAmendment.Value.FinancialSettings.Value.Warranties != null &&
                                                               this.Model.CurrentAmendment.Value.FinancialSettings.Value.Warranties.Value == true)
                                                              && (this.Model.CurrentAmendment.Value.FinancialSettings.Value.Compliance.HasValue &&
-                                                                 this.Model.CurrentAmendment.Value.FinancialSettings.Value.Compliance != (ValueNode<bool?>) null &&
+                                                                 this.Model.CurrentAmendment.Value.FinancialSettings.Value.Compliance != null &&
                                                                  this.Model.CurrentAmendment.Value.FinancialSettings.Value.Compliance.Value == true))
                                                          {
                                                              if (this.Model.CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages

@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // settings details (HasBudgetSettingsDetails is false) or the own-resources check
                 // is set to true. A null HasBudgetSettingsDetails hides the box in both branches,
                 // so an unloaded setting never shows it.
-                @this.IsVisible = ((DelegateValueWrapper<System.Nullable<System.Boolean>>)(() => ((this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.IsVisible && ((this.Model.HasBudgetSettingsDetails.HasValue && this.Model.HasBudgetSettingsDetails.Value.Equals(false)) || (this.Model.HasBudgetSettingsDetails.HasValue && this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesCheck.HasValue && this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesCheck.Value.Value.Equals(true)))) ? true : false)));
+                @this.IsVisible = (new DelegateValueWrapper<System.Nullable<System.Boolean>>(() => ((this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.IsVisible && ((this.Model.HasBudgetSettingsDetails.HasValue && this.Model.HasBudgetSettingsDetails.Value.Equals(false)) || (this.Model.HasBudgetSettingsDetails.HasValue && this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesCheck.HasValue && this.Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesCheck.Value.Value.Equals(true)))) ? true : false)));
                 @this.ParentElement = this._trBudgetOriginOwnResourcesRowTdCell3;
                 @this.HelpText = emptyValue;
                 @this.Title = emptyValue;

@@ -93,8 +93,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_selIntermediumDecimalPlacesP2Gen.ValueNode = () => Model.CurrentAmendment.Value.IntermediumDecimalPlaces;
 				_selIntermediumDecimalPlacesP2Gen.Width = new Unit("400px");
 				_selIntermediumDecimalPlacesP2Gen.ParentElement = _fdsRequestConfigurationsTblRequestConfigurationsTrRow1TdCell2;
-				_selIntermediumDecimalPlacesP2Gen.HelpText = @"";
-				_selIntermediumDecimalPlacesP2Gen.Title = @"";
+				_selIntermediumDecimalPlacesP2Gen.HelpText = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)@"";
+				_selIntermediumDecimalPlacesP2Gen.Title = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)@"";
 				_selIntermediumDecimalPlacesP2Gen.LoadMSDropdownScript = false;
 				_selIntermediumDecimalPlacesP2Gen.DropDownOrientation = MVCViewEnumDropDownOrientation.Automatic;
 				_selIntermediumDecimalPlacesP2Gen.AddDefaultOption = false;
@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							Name = "viewModelsDataJSONStringBusinessItemValues", 
 							Value = new MVCViewGetViewModelsJSONArgumentValue()
 							{ 
-								ViewModelName = "BusinessItemValues"
+								ViewModelName = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)"BusinessItemValues"
 							}
 						},
 						new MVCViewArgument()
@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							Name = "viewModelsDataJSONPricelistLineValues", 
 							Value = new MVCViewGetViewModelsJSONArgumentValue()
 							{ 
-								ViewModelName = "PriceListLineValues"
+								ViewModelName = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)"PriceListLineValues"
 							}
 						},
 						new MVCViewArgument()
@@ -152,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							Name = "viewModelsDataJSONStringEvaluation", 
 							Value = new MVCViewGetViewModelsJSONArgumentValue()
 							{ 
-								ViewModelName = "EvaluationData"
+								ViewModelName = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)"EvaluationData"
 							}
 						},
 						new MVCViewArgument()
@@ -160,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							Name = "viewModelsDataJSONLotValues", 
 							Value = new MVCViewGetViewModelsJSONArgumentValue()
 							{ 
-								ViewModelName = "LotValues"
+								ViewModelName = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)"LotValues"
 							}
 						}
 					)
@@ -278,9 +278,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_lblNumberOfTotalsDecimalPlacesGen.Controller = this;
 				_lblNumberOfTotalsDecimalPlacesGen.Id = "lblNumberOfTotalsDecimalPlacesGen";
 				_lblNumberOfTotalsDecimalPlacesGen.ParentElement = _fdsRequestConfigurationsTblRequestConfigurationsTrRow2TdCell1;
-				_lblNumberOfTotalsDecimalPlacesGen.HelpText = @"Number of totals decimal places:";
-				_lblNumberOfTotalsDecimalPlacesGen.Title = @"Number of totals decimal places:";
-				_lblNumberOfTotalsDecimalPlacesGen.Text=@"Number of totals decimal places:";
+				_lblNumberOfTotalsDecimalPlacesGen.HelpText = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)@"Number of totals decimal places:";
+				_lblNumberOfTotalsDecimalPlacesGen.Title = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)@"Number of totals decimal places:";
+				_lblNumberOfTotalsDecimalPlacesGen.Text=(Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)@"Number of totals decimal places:";
 				// This branch runs only when the label text is a StringFormatValueWrapper. Each
 				// format value becomes an entry with an empty Id, and an absent value becomes an
 				// empty string. For example, values "2" and an unset one give

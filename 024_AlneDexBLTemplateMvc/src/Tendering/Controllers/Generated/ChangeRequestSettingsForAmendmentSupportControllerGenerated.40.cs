@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// Called once per bound item with its row index; the index goes to each cell
 				// initializer so per-row elements can be told apart.
-				MVCViewGridRowCreator<AmortizationPlanModelValueNode> rowCreatorFuncGrdAmortizantionPlanGrid = 
+				System.Func<int, AmortizationPlanModelValueNode, MVCViewGridRow> rowCreatorFuncGrdAmortizantionPlanGrid = 
 					(rowIdxAmortizantionPlanGrid, item) => 
 					{ 
 						// A row copies the grid's visibility once at creation and does not follow

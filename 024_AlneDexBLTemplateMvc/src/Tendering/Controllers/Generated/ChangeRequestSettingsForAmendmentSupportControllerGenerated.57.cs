@@ -15,6 +15,7 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Messages;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 
 #pragma warning disable 1591
@@ -55,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                     && Model.CurrentAmendment.Value.FinancialSettings.Value.Compliance.Value.Value 
                                     && !(Model.CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue 
                                     && Model.CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value.Value)));
-                s4.IsVisible = new Expressions.DelegateValueWrapper<bool?>(s3);
+                s4.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(s3);
                 s4.ParentElement = this._tblFinancialSettingsAmendmentTable;
                 // The field is assigned before the cells are initialized because each cell
                 // initializer reads this field as its ParentElement. Moving this line after the

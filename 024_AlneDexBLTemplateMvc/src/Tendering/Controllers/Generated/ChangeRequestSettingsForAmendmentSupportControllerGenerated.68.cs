@@ -6,6 +6,7 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.DataSheetManager;
 using Newtonsoft.Json;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

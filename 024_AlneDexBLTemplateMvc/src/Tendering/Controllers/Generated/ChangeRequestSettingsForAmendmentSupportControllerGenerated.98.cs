@@ -158,8 +158,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)temp7).ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._tdComplianceServiceStartDateAmendmentFieldCell;
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)temp7).HelpText = (IValueWrapper<string>)helpMessageshlpComplianceServiceStartDateAmendmentBox;
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)temp7).Title = (IValueWrapper<string>)helpMessageshlpComplianceServiceStartDateAmendmentBox;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)temp7).Value = (IValueWrapper<DateTime?>)((FinancialSettingsModel)((RequestAmendmentModel)base.Model.CurrentAmendment.Value).FinancialSettings.Value).ComplianceServiceStartDate;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)temp7).TimeZoneCode = (IValueWrapper<string>)((RequestAmendmentModel)base.Model.CurrentAmendment.Value).TimeZoneCode;
+                temp7.Value = (IValueWrapper<DateTime?>)((FinancialSettingsModel)((RequestAmendmentModel)base.Model.CurrentAmendment.Value).FinancialSettings.Value).ComplianceServiceStartDate;
+                temp7.TimeZoneCode = (IValueWrapper<string>)((RequestAmendmentModel)base.Model.CurrentAmendment.Value).TimeZoneCode;
                 // The box is stored before AssociatedLabel is set, so the label field is read as
                 // it stands at this point; if the label has not been initialized yet, null is
                 // assigned.

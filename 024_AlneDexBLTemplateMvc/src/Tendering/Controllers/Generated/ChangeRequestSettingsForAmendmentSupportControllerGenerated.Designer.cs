@@ -49,22 +49,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Controller = this,
                 Id = "dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox",
 				Name = "dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox",
-				ValueNode = () => ((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport,
+				ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport,
 				ParentElement = _trDeadlineToSubmitObjectionsToTheAccreditationReportRowTdCell2,
 				HelpText = emptyString, 
 				Title = emptyString,
-                Value = ((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport,TimeZoneCode = ((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).TimeZoneCode,
+                Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport,TimeZoneCode = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).TimeZoneCode,
                 DefaultTime = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("18:00")
             };
             _dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox.AssociatedLabel = _lblDeadlineToSubmitObjectionsToTheAccreditationReportLabel;
             _dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(ValidateWorkingHours(_dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox, "Model_CurrentAmendment_DeadlineToSubmitObjectionsToTheAccreditationReport"));
-            if (Model.CurrentAmendment.HasValue && ((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport != null && ((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport.IsEnabled)
+            if (Model.CurrentAmendment.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport.IsEnabled)
 			  {
-                var identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport);
+                var identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport);
 				identifier.Name = "dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox_txt";
 				identifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Deadline To Submit Objections To The Accreditation Report");
 				identifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.lblDeadlineToSubmitObjectionsToTheAccreditationReportLabel");
-					((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport.NodeId = identifier;
+					((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).DeadlineToSubmitObjectionsToTheAccreditationReport.NodeId = identifier;
 			  }
            this.AddViewElementInstance("DeadlineToSubmitObjectionsToTheAccreditationReportBox", _dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox);
         }
@@ -96,7 +96,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			  _trQualifyingRequirmentsReportPublishingDateRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow() {
 													Controller = this,
 													Id = "trQualifyingRequirmentsReportPublishingDateRow",
-													IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).QualifyingRequirmentsReportPublishingDate.IsVisible && ((((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuction.HasValue && object.Equals(((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuction.Value.Value, true)) || (((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuctionInfo.HasValue && object.Equals(((Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuctionInfo.Value.Value, true))))), 
+													IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).QualifyingRequirmentsReportPublishingDate.IsVisible && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuction.HasValue && object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuction.Value.Value, true)) || (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuctionInfo.HasValue && object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated) Model.CurrentAmendment.Value).AllowAuctionInfo.Value.Value, true))))), 
 				ParentElement = _tblTableNegotiationAndAuctions
 		};
 		      _trQualifyingRequirmentsReportPublishingDateRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
