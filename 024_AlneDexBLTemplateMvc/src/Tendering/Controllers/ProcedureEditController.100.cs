@@ -243,12 +243,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             if ((Model.SelectAllAcq.Value.GetValueOrDefault() && Model.SelectAllAcq.Value.HasValue) && (Model.PlanedAcquisitionResult == null || Model.PlanedAcquisitionResult.Value == null || Model.PlanedAcquisitionResult.Value.ChildNodesCount == 0))
             {
-                AddMessageToPanel(Messages.MessageType.Warning, BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectOnePlannedAcquisitions.Value);
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectOnePlannedAcquisitions.Value);
                 return new EmptyResult();
             }
             if ((!Model.SelectAllAcq.Value.GetValueOrDefault() && Model.SelectAllAcq.Value.HasValue) && (Model.SelectedAcquisitions == null || Model.SelectedAcquisitions.Value == null || Model.SelectedAcquisitions.Value.ChildNodesCount == 0))
             {
-                AddMessageToPanel(Messages.MessageType.Warning, BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectOnePlannedAcquisitions.Value);
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectOnePlannedAcquisitions.Value);
                 return new EmptyResult();
             }
                 

@@ -153,8 +153,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             // The percentage's min and max are taken off the node before base initialization and
             // put back afterwards. While base runs, the node has no limits to apply to the field
             // element.
-            Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper complianceWageMinValue = null;
-            Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper complianceWageMaxValue = null;
+            Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> complianceWageMinValue = null;
+            Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> complianceWageMaxValue = null;
 
             Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode customComplianceWagesPercentage =
                 this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage;

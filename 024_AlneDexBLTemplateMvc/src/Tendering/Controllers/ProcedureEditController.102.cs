@@ -102,8 +102,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // rebuilt.
                 SaveViewModel(OnMinimumBidTypeChangedViewModelsDataJSONStringBusinessItemValues,
                    OnMinimumBidTypeChangedViewModelsDataJSONPricelistLineValues,
-                   productItemCountValues: null,
-                   productItemCountProductCodeValues: null);
+                   JSONEvaluationData: null,
+                   JSONLotValues: null);
 
                 using (TenderingSupportServiceClient client = new TenderingSupportServiceClient())
                 {

@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // step offers.
             StepMetaDataOptionModel currentOption =
                 CurrentStep.Options.Value.First(
-                    o => o.Value.NextDocStateName.Value == PostBackArguments);
+                    o => o.Value.NextDocStateName.Value == PostBackArguments).Value;
 
             //--Category Validations
             AddCategoryToValidationNodes();

@@ -157,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         schedule.IsEnabled = true;
                         schedule.Value.SelectedDateTime.Value = DateTime.UtcNow;
                         bool hasDateValidationErrors = false;
-                        foreach (Fenlalio.CommonLibrary.MvcBase.Common.Models.DateRuleModelValueNode rule in schedule.Value.Rules.Value.ChildNodes)
+                        foreach (AlneDex.Mvc.Marketplace.Tendering.Models.DateRuleModelValueNode rule in schedule.Value.Rules.Value.ChildNodes)
                         {
                             if (rule.HasValue && rule.Value.Type.HasValue &&
                                 rule.Value.Type.Value == DateSpecificRuleTypeDataContract.SchedulePhase)

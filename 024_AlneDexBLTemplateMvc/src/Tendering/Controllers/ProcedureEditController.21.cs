@@ -111,7 +111,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 MVCViewFlatTreeData lotsTreeData = GetElementData<MVCViewFlatTreeData>(LOTS_TREE_DATA_KEY);
                 // The add action is built from the editing lot before the row is added and is sent
                 // to the page only when one was created.
-                MVCViewJavaScriptItem addAction = CreateAddLotAction(Model.EditingLot.Value);
+                Fenlalio.CommonLibrary.MvcLib.JavaScript.MVCViewJavaScriptItem addAction = CreateAddLotAction(Model.EditingLot.Value);
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeRowCreator rowCreator = new LotModelBaseRowCreator()
                 {
                     ShowCheckBox = BooleanValueWrapper.FALSE,

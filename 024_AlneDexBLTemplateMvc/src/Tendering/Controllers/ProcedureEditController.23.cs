@@ -281,7 +281,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     this.UpdateProcedureRequestLot();
                     // Editing objects are cleared only after the update is saved; clearing them
                     // first would lose the edited lot.
-                    this.ClearLotsModelObjects(this.Model);
+                    ClearLotsModelObjects(this.Model);
                 }
             }
 

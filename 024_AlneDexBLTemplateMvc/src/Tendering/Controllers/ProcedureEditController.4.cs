@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
         _selListTimeZones = new MVCViewSelect("BusinessLine.Tendering.ProcedureRequestEdit.selListTimeZones") {
             Controller = this,Id = "selListTimeZones", Name = "selListTimeZones",
             ValueNode = () => Model.CurrentRequest.Value.TimeZoneCode, ParentElement = _tdUniqueTimeCell2,
-            HelpText = "", Title = "", LoadMSDropdownScript = false,
+            HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""), Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""), LoadMSDropdownScript = false,
             DropDownOrientation =
                 MVCViewEnumDropDownOrientation
                     .Up,
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
         // Linking the node identifier to the time zone code ties the select's name and label to
         // that value.
         Model.CurrentRequest.Value.TimeZoneCode.NodeId = labelAndModelName;
-        labelAndModelName.Label = "Timezone";
+        labelAndModelName.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Timezone");
         
         MVCViewLabel label = new MVCViewLabel("BusinessLine.Tendering.ProcedureRequestEdit.selListTimeZones") {Id ="ListTimeZonesLabel", Controller = this, Text = labelAndModelName.Label};
         _selListTimeZones.AssociatedLabel = label;

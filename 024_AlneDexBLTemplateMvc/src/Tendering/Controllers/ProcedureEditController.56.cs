@@ -438,7 +438,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // The finalize call gets the same two flags, so it only commits the parts that
                 // were actually updated above.
-                SaveProcedureResponseMessage resMessage = FinalizeSaveProcedure(saveBuyerDossier, saveRequest);
+                SaveProcedureResponseMessage resMessage = FinalizeSaveProcedure(saveBuyerDossier, saveRequest, false);
                 return ProcessSaveProcedureResult(resMessage, refreshPageElements, finishDossierAndCreateRequest, changedBaseSate);
             }
             return result;

@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
         // The save must run before the state change so the dossier advances with the submitted
         // data persisted.
         OnDocumentExecutedAction(ActionTypeName.SaveDocument);
-        ChangeBuyerDossierState(frmData);
+        ChangeBuyerDossierState();
       }
 
       return new EmptyResult();
@@ -153,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 
         // Adds the business-transaction process info for a buyer-originated procedure to the
         // request before it is sent.
-        AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(documentService, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
+        AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(documentService, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument, null);
 
         CreateProcedureRequestResponseMessage response = client.CreateProcedureRequest(request);
 

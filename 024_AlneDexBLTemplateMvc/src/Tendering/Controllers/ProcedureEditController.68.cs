@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         protected override ActionResult ChangeDocStateBuyerDossierInternal(FormCollection frmData)
         {
-            return (ChangeBuyerDossierState(frmData));
+            return (ChangeBuyerDossierState());
         }
 
         protected override ActionResult ChangeDocStateRequestInternal(FormCollection frmData)

@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (stepOption != null && stepOption.HasValue && stepOption.Value.WorkflowHook.HasValue)
             {
                 //verificar se no team do procedimento existe o workflow deste hook
-                ProcedureWorkflowHookModelValueNode workflowHookRoot = Model.CurrentDossier.Value.Team.Value.ApprovalWorkflowHooks.Value;
+                var workflowHookRoot = Model.CurrentDossier.Value.Team.Value.ApprovalWorkflowHooks.Value;
                 // An empty or absent hook list on the team skips confirmation entirely and goes
                 // straight to the state change.
                 if (workflowHookRoot != null && workflowHookRoot.ChildNodesCount > 0)
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 StepMetaDataActionModelValueNode stepAction = null;
                 if (CurrentStep != null && CurrentStep.Actions.HasValue)
                 {
-                    stepAction = CurrentStep.Actions.Value.FirstOrDefault(o => o.Name.Value.Equals(ActionTypeName.AnswerToMessage.ToString()));
+                    stepAction = CurrentStep.Actions.Value.FirstOrDefault(o => o.Value.Name.Value.Equals(ActionTypeName.AnswerToMessage.ToString()));
                 }
                 else
                 {

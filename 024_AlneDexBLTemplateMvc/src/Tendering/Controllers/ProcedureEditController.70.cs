@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // First throws InvalidOperationException when no option of the current step leads
                 // to the posted state name, so the posted argument must match one of
                 // CurrentStep.Options.
-                StepMetaDataOptionModel toState = CurrentStep.Options.First(o => o.NextDocStateName == Model.ChangeDocStatePostbackArguments);
+                StepMetaDataOptionModel toState = CurrentStep.Options.Value.First(o => o.Value.NextDocStateName.Value == Model.ChangeDocStatePostbackArguments.Value).Value;
                 bool toDraft = false;
                 bool fromDraft = false;
                 if (toState.NextDocBaseState.HasValue && !String.IsNullOrEmpty(toState.NextDocBaseState))
@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     if (Model.CurrentPerspective != ProcedureEditPerspectiveEnum.AmendmentRequest)
                     {
                         // A request with no base state is compared as the enum value 0.
-                        ProcedureRequestStateDataContract state = Model.CurrentRequest.Value.BaseState ?? 0;
+                        ProcedureRequestStateDataContract state = Model.CurrentRequest.Value.BaseState.Value ?? 0;
                         ProcedureRequestStateDataContract nextState = (ProcedureRequestStateDataContract)Enum.Parse(typeof(ProcedureRequestStateDataContract), toState.NextDocBaseState);
                         // toDraft is true whenever the base state changes. fromDraft is true only
                         // when the target base state is Draft. Together they run the questionnaire
@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                             // Value.Value throws if the amendment or request has no id yet, so it
                             // must have been saved before a state change.
-                            long amendmentIdValue = Model.CurrentAmendment.Id.Value.Value;
+                            long amendmentIdValue = Model.CurrentAmendment.Value.Id.Value.Value;
                             amendementId = new long?(amendmentIdValue);
                         }
                         else
@@ -146,13 +146,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     OnDocumentChangedState(Model.ChangeDocStatePostbackArguments);
                     // A failed request save sets success to false, which skips reloading and
                     // re-rendering the request-only sections below.
-                    success = SaveRequest(toDraft, enableChangedigitalSigningStatus: true);
+                    success = SaveRequest(toDraft, refreshPageElements: false);
                 }
             }
             // Cleared so a later postback does not re-apply the same transition or task alert
             // callback.
-            Model.ChangeDocStatePostbackArguments = String.Empty;
-            Model.ProcedureTeamTaskAlertsCallbackAction = String.Empty;
+            Model.ChangeDocStatePostbackArguments.Value = String.Empty;
+            Model.ProcedureTeamTaskAlertsCallbackAction.Value = String.Empty;
             if (Model.CurrentPerspective != ProcedureEditPerspectiveEnum.AmendmentRequest)
             {
                 if (success)

@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				if (notifyResponse != null && notifyResponse.Success)
 				{
 					AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success,
-						BusinessLineSentences.TenderingMessages.ProcedureRequestViewBuyerSideSuppliersNotifiedSuccessfully.Value);
+						AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureRequestViewBuyerSideSuppliersNotifiedSuccessfully.Value);
 				}
 				else
 				{
@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				}
 			}
 
-			if (!this.SaveViewModel())
+			if (!this.SaveViewModel(null, null, null, null))
 			{
 				return false;
 			}

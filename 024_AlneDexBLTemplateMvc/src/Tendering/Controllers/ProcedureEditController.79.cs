@@ -215,7 +215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 req = req_;
             }
             // Adds the buyer-side business transaction info to the request before the commit.
-            AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(req, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
+            AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(req, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument, null);
             return CreateAmendmentForBuyer(req, this.Model.CurrentDossier.Value.PPI.Value, this.Model.CurrentUrl.Value,this.Model.CurrentPageName.Value);
             }
 

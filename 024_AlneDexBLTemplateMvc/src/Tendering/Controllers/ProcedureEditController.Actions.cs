@@ -148,7 +148,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 return ValidateAndShowDORMEROAgreement(frmData);
             }
             OnDocumentExecutedAction(ActionTypeName.ExecuteAttachedProperties);
-            ChangeBuyerDossierState(frmData);
+            ChangeBuyerDossierState();
 
             return new EmptyResult();
         }

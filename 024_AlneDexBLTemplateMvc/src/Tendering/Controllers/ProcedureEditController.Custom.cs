@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Builds a semicolon-terminated list of document ids, for example "12;15;" for ids
                 // 12 and 15. The dialog receives it as DocsIds, and the string stays empty when
                 // the list has no nodes.
-                Model.DocumentsList.Value.Each(x => docIds += x.Id.Value + ";");
+                Model.DocumentsList.Value.Each(x => docIds += x.Value.Id.Value + ";");
             }
 
 

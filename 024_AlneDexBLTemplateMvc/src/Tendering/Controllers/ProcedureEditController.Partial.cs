@@ -77,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     // Must run after the request is built and before SaveProcedure, since it fills
                     // business-transaction process data on this same request.
-                    ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.BusinessTransaction, Model.CurrentDossier.Value);
+                    ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.BusinessTransaction, Model.CurrentDossier.Value, null);
 
 
                     // The save both stores the current dossier and performs the migration to the

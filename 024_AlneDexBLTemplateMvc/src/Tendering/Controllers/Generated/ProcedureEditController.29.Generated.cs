@@ -225,7 +225,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_grdBiddersInterestedInvitedGrid.HeaderColumns.Add(thBiddersGridColumnReplied);
 				// Builds one table row for each supplier node; rowIdx is passed on to every cell
 				// initializer so each row's elements get distinct state.
-				MVCViewGridRowCreator<RelatedPPIModelValueNode> BiddersInterestedInvitedGridRowCreator = delegate(int rowIdxBiddersInterestedInvitedGrid, RelatedPPIModelValueNode item) 
+				System.Func<int, RelatedPPIModelValueNode, MVCViewGridRow> BiddersInterestedInvitedGridRowCreator = delegate(int rowIdxBiddersInterestedInvitedGrid, RelatedPPIModelValueNode item) 
 				{ 	
 					// A row is visible only while the grid itself is visible.
 					MVCViewGridRow RowBiddersInterestedInvitedGrid = new MVCViewGridRow(_grdBiddersInterestedInvitedGrid, rowIdxBiddersInterestedInvitedGrid) { Controller = this, IsVisible = _grdBiddersInterestedInvitedGrid.IsVisible };

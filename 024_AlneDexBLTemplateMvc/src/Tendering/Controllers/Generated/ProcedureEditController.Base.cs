@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 List<object> sentenceValues = new List<object>();
                 StringFormatValueWrapper presences = ((StringFormatValueWrapper)(spnGridAcqCategoriesSpan.Text));
                 foreach (IValueWrapper<string> include in presences.Values) {
-                    sentenceValues.Add(new Pair<string, string>(string.Empty, (include.HasValue ? include.Value : string.Empty)));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, (include.HasValue ? include.Value : string.Empty)));
                 }
                 spnGridAcqCategoriesSpan.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 List<object> sentenceValues = new List<object>();
                 StringFormatValueWrapper presences = ((StringFormatValueWrapper)(spnGridAcqCategoriesSpan1.Text));
                 foreach (IValueWrapper<string> include in presences.Values) {
-                    sentenceValues.Add(new Pair<string, string>(string.Empty, (include.HasValue ? include.Value : string.Empty)));
+                    sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, (include.HasValue ? include.Value : string.Empty)));
                 }
                 spnGridAcqCategoriesSpan1.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }

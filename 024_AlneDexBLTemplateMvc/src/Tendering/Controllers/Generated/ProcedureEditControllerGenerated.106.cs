@@ -156,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				#region Row definitions
 
-				MVCViewGridRowCreator<AmortizationPlanModelValueNode> amortizantionPlanGridRowCreator = null;
+				System.Func<int, AmortizationPlanModelValueNode, MVCViewGridRow> amortizantionPlanGridRowCreator = null;
 
 				if(amortizantionPlanGridRowCreator == null)
 					amortizantionPlanGridRowCreator = (rowIdxAmortizantionPlanGrid, item) =>

@@ -97,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 var attributeSentenceValues = new System.Collections.Generic.List<object>()
                 {
-                    new OG<string, string>(string.Empty, item.Value.UniqueIdentifier.HasValue ? item.Value.UniqueIdentifier.Value.ToString() : string.Empty),
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, item.Value.UniqueIdentifier.HasValue ? item.Value.UniqueIdentifier.Value.ToString() : string.Empty),
                 };
                 
                 lnkDossierReferenceLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeSentenceValues);
@@ -153,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 var attributeSentenceValues = new System.Collections.Generic.List<object>()
                 {
-                    new OG<string, string>(string.Empty, item.Value.Name.HasValue ? item.Value.Name.Value.ToString() : string.Empty),
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, item.Value.Name.HasValue ? item.Value.Name.Value.ToString() : string.Empty),
                 };
                 
                 spnDossierNameSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeSentenceValues);
@@ -186,7 +186,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var textStringFormatValueWrapper = (litSpacer.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                 foreach (var itemStringFormatValue in textStringFormatValueWrapper.Values)
                 {
-                    attributeSentenceValues.Add(new OG<string, string>(string.Empty, itemStringFormatValue.HasValue ? itemStringFormatValue.Value: string.Empty));
+                    attributeSentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, itemStringFormatValue.HasValue ? itemStringFormatValue.Value: string.Empty));
                 }
 
                 litSpacer.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeSentenceValues);
@@ -281,7 +281,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var textStringFormatValueWrapper = (spnAutoRelatedDossierSpan.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                 foreach (var itemStringFormatValue in textStringFormatValueWrapper.Values)
                 {
-                    attributeSentenceValues.Add(new OG<string, string>(string.Empty, itemStringFormatValue.HasValue ? itemStringFormatValue.Value: string.Empty));
+                    attributeSentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, itemStringFormatValue.HasValue ? itemStringFormatValue.Value: string.Empty));
                 }
 
                 spnAutoRelatedDossierSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeSentenceValues);

@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						// Each format value becomes a pair with an empty key; a value without
 						// content is written as an empty string, so the list always has one entry
 						// per format value.
-						sentenceValuesList.Add(new KeyValueDataClass<String,String>(String.Empty, item.HasValue ? item.Value : String.Empty));
+						sentenceValuesList.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<String,String>(String.Empty, item.HasValue ? item.Value : String.Empty));
 					}
 					
 					// The list is serialized for an HTML attribute rather than as raw JSON so it

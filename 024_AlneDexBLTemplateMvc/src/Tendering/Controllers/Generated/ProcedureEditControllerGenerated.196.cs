@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						Id = "cbxBudgetOriginGRSValue",
 						Name = "cbxBudgetOriginGRSValue",
 						ValueNode = delegate() { return Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem; },
-						IsVisible = delegate() { return Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem.IsVisible && (! Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck.Value.Value == true)); },
+						IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(delegate() { return Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem.IsVisible && (! Model.HasBudgetSettingsDetails.HasValue || Model.HasBudgetSettingsDetails.Value == false || (Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystemCheck.Value.Value == true)); }),
 						ParentElement = _trBudgetOriginGRSRowTdCell3,
 						HelpText = budgetOriginGRSValueElementHelpText,
 						Title = budgetOriginGRSValueElementHelpText,
@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					{
 						Controller = this,
 						Id = "trBudgetOriginOwnResourcesAGRIRow",
-						IsVisible = delegate() { return Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.IsVisible; },
+						IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(delegate() { return Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.IsVisible; }),
 						ParentElement = _tblBudgetOriginTable,
 					};
 					_trBudgetOriginOwnResourcesAGRIRow = budgetOriginOwnResourcesAGRIRowElementInstantiatedMvcViewTableRow;

@@ -85,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					_grdBPINGrid.HeaderColumns.Add(tempRowIdxBPINValidationColHeaderColumn);
 
 
-						MVCViewGridRowCreator<BPINItemModelValueNode> grdBPINGridRowCreator = (rowIdxBPINGrid, item) => {
+						System.Func<int, BPINItemModelValueNode, MVCViewGridRow> grdBPINGridRowCreator = (rowIdxBPINGrid, item) => {
 							var row = new MVCViewGridRow(_grdBPINGrid, rowIdxBPINGrid, null) {
 								Controller = this
 							};

@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one row per certificate item. Cells must be added in the same order as
 				// the header columns above, and each cell's HeaderId must name its header's Id, or
 				// values land under the wrong heading.
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationItemModelValueNode> rowCreator =
+				System.Func<int, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationItemModelValueNode, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow> rowCreator =
 						(rowIdxSPGRCDPGrid, item) => 
 						{
 							// Each row copies the grid's visibility at the moment the row is

@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // The row creator runs once per item. It gets the item's zero-based row index and
                 // passes it to every cell initializer, so each cell element can be told apart by
                 // row.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode> ___CDPVigenciasFuturasGridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode>(((int rowIdxCDPVigenciasFuturasGrid, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode> ___CDPVigenciasFuturasGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode>(((int rowIdxCDPVigenciasFuturasGrid, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode item) => {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow _currGridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdCDPVigenciasFuturasGrid, rowIdxCDPVigenciasFuturasGrid);
                         _currGridRow.Controller = this;
                         // A row takes its visibility from the grid at the moment it is built;
@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     }));
                 // The typed alias only passes the creator into the collection-based rows creator
                 // below.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode> CDPVigenciasFuturasGridRowCreator = ___CDPVigenciasFuturasGridRowCreator;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode> CDPVigenciasFuturasGridRowCreator = ___CDPVigenciasFuturasGridRowCreator;
                 // This line reads CurrentRequest.Value and SIIFIntegration.Value without the
                 // HasValue checks used just below, so it relies on both being present when the
                 // grid is first initialized.

@@ -237,7 +237,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // content becomes an empty string, so the attribute always has one entry per
                     // format value.
                     foreach (var item in l_wrapper.Values)
-                        l_listOfWrapperSentenceValues.Add(new GenericPair<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
+                        l_listOfWrapperSentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceCodeItem<string, string>(string.Empty, item.HasValue ? item.Value : string.Empty));
 
                     // The list is serialized for use inside an HTML attribute, so the client can
                     // read the sentence values from data-sentencevalues.

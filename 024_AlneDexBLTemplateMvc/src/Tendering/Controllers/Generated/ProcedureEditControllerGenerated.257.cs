@@ -200,7 +200,7 @@ new {Color = string.Empty, Value = (base.Model.MaxProcedureValue.HasValue) ? (ba
 			{
 				this._trAllowInfoRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow() {
 										Controller = this, Id = "trAllowInfoRow",
-										IsVisible = new DelegateValueWrapper<System.Boolean?>(() =>  {System.Boolean? localVisibilityResult = ((BooleanNode)base.Model.ProcessWillAllowAuction).Value; return new System.Boolean?(localVisibilityResult.HasValue && ((BooleanNode)base.Model.ProcessWillAllowAuction).Value.Value); }),
+										IsVisible = new DelegateValueWrapper<System.Boolean?>(() =>  {System.Boolean? localVisibilityResult = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode)base.Model.ProcessWillAllowAuction).Value; return new System.Boolean?(localVisibilityResult.HasValue && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode)base.Model.ProcessWillAllowAuction).Value.Value); }),
 										ParentElement = _tblAuctionSettingsTable};
 				// The cell collection must be created before the cell is added to it, because the
 				// row object starts without one.

@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         return new bool?(false);
       }));
-      ((MVCViewElement) mvcViewImage1).Alt = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new StringValueWrapper("Feedback message");
+      mvcViewImage1.Alt = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new StringValueWrapper("Feedback message");
       mvcViewImage1.ParentElement = parent;
       ((MVCViewElement) mvcViewImage1).HelpText = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) stringValueWrapper;
       ((MVCViewElement) mvcViewImage1).Title = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) stringValueWrapper;
@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         return new bool?(false);
       }));
-      ((MVCViewElement) mvcViewImage1).Alt = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new StringValueWrapper("Feedback message");
+      mvcViewImage1.Alt = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new StringValueWrapper("Feedback message");
       mvcViewImage1.ParentElement = parent;
       ((MVCViewElement) mvcViewImage1).HelpText = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) stringValueWrapper;
       ((MVCViewElement) mvcViewImage1).Title = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) stringValueWrapper;

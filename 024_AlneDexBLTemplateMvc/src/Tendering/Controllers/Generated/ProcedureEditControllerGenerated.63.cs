@@ -57,7 +57,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The cell takes 40% of the row width and is styled as a field.
                 _tblTableExactTrRow1TdCell2 = new MVCViewTableCell() { Controller = this, Id = "tblTableExact_trRow1_tdCell2", CssClass = "Field", Width = new Unit("40%"), ParentElement = _tblTableExactTrRow1 };
                 // Right padding is removed so the select sits flush against the cell edge.
-                _tblTableExactTrRow1TdCell2.AddAttributes["style"] = "padding-right:0px";
+                _tblTableExactTrRow1TdCell2.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("padding-right:0px");
                 _tblTableExactTrRow1TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The select must be built before it is added; adding first would put a null child
                 // into the cell.

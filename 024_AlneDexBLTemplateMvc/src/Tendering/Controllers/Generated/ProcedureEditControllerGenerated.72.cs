@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		    _grdGridInternalCommentsList.HeaderColumns.Add(hdAddedDateCol);
 
              // assign row creator for the current grid
-		     MVCViewGridRowCreator<AlneDexMvcMarketplace.Tendering.Models.InternalCommentsModelValueNode> rowCreator = (rowIdxGridInternalCommentsList, item) =>
+		     System.Func<int, AlneDexMvcMarketplace.Tendering.Models.InternalCommentsModelValueNode, MVCViewGridRow> rowCreator = (rowIdxGridInternalCommentsList, item) =>
 		     { 		
 		     	 	// initialize current GridInternalCommentsList row
 		         	MVCViewGridRow GridInternalCommentsListRow = new MVCViewGridRow(_grdGridInternalCommentsList, rowIdxGridInternalCommentsList)  

@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			StringValueWrapper __specificValueWrapper;
 			MVCViewNumberedPaginatorGrid __paginatorGrid;
 			MVCViewGridHeaderColumn __gridHeaderColumn;
-			MVCViewGridRowCreator<PlanedAcquisitionsQueryResultSetModelValueNode> __gridRowCreator = null;
+			System.Func<int, PlanedAcquisitionsQueryResultSetModelValueNode, MVCViewGridRow> __gridRowCreator = null;
 			MVCViewElementNodeIdentifier __elementNodeIdentifier;
 			#endregion
 

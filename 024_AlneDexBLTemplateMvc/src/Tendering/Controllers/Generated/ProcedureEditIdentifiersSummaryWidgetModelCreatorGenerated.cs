@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (includeElement.IncludedController.Model == null) {
                 includeElement.IncludedController.AvoidCallingInitTransaction = false;				
                 includeElement.IncludedController.AvoidInitializingElements = true;
-                IPostResult viewResult = includeElement.IncludedController.View(ParentModel.CurrentRequest.Value.UniqueIdentifier.Value, false);
+                var viewResult = includeElement.IncludedController.View(ParentModel.CurrentRequest.Value.UniqueIdentifier.Value, false);
                 // Override hook for subclasses, called before the model is registered with the
                 // parent and its prefix is set.
                 this.InitIncludeModel(includeElement);

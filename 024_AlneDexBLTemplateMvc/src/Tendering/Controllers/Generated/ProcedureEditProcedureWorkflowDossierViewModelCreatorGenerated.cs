@@ -43,9 +43,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The view perspective needs ProcedureRequestUID to have a value. Any other
                 // perspective opens the dossier through Edit with no identifier.
                 if (Equals(ParentModel.CurrentPerspective, ProcedureEditPerspectiveEnum.ViewProcedure)) {	        
-                    IPostResult viewResult = includeElement.IncludedController.View(ParentModel.ProcedureRequestUID.Value);
+                    var viewResult = includeElement.IncludedController.View(ParentModel.ProcedureRequestUID.Value);
                 } else {
-                    IPostResult viewResult = includeElement.IncludedController.Edit();
+                    var viewResult = includeElement.IncludedController.Edit();
                 }
                 // Registering the child and saving its key makes the next load reuse this model
                 // instead of building a new one.
