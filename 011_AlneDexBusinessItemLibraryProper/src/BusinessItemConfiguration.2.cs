@@ -561,6 +561,12 @@ namespace AlneDex.BusinessItemLibraryProperties {
         UnitPriceQuantityWithQuantitySegments,
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         UnitValue,
+        // Added (not in the first commit): the sales and cost price ceiling percentages the award edit (part 024) looks for among a
+        // line's columns to show those prices.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Fields_SalesCeilingPercentage,
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Fields_CostPriceCeilingPercentage,
         // Added (not in the first commit): the names the award edit's header row (part 024) gives the reference, description, unit
         // and quantity columns.
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -1,17 +1,12 @@
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.AOP;
-using AlneDex.Services.Marketplace.Contracts.Settings;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Services = AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BusinessAD.Tendering.QueryHelpers;
-using COMMON_ACC = Fenlalio.CommonLibrary.AOP.CommonLibAC.CommonLibraryAccessor;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ReferenceData.Extensions;
-using Utils = Fenlalio.CommonLibrary.Common.UtilsMethods;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using Fenlalio.CommonLibrary.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.Translator.Services.Contracts.BusinessLineTranslations;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Helpers

@@ -84,13 +84,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     if(screenConfiguration != null)
                     {
                         var docSpecification = screenConfiguration[DocumentsType.Line];
-                        var salesPrice = (ColumnLineType)((AlneDex.BusinessItemLibrary.MVC.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as ColumnLineType != null && ((ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibrary.MVC.PropertyTypeEnum.Fields_SalesCeilingPercentage.ToString());
+                        var salesPrice = (AlneDex.BusinessItemLibraryProperties.ColumnLineType)((AlneDex.BusinessItemLibraryProperties.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as AlneDex.BusinessItemLibraryProperties.ColumnLineType != null && ((AlneDex.BusinessItemLibraryProperties.ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibraryProperties.PropertyTypeEnum.Fields_SalesCeilingPercentage.ToString());
                         Model.ShowSalesPrice.Value = (salesPrice == null) ? false : true;
 
-                        var costPrice = (ColumnLineType)((AlneDex.BusinessItemLibrary.MVC.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as ColumnLineType != null && ((ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibrary.MVC.PropertyTypeEnum.Fields_CostPriceCeilingPercentage.ToString());
+                        var costPrice = (AlneDex.BusinessItemLibraryProperties.ColumnLineType)((AlneDex.BusinessItemLibraryProperties.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as AlneDex.BusinessItemLibraryProperties.ColumnLineType != null && ((AlneDex.BusinessItemLibraryProperties.ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibraryProperties.PropertyTypeEnum.Fields_CostPriceCeilingPercentage.ToString());
                         Model.ShowCostPrice.Value = (costPrice == null) ? false : true;
 
-                        var ceilingPrice = (ColumnLineType)((AlneDex.BusinessItemLibrary.MVC.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as ColumnLineType != null && ((ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibrary.MVC.PropertyTypeEnum.Fields_CeilingPrice.ToString());
+                        var ceilingPrice = (AlneDex.BusinessItemLibraryProperties.ColumnLineType)((AlneDex.BusinessItemLibraryProperties.DocumentDisplaySpecificationType)docSpecification).Item.Line.Items.Find(o => o as AlneDex.BusinessItemLibraryProperties.ColumnLineType != null && ((AlneDex.BusinessItemLibraryProperties.ColumnLineType)o).PropertyName == AlneDex.BusinessItemLibraryProperties.PropertyTypeEnum.CeilingPrice.ToString());
                         Model.ShowCeilingPrice.Value = (ceilingPrice == null) ? false : true;
                     }
                 }

@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // before an award is loaded only the base step changes.
                 if (_currentAward != null)
                 {
-                    _currentAward.ActionTypeUniqueIdentifier = value.Value.UniqueIdentifier;
+                    _currentAward.ActionTypeUniqueIdentifier.Value = value.UniqueIdentifier.Value;
                 }
             }
         }

@@ -165,13 +165,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // The check sets the message type and text that are shown when the document is
             // unavailable or fails the owner check. No redirect is written in that case.
-            if (AlneDex.BLTemplate.Mvc.Helpers.ArchiveHelper.ArchiveHelperBL.DocumentAvailableWithMessageAndCheckOwner(DownloadAwardAttachmentId, out messageType, out addMessage))
+            if (Fenlalio.CommonLibrary.MvcBase.Helpers.DocHelper.DocumentAvailableWithMessage(DownloadAwardAttachmentId, out messageType, out addMessage))
             {
                 using (var writer = base.CreateHtmlTextWriter())
                 {
                     // addToCookie is set to true on the retrieve URL. isSelfFrameTarget makes the
                     // redirect load in the current frame, so the browser starts a normal download.
-                    base.WriteRedirectToUrl(writer, AlneDex.BLTemplate.Mvc.Helpers.ArchiveHelper.ArchiveHelperBL.GetRetrieveFileURL(DownloadAwardAttachmentId.Value, addToCookie: true), isSelfFrameTarget: true);
+                    base.WriteRedirectToUrl(writer, Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(DownloadAwardAttachmentId.Value));
                 }            
             }
             else

@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // This runs only when the item is found, because it reads the arguments set just
                 // above.
-                ChangeQualificationItemResult(setAsSelectedChoosenItem: true, showConfirmedStateAfterUpdate: true);
+                ChangeQualificationItemResult(isSave: true, isRefresh: true);
             }
 
             return new EmptyResult();
@@ -324,10 +324,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // ConcludeAward is touched.
             if (this.Model.CurrentAward.Value.UnderConfirmProcess.GetValueOrDefault(false))
             {
-                this.AddMessageToPanel(MessageType.Error, new AlneDex.BLTemplate.Mvc.Presenters.Base.CCEComboValueWrapper()
+                this.AddMessageToPanel(MessageType.Error, new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
                 {
-                    ScreenCode = BusinessLineSentences.Tendering.AwardEdit.spnWarnigMessage3.Code,
-                    ScopeCode = (GlobalResourceAlneDexBLTemplateEnum)BusinessLineSentences.Tendering.AwardEdit.spnWarnigMessage3.RelatedEnum,
+                    ScreenCode = "BusinessLine.Tendering.AwardEdit.spnWarnigMessage3",
+                    ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ViewControlText,
                     DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("This award is under confirm process. Please wait a few minutes until it is finished.")
                 }.Value);
 

@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // Connector settings from the model are optional on the request; when
                             // absent the service receives none from this side.
                             if (Model.ConnectSettings.HasValue)
-                                request.ConnectSettings = Model.ConnectSettings.Value.Transform();
+                                request.ConnectSettings = AlneDex.Mvc.Community.Companies.Models.CompaniesModelsAdapter.Transform(Model.ConnectSettings.Value);
 
                             ComparativeMapVerifyAwardedQuantitiesResponseMessage response = service.ComparativeMapVerifyAwardedQuantities(request);
                             

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System.Web.Configuration;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Serializer;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts;
@@ -26,14 +25,13 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DataModel;
 using Fenlalio.CommonLibrary.MVC;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public partial class AwardEditController : AwardEditControllerGenerated<AwardEditModelBLTemplate>, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
+    public partial class AwardEditController : AwardEditControllerGenerated, IMVCViewFlatTreeController, IMVCViewPaginatedFlatTreeController, IMVCViewFlatTreeInfiniteScrollComponent
     {
         /// <summary>
         /// Loads the lines and suppliers picked on the comparative map for one lot into the bill of
@@ -44,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private void ImportSelectionFromMapViewToBillOfQuantitiesAndContractCreation(long comparativeAnalysisId, string lotUniqueIdentifier)
         {
             var response = new ImportSelectionFromComparativeMapResponseMessage();
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var param = new ImportSelectionFromComparativeMapRequestMessage(CurrentUserContext)
                 {
@@ -132,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     var hasRecord = resp.ItemsToImport != null && resp.ItemsToImport.Items != null && resp.ItemsToImport.Items.FirstOrDefault(o => o.SupplierCode == awdReport.Value.SupplierCode.Value && o.LotIdentifier == awdReport.Value.LotIdentifier.Value && o.SourceIdentifier == awdReport.Value.ReplyAnalysisUniqueIdentifier.Value) != null;
                     if (!hasRecord)
                     {
-                        using (var client = new TenderingServiceClient())
+                        using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             if (awdReport != null)
                             {

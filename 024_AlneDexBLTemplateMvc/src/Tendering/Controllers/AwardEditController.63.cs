@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         SupplierCode = this.Model.CurrentSupplierItemsBySupplier.Value.OwnerCode.Value,
                         SourceIdentifier = this.Model.CurrentSupplierItemsBySupplier.Value.SourceUniqueIdentifier.Value,
                         ReplyUniqueIdentifier = this.Model.CurrentSupplierItemsBySupplier.Value.ReplyAnalysisUniqueIdentifier.Value,
-                        AwardOriginType = AwardOriginType.MANUAL,
+                        AwardOriginType = MANUAL,
                         MainSiteOrLocationOfWorksPlaceOfDeliveryOrOfPerformance = CommonModelsAdapter.Transform(this.Model.MainSiteOrLocationOfWorksPlaceOfDeliveryOrOfPerformance.Value),
                         ContractUniqueIdentifier = awardUID,
                         IsForUniqueContract = singleContract,

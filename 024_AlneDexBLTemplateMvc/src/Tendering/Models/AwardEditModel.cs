@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
     /// Award screen model; also acts as a flat tree row and as a data sheet source.
     /// </summary>
     [Serializable]
-    public class AwardEditModel : AwardEditModelGenerated, IMVCViewFlatTreeNode, IBusinessItemSetUpDataSource
+    public partial class AwardEditModel : AwardEditModelGenerated, IMVCViewFlatTreeNode, IBusinessItemSetUpDataSource
     {
         public const string AWARD_FLAT_TREE_DATA_ROW_HEADER_KEY = "HEADER";
         public AwardEditModel(AwardEditInitActionEnum? initAction, AwardEditPerspectiveEnum? initPerspective)

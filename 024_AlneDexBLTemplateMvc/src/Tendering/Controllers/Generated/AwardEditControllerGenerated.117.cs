@@ -264,7 +264,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Each value is stored with an empty key. A value that has none is written
                         // as an empty string, so the list has exactly one entry per format value
                         // and stays in the same order.
-                        _spnWarnigMessage1SentenceValues.Add(new KeyedValue<string, string>(String.Empty, (_spnWarnigMessage1SentenceValue.HasValue ? _spnWarnigMessage1SentenceValue.Value : string.Empty)));
+                        _spnWarnigMessage1SentenceValues.Add(new KeyValuePair<string, string>(String.Empty, (_spnWarnigMessage1SentenceValue.HasValue ? _spnWarnigMessage1SentenceValue.Value : string.Empty)));
                     }
                     // The values are serialized for use as an HTML attribute so the client can
                     // rebuild the translated sentence.

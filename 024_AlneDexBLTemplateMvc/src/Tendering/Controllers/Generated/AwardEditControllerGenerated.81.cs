@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // The check column header holds the select-all checkbox. The per-row checkbox cells come
         // from the row creator.
         MVCViewGridHeaderColumn cnt1 = new MVCViewGridHeaderColumn("checkHeaderColumn");
-        ((cnt1).To(t =>
+        (cnt1).To(t =>
         {
           t.Id = "grdAwardAttachments_thCheck";
           t.Text = (IValueWrapper<string>)new StringValueWrapper(string.Empty);
@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             c.HasSelectAll = true;
             t.CheckBox = c;
           });
-        }));
+        });
         (new MVCViewGridHeaderColumn("BusinessLine.Tendering.AwardEdit.tdAwardAttachmentsItemNameCol@")).To(t =>
         {
           t.Id = "grdAwardAttachments_thAwardAttachmentsItemNameCol";
@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         });
         // Each DocumentModelValueNode becomes one GridRow with four cells in this fixed order:
         // name, description, detail and check. Only the name and description cells allow ordering.
-        MVCViewGridRowCreator<DocumentModelValueNode> mvcViewGridRowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(generated => new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridRow { Columns = { this.InitializeAwardAttachmentsItemNameColElement(generated, new MVCViewGridColumn { DisplayOrderBy = true }), this.InitializeAwardAttachmentsItemDescriptionColElement(generated, new MVCViewGridColumn { DisplayOrderBy = true }), this.InitializeAwardAttachmentDetailsColElement(generated, new MVCViewGridColumn { DisplayOrderBy = false }), this.InitializeAwardAttachmentsCheckColElement(generated, new MVCViewGridColumn { DisplayOrderBy = false }) } });
+        MVCViewGridRowCreator<DocumentModelValueNode> mvcViewGridRowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>((int rowIdxAwardAttachments, DocumentModelValueNode generated) => { var row = new MVCViewGridRow(this._grdAwardAttachments, rowIdxAwardAttachments) { Controller = this }; foreach (var headerColumn in this._grdAwardAttachments.HeaderColumns) row.Columns.Add(new MVCViewGridColumn(row) { HeaderId = headerColumn.Id }); ((MVCViewGridColumn)row.Columns[1]).Elements.Add(this.InitializeDownloadAwardAttachmentLnkElement(row.Columns[1], generated, rowIdxAwardAttachments)); ((MVCViewGridColumn)row.Columns[2]).Elements.Add(this.InitializeAwardAttachmentItemDescriptionlblElement(row.Columns[2], generated, rowIdxAwardAttachments)); ((MVCViewGridColumn)row.Columns[3]).Elements.Add(this.InitializeAwardAttachmentDetailsElement(row.Columns[3], generated, rowIdxAwardAttachments)); return row; });
         // Rows are created from Model.Attachments itself, so the grid stays tied to that node and
         // is not built from a copy of its items.
         this._grdAwardAttachments.RowCreator = (IMVCViewGridRowsCreator)new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel>(this.Model.Attachments, mvcViewGridRowCreator);
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       // "lnkDownloadAwardAttachmentLnk_3" for row 3.
       cnt1.Id = string.Format("lnkDownloadAwardAttachmentLnk_{0}", (object)rowIdxAwardAttachments);
       cnt1.ParentElement = awardAttachmentsItemNameColColumn;
-      cnt1.Text = (IValueWrapper<string>)item.To(v => v.Value).Name;
+      cnt1.Text = (IValueWrapper<string>)item.Value.Name;
       cnt1.OpenInNewWindow = (IValueWrapper<bool>)new DelegateValueWrapper<bool>(() => false);
       // A format wrapper carries its placeholder values separately. They are serialised as
       // key/value pairs into data-sentencevalues so the client can rebuild the sentence. A value
@@ -174,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       }
       // The download is a GET ajax call that blocks the form while it runs. It passes only the
       // document Id, not the row index.
-      cnt1.OnClick.Do(t => t.Add(new MVCViewElementCallActionTrigger
+      cnt1.OnClick.To(t => t.Add(new MVCViewElementCallActionTrigger
       {
         AreaName = AREA_NAME,
         ControllerName = "AwardEdit",
@@ -187,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
               new MVCViewArgument()
               {
                   Name = "id",
-                  Value = (IMVCViewArgumentValue) item.To(v => v.Value).Id
+                  Value = (IMVCViewArgumentValue) item.Value.Id
               }
           })
       }));
@@ -211,7 +211,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       cnt1.ParentElement = awardAttachmentItemDescriptionColColumn;
       // The description is only assigned when both the item and its Description have values.
       // Otherwise Text is null, and the type check below is false for null.
-      cnt1.Text = (IValueWrapper<string>)(item.HasValue && item.To(v => v.Value).Description.HasValue ? item.To(v => v.Value).Description : null);
+      cnt1.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null);
       if (cnt1.Text is StringFormatValueWrapper)
       {
         list = new List<object>();
@@ -270,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
           new MVCViewArgument()
           {
             Name = "id",
-            Value = (IMVCViewArgumentValue) item.To(v => v.Value).Id
+            Value = (IMVCViewArgumentValue) item.Value.Id
           }
         }),
         CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, "Tendering", "AwardEdit", "RefreshInternalDocuments", false)

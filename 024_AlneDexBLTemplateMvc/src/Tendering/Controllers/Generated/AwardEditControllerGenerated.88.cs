@@ -146,16 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_grdPreliminarReportDocument.HeaderColumns.Add(new MVCViewGridHeaderColumn { Id = "grdPreliminarReportDocument_thFDDocumentsDetailLinkCol", Text = new StringValueWrapper(string.Empty), DisplayOrderBy = false });
 				_grdPreliminarReportDocument.HeaderColumns.Add(new MVCViewGridHeaderColumn { Id = "grdPreliminarReportDocument_thFDActionsCol", Text = new StringValueWrapper(string.Empty), DisplayOrderBy = false });
 				//THREAD ROW CREATOR
-				var rowCreate9__1 = new MVCViewGridRowCreator<DocumentModelValueNode>(gpg => 
-				{
-					var fDTypeColColumn6__3 = gpg.NewColumn("BusinessLine.Tendering.AwardEdit.tdFDTypeColP2Gen@");
-					InitializePreliminaryReportGenElement(fDTypeColColumn6__3, gpg.ItemValueNode, gpg.RowIdx);
-					var fDDocumentColColumn7__3 = gpg.NewColumn("BusinessLine.Tendering.AwardEdit.tdFDDocumentColP2Gen@");
-					var dSSignedColColumn8__3 = gpg.NewColumn("BusinessLine.Tendering.AwardEdit.tdDSSignedColP2Gen@");
-					var fDSignedByColColumn8__3 = gpg.NewColumn("BusinessLine.Tendering.AwardEdit.tdFDSignedByColP2Gen@");
-					var fDDocumentsDetailLinkCol8__3 = gpg.NewColumn(null);
-					var fDActionsColColumn8__3 = gpg.NewColumn(null);
-				});
+				var rowCreate9__1 = new MVCViewGridRowCreator<DocumentModelValueNode>(BuildPreliminarReportDocumentRow);
 				// Rows are produced from the same collection node the paginator counts, using the
 				// row creator above for each DocumentModelValueNode.
 				_grdPreliminarReportDocument.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<DocumentModelValueNode, DocumentModel>(Model.PreliminaryReportFinalDocuments, rowCreate9__1);

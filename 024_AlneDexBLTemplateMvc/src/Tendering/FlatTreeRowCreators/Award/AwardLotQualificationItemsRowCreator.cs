@@ -1588,7 +1588,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
         {
             // A null wrapper is formatted as null, and the result follows the current request
             // culture.
-            string retVal = DataFormatServiceBase.Instance.FormatNumber(valueNode == null ? (object)null : valueNode.Value, MvcCultureHelper.Current.Name, decimalDigits, mask);
+            string retVal = DataFormatServiceBase.Instance.FormatNumber(valueNode == null ? (object)null : valueNode.Value, MvcCultureHelper.Current.Name, decimalDigits, mask, default(Fenlalio.CommonLibrary.Common.NumberFormatOptions));
             return retVal;
         }
 

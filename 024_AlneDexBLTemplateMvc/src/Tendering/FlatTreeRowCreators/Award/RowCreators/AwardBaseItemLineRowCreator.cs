@@ -241,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
                     if (AwardModel.TotalsDecimalPlaces != null && AwardModel.IntermediumDecimalPlaces != null)
                     {
                         MVCViewElementUpdateFormulaJavascriptTrigger triggerFormula = new MVCViewElementUpdateFormulaJavascriptTrigger(tag.ItemConfigurationUniqueName.Value, prop.Name, rowContextId, AwardModel.TotalsDecimalPlaces.Value, AwardModel.IntermediumDecimalPlaces.Value);
-                        triggerFormula.DocumentType = DocumentsType.AwardLineItems;
+                        triggerFormula.DocumentType = AlneDex.BusinessItemLibrary.MVC.DocumentsType.AwardLineItems;
                         viewElement.OnChange.Add(triggerFormula);
                     }
 
