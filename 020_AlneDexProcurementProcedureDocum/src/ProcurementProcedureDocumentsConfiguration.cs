@@ -1046,5 +1046,11 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SendInvitationsToTenderers,
         SignedPreliminaryReport,
         provideEssentialInformationOriginator_editAward_requestRevision_action1,
+
+        // Added (not in the first commit): the evaluation sheet's step actions the evaluation sheet edit (part 024) raises (its save,
+        // and its creation of a comparative evaluation and of an award, whose DocUniqueName parameters it reads).
+        EvaluationsheetAction_Save,
+        EvaluationsheetAction_CreateComparativeEvaluation,
+        EvaluationsheetAction_CreateAwardFromEvaluationSheet,
     }
 }
