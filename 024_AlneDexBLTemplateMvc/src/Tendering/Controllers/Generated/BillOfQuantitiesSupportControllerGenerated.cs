@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Filters;
-    using Fenlalio.CommonLibrary.Filters.Expressions;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -722,7 +721,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			// Only when model storage is on does Index set the perspective to UpdateAward and run
 			// the bound-argument hook. Without storage, the query arguments are just stored in the
 			// fields above.
-			if (this.ModelStorageEnabled) {
+			if (this.ModelStorageEnabled && Model != null) {
                 Model.CurrentPerspective_BillOfQuantities = AwardEditBillOfQuantitiesPerspectiveEnum.UpdateAward;
 
 				ProcessIndexBoundArguments();
