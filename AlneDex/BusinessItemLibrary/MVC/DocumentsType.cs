@@ -7,6 +7,11 @@ namespace AlneDex.BusinessItemLibrary.MVC
         TenderingDataSheetXML,
         CostDocument,
         ProcurementProcedureDocuments,
-        BusinessItemLines
+        BusinessItemLines,
+        // Named by part 024's award edit.
+        Line,
+        AwardDocument,
+        // The award's line items (part 024's award edit's line formulas).
+        AwardLineItems
     }
 }

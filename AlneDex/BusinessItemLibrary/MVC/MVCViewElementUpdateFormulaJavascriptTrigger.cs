@@ -24,6 +24,15 @@ namespace AlneDex.BusinessItemLibrary.MVC
             this.intermediumDecimalPlaces = intermediumDecimalPlaces;
         }
 
+        // The decimal places as the award edit's models hold them (2 and 4 when none is set).
+        public MVCViewElementUpdateFormulaJavascriptTrigger(string configurationUniqueName, string propertyName, string rowContextId, short? totalsDecimalPlaces, short? intermediumDecimalPlaces)
+            : this(configurationUniqueName, propertyName, rowContextId, totalsDecimalPlaces ?? 2, intermediumDecimalPlaces ?? 4)
+        {
+        }
+
+        // The kind of document whose formulas are recalculated (part 024's award edit names its award's).
+        public DocumentsType DocumentType { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
             return "UpdateFormulas('" + HttpUtility.JavaScriptStringEncode(configurationUniqueName) + "','" + HttpUtility.JavaScriptStringEncode(propertyName)

@@ -17,6 +17,8 @@
 // encrypt or timestamp).
 // The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
 // include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
+// The init of the award edit: the awards are kept by the marketplace backend, which no part ships, so it answers an award with none
+// of its members, the request asked for (its unique name only, in draft), the step of the document asked for, and no lot, supplier or report.
 // The init of the company creation without responsible: a new company with its contact, for the user to fill in.
 // The init of the procedure inbox of a document: the inboxes are kept by the marketplace backend, which no part ships, so the
 // stand-in keeps the inbox of each document it is asked for, made at its first ask: an inbox with one opening phase, the phase
@@ -154,6 +156,9 @@
 // The init of the invitation configuration edit: the requests and their invitations are kept by the marketplace backend, which no
 // part ships, so it answers a step of no region, an empty request and its invitation configuration (id 1, no company invited) and
 // the plain business card.
+// The init of the evaluation sheet edit: the evaluation sheets are kept by the marketplace backend, which no part ships, so it answers
+// the sheet asked for (its unique identifier only), or for a new one the profile instance asked for, with no item, a step of no region
+// and the request asked for, and no to each yes-or-no state.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -655,6 +660,23 @@ namespace ServiceHost.BLTemplate
             return response;
         }
 
+        /// <summary>Answers the evaluation sheet edit the sheet asked for (its unique identifier only: the evaluation sheets are kept by the
+        /// marketplace backend), or a new sheet of the profile instance asked for, with no item, a step of no region, the request asked
+        /// for, and no to each of its yes-or-no states.</summary>
+        public InitEvaluationSheetEditModelResponseMessage InitEvaluationSheetEditModel(InitEvaluationSheetEditModelRequestMessage request)
+        {
+            var response = new InitEvaluationSheetEditModelResponseMessage();
+            foreach (System.Reflection.PropertyInfo property in response.GetType().GetProperties())
+            {
+                if (property.CanWrite && property.PropertyType == typeof(bool?))
+                    property.SetValue(response, false);
+            }
+            response.CurrentSheet = new EvaluationSheetDataContract { UniqueIdentifier = request.DocUniqueIdentifier, PPI = request.PPI };
+            response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName };
+            response.RequestUniqueName = request.RequestUniqueName;
+            return response;
+        }
+
         /// <summary>Answers the opportunity dossier creation a new dossier (nothing filled: the dossiers are kept by the marketplace
         /// backend), the lead asked for (its id only), no list and no to each of its yes-or-no states.</summary>
         public InitOpportunityDossierFromScratchModelResponseMessage InitOpportunityDossierFromScratchModel(InitOpportunityDossierFromScratchModelRequestMessage request)
@@ -974,6 +996,55 @@ namespace ServiceHost.BLTemplate
                 }
                 return evaluation;
             }
+        }
+
+        /// <summary>Answers the step of the document asked for (with the award step's actions, none enabled), an award (the awards, their reports,
+        /// suppliers and objections are the marketplace backend's, which no part ships: the award of the identifier asked for (id 1), a
+        /// classic award in draft in edition, with its SIIF integration (no item) and no to its settings, no lot, supplier, report or objection is listed), the request asked for (its unique name only, in its first state, Draft),
+        /// the procedure profile instance asked for, its buyer dossier (whose contracting authority is the managing authority), the
+        /// managing authority (a name) with its contact (no address given), its currency (the euro, also the map's), no preliminary
+        /// report template chosen and no report template to choose, no lot, and no to each yes-or-no setting.</summary>
+        public InitAwardEditModelResponseMessage InitAwardEditModel(InitAwardEditModelRequestMessage request)
+        {
+            var response = new InitAwardEditModelResponseMessage
+            {
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName, Actions = AwardStepActions() },
+                DocUniqueIdentifier = request.DocUniqueIdentifier,
+                CurrentAward = new AwardDataContract
+                {
+                    Id = 1, UniqueIdentifier = request.DocUniqueIdentifier, AwardType = AwardTypeDataContract.Classic, BaseState = AwardStateDataContract.Draft, State = "InEdition",
+                    SIIFIntegration = new AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationDataContract(),
+                    UnderCreationProcess = false, UnderConfirmProcess = false, CreatedFromComparativeMap = false,
+                    PreliminarReportGeneratedFromTemplate = false, FinalReportGeneratedFromTemplate = false
+                },
+                CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.RequestUniqueName, State = "Draft" },
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract { UniqueIdentifier = request.PPI },
+                CurrentBuyerDossier = new BuyerDossierDataContract { PPI = request.PPI, ContractingAuthorityIsTheManagingAuthority = true },
+                CurrentManagingAuthority = new PartyDataContract { Name = "Managing authority" },
+                ContactManagingAuthority = new AlneDex.Services.Marketplace.Contracts.Common.ContactDataContract(),
+                MapCurrency = new Fenlalio.ReferenceData.Services.Contracts.Core.CurrencyRefDataDataContract { Code = "EUR", NumberOfDecimalDigits = 2 },
+                CurrentCurrency = new Fenlalio.ReferenceData.Services.Contracts.Core.CurrencyRefDataDataContract { Code = "EUR", NumberOfDecimalDigits = 2 },
+                PreliminaryReportTemplate = new AlneDex.Services.Marketplace.Contracts.Office.PDocPrintTemplateDropDownDataContract(),
+                PreliminaryReportCatalogs = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Office.PDocPrintTemplateDropDownDataContract>(),
+                FinalReportCatalogs = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Office.PDocPrintTemplateDropDownDataContract>(),
+                CurrentLots = new CustomListDataContract<LotDataContract>(),
+                AvailableRequestLots = new CustomListDataContract<LotDataContract>()
+            };
+            // No to each yes-or-no setting of the answer.
+            foreach (var property in typeof(InitAwardEditModelResponseMessage).GetProperties())
+                if (property.PropertyType == typeof(bool?) && property.CanWrite)
+                    property.SetValue(response, false);
+            return response;
+        }
+
+        /// <summary>The actions of an award's step the award edit reads (save, invitations, objections, signatures), none enabled: the
+        /// engine that enables a step's actions is not shipped.</summary>
+        private static CustomListDataContract<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataActionDataContract> AwardStepActions()
+        {
+            var actions = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataActionDataContract>();
+            foreach (string name in new[] { "Award_SaveAward", "SendInvitationsToTenderers", "ObjectionResolution", "FinalReportSignAction", "ConnectContractSignAction" })
+                actions.Add(new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataActionDataContract { Name = name, Enabled = false });
+            return actions;
         }
 
         /// <summary>Answers a new SIIF item, under a unique identifier of its own, nothing else filled.</summary>

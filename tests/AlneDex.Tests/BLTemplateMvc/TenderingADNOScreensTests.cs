@@ -2167,6 +2167,37 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("InvitationConfigurationSelectSupplierToRemove", body);
         }
 
+        // The evaluation sheet edit, opened as its openers' links build the URL: the business-line Tendering service's init answers the
+        // sheet asked for (its identifier only, no item) and a step of no region, so the edit shows the sheet's identifier with no tab;
+        // its view hides the update, and its save is refused by its authorization rule, the step offering no save. A change of state
+        // needs the sheet's reference (required by the edit's model): without it, the edit answers the required field's message.
+        [Test]
+        public void TheEvaluationSheetEditOpensOnTheSheetAndRefusesSaveWithoutTheStepsAction()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EvaluationSheetEdit/Update?docUniqueIdentifier=ES-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ES-1", body);
+            StringAssert.Contains("id=\"txtCurrentSheetName\"", body);
+            StringAssert.DoesNotContain("SheetItemTabLabel", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Post("Tendering/EvaluationSheetEdit/Save", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+            body = WebApplication.Post("Tendering/EvaluationSheetEdit/ChangeDocState", "__ModelKey=" + key + "&__PostBackArguments=Approved", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The field txtReference is required.", body);
+
+            body = WebApplication.Get("Tendering/EvaluationSheetEdit/View?docUniqueIdentifier=ES-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("id=\"tbToolBarPlaceHolder_btnUpdateButton\"", body);
+
+            body = WebApplication.Get("Tendering/EvaluationSheetEdit/Create?pPI=PPI-1&docUniqueName=EvaluationSheet&requestUniqueName=RQ-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtCurrentSheetName\"", body);
+        }
+
         [Test]
         public void TheOpportunityDossierFromScratchOpensOnANewDossierAndRefusesSaveWithoutItsCompanyAndOperation()
         {
@@ -2184,6 +2215,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("The field txtCompanyText is required.", body);
             StringAssert.Contains("The field txtBusinessOperationText is required.", body);
+        }
+
+        // The award edit, opened as the award management's link builds it (View on an award's document): the host's init answers an
+        // award with none of its members and a step with no action, so its Save is refused by its authorization rule, the step holding
+        // no enabled save action of the award.
+        [Test]
+        public void TheAwardEditOpensOnAnAwardButItsSaveNeedsTheStepsSaveAction()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/AwardEdit/View?docUniqueIdentifier=AW-1&pPI=PPI-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/AwardEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
     }
 }

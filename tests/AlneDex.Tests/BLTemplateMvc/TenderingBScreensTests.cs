@@ -1138,6 +1138,48 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
+        // The award edit's bill of quantities dialog works on the award edit's stored model: without it, its Index fails (500, as the
+        // first commit's Index sets the model's perspective without a check); on it, opened as the
+        // award's lot rows open it (Index with the lot and the reply, read-only), it takes the analysis that the business-line Tendering
+        // service keeps for the award's lot and warns that the reply has no items there (its stand-in knows no supplier's items); with
+        // a supplier's items current, confirming the basket is refused with its message while the service finds no item selected.
+        [Test]
+        public void TheBillOfQuantitiesDialogTakesTheLotsAnalysisAndRefusesAnEmptyBasket()
+        {
+            HttpStatusCode status;
+            WebApplication.Get("Tendering/BillOfQuantitiesSupport/Index?lotIdentifier=LOT-1&replyUniqueIdentifier=R-1&forceReadOnlyMode=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            var controller = InRequest(new BillOfQuantitiesSupportController());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Update, AwardEditPerspectiveEnum.UpdateAward);
+            controller.Model.CurrentAward.Value = new AwardModel();
+            controller.Model.CurrentAward.Value.Id.Value = 12;
+            controller.Model.HasLots.Value = true;
+            controller.Model.AvoidRankingValidation4PreliminaryReport.Value = false;
+            Assert.That(controller.Index("LOT-1", "R-1", null, true, null), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentAnalysis.Value.LotIdentifier.Value, Is.EqualTo("LOT-1"));
+            Assert.That(controller.Model.ForceReadOnlyMode.Value, Is.True);
+            Assert.That(controller.Messages, Has.Member(BusinessLineSentences.TenderingMessages.AwardEditRefreshBillOfQuantitiesMapItemsValidation.Value));
+
+            controller.Model.CurrentSupplierItemsBySupplier.Value = new BusinessItemLineByOwnerModel();
+            controller.Model.CurrentSupplierItemsBySupplier.Value.SourceUniqueIdentifier.Value = "R-1";
+            controller.Model.CurrentSupplierItemsBySupplier.Value.OwnerCode.Value = "S-1";
+            controller.Model.CurrentSupplierItemsBySupplier.Value.Id.Value = 5;
+            Assert.That(controller.ConfirmBasketItems(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(BusinessLineSentences.TenderingMessages.AwardEditAddItemsToBasketSelectionValidation.Value));
+        }
+
+        private static T InRequest<T>(T controller) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
+        }
+
         private class DossierManagement : BuyerDossierManagementController
         {
             public void Fill(BuyerDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -1,6 +1,6 @@
 // Stand-in for the product's own generated code (not in the first commit): the piece of the award edit model that holds the fields
 // its generated pieces' properties read and no piece declares (each of the property's type), and the screen's current perspective
-// over the perspective field its constructor sets, and its map view dialog's (Default while none is set, as its other perspectives answer).
+// over the perspective field its constructor sets, its init action, and its map view and bill of quantities dialogs' (Default while none is set, as its other perspectives answer).
 using System;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -19,6 +19,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	{
 		private AwardEditInitActionEnum? _initAction;
 
+		// The init action the constructor was given (View while none was, as the other edits' models answer).
+		public AwardEditInitActionEnum InitAction
+		{
+			get { return _initAction ?? AwardEditInitActionEnum.View; }
+			set { _initAction = value; }
+		}
+
 		public AwardEditPerspectiveEnum CurrentPerspective
 		{
 			get { return _enumCurrentPerspective ?? AwardEditPerspectiveEnum.Default; }
@@ -29,6 +36,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 		{
 			get { return _enumCurrentPerspective_MapView ?? AwardEditMapViewPerspectiveEnum.Default; }
 			set { _enumCurrentPerspective_MapView = value; }
+		}
+
+		public AwardEditBillOfQuantitiesPerspectiveEnum CurrentPerspective_BillOfQuantities
+		{
+			get { return _enumCurrentPerspective_BillOfQuantities ?? AwardEditBillOfQuantitiesPerspectiveEnum.Default; }
+			set { _enumCurrentPerspective_BillOfQuantities = value; }
 		}
 
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _acceptComposedResult;

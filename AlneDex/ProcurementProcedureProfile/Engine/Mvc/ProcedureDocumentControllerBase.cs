@@ -60,6 +60,13 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                 step.ExecutedActionName.Value = action.ToString();
         }
 
+        // The screen ran an option of the step (part 024's award edit gives the option's next document state): the step records it.
+        protected void OnDocumentExecutedOption(string optionName)
+        {
+            if (CurrentStep != null)
+                CurrentStep.ExecutedOptionName.Value = optionName;
+        }
+
         // The document changed its state (the arguments the page posted): the page's placeholders are drawn again.
         protected void OnDocumentChangedState(string arguments)
         {

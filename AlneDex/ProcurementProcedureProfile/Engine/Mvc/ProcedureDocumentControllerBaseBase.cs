@@ -16,7 +16,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         // Set when the engine answers the request itself (a redirect to another step's screen): the action then renders no view.
         public bool AvoidRender { get; set; }
 
-        public abstract StepMetaDataModel CurrentStep { get; set; }
+        // The step the document is on (the award edit reads and sets the base's, then records it on its award).
+        public virtual StepMetaDataModel CurrentStep { get; set; }
 
         public abstract IProcedureDocumentModel CurrentDocument { get; }
 
@@ -29,8 +30,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
         public abstract string GetInitActionName();
 
-        // Refreshes the page's placeholders after a step's action has changed the document.
-        public abstract void RefresPageElements();
+        // Refreshes the page's placeholders after a step's action has changed the document (the screen's own; the base holds none).
+        public virtual void RefresPageElements()
+        {
+        }
 
         // Opens the approval workflow's task alerts dialog (the Index of the screen's controller of that name, in the screen's area) on
         // this screen's model, before the document goes on (part 024's buyer dossier edit, when the step's workflow is redefined).

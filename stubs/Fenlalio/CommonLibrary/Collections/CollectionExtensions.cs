@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.Collections
                 action(item);
         }
 
+        /// <summary>Runs the action on each key of a dictionary, in order (part 024's award helper saves its line values so).</summary>
+        public static void Each<TKey, TValue>(this Dictionary<TKey, TValue>.KeyCollection keys, Action<TKey> action)
+        {
+            foreach (TKey key in keys)
+                action(key);
+        }
+
         /// <summary>Runs the action on each item of the array, in order.</summary>
         public static void Each<T>(this T[] items, Action<T> action)
         {

@@ -63,5 +63,12 @@ namespace Fenlalio.CommonLibrary.Common
         // contract) and the e-auction integration gateway (an e-auction's frame).
         [EnumMember] ProcurementContractsManagementAPP = 49,
         [EnumMember] AuctionIntegrationGateway = 50,
+        // Named by part 024's award edit.
+        [EnumMember]
+        CompanyProfileMvcApplication,
+        [EnumMember]
+        Tendering_Service_Layer,
+        [EnumMember]
+        Fenlalio_Business_Portal_Service_Layer
     }
 }

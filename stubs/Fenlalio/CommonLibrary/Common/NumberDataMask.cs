@@ -134,6 +134,8 @@ namespace Fenlalio.CommonLibrary.Common
         _0000_00,
         decimal5Signed,
         // Part 024's negotiation reply edit's plain number (its validity term).
-        number = Numeric
+        number = Numeric,
+        // Named by part 024's award edit (numbered apart from the other values).
+        ProcurementProcedure_PricesAndQuantities = 1000
     }
 }

@@ -59,6 +59,8 @@ namespace Fenlalio.CommonLibrary.Messages
         INFORM = Information,
         // ... and the error of a rule the input breaks, as the document template's dialogs name it.
         Validation = Error,
+        // ... and as the award edit's bill of quantities dialog names it.
+        ValidationError = Error,
         // The password policy bulk action's name of a done action's notice.
         Plain = Success,
         // ... and the warning, as the terms of use edit names it.
@@ -97,6 +99,11 @@ namespace Fenlalio.CommonLibrary.Messages
         Sucess = Success,
         // ... and part 024's negotiation reply edit's notice (its envelopes not all encrypted).
         General = Information,
+        // Named by part 024's award edit (numbered apart from the other values).
+        Poll = 1000,
+        Ok,
+        None,
+        Down,
         // ... and part 024's invitation configuration edit's refusal of a company invited by hand under the category scope (an error).
         NoPermission = Error
     }

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string ReplyAnalysisIdentifier { get; set; }
 
         [MessageBodyMember(Order = 1)]
-        public bool HasLots { get; set; }
+        public bool? HasLots { get; set; }
 
         [MessageBodyMember(Order = 2)]
         public StringListDataRecord LotIdentifiers { get; set; }

@@ -39,5 +39,21 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             model.IsValid.Value = dc.IsValid;
             return model;
         }
+
+        // An integration of a model onto the wire, and back into the given model (a new one when none is given); the contract
+        // carries none of the members the model holds (no caller reads one of them yet) (part 024's award edit).
+        public static SIIFIntegrationDataContract Transform(this SIIFIntegrationModel model)
+        {
+            return model == null ? null : new SIIFIntegrationDataContract();
+        }
+
+        public static SIIFIntegrationModel Transform(SIIFIntegrationModel model, SIIFIntegrationDataContract dc)
+        {
+            model = model ?? new SIIFIntegrationModel();
+            // The contract carries no items: the integration's list of items is an empty one.
+            if (dc != null && model.Items.Value == null)
+                model.Items.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SIIFIntegrationItemModelValueNode>();
+            return model;
+        }
     }
 }

@@ -11,6 +11,16 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
     {
         public SIIFIntegrationModel()
         {
+            RegisteredInSIIF = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(RegisteredInSIIF);
+            CDPBalance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode();
+            AddChildNode(CDPBalance);
+            VigenciaBalance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode();
+            AddChildNode(VigenciaBalance);
+            TotalBalance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode();
+            AddChildNode(TotalBalance);
+            IntegrationDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(IntegrationDate);
             AddChildNode(ExpenseType = new ExpenseTypeEnumValueNode());
             AddChildNode(BudgetOrigin = new BudgetOriginEnumValueNode());
             AddChildNode(AgreementPointCode = new StringValueNode());
@@ -41,6 +51,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(SpecialAllocationsCheck = new BooleanValueNode());
             AddChildNode(SportsAndRecreationCheck = new BooleanValueNode());
             AddChildNode(Items = new SIIFIntegrationItemModelValueNodeCollectionValueNode());
+            AddChildNode(IntegrationState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ItemIntegrationStateEnumValueNode());
         }
 
         // The expense type and the budget origin, and the framework agreement's point and pillar (their codes).
@@ -106,5 +117,19 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 
         // The SIIF items (codes) of the integration.
         public SIIFIntegrationItemModelValueNodeCollectionValueNode Items { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode RegisteredInSIIF { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode CDPBalance { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode VigenciaBalance { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode TotalBalance { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode IntegrationDate { get; set; }
+
+        // The state of the integration, as its items' (part 024's award edit shows it).
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.ItemIntegrationStateEnumValueNode IntegrationState { get; set; }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: a print template of the documents a screen prints (part 001's evaluation system edit model holds it).
+// Stand-in for the product's own code: a print template of the documents a screen prints (part 001's evaluation system edit model holds it); its
+// description is in its generated base.
 namespace AlneDex.Mvc.Marketplace.Office.Models
 {
     using System;
@@ -6,12 +7,11 @@ namespace AlneDex.Mvc.Marketplace.Office.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class PDocPrintTemplateModel : MVCEntityModelBase
+    public class PDocPrintTemplateModel : AlneDex.Mvc.Marketplace.Models.Generated.PDocPrintTemplateModelGenerated
     {
         public PDocPrintTemplateModel()
         {
             AddChildNode(Name = new StringValueNode());
-            AddChildNode(Description = new StringValueNode());
             AddChildNode(CompanyCode = new StringValueNode());
             AddChildNode(TechnicalDocumentId = new Int64ValueNode());
             AddChildNode(Type = new PDocPrintTemplateTypeDataContractValueNode());
@@ -20,9 +20,6 @@ namespace AlneDex.Mvc.Marketplace.Office.Models
         }
 
         public StringValueNode Name { get; set; }
-
-        // What the template is for (part 024's preliminary report template lookup shows it and copies it to the award).
-        public StringValueNode Description { get; set; }
 
         // The company whose template it is (part 024's bids assessment report makes one from an uploaded file).
         public StringValueNode CompanyCode { get; set; }

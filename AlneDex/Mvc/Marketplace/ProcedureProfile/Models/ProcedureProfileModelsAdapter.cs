@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
     public static partial class ProcedureProfileModelsAdapter
     {
-        // The step: the given model (a new one when none is given) with the data contract's members.
+        // The step: the given model (a new one when none is given) with the data contract's members (its actions, when it has a list).
         public static StepMetaDataModel Transform(this StepMetaDataModel model, StepMetaDataDataContract dataContract)
         {
             if (model == null)
@@ -18,6 +18,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 model.ProfileVersion.Value = dataContract.ProfileVersion;
                 model.DocUniqueName.Value = dataContract.DocUniqueName;
                 model.StepUniqueName.Value = dataContract.StepUniqueName;
+                if (dataContract.Actions != null)
+                {
+                    model.Actions.Value = new NodeBase<StepMetaDataActionModelValueNode>();
+                    foreach (StepMetaDataActionDataContract action in dataContract.Actions)
+                    {
+                        var actionModel = new StepMetaDataActionModel();
+                        actionModel.Name.Value = action.Name;
+                        actionModel.Enabled.Value = action.Enabled;
+                        model.Actions.Value.AddChildNode(new StepMetaDataActionModelValueNode(actionModel));
+                    }
+                }
             }
             return model;
         }
@@ -39,6 +50,24 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 model.Visible.Value = dataContract.Visible;
             }
             return model;
+        }
+
+        // A region of a step, as the services take it (none for no model): its name, visibility and the grid columns it hides, as
+        // columns to create.
+        public static StepMetaDataRegionDataContract Transform(StepMetaDataRegionModel model)
+        {
+            if (model == null)
+                return null;
+            var columns = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<StepMetaDataRegionGridColumnCreateDataContract>();
+            if (model.NotVisibleGridColumns != null && model.NotVisibleGridColumns.HasValue)
+                foreach (StepMetaDataRegionGridColumnModelValueNode column in model.NotVisibleGridColumns.Value.ChildNodes)
+                    columns.Add(new StepMetaDataRegionGridColumnCreateDataContract { ColumnName = column.Value.ColumnName.Value });
+            return new StepMetaDataRegionDataContract
+            {
+                Name = model.Name.Value,
+                Visible = model.Visible.Value,
+                NotVisibleGridColumns = new Fenlalio.CommonLibrary.SOA.CUDListDataContract<StepMetaDataRegionGridColumnCreateDataContract, StepMetaDataRegionGridColumnCreateDataContract> { NewEntities = columns },
+            };
         }
 
         // The step, as the services take it (none for no model): its profile, the profile's version and its document.

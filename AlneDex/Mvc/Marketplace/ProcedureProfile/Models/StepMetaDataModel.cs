@@ -33,6 +33,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(DocTypeName);
             DocModeName = new StringValueNode();
             AddChildNode(DocModeName);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
         }
 
         public StringValueNode DocState { get; set; }
@@ -64,6 +66,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The mode the step's document opens in ("EDIT" or a read mode; the buyer work area opens the request's step to update or view it).
         public StringValueNode DocModeName { get; set; }
+
+        // The step's unique identifier (part 024's award edit records it on its award as the award's action type).
+        public StringValueNode UniqueIdentifier { get; set; }
 
         // The step's region of that name (a region type name of the procedure documents' meta model), or null when the step has none.
         public StepMetaDataRegionModel GetRegionByName(Enum regionType)

@@ -18,5 +18,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The state the option leads to, read on the node (as the comparative evaluation edit's dialog reads it).
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode NextDocStateName => Value?.NextDocStateName;
+
+        // The option's name, read on the node (as part 024's award edit reads it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Name => Value?.Name;
     }
 }

@@ -11,6 +11,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public AwardQualificationItemModel()
         {
+            LotUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(LotUniqueIdentifier);
+            ReplyDeliveryDateTime = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(ReplyDeliveryDateTime);
+            ChangedInLastPhase = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(ChangedInLastPhase);
+            ExcludedFromLottery = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(ExcludedFromLottery);
             AddChildNode(ReplyAnalysisUniqueIdentifier = new StringValueNode());
             AddChildNode(ReplyAnalysisReference = new StringValueNode());
             AddChildNode(Party = new PartyReferenceModelValueNode());
@@ -19,6 +27,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Rank = new Int32ValueNode());
             AddChildNode(ArrivalOrder = new Int32ValueNode());
             AddChildNode(Result = new AwardItemResultValueNode());
+            AddChildNode(AwardNotes = new AwardQualificationItemNoteModelValueNodeCollectionValueNode());
+            AddChildNode(AwardNonCompliances = new AwardQualificationItemNonComplianceModelValueNodeCollectionValueNode());
         }
 
         // The reply analysis the item stands for.
@@ -38,5 +48,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Int32ValueNode ArrivalOrder { get; set; }
 
         public AwardItemResultValueNode Result { get; set; }
+
+        // The item's notes and non-compliances (part 024's evaluation sheet edit counts them for its ranking's rows).
+        public AwardQualificationItemNoteModelValueNodeCollectionValueNode AwardNotes { get; set; }
+
+        public AwardQualificationItemNonComplianceModelValueNodeCollectionValueNode AwardNonCompliances { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode LotUniqueIdentifier { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ReplyDeliveryDateTime { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ChangedInLastPhase { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ExcludedFromLottery { get; set; }
     }
 }

@@ -16,5 +16,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The state compared with a state's name (part 024's award edit compares it so); with no name, whether there is no node.
+        public static bool operator ==(AwardStateValueNode node, string name)
+        {
+            if (name == null)
+                return ReferenceEquals(node, null);
+            return !ReferenceEquals(node, null) && node.Value.HasValue && node.Value.Value.ToString() == name;
+        }
+
+        public static bool operator !=(AwardStateValueNode node, string name)
+        {
+            return !(node == name);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return ReferenceEquals(this, obj);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
     }
 }

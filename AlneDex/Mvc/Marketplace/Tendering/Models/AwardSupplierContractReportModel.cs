@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class AwardSupplierContractReportModel : MVCModelBase
+    public class AwardSupplierContractReportModel : Generated.AwardSupplierContractReportModelGenerated
     {
     }
 }

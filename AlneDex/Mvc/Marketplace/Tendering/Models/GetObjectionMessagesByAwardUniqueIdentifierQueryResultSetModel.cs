@@ -5,20 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class GetObjectionMessagesByAwardUniqueIdentifierQueryResultSetModel : MVCModelBase
+    public class GetObjectionMessagesByAwardUniqueIdentifierQueryResultSetModel : Generated.GetObjectionMessagesByAwardUniqueIdentifierQueryResultSetModelGenerated
     {
-        public GetObjectionMessagesByAwardUniqueIdentifierQueryResultSetModel()
-        {
-            Id = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
-            AddChildNode(Id);
-            DecisionId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
-            AddChildNode(DecisionId);
-        }
-
-        // The objection message's id.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode Id { get; set; }
-
-        // The decision taken on it (none while it is not answered).
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode DecisionId { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says;
         // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init); the flags the
         // buyer dossier edit's first step reads (same address as its operation, managing authority, exact value, related); the plan its
-        // acquisitions come from (the planned acquisitions search's add). The model is
+        // acquisitions come from (the planned acquisitions search's add); an empty list of phases (the award edit's post-it counts them). The model is
         // given back (a new one when none is given and the service gives a dossier).
         public static BuyerDossierModel Transform(this BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
@@ -45,6 +45,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.IsRelatedToBuyerDossier.Value = dataContract.IsRelatedToBuyerDossier;
             if (dataContract.APPIdId.HasValue)
                 model.APPIdId.Value = dataContract.APPIdId;
+            // The contract carries no phases: the dossier's list of phases is an empty one.
+            if (model.Phases.Value == null)
+                model.Phases.Value = new NodeBase<DossierPhaseConfigurationModelValueNode>();
             return model;
         }
 
@@ -274,6 +277,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ExternalComments.Value = dataContract.ExternalComments;
             model.Name.Value = dataContract.Name;
             model.Reference.Value = dataContract.Reference;
+            model.State.Value = dataContract.State;
             return model;
         }
 

@@ -41,6 +41,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyNamesByCodes", request);
             }
         }
+
+        public GetCompanyComparativeAnalsysisFenlalioConnectSettingsResponseMessage GetCompanyComparativeAnalsysisFenlalioConnectSettings(GetCompanyComparativeAnalsysisFenlalioConnectSettingsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyComparativeAnalsysisFenlalioConnectSettings", request);
+                return Channel.Service.GetCompanyComparativeAnalsysisFenlalioConnectSettings(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyComparativeAnalsysisFenlalioConnectSettings", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyComparativeAnalsysisFenlalioConnectSettings", request);
+            }
+        }
         public CompanyGetCompaniesByCodesResponseMessage CompanyGetCompaniesByCodes(CompanyGetCompaniesByCodesRequestMessage request)
         {
             try

@@ -282,5 +282,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         FenlalioTrustByCompanyCodesResponseMessage FenlalioTrustByCompanyCodes(FenlalioTrustByCompanyCodesRequestMessage request);
+
+        /// <summary>A company's settings of the comparative analysis's connection (part 024's award edit).</summary>
+        [OperationContract]
+        GetCompanyComparativeAnalsysisFenlalioConnectSettingsResponseMessage GetCompanyComparativeAnalsysisFenlalioConnectSettings(GetCompanyComparativeAnalsysisFenlalioConnectSettingsRequestMessage request);
     }
 }

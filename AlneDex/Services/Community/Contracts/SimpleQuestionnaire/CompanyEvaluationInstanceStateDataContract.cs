@@ -16,6 +16,9 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
         [EnumMember]
         Editable,
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
-        Ready
+        Ready,
+        // Named by part 024's award edit.
+        [EnumMember]
+        Draft
     }
 }

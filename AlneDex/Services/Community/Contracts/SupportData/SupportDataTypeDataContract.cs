@@ -124,5 +124,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         FrameworkAgreementPillar,
         [EnumMember]
         DeliveryConditionTerm,
+        // Named by part 024's award edit.
+        [EnumMember]
+        UnitOfMeasure
     }
 }

@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     [DataContract]
     public class ContactDataContract
     {
+        // The contact's address, zip code, state, e-mail and phone (part 024's award edit shows the managing authority's).
+        [DataMember]
+        public string StreetAddress { get; set; }
+
+        [DataMember]
+        public string ZipCode { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public string EmailAddress { get; set; }
+
+        [DataMember]
+        public string PhoneNumber { get; set; }
     }
 }

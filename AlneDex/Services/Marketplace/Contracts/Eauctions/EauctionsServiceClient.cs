@@ -23,5 +23,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
                 Channel.AfterRequest("Marketplace.Eauctions.GetEAuctionExistsByBuyerDossierUniqueIdentifier", request);
             }
         }
+
+        public virtual GetEAuctionIsFinishedByBuyerDossierUniqueIdentifierResponseMessage GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier(GetEAuctionIsFinishedByBuyerDossierUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Eauctions.GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier", request);
+                return Channel.Service.GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.Eauctions.GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Eauctions.GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier", request);
+            }
+        }
     }
 }

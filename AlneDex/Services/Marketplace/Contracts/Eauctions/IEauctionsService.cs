@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the Marketplace e-auctions service contract, with the operations the screens call (part
-// 024's procedure inbox asks whether a buyer dossier has an e-auction).
+// 024's procedure inbox asks whether a buyer dossier has an e-auction, its award edit whether they have finished).
 namespace AlneDex.Services.Marketplace.Contracts.Eauctions
 {
     using System.ServiceModel;
@@ -10,5 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
     {
         [OperationContract]
         GetEAuctionExistsByBuyerDossierUniqueIdentifierResponseMessage GetEAuctionExistsByBuyerDossierUniqueIdentifier(GetEAuctionExistsByBuyerDossierUniqueIdentifierRequestMessage request);
+
+        // Whether a buyer dossier's e-auctions have finished (part 024's award edit).
+        [OperationContract]
+        GetEAuctionIsFinishedByBuyerDossierUniqueIdentifierResponseMessage GetEAuctionIsFinishedByBuyerDossierUniqueIdentifier(GetEAuctionIsFinishedByBuyerDossierUniqueIdentifierRequestMessage request);
     }
 }

@@ -22,5 +22,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         // The step's unique name in its profile.
         [DataMember]
         public string StepUniqueName { get; set; }
+
+        // The step's actions (part 024's award edit reads them by name).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<StepMetaDataActionDataContract> Actions { get; set; }
     }
 }

@@ -16,5 +16,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [DataMember]
         public bool? Visible { get; set; }
+
+        // The grid columns the region hides (part 024's award edit reads them as the columns to create).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<StepMetaDataRegionGridColumnCreateDataContract, StepMetaDataRegionGridColumnCreateDataContract> NotVisibleGridColumns { get; set; }
     }
 }

@@ -9,5 +9,46 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class AwardDataContract
     {
+        // The award's preliminary and final reports (part 024's award edit reads the current one of the saved award).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<PreliminaryReportDataContract, PreliminaryReportDataContract> PreliminaryReports { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<FinalReportDataContract, FinalReportDataContract> FinalReports { get; set; }
+
+        // The award's identifier, type and states (part 024's award edit shows them).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public AwardTypeDataContract? AwardType { get; set; }
+
+        [DataMember]
+        public AwardStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        // The award's id, its SIIF integration and its yes-or-no settings (part 024's award edit reads them).
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationDataContract SIIFIntegration { get; set; }
+
+        [DataMember]
+        public bool? UnderCreationProcess { get; set; }
+
+        [DataMember]
+        public bool? UnderConfirmProcess { get; set; }
+
+        [DataMember]
+        public bool? CreatedFromComparativeMap { get; set; }
+
+        [DataMember]
+        public bool? PreliminarReportGeneratedFromTemplate { get; set; }
+
+        [DataMember]
+        public bool? FinalReportGeneratedFromTemplate { get; set; }
     }
 }

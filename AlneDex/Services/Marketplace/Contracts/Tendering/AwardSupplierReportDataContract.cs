@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class AwardSupplierReportDataContract
     {
+        // The reply analysis of the supplier's report (part 024's award edit matches its qualification items by it).
+        [DataMember]
+        public string ReplyAnalysisUniqueIdentifier { get; set; }
     }
 }

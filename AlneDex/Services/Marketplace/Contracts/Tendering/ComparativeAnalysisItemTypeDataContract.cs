@@ -10,6 +10,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Supplier,
         [EnumMember]
-        SupplierWithLot
+        SupplierWithLot,
+        // Named by part 024's award edit.
+        [EnumMember]
+        ProposedItem,
+        [EnumMember]
+        DisabledRow
     }
 }

@@ -27,5 +27,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [MessageBodyMember]
         public long EndIdx { get; set; }
+
+        // The state of the messages left out (the award edit leaves out the drafts).
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract? MessageStateToExclude { get; set; }
     }
 }

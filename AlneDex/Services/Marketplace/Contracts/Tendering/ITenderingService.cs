@@ -2,6 +2,7 @@
 // the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its
 // comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its message recipients selection, its buyer catalog lots selection and its reply analysis non-compliances dialog, its auctions widget, its award objection reply dialog, its negotiations deletion dialog and its add envelope, envelope content and opening phase dialogs call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
 // Also the operations part 024's buyer work area calls: its bubble chart's counters, its negotiations, related dossiers and amendments, and the count of its dossier's requests in edition.
+// Also the operations part 024's award edit calls: the envelopes of a request's last opened phase, a request's awards, an award's edition after objections, its suppliers' validation, a contract's edition, the notes and non-compliances counts.
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -305,5 +306,33 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The sales contracts of a procedure request (part 024's contract notice view).
         [OperationContract()]
         GetSalesContractsByRequestUniqueIdentifierForContractNoticeResponseMessage GetSalesContractsByRequestUniqueIdentifierForContractNotice(GetSalesContractsByRequestUniqueIdentifierForContractNoticeRequestMessage request);
+
+        // The envelopes of a procedure request's last opened phase of the given reply analyses (part 024's award edit).
+        [OperationContract()]
+        GetEnvelopeFromLastOpenedPhaseByReplyAnalysisResponseMessage GetEnvelopeFromLastOpenedPhaseByReplyAnalysis(GetEnvelopeFromLastOpenedPhaseByReplyAnalysisRequestMessage request);
+
+        // The awards of a procedure request (part 024's award edit).
+        [OperationContract()]
+        GetAwardsByRequestUniqueIdentifierResponseMessage GetAwardsByRequestUniqueIdentifier(GetAwardsByRequestUniqueIdentifierRequestMessage request);
+
+        // Whether an award went back into edition after its objections (part 024's award edit).
+        [OperationContract()]
+        CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifierResponseMessage CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier(CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifierRequestMessage request);
+
+        // Whether an award's awarded suppliers are valid (part 024's award edit).
+        [OperationContract()]
+        IsValidAwardSuppliersResponseMessage IsValidAwardSuppliers(IsValidAwardSuppliersRequestMessage request);
+
+        // Whether a procurement contract is in edition (part 024's award edit's qualification items).
+        [OperationContract()]
+        ProcurementContractInEditModeResponseMessage ProcurementContractInEditMode(ProcurementContractInEditModeRequestMessage request);
+
+        // The counts of notes and non-compliances of reply analyses' envelopes (part 024's award edit's qualification items).
+        [OperationContract()]
+        GetInboxEnvelopesNotesAndCompliancesCountResponseMessage GetInboxEnvelopesNotesAndCompliancesCount(GetInboxEnvelopesNotesAndCompliancesCountRequestMessage request);
+
+        // An evaluation sheet by its id (part 024's evaluation sheet edit reloads its sheet after a workflow approval).
+        [OperationContract()]
+        EvaluationSheetGetByIdResponseMessage EvaluationSheetGetById(EvaluationSheetGetByIdRequestMessage request);
     }
 }

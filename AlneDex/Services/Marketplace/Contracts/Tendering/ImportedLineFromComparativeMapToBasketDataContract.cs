@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ImportedLineFromComparativeMapToBasketDataContract
     {
+        // The reply the line comes from, its supplier and lot, and the line (none when the whole reply is picked).
+        [DataMember]
+        public string SourceIdentifier { get; set; }
+
+        [DataMember]
+        public string SupplierCode { get; set; }
+
+        [DataMember]
+        public string LotIdentifier { get; set; }
+
+        [DataMember]
+        public long? LineId { get; set; }
+
+        [DataMember]
+        public string LineIdentifier { get; set; }
     }
 }

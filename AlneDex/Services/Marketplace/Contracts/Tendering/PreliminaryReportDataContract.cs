@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class PreliminaryReportDataContract
     {
+        // Whether it is the award's current report (part 024's award edit).
+        [DataMember]
+        public bool? IsActive { get; set; }
     }
 }

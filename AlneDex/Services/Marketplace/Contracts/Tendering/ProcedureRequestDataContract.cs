@@ -36,5 +36,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string Reference { get; set; }
+
+        // The state of the request's document in its procedure profile (part 024's award edit labels the request by it).
+        [DataMember]
+        public string State { get; set; }
     }
 }

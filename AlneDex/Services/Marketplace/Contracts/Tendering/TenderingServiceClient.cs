@@ -1,6 +1,7 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
 // the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its buyer catalog lots selection, its reply analysis non-compliances dialog, its award objection reply dialog, its negotiations deletion dialog, its opportunity work area and its opportunity dossier work area call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
 // Also the operations part 024's buyer work area calls: its bubble chart's counters, its negotiations, related dossiers and amendments, and the count of its dossier's requests in edition.
+// Also the operations part 024's award edit calls: the envelopes of a request's last opened phase, a request's awards, an award's edition after objections, its suppliers' validation, a contract's edition, the notes and non-compliances counts.
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -1354,6 +1355,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public virtual EvaluationSheetGetByIdResponseMessage EvaluationSheetGetById(EvaluationSheetGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.EvaluationSheetGetById", request);
+                return this.Channel.Service.EvaluationSheetGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.EvaluationSheetGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.EvaluationSheetGetById", request);
+            }
+        }
+
         public virtual ComparativeAnalysisGetByIdResponseMessage ComparativeAnalysisGetById(ComparativeAnalysisGetByIdRequestMessage request)
         {
             try
@@ -1620,6 +1639,114 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.GetSalesContractsByRequestUniqueIdentifierForContractNotice", request);
+            }
+        }
+
+        public virtual GetEnvelopeFromLastOpenedPhaseByReplyAnalysisResponseMessage GetEnvelopeFromLastOpenedPhaseByReplyAnalysis(GetEnvelopeFromLastOpenedPhaseByReplyAnalysisRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetEnvelopeFromLastOpenedPhaseByReplyAnalysis", request);
+                return this.Channel.Service.GetEnvelopeFromLastOpenedPhaseByReplyAnalysis(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetEnvelopeFromLastOpenedPhaseByReplyAnalysis", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetEnvelopeFromLastOpenedPhaseByReplyAnalysis", request);
+            }
+        }
+
+        public virtual GetAwardsByRequestUniqueIdentifierResponseMessage GetAwardsByRequestUniqueIdentifier(GetAwardsByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetAwardsByRequestUniqueIdentifier", request);
+                return this.Channel.Service.GetAwardsByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetAwardsByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetAwardsByRequestUniqueIdentifier", request);
+            }
+        }
+
+        public virtual CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifierResponseMessage CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier(CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier", request);
+                return this.Channel.Service.CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CheckIfAwardIsInEditionAfterObjectionsByUniqueIdentifier", request);
+            }
+        }
+
+        public virtual IsValidAwardSuppliersResponseMessage IsValidAwardSuppliers(IsValidAwardSuppliersRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.IsValidAwardSuppliers", request);
+                return this.Channel.Service.IsValidAwardSuppliers(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.IsValidAwardSuppliers", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.IsValidAwardSuppliers", request);
+            }
+        }
+
+        public virtual ProcurementContractInEditModeResponseMessage ProcurementContractInEditMode(ProcurementContractInEditModeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ProcurementContractInEditMode", request);
+                return this.Channel.Service.ProcurementContractInEditMode(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ProcurementContractInEditMode", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ProcurementContractInEditMode", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopesNotesAndCompliancesCountResponseMessage GetInboxEnvelopesNotesAndCompliancesCount(GetInboxEnvelopesNotesAndCompliancesCountRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopesNotesAndCompliancesCount", request);
+                return this.Channel.Service.GetInboxEnvelopesNotesAndCompliancesCount(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopesNotesAndCompliancesCount", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopesNotesAndCompliancesCount", request);
             }
         }
     }

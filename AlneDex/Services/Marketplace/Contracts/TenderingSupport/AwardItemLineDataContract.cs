@@ -9,5 +9,17 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class AwardItemLineDataContract
     {
+        // The buyer's line and the supplier's, and the quantities already awarded and already in the basket (part 024's award edit).
+        [DataMember]
+        public BusinessItemLineDataContract NorlaRen { get; set; }
+
+        [DataMember]
+        public BusinessItemLineDataContract SupplierLine { get; set; }
+
+        [DataMember]
+        public decimal? PreviouslyAwardedQuantity { get; set; }
+
+        [DataMember]
+        public decimal? AlreadyAddedToBasketQuantity { get; set; }
     }
 }

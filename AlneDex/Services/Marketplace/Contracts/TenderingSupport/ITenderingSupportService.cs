@@ -55,6 +55,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         EvaluationSystemInvalidTemplateNamesResponseMessage EvaluationSystemInvalidTemplateNames(EvaluationSystemInvalidTemplateNamesRequestMessage request);
 
+        // The suppliers selected in a comparative analysis's map (part 024's bill of quantities dialog of the award edit).
+        [OperationContract]
+        ComparativeMapSelectedSuppliersGetByComparativeAnalysisIdResponseMessage ComparativeMapSelectedSuppliersGetByComparativeAnalysisId(ComparativeMapSelectedSuppliersGetByComparativeAnalysisIdRequestMessage request);
+
         // Stores a buyer's comparative analysis configuration (a new one when it has no id) and answers it as stored.
         [OperationContract]
         ComparativeAnalysisConfigSaveResponseMessage ComparativeAnalysisConfigSave(ComparativeAnalysisConfigSaveRequestMessage request);

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
             }
         }
 
+        public virtual ComparativeMapSelectedSuppliersGetByComparativeAnalysisIdResponseMessage ComparativeMapSelectedSuppliersGetByComparativeAnalysisId(ComparativeMapSelectedSuppliersGetByComparativeAnalysisIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.ComparativeMapSelectedSuppliersGetByComparativeAnalysisId", request);
+                return Channel.Service.ComparativeMapSelectedSuppliersGetByComparativeAnalysisId(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.ComparativeMapSelectedSuppliersGetByComparativeAnalysisId", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.ComparativeMapSelectedSuppliersGetByComparativeAnalysisId", request);
+            }
+        }
+
         public virtual CUDReplyEvaluationResponseMessage CUDReplyEvaluation(CUDReplyEvaluationRequestMessage request)
         {
             try

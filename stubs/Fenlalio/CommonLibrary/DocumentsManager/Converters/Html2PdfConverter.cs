@@ -22,7 +22,30 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             Landscape = landscape;
         }
 
-        public bool Landscape { get; }
+        // The header is filled later, between StartFillHeader and EndFillHeader (part 024's award edit prints so).
+        public Html2PdfConverter(HttpRequestBase request)
+        {
+        }
+
+        public bool Landscape { get; private set; }
+
+        // The page's header opens here; this converter draws no header: only the orientation is kept.
+        public void StartFillHeader(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData, bool landscape)
+        {
+            Landscape = landscape;
+        }
+
+        // The screen's own print style sheet of the given name (no layout engine is rebuilt: its name is only kept).
+        public string CustomCss { get; private set; }
+
+        public void AddCustomCss(string cssName, Controller controller)
+        {
+            CustomCss = cssName;
+        }
+
+        public void EndFillHeader()
+        {
+        }
 
         public string Body => body.ToString();
 

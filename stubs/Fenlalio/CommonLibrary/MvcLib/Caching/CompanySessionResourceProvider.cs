@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
         public string CompanyCode { get; private set; }
 
         public List<string> CompanyPlatformResources { get; } = new List<string>();
+
+        // The company's supplier evaluation type (part 024's award edit checks it); the backend that keeps it is in no part: none.
+        public string CompanyEvaluationTypeValue { get; set; }
     }
 }

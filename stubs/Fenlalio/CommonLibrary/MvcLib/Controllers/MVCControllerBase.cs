@@ -588,6 +588,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // ... the same, for the element named by its id (the award edit's bill of quantities dialog's map actions).
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool replace, bool evaluateScripts, bool focus, bool scroll)
+        {
+        }
+
         // An ajax answer that shows or hides an element of the page by its id (a row of a form).
         protected void WriteElementChangeInstructions(HtmlTextWriter writer, string elementId, bool visible)
         {
@@ -730,8 +735,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Lets the configuration of the services' actions adjust an element (hide, disable ...);
-        // with no configuration service, the element stays as built. Answers the action codes.
-        protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
+        // with no configuration service, the element stays as built. Answers the action codes. Public: part 024's award lot row creator calls it on the controller.
+        public string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
             return actionCodes;
         }

@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds, a node of a T as the wrapper of its T); a property read by its name; a text as a value wrapper (ToStringValueWrapper, AsValueWrapper); a value as one (AsValue); whether a value is there (NotNull); a format filled (FormatStr); an object set up by an action in an
-// expression (With).
+// expression (With, To).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -60,6 +60,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         /// <summary>The object, after the action has set it up (an element built and filled within one expression).</summary>
         public static T With<T>(this T value, System.Action<T> action)
+        {
+            action(value);
+            return value;
+        }
+
+        /// <summary>The object, after the action has set it up (as With; part 024's award edit's generated grids write it so).</summary>
+        public static T To<T>(this T value, System.Action<T> action)
         {
             action(value);
             return value;

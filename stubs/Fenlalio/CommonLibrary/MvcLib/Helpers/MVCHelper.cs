@@ -269,6 +269,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             writer.Write("'" + HttpUtility.JavaScriptStringEncode(url) + "'");
         }
 
+        // The same without arguments (part 024's award and procedure edits' polling scripts).
+        public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName)
+        {
+            WriteUrl(writer, modelKey, areaName, controllerName, actionName, null);
+        }
+
         // The same with the options of the framework's full form, as part 024's reply envelope gives it (its envelopes' quick preview):
         // the URL is written as a quoted script text when asScriptText, as it is otherwise; the web application the action belongs
         // to is this one (the applications are one site here), and the options it leaves unset (null, false) add nothing.

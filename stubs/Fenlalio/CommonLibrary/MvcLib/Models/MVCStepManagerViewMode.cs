@@ -39,6 +39,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Static = Summary,
         // Part 024's negotiation request edit's names: its steps as tabs (one shown at a time) and page by page.
         Tabs = Wizard,
-        StepsByPage = Wizard
+        StepsByPage = Wizard,
+        // Named by part 024's award edit (numbered apart from the other values).
+        Document = 1000,
+        StepsTabView,
+        Read,
+        HorizontalLink
     }
 }

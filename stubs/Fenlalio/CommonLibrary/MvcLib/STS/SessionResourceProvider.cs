@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers edit a comparative analysis's map while it is in revision (part 024's business item line map).
         public bool ComparativeMapEditionIsActive => IsActive("ComparativeMapEdition");
 
+        // The buyers reply to the objections to an award's preliminary report (part 024's award edit shows the reply buttons).
+        public bool ObjectionsReplyIsActive => IsActive("ObjectionsReply");
+
         // The buyers may copy a procedure request (part 024's buyer work area offers the copy).
         public bool CopyProcedureRequestServiceIsActive => IsActive("CopyProcedureRequestService");
 

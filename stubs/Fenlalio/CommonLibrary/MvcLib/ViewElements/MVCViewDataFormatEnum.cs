@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         MultilineText,
         UIText,
         // A plain text box (the SIIF item edit's code).
-        Textbox
+        Textbox,
+        // Named by part 024's award edit.
+        Currency
     }
 }

@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Rendered as text for a PDF (part 024's procedure reply edit's print of its questionnaire).
         BI_DataSheet = ReadOnly,
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
-        ViewOnly
+        ViewOnly,
+        // Named by part 024's award edit (numbered apart from the other values).
+        Small = 1000
     }
 }

@@ -12,6 +12,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
     {
         protected SIIFIntegrationItemModelGenerated()
         {
+            IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(IsSelected);
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(Code = new StringValueNode());
             AddChildNode(ItemType = new ItemTypeEnumValueNode());
@@ -42,5 +44,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public ItemIntegrationStateEnumValueNode IntegrationState { get; set; }
 
         public BooleanValueNode IsValid { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
     }
 }

@@ -25,6 +25,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
             AddChildNode(Regions = new StepMetaDataRegionModelValueNodeCollectionValueNode());
             DocTypeName = new StringValueNode();
             AddChildNode(DocTypeName);
+            DisplaySerialNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(DisplaySerialNumber);
         }
 
         public StringValueNode ProfileName { get; set; }
@@ -49,5 +51,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
         public StepMetaDataRegionModelValueNodeCollectionValueNode Regions { get; set; }
 
         public StringValueNode DocTypeName { get; set; }
+
+        // Whether the step's documents show their serial number (part 024's award edit passes it to its include).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode DisplaySerialNumber { get; set; }
     }
 }

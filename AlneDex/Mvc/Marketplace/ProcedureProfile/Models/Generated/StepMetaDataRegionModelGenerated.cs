@@ -15,10 +15,15 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
             AddChildNode(Name);
             Visible = new BooleanValueNode();
             AddChildNode(Visible);
+            NotVisibleGridColumns = new StepMetaDataRegionGridColumnModelValueNodeCollectionValueNode();
+            AddChildNode(NotVisibleGridColumns);
         }
 
         public StringValueNode Name { get; set; }
 
         public BooleanValueNode Visible { get; set; }
+
+        // The grid columns the region hides (part 024's award edit).
+        public StepMetaDataRegionGridColumnModelValueNodeCollectionValueNode NotVisibleGridColumns { get; set; }
     }
 }

@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models.Generated
             AddChildNode(CountryOriginVersion);
             CountryTenderNorm = new StringValueNode();
             AddChildNode(CountryTenderNorm);
+            VAT = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(VAT);
         }
 
         public StringValueNode Code { get; set; }
@@ -33,5 +35,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models.Generated
         public StringValueNode CountryOriginVersion { get; set; }
 
         public StringValueNode CountryTenderNorm { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode VAT { get; set; }
     }
 }

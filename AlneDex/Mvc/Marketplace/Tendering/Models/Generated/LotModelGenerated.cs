@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContentType);
             SelectedMainCategory = new StringValueNode();
             AddChildNode(SelectedMainCategory);
+            IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(IsSelected);
         }
 
         public StringValueNode Name { get; set; }
@@ -25,5 +27,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Its main category as a text (code and description), which the buyer catalogue edit's supplier lots grid reads.
         public StringValueNode SelectedMainCategory { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
     }
 }

@@ -19,6 +19,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PreliminarReportFinalDocumentIds);
             AnnouncementMessage = new StringValueNode();
             AddChildNode(AnnouncementMessage);
+            PreliminarReportSubmissionDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(PreliminarReportSubmissionDate);
+            PreliminarReportGeneratedFromTemplate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(PreliminarReportGeneratedFromTemplate);
+            PreliminarReportUri = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(PreliminarReportUri);
+            NumberOfDocumentsSent = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode();
+            AddChildNode(NumberOfDocumentsSent);
+            NumberOfDocumentsSigned = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode();
+            AddChildNode(NumberOfDocumentsSigned);
+            IsActive = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(IsActive);
+            OrderNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode();
+            AddChildNode(OrderNumber);
         }
 
         public DateTimeValueNode PreliminarReportObjectionsDueDate { get; set; }
@@ -31,5 +45,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The message announcing the report.
         public StringValueNode AnnouncementMessage { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode PreliminarReportSubmissionDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode PreliminarReportGeneratedFromTemplate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PreliminarReportUri { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode NumberOfDocumentsSent { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode NumberOfDocumentsSigned { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsActive { get; set; }
+
+        // The report's number in the award's order of reports (part 024's award edit's reports history).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode OrderNumber { get; set; }
     }
 }

@@ -20,6 +20,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(IntermediumDecimalPlaces);
             Justification = new StringValueNode();
             AddChildNode(Justification);
+            LotteryDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(LotteryDate);
+            LotteryPublication = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(LotteryPublication);
+            Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(Description);
+            RenewableContract = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(RenewableContract);
+            DueDateRenewingContract = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode();
+            AddChildNode(DueDateRenewingContract);
+            ProcedureCurrencyCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(ProcedureCurrencyCode);
+            ExternalReferences = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(ExternalReferences);
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(PPI = new StringValueNode());
             AddChildNode(SerialNumber = new StringValueNode());
@@ -200,6 +214,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public BooleanValueNode AllowAuction { get; set; }
 
         public Int16ValueNode IntermediumDecimalPlaces { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode LotteryDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode LotteryPublication { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Description { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode RenewableContract { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode DueDateRenewingContract { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProcedureCurrencyCode { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ExternalReferences { get; set; }
 
         // Whether the request is open to every company (part 024's invitation configuration edit shows its invitation scope when
         // this or one of its configuration's choices is visible).

@@ -12,8 +12,13 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         {
             ItemType = new ItemLineTypeValueNode();
             AddChildNode(ItemType);
+            CreatedOnAnalysis = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(CreatedOnAnalysis);
         }
 
         public ItemLineTypeValueNode ItemType { get; set; }
+
+        // Members part 024's award edit reads, typed as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode CreatedOnAnalysis { get; set; }
     }
 }

@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(IsEncrypted = new BooleanValueNode());
             AddChildNode(IsCompressed = new BooleanValueNode());
             AddChildNode(UniqueIdentifier = new StringValueNode());
+            DocClassificationDesc = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(DocClassificationDesc);
         }
 
         // The document's unique identifier (part 024's reply envelope logs the removal of a document under it).
@@ -141,5 +143,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 
         // The document's state (uploaded, active, revoked: part 004's contract detail view shows a revoked one's state beside it).
         public DocumentStateValueNode State { get; set; }
+
+        // The description of the document's classification (part 024's award edit shows its attachments').
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocClassificationDesc { get; set; }
     }
 }

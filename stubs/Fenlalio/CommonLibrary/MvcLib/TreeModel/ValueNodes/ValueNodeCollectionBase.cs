@@ -18,6 +18,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public static explicit operator NodeBase<TNode>(ValueNodeCollectionBase<TNode, T> node) =>
             node == null ? null : node.Value ?? new NodeBase<TNode>();
 
+        // Appends the nodes to the list it holds (a new list when it holds none) (part 024's award edit fills a report's documents'
+        // ids so).
+        public void AddRange(System.Collections.Generic.IEnumerable<TNode> nodes)
+        {
+            if (nodes == null)
+                return;
+            if (Value == null)
+                Value = new NodeBase<TNode>();
+            Value.AddRange(nodes);
+        }
+
+        // Empties the list it holds (the node itself has no children) (part 024's award edit empties a report's documents' ids so).
+        public override void ClearChildNodes()
+        {
+            base.ClearChildNodes();
+            if (Value != null)
+                Value.ClearChildNodes();
+        }
+
         // Takes the nodes holding the value out of the list.
         public void Remove(T value)
         {

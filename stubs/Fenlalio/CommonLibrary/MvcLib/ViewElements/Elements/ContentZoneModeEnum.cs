@@ -192,6 +192,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's opportunity dossier creation's names of a zone loaded by invoking another screen's action (the contracting
         // entity's business card; a found company's business card in its dialog's grid).
         RemoteActionResult = InvokeAction,
-        OnDemand = Ajax
+        OnDemand = Ajax,
+        // Named by part 024's award edit (numbered apart from the other values).
+        Loading = 1000,
+        DynamicMvc,
+        ContentFromInstance
     }
 }

@@ -36,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateDDMMYYYY = Default,
             // ... and as part 024's reply envelope names it (a guarantee's validity date).
             DateWithoutTime = Default,
+            // ... the full date with its time, as part 024's award edit names it.
+            Full = fulldate,
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.
             DefaultWithTime = DateTime,
             // ... the day with its time, as part 024's clarifications widget names it.

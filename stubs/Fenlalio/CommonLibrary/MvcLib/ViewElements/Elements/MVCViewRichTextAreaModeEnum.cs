@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The editor with every tool (the skin edition content item's login HTML).
         Full,
         // The editor with the document tools (the smarty tip edit's description).
-        Documents
+        Documents,
+        // Named by part 024's award edit.
+        Browsing
     }
 }

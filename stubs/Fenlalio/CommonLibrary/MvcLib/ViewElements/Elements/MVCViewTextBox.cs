@@ -79,6 +79,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Shows the value without letting it be typed over.
         public bool IsReadOnly { get; set; }
 
+        // How many characters of the value the box shows while it is disabled (part 024's award edit's price cells set it); this box
+        // shows the whole value.
+        public IValueWrapper<int> DisabledElemNumOfCharsToDisplay { get; set; }
+
         // The hint shown in the empty box.
         public IValueWrapper<string> PlaceHolder { get; set; }
 

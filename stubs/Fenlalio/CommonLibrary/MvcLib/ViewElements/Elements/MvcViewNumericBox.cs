@@ -40,6 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the number always shows all its decimal digits (12.5 as 12.50 with two).
         public IValueWrapper<bool?> FixedDecimalDigits { get; set; }
 
+        // Whether the number is shown but cannot be typed over (part 024's award grand total line).
+        public bool IsReadOnly { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -53,6 +56,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
             if (!string.IsNullOrEmpty(FontColor))
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
+            if (IsReadOnly)
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
             if (DecimalDigits != null && DecimalDigits.HasValue)
                 writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
             if (UseThousandSeparator != null && UseThousandSeparator.HasValue)

@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public IEnumerable<MVCViewFlatTreeRowData> Rows => rows;
 
+        // The columns the screen hides in the tree (part 024's award edit sets them; its rows read their own).
+        public List<Enum> NotVisibleColumns { get; set; }
+
         // Fills the header cell above the rows' content cells.
         public MVCViewFlatTreeHeaderRowCreator FlatTreeHeaderRowCreator { get; set; }
 

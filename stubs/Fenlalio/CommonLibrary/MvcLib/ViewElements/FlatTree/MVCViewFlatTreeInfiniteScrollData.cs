@@ -22,5 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // The most blocks of rows kept above the ones shown as the list is scrolled.
         public int MaxTopBlock { get; set; }
+
+        // The page of child rows asked for (0 for the first), as the paging's current page (part 024's award edit's row models).
+        public int CurrentPageNumber { get { return CurrentPage; } set { CurrentPage = value; } }
     }
 }

@@ -35,6 +35,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             return OpenScript(element?.Controller?.CurrentModelKey) + " return false;";
         }
 
+        // Writes the script that opens the dialog at once, as Render with an event name does (part 024's award edit writes it so).
+        public void Render2(MVCViewElement element, System.Web.UI.HtmlTextWriter writer, string eventName)
+        {
+            Render(element, writer, eventName);
+        }
+
         // Writes the script that opens the dialog on the model of the given key (an action answering with the dialog to open).
         public void RenderWithModelKey(string modelKey, System.Web.UI.HtmlTextWriter writer)
         {

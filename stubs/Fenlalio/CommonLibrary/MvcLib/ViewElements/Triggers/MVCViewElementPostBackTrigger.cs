@@ -11,6 +11,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             Method = HttpVerbs.Post;
         }
 
+        // Posts to the action of the area's controller (part 024's award edit's cancel dialog).
+        public MVCViewElementPostBackTrigger(string areaName, string controllerName, string actionName)
+            : base(areaName, controllerName, actionName)
+        {
+            Method = HttpVerbs.Post;
+        }
+
+        // Posts even when a trigger before it found the form not valid (the pages of this stand-in check no form before posting).
+        public bool BypassFormSubmitByBadTriggerValidationError { get; set; }
+
         // Posts to the action without the fields of the screen's form.
         public bool BypassFormSubmit { get; set; }
 

@@ -66,6 +66,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         OpenContentRight = Right,
         Middle = Content,
         BeforeChildeElements = Top,
-        None = Auto
+        None = Auto,
+        // Named by part 024's award edit (numbered apart from the other values).
+        Below = 1000
     }
 }

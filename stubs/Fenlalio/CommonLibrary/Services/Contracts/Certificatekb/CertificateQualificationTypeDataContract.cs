@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
     {
         [EnumMember] Qualification,
         [EnumMember] Request,
+        // Named by part 024's award edit.
+        [EnumMember]
+        Qualifed,
+        [EnumMember]
+        Advanced
     }
 }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
         ContractPublicationEvaluation,
         ContractPublicationSupplEvalu,
-        QsFromSellerToBuyer
+        QsFromSellerToBuyer,
+        // Named by part 024's award edit.
+        [EnumMember]
+        Award
     }
 }

@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         Custom,
         [EnumMember]
-        Common
+        Common,
+        // Named by part 024's award edit.
+        [EnumMember]
+        Local,
+        [EnumMember]
+        Area
     }
 }

@@ -60,5 +60,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper IsConfidential => new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(
             Tags?.ExistingEntities?.Items != null && System.Linq.Enumerable.Any(Tags.ExistingEntities.Items, t => t.Name == "AcceptedConfidentiality:False" || t.Name == "AcceptedConfidentiality:True"));
+
+        // The description of the document's classification (part 024's award edit shows its attachments').
+        [DataMember]
+        public string DocClassificationDesc { get; set; }
     }
 }

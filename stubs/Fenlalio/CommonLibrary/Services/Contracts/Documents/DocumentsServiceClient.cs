@@ -61,6 +61,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("GetDocumentById", request, () => Channel.Service.GetDocumentById(request));
         }
 
+        public DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request)
+        {
+            return this.Call("DeleteDocuments", request, () => Channel.Service.DeleteDocuments(request));
+        }
+
+        public GetDocumentsPaginatedByIdsResponseMessage GetDocumentsPaginatedByIds(GetDocumentsPaginatedByIdsRequestMessage request)
+        {
+            return this.Call("GetDocumentsPaginatedByIds", request, () => Channel.Service.GetDocumentsPaginatedByIds(request));
+        }
+
         public GetDocumentsByIdResponseMessage GetDocumentsById(GetDocumentsByIdRequestMessage request)
         {
             return this.Call("GetDocumentsById", request, () => Channel.Service.GetDocumentsById(request));

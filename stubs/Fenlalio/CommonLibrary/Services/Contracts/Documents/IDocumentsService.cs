@@ -51,5 +51,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         EnqueueDocumentsAsynchronousZipCreationResponseMessage EnqueueDocumentsAsynchronousZipCreation(EnqueueDocumentsAsynchronousZipCreationRequestMessage request);
+
+        // The deletion of documents, and a page of the documents of ids (part 024's award edit).
+        [OperationContract]
+        DeleteDocumentsResponseMessage DeleteDocuments(DeleteDocumentsRequestMessage request);
+
+        [OperationContract]
+        GetDocumentsPaginatedByIdsResponseMessage GetDocumentsPaginatedByIds(GetDocumentsPaginatedByIdsRequestMessage request);
     }
 }

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
         // The name part 024's buyer work area's dossier edit dialog logs its view under (sent as SUCCESS).
         BTSuccess = SUCCESS,
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
-        Failed
+        Failed,
+        // Named by part 024's award edit (numbered apart from the other values).
+        [EnumMember]
+        Successful = 1000
     }
 }

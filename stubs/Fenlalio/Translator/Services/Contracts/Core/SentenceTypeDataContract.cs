@@ -388,6 +388,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenToolTipSentenceType = ToolTipSentence,
         ReferenceType = ReferenceData,
         // Part 024's buyer dossier workspace: the scope of its tool tips.
-        Tooltip = ToolTipSentence
+        Tooltip = ToolTipSentence,
+        // Named by part 024's award edit (numbered apart from the other values).
+        EntryPoint = 1000,
+        ScreenMail,
+        ViewControlText,
+        Payment,
+        ExtensibilityMessage,
+        Email,
+        BracketsStart,
+        APIConfigurations,
+        // The scope of the words part 024's number to text helper writes an amount with ("and", "cents").
+        HtmlOrPlainText
     }
 }

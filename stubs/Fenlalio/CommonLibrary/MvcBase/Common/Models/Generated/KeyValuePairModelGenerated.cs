@@ -15,10 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Key);
             Value = new StringValueNode();
             AddChildNode(Value);
+            SelectedValue = new StringValueNode();
+            AddChildNode(SelectedValue);
         }
 
         public StringValueNode Key { get; set; }
 
         public StringValueNode Value { get; set; }
+
+        // The value the entry stands for when chosen (part 024's award edit's replies: a reply's assessment or supplier).
+        public StringValueNode SelectedValue { get; set; }
     }
 }

@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     [Serializable]
     public abstract class DocumentModelGenerated : MVCEntityModelBase
     {
+        protected DocumentModelGenerated()
+        {
+            IsSigned = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
+            AddChildNode(IsSigned);
+        }
+
         // The document's name.
         public abstract StringValueNode Name { get; set; }
 
@@ -18,5 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 
         // A copy of the document; markAsNew gives it no id (it is stored as a new document).
         public abstract DocumentModel Clone(bool markAsNew);
+
+        // Whether the document is signed (part 024's award edit's reports).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSigned { get; set; }
     }
 }
