@@ -2235,5 +2235,32 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
+
+        // The data sheet test page, opened by its own actions (no screen links to it): the business-line Tendering service's init
+        // answers no sheet, so its form holds the data sheet manager's include with its empty data sheet element; a post of its data
+        // and the questionnaire's lock answer the same page on the stored model.
+        [Test]
+        public void TheDataSheetTestOpensWithTheDataSheetIncludeAndKeepsItsModelOnPost()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DataSheetTest/Edit?dataKey=DS-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("id=\"frmMainForm_divDataSheet\">\\s*<div id=\"incDataSheet\">\\s*<div id=\"MainFormDataSheet\">", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Post("Tendering/DataSheetTest/PostData", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("name=\"__ModelKey\" value=\"" + key + "\"", body);
+            StringAssert.Contains("id=\"MainFormDataSheet\"", body);
+            body = WebApplication.Post("Tendering/DataSheetTest/LockQuestionnaire", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"incDataSheet\"", body);
+
+            body = WebApplication.Get("Tendering/DataSheetTest/View?dataKey=DS-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"MainFormDataSheet\"", body);
+        }
     }
 }

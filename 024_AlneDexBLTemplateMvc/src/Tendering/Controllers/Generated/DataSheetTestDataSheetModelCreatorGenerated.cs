@@ -8,7 +8,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.EntityConstants;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
@@ -48,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // copied in.
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
                     includeElement.IncludedController.AvoidInitializingElements = true;
-                (includeElement.IncludedController as AlneDex.DataSheetManager.DataSheet.Controllers.Generated.DataSheetManagerControllerGenerated).Edit();
+                (includeElement.IncludedController as AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController).Edit();
                 InitIncludeModel(includeElement);
                 // The parent adds the new model as a child and stores its key, so a later load
                 // reopens this same model instead of creating another.
@@ -61,15 +60,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The parent's enabled state and values are pushed in on every load, new or reopened,
             // so the editor follows the parent page.
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
-            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.Generated.DataSheetManagerModelGenerated).CurrentSheet.SetAttributeValue(ParentModel.CurrentSheet.Value, true, false);
-            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.Generated.DataSheetManagerModelGenerated).CurrentDivision.SetAttributeValue(ParentModel.CurrentDivision.Value, true, false);
-            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.Generated.DataSheetManagerModelGenerated).Divisions.SetAttributeValue(ParentModel.Divisions.Value, true, false);
-            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.Generated.DataSheetManagerModelGenerated).DataSheetType.SetAttributeValue(ParentModel.DataSheetType.Value, true, false);
+            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel).CurrentSheet.SetAttributeValue(ParentModel.CurrentSheet.Value, true, false);
+            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel).CurrentDivision.SetAttributeValue(ParentModel.CurrentDivision.Value, true, false);
+            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel).Divisions.SetAttributeValue(ParentModel.Divisions.Value, true, false);
+            (includeElement.IncludedController.Model as AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel).DataSheetType.SetAttributeValue(ParentModel.DataSheetType.Value, true, false);
                 // The binding and element hooks run in this order because the form is built from
                 // the values set just above.
                 includeElement.IncludedController.Model.OnAfterModelBinds();
                 includeElement.IncludedController.OnBeforeInitializeElements();
-            (includeElement.IncludedController as AlneDex.DataSheetManager.DataSheet.Controllers.Generated.DataSheetManagerControllerGenerated).InitializeMainFormDataSheetElement();
+            (includeElement.IncludedController as AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController).InitializeMainFormDataSheetElement();
                 includeElement.IncludedController.OnAfterInitializeElements();
         }
 
