@@ -159,6 +159,9 @@
 // The init of the evaluation sheet edit: the evaluation sheets are kept by the marketplace backend, which no part ships, so it answers
 // the sheet asked for (its unique identifier only), or for a new one the profile instance asked for, with no item, a step of no region
 // and the request asked for, and no to each yes-or-no state.
+// The init of the full timeline of a dossier: the dossiers and their timelines are kept by the marketplace backend, which no part
+// ships, so it answers the dossier asked for on the side asked for (its identifier only: a buyer's in draft, a supplier's opportunity
+// active, as the work areas that open it have it), the identifier and side asked for, and no procedure profile instance.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -1647,6 +1650,18 @@ namespace ServiceHost.BLTemplate
                     item.Documents = new CustomListDataContract<ReplyEnvelopeItemDocDataContract>(item.Documents.Where(d => !ids.Contains(d.Id ?? 0)).ToList());
                 return new ReplyEnvelopeDocumentsRemovedResponseMessage { Success = true, UpdatedEnvelope = envelope, QuestionStates = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAnswerViewModelReturnDataContract>() };
             }
+        }
+
+        /// <summary>Answers the dossier asked for on the side asked for (its unique identifier only: a buyer's in draft, an opportunity
+        /// active), the identifier and side asked for; no procedure profile instance.</summary>
+        public InitFullTimelineModelResponseMessage InitFullTimelineModel(InitFullTimelineModelRequestMessage request)
+        {
+            var response = new InitFullTimelineModelResponseMessage { DocumentUniqueIdentifier = request.DocUniqueIdentifier, IsBuyerSide = request.IsBuyerSide };
+            if (request.IsBuyerSide == true)
+                response.CurrentBuyerDossier = new BuyerDossierDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = BuyerDossierStateDataContract.Draft };
+            else
+                response.CurrentOpportunityDossier = new OpportunityDossierDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active };
+            return response;
         }
     }
 }

@@ -2045,6 +2045,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("SummaryInfo_divSerialNumber", unknown);
         }
 
+        // The full timeline popup opens as the work areas' "see complete" link opens it, on the dossier's unique identifier and the
+        // side, and shows the timeline's container; its model is the dossier of the side asked for, as the business-line Tendering
+        // service's init answers it (the host's stand-in: the dossier asked for, its identifier only).
+        [Test]
+        public void TheFullTimelineOpensOnTheDossierOfTheSideAskedFor()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/FullTimeline/Index?docUniqueIdentifier=OD-2026-5&isBuyerSide=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divFullTimelineContainer\"", body);
+
+            var controller = InRequest(new FullTimelineController(), new NameValueCollection());
+            controller.Index("BD-2026-9", true);
+            Assert.That(controller.Model.CurrentBuyerDossier.Value.UniqueIdentifier.Value, Is.EqualTo("BD-2026-9"));
+            Assert.That(controller.Model.CurrentOpportunityDossier.Value, Is.Null);
+            Assert.That(controller.Model.IsBuyerSide.Value, Is.True);
+            Assert.That(controller.Model.DocumentUniqueIdentifier.Value, Is.EqualTo("BD-2026-9"));
+        }
+
         // The award's map view dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
         // opened as the award's lot row opens it (Index with the lot's identifier), it takes the analysis that the business-line
         // Tendering service keeps for the award's lot (no supplier's items from its stand-in), CalculateAnalysisInformation answers the

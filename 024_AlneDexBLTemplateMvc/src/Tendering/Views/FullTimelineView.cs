@@ -7,7 +7,6 @@ using AlneDex.CommonBusiness.Services.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views
 {

@@ -5,14 +5,11 @@ using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common.Models;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Interface;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel;
-using Fenlalio.CommonLibrary.MvcLib.EntityModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common.Models;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Models;

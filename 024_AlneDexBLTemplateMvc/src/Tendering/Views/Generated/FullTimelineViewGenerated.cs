@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Services.Exceptions;
 using AlneDex.CommonBusiness.Services.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated
 {
