@@ -1762,6 +1762,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The evaluation sheet edit with its change of state run on the request's postback arguments (as ChangeDocState runs it once the
+        // sheet is valid).
+        private class SheetEdit : EvaluationSheetEditController
+        {
+            public ActionResult AskForState() => ChangeDocStateInternal(new FormCollection());
+        }
+
         private class DossierManagement : OpportunityDossierManagementController
         {
             public void Fill(AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);
@@ -2196,6 +2203,54 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/EvaluationSheetEdit/Create?pPI=PPI-1&docUniqueName=EvaluationSheet&requestUniqueName=RQ-1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("id=\"txtCurrentSheetName\"", body);
+        }
+
+        // The evaluation sheet edit's approval (its change of state to Approved) needs a comparative evaluation selected for the award in
+        // each phase of each of the sheet's items: with one phase whose one comparative evaluation is not selected, it is refused with
+        // the screen's message and the sheet keeps its state; once it is selected, the approval goes on to the step's option, whose
+        // redefined workflow opens the task alerts dialog.
+        [Test]
+        public void TheEvaluationSheetApprovalNeedsAComparativeEvaluationSelectedInEachPhase()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SheetEdit(), new NameValueCollection(), output);
+            Mock.Get(controller.HttpContext.Request).Setup(r => r["__PostBackArguments"]).Returns("Approved");
+            controller.Model = new EvaluationSheetEditModel(EvaluationSheetEditInitActionEnum.Update, EvaluationSheetEditPerspectiveEnum.UpdateEvaluationSheet);
+            controller.Model.CurrentSheet.Value = new EvaluationSheetModel();
+            controller.Model.CurrentSheet.Value.State.Value = "Evaluated";
+            var evaluation = new ComparativeEvaluationSimpleDataModel();
+            evaluation.SelectedToAward.Value = false;
+            var phase = new EvaluationSheetPhaseModel();
+            phase.SimpleData.Value.AddChildNode(new ComparativeEvaluationSimpleDataModelValueNode(evaluation));
+            var item = new EvaluationSheetItemModel();
+            item.Phases.Value.AddChildNode(new EvaluationSheetPhaseModelValueNode(phase));
+            controller.Model.CurrentSheet.Value.Items.Value.AddChildNode(new EvaluationSheetItemModelValueNode(item));
+
+            Assert.That(controller.AskForState(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.EvaluationSheetAtLeastOneComparativeEvaluationIsRequiredToBeSelectedForAward.Value));
+            Assert.That(controller.Model.CurrentSheet.Value.State.Value, Is.EqualTo("Evaluated"));
+
+            evaluation.SelectedToAward.Value = true;
+            controller.Messages.Clear();
+            var hook = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModel();
+            hook.WorkflowName.Value = "SheetApproval";
+            var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "Approved";
+            option.WorkflowHook.Value = hook;
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            controller.Model.CurrentStep.Value.Options.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode(option));
+            var teamHook = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModel();
+            teamHook.ProcedureHookName.Value = "SheetApproval";
+            teamHook.RedefinedWorkflow.Value = new AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowModel();
+            teamHook.RedefinedWorkflow.Value.UniqueIdentifier.Value = "AW-7";
+            controller.Model.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            controller.Model.Team.Value.ApprovalWorkflowHooks.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode(teamHook));
+
+            Assert.That(controller.AskForState(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.Empty);
+            Assert.That(controller.Model.ApprovalWorkflowUniqueIdentifier.Value, Is.EqualTo("AW-7"));
+            StringAssert.Contains("EvaluationSheetEditContinueWithTaskAlertsSupport", output.ToString());
         }
 
         [Test]

@@ -10,8 +10,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The nodes of the list it holds (part 024's budgets deletion counts the budgets selected so).
         public new int ChildNodesCount => Value?.ChildNodesCount ?? 0;
 
-        // The number of items in the list (part 024's replies copy dialog counts its selection so; the node itself has no children).
+        // The number of items in the list (part 024's replies copy dialog counts its selection so).
         public int Count() => ChildNodesCount;
+
+        // The node's child node is the list it holds, when that holds items (its type says so: the list is both its value and its
+        // child): the walks through a list node read its items below it (part 024's evaluation sheet approval walks each item's
+        // phases so, the replies' export their divisions), and whether it has child nodes tells whether the list holds items.
+        public new System.Collections.Generic.List<NodeBase<TNode>> ChildNodes =>
+            ChildNodesCount > 0 ? new System.Collections.Generic.List<NodeBase<TNode>> { Value } : new System.Collections.Generic.List<NodeBase<TNode>>();
+
+        public new bool HasChildNodes => ChildNodesCount > 0;
+
+        public new System.Collections.Generic.IEnumerator<NodeBase<TNode>> GetEnumerator() => ChildNodes.GetEnumerator();
 
         // The list it holds, as the generated models read a list's state (the company feedback management's IsDirty casts its
         // lists so): none held reads as an empty list.
@@ -29,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             Value.AddRange(nodes);
         }
 
-        // Empties the list it holds (the node itself has no children) (part 024's award edit empties a report's documents' ids so).
+        // Empties the list it holds (part 024's award edit empties a report's documents' ids so).
         public override void ClearChildNodes()
         {
             base.ClearChildNodes();
