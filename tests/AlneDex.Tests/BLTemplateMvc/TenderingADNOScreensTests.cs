@@ -2291,6 +2291,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("The field txtBusinessOperationText is required.", body);
         }
 
+        // The creation's search dialog, opened on the creation's model as its business operation lookup opens it: it shows its search
+        // box and result grid, and a search (the marketplace stand-in finds nothing) draws the grid again; alone, it closes.
+        [Test]
+        public void TheOpportunityDossierSearchDialogOpensOnTheCreationAndSearches()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierFromScratch/Create", out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/OpportunityDossierFromScratchSupportViewSupport/BusinessOperation", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtBusinessOperationSearchBox\"", body);
+            key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/OpportunityDossierFromScratchSupportViewSupport/SearchBusinessOperation", "__ModelKey=" + key + "&inputString=road", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdBusinessOperation\"", body);
+
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/OpportunityDossierFromScratchSupportViewSupport/BusinessOperation", "", out status));
+        }
+
         // The award edit, opened as the award management's link builds it (View on an award's document): the host's init answers an
         // award with none of its members and a step with no action, so its Save is refused by its authorization rule, the step holding
         // no enabled save action of the award.
