@@ -571,8 +571,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("AW1", output.ToString());
         }
 
-        // The dialog converting a line of the business item line map into an alternative works on the map's model (the map is out of
-        // the build): without it, it closes; on it, ConvertIntoAlternative keeps the line to convert, and Select calls back the map's
+        // The dialog converting a line of the business item line map into an alternative works on the map's model (its stored
+        // model, which the test sets in process): without it, it closes; on it, ConvertIntoAlternative keeps the line to convert, and Select calls back the map's
         // ConvertItemIntoAlternative only with exactly one line selected: with none it stays open with its own message. Under a credits
         // rule on Select, a company without the credits is refused.
         [Test]
