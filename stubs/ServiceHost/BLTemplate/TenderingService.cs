@@ -664,7 +664,7 @@ namespace ServiceHost.BLTemplate
         }
 
         /// <summary>Answers the evaluation sheet edit the sheet asked for (its unique identifier only: the evaluation sheets are kept by the
-        /// marketplace backend), or a new sheet of the profile instance asked for, with no item, a step of no region, the request asked
+        /// marketplace backend), or a new sheet of the profile instance asked for (id 1), with no item, a step of no region, the request asked
         /// for, and no to each of its yes-or-no states.</summary>
         public InitEvaluationSheetEditModelResponseMessage InitEvaluationSheetEditModel(InitEvaluationSheetEditModelRequestMessage request)
         {
@@ -675,6 +675,7 @@ namespace ServiceHost.BLTemplate
                     property.SetValue(response, false);
             }
             response.CurrentSheet = new EvaluationSheetDataContract { UniqueIdentifier = request.DocUniqueIdentifier, PPI = request.PPI };
+            response.PPIId = 1;
             response.CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName };
             response.RequestUniqueName = request.RequestUniqueName;
             return response;
@@ -1004,7 +1005,7 @@ namespace ServiceHost.BLTemplate
         /// <summary>Answers the step of the document asked for (with the award step's actions, none enabled), an award (the awards, their reports,
         /// suppliers and objections are the marketplace backend's, which no part ships: the award of the identifier asked for (id 1), a
         /// classic award in draft in edition, with its SIIF integration (no item) and no to its settings, no lot, supplier, report or objection is listed), the request asked for (its unique name only, in its first state, Draft),
-        /// the procedure profile instance asked for, its buyer dossier (whose contracting authority is the managing authority), the
+        /// the procedure profile instance asked for (id 1), its buyer dossier (whose contracting authority is the managing authority), the
         /// managing authority (a name) with its contact (no address given), its currency (the euro, also the map's), no preliminary
         /// report template chosen and no report template to choose, no lot, and no to each yes-or-no setting.</summary>
         public InitAwardEditModelResponseMessage InitAwardEditModel(InitAwardEditModelRequestMessage request)
@@ -1022,6 +1023,7 @@ namespace ServiceHost.BLTemplate
                 },
                 CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.RequestUniqueName, State = "Draft" },
                 CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract { UniqueIdentifier = request.PPI },
+                PPIId = 1,
                 CurrentBuyerDossier = new BuyerDossierDataContract { PPI = request.PPI, ContractingAuthorityIsTheManagingAuthority = true },
                 CurrentManagingAuthority = new PartyDataContract { Name = "Managing authority" },
                 ContactManagingAuthority = new AlneDex.Services.Marketplace.Contracts.Common.ContactDataContract(),

@@ -855,7 +855,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The award's task alerts dialog (the confirmation of a change of the award's state with the tasks of its team's workflow)
-        // works on the award edit's model (its screen is out of the build): without it, it closes; on it, it opens, and Confirm, with
+        // works on the award edit's model: without it, it closes; on the award edit's key it opens on the award's workflow tree, and Confirm, with
         // the approval workflow tree's model among the award's (as its include adds it) and on the option of the step that leads to the
         // state asked for, saves the team through the marketplace procedure teams service and closes back to the award edit's
         // call-back with that state. Confirm with no state asked for is a configuration error of the step, and under a credits rule,
@@ -865,6 +865,9 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             HttpStatusCode status;
             StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AwardTaskAlertsSupport/Index?state=Awarded", out status));
+            string key = Regex.Match(WebApplication.Get("Tendering/AwardEdit/View?docUniqueIdentifier=AW-1&pPI=PPI-1", out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains("id=\"incAwardTreeView\"", WebApplication.Get("Tendering/AwardTaskAlertsSupport/Index?state=Awarded&__ModelKey=" + key, out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
 
             var controller = InRequest(new AwardTaskAlertsSupportController(), new NameValueCollection());
             controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
@@ -925,8 +928,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
-        // The evaluation sheet's task alerts dialog works on the evaluation sheet edit's model (its screen is out of the build): without
-        // it, it closes; on it, it opens, and Confirm, with the approval workflow tree's model among the sheet's and on the option of the
+        // The evaluation sheet's task alerts dialog works on the evaluation sheet edit's model: without it, it closes; on the edit's
+        // key it opens on the sheet's workflow tree, and Confirm, with the approval workflow tree's model among the sheet's and on the option of the
         // step that leads to the state asked for, saves the team through the marketplace procedure teams service and closes back to the
         // sheet edit's call-back with the state OK. Under a credits rule, without the credits, Confirm is refused.
         [Test]
@@ -934,6 +937,9 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             HttpStatusCode status;
             StringAssert.Contains("window.close()", WebApplication.Post("Tendering/EvaluationSheetEditContinueWithTaskAlertsSupport/Index", "state=Evaluated", out status));
+            string key = Regex.Match(WebApplication.Get("Tendering/EvaluationSheetEdit/Update?docUniqueIdentifier=ES-1", out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains("id=\"incEvaluationSheetTreeView\"", WebApplication.Post("Tendering/EvaluationSheetEditContinueWithTaskAlertsSupport/Index", "state=Evaluated&__ModelKey=" + key, out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
 
             var controller = InRequest(new EvaluationSheetEditContinueWithTaskAlertsSupportController(), new NameValueCollection());
             controller.Model = new EvaluationSheetEditModel(EvaluationSheetEditInitActionEnum.Update, EvaluationSheetEditPerspectiveEnum.UpdateEvaluationSheet);
