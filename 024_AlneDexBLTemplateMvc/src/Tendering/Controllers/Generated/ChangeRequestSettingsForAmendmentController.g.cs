@@ -179,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 };
                 _rdbgProcessAssociatedWithSentenceT302Value.AssociatedLabel = _lblProcessAssociatedWithSentenceT302TableRowLabel;
                 
-                _rdbgProcessAssociatedWithSentenceT302Value.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgProcessAssociatedWithSentenceT302Value, base.Model.CurrentAmendment.Value.ProcessAssociatedWithSentenceT302, BoolTrueText: new StringValueWrapper(@"Yes"), BoolFalseText: new StringValueWrapper(@"No"), TrueTextResourceKey: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgProcessAssociatedWithSentenceT302ValueTrueText", FalseTextResourceKey: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgProcessAssociatedWithSentenceT302ValueFalseText");
+                _rdbgProcessAssociatedWithSentenceT302Value.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgProcessAssociatedWithSentenceT302Value, base.Model.CurrentAmendment.Value.ProcessAssociatedWithSentenceT302, trueText: new StringValueWrapper(@"Yes"), falseText: new StringValueWrapper(@"No"), trueSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgProcessAssociatedWithSentenceT302ValueTrueText", falseSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgProcessAssociatedWithSentenceT302ValueFalseText");
                 if (base.Model.CurrentAmendment.HasValue && !object.ReferenceEquals(base.Model.CurrentAmendment.Value.ProcessAssociatedWithSentenceT302, null)
                 && base.Model.CurrentAmendment.Value.ProcessAssociatedWithSentenceT302.IsEnabled)
                 {

@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 StringValueWrapper _toolTipValue = "";
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _controller = this;
-                MVCViewCheckBox _chkComplianceGoodsQualityAmendmentCB = new MVCViewCheckBox(type: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.chkComplianceGoodsQualityAmendmentCB")
+                MVCViewCheckBox _chkComplianceGoodsQualityAmendmentCB = new MVCViewCheckBox("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.chkComplianceGoodsQualityAmendmentCB")
                                                                   {
                                                                     Controller = this, 
                                                                     Id = "chkComplianceGoodsQualityAmendmentCB", 
@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_tdComplianceGoodsQualityAmendmentFieldCell == null)
             {
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _controller = this;
-                MVCViewTableCell _tdComplianceGoodsQualityAmendmentFieldCell = new MVCViewTableCell(text: null)
+                MVCViewTableCell _tdComplianceGoodsQualityAmendmentFieldCell = new MVCViewTableCell()
                                                                       {
                                                                        Controller = this, 
                                                                        Id = "tdComplianceGoodsQualityAmendmentFieldCell", 
@@ -122,7 +122,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The same text serves as label, help text and title.
                 StringValueWrapper _toolTipValue = "Quality and proper working of goods";
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _controller = this;
-                MVCViewLabel _lblComplianceGoodsQualityAmendmentLabel = new MVCViewLabel(type: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.lblComplianceGoodsQualityAmendmentLabel")
+                MVCViewLabel _lblComplianceGoodsQualityAmendmentLabel = new MVCViewLabel("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.lblComplianceGoodsQualityAmendmentLabel")
                                                                   {
                                                                     Controller = this, 
                                                                     Id = "lblComplianceGoodsQualityAmendmentLabel", 
@@ -172,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_trComplianceGoodsQualityAmendmentRowTdCell3 == null)
             {
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _controller = this;
-                MVCViewTableCell _trComplianceGoodsQualityAmendmentRowTdCell3 = new MVCViewTableCell(text: null)
+                MVCViewTableCell _trComplianceGoodsQualityAmendmentRowTdCell3 = new MVCViewTableCell()
                                                                      {
                                                                        Controller = this, 
                                                                        Id = "trComplianceGoodsQualityAmendmentRow_tdCell3", 
@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_trComplianceGoodsPercentageAmendmentRow == null)
             {
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _controller = this;
-                MVCViewTableRow _trComplianceGoodsPercentageAmendmentRow = new MVCViewTableRow(elements: null)
+                MVCViewTableRow _trComplianceGoodsPercentageAmendmentRow = new MVCViewTableRow()
                                                                   {
                                                                      Controller = this,
                                                                      Id = "trComplianceGoodsPercentageAmendmentRow",

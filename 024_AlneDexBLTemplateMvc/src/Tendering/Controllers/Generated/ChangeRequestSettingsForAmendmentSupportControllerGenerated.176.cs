@@ -96,8 +96,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                               Model.CurrentAmendment.Value.SIIFIntegration.Value.MunicipalitiesBanksMagdalenaRiverCheck, 
                               trueText: new StringValueWrapper("Yes"), 
                               falseText: new StringValueWrapper("No"), 
-                              localizationForTrueValue: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgBudgetOriginMBMRCheckValueP2GenTrueText",
-                              localizationForFalseValue: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgBudgetOriginMBMRCheckValueP2GenFalseText"
+                              trueSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgBudgetOriginMBMRCheckValueP2GenTrueText",
+                              falseSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgBudgetOriginMBMRCheckValueP2GenFalseText"
                     );
 
                 // Each step of the chain is checked before the next is read, so a missing

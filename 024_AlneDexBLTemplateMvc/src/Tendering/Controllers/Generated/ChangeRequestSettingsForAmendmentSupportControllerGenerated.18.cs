@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_rdbgDefineLotsP2Gen == null)
             {
 				var _rdbgDefineLotsP2GenHelpText = new StringValueWrapper("");
-                _rdbgDefineLotsP2Gen = new MVCViewRadioButtonGroup(key: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsFalseText")
+                _rdbgDefineLotsP2Gen = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsFalseText")
                 {
                     Controller = this,
 					Id = "rdbgDefineLots",
@@ -168,10 +168,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// texts here are fallbacks, and the localization keys take precedence.
 				_rdbgDefineLotsP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgDefineLotsP2Gen,
 					Model.CurrentAmendment.Value.DefineLots,
-					trueKeyText: new StringValueWrapper("Yes"),
-					falseKeyText: new StringValueWrapper("No"),
-					trueText: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsTrueText",
-					falseText: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsFalseText");
+					trueText: new StringValueWrapper("Yes"),
+					falseText: new StringValueWrapper("No"),
+					trueSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsTrueText",
+					falseSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgDefineLotsFalseText");
 				// A node id is assigned only when the amendment exists, DefineLots is non-null and
 				// it is enabled. A disabled field therefore keeps whatever identifier it already
 				// had.

@@ -44,9 +44,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // that value is true; a null wrapper or an empty value disables it instead of
                 // throwing.
                 this._btnSPGRRemoveCDPButton = new MVCViewButton("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.btnSPGRRemoveCDPButto" +
-                        "n", Controller: this, Id: "btnSPGRRemoveCDPButton", CssClass: "pull-right btn btn-secondary btn-sm", IsEnabled: ((this.Model.BudgetSettingsEditable != null) 
+                        "n", Controller: this, Id: "btnSPGRRemoveCDPButton", CssClass: "pull-right btn btn-secondary btn-sm", ParentElement: this._divSPGRGridActionsDiv, HelpText: _title_0, Title: _title_0) { IsEnabled = ((this.Model.BudgetSettingsEditable != null) 
                             && (this.Model.BudgetSettingsEditable.Value.HasValue 
-                            && this.Model.BudgetSettingsEditable.Value.Value)), ParentElement: this._divSPGRGridActionsDiv, HelpText: _title_0, Title: _title_0);
+                            && this.Model.BudgetSettingsEditable.Value.Value)) };
                 this._btnSPGRRemoveCDPButton.Text = _title_0;
                 // The title set above is a plain StringValueWrapper, so this branch only runs if a
                 // derived class or later code replaces Text with a StringFormatValueWrapper.
@@ -84,9 +84,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 StringValueWrapper _title_2 = new StringValueWrapper("Add Code");
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _currentInstance_3 = this;
-                this._btnSPGRAddCDPButton = new MVCViewButton("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.btnSPGRAddCDPButton", Controller: this, Id: "btnSPGRAddCDPButton", CssClass: "pull-right btn btn-secondary btn-sm", IsEnabled: ((this.Model.BudgetSettingsEditable != null) 
+                this._btnSPGRAddCDPButton = new MVCViewButton("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.btnSPGRAddCDPButton", Controller: this, Id: "btnSPGRAddCDPButton", CssClass: "pull-right btn btn-secondary btn-sm", ParentElement: this._divSPGRGridActionsDiv, HelpText: _title_2, Title: _title_2) { IsEnabled = ((this.Model.BudgetSettingsEditable != null) 
                             && (this.Model.BudgetSettingsEditable.Value.HasValue 
-                            && this.Model.BudgetSettingsEditable.Value.Value)), ParentElement: this._divSPGRGridActionsDiv, HelpText: _title_2, Title: _title_2);
+                            && this.Model.BudgetSettingsEditable.Value.Value)) };
                 this._btnSPGRAddCDPButton.Text = _title_2;
                 if ((this._btnSPGRAddCDPButton.Text is StringFormatValueWrapper))
                 {
@@ -136,9 +136,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The row is visible only while the amendment's SPGR integration items are visible
                 // and SPGR interoperability is active; the check runs through a delegate, so it is
                 // re-evaluated each time visibility is read rather than fixed at construction.
-                this._trSPGRIntegrationActionsRow = new MVCViewTableRow(Controller: this, Id: "trSPGRIntegrationActionsRow", IsVisible: new DelegateValueWrapper<System.Nullable<bool>>(() => new System.Nullable<bool>(((this.Model.CurrentAmendment.Value.SPGRIntegration.Value.Items.IsVisible 
+                this._trSPGRIntegrationActionsRow = new MVCViewTableRow(controller: this, id: "trSPGRIntegrationActionsRow", isVisible: new DelegateValueWrapper<System.Nullable<bool>>(() => new System.Nullable<bool>(((this.Model.CurrentAmendment.Value.SPGRIntegration.Value.Items.IsVisible 
                             && this.Model.SPGRInteroperabilityIsActive.HasValue) 
-                            && this.Model.SPGRInteroperabilityIsActive.Value.Value))), ParentElement: this._fdsBudgetSettingsAmendmentTblBugetSettingsTable);
+                            && this.Model.SPGRInteroperabilityIsActive.Value.Value))), parentElement: this._fdsBudgetSettingsAmendmentTblBugetSettingsTable);
                 // The cell collection must exist before the cell is added; the cell's own
                 // initializer takes this row as its parent, so the row must be assigned first.
                 _currentInstance_4._trSPGRIntegrationActionsRow.Cells = new MVCViewTableCellCollection();
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _currentInstance_5 = this;
                 // The single cell spans three columns so the action buttons stretch across the
                 // whole budget settings table.
-                this._trSPGRIntegrationActionsRowTdCell1 = new MVCViewTableCell(Controller: this, Id: "trSPGRIntegrationActionsRow_tdCell1", CssClass: "Label", ParentElement: this._trSPGRIntegrationActionsRow, ColumnSpan: new IntValueWrapper(3));
+                this._trSPGRIntegrationActionsRowTdCell1 = new MVCViewTableCell(controller: this, id: "trSPGRIntegrationActionsRow_tdCell1", cssClass: "Label", parentElement: this._trSPGRIntegrationActionsRow, columnSpan: new IntValueWrapper(3));
                 _currentInstance_5._trSPGRIntegrationActionsRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // Children are added in order: a line break first, then the action div, so the
                 // buttons render on a new line inside the cell.
@@ -175,7 +175,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if ((this._trSPGRIntegrationActionsRowTdCell1BrkSPGRActionsBreak == null))
             {
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _currentInstance_6 = this;
-                this._trSPGRIntegrationActionsRowTdCell1BrkSPGRActionsBreak = new MVCViewBreakline(Controller: this, Id: "trSPGRIntegrationActionsRow_tdCell1_brkSPGRActionsBreak", ParentElement: this._trSPGRIntegrationActionsRowTdCell1);
+                this._trSPGRIntegrationActionsRowTdCell1BrkSPGRActionsBreak = new MVCViewBreakline { Controller = this, Id = "trSPGRIntegrationActionsRow_tdCell1_brkSPGRActionsBreak", ParentElement = this._trSPGRIntegrationActionsRowTdCell1 };
                 this.AddViewElementInstance("SPGRIntegrationActionsRowCell1SPGRActionsBreak", _currentInstance_6._trSPGRIntegrationActionsRowTdCell1BrkSPGRActionsBreak);
             }
         }
@@ -185,7 +185,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if ((this._divSPGRIntegrationActionsDiv == null))
             {
                 ChangeRequestSettingsForAmendmentSupportControllerGenerated _currentInstance_7 = this;
-                this._divSPGRIntegrationActionsDiv = new MVCViewDiv(Controller: this, Id: "divSPGRIntegrationActionsDiv", ParentElement: this._trSPGRIntegrationActionsRowTdCell1);
+                this._divSPGRIntegrationActionsDiv = new MVCViewDiv { Controller = this, Id = "divSPGRIntegrationActionsDiv", ParentElement = this._trSPGRIntegrationActionsRowTdCell1 };
                 _currentInstance_7._divSPGRIntegrationActionsDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The validate button is added before the integration button, which fixes their
                 // order on the page.

@@ -52,8 +52,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ,
                     falseText: new StringValueWrapper(Resources.Global.Common.False)
                     ,
-                    trueViewName: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgRequireSubmissionOfSamplesFieldTrueText",
-                    falseViewName: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgRequireSubmissionOfSamplesFieldFalseText");
+                    trueSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgRequireSubmissionOfSamplesFieldTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgRequireSubmissionOfSamplesFieldFalseText");
                 // The node identifier is attached only when the amendment exists, the node is
                 // non-null and the node is enabled, so a disabled or missing node gets no
                 // identifier, label or sentence code.

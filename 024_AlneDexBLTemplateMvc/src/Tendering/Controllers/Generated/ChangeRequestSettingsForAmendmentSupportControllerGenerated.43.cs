@@ -81,8 +81,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     base.Model.CurrentAmendment.Value.FinancialSettings.Value.Warranties,
                     trueText: new StringValueWrapper("Yes"),
                     falseText: new StringValueWrapper("No"), 
-                    trueTextSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgWarrantiesAmendmentFieldTrueText",
-                    falseTextSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgWarrantiesAmendmentFieldFalseText");
+                    trueSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgWarrantiesAmendmentFieldTrueText",
+                    falseSentenceCode: "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgWarrantiesAmendmentFieldFalseText");
                 
                     // NodeId is attached only when the amendment and its financial settings are
                     // present and Warranties is enabled, so a disabled or absent Warranties node

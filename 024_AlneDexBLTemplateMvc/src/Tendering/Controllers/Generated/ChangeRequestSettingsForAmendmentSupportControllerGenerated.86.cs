@@ -72,7 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				GetServiceActionConfiguration(new List<string>() { "ChangeRequestSettingsForAmendmentSupport.ComplianceWorksQualityChanged" }, _chkComplianceWorksQualityAmendmentCB);
 				
 				AddViewElementInstance(
-					elementName: "ComplianceWorksQualityAmendmentCB",
+					name: "ComplianceWorksQualityAmendmentCB",
 					element: _chkComplianceWorksQualityAmendmentCB);
 			}
 		}
@@ -101,7 +101,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// added.
 				_tdComplianceWorksQualityAmendmentFieldCell.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(4);
 				AddViewElementInstance(
-					elementName: "ComplianceWorksQualityAmendmentFieldCell",
+					name: "ComplianceWorksQualityAmendmentFieldCell",
 					element: _tdComplianceWorksQualityAmendmentFieldCell);
 			}
 		}
@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					_lblComplianceWorksQualityAmendmentLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				AddViewElementInstance(
-					elementName: "ComplianceWorksQualityAmendmentLabel",
+					name: "ComplianceWorksQualityAmendmentLabel",
 					element: _lblComplianceWorksQualityAmendmentLabel);
 			}
 		}
@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = _trComplianceWorksQualityAmendmentRow
 				};
 				AddViewElementInstance(
-					elementName: "ComplianceWorksQualityAmendmentRowCell3",
+					name: "ComplianceWorksQualityAmendmentRowCell3",
 					element: _trComplianceWorksQualityAmendmentRowTdCell3);
 			}
 		}
@@ -208,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				InitializeComplianceWorksPercentageAmendmentRowCell3Element();
 				_trComplianceWorksPercentageAmendmentRow.Cells.Add(_trComplianceWorksPercentageAmendmentRowTdCell3);
 				AddViewElementInstance(
-					elementName: "ComplianceWorksPercentageAmendmentRow",
+					name: "ComplianceWorksPercentageAmendmentRow",
 					element: _trComplianceWorksPercentageAmendmentRow);
 			}
 		}

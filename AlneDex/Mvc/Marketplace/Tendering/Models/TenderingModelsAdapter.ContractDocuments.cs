@@ -66,6 +66,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // The list of contract documents of the model, with its documents (none for no model).
+        public static ContractDocListDataContract Transform(ContractDocListModel model)
+        {
+            if (model == null)
+                return null;
+            ContractDocListDataContract dc = new ContractDocListDataContract
+            {
+                Id = model.Id.Value ?? 0,
+                IsPaid = model.IsPaid.Value,
+                Price = model.Price.Value,
+                PaymentInfo = model.PaymentInfo.Value,
+                VersionNumber = model.VersionNumber.Value ?? 0,
+                ContractDocuments = new CustomListDataContract<ContractDocumentDataContract>(),
+            };
+            if (model.ContractDocuments.Value != null)
+                foreach (ContractDocumentModelValueNode document in model.ContractDocuments.Value)
+                    dc.ContractDocuments.Add(Transform(document.Value));
+            return dc;
+        }
+
         // The contract document of the model (none for no model).
         public static ContractDocumentDataContract Transform(ContractDocumentModel model)
         {

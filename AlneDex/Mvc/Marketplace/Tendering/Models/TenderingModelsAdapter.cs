@@ -319,6 +319,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (model == null)
                 model = new ProcedureToSelectModel();
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Description.Value = dataContract.Description;
+            model.HelpMessage.Value = dataContract.HelpMessage;
+            model.WarningMessages.Value = dataContract.WarningMessages;
+            model.BlockerMessages.Value = dataContract.BlockerMessages;
+            model.EditRequest.Value = dataContract.EditRequest;
+            model.CatalogName.Value = dataContract.CatalogName;
             return model;
         }
 

@@ -195,6 +195,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         RequestAmendmentGetRequestScheduleResponseMessage RequestAmendmentGetRequestSchedule(RequestAmendmentGetRequestScheduleRequestMessage request);
 
+        // What part 024's settings change dialog of an amendment opens on.
+        [OperationContract()]
+        InitChangeRequestAmendmentSettingsResponseMessage InitChangeRequestAmendmentSettings(InitChangeRequestAmendmentSettingsRequestMessage request);
+
         // A buyer catalogue's supplier by its id, with the ids of the catalogue's lots it supplies (part 024's qualified supplier's details).
         [OperationContract()]
         CatalogSupplierDataGetByIdResponseMessage CatalogSupplierDataGetById(CatalogSupplierDataGetByIdRequestMessage request);

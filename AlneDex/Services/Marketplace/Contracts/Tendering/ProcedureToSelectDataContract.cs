@@ -11,5 +11,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         [DataMember]
         public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string HelpMessage { get; set; }
+
+        [DataMember]
+        public string WarningMessages { get; set; }
+
+        [DataMember]
+        public string BlockerMessages { get; set; }
+
+        [DataMember]
+        public bool? EditRequest { get; set; }
+
+        [DataMember]
+        public string CatalogName { get; set; }
     }
 }
