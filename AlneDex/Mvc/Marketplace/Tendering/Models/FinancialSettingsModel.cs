@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class FinancialSettingsModel : MVCEntityModelBase
+    public class FinancialSettingsModel : Generated.FinancialSettingsModelGenerated
     {
         public FinancialSettingsModel()
         {

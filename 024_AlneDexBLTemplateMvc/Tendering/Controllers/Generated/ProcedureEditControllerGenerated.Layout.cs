@@ -1,0 +1,1928 @@
+// Stand-in for the product's own generated code (not in the first commit): the piece of the procedure edit's generated controller
+// that declares its tool bar's items, the element fields its other pieces build and read (the reset piece's element list, typed by
+// their initializers or as the sibling screens' layout pieces type them) and the element builders and hooks its controller pieces
+// override, built as the sibling screens on the same elements build them (the amendment dialogs on its own model, the award edit,
+// the contract notice view, the buyer dossier edit).
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+    public abstract partial class ProcedureEditControllerGenerated
+    {
+        protected enum ToolBarEnum
+        {
+            SaveProcedureTop,
+            ApproveDossier,
+            PublishRequest,
+            EditRequest,
+            FinishEditRequestView,
+            CreateProcedure,
+            CancelRequest,
+            SuspendRequest,
+            TerminateReplyReception,
+            UnsuspendRequest,
+            CopyRequest,
+            UpdateAmendment,
+            ApplyAmendment,
+            CancelAmendment,
+            PreviousStepButton,
+            ViewAmendment,
+            IntegrationPublished,
+            IntegrationFailed,
+            IntegrateContractNotice,
+            DorviFenButton,
+            ClosePopUp,
+        }
+
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpBuyerDossierInfo;
+        protected MVCViewTableRow _tblProcedureInformationTableTrIdentificationRow;
+        protected MVCViewTableCell _tblProcedureInformationTableTrIdentificationRowTdCell1;
+        protected MVCViewFieldSet _fdsHeader;
+        protected MVCViewTable _tblHeaderTableMain;
+        protected MVCViewTableCell _tdRowHeaderTableMainCell1;
+        protected MVCViewTableRow _trRowAnnualPurchasingPlan;
+        protected MVCViewTableCell _trRowAnnualPurchasingPlanTdSingeCell;
+        protected MVCViewFieldSet _fdsAnnualPurchasingPlan;
+        protected MVCViewTableCell _fdsAnnualPurchasingPlanTblAnnualPurchasingPlanDetailsTrRow1TdCell1;
+        protected MVCViewLabel _lblAcquisitionFromAnnualPurchasingPlanLabel;
+        protected MvcViewCurrencyBox _cbxMenorCuantiaContractLimitCBox;
+        protected MVCViewTableCell _trRowMinimaCuantiaContractLimitTdCell1;
+        protected MVCViewLabel _lblMinimaCuantiaContractLimitLabel;
+        protected MVCViewSpan _lkpAwardedCompanyAcplAwardedCompanyAutoCompleteSpnAwardedCompanyName;
+        protected MVCViewSpan _lkpContractingAuthorityGroupAcplAutoComplete3SpnItemContractAuthName;
+        protected MVCViewSpan _lkpDossierLocationAcplAutoCompleteLocationSpnItemStreetAddress;
+        protected MVCViewSelect _selCurrencyExactValueP3Gen;
+        protected MVCViewTableCell _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo3TdCell1;
+        protected MVCViewTableCell _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo3TdCell2;
+        protected MVCViewTable _fdsBudgetInfoTblObjectBudgetInfoTableTrRowBudgetInfo3TdCell2TblCont;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow12TdCell1;
+        protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo4Gen;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow7TdCell1;
+        protected MVCViewLink _lnkChangeContractDocsP3Gen;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow7TdCell1HdnHdnChangeContractDocuments;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow8TdCell1;
+        protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo2Gen;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow9TdCell1;
+        protected MVCViewLink _lnkChangeAttestationDocumentsP3Gen;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow9TdCell1HdnHdnChangeAttestationDocuments;
+        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow10TdCell1;
+        protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo3Gen;
+        protected MVCViewTableRow _stpAmendmentTblAmendmentPurposeTrAmendmentPurpose;
+        protected MVCViewTableCell _stpAmendmentTblAmendmentPurposeTrAmendmentPurposeTdCell1;
+        protected MVCViewSpan _spnAmendmentPurposeGen;
+        protected MVCViewTableRow _stpAmendmentTblAmendmentPurposeTrRowAmendmentPurposeDescription;
+        protected MVCViewTableCell _tblHeaderTableTrRow2TdCell1;
+        protected MVCViewLabel _lblRequestNameGen;
+        protected MVCViewTableCell _tblHeaderTableTrRow2TdCell2;
+        protected MVCViewTextBox _txtRequestName;
+        protected MVCViewTableCell _tblHeaderTableTrRow2TdCell3;
+        protected MVCViewTableCell _tblHeaderTableTrRow8TdCell1;
+        protected MVCViewLabel _lblIsPublicRequestLabel;
+        protected MVCViewTableCell _tblHeaderTableTrRow8TdCell2;
+        protected MVCViewRadioButtonGroup _rdbgIsPublicField;
+        protected MVCViewTableCell _tblHeaderTableTrRow8TdCell3;
+        protected MVCViewTableCell _tblHeaderTableTrRowResponsibleUserTdCell1;
+        protected MVCViewLabel _lblPersonAuthorizedToActOnBehalfOGen;
+        protected MVCViewTableCell _tblHeaderTableTrRowResponsibleUserTdCell1HdnPublishReponsibleUserToContractNotice;
+        protected MVCViewTableCell _tblHeaderTableTrRowResponsibleUserTdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewContentZone _ctzResponsibleUserIdentification;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden _hdnResponsibleUserCodeField;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnChangeGen;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblHeaderTableTrRowResponsibleUserTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSpecialProceduralInstrumentsTblSpecialProceduralInstrumentsTable;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSpecialProceduralInstrumentsTblSpecialProceduralInstrumentsTableTrRow1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSpecialProceduralInstrumentsTblSpecialProceduralInstrumentsTableTrRow1TdCell1;
+        protected MVCViewLabel _lblProceduralInstrumentOfType;
+        protected MVCViewTableCell _fdsSpecialProceduralInstrumentsTblSpecialProceduralInstrumentsTableTrRow1TdCell2;
+        protected MVCViewSelect _selProceduralInstrumentTypeSel;
+        protected MVCViewTableCell _fdsSpecialProceduralInstrumentsTblSpecialProceduralInstrumentsTableTrRow1TdCell3;
+        protected MVCViewTableRow _trNationalOfficialPublishingDateinfoRow;
+        protected MVCViewTableCell _trNationalOfficialPublishingDateinfoRowTdCell1;
+        protected MVCViewLabel _lblNationalOfficialPublishingDateInfo;
+        protected MVCViewTableCell _trNationalOfficialPublishingDateinfoRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbNationalOfficialPublishingDateInfoBox;
+        protected MVCViewTableCell _trNationalOfficialPublishingDateinfoRowTdCell3;
+        protected MVCViewLabel _lblNationalOfficialNoticeYearInfoSlash;
+        protected MVCViewLabel _lblNationalOfficialNoticeYearInfoLabel;
+        protected MvcViewNumericBox _nbxNationalOfficialNoticeYearInfoBox;
+        protected MVCViewTable _fdsFrameworkAgreementTblFrameworkAgreementTable;
+        protected MVCViewTableRow _fdsFrameworkAgreementTblFrameworkAgreementTableTrRow1;
+        protected MVCViewTableCell _fdsFrameworkAgreementTblFrameworkAgreementTableTrRow1TdCell1;
+        protected MVCViewLabel _lblBasedOnABuyerCatalogGen;
+        protected MVCViewTableCell _fdsFrameworkAgreementTblFrameworkAgreementTableTrRow1TdCell2;
+        protected MVCViewRadioButtonGroup _rdbgOriginatedFromBuyerCatalogP2Gen;
+        protected MVCViewTableCell _fdsFrameworkAgreementTblFrameworkAgreementTableTrRow1TdCell3;
+        protected MVCViewTableCell _trOriginBuyerCatalogSelectRowTdCell1;
+        protected MVCViewLabel _lblOriginBuyerCatalogGen;
+        protected MVCViewLookup _lkpOriginBuyerCatalogSelectAcplAutocompleteOriginBuyerCatalogSelectSpnitem;
+        protected MVCViewSpan _lkpAnnoucementSelectAcplItemTemplateSpnItemName;
+        protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell1;
+        protected MVCViewLabel _lblNationalOfficialNoticeNumberLabel;
+        protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2;
+        protected MVCViewTable _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTable;
+        protected MVCViewTableRow _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1;
+        protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1TdCell1;
+        protected MVCViewTextBox _txtNationalOfficialNoticeNumberBox;
+        protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1TdCell2;
+        protected MVCViewLabel _lblNationalOfficialNoticeYearSlash;
+        protected MVCViewTable _fdsInternationalAnnouncementTblInternationalAnnouncementTable;
+        protected MVCViewTableRow _trJOUEPublishDateRow;
+        protected MVCViewTableCell _trJOUEPublishDateRowTdCell1;
+        protected MVCViewLabel _lblJOUEPublishDateGen;
+        protected MVCViewTableCell _trJOUEPublishDateRowTdCell2;
+        protected MVCViewTableCell _trJOUEPublishDateRowTdCell2HdnBuyerDossierContractScope;
+        protected MVCViewDateTimeBox _dtmbJOUEPublishDateBox;
+        protected MVCViewTableCell _trJOUEPublishDateRowTdCell3;
+        protected MVCViewImage _trJOUEPublishDateRowTdCell3ImgAmendmentMessage;
+        protected MVCViewTableRow _fdsInternationalAnnouncementTblInternationalAnnouncementTableTrEffectiveRequestOnlinePublishingDateRow;
+        protected MVCViewTableCell _fdsInternationalAnnouncementTblInternationalAnnouncementTableTrEffectiveRequestOnlinePublishingDateRowTdCell1;
+        protected MVCViewLabel _lblRequestOnlinePublishingDate;
+        protected MVCViewTableCell _fdsInternationalAnnouncementTblInternationalAnnouncementTableTrEffectiveRequestOnlinePublishingDateRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbRequestOnlinePublishingDateGen;
+        protected MVCViewTableCell _fdsInternationalAnnouncementTblInternationalAnnouncementTableTrEffectiveRequestOnlinePublishingDateRowTdCell3;
+        protected MVCViewTableRow _trInternationalOfficialNoticeNumberRow;
+        protected MVCViewTableCell _trInternationalOfficialNoticeNumberRowTdCell1;
+        protected MVCViewLabel _lblJOUEAnnouncementIDGen;
+        protected MVCViewTableCell _trInternationalOfficialNoticeNumberRowTdCell2;
+        protected MVCViewTextBox _txtInternationalOfficialNoticeNumberBox;
+        protected MVCViewTableCell _trInternationalOfficialNoticeNumberRowTdCell3;
+        protected MVCViewTableCell _fdsDocumentsTypeTblDocumentsTypeTableTrRow1TdCell1;
+        protected MVCViewLabel _lblHasDocumentsTypeClassGen;
+        protected MVCViewTableRow _trBidMaintenanceTermRow;
+        protected MVCViewTableCell _trBidMaintenanceTermRowTdCell1;
+        protected MVCViewLabel _lblBidsMaintenanceTermGen;
+        protected MVCViewHidden _trBidMaintenanceTermRowTdCell1HdnHdnBidMaintenanceTermMinValue;
+        protected MVCViewTableCell _trBidMaintenanceTermRowTdCell2;
+        protected MVCViewTable _trBidMaintenanceTermRowTdCell2TblMaintenanceRow;
+        protected MVCViewTableRow _trBidMaintenanceTermRowTdCell2TblMaintenanceRowTrRow1;
+        protected MVCViewTableCell _trBidMaintenanceTermRowTdCell2TblMaintenanceRowTrRow1TdCell1;
+        protected MvcViewNumericBox _nbxBidMaintenanceTermBox;
+        protected MVCViewTableCell _trBidMaintenanceTermRowTdCell2TblMaintenanceRowTrRow1TdCell2;
+        protected MVCViewLabel _lblBidMaintenanceTerm2;
+        protected MVCViewSelect _selBidMaintenanceTermTypeP2Gen;
+        protected MVCViewTableCell _trBidMaintenanceTermRowTdCell3;
+        protected MVCViewImage _trBidMaintenanceTermRowTdCell3ImgAmendmentMessage;
+        protected MVCViewLabel _lblDueDateRenewingContractLabel;
+        protected MVCViewDateTimeBox _dtmbDueDateRenewingContractDateBox;
+        protected MVCViewTable _fdsMipymeTblMipymeTable;
+        protected MVCViewTableRow _trMipymeTableRow;
+        protected MVCViewTableCell _trMipymeTableRowTdCell1;
+        protected MVCViewLabel _lblMipymeTableRowLabel;
+        protected MVCViewTableCell _trMipymeTableRowTdCell2;
+        protected MVCViewTableCell _trMipymeTableRowTdCell3;
+        protected MVCViewButton _btnCurrentLots;
+        protected MVCViewTableRow _fdsLotsListTblTableDefineLotsTrRow1;
+        protected MVCViewTableCell _fdsLotsListTblTableDefineLotsTrRow1TdCell1;
+        protected MVCViewLabel _lblDefineLotsForThisProcedureGen;
+        protected MVCViewTableCell _fdsLotsListTblTableDefineLotsTrRow1TdCell2;
+        protected MVCViewContextMenu _cmLotsContextMenu;
+        protected MVCViewTableCell _fdsLotsListTblTableDefineLotsTrRow1TdCell3;
+        protected MVCViewTableRow _trPriceBoundariesPerLot;
+        protected MVCViewTableCell _trPriceBoundariesPerLotTdCell1;
+        protected MVCViewLabel _lblDefinePriceBoundariesPerLotGen;
+        protected MVCViewTableCell _trPriceBoundariesPerLotTdCell2;
+        protected MVCViewTableCell _trPriceBoundariesPerLotTdCell3;
+        protected MVCViewDiv _divLotsWrapper;
+        protected MVCViewTable _divLotsWrapperTblLotsContentTable;
+        protected MVCViewTableRow _divLotsWrapperTblLotsContentTableTrRow1;
+        protected MVCViewTableCell _divLotsWrapperTblLotsContentTableTrRow1TdCell0;
+        protected MVCViewSpan _spnEmptySpan;
+        protected MVCViewTableCell _divLotsWrapperTblLotsContentTableTrRow1TdCell1;
+        protected MVCViewFlatTree _fltLotsListTree;
+        protected MVCViewTableRow _divLotsWrapperTblLotsContentTableTrRow2;
+        protected MVCViewTableCell _divLotsWrapperTblLotsContentTableTrRow2TdCell0;
+        protected MVCViewSpan _spnEmptySpan2;
+        protected MVCViewTableCell _divLotsWrapperTblLotsContentTableTrRow2TdCell1;
+        protected MVCViewTable _tblTableDummyLots;
+        protected MVCViewTableRow _tblTableDummyLotsTrRow0;
+        protected MVCViewTableCell _tblTableDummyLotsTrRow0TdCell0;
+        protected MVCViewSpan _spnDummyLotOrderNumber;
+        protected MVCViewTableCell _tblTableDummyLotsTrRow0TdCell1;
+        protected MVCViewSpan _spnDummyLotSpan;
+        protected MVCViewTableRow _trRowAddFromBuyerCatalog;
+        protected MVCViewTableCell _trRowAddFromBuyerCatalogTdCell0;
+        protected MVCViewSpan _spnEmptySpan3;
+        protected MVCViewRadioButtonGroup _rdbgAdvancePaymentsField;
+        protected MVCViewTableRow _trAdvancePaymentsPercentageRow;
+        protected MVCViewTableCell _tdAdvancePaymentsPercentageLabelCell;
+        protected MVCViewLabel _lblAdvancePaymentsPercentageLabel;
+        protected MVCViewTableCell _tdAdvancePaymentsPercentageFieldCell;
+        protected MvcViewNumericBox _nbxAdvancePaymentsPercentageField;
+        protected MVCViewTableCell _trAdvancePaymentsPercentageRowTdCell3;
+        protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
+        protected MVCViewTableCell _tdAdvancePayIndependentPropertyLabelCell;
+        protected MVCViewLabel _lblAdvancePayIndependentPropertyLabel;
+        protected MVCViewTableCell _tdAdvancePayIndependentPropertyFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgAdvancePayIndependentPropertyField;
+        protected MVCViewTableCell _trAdvancePayIndependentPropertyRowTdCell3;
+        protected MVCViewTableRow _trAdvancePayBankAccountRow;
+        protected MVCViewTableCell _tdAdvancePayBankAccountLabelCell;
+        protected MVCViewLabel _lblAdvancePayBankAccountLabel;
+        protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgAdvancePayBankAccountField;
+        protected MVCViewTableCell _trAdvancePayBankAccountRowTdCell3;
+        protected MVCViewTableRow _trAdvancePayOtherRow;
+        protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
+        protected MVCViewCheckBox _chkAdvancePayOtherCB;
+        protected MVCViewSpan _spnAdvancePayOtherSpan;
+        protected MVCViewTableCell _tdAdvancePayOtherFieldCell;
+        protected MVCViewTextBox _txtAdvancePayOtherDescriptionField;
+        protected MVCViewTableCell _trAdvancePayOtherRowTdCell3;
+        protected MVCViewTableRow _trRepaymentPlanRow;
+        protected MVCViewTableCell _tdRepaymentPlanLabelCell;
+        protected MVCViewLabel _lblRepaymentPlanLabel;
+        protected MVCViewTableCell _tdRepaymentPlanFieldCell;
+        protected MVCViewSpan _spnNoRepaymentPlanDoc;
+        protected MVCViewLink _lnkRepaymentPlanDocName;
+        protected MVCViewTableCell _tdRepaymentPlanButtonCell;
+        protected MVCViewLink _lnkLinkChangeUploadRepaymentPlan;
+        protected MVCViewButton _btnButtonUploadRepaymentPlan;
+        protected MVCViewTableCell _trRepaymentPlanRowTdCell3;
+        protected MVCViewTableRow _trAmortizationPlanRow;
+        protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell1;
+        protected MVCViewSpan _spnAmortizationPlanSpan;
+        protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2;
+        protected MVCViewDiv _divAmortizanPlanTotal;
+        protected MVCViewSpan _spnAmortizanPlanTotalSpan;
+        protected MVCViewDiv _divAmortizanPlanActions;
+        protected MVCViewButton _btnAmortizationPlanRemove;
+        protected MVCViewButton _btnAmortizationPlanAdd;
+        protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell3;
+        protected MVCViewTableRow _trWarrantiesRow;
+        protected MVCViewTableCell _tdWarrantiesLabelCell;
+        protected MVCViewLabel _lblWarrantiesLabel;
+        protected MVCViewTableCell _tdWarrantiesFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgWarrantiesField;
+        protected MVCViewTableCell _trWarrantiesRowTdCell3;
+        protected MVCViewTableRow _trWarrantiesByLotsGroupsStagesRow;
+        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesLabelCell;
+        protected MVCViewLabel _lblWarrantiesByLotsGroupsStagesLabel;
+        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgWarrantiesByLotsGroupsStagesField;
+        protected MVCViewTableCell _trWarrantiesByLotsGroupsStagesRowTdCell3;
+        protected MVCViewTableRow _trSeriousnessRow;
+        protected MVCViewTableCell _tdSeriousnessLabelCell;
+        protected MVCViewLabel _lblSeriousnessLabel;
+        protected MVCViewTableCell _tdSeriousnessFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgSeriousnessField;
+        protected MVCViewTableCell _trSeriousnessRowTdCell3;
+        protected MVCViewTableCell _trSeriousnessPercentageRowTdEmptyCell1;
+        protected MVCViewTableCell _trSeriousnessPercentageRowTdCell3;
+        protected MVCViewTableRow _trSeriousnessMinWagesRow;
+        protected MVCViewTableCell _trSeriousnessMinWagesRowTdEmptyCell1;
+        protected MVCViewTableCell _tdSeriousnessMinWagesRBCell;
+        protected MVCViewTableCell _tdSeriousnessMinWagesRBCellRdbSeriousnessMinWagesRB;
+        protected MVCViewTableCell _tdSeriousnessMinWagesFieldCell;
+        protected MvcViewNumericBox _nbxSeriousnessMinWagesField;
+        protected MVCViewTableCell _trSeriousnessMinWagesRowTdCell3;
+        protected MVCViewTextBox _txtSeriousnessValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceInvestStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceInvestStartDateBox;
+        protected MVCViewTableCell _trComplianceInvestValueRowTdEmptyCell1;
+        protected MVCViewTableCell _tdComplianceInvestValueRBCell;
+        protected MVCViewTextBox _txtComplianceInvestValueCurrencyP3Gen;
+        protected MVCViewTableCell _tdComplianceInvestEndDateLabelCell;
+        protected MVCViewLabel _lblComplianceInvestEndDateLabel;
+        protected MVCViewTableCell _tdComplianceInvestEndDateFieldCell;
+        protected MVCViewDateTimeBox _dtmbComplianceInvestEndDateBox;
+        protected MVCViewTableCell _trComplianceInvestValueRowTdCell3;
+        protected MVCViewTableCell _tdComplianceRepaymentLabelCell;
+        protected MVCViewCheckBox _chkComplianceRepaymentCB;
+        protected MVCViewTableCell _tdComplianceRepaymentFieldCell;
+        protected MVCViewLabel _lblComplianceRepaymentLabel;
+        protected MVCViewLabel _lblComplianceRepayStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceRepayStartDateBox;
+        protected MVCViewTableRow _trComplianceRepayValueRow;
+        protected MVCViewTableCell _trComplianceRepayValueRowTdEmptyCell1;
+        protected MVCViewTableCell _tdComplianceRepayValueRBCell;
+        protected MVCViewDiv _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDiv;
+        protected MVCViewRadioButton _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDivRdbComplianceRepayValueRB;
+        protected MVCViewTableCell _tdComplianceRepayValueFieldCell;
+        protected MVCViewTable _tdComplianceRepayValueFieldCellTblComplianceRepayValueTable;
+        protected MVCViewTableRow _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1;
+        protected MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell1;
+        protected MvcViewNumericBox _nbxComplianceRepayValueField;
+        protected MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2;
+        protected MVCViewTextBox _txtComplianceRepayValueCurrencyP3Gen;
+        protected MVCViewTableCell _tdComplianceRepayEndDateLabelCell;
+        protected MVCViewLabel _lblComplianceRepayEndDateLabel;
+        protected MVCViewTableCell _tdComplianceRepayEndDateFieldCell;
+        protected MVCViewDateTimeBox _dtmbComplianceRepayEndDateBox;
+        protected MVCViewTableCell _trComplianceRepayValueRowTdCell3;
+        protected MVCViewLabel _lblComplianceContractStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceContractStartDateBox;
+        protected MVCViewTextBox _txtComplianceContractValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceContractEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceContractEndDateBox;
+        protected MVCViewLabel _lblComplianceWagesStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceWagesStartDateBox;
+        protected MVCViewTextBox _txtComplianceWagesValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceWagesEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
+        protected MVCViewLabel _lblComplianceWorksStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceWorksStartDateBox;
+        protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceWorksEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceWorksEndDateBox;
+        protected MVCViewLabel _lblComplianceServiceStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceServiceStartDateBox;
+        protected MVCViewTextBox _txtComplianceServiceValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceServiceEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceServiceEndDateBox;
+        protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceGoodsStartDateBox;
+        protected MVCViewTextBox _txtComplianceGoodsValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceGoodsEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceGoodsEndDateBox;
+        protected MVCViewLabel _lblComplianceOtherStartDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceOtherStartDateBox;
+        protected MVCViewTextBox _txtComplianceOtherValueCurrencyP3Gen;
+        protected MVCViewLabel _lblComplianceOtherEndDateLabel;
+        protected MVCViewDateTimeBox _dtmbComplianceOtherEndDateBox;
+        protected MVCViewTableRow _trCivilLiabilityRow;
+        protected MVCViewTableCell _tdCivilLiabilityLabelCell;
+        protected MVCViewLabel _lblCivilLiabilityLabel;
+        protected MVCViewTableCell _tdCivilLiabilityFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgCivilLiabilityField;
+        protected MVCViewTableCell _trCivilLiabilityRowTdCell3;
+        protected MVCViewTableRow _trCivilLiabilityValueRow;
+        protected MVCViewTableCell _trCivilLiabilityValueRowTdEmptyCell1;
+        protected MVCViewTableCell _tdCivilLiabilityValueRBCell;
+        protected MVCViewTableCell _tdCivilLiabilityValueRBCellRdbCivilLiabilityValueRB;
+        protected MVCViewTableCell _tdCivilLiabilityValueFieldCell;
+        protected MvcViewCurrencyBox _cbxCivilLiabilityValueField;
+        protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
+        protected MVCViewTextBox _txtCivilLiabilityValueCurrency;
+        protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
+        protected MVCViewTableCell _trCivilLiabilityPercentageRowTdEmptyCell1;
+        protected MVCViewTableCell _trCivilLiabilityPercentageRowTdCell3;
+        protected MvcViewNumericBox _nbxCivilLiabilityMinWagesField;
+        protected MVCViewButton _btnAddWarrantyDocumentsGen;
+        protected MVCViewTableCell _fdsFinantialInformationTblFinantialInformationTrRow2TdCell1;
+        protected MVCViewLabel _lblPaymentTermGen;
+        protected MVCViewTableCell _fdsFinantialInformationTblFinantialInformationTrRow2TdCell2;
+        protected MVCViewSelect _selPaymentTerm;
+        protected MVCViewTableCell _fdsFinantialInformationTblFinantialInformationTrRow2TdCell3;
+        protected MVCViewTable _fdsVisitsTblVisitsTable;
+        protected MVCViewTableRow _trAllowVisitsToThePlaceOfWorkRow;
+        protected MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkLabelCell;
+        protected MVCViewLabel _lblAllowVisitsToThePlaceOfWorkLabel;
+        protected MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgAllowVisitsToThePlaceOfWorkField;
+        protected MVCViewTableCell _trAllowVisitsToThePlaceOfWorkRowTdCell3;
+        protected MVCViewTableRow _trDueDateForVisitsRow;
+        protected MVCViewTableCell _tdDueDateForVisitsLabelCell;
+        protected MVCViewLabel _lblDueDateForVisitsLabel;
+        protected MVCViewTableCell _tdDueDateForVisitsFieldCell;
+        protected MVCViewDateTimeBox _dtmbDueDateForVisitsField;
+        protected MVCViewTableCell _trDueDateForVisitsRowTdCell3;
+        protected MVCViewTableCell _tdAdditionalInformationLabelCell;
+        protected MVCViewTextBox _txtProcedureCurrencyP3Gen;
+        protected MVCViewTableCell _trUsePriceListValuesRowTdCell1;
+        protected MVCViewLabel _lblUsePriceListValuesLabel;
+        protected MVCViewTableCell _trUsePriceListValuesRowTdCell2;
+        protected MVCViewTableCell _trUsePriceListValuesRowTdCell3;
+        protected MVCViewTableCell _fdsPriceBoundariesTblPriceBoundariesTrRow3TdCell1;
+        protected MVCViewLabel _lblDefineMinimumPriceGen;
+        protected MVCViewTableCell _fdsPriceBoundariesTblPriceBoundariesTrRow3TdCell2;
+        protected MVCViewRadioButtonGroup _rdbgDefineMinimumPriceP2Gen;
+        protected MVCViewTableCell _fdsPriceBoundariesTblPriceBoundariesTrRow3TdCell3;
+        protected MVCViewTableCell _fdsPriceBoundariesTblPriceBoundariesTrRow4TdCell1;
+        protected MVCViewLabel _lblMinimumPriceGen;
+        protected MVCViewTableCell _fdsPriceBoundariesTblPriceBoundariesTrRow4TdCell2;
+        protected MVCViewTable _fdsPriceBoundariesTblPriceBoundariesTrRow4TdCell2TblPrice;
+        protected MVCViewTableRow _trFrameworkAgreementRow;
+        protected MVCViewTableCell _trFrameworkAgreementRowTdCell1;
+        protected MVCViewLabel _lblFrameworkAgreementLabel;
+        protected MVCViewTableCell _trFrameworkAgreementRowTdCell2;
+        protected MVCViewDiv _divFrameworkAgreementRBDiv;
+        protected MVCViewSpan _spnInfoHelpTextSpan;
+        protected MVCViewTableCell _trFrameworkAgreementRowTdCell3;
+        protected MVCViewTableRow _trFrameworkAgreementPointsRow;
+        protected MVCViewTableCell _trFrameworkAgreementPointsRowTdCell1;
+        protected MVCViewLabel _lblFrameworkAgreementPointsLabel;
+        protected MVCViewTableCell _trFrameworkAgreementPointsRowTdCell2;
+        protected MVCViewTableCell _trFrameworkAgreementPointsRowTdCell3;
+        protected MVCViewTableRow _trBudgetOriginValueRow;
+        protected MVCViewTableCell _trBudgetOriginValueRowTdCell1;
+        protected MVCViewTableCell _trBudgetOriginValueRowTdCell2;
+        protected MVCViewTableCell _trBudgetOriginValueRowTdCell3;
+        protected MVCViewLabel _lblBudgetOriginValueLabel;
+        protected MvcViewCurrencyBox _cbxBudgetOriginTotalValue;
+        protected MVCViewTableRow _trBPINTitleRow;
+        protected MVCViewTableCell _trBPINTitleRowTdCell1;
+        protected MVCViewLabel _lblBPINTitleLabel;
+        protected MVCViewTableRow _trBPINTableRow;
+        protected MVCViewButton _btnRemoveButton;
+        protected MVCViewButton _btnAddCode;
+        protected MVCViewTableRow _trCDPBalanceRow;
+        protected MVCViewTableCell _trCDPBalanceRowTdCell1;
+        protected MVCViewLabel _lblCDPBalanceLabel;
+        protected MVCViewTableCell _trCDPBalanceRowTdCell2;
+        protected MvcViewCurrencyBox _cbxCDPBalanceTextbox;
+        protected MVCViewTableCell _trCDPBalanceRowTdCell3;
+        protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell1;
+        protected MVCViewLabel _lblVigenciaFuturaBalanceLabel;
+        protected MVCViewTableCell _trVigenciaFuturaBalanceRowTdCell2;
+        protected MvcViewCurrencyBox _cbxVigenciaFuturaBalanceTextbox;
+        protected MVCViewTableRow _trSIIFIntegrationStateRow;
+        protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell1;
+        protected MVCViewLabel _lblSIIFIntegrationStateLabel;
+        protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell2;
+        protected MVCViewSpan _spnSIIFIntegrationStateValue;
+        protected MVCViewTableCell _trSIIFIntegrationStateRowTdCell3;
+        protected MVCViewTableRow _trSIIFIntegrationDateRow;
+        protected MVCViewTableCell _trSIIFIntegrationDateRowTdCell1;
+        protected MVCViewLabel _lblSIIFIntegrationDateLabel;
+        protected MVCViewTableCell _trSIIFIntegrationDateRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbSIIFIntegrationDatetimebox;
+        protected MVCViewTableCell _trSIIFIntegrationDateRowTdCell3;
+        protected MVCViewTableRow _trActionsRow;
+        protected MVCViewTableCell _trActionsRowTdCell1;
+        protected MVCViewButton _btnValidateSIIFIntegrationButton;
+        protected MVCViewButton _btnSIIFIntegrationButton;
+        protected MVCViewTableRow _trAllowNegotiationRow;
+        protected MVCViewTableCell _trAllowNegotiationRowTdCell1;
+        protected MVCViewLabel _lblRequestWillAllowNegotiationGen;
+        protected MVCViewTableCell _trAllowNegotiationRowTdCell2;
+        protected MVCViewRadioButtonGroup _rdbgAllowNegotiationP2Gen;
+        protected MVCViewTableCell _trAllowNegotiationRowTdCell3;
+        protected MVCViewTableRow _trOnlineNegotiationRow;
+        protected MVCViewTableCell _trOnlineNegotiationRowTdCell1;
+        protected MVCViewLabel _lblNegotiationWillOccurOnlineGen;
+        protected MVCViewTableCell _trOnlineNegotiationRowTdCell2;
+        protected MVCViewRadioButtonGroup _rdbgOnlineNegotiationP2Gen;
+        protected MVCViewTableCell _trOnlineNegotiationRowTdCell3;
+        protected MVCViewTableRow _trAllowAuctionInfoRow;
+        protected MVCViewTableCell _trAllowAuctionInfoRowTdCell1;
+        protected MVCViewLabel _lblAllowAuctionInfo;
+        protected MVCViewTableCell _trAllowAuctionInfoRowTdCell2;
+        protected MVCViewRadioButtonGroup _rdbgAllowAuctionInfoRBG;
+        protected MVCViewTableCell _trAllowAuctionInfoRowTdCell3;
+        protected MVCViewTableRow _trAllowAuctionRow;
+        protected MVCViewTableCell _trAllowAuctionRowTdCell1;
+        protected MVCViewLabel _lblProcessWillAllowAuctionGen;
+        protected MVCViewTableCell _trAllowAuctionRowTdCell2;
+        protected MVCViewRadioButtonGroup _rdbgWillAllowAuctionField;
+        protected MVCViewTableCell _trAllowAuctionRowTdCell3;
+        protected MVCViewTableRow _trDeadlineToSubmitDocumentsRow;
+        protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell1;
+        protected MVCViewLabel _lblDeadlineToSubmitDocumentsLabel;
+        protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbDeadlineToSubmitDocumentsBox;
+        protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell3;
+        protected MVCViewTableRow _trQualifyingRequirmentsReportPublishingDateRow;
+        protected MVCViewTableCell _trQualifyingRequirmentsReportPublishingDateRowTdCell1;
+        protected MVCViewLabel _lblQualifyingRequirmentsReportPublishingDateLabel;
+        protected MVCViewTableCell _trQualifyingRequirmentsReportPublishingDateRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbQualifyingRequirmentsReportPublishingDateBox;
+        protected MVCViewTableCell _trQualifyingRequirmentsReportPublishingDateRowTdCell3;
+        protected MVCViewTableRow _trDeadlineToSubmitObjectionsToTheAccreditationReportRow;
+        protected MVCViewTableCell _trDeadlineToSubmitObjectionsToTheAccreditationReportRowTdCell1;
+        protected MVCViewLabel _lblDeadlineToSubmitObjectionsToTheAccreditationReportLabel;
+        protected MVCViewTableCell _trDeadlineToSubmitObjectionsToTheAccreditationReportRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbDeadlineToSubmitObjectionsToTheAccreditationReportBox;
+        protected MVCViewTableCell _trDeadlineToSubmitObjectionsToTheAccreditationReportRowTdCell3;
+        protected MVCViewTableRow _trAuctionPublishParticipantsDateTimeRow;
+        protected MVCViewTableCell _trAuctionPublishParticipantsDateTimeRowTdCell1;
+        protected MVCViewLabel _lblAuctionPublishParticipantsDateTimeLabelGen;
+        protected MVCViewTableCell _trAuctionPublishParticipantsDateTimeRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbAuctionPublishParticipantsDateTimeGen;
+        protected MVCViewTableCell _trAuctionPublishParticipantsDateTimeRowTdCell3;
+        protected MVCViewTableRow _trAuctionStartDateTimeRow;
+        protected MVCViewTableCell _trAuctionStartDateTimeRowTdCell1;
+        protected MVCViewLabel _lblExpectedAuctionStartDateGen;
+        protected MVCViewTableCell _trAuctionStartDateTimeRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbAuctionStartDateTimeGen;
+        protected MVCViewTableCell _trAuctionStartDateTimeRowTdCell3;
+        protected MVCViewTableRow _trAuctionEndDateTimeRow;
+        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell1;
+        protected MVCViewLabel _lblExpectedAuctionEndDateGen;
+        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbAuctionEndDateTimeGen;
+        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell3;
+        protected MVCViewTableRow _trAuctionPublishingDateRow;
+        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell1;
+        protected MVCViewLabel _lblAuctionPublishingDateLabel;
+        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell2;
+        protected MVCViewDateTimeBox _dtmbAuctionPublishingDateValue;
+        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trMoreAuctionSettingsRoundsRowTdMoreAuctionSettingsRoundsRowCell;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsMoreAuctionSettingsRoundsRowFiP2Gen;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMoreAuctionSettingsRoundsRowFieldsetTable;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trMoreAuctionSettingsRoundsGridRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trMoreAuctionSettingsRoundsGridRowTdMoreAuctionSettingsRoundsFieldCell;
+        protected MVCViewDiv _divMoreAuctionSettingsAuctionAddRoundDiv;
+        protected MVCViewButton _btnMoreAuctionSettingsAuctionAddRoundButton;
+        protected MVCViewButton _btnMoreAuctionSettingsAuctionRemoveRoundsButton;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeLimitsMinLabelCell;
+        protected MVCViewLabel _lblMinimumDifferencesForEachSubmiGen;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeLimitsMinFieldCell;
+        protected MvcViewNumericBox _nbxMoreAuctionSettingsValuesChangeLimitsMinField;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeDefaultLimitsMinLabelCell;
+        protected MVCViewLabel _tdMoreAuctionSettingsValuesChangeDefaultLimitsMinLabelCellLblMoreAuctionSettingsValuesChangeDefaultLimitsMinLabel;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeLimitsMaxLabelCell;
+        protected MVCViewLabel _lblMaximumDifferencesForEachSubmiGen;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeLimitsMaxFieldCell;
+        protected MvcViewNumericBox _nbxMoreAuctionSettingsValuesChangeLimitsMaxField;
+        protected MVCViewTableCell _tdMoreAuctionSettingsValuesChangeDefaultLimitsMaxLabelCell;
+        protected MVCViewLabel _tdMoreAuctionSettingsValuesChangeDefaultLimitsMaxLabelCellLblMoreAuctionSettingsValuesChangeDefaultLimitsMaxLabel;
+        protected MVCViewTableCell _trMoreAuctionSettingsAllowInfoRowTdMoreAuctionSettingsAllowInfoLabelCell;
+        protected MVCViewLabel _lblMoreAuctionSettingsAllowInfoLabel;
+        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesLabelCell;
+        protected MVCViewLabel _lblMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesLabel;
+        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesFieldCell;
+        protected MVCViewRadioButtonGroup _rdbgMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesField;
+        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdMoreAuctionSettingsAllowEachBidderToViewTheirCurrentSubmitedValuesValidationCell;
+        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewTheirRankingPositionRowTdMoreAuctionSettingsAllowEachBidderToViewTheirRankingPositionLabelCell;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblTitleReference_Container;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblStartDatetime_Container;
+        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblStartDatetime_Label;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1TdCell2;
+        protected MVCViewDateTimeBox _dtmbStartDatetime_Field;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1TdCell3;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblEndDatetime_Container;
+        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblEndDatetime_Label;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell2;
+        protected MVCViewDateTimeBox _dtmbEndDatetime_Field;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell3;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblCurrency_Container;
+        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblCurrency_ContainerTrRow1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAuctionDetailsFieldSetTblCurrency_ContainerTrRow1TdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblCurrency_Label;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAuctionDetailsFieldSetTblCurrency_ContainerTrRow1TdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCurrency_Field;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAuctionDetailsFieldSetTblCurrency_ContainerTrRow1TdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAuctionDetailsFieldSetTblAuctionType_Container;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1TdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAuctionType_Label;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1TdCell2;
+        protected MVCViewSelect _selAuctionType_Field;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1TdCell3;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblAuctionVersion_Container;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblAuctionVersion_Label;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAuctionDetailsFieldSetTblExtraTimeInterval_Container;
+        protected MVCViewLabel _lblMaximumBidsInExtraTime_Label;
+        protected MvcViewNumericBox _nbxMaximumBidsInExtraTime_Field;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblAllowManualExtraTime_Container;
+        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAllowManualExtraTime_ContainerTrRow1;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAllowManualExtraTime_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblAllowManualExtraTime_Label;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAllowManualExtraTime_ContainerTrRow1TdCell2;
+        protected MVCViewRadioButtonGroup _rdbgAllowManualExtraTime_Field;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAllowManualExtraTime_ContainerTrRow1TdCell3;
+        protected MVCViewTable _fdsAuctionDetailsFieldSetTblTestAuction_Container;
+        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblTestAuction_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblTestAuction_Label;
+        protected MVCViewTableCell _trShowRankToBiddersRow2TdCell2;
+        protected MVCViewCheckBox _chkShowFinalRanking;
+        protected MVCViewSpan _spnShowFinalRankingSpan;
+        protected MVCViewTableCell _trShowRankToBiddersRow2TdCell3;
+        protected MVCViewTableRow _fdsBidersGridOptionsTblNoShowValueRank_ContainerTrRow1;
+        protected MVCViewTableCell _fdsBidersGridOptionsTblNoShowValueRank_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblNoShowValueRank_Label;
+        protected MVCViewTableCell _fdsBidersGridOptionsTblNoShowValueRank_ContainerTrRow1TdCell2;
+        protected MVCViewRadioButtonGroup _rdbgNoShowValueRank_Field;
+        protected MVCViewTableCell _fdsBidersGridOptionsTblNoShowValueRank_ContainerTrRow1TdCell3;
+        protected MVCViewTableCell _fdsBidersGridOptionsTblHideBidderCurrentBid_ContainerTrRow1TdCell1;
+        protected MVCViewLabel _lblHideBidderCurrentBid_Label;
+        protected MVCViewSelect _selAcceptedBidsFormats;
+        protected MVCViewHidden _hdnShowAcceptedBidsFormatsOnContractNotice;
+        protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell1;
+        protected MVCViewLabel _lblTheseBiddingRulesAreAllowedGen;
+        protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell1HdnHiddenHideTheseBiddingRulesAreAllowed;
+        protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell2;
+        protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell3;
+        protected MVCViewButton _btnAuctionAddRoundButton;
+        protected MVCViewButton _btnRemoveRoundsButton;
+        protected MVCViewTableCell _tdValuesChangeLimitsMinLabelCell;
+        protected MVCViewLabel _lblMinimumDifferencesForEachSubmi1Gen;
+        protected MVCViewTableCell _tdValuesChangeLimitsMinFieldCell;
+        protected MvcViewNumericBox _nbxValuesChangeLimitsMinField;
+        protected MVCViewTableCell _tdValuesChangeDefaultLimitsMinLabelCell;
+        protected MVCViewLabel _tdValuesChangeDefaultLimitsMinLabelCellLblValuesChangeDefaultLimitsMinLabel;
+        protected MVCViewLabel _lblAllowEachBidderToViewBestAuctionValueLabel;
+        protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewBestAuctionValueField;
+        protected MVCViewTableCell _trAllowEachBidderToKnowTheNumberOfParticipantsRowTdAllowEachBidderToKnowTheNumberOfParticipantsLabelCell;
+        protected MVCViewStep _stpQuestionnaireStep;
+        protected MVCViewStep _stpQuestionnaireStepHdnHdnQuestionnaireProperty;
+        protected MVCViewTable _tblEAuctionScopeTable;
+        protected MVCViewTableRow _trMinimumBidType_Container;
+        protected MVCViewTableCell _trMinimumBidType_ContainerTdCell1;
+        protected MVCViewLabel _lblMinimumBidType_Label;
+        protected MVCViewTableCell _trMinimumBidType_ContainerTdCell2;
+        protected MVCViewSelect _selMinimumBidType_Field;
+        protected MVCViewTableCell _trMinimumBidType_ContainerTdCell3;
+        protected MVCViewDiv _stpQuestionnaireStepDivButtonLine1;
+        protected MVCViewButton _btnPrintQuestionnairePDF;
+        protected MVCViewButton _btnPrintQuestionnaireExcel;
+        protected MVCViewStep _stpEvaluationStep;
+        protected MVCViewStep _stpEvaluationStepHdnHdnEvaluationProperty;
+        protected MVCViewStep _stpContractDocumentsStep;
+        protected MVCViewStep _stpAttestationDocuments;
+        protected MVCViewStep _stpEnvelopesStep;
+        protected MVCViewStep _stpOpeningPhasesStep;
+        protected MVCViewHidden _hdnShowOpenOnlyAfterPreviousEnvelopesCheckBox;
+        protected MVCViewStep _stpInvitationConfiguration;
+        protected MVCViewStep _stpChooseProcedureStep;
+        protected MVCViewStep _stpSuppliersStep;
+        protected MVCViewTable _tblBiddersTable;
+        protected MVCViewTableRow _trBiddersRow;
+        protected MVCViewTableCell _trBiddersRowTdCell1;
+        protected MVCViewTable _tblTableBidders;
+        protected MVCViewTableRow _trBiddersCatRow;
+        protected MVCViewTableCell _trBiddersCatRowTdBiddersCatRowCell;
+        protected MVCViewDiv _tblCategoryInvitationTableGridTrCategoriesButtonsRowTdCell1DivDiv1;
+        protected MVCViewLink _lnkAddNewCategories;
+        protected MVCViewTableCell _tblCategoryInvitationTableGridTrRowSeparator3TdCell1;
+        protected MVCViewTableRow _trUsualSupplierInvitationRow;
+        protected MVCViewTableCell _trUsualSupplierInvitationRowTdUsualSupplierInvitationCell1;
+        protected MVCViewSpan _spnUsualSuppliersSelectionLabel;
+        protected MVCViewTableCell _trUsualSupplierInvitationRowTdUsualSupplierInvitationCell2;
+        protected MVCViewRadioButtonGroup _rdbgUsualSupplierInvitationRadioButton;
+        protected MVCViewTableRow _trBiddersContentRow;
+        protected MVCViewDiv _trBiddersContentRowTdCell1DivButtonLine1;
+        protected MVCViewButton _btnNotifyAllAgainGen;
+        protected MVCViewButton _btnInviteOthersSuppliersGen1;
+        protected MVCViewForm _frmFormBiddersInterestedInvitedSection;
+        protected MVCViewDiv _divBiddersFilterDiv;
+        protected MVCViewTextBox _txtInvitedFilterTextBox;
+        protected MVCViewButton _btnInvitedFilterButton;
+        protected MVCViewContextMenu _cmBiddersFilterContextMenu;
+        protected MVCViewButton _btnSaveProcedureTop;
+        protected MVCViewButton _btnApproveDossier;
+        protected MVCViewButton _btnPublishRequest;
+        protected MVCViewButton _btnEditRequest;
+        protected MVCViewButton _btnFinishEditRequestView;
+        protected MVCViewButton _btnCreateProcedure;
+        protected MVCViewButton _btnCancelRequest;
+        protected MVCViewButton _btnSuspendRequest;
+        protected MVCViewButton _btnTerminateReplyReception;
+        protected MVCViewButton _btnUnsuspendRequest;
+        protected MVCViewButton _btnCopyRequest;
+        protected MVCViewButton _btnUpdateAmendment;
+        protected MVCViewButton _btnApplyAmendment;
+        protected MVCViewButton _btnCancelAmendment;
+        protected MVCViewButton _btnPreviousStepButton;
+        protected MVCViewButton _btnViewAmendment;
+        protected MVCViewButton _btnIntegrationPublished;
+        protected MVCViewButton _btnIntegrationFailed;
+        protected MVCViewButton _btnIntegrateContractNotice;
+        protected MVCViewDiv _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanel;
+        protected MVCViewTable _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancel;
+        protected MVCViewTableRow _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell1;
+        protected MVCViewImage _imgWaningP2Gen;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell2;
+        protected MVCViewSpan _spnCanceledMessage;
+        protected MVCViewTableRow _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1;
+        protected MVCViewSpan _spnCancelDataExternalComments;
+        protected MVCViewTableRow _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1;
+        protected MVCViewSpan _spnCancelDataInternalComments;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1;
+        protected MVCViewDiv _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1DivAmendmentInvalidPanel;
+        protected MVCViewTable _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1DivAmendmentInvalidPanelTblAmendmentInvalidTable;
+        protected MVCViewTableRow _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1DivAmendmentInvalidPanelTblAmendmentInvalidTableTrAmendmentInvalidRow1;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1DivAmendmentInvalidPanelTblAmendmentInvalidTableTrAmendmentInvalidRow1TdAmendmentInvalidRow1Cell1;
+        protected MVCViewImage _imgWaningAmendmentP2Gen;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRowAmendmentInvalidTdRowAmendmentInvalidCell1DivAmendmentInvalidPanelTblAmendmentInvalidTableTrAmendmentInvalidRow1TdAmendmentInvalidRow1Cell2;
+        protected MVCViewSpan _spnAmendmentInvalidMessage;
+        protected MVCViewTableCell _trRowContentTdCell1;
+        protected MVCViewDiv _divRequestIntegrationPublishingPanel;
+        protected MVCViewSpan _spnIntegrationPublishingMessage;
+        protected MVCViewDiv _divRequestIntegrationFailedPanel;
+        protected MVCViewSpan _spnIntegrationFailedMessage;
+        protected MVCViewDiv _divDismissIntegrationPanel;
+        protected MVCViewSpan _spnDismissIntegrationMessage;
+        protected MVCViewDiv _divRequestUnderImportLotsPanel;
+        protected MVCViewSpan _spnRequestUnderImportLotsMessage;
+        protected MVCViewTableCell _trRowToolbarBottomTdCell1;
+        protected MVCViewToolBarWidget<ToolBarEnum> _tbToolBarPlaceHolder;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnSaveProcedureTop;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnApproveDossier;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnPublishRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnEditRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnFinishEditRequestView;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCreateProcedure;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCancelRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnSuspendRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnTerminateReplyReception;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnUnsuspendRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCopyRequest;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnUpdateAmendment;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnApplyAmendment;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnCancelAmendment;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnPreviousStepButton;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnViewAmendment;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrationPublished;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrationFailed;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnIntegrateContractNotice;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnDorviFenButton;
+        protected MVCViewContextMenu _tbToolBarPlaceHolderCmViewOptionsContextMenu;
+        protected MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
+        protected MVCViewLink _tbToolBarPlaceHolderLnkBack;
+        protected MVCViewModalDialog _mdboxConfirmDialogTblmodalContentTable;
+        protected MVCViewModalDialog _mdboxConfirmDialogTblmodalContentTableTrrow1;
+        protected MVCViewLabel _lblValidationDialoglblTop;
+        protected MVCViewBreakline _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1BrkBL1;
+        protected MVCViewLabel _lblValidationDialoglblMiddle;
+
+        public virtual void InitializeToolBarPlaceHolderViewAmendmentElement()
+        {
+        }
+
+        public virtual MVCViewLink InitializeBpinConsultLinkElement(MVCViewElement bPINValidationColColumn, BPINItemModelValueNode item, int rowIdxBPINGrid)
+        {
+                    StringValueWrapper labelInformativeText = new StringValueWrapper("");
+                    MVCViewLink retElem = new MVCViewLink("BusinessLine.Tendering.ProcedureEdit.lnkBpinConsultLink@")
+                    {
+                        Controller = this,
+                        Id = string.Format("lnkBpinConsultLink_{0}", rowIdxBPINGrid),
+                        CssClass = "pull-left AnchorLabel",
+                        IsVisible = new DelegateValueWrapper<bool?>(() => base.Model.IsOnPrintMode.Value.Value == true && ((BPINItemModelValueNode)item).Value.State.Value == StateDataContract.valid),
+                        ParentElement = bPINValidationColColumn,
+                        HelpText = ((StringValueWrapper)labelInformativeText),
+                        Title = ((StringValueWrapper)labelInformativeText),
+                        Text =  new StringFormatValueWrapper()
+                        {
+                            FormatString = new StringValueWrapper("Consult {0}"),
+                            Values = new CustomList<IValueWrapper<string>>(){
+        new StringValueWrapper("+")
+                        }},
+                        OpenInNewWindow =  new DelegateValueWrapper<bool>(() =>
+        {
+        return
+        false
+        ;})            };
+                    if (retElem.Text is StringFormatValueWrapper stringFormatWrapper)
+                    {
+                        List<object> valuesList = new List<object>()
+                        {
+                            new
+                            {
+                                Key = "",
+                                Value = new StringValueWrapper("+").HasValue ? new StringValueWrapper("+").Value.ToString() : ""
+                            }
+                        };
+                        retElem.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
+                    }
+                    retElem.AddAttributes[new StringValueWrapper("onClick")] = new StringFormatValueWrapper()
+                    {
+                        FormatString = new StringValueWrapper("javascript:showBPINDetails(\'{0}\',\'{1}\')"),
+                        Values = new CustomList<IValueWrapper<string>>(){
+        new StringValueWrapper("Dummy1"),new StringValueWrapper("Dummy2")
+                        }};
+                    return retElem;
+                }
+
+        public virtual MVCViewDiv InitializeBPINDetailsViewPopupElement(MVCViewElement bPINValidationColColumn, BPINItemModelValueNode item, int rowIdxBPINGrid)
+        {
+                    MVCViewDiv retElem = new MVCViewDiv(null)
+                    {
+                        Controller = this,
+                        Id = string.Format("divBPINDetailsViewPopup_{0}", rowIdxBPINGrid),
+                        CssClass = "PublicViewDetailModal",
+                        ParentElement = bPINValidationColColumn,
+                    };
+                    retElem.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("width: 0px;height: 0px;display: none;position: sticky;top: 0;padding: auto;margin-top: 0px;margin-left: -550px;");
+                    retElem.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                    MVCViewDiv bPINModalDiv = InitializeBPINModalDivElement(retElem, item, rowIdxBPINGrid);
+                    retElem.ChildElements.Add(bPINModalDiv);
+                    return retElem;
+                }
+
+        public virtual MVCViewDateTimeBox InitializeScheduleItemElement(MVCViewElement parent, RequestDateModelValueNode item, int rowIdxRequestSchedule)
+        {
+        			StringValueWrapper titleValue1 = new StringValueWrapper("");
+        			MVCViewDateTimeBox returnElement = new MVCViewDateTimeBox("BusinessLine.Tendering.ProcedureEdit.dtmbScheduleItem@")
+        			{
+        				Controller = this,
+        				Id = string.Format("dtmbScheduleItem_{0}", rowIdxRequestSchedule),
+        				Name = string.Format("dtmbScheduleItem_{0}", rowIdxRequestSchedule),
+        				ValueNode = () => item.Value.SelectedDateTime,
+        				ParentElement = parent,
+        				HelpText = titleValue1,
+        				Title = titleValue1,
+        				Value = item.Value.SelectedDateTime,
+        				TimeZoneCode = Model.CurrentRequest.Value.TimeZoneCode,
+        				DefaultTime = new StringValueWrapper("12:00"),
+        			};
+        			returnElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(returnElement, "item_SelectedDateTime"));
+        			if (item.HasValue && item.Value.SelectedDateTime != null && item.Value.SelectedDateTime.IsEnabled)
+        			{
+        				MVCViewElementNodeIdentifier itemIdentifier = new MVCViewElementNodeIdentifier(item.Value.SelectedDateTime);
+        				itemIdentifier.Name = string.Format("dtmbScheduleItem_txt_{0}", rowIdxRequestSchedule);
+        				itemIdentifier.Label = item.Value.Label;
+        				item.Value.SelectedDateTime.NodeId = itemIdentifier;
+        			}
+        			return returnElement;
+        		}
+
+        protected virtual ActionResult ProcedurePlannedAcquisitionsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+        }
+
+        public virtual void InitializeComplianceWagesPercentageFieldElement()
+        {
+        			if (_nbxComplianceWagesPercentageField == null)
+        			{
+        				StringValueWrapper helpText = new StringValueWrapper("");
+        				{
+        					#region nbxComplianceWagesPercentageField element definition.
+        					this._nbxComplianceWagesPercentageField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceWagesPercentageField")
+        																{
+        																	Controller = this,
+        																	Id = @"nbxComplianceWagesPercentageField",
+        																	Name = @"nbxComplianceWagesPercentageField",
+        																	ValueNode = delegate() { return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage; },
+        																	CssClass = @"WidthPixel150 AlignTextRight",
+        																	IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(delegate() { return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages.Value.Value && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.HasValue ? this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.Value.Value : false; }),
+        																	IsEnabled = false,
+        																	ParentElement = this._tdComplianceWagesPercentageFieldCell,
+        																	HelpText = helpText,
+        																	Title = helpText
+        																};
+        					#endregion
+        				}
+        				_nbxComplianceWagesPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percent;
+        				_nbxComplianceWagesPercentageField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage;
+        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue.HasValue)
+        				{
+        					_nbxComplianceWagesPercentageField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue;
+        				}
+        				else
+        				{
+        					_nbxComplianceWagesPercentageField.MinValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.DecimalValueWrapper(0m);
+        				}
+        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue.HasValue)
+        				{
+        					_nbxComplianceWagesPercentageField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue;
+        				}
+        				else
+        				{
+        					_nbxComplianceWagesPercentageField.MaxValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.DecimalValueWrapper(100m);
+        				}
+        				_nbxComplianceWagesPercentageField.DecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(2);
+        				_nbxComplianceWagesPercentageField.AllowNegativeValues = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
+        				_nbxComplianceWagesPercentageField.FixedDecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
+        				if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage, null) && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.IsEnabled == true)
+        				{
+        					MVCViewElementNodeIdentifier elementIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage);
+        					elementIdentifier.Name = "nbxComplianceWagesPercentageField";
+        					this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.NodeId = elementIdentifier;
+        				}
+        			}
+        		}
+
+        public virtual void InitializeExpenseTypeSelectElement()
+        {
+                    if (_selExpenseTypeSelect == null)
+                    {
+                        var resourceVar = new StringValueWrapper("");
+                        _selExpenseTypeSelect = new MVCViewSelect("BusinessLine.Tendering.ProcedureEdit.selExpenseTypeSelect")
+                        {
+                            Controller = this,
+                            Id = "selExpenseTypeSelect",
+                            Name = "selExpenseTypeSelect",
+                            ValueNode = () => Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType,
+                            IsEnabled = Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.IsEnabled && Model.BudgetSettingsEditable != null && Model.BudgetSettingsEditable.Value.HasValue
+                                ? Model.BudgetSettingsEditable.Value.Value
+                                : false,
+                            ParentElement = _trExpenseTypeRowTdCell2,
+                            HelpText = resourceVar,
+                            Title = resourceVar,
+                            LoadMSDropdownScript = false,
+                            DropDownOrientation = MVCViewEnumDropDownOrientation.Down,
+                            ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ExpenseTypeEnumValueNode, ExpenseTypeEnumDataContract?>(
+                                Model.SIIFExpenseTypes,
+                                itemExpenseTypeSelect =>
+                                {
+                                    return new MVCViewOption("Marketplace.ExternalIntegration.ExpenseTypeEnum." + itemExpenseTypeSelect.Value.ToString())
+                                    {
+                                        Text = new StringValueWrapper(itemExpenseTypeSelect.Value.ToString()),
+                                        Value = new StringValueWrapper(((int)itemExpenseTypeSelect.Value.Value).ToString()),
+                                        Selected = Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.Value.Equals(itemExpenseTypeSelect.Value),
+                                    };
+                                }),
+                        };
+                        IncludedScreenCodes.AddIfNew("Marketplace.ExternalIntegration.ExpenseTypeEnum");
+                        _selExpenseTypeSelect.OnChange.Add(new MVCViewElementCallActionTrigger()
+                        {
+                            AreaName = AREA_NAME,
+                            ControllerName = CONTROLLER_NAME,
+                            ActionName = "ExpenseTypeChanged",
+                            UseAjax = true,
+                            BlockForm = true,
+                            Method = HttpVerbs.Get,
+                            Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
+                            {
+                                new MVCViewArgument()
+                                {
+                                    Name = "value",
+                                    Value = new MVCViewFormElementArgumentValue()
+                                    {
+                                        Element = () => _selExpenseTypeSelect,
+                                        AddEncodeUri = true,
+                                    },
+                                },
+                            }),
+                        });
+                        if (Model.CurrentAmendment.HasValue
+                            && Model.CurrentRequest.Value.SIIFIntegration.HasValue
+                            && !ReferenceEquals(Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType, null)
+                            && Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.IsEnabled)
+                        {
+                            var expenseTypeNodeId = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType);
+                            expenseTypeNodeId.Name = "selExpenseTypeSelect";
+                            Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.NodeId = expenseTypeNodeId;
+                        }
+        
+                        GetServiceActionConfiguration(
+                            new[]
+                            {
+                                "ProcedureEdit.ExpenseTypeChanged",
+                            },
+                            _selExpenseTypeSelect);
+                        AddViewElementInstance("ExpenseTypeSelect", _selExpenseTypeSelect);
+                    }
+                }
+
+        public virtual void InitializeBPINTitleRowElement()
+        {
+                    if (_trBPINTitleRow == null)
+                    {
+                        _trBPINTitleRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null)
+                        {
+                            Controller = this,
+                            Id = "trBPINTitleRow",
+        
+                            IsVisible = new DelegateValueWrapper<bool?>(() =>
+                            {
+                                var amendment = Model.CurrentAmendment.Value;
+                                if (!amendment.BPINItems.IsVisible)
+                                {
+                                    return false;
+                                }
+                                var siifIntegration = amendment.SIIFIntegration.Value;
+                                return siifIntegration.ExpenseType.HasValue
+                                    && object.Equals(siifIntegration.ExpenseType.Value, ExpenseTypeEnumDataContract.Investment)
+                                    && ((siifIntegration.GeneralNationalBudget.HasValue && siifIntegration.GeneralNationalBudget.Value.Value > 0)
+                                        || (siifIntegration.GeneralSystemOfParticipations.HasValue && siifIntegration.GeneralSystemOfParticipations.Value.Value > 0)
+                                        || (siifIntegration.GeneralRoyaltySystem.HasValue && siifIntegration.GeneralRoyaltySystem.Value.Value > 0)
+                                        || (siifIntegration.OwnResourcesAGRI.HasValue && siifIntegration.OwnResourcesAGRI.Value.Value > 0));
+                            }),
+        
+                            ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable,
+                        };
+                        _trBPINTitleRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+                        InitializeBPINTitleRowCell1Element();
+                        _trBPINTitleRow.Cells.Add(_trBPINTitleRowTdCell1);
+                        AddViewElementInstance("BPINTitleRow", _trBPINTitleRow);
+                    }
+                }
+
+        public virtual void InitializeBPINTableRowElement()
+        {
+            		if (_trBPINTableRow == null) {
+                    var controller = this;
+                    var instance = new MVCViewTableRow();
+                    instance.Controller = this;
+                    instance.Id = "trBPINTableRow";
+                    instance.IsVisible = new DelegateValueWrapper<bool?>(
+                        () => {
+                                return ((((((Model.CurrentRequest.Value.BPINItems.IsVisible && (Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.Value == AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.NoFunding))) && ((Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralNationalBudget.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralNationalBudget.Value > 0) || (Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value > 0) || (Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value > 0) || (Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value > 0))) ? true : false)) ? true : false);
+                        }
+                    );
+                    instance.ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable;
+                    _trBPINTableRow = instance;
+                    _trBPINTableRow.Cells = new MVCViewTableCellCollection();
+                    InitializeBPINTableRowCell1Element();
+        				_trBPINTableRow.Cells.Add(_trBPINTableRowTdCell1);
+        
+                    AddViewElementInstance("BPINTableRow", _trBPINTableRow);
+                }
+            	}
+
+        public virtual void InitializeToolBarPlaceHolderApproveDossierElement()
+        {
+        			if ( this._tbToolBarPlaceHolderBtnApproveDossier == null )
+        			{
+        				var tbTbElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton (null)
+        				{ 
+        					Controller       = this,
+        					Id               = "tbToolBarPlaceHolder_btnApproveDossier",
+        					CssClass         = "btn btn-secondary btn-sm",
+        					ParentElement    = this._tbToolBarPlaceHolder,
+        					HelpText         = InitializePerspectivePlaceholderHelpText("ApproveButton"),
+        					Title            = InitializePerspectivePlaceholderToolTip("ApproveButton"),
+        				};
+        				
+        				this._tbToolBarPlaceHolderBtnApproveDossier = tbTbElement;
+        				
+        				this._tbToolBarPlaceHolderBtnApproveDossier.Text = this.InitializePerspectivePlaceholderValue("ApproveButton", this._tbToolBarPlaceHolderBtnApproveDossier);
+        				this.InitializePerspectivePlaceholderValue("ApproveButton", this._tbToolBarPlaceHolderBtnApproveDossier);
+        				this._tbToolBarPlaceHolderBtnApproveDossier.OnClick.Add(new MVCViewElementPostBackTrigger() { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Approve", UseAjax = true, BlockForm = true });
+        				this.GetServiceActionConfiguration( new List<string>(){"ProcedureEdit.Approve"}, this._tbToolBarPlaceHolderBtnApproveDossier);
+        				
+        				this.AddViewElementInstance("ToolBarPlaceHolderApproveDossier", this._tbToolBarPlaceHolderBtnApproveDossier);
+        			}
+        		}
+
+        public virtual void InitializeApproveDossierElement()
+        {
+        			if (_btnApproveDossier == null)
+        			{
+        				_btnApproveDossier = new MVCViewButton(null)
+        				{
+        					Controller = this,
+        					Id = "btnApproveDossier",
+        					CssClass = "btn btn-secondary btn-sm",
+        					ParentElement = _frmMainFormTblMainTableTrRow1TdCell1TbToolBar,
+        					HelpText = InitializePerspectivePlaceholderHelpText("ApproveButton"),
+        					Title = InitializePerspectivePlaceholderToolTip("ApproveButton"),
+        				};
+        				this._btnApproveDossier.Text = this.InitializePerspectivePlaceholderValue("ApproveButton", _btnApproveDossier);
+        				var placeholderValue = this.InitializePerspectivePlaceholderValue("ApproveButton", _btnApproveDossier);
+        				
+        				this._btnApproveDossier.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Approve", UseAjax = true, BlockForm = true});
+        				this.GetServiceActionConfiguration(new string[] {"ProcedureEdit.Approve"}, _btnApproveDossier);				
+        
+        				base.AddViewElementInstance("ApproveDossier", _btnApproveDossier);
+        			}
+        		}
+
+        public virtual void InitializeDummyLotSpanElement()
+        {
+        			if(_spnDummyLotSpan != null)
+        			{
+        				return;
+        			}
+        
+        			var constructedSentence = new StringValueWrapper("Click to add a lot...");
+        
+        			_spnDummyLotSpan = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnDummyLotSpan")
+        				{
+        					Controller = this,
+        					Id = "spnDummyLotSpan",
+        					CssClass = "Italic Grey_5 BorderSolidGreyStyle DivInlineBlock DummyLotPosition",
+        					Alt = new StringValueWrapper("Click to Add Lot"),
+        					ParentElement = _tblTableDummyLotsTrRow0TdCell1,
+        					HelpText = constructedSentence,
+        					Title = constructedSentence,
+        					Text = constructedSentence
+        				};
+        
+        			if (_spnDummyLotSpan.Text is StringFormatValueWrapper)
+        			{
+        				var sentenceValueParameters = new List<Object>();
+        				var stringFormatValueWrapper = _spnDummyLotSpan.Text as StringFormatValueWrapper;
+        
+        				if (stringFormatValueWrapper != null)
+        					foreach (IValueWrapper<string> item in stringFormatValueWrapper.Values)
+        					{
+        						sentenceValueParameters.Add(new
+        						{
+        							key = "",
+        							value = item.HasValue ? item.Value : String.Empty
+        						});
+        					}
+        
+        				_spnDummyLotSpan.Attributes["data-sentencevalues"] = JsonHelper
+        					.SerializeToHtmlAttribute(sentenceValueParameters);
+        			}
+        
+        			_spnDummyLotSpan.OnClick.Add(new MVCViewElementCallActionTrigger
+        				{
+        					AreaName = AREA_NAME,
+        					ControllerName = CONTROLLER_NAME,
+        					ActionName = "AddLot",
+        					UseAjax = true,
+        					BlockForm = true,
+        					Method = HttpVerbs.Get
+        				});
+        
+        			GetServiceActionConfiguration(new List<string>
+        				{
+        					"ProcedureEdit.AddLot"
+        				}, _spnDummyLotSpan);
+        
+        			AddViewElementInstance("DummyLotSpan", _spnDummyLotSpan);
+        		}
+
+        public virtual void InitializeDummyLotOrderNumberElement()
+        {
+        			
+        			if (_spnDummyLotOrderNumber == null)
+        			{
+        						
+        				_spnDummyLotOrderNumber = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
+        				
+        				_spnDummyLotOrderNumber.Controller = this;
+        			
+        						
+        					_spnDummyLotOrderNumber.Id = "spnDummyLotOrderNumber";
+        									
+        					_spnDummyLotOrderNumber.CssClass = "MarginLeft6 Grey_5 DivInlineBlock";
+        				
+        				_spnDummyLotOrderNumber.ParentElement= _tblTableDummyLotsTrRow0TdCell0;
+        				
+        				var stringFormatValueWrapper = _spnDummyLotOrderNumber.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
+        				
+        				if (_spnDummyLotOrderNumber.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
+        								{
+        								
+        								var values = new System.Collections.Generic.List<object>();
+        								foreach(var value in stringFormatValueWrapper.Values)
+        								{
+        										values.Add(new { Name = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
+        								}
+        								
+        								_spnDummyLotOrderNumber.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
+        								}
+        								
+        				AddViewElementInstance("DummyLotOrderNumber", _spnDummyLotOrderNumber);
+                    }
+        		}
+
+        public virtual void InitializeLotsListTreeElement()
+        {
+        			
+        			if (_fltLotsListTree == null)
+        			{
+        						
+        						
+        				_fltLotsListTree = new Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTree();
+        				
+        				_fltLotsListTree.Controller = this;
+        			
+        						
+        					_fltLotsListTree.Id = "fltLotsListTree";
+        			
+        				_fltLotsListTree.ParentElement= _divLotsWrapperTblLotsContentTableTrRow1TdCell1;
+        				
+        				
+        				OnAfterLotsListTreeElementHasInitialized(_fltLotsListTree);
+        				
+        				AddViewElementInstance("LotsListTree", _fltLotsListTree);
+                    }
+        		}
+
+        public virtual void InitializeLotsContextMenuElement()
+        {
+                    if (_cmLotsContextMenu == null)
+                    {
+                        _cmLotsContextMenu = new MVCViewContextMenu()
+                        {
+                            Controller = this,
+        					Id = "cmLotsContextMenu",
+        					CssClass = "ContextMenu4 MarginLeft10",
+        					ParentElement = _fdsLotsListTblTableDefineLotsTrRow1TdCell2,
+        				};AddViewElementInstance("LotsContextMenu", _cmLotsContextMenu);
+                    }
+                }
+
+        public virtual void InitializeRequestUnderImportLotsMessageElement()
+        {
+        }
+
+        public virtual void InitializeBasePriceElement()
+        {
+                    if (_cbxBasePrice == null)
+                    {
+                        StringValueWrapper cbxBasePriceToolTip = new StringValueWrapper("");
+                        this._cbxBasePrice = new MvcViewCurrencyBox(@"BusinessLine.Tendering.ProcedureEdit.cbxBasePrice") {Controller = this, Id = @"cbxBasePrice", Name = "cbxBasePrice", ValueNode = () => base.Model.CurrentRequest.Value.BasePrice, CssClass = @"AlignRight Width190", HelpText = cbxBasePriceToolTip, Title = cbxBasePriceToolTip};
+                        _cbxBasePrice.AssociatedLabel = this._lblBasePriceLabelGen;
+                        this._cbxBasePrice.Value = base.Model.CurrentRequest.Value.BasePrice;
+                        if (base.Model.CurrentRequest.Value.BasePrice != null && base.Model.CurrentRequest.Value.BasePrice.MinValue != null && base.Model.CurrentRequest.Value.BasePrice.MinValue.HasValue)
+                        {
+                            this._cbxBasePrice.MinValue = base.Model.CurrentRequest.Value.BasePrice.MinValue;
+                        }
+        
+                        if (base.Model.CurrentRequest.Value.BasePrice != null && base.Model.CurrentRequest.Value.BasePrice.MaxValue != null && base.Model.CurrentRequest.Value.BasePrice.MaxValue.HasValue)
+                        {
+                            this._cbxBasePrice.MaxValue = base.Model.CurrentRequest.Value.BasePrice.MaxValue;
+                        }
+                        
+                        this._cbxBasePrice.DecimalDigits = base.Model.CurrentRequest.Value.TotalsDecimalPlaces;
+                        this._cbxBasePrice.FixedDecimalDigits = new BooleanValueWrapper(true);
+                        var _cbxBasePrice_onchange = new MVCViewElementCallActionTrigger {AreaName = @"Tendering", ControllerName = @"ChangeRequestSettingsForAmendmentSupport", ActionName = @"OnBasePriceUpdated", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                                new MVCViewArgument{Name = "value", Value = new MVCViewFormElementArgumentValue{Element = () => _cbxBasePrice,AddEncodeUri = true}},})};
+                        this._cbxBasePrice.OnChange.Add(_cbxBasePrice_onchange);
+        
+                        if (base.Model.CurrentAmendment.HasValue && base.Model.CurrentRequest.Value.BasePrice != null && base.Model.CurrentRequest.Value.BasePrice.IsEnabled)
+                            {
+                                var nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.BasePrice);
+                                nodeIdentifier.Name = "cbxBasePrice";
+                                nodeIdentifier.Label = new StringValueWrapper("Base Price");
+                                nodeIdentifier.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblBasePriceLabelGen");
+                                base.Model.CurrentRequest.Value.BasePrice.NodeId = nodeIdentifier;
+                            }
+                        ViewData["cbxBasePrice"] = this._cbxBasePrice;
+                        base.GetServiceActionConfiguration(new string[] {@"ProcedureEdit.OnBasePriceUpdated"}, this._cbxBasePrice);
+        
+                        AddViewElementInstance("BasePrice", _cbxBasePrice);
+        
+                    }
+        
+                }
+
+        public virtual void InitializeUsePriceListValuesRowElement()
+        {
+        			if (_trUsePriceListValuesRow == null) {
+        				var element = this._trUsePriceListValuesRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+        				element.Controller = this;
+        				element.Id = @"trUsePriceListValuesRow";
+        				element.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>(() => this.Model.CurrentRequest.Value.UsePriceListValues.IsVisible);
+        				element.ParentElement = _fdsPriceBoundariesTblPriceBoundaries;
+        				_trUsePriceListValuesRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+        				this.InitializeUsePriceListValuesRowCell1Element();
+        				_trUsePriceListValuesRow.Cells.Add(_trUsePriceListValuesRowTdCell1);
+        				this.InitializeUsePriceListValuesRowCell2Element();
+        				_trUsePriceListValuesRow.Cells.Add(_trUsePriceListValuesRowTdCell2);
+        				this.InitializeUsePriceListValuesRowCell3Element();
+        				_trUsePriceListValuesRow.Cells.Add(_trUsePriceListValuesRowTdCell3);
+        				this.AddViewElementInstance("UsePriceListValuesRow", _trUsePriceListValuesRow);
+        			}
+        		}
+
+        public virtual void InitializeUsePriceListValuesElement()
+        {
+                        if (_chkUsePriceListValues == null)
+                        {
+                            var stringValueWrapper = new StringValueWrapper("");
+                            _chkUsePriceListValues = new MVCViewCheckBox("BusinessLine.Tendering.ProcedureEdit.chkUsePriceListValues")
+                            {
+                                    Controller = this,
+                                    Id = "chkUsePriceListValues",
+                                    Name = "chkUsePriceListValues",
+                                    ValueNode = () => Model.CurrentRequest.Value.UsePriceListValues,
+                                    HelpText = stringValueWrapper,
+                                    Title = stringValueWrapper  };
+                            _chkUsePriceListValues.OnClick.Add(new MVCViewElementCallActionTrigger()
+                            {
+                                AreaName = AREA_NAME,
+                                ControllerName = CONTROLLER_NAME,
+                                ActionName = "OnUsePriceListValuesChanged",
+                                UseAjax = true,
+                                BlockForm = true,
+                                Method = HttpVerbs.Get,
+                                Arguments = new MVCViewArgumentCollection(new[]
+                                {
+                                    new MVCViewArgument() 
+                                    {
+                                        Name = "usePriceListValues",
+                                        Value = new MVCViewFormElementArgumentValue() { Element = () => _chkUsePriceListValues, AddEncodeUri = true}
+                                    }
+                                })
+                            });
+                            
+                            if (this.Model.CurrentAmendment.HasValue && this.Model.CurrentRequest.Value.UsePriceListValues != null && this.Model.CurrentRequest.Value.UsePriceListValues.IsEnabled)
+                                this.Model.CurrentRequest.Value.UsePriceListValues.NodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.UsePriceListValues) { Name = "chkUsePriceListValues" };
+                            ViewData["chkUsePriceListValues"] = _chkUsePriceListValues;
+                            
+                            GetServiceActionConfiguration(new[]{"ProcedureEdit.OnUsePriceListValuesChanged"}, _chkUsePriceListValues);
+                            
+                            AddViewElementInstance("UsePriceListValues", _chkUsePriceListValues);
+                        }
+                }
+
+        public virtual void InitializeDefineLotsP2GenElement()
+        {
+                    if (_rdbgDefineLotsP2Gen == null)
+                    {
+        				var _rdbgDefineLotsP2GenHelpText = new StringValueWrapper("");
+                        _rdbgDefineLotsP2Gen = new MVCViewRadioButtonGroup(key: "BusinessLine.Tendering.ProcedureEdit.rdbgDefineLotsFalseText")
+                        {
+                            Controller = this,
+        					Id = "rdbgDefineLots",
+        					ValueNode = () => Model.CurrentRequest.Value.DefineLots,
+        					Name = "rdbgDefineLots",
+        					IsEnabled = Model.CurrentRequest.Value.DefineLots.IsEnabled &&
+        						(!Model.CurrentAmendmentLots.HasValue || Object.Equals(Model.CurrentAmendmentLots.Value.ChildNodesCount, 0)),
+        					HelpText = _rdbgDefineLotsP2GenHelpText,
+        					Title = _rdbgDefineLotsP2GenHelpText,
+        				};
+        				_rdbgDefineLotsP2Gen.OnClick.Add(new MVCViewElementCallActionTrigger()
+        				{
+        					AreaName = AREA_NAME,
+        					ControllerName = CONTROLLER_NAME,
+        					ActionName = "OnDefineLotsChanged",
+        					UseAjax = true,
+        					BlockForm = true,
+        					Method = HttpVerbs.Get,
+        					Arguments = new MVCViewArgumentCollection(new []
+        					{
+        						new MVCViewArgument()
+        						{
+        							Name = "defineLots",
+        							Value = new MVCViewFormElementArgumentValue()
+        							{
+        								Element = () => _rdbgDefineLotsP2Gen,
+        								AddEncodeUri = true,
+        							},
+        						}
+        					}),
+        				});
+        				_rdbgDefineLotsP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgDefineLotsP2Gen,
+        					Model.CurrentRequest.Value.DefineLots,
+        					trueKeyText: new StringValueWrapper("Yes"),
+        					falseKeyText: new StringValueWrapper("No"),
+        					trueText: "BusinessLine.Tendering.ProcedureEdit.rdbgDefineLotsTrueText",
+        					falseText: "BusinessLine.Tendering.ProcedureEdit.rdbgDefineLotsFalseText");
+        				if (Model.CurrentAmendment.HasValue &&
+        					!Object.ReferenceEquals(Model.CurrentRequest.Value.DefineLots, null) &&
+        					Model.CurrentRequest.Value.DefineLots.IsEnabled) {
+        					Model.CurrentRequest.Value.DefineLots.NodeId =
+        						new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.DefineLots) {
+        						Name = "rdbgDefineLots",
+        					};
+        				}
+        				ViewData["rdbgDefineLots"] = _rdbgDefineLotsP2Gen;
+        				GetServiceActionConfiguration(new[] {
+        					"ProcedureEdit.OnDefineLotsChanged",
+        				}, _rdbgDefineLotsP2Gen);
+        				AddViewElementInstance("DefineLotsP2Gen", _rdbgDefineLotsP2Gen);
+                    }
+                }
+
+        public virtual void InitializePriceBoundariesPerLot1P2GenElement()
+        {
+                    if ((this._rdbgPriceBoundariesPerLot1P2Gen == null)) {
+                        StringValueWrapper associatedHelp = new StringValueWrapper("");
+                        this._rdbgPriceBoundariesPerLot1P2Gen = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ProcedureEdit.rdbgPriceBoundariesPerLotFalseText") {
+                                Controller = this,
+                                Id = "rdbgPriceBoundariesPerLot", 
+                                Name = "PriceBoundariesPerLot", 
+                                ValueNode = delegate() {
+                                    return ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).PriceBoundariesPerLot;
+                                },
+                                HelpText = associatedHelp,
+                                Title = associatedHelp};
+                        this._rdbgPriceBoundariesPerLot1P2Gen.OnClick.Add(new MVCViewElementCallActionTrigger() {AreaName = "Tendering", ControllerName = "ChangeRequestSettingsForAmendmentSupport", ActionName = "OnPriceBoundariesPerLotChanged", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                                            new MVCViewArgument() {Name = "priceBoundariesPerLot", Value = new MVCViewFormElementArgumentValue() {Element = delegate () {
+                                                            return this._rdbgPriceBoundariesPerLot1P2Gen;
+                                                        }
+                                                        , AddEncodeUri = true}}})});
+                        this._rdbgPriceBoundariesPerLot1P2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgPriceBoundariesPerLot1P2Gen, this.Model.CurrentRequest.Value.PriceBoundariesPerLot, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ProcedureEdit.rdbgPriceBoundariesPerLotTrueText", "BusinessLine.Tendering.ProcedureEdit.rdbgPriceBoundariesPerLotFalseText");
+                        if (((this.Model.CurrentAmendment.HasValue && (this.Model.CurrentRequest.Value.PriceBoundariesPerLot != null)) 
+                                    && this.Model.CurrentRequest.Value.PriceBoundariesPerLot.IsEnabled)) {
+                            MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.PriceBoundariesPerLot);
+                            identifier.Name = "rdbgPriceBoundariesPerLot";
+                            this.Model.CurrentRequest.Value.PriceBoundariesPerLot.NodeId = identifier;
+                        }
+                        this.ViewData["rdbgPriceBoundariesPerLot"] = this._rdbgPriceBoundariesPerLot1P2Gen;
+                        this.GetServiceActionConfiguration(new string[] {
+                                    "ProcedureEdit.OnPriceBoundariesPerLotChanged"}, this._rdbgPriceBoundariesPerLot1P2Gen);
+                        this.AddViewElementInstance("PriceBoundariesPerLot1P2Gen", this._rdbgPriceBoundariesPerLot1P2Gen);
+                    }
+                }
+
+        public virtual void InitializeNegotiationAndAuctionsElement()
+        {
+        }
+
+        public virtual void InitializeBidMaintenanceTermBoxElement()
+        {
+        }
+
+        public virtual void InitializeSuppliersStepElement()
+        {
+        }
+
+        protected virtual void FillModel(InitProcedureEditModelResponseMessage resp)
+        {
+                    if (resp == null)
+                        return;
+                    Model.ItemsToAwardExists.Value = resp.ItemsToAwardExists;
+                    Model.AvoidRankingValidation4PreliminaryReport.Value = resp.AvoidRankingValidation4PreliminaryReport;
+                    Model.DocUniqueIdentifier.Value = resp.DocUniqueIdentifier;
+                    Model.AwardCreationFinished.Value = resp.AwardCreationFinished;
+                    Model.AwardConfirmFinished.Value = resp.AwardConfirmFinished;
+                    Model.DueDateForReceivingObjectionsReached.Value = resp.DueDateForReceivingObjectionsReached;
+                    Model.AllowDefaultTypeOverride.Value = resp.AllowDefaultTypeOverride;
+                    Model.CheckAwardReportsSequence.Value = resp.CheckAwardReportsSequence;
+                    Model.CheckReports.Value = resp.CheckReports;
+                    Model.CheckRepliesClassificationSection.Value = resp.CheckRepliesClassificationSection;
+                    Model.AllowOneContractPerLotOnly.Value = resp.AllowOneContractPerLotOnly;
+                    Model.AllowMultipleAwardInstances.Value = resp.AllowMultipleAwardInstances;
+                    Model.DisplayPreliminaryReportRegion.Value = resp.DisplayPreliminaryReportRegion;
+                    Model.DisplayFinalReportRegion.Value = resp.DisplayFinalReportRegion;
+                    Model.SelectedLotIdentifier.Value = resp.SelectedLotIdentifier;
+                    Model.SelectedReplyUniqueIdentifier.Value = resp.SelectedReplyUniqueIdentifier;
+                    Model.LegalFrameworkName.Value = resp.LegalFrameworkName;
+                    Model.TypeOfContractDescription.Value = resp.TypeOfContractDescription;
+                    Model.BusinessOperationName.Value = resp.BusinessOperationName;
+                    Model.CategoryTypeName.Value = resp.CategoryTypeName;
+                    Model.CategoryName.Value = resp.CategoryName;
+                    Model.CategoryCode.Value = resp.CategoryCode;
+                    Model.EProcurementProfileName.Value = resp.EProcurementProfileName;
+                    Model.EProcurementProfileNameLabel.Value = resp.EProcurementProfileNameLabel;
+                    Model.BuyerDossierUniqueIdentifier.Value = resp.BuyerDossierUniqueIdentifier;
+                    Model.CreatedFromComparativeAnalysis.Value = resp.CreatedFromComparativeAnalysis;
+                    Model.SignatureType.Value = resp.SignatureType;
+                    Model.SaveToCompanyDocs.Value = resp.SaveToCompanyDocs;
+                    Model.CustomOwnerCodes.Value = resp.CustomOwnerCodes;
+                    Model.CustomOwnerTypes.Value = resp.CustomOwnerTypes;
+                    Model.PreliminaryReportCallbackAreaName.Value = resp.PreliminaryReportCallbackAreaName;
+                    Model.PreliminaryReportCallbackControllerName.Value = resp.PreliminaryReportCallbackControllerName;
+                    Model.PreliminaryReportCallbackActionName.Value = resp.PreliminaryReportCallbackActionName;
+                    Model.PreliminaryReportCallbackCallInParent.Value = resp.PreliminaryReportCallbackCallInParent;
+                    Model.PreliminaryReportCallbackParentModelKey.Value = resp.PreliminaryReportCallbackParentModelKey;
+                    Model.PreliminaryReportAvailable.Value = resp.PreliminaryReportAvailable;
+                    Model.PreliminaryReportDocumentURI.Value = resp.PreliminaryReportDocumentURI;
+                    Model.FinalReportTemplate.Value = resp.FinalReportTemplate;
+                    Model.FinalReportDocumentURI.Value = resp.FinalReportDocumentURI;
+                    Model.FinalReportCreated.Value = resp.FinalReportCreated;
+                    Model.NumberOfItemsPerPage.Value = resp.NumberOfItemsPerPage;
+                    Model.AcceptComposedResult.Value = resp.AcceptComposedResult;
+                    Model.BusinessItemConfigName.Value = resp.BusinessItemConfigName;
+                    Model.IntermediumDecimalPlaces.Value = resp.IntermediumDecimalPlaces;
+                    Model.TotalsDecimalPlaces.Value = resp.TotalsDecimalPlaces;
+                    Model.SaveBusinessItemLineValues.Value = resp.SaveBusinessItemLineValues;
+                    Model.SavePriceListBusinessItemLineValues.Value = resp.SavePriceListBusinessItemLineValues;
+                    Model.UnitsOfMeasurementListCode.Value = resp.UnitsOfMeasurementListCode;
+                    Model.CategoryRefDataCode.Value = resp.CategoryRefDataCode;
+                    Model.TaskApprovalModelKey.Value = resp.TaskApprovalModelKey;
+                    Model.HasContractsManagementModel.Value = resp.HasContractsManagementModel;
+                    Model.CompanyDocumentsStartIndex.Value = resp.CompanyDocumentsStartIndex;
+                    Model.CompanyDocumentsEndIndex.Value = resp.CompanyDocumentsEndIndex;
+                    Model.CompanyDocumentsPageNumber.Value = resp.CompanyDocumentsPageNumber;
+                    Model.CompanyDocumentsInputText.Value = resp.CompanyDocumentsInputText;
+                    Model.HasEvaluationWithSingleWinner.Value = resp.HasEvaluationWithSingleWinner;
+                    Model.DossierLocationStreetAddress.Value = resp.DossierLocationStreetAddress;
+                    Model.IsFromAwardView.Value = resp.IsFromAwardView;
+                    Model.TaskOwnersValidation.Value = resp.TaskOwnersValidation;
+                    Model.ApprovalWorkflowUniqueIdentifier.Value = resp.ApprovalWorkflowUniqueIdentifier;
+                    Model.ProcedureHookName.Value = resp.ProcedureHookName;
+                    Model.DocumentType.Value = resp.DocumentType;
+                    Model.PPIId.Value = resp.PPIId;
+                    Model.ChangeDocStatePostbackArguments.Value = resp.ChangeDocStatePostbackArguments;
+                    Model.AwardTaskAlertsCallbackAction.Value = resp.AwardTaskAlertsCallbackAction;
+                    Model.HasAssessmentInProcedureInbox.Value = resp.HasAssessmentInProcedureInbox;
+                    Model.HasLots.Value = resp.HasLots;
+                    Model.AllowToAddCommentsAndAttachmentsInProcurementContractThrowAward.Value = resp.AllowToAddCommentsAndAttachmentsInProcurementContractThrowAward;
+                    Model.ProfileDocumentSate.Value = resp.ProfileDocumentSate;
+                    Model.ProfileDocumentUniqueName.Value = resp.ProfileDocumentUniqueName;
+                    Model.ProcedureProfileUniqueName.Value = resp.ProcedureProfileUniqueName;
+                    Model.CustomerCategoryCode.Value = resp.CustomerCategoryCode;
+                    Model.AwardCreationTimeWindowExpired.Value = resp.AwardCreationTimeWindowExpired;
+                    Model.CompanyRegisterInSIIF.Value = resp.CompanyRegisterInSIIF;
+                    Model.PCICode.Value = resp.PCICode;
+                    Model.BudgetSettingsVisible.Value = resp.BudgetSettingsVisible;
+                    Model.HasLeadTime.Value = resp.HasLeadTime;
+                    Model.ReplyPriceEdit.Value = resp.ReplyPriceEdit;
+                    Model.HasEvaluations.Value = resp.HasEvaluations;
+                    Model.IsAutomaticallyOpen.Value = resp.IsAutomaticallyOpen;
+                    Model.ShowDisqualifyButton.Value = resp.ShowDisqualifyButton;
+                    Model.PriceListTitle.Value = resp.PriceListTitle;
+                    Model.HasMultipleOpeningPhases.Value = resp.HasMultipleOpeningPhases;
+                    Model.CurrentProcedureInboxId.Value = resp.CurrentProcedureInboxId;
+                    Model.CurrentProcedureInboxUniqueIdentifier.Value = resp.CurrentProcedureInboxUniqueIdentifier;
+                    Model.CurrentRequestSelectedPhaseId.Value = resp.CurrentRequestSelectedPhaseId;
+                    Model.SinglePhaseRequest.Value = resp.SinglePhaseRequest;
+                    Model.ProposalsOpened.Value = resp.ProposalsOpened;
+                    Model.MarketCode.Value = resp.MarketCode;
+                    Model.ProceedAwardNoEAuction.Value = resp.ProceedAwardNoEAuction;
+                    Model.HasEAuctions.Value = resp.HasEAuctions;
+                    Model.MandatoryFinishAssessment.Value = resp.MandatoryFinishAssessment;
+                    Model.SelectedAwardQualificationItemId.Value = resp.SelectedAwardQualificationItemId;
+                    Model.AwardObjectionReplyModalTitle.Value = resp.AwardObjectionReplyModalTitle;
+                    Model.IsSelectedAllLots.Value = resp.IsSelectedAllLots;
+                    Model.ComparativeEvaluationUniqueIdentifier.Value = resp.ComparativeEvaluationUniqueIdentifier;
+                    Model.IsEvaluationAreaVisible.Value = resp.IsEvaluationAreaVisible;
+                    Model.HasAwardSupplierReports.Value = resp.HasAwardSupplierReports;
+                    Model.IsParticipantsViewSelected.Value = resp.IsParticipantsViewSelected;
+                    Model.IsSendPreliminaryReportActionAvailable.Value = resp.IsSendPreliminaryReportActionAvailable;
+                    Model.IsCreateNewPreliminaryReportActionEnabled.Value = resp.IsCreateNewPreliminaryReportActionEnabled;
+                    Model.IsCreateNewFinalReportActionEnabled.Value = resp.IsCreateNewFinalReportActionEnabled;
+                    Model.HasReports.Value = resp.HasReports;
+                    Model.CurrentContractUniqueIdentifier.Value = resp.CurrentContractUniqueIdentifier;
+                    Model.CurrentAwardTotalValue.Value = resp.CurrentAwardTotalValue;
+                    Model.CurrentAwardTotalValueExtended.Value = resp.CurrentAwardTotalValueExtended;
+                    Model.SelectedLotUniqueIdentifier.Value = resp.SelectedLotUniqueIdentifier;
+                    Model.PartyQualificationListSearchCriteria.Value = resp.PartyQualificationListSearchCriteria;
+                    Model.PartyQualificationItemListSearchCriteria.Value = resp.PartyQualificationItemListSearchCriteria;
+                    Model.ShowCostPrice.Value = resp.ShowCostPrice;
+                    Model.ShowSalesPrice.Value = resp.ShowSalesPrice;
+                    Model.ShowCeilingPrice.Value = resp.ShowCeilingPrice;
+                    Model.ScreenConfigurationName.Value = resp.ScreenConfigurationName;
+                    Model.MandatoryToReplyAllObjections.Value = resp.MandatoryToReplyAllObjections;
+                    Model.StepReportsIsVisible.Value = resp.StepReportsIsVisible;
+                    Model.LoadedAwardAttachmentsPage.Value = resp.LoadedAwardAttachmentsPage;
+                    Model.AwardAttachmentsStartIndex.Value = resp.AwardAttachmentsStartIndex;
+                    Model.AwardAttachmentsEndIndex.Value = resp.AwardAttachmentsEndIndex;
+                    Model.AnnouncementMessageAux.Value = resp.AnnouncementMessageAux;
+                    Model.ReportTypeAux.Value = resp.ReportTypeAux;
+                    Model.ReportDetailsSupportTitle.Value = resp.ReportDetailsSupportTitle;
+                    Model.PreliminaryReportsSentOnSpanLabel.Value = resp.PreliminaryReportsSentOnSpanLabel;
+                    Model.PreliminaryReportObjectionsDueDateExpired.Value = resp.PreliminaryReportObjectionsDueDateExpired;
+                    Model.ForceReadOnlyMode.Value = resp.ForceReadOnlyMode;
+                    Model.NewState.Value = resp.NewState;
+                    Model.MultipleWinnerPerLot.Value = resp.MultipleWinnerPerLot;
+                    Model.DisclaimerAgreement.Value = resp.DisclaimerAgreement;
+                    if (resp.CurrentStep != null)
+                        Model.CurrentStep.Value = resp.CurrentStep.Transform();
+                    if (resp.CurrentAward != null)
+                        Model.CurrentAward.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.AwardModel(), resp.CurrentAward);
+                    _currentAward = Model.CurrentAward.Value;
+                    if (Model.CurrentStep.Value != null)
+                        CurrentStep = Model.CurrentStep.Value;
+                    if (resp.CurrentRequest != null)
+                        Model.CurrentRequest.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel(), resp.CurrentRequest);
+                    if (resp.CurrentAwardedSuppliers != null)
+                        Model.CurrentAwardedSuppliers.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.CurrentAwardedSuppliers);
+                    if (resp.ReceivedObjections != null)
+                        Model.ReceivedObjections.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.ReceivedObjections);
+                    if (resp.CurrentManagingAuthority != null)
+                    {
+                        Model.CurrentManagingAuthority.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.PartyModel();
+                        Model.CurrentManagingAuthority.Value.Name.Value = resp.CurrentManagingAuthority.Name;
+                    }
+                    if (resp.ContactManagingAuthority != null)
+                        Model.ContactManagingAuthority.Value = AlneDex.Mvc.Marketplace.Common.Models.CommonModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Common.Models.ContactModel(), resp.ContactManagingAuthority);
+                    if (resp.CurrentBuyerDossier != null)
+                        Model.CurrentBuyerDossier.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel(), resp.CurrentBuyerDossier);
+                    if (resp.CurrentPPI != null)
+                        Model.CurrentPPI.Value = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel(), resp.CurrentPPI);
+                    if (resp.CurrentAnalysis != null)
+                        Model.CurrentAnalysis.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.ComparativeAnalysisModel(), resp.CurrentAnalysis);
+                    if (resp.PreliminaryReportTemplate != null)
+                        Model.PreliminaryReportTemplate.Value = AlneDex.Mvc.Marketplace.Office.Models.OfficeModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel(), resp.PreliminaryReportTemplate);
+                    if (resp.PreliminaryReportCatalogs != null)
+                        Model.PreliminaryReportCatalogs.Value = AlneDex.Mvc.Marketplace.Office.Models.OfficeModelsAdapter.Transform(null, resp.PreliminaryReportCatalogs);
+                    if (resp.FinalReportCatalogs != null)
+                        Model.FinalReportCatalogs.Value = AlneDex.Mvc.Marketplace.Office.Models.OfficeModelsAdapter.Transform(null, resp.FinalReportCatalogs);
+                    if (resp.MapCurrency != null)
+                        Model.MapCurrency.Value = Fenlalio.ReferenceData.Mvc.Core.Models.CoreModelsAdapter.Transform(Model.MapCurrency.Value, resp.MapCurrency);
+                    if (resp.CurrentCurrency != null)
+                        Model.CurrentCurrency.Value = Fenlalio.ReferenceData.Mvc.Core.Models.CoreModelsAdapter.Transform(Model.CurrentCurrency.Value, resp.CurrentCurrency);
+                    if (resp.CurrentLots != null)
+                        Model.CurrentLots.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.CurrentLots);
+                    if (resp.AvailableRequestLots != null)
+                        Model.AvailableRequestLots.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.AvailableRequestLots);
+                }
+
+        protected virtual ActionResult GridDocumentListOrderByInternal(string columnId, string sort, string grdGridDocumentListSelection)
+        {
+                    return new EmptyResult();
+                }
+
+        public virtual string ApprovalTaskExecutionCanceledErrorMessage()
+        {
+        }
+
+        public virtual void InitializePublishRequestElement()
+        {
+        }
+
+        public virtual void InitializeToolBarPlaceHolderPublishRequestElement()
+        {
+        }
+
+        protected virtual bool CheckIfRedirectIsRequired(StepMetaDataModel stepMetaDataModel)
+        {
+        }
+
+        protected virtual ActionResult BiddersInterestedInvitedGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+        }
+
+        protected virtual ActionResult BiddersInterestedInvitedGridOrderByInternal(string columnId, string sort)
+        {
+        }
+
+        public virtual void InitializeBiddersFilterContextMenuElement()
+        {
+        }
+
+        public virtual long PrintToFile(string filename, string fileDescription)
+        {
+        }
+
+        public virtual void InitializeCDPBalanceTextboxElement()
+        {
+        			if (_cbxCDPBalanceTextbox == null)
+        			{
+        				var voidColExpression = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+        				var elementObj = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox("BusinessLine.Tendering.ProcedureEdit.cbxCDPBalanceTextbox")
+        						{
+        							Controller = this, 
+        							Id = "cbxCDPBalanceTextbox", 
+        							Name = "cbxCDPBalanceTextbox", 
+        							ValueNode = () => this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance, 
+        							IsEnabled = false, 
+        							ParentElement = _trCDPBalanceRowTdCell2, 
+        							HelpText = voidColExpression, 
+        							Title = voidColExpression
+        						};
+        				_cbxCDPBalanceTextbox = elementObj;
+        				_cbxCDPBalanceTextbox.Value = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance;
+        				if (this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue.HasValue)
+        					_cbxCDPBalanceTextbox.MinValue = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue;
+        
+        				if (this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue.HasValue)
+        					_cbxCDPBalanceTextbox.MaxValue = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue;
+        
+        				_cbxCDPBalanceTextbox.DecimalDigits = this.Model.CurrentRequest.Value.TotalsDecimalPlaces;
+        
+        				_cbxCDPBalanceTextbox.CurrencyCode = this.Model.MapCurrency.Value.Code;
+        				if (this.Model.CurrentAward.HasValue && this.Model.CurrentAward.Value.SIIFIntegration.HasValue && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.IsEnabled)
+        				{
+        					var nodeIden = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance);
+        					nodeIden.Name = "cbxCDPBalanceTextbox";
+        					this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.NodeId = nodeIden;
+        				}
+        				AddViewElementInstance("CDPBalanceTextbox", _cbxCDPBalanceTextbox);
+        			}
+        
+        		}
+
+        public virtual void InitializeVigenciaFuturaBalanceTextboxElement()
+        {
+                    if (_cbxVigenciaFuturaBalanceTextbox == null)
+                    {
+                        StringValueWrapper viewElementText = new StringValueWrapper("");
+        
+                        var thisController = this;
+        
+                        var thisElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox("BusinessLine.Tendering.ProcedureEdit.cbxVigenciaFuturaBalanceTextbox");
+                        thisElement.Controller = this;
+                        thisElement.Id = "cbxVigenciaFuturaBalanceTextbox";
+                        thisElement.Name = "cbxVigenciaFuturaBalanceTextbox";
+                        thisElement.ValueNode = () => this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance;
+                        thisElement.IsEnabled = false;
+                        thisElement.ParentElement = _trVigenciaFuturaBalanceRowTdCell2;
+        
+                        thisElement.HelpText = viewElementText;
+                        thisElement.Title = viewElementText;
+                        this._cbxVigenciaFuturaBalanceTextbox = thisElement;
+        
+                        _cbxVigenciaFuturaBalanceTextbox.Value = this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance;
+                        if (this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MinValue != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MinValue.HasValue)
+                        {
+                            _cbxVigenciaFuturaBalanceTextbox.MinValue = this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MinValue;
+                        }
+                        if (this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MaxValue != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MaxValue.HasValue)
+                        {
+                            _cbxVigenciaFuturaBalanceTextbox.MaxValue = this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.MaxValue;
+                        }
+                        _cbxVigenciaFuturaBalanceTextbox.DecimalDigits = this.Model.CurrentRequest.Value.TotalsDecimalPlaces;
+                        _cbxVigenciaFuturaBalanceTextbox.CurrencyCode = this.Model.CurrentCurrency.Value.Code;
+                        if (this.Model.CurrentRequest.Value.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.HasValue && !object.ReferenceEquals(this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance, null) && this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.IsEnabled)
+                        {
+                            MVCViewElementNodeIdentifier currencyBoxNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance);
+                            currencyBoxNodeIdentifier.Name = "cbxVigenciaFuturaBalanceTextbox";
+                            this.Model.CurrentRequest.Value.SIIFIntegration.Value.VigenciaBalance.NodeId = currencyBoxNodeIdentifier;
+                        }
+                        AddViewElementInstance("VigenciaFuturaBalanceTextbox", _cbxVigenciaFuturaBalanceTextbox);
+                    }
+                }
+
+        public virtual void InitializeFrameworkAgreementRowElement()
+        {
+                    if (_trFrameworkAgreementRow == null)
+                    {
+                        _trFrameworkAgreementRow = new MVCViewTableRow()
+                        {
+                            Controller = this,
+                            Id = "trFrameworkAgreementRow",
+                            IsVisible = new DelegateValueWrapper<bool?>(() => {return Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement.IsVisible;}),
+                            ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable,
+                        };
+                        _trFrameworkAgreementRow.Cells = new MVCViewTableCellCollection();
+                        InitializeFrameworkAgreementRowCell1Element();
+                        _trFrameworkAgreementRow.Cells.Add(_trFrameworkAgreementRowTdCell1);
+                        InitializeFrameworkAgreementRowCell2Element();
+                        _trFrameworkAgreementRow.Cells.Add(_trFrameworkAgreementRowTdCell2);
+                        InitializeFrameworkAgreementRowCell3Element();
+                        _trFrameworkAgreementRow.Cells.Add(_trFrameworkAgreementRowTdCell3);
+        
+                        AddViewElementInstance("FrameworkAgreementRow", _trFrameworkAgreementRow);
+                    }
+                }
+
+        public virtual void InitializeBudgetOriginRowElement()
+        {
+        			if (_trBudgetOriginRow == null)
+        			{
+        				_trBudgetOriginRow = new MVCViewTableRow();
+        				_trBudgetOriginRow.Controller = this;
+        				_trBudgetOriginRow.Id = "trBudgetOriginRow";
+        				_trBudgetOriginRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((Model.CurrentRequest.Value.SIIFIntegration.Value.BudgetOrigin.IsVisible) && (!(Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralNationalBudget.IsVisible) || !(Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.IsVisible) || !(Model.CurrentRequest.Value.SIIFIntegration.Value.GeneralRoyaltySystem.IsVisible) || !(Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.IsVisible) || !(Model.CurrentRequest.Value.SIIFIntegration.Value.CreditResources.IsVisible) || !(Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResources.IsVisible)))); ;
+        				_trBudgetOriginRow.ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable;
+        				_trBudgetOriginRow.Cells = new MVCViewTableCellCollection();
+        				InitializeBudgetOriginRowCell1Element();
+        				_trBudgetOriginRow.Cells.Add(_trBudgetOriginRowTdCell1);
+        				InitializeBudgetOriginRowCell2Element();
+        				_trBudgetOriginRow.Cells.Add(_trBudgetOriginRowTdCell2);
+        				InitializeBudgetOriginRowCell3Element();
+        				_trBudgetOriginRow.Cells.Add(_trBudgetOriginRowTdCell3);
+        				AddViewElementInstance("BudgetOriginRow",_trBudgetOriginRow);
+        			}
+        		}
+
+        public virtual void InitializeSeriousnessMinWagesFieldCellElement()
+        {
+        			if (this._tdSeriousnessMinWagesFieldCell == null)
+        			{
+        				this._tdSeriousnessMinWagesFieldCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
+        				this._tdSeriousnessMinWagesFieldCell.Controller = this;
+        				this._tdSeriousnessMinWagesFieldCell.Id = "tdSeriousnessMinWagesFieldCell";
+        				this._tdSeriousnessMinWagesFieldCell.ParentElement = this._trSeriousnessMinWagesRow;
+        				this._tdSeriousnessMinWagesFieldCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+        				InitializeSeriousnessMinWagesFieldElement();
+        				_tdSeriousnessMinWagesFieldCell.ChildElements.Add(this._nbxSeriousnessMinWagesField);
+        			}
+        		}
+
+        protected virtual string GetFirstViewerMessage(object parameter0)
+        {
+                    return null;
+                }
+
+        protected virtual string GetLastViewerMessage(object parameter0)
+        {
+                    return null;
+                }
+
+        protected virtual StringValueWrapper FormatToHowLongAgoDateTime(DateTimeValueNode dateTime)
+        {
+        }
+
+        public virtual void InitializeAdvancePaymentsPercentageFieldElement()
+        {
+                    if (_nbxAdvancePaymentsPercentageField == null)
+                    {
+                        var emptyString = new StringValueWrapper("");
+        
+                        _nbxAdvancePaymentsPercentageField = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxAdvancePaymentsPercentageField")
+                            {
+                                Controller = this,
+                                Id = "nbxAdvancePaymentsPercentageField",
+                                Name = "nbxAdvancePaymentsPercentageField",
+                                ValueNode = () => base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage,
+                                CssClass = "WidthPixel150 AlignTextRight",
+                                IsEnabled = false,
+                                ParentElement = _tdAdvancePaymentsPercentageFieldCell,
+                                HelpText = emptyString,
+                                Title = emptyString,
+                            };
+        
+                        _nbxAdvancePaymentsPercentageField.AssociatedLabel = _lblAdvancePaymentsPercentageLabel;
+                        _nbxAdvancePaymentsPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.DecimalPercentage;
+                        _nbxAdvancePaymentsPercentageField.Value = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage;
+                        if (base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue.HasValue)
+                        {
+                            _nbxAdvancePaymentsPercentageField.MinValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue;
+                        }
+                        else
+                        {
+                            _nbxAdvancePaymentsPercentageField.MinValue = ((new DecimalValueWrapper(0)));
+                        }
+                        if (base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue.HasValue)
+                        {
+                            _nbxAdvancePaymentsPercentageField.MaxValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue;
+                        }
+                        else
+                        {
+                            _nbxAdvancePaymentsPercentageField.MaxValue = ((new DecimalValueWrapper(50)));
+                        }
+                        _nbxAdvancePaymentsPercentageField.AllowNegativeValues = ((new BooleanValueWrapper(false)));
+                        if (base.Model.CurrentNotice.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage, null) && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.IsEnabled)
+                        {
+                            var currentNotice = new MVCViewElementNodeIdentifier(base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage);
+                            currentNotice.Name = "nbxAdvancePaymentsPercentageField";
+                            currentNotice.Label = new StringValueWrapper("% of advance over the total contract value");
+        
+                            currentNotice.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblAdvancePaymentsPercentageLabel");
+                            base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.NodeId = currentNotice;
+                        }
+        
+                    }
+                }
+
+        public virtual void InitializeCancelDataExternalCommentsElement()
+        {
+        }
+
+        public virtual void InitializeCancelDataInternalCommentsElement()
+        {
+        }
+
+        protected virtual bool MaximumAmortizationValueReached()
+        {
+        }
+
+        protected virtual ActionResult AmortizantionPlanGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+        }
+
+        protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper GetAmortizationPlanSum()
+        {
+                    return null;
+                }
+
+        public virtual void InitializeAmortizationPlanAddElement()
+        {
+                    if (_btnAmortizationPlanAdd == null)
+                    {
+                        StringValueWrapper strValueWrapper__btnAmortizationPlanAdd_Text = new StringValueWrapper("Add");
+                        var _btnAmortizationPlanAdd_OnClick_new_ViewElementTriggerCollection = new MVCViewElementTriggerCollection();
+        
+                        List<object> values___btnAmortizationPlanAdd_Text;
+                        StringFormatValueWrapper stringFormatValueWrapperC___btnAmortizationPlanAdd_Text;
+                        _btnAmortizationPlanAdd = new MVCViewButton("BusinessLine.Tendering.ProcedureEdit.btnAmortizationPlanAdd")
+                        {
+                            Controller = this,
+                            Id = "btnAmortizationPlanAdd",
+                            CssClass = "btn btn-secondary btn-sm pull-right",
+                            IsEnabled = MaximumAmortizationValueAmendmentReached(),
+                            ParentElement = _divAmortizanPlanActions,
+                            HelpText = strValueWrapper__btnAmortizationPlanAdd_Text,
+                            Title = strValueWrapper__btnAmortizationPlanAdd_Text,
+                            Text = strValueWrapper__btnAmortizationPlanAdd_Text
+                        };
+        
+                        if (_btnAmortizationPlanAdd.Text is StringFormatValueWrapper)
+                        {
+                            values___btnAmortizationPlanAdd_Text = new List<object>();
+                            stringFormatValueWrapperC___btnAmortizationPlanAdd_Text = _btnAmortizationPlanAdd.Text as StringFormatValueWrapper;
+                            foreach (IValueWrapper<string> value in stringFormatValueWrapperC___btnAmortizationPlanAdd_Text.Values)
+                            {
+                                values___btnAmortizationPlanAdd_Text.Add(new
+                                {
+                                    Key   = string.Empty,
+                                    Value = value != null && value.HasValue ? value.Value : string.Empty
+                                });
+                            }
+        
+                            _btnAmortizationPlanAdd.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values___btnAmortizationPlanAdd_Text);
+                        }
+        
+        
+                        {
+                            MVCViewElementOpenPageInModalDialogBoxTrigger _new_ViewElementTrigger = new MVCViewElementOpenPageInModalDialogBoxTrigger()
+                            {
+                                ModalDialogId = "AmortizationPlanEdit",
+                                DialogHeight = 400,
+                                DialogWidth = 700,
+                                ScrollBar = false,
+                                EscClose = false,
+                                ModalClose = true,
+                                ShowTitle = true,
+                                IframeScrollBar = true,
+                                AreaName = AREA_NAME,
+                                ControllerName = "AmortizationPlanEdit",
+                                ActionName = "Create",
+                                Arguments = new MVCViewArgumentCollection(new[]
+        	                    {
+        	                            new MVCViewArgument
+        	                            {
+        	                                Name = "requestUniqueIdentifier",
+                                            Value = Model.CurrentRequest.Value.UniqueIdentifier
+        	                            },
+        	                            new MVCViewArgument
+        	                            {
+        	                                Name = "modelKey",
+                                            Value = Model.ModelKey
+        	                            }
+                                }),
+                                CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, CONTROLLER_NAME, "OnAmortizationPlanAdded")
+                            };
+                            _btnAmortizationPlanAdd_OnClick_new_ViewElementTriggerCollection.Add(_new_ViewElementTrigger);
+                        }
+                        
+                        _btnAmortizationPlanAdd.OnClick.AddRange(_btnAmortizationPlanAdd_OnClick_new_ViewElementTriggerCollection);
+                        GetServiceActionConfiguration(new[] { "AmortizationPlanEdit.Create" }, _btnAmortizationPlanAdd);
+                        AddViewElementInstance("AmortizationPlanAdd", _btnAmortizationPlanAdd);
+                    }
+                }
+    }
+}
