@@ -6,5 +6,12 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     [Serializable]
     public class AnnualPurchasingPlanModel : Generated.AnnualPurchasingPlanModelGenerated
     {
+        public AnnualPurchasingPlanModel()
+        {
+            AddChildNode(BudgetGlobalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+        }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode BudgetGlobalValue { get; set; }
     }
 }

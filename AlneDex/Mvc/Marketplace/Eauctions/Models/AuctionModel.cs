@@ -7,5 +7,12 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
     [Serializable]
     public class AuctionModel : Generated.AuctionModelGenerated
     {
+        public AuctionModel()
+        {
+            AddChildNode(ManualyInsertedNumberOfRounds = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+        }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ManualyInsertedNumberOfRounds { get; set; }
     }
 }

@@ -19,6 +19,10 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             AddChildNode(AllowAutomaticAuctionExtraTime = new BooleanValueNode());
             AddChildNode(ExtraTimeInterval = new Int32ValueNode());
             AddChildNode(ExtraTimeLastMinutesStartPeriod = new Int32ValueNode());
+            AddChildNode(Market = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(OtherBiddersKnown = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ProcedureRequestUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(Reference = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // The request's identifier, and the type and version of the auction it asks for (the procedure edit's e-auction checks).
@@ -38,5 +42,14 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
         public Int32ValueNode ExtraTimeInterval { get; set; }
 
         public Int32ValueNode ExtraTimeLastMinutesStartPeriod { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Market { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OtherBiddersKnown { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference { get; set; }
     }
 }

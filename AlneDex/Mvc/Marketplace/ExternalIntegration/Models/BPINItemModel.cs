@@ -16,6 +16,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(Year);
             State = new StateDataContractValueNode();
             AddChildNode(State);
+            AddChildNode(Entity = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(Resources = new AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode());
+            AddChildNode(Result = new AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode());
         }
 
         // The BPIN code and its year: two items of the same code and year are the same item.
@@ -25,5 +29,14 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 
         // The code's state (only active codes are offered to an SPGR item).
         public StateDataContractValueNode State { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Entity { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
+
+        public AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode Resources { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode Result { get; set; }
     }
 }

@@ -52,6 +52,18 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(SportsAndRecreationCheck = new BooleanValueNode());
             AddChildNode(Items = new SIIFIntegrationItemModelValueNodeCollectionValueNode());
             AddChildNode(IntegrationState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ItemIntegrationStateEnumValueNode());
+            AddChildNode(AuthorizationCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(SportsAndRecreation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(SpecialAllocations = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(SchoolFeedingPrograms = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(ParticipationForHealth = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(ParticipationForEducation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(GeneralPurposeUnrestrictedCategories = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(GeneralPurposeParticipation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(GeneralPurposeFreeInvestment = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(Culture = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(MunicipalitiesBanksMagdalenaRiver = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(IndigenousReserves = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
         }
 
         // The expense type and the budget origin, and the framework agreement's point and pillar (their codes).
@@ -131,5 +143,31 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 
         // The state of the integration, as its items' (part 024's award edit shows it).
         public Fenlalio.CommonLibrary.MvcBase.Common.Models.ItemIntegrationStateEnumValueNode IntegrationState { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode AuthorizationCode { get; set; }
+
+        // The budget origin's amounts part 024's procedure edit reads (each with its check above), as the amendment settings' budget origin sums them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode SportsAndRecreation { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode SpecialAllocations { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode SchoolFeedingPrograms { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode ParticipationForHealth { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode ParticipationForEducation { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode GeneralPurposeUnrestrictedCategories { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode GeneralPurposeParticipation { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode GeneralPurposeFreeInvestment { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode Culture { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode MunicipalitiesBanksMagdalenaRiver { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode IndigenousReserves { get; set; }
     }
 }

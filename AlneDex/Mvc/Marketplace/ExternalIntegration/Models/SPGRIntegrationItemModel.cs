@@ -9,6 +9,14 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
     [Serializable]
     public class SPGRIntegrationItemModel : SPGRIntegrationItemModelGenerated
     {
+        public SPGRIntegrationItemModel()
+        {
+            AddChildNode(Balance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ItemType = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(TotalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+        }
+
         // A copy of the item (the edit dialog works on a copy until its opener takes it back); marked new, the copy takes a new
         // temporary id.
         public virtual SPGRIntegrationItemModel Clone(bool markAsNew)
@@ -29,5 +37,14 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             }
             return clone;
         }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode Balance { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ItemType { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode TotalValue { get; set; }
     }
 }

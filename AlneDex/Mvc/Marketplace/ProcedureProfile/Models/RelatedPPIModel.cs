@@ -12,8 +12,30 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public RelatedPPIModel()
         {
             AddChildNode(LastAttachedMessage = new StringValueNode());
+            AddChildNode(CompanyBusinessCard = new Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardModelValueNode());
+            AddChildNode(ConfirmedInterestInReplying = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(FirstViewerDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(FirstViewerUserCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(LastViewerDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(LastViewerUserCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode());
         }
 
         public StringValueNode LastAttachedMessage { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcBase.Businesscards.Models.CompanyBusinessCardModelValueNode CompanyBusinessCard { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ConfirmedInterestInReplying { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode FirstViewerDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FirstViewerUserCode { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode LastViewerDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode LastViewerUserCode { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode State { get; set; }
     }
 }

@@ -18,6 +18,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Visible);
             RestrictListValues = new StringValueNodeCollection();
             AddChildNode(RestrictListValues);
+            AddChildNode(Editable = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -25,5 +26,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public BooleanValueNode Visible { get; set; }
 
         public StringValueNodeCollection RestrictListValues { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode Editable { get; set; }
     }
 }

@@ -18,6 +18,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(IsRelatedToBuyerDossier);
             AcquisitionFromAnnualPurchasingPlan = new BooleanValueNode();
             AddChildNode(AcquisitionFromAnnualPurchasingPlan);
+            AddChildNode(ActualPhase = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(AwardedCompanyName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ContractEndDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
         }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
@@ -30,5 +33,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // Whether the dossier's acquisitions come from the annual purchasing plan (the procedure cancelation before publication is
         // opened with it).
         public BooleanValueNode AcquisitionFromAnnualPurchasingPlan { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ActualPhase { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode AwardedCompanyName { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ContractEndDate { get; set; }
     }
 }

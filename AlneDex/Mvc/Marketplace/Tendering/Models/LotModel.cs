@@ -44,6 +44,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(MinPrice);
             Value = new DecimalValueNode();
             AddChildNode(Value);
+            AddChildNode(MinimumPrice = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
         }
 
         public StringValueNode Identifier { get; set; }
@@ -129,5 +130,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             return GetLotKeyForHtmlId(Identifier.Value);
         }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode MinimumPrice { get; set; }
     }
 }

@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AddJustification);
             ReadyToSelect = new BooleanValueNode();
             AddChildNode(ReadyToSelect);
+            AddChildNode(CatalogName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -28,5 +30,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode AddJustification { get; set; }
 
         public BooleanValueNode ReadyToSelect { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CatalogName { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Description { get; set; }
     }
 }

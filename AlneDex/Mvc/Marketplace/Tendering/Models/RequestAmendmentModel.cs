@@ -100,6 +100,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DeadlineToReplyClarificationsAboutDraftSpecifications = new DateTimeValueNode());
             AddChildNode(DeadlineToMakeAmendments = new DateTimeValueNode());
             AddChildNode(Deadline2SubmitClarificationsAboutFinalSpecs = new DateTimeValueNode());
+            AddChildNode(BaseState = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNode());
+            AddChildNode(DispatchText = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(DocumentsTypeClass = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(EffectiveDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(ExternalComments = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(HasDocumentsTypeClass = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode());
+            AddChildNode(VersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -293,5 +301,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public DateTimeValueNode DeadlineToMakeAmendments { get; set; }
 
         public DateTimeValueNode Deadline2SubmitClarificationsAboutFinalSpecs { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNode BaseState { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DispatchText { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocumentsTypeClass { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode EffectiveDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ExternalComments { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode HasDocumentsTypeClass { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode State { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode VersionNumber { get; set; }
     }
 }

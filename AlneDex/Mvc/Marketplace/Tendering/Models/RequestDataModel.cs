@@ -12,9 +12,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public RequestDataModel()
         {
             AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel());
+            AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // The data sheet selected for the request (the e-auction's questionnaire).
         public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel DataSheetSelection { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -26,6 +26,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Rules = new DateRuleModelValueNodeCollectionValueNode());
             AddChildNode(Visible = new BooleanValueNode());
             AddChildNode(ValidateGenericRules = new BooleanValueNode());
+            AddChildNode(Definition = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode());
         }
 
         // The kind of date (publication, proposals deadline ...), as the date rules target it.
@@ -54,5 +55,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode Visible { get; set; }
 
         public BooleanValueNode ValidateGenericRules { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode Definition { get; set; }
     }
 }

@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(ValueToUse = new DecimalValueNode());
             AddChildNode(IntegrationState = new SPGRIntegrationStateValueNode());
             AddChildNode(IsValid = new BooleanValueNode());
+            AddChildNode(Balance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
         }
 
         // The item's identifier in its list (the edit dialog finds the item by it).
@@ -40,5 +41,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public SPGRIntegrationStateValueNode IntegrationState { get; set; }
 
         public BooleanValueNode IsValid { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode Balance { get; set; }
     }
 }

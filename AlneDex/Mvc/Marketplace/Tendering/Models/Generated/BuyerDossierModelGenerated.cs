@@ -125,6 +125,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(StateLabel);
             SuppliersDocumentsBoxId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
             AddChildNode(SuppliersDocumentsBoxId);
+            AddChildNode(ContractEndDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -264,5 +265,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode SuppliersDocumentsBoxId { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ContractEndDate { get; set; }
     }
 }
