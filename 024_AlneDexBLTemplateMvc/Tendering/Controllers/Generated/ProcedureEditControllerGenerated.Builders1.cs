@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // As ContractNoticeView builds it.
         public virtual void InitializeSeriousnessPercentageRowElement() {
         			if (this._trSeriousnessPercentageRow == null) {
-        				this._trSeriousnessPercentageRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this, Id = "trSeriousnessPercentageRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => { return Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentageCheck.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentageCheck.Value.Value ? true : false; }), ParentElement = _tblFinancialSettingsTable };
+        				this._trSeriousnessPercentageRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this, Id = "trSeriousnessPercentageRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => { return Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentageCheck.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentageCheck.Value.Value ? true : false; }), ParentElement = _tblFinancialSettingsTable };
         				this._trSeriousnessPercentageRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
         				this.InitializeSeriousnessPercentageRowEmptyCell1Element();
         
@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         				trSeriousnessMinWagesRowNew.IsVisible = new DelegateValueWrapper<bool?>(() =>
         				{
-        					return Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness != null && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWagesCheck.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWagesCheck != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWagesCheck.Value.Value ? true : false;
+        					return Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness != null && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWagesCheck.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWagesCheck != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWagesCheck.Value.Value ? true : false;
         				});
         
         				trSeriousnessMinWagesRowNew.ParentElement = _tblFinancialSettingsTable;
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         {
                             Controller = this,
                             Id = @"trAdvancePayOtherRow",
-                            IsVisible = new DelegateValueWrapper<bool?>(delegate() { return (Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value) && (Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayIndependentProperty.HasValue && !(Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayIndependentProperty.Value.Value)); }),
+                            IsVisible = new DelegateValueWrapper<bool?>(delegate() { return (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value.Value) && (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayIndependentProperty.HasValue && !(Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayIndependentProperty.Value.Value)); }),
                             ParentElement = _tblFinancialSettingsTable
                         };
                         _trAdvancePayOtherRow.Cells = new MVCViewTableCellCollection();
@@ -179,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         {
                             Controller = this,
                             Id = "trRepaymentPlanRow",
-                            IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value && Model.FinancialSettingsDoc.HasValue && Model.FinancialSettingsDoc.Value.Name.HasValue),
+                            IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value.Value && Model.FinancialSettingsDoc.HasValue && Model.FinancialSettingsDoc.Value.Name.HasValue),
                             ParentElement = _tblFinancialSettingsTable
                         };
                         _trRepaymentPlanRow.Cells = new MVCViewTableCellCollection();
@@ -215,14 +215,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         this._trComplianceRepayValueRow.Controller = this;
                         this._trComplianceRepayValueRow.Id = "trComplianceRepayValueRow";
                         this._trComplianceRepayValueRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => 
-                                ((this.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null) 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value == true)) 
-                                    && ((this.Model.CurrentNotice.Value.FinancialSettings.Value.Compliance != null) 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.Value.Compliance.Value == true)) 
-                                    && ((this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment != null) 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment.Value == true)) 
-                                    && (!this.Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue 
-                                    || (this.Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value == false)));
+                                ((this.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null) 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value == true)) 
+                                    && ((this.Model.CurrentRequest.Value.FinancialSettings.Value.Compliance != null) 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.Value.Compliance.Value == true)) 
+                                    && ((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment != null) 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment.Value == true)) 
+                                    && (!this.Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue 
+                                    || (this.Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value == false)));
                         this._trComplianceRepayValueRow.ParentElement = _tblFinancialSettingsTable;
                         this._trComplianceRepayValueRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                         this.InitializeComplianceRepayValueRowEmptyCell1Element();
@@ -249,7 +249,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				{
         					Controller = this,
         					Id = "trComplianceInvestValueRow",
-        					IsVisible = new DelegateValueWrapper<bool?>(delegate() { return (Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.Compliance.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Compliance != null && Model.CurrentNotice.Value.FinancialSettings.Value.Compliance.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestment.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestment != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestment.Value.Value && ((Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue ? !Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value.Value : true)) ? true : false); }) 
+        					IsVisible = new DelegateValueWrapper<bool?>(delegate() { return (Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.Compliance.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Compliance != null && Model.CurrentRequest.Value.FinancialSettings.Value.Compliance.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestment.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestment != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestment.Value.Value && ((Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue ? !Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value.Value : true)) ? true : false); }) 
         				};
         				_trComplianceInvestValueRow.ParentElement = _tblFinancialSettingsTable;
         				_trComplianceInvestValueRow.Cells = new MVCViewTableCellCollection();
@@ -278,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				{
         					Controller = this,
         					Id = "trAdvancePayBankAccountRow",
-        					IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value) && (Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayIndependentProperty.HasValue && !Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayIndependentProperty.Value.Value)),
+        					IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value.Value) && (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayIndependentProperty.HasValue && !Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayIndependentProperty.Value.Value)),
         					ParentElement = _tblFinancialSettingsTable
         				};
         			
@@ -577,7 +577,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				{
         					Controller = this,
         					Id = "trNationalOfficialNoticeNumberRow",
-        					IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentNotice.Value.NationalOfficialPlatformOriginated.HasValue && Model.CurrentNotice.Value.NationalOfficialNoticeNumber.HasValue),
+        					IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentRequest.Value.NationalOfficialPlatformOriginated.HasValue && Model.CurrentRequest.Value.NationalOfficialNoticeNumber.HasValue),
         					ParentElement = _fdsAnnouncementTblAnnouncementTable,
         				};
         				
@@ -672,7 +672,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				{
         					Controller = this,
         					Id = @"trCivilLiabilityValueRow",
-        					IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiability.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiability != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiability.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityValueCheck.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityValueCheck != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityValueCheck.Value.Value),
+        					IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiability.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiability != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiability.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityValueCheck.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityValueCheck != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityValueCheck.Value.Value),
         					ParentElement = _tblFinancialSettingsTable,
         				};
         				_trCivilLiabilityValueRow.Cells = new MVCViewTableCellCollection();
@@ -700,9 +700,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				lMVCViewTableRowTemp.IsVisible = new DelegateValueWrapper<bool?>(() => 
         				{ 
         					return
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value == true && 
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiability.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiability.Value == true && 
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentageCheck.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentageCheck.Value == true;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value == true && 
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiability.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiability.Value == true && 
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentageCheck.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentageCheck.Value == true;
         				}
         				);
         				lMVCViewTableRowTemp.ParentElement = _tblFinancialSettingsTable;
@@ -980,7 +980,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             			{
             				Controller = this,
             				Id = "trAdvancePaymentsPercentageRow",
-            				IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value == true),
+            				IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value == true),
             				ParentElement = _tblFinancialSettingsTable
             			};
                         _trAdvancePaymentsPercentageRow.Cells = new MVCViewTableCellCollection();
@@ -1004,7 +1004,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             {
                                 Controller = this,
                                 Id = "trAdvancePayIndependentPropertyRow",
-                                IsVisible = (new DelegateValueWrapper<bool?>(() => { return base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value; })),
+                                IsVisible = (new DelegateValueWrapper<bool?>(() => { return base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value.Value; })),
                                 ParentElement = _tblFinancialSettingsTable,
                            };
         
@@ -1052,9 +1052,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Controller = this, Id = "divWarrantyDocumentsDiv", IsVisible = new DelegateValueWrapper<bool?>(() =>
                                 {
                                     return
-                                        this.Model.CurrentNotice.Value.FinancialSettings.Value.
+                                        this.Model.CurrentRequest.Value.FinancialSettings.Value.
                                             WarrantiesByLotsGroupsStages.HasValue &&
-                                        this.Model.CurrentNotice.Value.FinancialSettings.Value.
+                                        this.Model.CurrentRequest.Value.FinancialSettings.Value.
                                             WarrantiesByLotsGroupsStages.Value.Value;
                                 }), ParentElement = _fdsFinancialSettings
                             };
@@ -1335,7 +1335,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				MVCViewTableRow trWarrantiesRowElement = new MVCViewTableRow();
         				trWarrantiesRowElement.Controller = this;
         				trWarrantiesRowElement.Id = "trWarrantiesRow";
-        				trWarrantiesRowElement.IsVisible = new DelegateValueWrapper<bool?>(delegate(){bool? controllerExpressionResult=((Model.CurrentNotice.Value).FinancialSettings.Value.Warranties.HasValue && (Model.CurrentNotice.Value).FinancialSettings.Value.Warranties != null);return controllerExpressionResult;});
+        				trWarrantiesRowElement.IsVisible = new DelegateValueWrapper<bool?>(delegate(){bool? controllerExpressionResult=((Model.CurrentRequest.Value).FinancialSettings.Value.Warranties.HasValue && (Model.CurrentRequest.Value).FinancialSettings.Value.Warranties != null);return controllerExpressionResult;});
         				trWarrantiesRowElement.ParentElement = _tblFinancialSettingsTable;
         				thisController._trWarrantiesRow = trWarrantiesRowElement;
         				_trWarrantiesRow.Cells = new MVCViewTableCellCollection();
@@ -1359,7 +1359,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         row.Id = "trWarrantiesByLotsGroupsStagesRow";
                         row.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => 
                         {
-                            return new System.Nullable<bool>(base.Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue && (base.Model.CurrentNotice.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages != null));
+                            return new System.Nullable<bool>(base.Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue && (base.Model.CurrentRequest.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages != null));
                         });
                         row.ParentElement = _tblFinancialSettingsTable;
                         this._trWarrantiesByLotsGroupsStagesRow = row;
@@ -1647,7 +1647,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = @"nbxSeriousnessValueField",
                     Name = @"nbxSeriousnessValueField",
-                    ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue,
+                    ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue,
                     CssClass = @"WidthPixel150 AlignRight",
                     IsEnabled = false,
                     ParentElement = _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell1,
@@ -1657,19 +1657,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
               _nbxSeriousnessValueField.MaskType = NumberDataMask.Money_Without_Currency;
         
-              _nbxSeriousnessValueField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue;
+              _nbxSeriousnessValueField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue;
         
-              if (Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue!=null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MinValue.HasValue)
+              if (Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue!=null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MinValue.HasValue)
               { 
         
-                 _nbxSeriousnessValueField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MinValue; 
+                 _nbxSeriousnessValueField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MinValue; 
         
               }
         
-              if (Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MaxValue.HasValue)
+              if (Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MaxValue.HasValue)
               { 
         
-                 _nbxSeriousnessValueField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.MaxValue; 
+                 _nbxSeriousnessValueField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.MaxValue; 
         
               }
               else
@@ -1680,12 +1680,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
               _nbxSeriousnessValueField.DecimalDigits = new ShortValueWrapper(2);
               _nbxSeriousnessValueField.AllowNegativeValues = new BooleanValueWrapper(false);
         
-              if(Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.IsEnabled)
+              if(Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.IsEnabled)
               {
-                var _nbxSeriousnessValueFieldBindingRelationship = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue);
+                var _nbxSeriousnessValueFieldBindingRelationship = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue);
                 _nbxSeriousnessValueFieldBindingRelationship.Name = "nbxSeriousnessValueField";
         
-                Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessValue.NodeId = _nbxSeriousnessValueFieldBindingRelationship;
+                Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessValue.NodeId = _nbxSeriousnessValueFieldBindingRelationship;
               }
            }
         }
@@ -1716,7 +1716,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         newTrSeriousnessRow.Id = @"trSeriousnessRow";
                         newTrSeriousnessRow.IsVisible = new DelegateValueWrapper<System.Boolean?>(() =>
                         {
-                            return  Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.IsVisible ? Model.CurrentNotice.Value.FinancialSettings.Value.Seriousness.HasValue : false;
+                            return  Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.IsVisible ? Model.CurrentRequest.Value.FinancialSettings.Value.Seriousness.HasValue : false;
                         }
                         );
                         newTrSeriousnessRow.ParentElement = _tblFinancialSettingsTable;
@@ -1745,7 +1745,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         						nbxSeriousnessPercentageFieldNew.Name = "nbxSeriousnessPercentageField";
         						nbxSeriousnessPercentageFieldNew.ValueNode = () =>
         						{
-        							return Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage;
+        							return Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage;
         						};
         						
         						nbxSeriousnessPercentageFieldNew.CssClass = "WidthPixel150 AlignRight";
@@ -1762,11 +1762,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		
         			_nbxSeriousnessPercentageField.MaskType = NumberDataMask.Decimal2;
         			
-        			_nbxSeriousnessPercentageField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage;
+        			_nbxSeriousnessPercentageField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage;
         			
-        			if (Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue.HasValue)
+        			if (Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue.HasValue)
         			{
-        					_nbxSeriousnessPercentageField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue;
+        					_nbxSeriousnessPercentageField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MinValue;
         			}
         			else
         			{
@@ -1774,9 +1774,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         
         			
-        			if (Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue.HasValue)
+        			if (Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue.HasValue)
         			{
-        					_nbxSeriousnessPercentageField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue;
+        					_nbxSeriousnessPercentageField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.MaxValue;
         			}
         			else
         			{
@@ -1788,11 +1788,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			false);
         
         			
-        			if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.IsEnabled)
+        			if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.IsEnabled)
         			{
-        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage);
+        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage);
         					nodeIdentifier.Name = "nbxSeriousnessPercentageField";
-        					Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessPercentage.NodeId = nodeIdentifier;
+        					Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessPercentage.NodeId = nodeIdentifier;
         			}
         			
         			
@@ -1809,32 +1809,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				this._nbxSeriousnessMinWagesField.Controller = this;
         				this._nbxSeriousnessMinWagesField.Id = "nbxSeriousnessMinWagesField";
         				this._nbxSeriousnessMinWagesField.Name = "nbxSeriousnessMinWagesField";
-        				this._nbxSeriousnessMinWagesField.ValueNode = () => { return this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages; };
+        				this._nbxSeriousnessMinWagesField.ValueNode = () => { return this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages; };
         				this._nbxSeriousnessMinWagesField.CssClass = "WidthPixel150 AlignRight";
         				this._nbxSeriousnessMinWagesField.IsEnabled = false;
         				this._nbxSeriousnessMinWagesField.ParentElement = _tdSeriousnessMinWagesFieldCell;
         				this._nbxSeriousnessMinWagesField.HelpText = SeriousnessMinWagesFieldText;
         				this._nbxSeriousnessMinWagesField.Title = SeriousnessMinWagesFieldText;
         				this._nbxSeriousnessMinWagesField.MaskType = NumberDataMask.None;
-        				this._nbxSeriousnessMinWagesField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages;
-        				if ((((this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages != null) && (this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue != null)) && this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue.HasValue))
+        				this._nbxSeriousnessMinWagesField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages;
+        				if ((((this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages != null) && (this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue != null)) && this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue.HasValue))
         				{
-        					this._nbxSeriousnessMinWagesField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue;
+        					this._nbxSeriousnessMinWagesField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MinValue;
         				}
-        				if ((((this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages != null) && (this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue != null)) && this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue.HasValue))
+        				if ((((this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages != null) && (this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue != null)) && this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue.HasValue))
         				{
-        					this._nbxSeriousnessMinWagesField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue;
+        					this._nbxSeriousnessMinWagesField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.MaxValue;
         				}
         				else
         				{
         					this._nbxSeriousnessMinWagesField.MaxValue = new LongValueWrapper(9999999999L);
         				}
         				this._nbxSeriousnessMinWagesField.AllowNegativeValues = new BooleanValueWrapper(false);
-        				if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && (this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages != null) && this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.IsEnabled)
+        				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && (this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages != null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.IsEnabled)
         				{
-        					var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages);
+        					var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages);
         					nodeId.Name = "nbxSeriousnessMinWagesField";
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.SeriousnessMinWages.NodeId = nodeId;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.SeriousnessMinWages.NodeId = nodeId;
         				}
         			}
         		}
@@ -2185,7 +2185,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				tmp5 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("BusinessLine.Tendering.ProcedureEdit.fdsMipyme");
         				tmp5.Controller = this;
         				tmp5.Id = "fdsMipyme";
-        				tmp5.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(Model.CurrentNotice.Value)).LimitRepliesToSmallCompanies.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(Model.CurrentNotice.Value)).LimitRepliesToSmallCompanies.Value.HasValue));
+        				tmp5.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(Model.CurrentRequest.Value)).LimitRepliesToSmallCompanies.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(Model.CurrentRequest.Value)).LimitRepliesToSmallCompanies.Value.HasValue));
         				tmp5.ParentElement = _divRequestSettingsWrapper;
         				tmp5.SentenceCode = "BusinessLine.Tendering.ProcedureEdit.fdsMipyme";
         				_fdsMipyme = tmp5;
@@ -2748,7 +2748,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         _element.Name = "nbxComplianceWorksValueField";
                         _element.ValueNode = (() => 
                         {
-                            return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue;
+                            return this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue;
                         });
                         _element.CssClass = "WidthPixel150 AlignTextRight";
                         _element.IsEnabled = false;
@@ -2757,30 +2757,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         _element.Title = _helpText;
                         _controller._nbxComplianceWorksValueField = _element;
                         this._nbxComplianceWorksValueField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Number;
-                        this._nbxComplianceWorksValueField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue;
-                        if (((this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue != null) 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue != null) 
-                                    && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue.HasValue))
+                        this._nbxComplianceWorksValueField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue;
+                        if (((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue != null) 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue != null) 
+                                    && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue.HasValue))
                         {
-                            this._nbxComplianceWorksValueField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue;
+                            this._nbxComplianceWorksValueField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MinValue;
                         }
-                        if (((this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue != null) 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue != null) 
-                                    && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue.HasValue))
+                        if (((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue != null) 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue != null) 
+                                    && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue.HasValue))
                         {
-                            this._nbxComplianceWorksValueField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue;
+                            this._nbxComplianceWorksValueField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.MaxValue;
                         }
                         this._nbxComplianceWorksValueField.DecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(2);
                         this._nbxComplianceWorksValueField.AllowNegativeValues = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
                         this._nbxComplianceWorksValueField.FixedDecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
-                        if ((this.Model.CurrentNotice.HasValue 
-                                    && (this.Model.CurrentNotice.Value.FinancialSettings.HasValue 
-                                    && (!(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue == null) 
-                                    && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.IsEnabled))))
+                        if ((this.Model.CurrentRequest.HasValue 
+                                    && (this.Model.CurrentRequest.Value.FinancialSettings.HasValue 
+                                    && (!(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue == null) 
+                                    && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.IsEnabled))))
                         {
-                            Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue);
+                            Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue);
                             _nodeId.Name = "nbxComplianceWorksValueField";
-                            this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksValue.NodeId = _nodeId;
+                            this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksValue.NodeId = _nodeId;
                         }
                     }
                 }
@@ -2864,27 +2864,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this,
         					Id = @"nbxComplianceWorksPercentageField",
         					Name = @"nbxComplianceWorksPercentageField",
-        					ValueNode = () => this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage,
+        					ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage,
         					CssClass = @"WidthPixel150 AlignTextRight",
-        					IsVisible = new DelegateValueWrapper<bool?>(() => (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksQuality.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksQuality.Value == true) && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentageCheck.HasValue ? this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentageCheck.Value.Value : false),
+        					IsVisible = new DelegateValueWrapper<bool?>(() => (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksQuality.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksQuality.Value == true) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentageCheck.HasValue ? this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentageCheck.Value.Value : false),
         					IsEnabled = false,
         					ParentElement = this._tdComplianceWorksPercentageFieldCell,
         					HelpText = helpText,
         					Title = helpText
         				};
         				this._nbxComplianceWorksPercentageField.MaskType = NumberDataMask.Number;
-        				this._nbxComplianceWorksPercentageField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage;
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue.HasValue)
+        				this._nbxComplianceWorksPercentageField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage;
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue.HasValue)
         				{
-        					this._nbxComplianceWorksPercentageField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue;
+        					this._nbxComplianceWorksPercentageField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MinValue;
         				}
         				else
         				{
         					this._nbxComplianceWorksPercentageField.MinValue = new DecimalValueWrapper((decimal)0);
         				}
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue.HasValue)
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue.HasValue)
         				{
-        					this._nbxComplianceWorksPercentageField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue;
+        					this._nbxComplianceWorksPercentageField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue;
         				}
         				else
         				{
@@ -2893,11 +2893,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				this._nbxComplianceWorksPercentageField.DecimalDigits = new ShortValueWrapper((short)2);
         				this._nbxComplianceWorksPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
         				this._nbxComplianceWorksPercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.IsEnabled)
+        				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.IsEnabled)
         				{
-        					MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage);
+        					MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage);
         					id.Name = "nbxComplianceWorksPercentageField";
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksPercentage.NodeId = id;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.NodeId = id;
         				}
         			}
         		}
@@ -2948,7 +2948,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            					Controller = this,
            					Id = "nbxComplianceWagesValueField",
            					Name = "nbxComplianceWagesValueField",
-           					ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue,
+           					ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue,
            					CssClass = "WidthPixel150 AlignTextRight",
            					IsEnabled = false,
            					ParentElement = this._tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell1,
@@ -2956,23 +2956,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            					Title = __emptyString
            				};
            				this._nbxComplianceWagesValueField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Currency;
-           				this._nbxComplianceWagesValueField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue;
-           				if (null != Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue != null && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue).HasValue)
+           				this._nbxComplianceWagesValueField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue;
+           				if (null != Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue != null && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue).HasValue)
            				{
-           					this._nbxComplianceWagesValueField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue;
+           					this._nbxComplianceWagesValueField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MinValue;
            				}
-           				if (null != Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue != null && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue).HasValue)
+           				if (null != Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue != null && ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue).HasValue)
            				{
-           					this._nbxComplianceWagesValueField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue;
+           					this._nbxComplianceWagesValueField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.MaxValue;
            				}
            				this._nbxComplianceWagesValueField.DecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper((short)2);
            				this._nbxComplianceWagesValueField.AllowNegativeValues = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
            				this._nbxComplianceWagesValueField.FixedDecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
-           				if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue, null) && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.IsEnabled)
+           				if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.ReferenceEquals(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue, null) && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.IsEnabled)
            				{
-           					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue);
+           					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue);
            					__identifier.Name = "nbxComplianceWagesValueField";
-           					Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesValue.NodeId = __identifier;
+           					Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesValue.NodeId = __identifier;
            				}
            			}
            		}
@@ -3071,7 +3071,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         createdElement.Name = "nbxComplianceServiceValueField";
                         createdElement.ValueNode = delegate ()
                         {
-                            return ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue;
+                            return ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
                         };
                         createdElement.CssClass = "WidthPixel150 AlignTextRight";
                         createdElement.IsEnabled = false;
@@ -3080,30 +3080,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         createdElement.Title = __stringValueWrapper;
                         currentControllerGenerated._nbxComplianceServiceValueField = createdElement;
                         this._nbxComplianceServiceValueField.MaskType = NumberDataMask.XGT15_DOT_2D_NEG;
-                        this._nbxComplianceServiceValueField.Value = ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue;
-                        if ((((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
-                                    && (((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue != null)
-                                    && ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue.HasValue)
+                        this._nbxComplianceServiceValueField.Value = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
+                        if ((((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
+                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue != null)
+                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue.HasValue)
                         {
-                            this._nbxComplianceServiceValueField.MinValue = ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue;
+                            this._nbxComplianceServiceValueField.MinValue = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue;
                         }
-                        if ((((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
-                                    && (((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue != null)
-                                    && ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue.HasValue)
+                        if ((((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
+                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue != null)
+                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue.HasValue)
                         {
-                            this._nbxComplianceServiceValueField.MaxValue = ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue;
+                            this._nbxComplianceServiceValueField.MaxValue = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue;
                         }
                         this._nbxComplianceServiceValueField.DecimalDigits = new ShortValueWrapper(((short)(2)));
                         this._nbxComplianceServiceValueField.AllowNegativeValues = new BooleanValueWrapper(false);
                         this._nbxComplianceServiceValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
-                        if (this.Model.CurrentNotice.HasValue 
-                                    && (((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.HasValue 
-                                    && (!object.ReferenceEquals(((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue, null) 
-                                    && ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.IsEnabled)))
+                        if (this.Model.CurrentRequest.HasValue 
+                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.HasValue 
+                                    && (!object.ReferenceEquals(((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue, null) 
+                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.IsEnabled)))
                         {
-                            MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue);
+                            MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue);
                             nodeIdentifier.Name = "nbxComplianceServiceValueField";
-                            ((ContractNoticeModel)(this.Model.CurrentNotice.Value)).FinancialSettings.Value.ComplianceServiceValue.NodeId = nodeIdentifier;
+                            ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.NodeId = nodeIdentifier;
                         }
                     }
                 }
@@ -3192,32 +3192,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         element.Controller = this;
                         element.Id = "nbxComplianceServicePercentageField";
                         element.Name = "nbxComplianceServicePercentageField";
-                        element.ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage;
+                        element.ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage;
                         element.CssClass = "WidthPixel150 AlignTextRight";
-                        element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServiceQuality.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServiceQuality != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServiceQuality.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentageCheck.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentageCheck.Value.Value);
+                        element.IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceQuality.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceQuality != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceQuality.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentageCheck.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentageCheck.Value.Value);
                         element.IsEnabled = false;
                         element.ParentElement = _tdComplianceServicePercentageFieldCell;
                         element.HelpText = emptyHelpValue;
                         element.Title = emptyHelpValue;
                         controller._nbxComplianceServicePercentageField = element;
                         _nbxComplianceServicePercentageField.MaskType = NumberDataMask.Numeric2Decimals;
-                        _nbxComplianceServicePercentageField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage;
-                        if (Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue.HasValue)
-                        _nbxComplianceServicePercentageField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue;
+                        _nbxComplianceServicePercentageField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage;
+                        if (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue.HasValue)
+                        _nbxComplianceServicePercentageField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MinValue;
                         else
                         _nbxComplianceServicePercentageField.MinValue = new DecimalValueWrapper(0);
-                        if (Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue.HasValue)
-                        _nbxComplianceServicePercentageField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue;
+                        if (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue.HasValue)
+                        _nbxComplianceServicePercentageField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.MaxValue;
                         else
                         _nbxComplianceServicePercentageField.MaxValue = new DecimalValueWrapper(100);
                         _nbxComplianceServicePercentageField.DecimalDigits = new ShortValueWrapper((short)2);
                         _nbxComplianceServicePercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
                         _nbxComplianceServicePercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
-                        if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.IsEnabled)
+                        if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.IsEnabled)
                         {
-                            MVCViewElementNodeIdentifier nodeID = new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage);
+                            MVCViewElementNodeIdentifier nodeID = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage);
                             nodeID.Name= "nbxComplianceServicePercentageField";
-                            Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceServicePercentage.NodeId = nodeID;
+                            Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServicePercentage.NodeId = nodeID;
                         }
                     }
                 }
@@ -3275,7 +3275,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow viewElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
                         viewElement.Controller = this;
                         viewElement.Id = "trComplianceRepaymentRow";
-                        viewElement.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => base.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value && base.Model.CurrentNotice.Value.FinancialSettings.Value.Compliance.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.Compliance != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.Compliance.Value.Value && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment.Value.Value);
+                        viewElement.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => base.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value && base.Model.CurrentRequest.Value.FinancialSettings.Value.Compliance.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.Value.Compliance != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.Compliance.Value.Value && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment.Value.Value);
                         viewElement.ParentElement = _tblFinancialSettingsTable;
                         this._trComplianceRepaymentRow = viewElement;
                         _trComplianceRepaymentRow.Cells = new MVCViewTableCellCollection();
@@ -3296,33 +3296,33 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         temp1.Controller = this;
                         temp1.Id = "nbxComplianceRepayPercentageField";
                         temp1.Name = "nbxComplianceRepayPercentageField";
-                        temp1.ValueNode = () => this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage;
+                        temp1.ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage;
                         temp1.CssClass = "WidthPixel150 AlignTextRight";
-                        temp1.IsVisible = new DelegateValueWrapper<bool?>(() => (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayment.Value == true && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentageCheck.HasValue ? this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentageCheck.Value == true : false));
+                        temp1.IsVisible = new DelegateValueWrapper<bool?>(() => (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayment.Value == true && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentageCheck.HasValue ? this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentageCheck.Value == true : false));
                         temp1.IsEnabled = false;
                         temp1.ParentElement = _tdComplianceRepayPercentageFieldCell;
                         temp1.HelpText = titleStringValueWrapper;
                         temp1.Title = titleStringValueWrapper;
                         this._nbxComplianceRepayPercentageField = temp1;
                         _nbxComplianceRepayPercentageField.MaskType = NumberDataMask.DecimalNumber;
-                        _nbxComplianceRepayPercentageField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage;
-                        if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue.HasValue) {
-                            _nbxComplianceRepayPercentageField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue;
+                        _nbxComplianceRepayPercentageField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage;
+                        if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue.HasValue) {
+                            _nbxComplianceRepayPercentageField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MinValue;
                         } else {
                             _nbxComplianceRepayPercentageField.MinValue = new DecimalValueWrapper(0);
                         }
-                        if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue.HasValue) {
-                            _nbxComplianceRepayPercentageField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue;
+                        if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue.HasValue) {
+                            _nbxComplianceRepayPercentageField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.MaxValue;
                         } else {
                             _nbxComplianceRepayPercentageField.MaxValue = new DecimalValueWrapper(100);
                         }
                         _nbxComplianceRepayPercentageField.DecimalDigits = new ShortValueWrapper(2);
                         _nbxComplianceRepayPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
                         _nbxComplianceRepayPercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
-                        if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.IsEnabled == true) {
-                            MVCViewElementNodeIdentifier tempId = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage);
+                        if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.IsEnabled == true) {
+                            MVCViewElementNodeIdentifier tempId = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage);
                             tempId.Name = "nbxComplianceRepayPercentageField";
-                            this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceRepayPercentage.NodeId = tempId;
+                            this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayPercentage.NodeId = tempId;
                         }
                     }
                 }
@@ -3338,7 +3338,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			createdElement.Controller = this;
         			createdElement.Id = "nbxComplianceOtherValueField";
         			createdElement.Name = "nbxComplianceOtherValueField";
-        			createdElement.ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue;
+        			createdElement.ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue;
         			createdElement.CssClass = "WidthPixel150 AlignTextRight";
         			createdElement.IsEnabled = false;
         			createdElement.ParentElement = _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
@@ -3346,23 +3346,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			createdElement.Title = otherElementStringValueWrapperInstance;
         			controllerInstance._nbxComplianceOtherValueField = createdElement;
         				this._nbxComplianceOtherValueField.MaskType = NumberDataMask._0000_00;
-        				this._nbxComplianceOtherValueField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue;
-        				if(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue.HasValue)
+        				this._nbxComplianceOtherValueField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue;
+        				if(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue.HasValue)
         				{
-        					this._nbxComplianceOtherValueField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue;
+        					this._nbxComplianceOtherValueField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MinValue;
         				}
-        				if(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue.HasValue)
+        				if(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue.HasValue)
         				{
-        					this._nbxComplianceOtherValueField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue;
+        					this._nbxComplianceOtherValueField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.MaxValue;
         				}
         				this._nbxComplianceOtherValueField.DecimalDigits = new ShortValueWrapper(2);
         				this._nbxComplianceOtherValueField.AllowNegativeValues = new BooleanValueWrapper(false);
         				this._nbxComplianceOtherValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if(this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.IsEnabled)
+        				if(this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.IsEnabled)
         				{
-        				MVCViewElementNodeIdentifier createdNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue);
+        				MVCViewElementNodeIdentifier createdNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue);
         				createdNodeIdentifier.Name = "nbxComplianceOtherValueField";
-        				this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherValue.NodeId = createdNodeIdentifier;
+        				this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherValue.NodeId = createdNodeIdentifier;
         				}
         			}
         		}
@@ -3395,23 +3395,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				element.Controller = this;			
         				element.Id = "nbxComplianceOtherPercentageField";
         				element.Name = "nbxComplianceOtherPercentageField";
-        				element.ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage;
+        				element.ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage;
         				element.CssClass = "WidthPixel150 AlignTextRight";
-        				element.IsVisible = new DelegateValueWrapper<bool?>(()=>Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOther.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOther != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOther.Value.Value && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentageCheck.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentageCheck.Value.Value);
+        				element.IsVisible = new DelegateValueWrapper<bool?>(()=>Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOther.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOther != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOther.Value.Value && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentageCheck.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentageCheck.Value.Value);
         				element.IsEnabled = false;
         				element.ParentElement = _tdComplianceOtherPercentageFieldCell;
         				element.HelpText = staticTooltip;
         				element.Title = staticTooltip;
         				container._nbxComplianceOtherPercentageField = element;
         				_nbxComplianceOtherPercentageField.MaskType = NumberDataMask.Percentage;
-        				_nbxComplianceOtherPercentageField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage;
-        				if(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue.HasValue)
-        					_nbxComplianceOtherPercentageField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue;
+        				_nbxComplianceOtherPercentageField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage;
+        				if(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue.HasValue)
+        					_nbxComplianceOtherPercentageField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MinValue;
         				else
         					_nbxComplianceOtherPercentageField.MinValue = new DecimalValueWrapper(0);
         				
-        				if(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue.HasValue)
-        					_nbxComplianceOtherPercentageField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue;
+        				if(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue.HasValue)
+        					_nbxComplianceOtherPercentageField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.MaxValue;
         				else
         					_nbxComplianceOtherPercentageField.MaxValue = new DecimalValueWrapper(100);
         				
@@ -3419,11 +3419,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				_nbxComplianceOtherPercentageField.AllowNegativeValues = new BooleanValueWrapper((bool)(false));
         				_nbxComplianceOtherPercentageField.FixedDecimalDigits = new BooleanValueWrapper((bool)(true));
         				
-        				if(Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && (Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage != null) && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.IsEnabled)
+        				if(Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage != null) && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.IsEnabled)
         				{
-        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage);
+        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage);
         					nodeIdentifier.Name = "nbxComplianceOtherPercentageField";
-        					Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage.NodeId = nodeIdentifier;
+        					Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.NodeId = nodeIdentifier;
         				}
         				
         			}
@@ -3440,7 +3440,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				tmpElement.Controller = this;
         				tmpElement.Id = "nbxComplianceInvestValueField";
         				tmpElement.Name = "nbxComplianceInvestValueField";
-        				tmpElement.ValueNode = delegate() { return @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue; };
+        				tmpElement.ValueNode = delegate() { return @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue; };
         				tmpElement.CssClass = "WidthPixel150 AlignTextRight";
         				tmpElement.IsEnabled = false;
         				tmpElement.ParentElement = _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell1;
@@ -3448,23 +3448,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				tmpElement.Title = stringValueWrapper;
         				controller._nbxComplianceInvestValueField = tmpElement;
         				_nbxComplianceInvestValueField.MaskType = NumberDataMask.Euro;
-        				_nbxComplianceInvestValueField.Value = @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue;
-        				if(@Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue != null && @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue != null && @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue.HasValue)
+        				_nbxComplianceInvestValueField.Value = @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue;
+        				if(@Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue != null && @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue != null && @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue.HasValue)
         				{
-        					_nbxComplianceInvestValueField.MinValue = @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue;
+        					_nbxComplianceInvestValueField.MinValue = @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MinValue;
         				}
-        				if(@Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue != null && @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue != null && @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue.HasValue)
+        				if(@Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue != null && @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue != null && @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue.HasValue)
         				{
-        					_nbxComplianceInvestValueField.MaxValue = @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue;
+        					_nbxComplianceInvestValueField.MaxValue = @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.MaxValue;
         				}
         				_nbxComplianceInvestValueField.DecimalDigits = new ShortValueWrapper(2);
         				_nbxComplianceInvestValueField.AllowNegativeValues = new BooleanValueWrapper(false);
         				_nbxComplianceInvestValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if(@Model.CurrentNotice.HasValue && @Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(@Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue, null) && @Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.IsEnabled)
+        				if(@Model.CurrentRequest.HasValue && @Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.ReferenceEquals(@Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue, null) && @Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.IsEnabled)
         				{
-        					var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(@Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue);
+        					var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(@Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue);
         					mvcViewElementNodeIdentifier.Name = "nbxComplianceInvestValueField";
-        					@Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceInvestValue.NodeId = mvcViewElementNodeIdentifier;
+        					@Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestValue.NodeId = mvcViewElementNodeIdentifier;
         				}
         			}
         		}
@@ -3496,14 +3496,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.Id = "nbxComplianceInvestPercentageField";
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.Name = "nbxComplianceInvestPercentageField";
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.ValueNode = delegate() {
-                            return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage;
+                            return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage;
                         };
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.CssClass = "WidthPixel150 AlignTextRight";
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.IsVisible = new DelegateValueWrapper<bool?>(delegate() {
-                            if ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestment.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestment != null))) {
-                                var result1 = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestment.Value;
-                                if ((result1.Value && ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentageCheck.HasValue)) {
-                                    return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentageCheck.Value.Value;
+                            if ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestment.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestment != null))) {
+                                var result1 = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestment.Value;
+                                if ((result1.Value && ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentageCheck.HasValue)) {
+                                    return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentageCheck.Value.Value;
                                 }
                             }
                             return false;
@@ -3514,19 +3514,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.Title = helpText0;
                         localController0._nbxComplianceInvestPercentageField = localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0;
                         this._nbxComplianceInvestPercentageField.MaskType = NumberDataMask.Percentage;
-                        this._nbxComplianceInvestPercentageField.Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage;
-                        if (((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
-                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue != null) 
-                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue).HasValue))) {
-                            this._nbxComplianceInvestPercentageField.MinValue = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue;
+                        this._nbxComplianceInvestPercentageField.Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage;
+                        if (((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
+                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue != null) 
+                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue).HasValue))) {
+                            this._nbxComplianceInvestPercentageField.MinValue = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MinValue;
                         }
                         else {
                             this._nbxComplianceInvestPercentageField.MinValue = new DecimalValueWrapper(new System.Decimal(0));
                         }
-                        if (((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
-                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue != null) 
-                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue).HasValue))) {
-                            this._nbxComplianceInvestPercentageField.MaxValue = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue;
+                        if (((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
+                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue != null) 
+                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue).HasValue))) {
+                            this._nbxComplianceInvestPercentageField.MaxValue = ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.MaxValue;
                         }
                         else {
                             this._nbxComplianceInvestPercentageField.MaxValue = new DecimalValueWrapper(new System.Decimal(100));
@@ -3534,13 +3534,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         this._nbxComplianceInvestPercentageField.DecimalDigits = new ShortValueWrapper(((short)(2)));
                         this._nbxComplianceInvestPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
                         this._nbxComplianceInvestPercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
-                        if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).HasValue 
-                                    && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).HasValue 
-                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
-                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.IsEnabled)))) {
-                            INodeIdentifier tmpNodeIdentifier0 = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage);
+                        if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).HasValue 
+                                    && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).HasValue 
+                                    && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage != null) 
+                                    && ((((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.IsEnabled)))) {
+                            INodeIdentifier tmpNodeIdentifier0 = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage);
                             ((MVCViewElementNodeIdentifier)(tmpNodeIdentifier0)).Name = "nbxComplianceInvestPercentageField";
-                            ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentNotice)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.NodeId = tmpNodeIdentifier0;
+                            ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeViewFinancialSettingsModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated)(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.CurrentRequest)).Value)).FinancialSettings)).Value)).ComplianceInvestPercentage.NodeId = tmpNodeIdentifier0;
                         }
                     }
                 }
@@ -3572,7 +3572,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         { Controller = this
                         , Id = "nbxComplianceGoodsValueField"
                         , Name = @"nbxComplianceGoodsValueField"
-        	            , ValueNode = () => Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue
+        	            , ValueNode = () => Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue
         
         	            , CssClass = "WidthPixel150 AlignTextRight"
                         , IsEnabled = false
@@ -3582,24 +3582,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         };
         
         				_nbxComplianceGoodsValueField.MaskType = NumberDataMask.Money;
-                        _nbxComplianceGoodsValueField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue;
-            			if (Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue.HasValue)
+                        _nbxComplianceGoodsValueField.Value = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue;
+            			if (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue.HasValue)
                         {
-                            _nbxComplianceGoodsValueField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue;
+                            _nbxComplianceGoodsValueField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MinValue;
                         }
-            			if (Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue.HasValue)
+            			if (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue.HasValue)
                         {
-                            _nbxComplianceGoodsValueField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue;
+                            _nbxComplianceGoodsValueField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.MaxValue;
                         }
         				_nbxComplianceGoodsValueField.DecimalDigits = new ShortValueWrapper(2);
         				_nbxComplianceGoodsValueField.AllowNegativeValues = new BooleanValueWrapper(false);
         				_nbxComplianceGoodsValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.IsEnabled)
+        				if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.IsEnabled)
                         {
-                            var l_nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue);
+                            var l_nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue);
         					l_nodeIdentifier.Name = "nbxComplianceGoodsValueField";
         					
-                            Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsValue.NodeId = l_nodeIdentifier;
+                            Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsValue.NodeId = l_nodeIdentifier;
                         }
                     }
                 }
@@ -3745,7 +3745,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = (MVCControllerBase) this,
         					Id = "nbxComplianceContractValueField",
         					Name = "nbxComplianceContractValueField",
-         					ValueNode = () => base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue,
+         					ValueNode = () => base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue,
         					CssClass = "WidthPixel150 AlignTextRight",
         					IsEnabled = false,
         					ParentElement = _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1,
@@ -3753,19 +3753,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Title = emptyStringHelpTextAndTooltip,
         				};
         				this._nbxComplianceContractValueField.MaskType = NumberDataMask.decimal5Signed;
-        				this._nbxComplianceContractValueField.Value = base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue;
-        																																							if ( base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MinValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MinValue.HasValue )
-        									this._nbxComplianceContractValueField.MinValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MinValue;
-        																		if ( base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue.HasValue )
-        									this._nbxComplianceContractValueField.MaxValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue;
+        				this._nbxComplianceContractValueField.Value = base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue;
+        																																							if ( base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MinValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MinValue.HasValue )
+        									this._nbxComplianceContractValueField.MinValue = base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MinValue;
+        																		if ( base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue.HasValue )
+        									this._nbxComplianceContractValueField.MaxValue = base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.MaxValue;
         									this._nbxComplianceContractValueField.DecimalDigits = new ShortValueWrapper((short)2);
         				this._nbxComplianceContractValueField.AllowNegativeValues = new BooleanValueWrapper(false);
         				this._nbxComplianceContractValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if ( base.Model.CurrentNotice.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.IsEnabled )
+        				if ( base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.IsEnabled )
         				{
-        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue);
+        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue);
         					nodeIdentifier.Name = "nbxComplianceContractValueField";
-        					base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractValue.NodeId = nodeIdentifier;
+        					base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractValue.NodeId = nodeIdentifier;
         				}
         			}
         		}
@@ -3846,9 +3846,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this,
         					Id = "nbxComplianceContractPercentageField",
         					Name = "nbxComplianceContractPercentageField",
-        					ValueNode = () => this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage,
+        					ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage,
         					CssClass = "WidthPixel150 AlignTextRight",
-        					IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContract.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContract != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContract.Value.Value && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentageCheck.HasValue ? this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentageCheck.Value.Value : false),
+        					IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContract.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContract != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContract.Value.Value && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentageCheck.HasValue ? this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentageCheck.Value.Value : false),
         					IsEnabled = false,
         					ParentElement = _tdComplianceContractPercentageFieldCell,
         					HelpText = emptyText,
@@ -3856,18 +3856,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				};
         				me_._nbxComplianceContractPercentageField = _nbxComplianceContractPercentageField_;
         				_nbxComplianceContractPercentageField.MaskType = NumberDataMask.Decimal;
-        				_nbxComplianceContractPercentageField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage;
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue.HasValue)
+        				_nbxComplianceContractPercentageField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage;
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue.HasValue)
         				{
-        					_nbxComplianceContractPercentageField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue;
+        					_nbxComplianceContractPercentageField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MinValue;
         				}
         				else
         				{
         					_nbxComplianceContractPercentageField.MinValue = new DecimalValueWrapper(0);
         				}
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue.HasValue)
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue.HasValue)
         				{
-        					_nbxComplianceContractPercentageField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue;
+        					_nbxComplianceContractPercentageField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.MaxValue;
         				}
         				else
         				{
@@ -3876,11 +3876,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				_nbxComplianceContractPercentageField.DecimalDigits = new ShortValueWrapper(2);
         				_nbxComplianceContractPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
         				_nbxComplianceContractPercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
-        				if (this.Model.CurrentNotice.Value.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage, null) && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.IsEnabled)
+        				if (this.Model.CurrentRequest.Value.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.IsEnabled)
         				{
-        					MVCViewElementNodeIdentifier id__ = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage);
+        					MVCViewElementNodeIdentifier id__ = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage);
         					id__.Name = "nbxComplianceContractPercentageField";
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractPercentage.NodeId = id__;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractPercentage.NodeId = id__;
         				}
         			}
         		}
@@ -3926,7 +3926,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     if (this._trCivilLiabilityRow == null)
                     {
-        				this._trCivilLiabilityRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null){ Controller = this, Id = "trCivilLiabilityRow", IsVisible =  new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties != null && Model.CurrentNotice.Value.FinancialSettings.Value.Warranties.Value.Value), ParentElement = _tblFinancialSettingsTable }; 
+        				this._trCivilLiabilityRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null){ Controller = this, Id = "trCivilLiabilityRow", IsVisible =  new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties != null && Model.CurrentRequest.Value.FinancialSettings.Value.Warranties.Value.Value), ParentElement = _tblFinancialSettingsTable }; 
         				this._trCivilLiabilityRow.Cells= new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                         InitializeCivilLiabilityLabelCellElement();
                         _trCivilLiabilityRow.Cells.Add(_tdCivilLiabilityLabelCell);
@@ -3948,7 +3948,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					{ Controller=this,
         					  Id="nbxCivilLiabilityPercentageField",
         					  Name="nbxCivilLiabilityPercentageField",
-        					ValueNode=() => this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage,
+        					ValueNode=() => this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage,
         					  CssClass="WidthPixel150 AlignRight",
         					  IsEnabled = false,
         					  ParentElement = _tdCivilLiabilityPercentageFieldCell,
@@ -3959,19 +3959,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         				_nbxCivilLiabilityPercentageField.MaskType = NumberDataMask.NoMask;
         
-        				_nbxCivilLiabilityPercentageField.Value = (this.Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage);
-        				if (Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue.HasValue)
+        				_nbxCivilLiabilityPercentageField.Value = (this.Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage);
+        				if (Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue.HasValue)
         				{
-        					this._nbxCivilLiabilityPercentageField.MinValue = Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue;
+        					this._nbxCivilLiabilityPercentageField.MinValue = Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MinValue;
         				}
         				else
         				{
         					this._nbxCivilLiabilityPercentageField.MinValue = new DecimalValueWrapper(0);
         				}
         
-        				if (Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue != null && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue.HasValue)
+        				if (Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue != null && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue.HasValue)
         				{
-        					this._nbxCivilLiabilityPercentageField.MaxValue = Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue;
+        					this._nbxCivilLiabilityPercentageField.MaxValue = Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.MaxValue;
         				}
         				else
         				{
@@ -3981,11 +3981,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				_nbxCivilLiabilityPercentageField.AllowNegativeValues = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
         
         
-        				if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.FinancialSettings.HasValue && !Object.ReferenceEquals(Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage,null) && Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.IsEnabled)
+        				if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && !Object.ReferenceEquals(Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage,null) && Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.IsEnabled)
         				{
-        					var C__NumericBoxne_nbxCivilLiabilityPercentageField_NodeId= new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage);
+        					var C__NumericBoxne_nbxCivilLiabilityPercentageField_NodeId= new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage);
         					C__NumericBoxne_nbxCivilLiabilityPercentageField_NodeId.Name="nbxCivilLiabilityPercentageField";
-        					Model.CurrentNotice.Value.FinancialSettings.Value.CivilLiabilityPercentage.NodeId = C__NumericBoxne_nbxCivilLiabilityPercentageField_NodeId;
+        					Model.CurrentRequest.Value.FinancialSettings.Value.CivilLiabilityPercentage.NodeId = C__NumericBoxne_nbxCivilLiabilityPercentageField_NodeId;
         				}
         			}
         

@@ -861,9 +861,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         																	Controller = this,
         																	Id = @"nbxComplianceWagesPercentageField",
         																	Name = @"nbxComplianceWagesPercentageField",
-        																	ValueNode = delegate() { return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage; },
+        																	ValueNode = delegate() { return this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage; },
         																	CssClass = @"WidthPixel150 AlignTextRight",
-        																	IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(delegate() { return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWages.Value.Value && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.HasValue ? this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.Value.Value : false; }),
+        																	IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(delegate() { return this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWages.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWages != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWages.Value.Value && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.HasValue ? this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentageCheck.Value.Value : false; }),
         																	IsEnabled = false,
         																	ParentElement = this._tdComplianceWagesPercentageFieldCell,
         																	HelpText = helpText,
@@ -872,18 +872,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					#endregion
         				}
         				_nbxComplianceWagesPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percent;
-        				_nbxComplianceWagesPercentageField.Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage;
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue.HasValue)
+        				_nbxComplianceWagesPercentageField.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage;
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue.HasValue)
         				{
-        					_nbxComplianceWagesPercentageField.MinValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue;
+        					_nbxComplianceWagesPercentageField.MinValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MinValue;
         				}
         				else
         				{
         					_nbxComplianceWagesPercentageField.MinValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.DecimalValueWrapper(0m);
         				}
-        				if (this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue.HasValue)
+        				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue.HasValue)
         				{
-        					_nbxComplianceWagesPercentageField.MaxValue = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue;
+        					_nbxComplianceWagesPercentageField.MaxValue = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.MaxValue;
         				}
         				else
         				{
@@ -892,11 +892,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				_nbxComplianceWagesPercentageField.DecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(2);
         				_nbxComplianceWagesPercentageField.AllowNegativeValues = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
         				_nbxComplianceWagesPercentageField.FixedDecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
-        				if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage, null) && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.IsEnabled == true)
+        				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.IsEnabled == true)
         				{
-        					MVCViewElementNodeIdentifier elementIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage);
+        					MVCViewElementNodeIdentifier elementIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage);
         					elementIdentifier.Name = "nbxComplianceWagesPercentageField";
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWagesPercentage.NodeId = elementIdentifier;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWagesPercentage.NodeId = elementIdentifier;
         				}
         			}
         		}
@@ -1989,28 +1989,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         							Controller = this, 
         							Id = "cbxCDPBalanceTextbox", 
         							Name = "cbxCDPBalanceTextbox", 
-        							ValueNode = () => this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance, 
+        							ValueNode = () => this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance, 
         							IsEnabled = false, 
         							ParentElement = _trCDPBalanceRowTdCell2, 
         							HelpText = voidColExpression, 
         							Title = voidColExpression
         						};
         				_cbxCDPBalanceTextbox = elementObj;
-        				_cbxCDPBalanceTextbox.Value = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance;
-        				if (this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue.HasValue)
-        					_cbxCDPBalanceTextbox.MinValue = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MinValue;
+        				_cbxCDPBalanceTextbox.Value = this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance;
+        				if (this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MinValue != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MinValue.HasValue)
+        					_cbxCDPBalanceTextbox.MinValue = this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MinValue;
         
-        				if (this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue.HasValue)
-        					_cbxCDPBalanceTextbox.MaxValue = this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.MaxValue;
+        				if (this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MaxValue != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MaxValue.HasValue)
+        					_cbxCDPBalanceTextbox.MaxValue = this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.MaxValue;
         
         				_cbxCDPBalanceTextbox.DecimalDigits = this.Model.CurrentRequest.Value.TotalsDecimalPlaces;
         
         				_cbxCDPBalanceTextbox.CurrencyCode = this.Model.MapCurrency.Value.Code;
-        				if (this.Model.CurrentAward.HasValue && this.Model.CurrentAward.Value.SIIFIntegration.HasValue && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.IsEnabled)
+        				if (this.Model.CurrentAward.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.IsEnabled)
         				{
-        					var nodeIden = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance);
+        					var nodeIden = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance);
         					nodeIden.Name = "cbxCDPBalanceTextbox";
-        					this.Model.CurrentAward.Value.SIIFIntegration.Value.CDPBalance.NodeId = nodeIden;
+        					this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.NodeId = nodeIden;
         				}
         				AddViewElementInstance("CDPBalanceTextbox", _cbxCDPBalanceTextbox);
         			}
@@ -2140,7 +2140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Controller = this,
                                 Id = "nbxAdvancePaymentsPercentageField",
                                 Name = "nbxAdvancePaymentsPercentageField",
-                                ValueNode = () => base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage,
+                                ValueNode = () => base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage,
                                 CssClass = "WidthPixel150 AlignTextRight",
                                 IsEnabled = false,
                                 ParentElement = _tdAdvancePaymentsPercentageFieldCell,
@@ -2150,32 +2150,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
                         _nbxAdvancePaymentsPercentageField.AssociatedLabel = _lblAdvancePaymentsPercentageLabel;
                         _nbxAdvancePaymentsPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.DecimalPercentage;
-                        _nbxAdvancePaymentsPercentageField.Value = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage;
-                        if (base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue.HasValue)
+                        _nbxAdvancePaymentsPercentageField.Value = base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage;
+                        if (base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue.HasValue)
                         {
-                            _nbxAdvancePaymentsPercentageField.MinValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue;
+                            _nbxAdvancePaymentsPercentageField.MinValue = base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MinValue;
                         }
                         else
                         {
                             _nbxAdvancePaymentsPercentageField.MinValue = ((new DecimalValueWrapper(0)));
                         }
-                        if (base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue != null && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue.HasValue)
+                        if (base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue != null && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue.HasValue)
                         {
-                            _nbxAdvancePaymentsPercentageField.MaxValue = base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue;
+                            _nbxAdvancePaymentsPercentageField.MaxValue = base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.MaxValue;
                         }
                         else
                         {
                             _nbxAdvancePaymentsPercentageField.MaxValue = ((new DecimalValueWrapper(50)));
                         }
                         _nbxAdvancePaymentsPercentageField.AllowNegativeValues = ((new BooleanValueWrapper(false)));
-                        if (base.Model.CurrentNotice.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.HasValue && !object.ReferenceEquals(base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage, null) && base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.IsEnabled)
+                        if (base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.ReferenceEquals(base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage, null) && base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.IsEnabled)
                         {
-                            var currentNotice = new MVCViewElementNodeIdentifier(base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage);
+                            var currentNotice = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage);
                             currentNotice.Name = "nbxAdvancePaymentsPercentageField";
                             currentNotice.Label = new StringValueWrapper("% of advance over the total contract value");
         
                             currentNotice.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblAdvancePaymentsPercentageLabel");
-                            base.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePaymentsPercentage.NodeId = currentNotice;
+                            base.Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePaymentsPercentage.NodeId = currentNotice;
                         }
         
                     }

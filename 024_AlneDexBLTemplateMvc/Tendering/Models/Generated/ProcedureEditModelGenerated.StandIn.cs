@@ -724,6 +724,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         }
 
         // The time zones the screen offers; the model's own piece (piece 9) fills them from the reference data cache.
+        // The steps of the edit (the screen is in steps): its controller's step builders fill it, its pieces move between them.
+        private Fenlalio.CommonLibrary.MvcLib.Models.MVCStepManager _stepManager;
+
+        public virtual Fenlalio.CommonLibrary.MvcLib.Models.MVCStepManager StepManager
+        {
+            get { return this._stepManager; }
+            set { this._stepManager = value; }
+        }
+
         public abstract Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones();
     }
 }

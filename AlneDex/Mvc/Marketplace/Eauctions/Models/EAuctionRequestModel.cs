@@ -23,6 +23,16 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             AddChildNode(OtherBiddersKnown = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(ProcedureRequestUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(Reference = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(MaximumBidsExtraTime = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
+            AddChildNode(TestAuction = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ShowFinalRanking = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(OnlyAllowBidsBellowBest = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(NoShowValueRank = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(HideBidderCurrentBid = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(AllowManualAuctionExtraTime = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(RankBiddingLine = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(BiddersNameAuctionOwner = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(EAuctionMinimumBidType = new AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestMinimumBidTypeValueNode());
         }
 
         // The request's identifier, and the type and version of the auction it asks for (the procedure edit's e-auction checks).
@@ -51,5 +61,26 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode MaximumBidsExtraTime { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode TestAuction { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ShowFinalRanking { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OnlyAllowBidsBellowBest { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode NoShowValueRank { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode HideBidderCurrentBid { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode AllowManualAuctionExtraTime { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode RankBiddingLine { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode BiddersNameAuctionOwner { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestMinimumBidTypeValueNode EAuctionMinimumBidType { get; set; }
     }
 }

@@ -20,6 +20,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(Resources = new AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode());
             AddChildNode(Result = new AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode());
+            AddChildNode(Term = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(FinalTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ProjectName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // The BPIN code and its year: two items of the same code and year are the same item.
@@ -38,5 +41,12 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         public AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode Resources { get; set; }
 
         public AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode Result { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Term { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FinalTerm { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProjectName { get; set; }
     }
 }

@@ -64,6 +64,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(Culture = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
             AddChildNode(MunicipalitiesBanksMagdalenaRiver = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
             AddChildNode(IndigenousReserves = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(ComprehensiveEarlyChildhoodCare = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(DrinkingWaterAndBasicSanitation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(FrameworkAgreement = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         // The expense type and the budget origin, and the framework agreement's point and pillar (their codes).
@@ -169,5 +172,12 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode MunicipalitiesBanksMagdalenaRiver { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode IndigenousReserves { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode ComprehensiveEarlyChildhoodCare { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode DrinkingWaterAndBasicSanitation { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode FrameworkAgreement { get; set; }
     }
 }

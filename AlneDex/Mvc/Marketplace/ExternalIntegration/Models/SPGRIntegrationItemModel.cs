@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(ItemType = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(TotalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(CDPState = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // A copy of the item (the edit dialog works on a copy until its opener takes it back); marked new, the copy takes a new
@@ -46,5 +47,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ItemType { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode TotalValue { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CDPState { get; set; }
     }
 }

@@ -9,10 +9,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     [Serializable]
     public class StepMetaDataRegionModel : Generated.StepMetaDataRegionModelGenerated
     {
+        public StepMetaDataRegionModel()
+        {
+            AddChildNode(DisableAllFields = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+        }
+
         // Whether the region is shown (a region whose visibility is not given is not).
         public bool IsVisible
         {
             get { return Visible.HasValue && Visible.Value == true; }
         }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode DisableAllFields { get; set; }
     }
 }

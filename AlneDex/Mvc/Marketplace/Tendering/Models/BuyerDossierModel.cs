@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ActualPhase = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(AwardedCompanyName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ContractEndDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(AnnualPurchasingPlanYear = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
+            AddChildNode(AutomaticallyRelated = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
@@ -40,5 +42,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode AwardedCompanyName { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ContractEndDate { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode AnnualPurchasingPlanYear { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode AutomaticallyRelated { get; set; }
     }
 }

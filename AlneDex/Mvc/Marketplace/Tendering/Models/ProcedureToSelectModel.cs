@@ -20,6 +20,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ReadyToSelect);
             AddChildNode(CatalogName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(WarningMessages = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(HelpMessage = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(BlockerMessages = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -35,5 +38,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CatalogName { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Description { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode WarningMessages { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode HelpMessage { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode BlockerMessages { get; set; }
     }
 }

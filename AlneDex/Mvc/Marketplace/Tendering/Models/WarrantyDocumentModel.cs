@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DocumentName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(OriginalDocumentAux = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode());
             AddChildNode(OriginalDocumentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
+            AddChildNode(WarrantyDocumentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
+            AddChildNode(IsFromRequest = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
@@ -36,5 +38,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode OriginalDocumentAux { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode OriginalDocumentId { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode WarrantyDocumentId { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsFromRequest { get; set; }
     }
 }

@@ -160,6 +160,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(TargetDateForReplyRegistration = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(SpecialProceduralInstrumentType = new AlneDex.Mvc.Marketplace.Tendering.Models.SpecialProceduralInstrumentTypeLovValueNode());
             AddChildNode(WhenWillSampleSubmissionBeRequired = new Fenlalio.CommonLibrary.MvcBase.Common.Models.WhenWillSampleSubmissionBeRequiredEnumValueNode());
+            AddChildNode(DeliveryCondition = new AlneDex.Mvc.Marketplace.Tendering.Models.DeliveryConditionsValueNode());
+            AddChildNode(OriginBuyerCatalogName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(OriginBuyerCatalogId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
+            AddChildNode(Integrate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(IntegrateNational = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(IntegrateInternational = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(IncotermsDeliveryOption = new AlneDex.Mvc.Marketplace.Tendering.Models.IncotermsValueNode());
+            AddChildNode(StandardDeliveryOption = new AlneDex.Mvc.Marketplace.Tendering.Models.StandardDeliveryConditionsValueNode());
+            AddChildNode(PublishReponsibleUserToContractNotice = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ExpectedAwardDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(UnderRequestDataCreation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(RequestPlatformPublishingDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(OriginatedFromBuyerCatalog = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(NationalOfficialPublishingDateBOEBOP = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -465,5 +479,34 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public AlneDex.Mvc.Marketplace.Tendering.Models.SpecialProceduralInstrumentTypeLovValueNode SpecialProceduralInstrumentType { get; set; }
 
         public Fenlalio.CommonLibrary.MvcBase.Common.Models.WhenWillSampleSubmissionBeRequiredEnumValueNode WhenWillSampleSubmissionBeRequired { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public AlneDex.Mvc.Marketplace.Tendering.Models.DeliveryConditionsValueNode DeliveryCondition { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode OriginBuyerCatalogName { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode OriginBuyerCatalogId { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode Integrate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IntegrateNational { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IntegrateInternational { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.IncotermsValueNode IncotermsDeliveryOption { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.StandardDeliveryConditionsValueNode StandardDeliveryOption { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode PublishReponsibleUserToContractNotice { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ExpectedAwardDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode UnderRequestDataCreation { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode RequestPlatformPublishingDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OriginatedFromBuyerCatalog { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode NationalOfficialPublishingDateBOEBOP { get; set; }
     }
 }
