@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if (_trSeriousnessMinWagesRow == null)
         			{
-        				ContractNoticeViewControllerGenerated thisController = this;
+        				ProcedureEditControllerGenerated thisController = this;
         				MVCViewTableRow trSeriousnessMinWagesRowNew = new MVCViewTableRow(null);
         
         				trSeriousnessMinWagesRowNew.Controller = this;
@@ -975,7 +975,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         
         
-            			ContractNoticeViewControllerGenerated lControllerInstance = this;
+            			ProcedureEditControllerGenerated lControllerInstance = this;
             			_trAdvancePaymentsPercentageRow = new MVCViewTableRow()
             			{
             				Controller = this,
@@ -1331,7 +1331,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if(_trWarrantiesRow == null)
         			{
-        				ContractNoticeViewControllerGenerated thisController = this;
+        				ProcedureEditControllerGenerated thisController = this;
         				MVCViewTableRow trWarrantiesRowElement = new MVCViewTableRow();
         				trWarrantiesRowElement.Controller = this;
         				trWarrantiesRowElement.Id = "trWarrantiesRow";
@@ -1737,7 +1737,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if (_nbxSeriousnessPercentageField == null)
                     {
                         StringValueWrapper emptyString = new StringValueWrapper("");
-        					ContractNoticeViewControllerGenerated thisController = this;
+        					ProcedureEditControllerGenerated thisController = this;
         						MvcViewNumericBox nbxSeriousnessPercentageFieldNew = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxSeriousnessPercentageField");
         						
         						nbxSeriousnessPercentageFieldNew.Controller = this;
@@ -2101,7 +2101,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     if (_lblProceduralInstrumentOfType == null)
                     {
                         var helpTextValue = new StringValueWrapper("Is a Procedural Instrument of type?");
-                        ContractNoticeViewControllerGenerated co = this;
+                        ProcedureEditControllerGenerated co = this;
                         MVCViewLabel _lblProceduralInstrumentOfType =
                             new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblProceduralInstrumentOfType");
                         _lblProceduralInstrumentOfType.Controller = this;
@@ -2741,7 +2741,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     if ((this._nbxComplianceWorksValueField == null))
                     {
                         StringValueWrapper _helpText = new StringValueWrapper("");
-                        ContractNoticeViewControllerGenerated _controller = this;
+                        ProcedureEditControllerGenerated _controller = this;
                         MvcViewNumericBox _element = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceWorksValueField");
                         _element.Controller = this;
                         _element.Id = "nbxComplianceWorksValueField";
@@ -2790,7 +2790,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     if ((this._tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2 == null))
                     {
-                        ContractNoticeViewControllerGenerated _controller = this;
+                        ProcedureEditControllerGenerated _controller = this;
                         MVCViewTableCell _element = new MVCViewTableCell(null);
                         _element.Controller = this;
                         _element.Id = "tdComplianceWorksValueFieldCell_tblComplianceWorksValueTable_trRow1_tdCell2";
@@ -2907,7 +2907,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     if ((this._tdComplianceWorksEndDateLabelCell == null))
                     {
-                        ContractNoticeViewControllerGenerated _controller = this;
+                        ProcedureEditControllerGenerated _controller = this;
                         MVCViewTableCell _element = new MVCViewTableCell(null);
                         _element.Controller = this;
                         _element.Id = "tdComplianceWorksEndDateLabelCell";
@@ -3064,7 +3064,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     if ((this._nbxComplianceServiceValueField == null))
                     {
                         StringValueWrapper __stringValueWrapper = new StringValueWrapper("");
-                        ContractNoticeViewControllerGenerated currentControllerGenerated = this;
+                        ProcedureEditControllerGenerated currentControllerGenerated = this;
                         MvcViewNumericBox createdElement = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceServiceValueField");
                         createdElement.Controller = this;
                         createdElement.Id = "nbxComplianceServiceValueField";
@@ -3136,7 +3136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
                     if (_tdComplianceServiceStartDateLabelCell == null)
                     {
-                        ContractNoticeViewControllerGenerated controller = this;
+                        ProcedureEditControllerGenerated controller = this;
         
                         MVCViewTableCell element = new MVCViewTableCell();
                         element.Controller = this;
@@ -3186,7 +3186,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     if (_nbxComplianceServicePercentageField == null)
                     {
                         StringValueWrapper emptyHelpValue = new StringValueWrapper("");
-                        ContractNoticeViewControllerGenerated controller = this;
+                        ProcedureEditControllerGenerated controller = this;
         
                         MvcViewNumericBox element = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceServicePercentageField");
                         element.Controller = this;
@@ -3333,7 +3333,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if(this._nbxComplianceOtherValueField == null)
         			{
         			StringValueWrapper otherElementStringValueWrapperInstance = new StringValueWrapper("");
-        			ContractNoticeViewControllerGenerated controllerInstance = this;
+        			ProcedureEditControllerGenerated controllerInstance = this;
         			MvcViewNumericBox createdElement = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceOtherValueField");
         			createdElement.Controller = this;
         			createdElement.Id = "nbxComplianceOtherValueField";
@@ -3372,7 +3372,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if(this._tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2 == null)
         			{
-        			ContractNoticeViewControllerGenerated controllerInstance = this;
+        			ProcedureEditControllerGenerated controllerInstance = this;
         			MVCViewTableCell createdElement = new MVCViewTableCell(null);
         			createdElement.Controller = this;
         			createdElement.Id = "tdComplianceOtherValueFieldCell_tblComplianceOtherValueTable_trRow1_tdCell2";
@@ -3390,7 +3390,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if(_nbxComplianceOtherPercentageField == null)
         			{
         				var staticTooltip = new StringValueWrapper("");
-        				ContractNoticeViewControllerGenerated container = this;
+        				ProcedureEditControllerGenerated container = this;
         				MvcViewNumericBox element = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceOtherPercentageField");
         				element.Controller = this;			
         				element.Id = "nbxComplianceOtherPercentageField";
@@ -3435,7 +3435,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if(_nbxComplianceInvestValueField == null)
         			{
         				StringValueWrapper stringValueWrapper = new StringValueWrapper("");
-        				ContractNoticeViewControllerGenerated controller = this;
+        				ProcedureEditControllerGenerated controller = this;
         				MvcViewNumericBox tmpElement = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceInvestValueField");
         				tmpElement.Controller = this;
         				tmpElement.Id = "nbxComplianceInvestValueField";
@@ -3474,7 +3474,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if(_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2 == null)
         			{
-        				ContractNoticeViewControllerGenerated controller = this;
+        				ProcedureEditControllerGenerated controller = this;
         				_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2 = new MVCViewTableCell();
         				_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2.Controller = this;
         				_tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2.Id = "tdComplianceInvestValueFieldCell_tblComplianceInvestValueTable_trRow1_tdCell2";
@@ -3490,7 +3490,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual void InitializeComplianceInvestPercentageFieldElement() {
                     if ((this._nbxComplianceInvestPercentageField == null)) {
                         var helpText0 = new StringValueWrapper("");
-                        ContractNoticeViewControllerGenerated localController0 = this;
+                        ProcedureEditControllerGenerated localController0 = this;
                         MvcViewNumericBox localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0 = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceInvestPercentageField");
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.Controller = this;
                         localFenlalio_CommonLibrary_MvcLib_ViewElements_Elements_MvcViewNumericBox0.Id = "nbxComplianceInvestPercentageField";
@@ -3625,7 +3625,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     if ((this._tdComplianceGoodsStartDateLabelCell == null))
                     {
-                        ContractNoticeViewControllerGenerated @this = this;
+                        ProcedureEditControllerGenerated @this = this;
                         MVCViewTableCell temp_element = new MVCViewTableCell(null);
                         temp_element.Controller = this;
                         temp_element.Id = "tdComplianceGoodsStartDateLabelCell";
@@ -3739,7 +3739,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if (this._nbxComplianceContractValueField == null )
         			{
         				StringValueWrapper emptyStringHelpTextAndTooltip = new StringValueWrapper("");
-        				ContractNoticeViewControllerGenerated controller = this;
+        				ProcedureEditControllerGenerated controller = this;
         				this._nbxComplianceContractValueField = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceContractValueField")
         				{
         					Controller = (MVCControllerBase) this,
@@ -3775,7 +3775,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if (this._tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2 == null )
         			{
-        				ContractNoticeViewControllerGenerated controller = this;
+        				ProcedureEditControllerGenerated controller = this;
         				this._tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2 = new MVCViewTableCell(null)
         				{
         					Controller = (MVCControllerBase) this,
@@ -3793,7 +3793,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if (_tdComplianceContractStartDateLabelCell == null)
         			{
-        				ContractNoticeViewControllerGenerated me_ = this;
+        				ProcedureEditControllerGenerated me_ = this;
         				
         				var _tdComplianceContractStartDateLabelCell_ = new MVCViewTableCell(null)
         				{
@@ -3840,7 +3840,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			if (_nbxComplianceContractPercentageField == null)
         			{
         				StringValueWrapper emptyText = new StringValueWrapper("");
-        				ContractNoticeViewControllerGenerated me_ = this;
+        				ProcedureEditControllerGenerated me_ = this;
         				var _nbxComplianceContractPercentageField_ = new MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceContractPercentageField")
         				{
         					Controller = this,
@@ -3890,7 +3890,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if (this._tdComplianceContractEndDateLabelCell == null )
         			{
-        				ContractNoticeViewControllerGenerated controller = this;
+        				ProcedureEditControllerGenerated controller = this;
         				this._tdComplianceContractEndDateLabelCell = new MVCViewTableCell(null)
         				{
         					Controller = (MVCControllerBase) this,
@@ -3994,7 +3994,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // As ContractNoticeView builds it.
         public virtual void InitializeCivilLiabilityMinWagesRowCell3Element() {
                     if (object.ReferenceEquals(_trCivilLiabilityMinWagesRowTdCell3, null)) {
-                        AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ContractNoticeViewControllerGenerated mvcController = this;
+                        AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated mvcController = this;
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell createdTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                         createdTableCell.Controller = this;
                         createdTableCell.Id = "trCivilLiabilityMinWagesRow_tdCell3";
@@ -4007,7 +4007,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // As ContractNoticeView builds it.
         public virtual void InitializeCivilLiabilityMinWagesFieldCellElement() {
                     if (object.ReferenceEquals(_tdCivilLiabilityMinWagesFieldCell, null)) {
-                        AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ContractNoticeViewControllerGenerated mvcController = this;
+                        AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditControllerGenerated mvcController = this;
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell createdTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                         createdTableCell.Controller = this;
                         createdTableCell.Id = "tdCivilLiabilityMinWagesFieldCell";
@@ -4024,7 +4024,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		{
         			if (_fdsBudgetSettingsTblBugetSettingsTable == null)
         			{
-        				AwardEditControllerGenerated parent = this;
+        				ProcedureEditControllerGenerated parent = this;
         				MVCViewTable instanceCreated = new MVCViewTable {
         					Controller = this,
         					Id = "fdsBudgetSettings_tblBugetSettingsTable",

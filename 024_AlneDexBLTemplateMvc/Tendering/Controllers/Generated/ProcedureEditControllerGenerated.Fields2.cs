@@ -1,0 +1,63 @@
+// Stand-in for the product's own generated code (not in the first commit): element fields of the procedure edit that its pieces
+// and the builders beside it read, typed by their initializers or as the sibling screens' layout pieces type them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.BLTemplate.Services.Contracts.Tendering;
+
+        public abstract partial class ProcedureEditControllerGenerated
+    {
+        protected MVCViewGrid _grdAmortizantionPlanGrid;
+        protected MVCViewGrid _grdBiddersInterestedInvitedGrid;
+        protected MVCViewGrid _grdInvitations;
+        protected MVCViewTable _frmInvitationConfigurationTblInvitationTable;
+        protected MVCViewForm _frmInvitationConfiguration;
+        protected MVCViewTable _fdsBudgetSettingsAmendmentTblBugetSettingsTable;
+        protected string _saveviewModelsDataJSONLotValues;
+        protected string _saveViewModelsDataJSONStringEvaluation;
+        protected string _saveViewModelsDataJSONStringBusinessItemValues;
+        protected string _saveViewModelsDataJSONPricelistLineValues;
+        protected MVCViewLabel _lbl21ShekelBu;
+        protected string _finishEditRequestviewModelsDataJSONLotValues;
+        protected string _finishEditRequestViewModelsDataJSONStringEvaluation;
+        protected string _finishEditRequestViewModelsDataJSONStringBusinessItemValues;
+        protected string _finishEditRequestViewModelsDataJSONPricelistLineValues;
+        protected string _changeDocStateRequestviewModelsDataJSONLotValues;
+        protected string _changeDocStateRequestViewModelsDataJSONStringEvaluation;
+        protected string _changeDocStateRequestViewModelsDataJSONStringBusinessItemValues;
+        protected string _changeDocStateRequestViewModelsDataJSONPricelistLineValues;
+        protected MVCViewStepsPlaceHolder _stphStepManagerPlaceHolder;
+        protected MVCViewStepManager _frmStepsFormStpmStepManager;
+        protected MVCViewTableRow _trRowSeparator;
+        protected MVCViewTableRow _trRow3Separator;
+        protected MVCViewTableRow _trRow3;
+        protected MVCViewTableRow _trRow2;
+        protected MVCViewTableRow _trRow1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdSeriousnessMinWagesLabelCell;
+        protected MVCViewTableCell _tdCivilLiabilityValueLabelCell;
+        protected MVCViewTableCell _tdCivilLiabilityPercentageLabelCell;
+        protected MVCViewLink _lnkEligibilityConditionRuleTypeDetails;
+        protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
+        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
+        protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow1TdCell1TbToolBar;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsMipymeTblDetail;
+    }
+}
