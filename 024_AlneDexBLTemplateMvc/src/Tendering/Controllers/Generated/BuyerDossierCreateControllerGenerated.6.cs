@@ -9,7 +9,6 @@ using AlneDex.Mvc.Generic.Attachments.Models.Common.SettingsProviders.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Utilities;
 using AlneDex.CommonBusiness.Mvc.EntityModifier;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Communities;

@@ -25,7 +25,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Utilities;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
