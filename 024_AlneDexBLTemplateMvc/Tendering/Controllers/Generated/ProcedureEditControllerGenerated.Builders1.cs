@@ -23,7 +23,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using BLModels = AlneDex.Mvc.Marketplace.Tendering.Models;
+
 
         public abstract partial class ProcedureEditControllerGenerated
     {
@@ -3071,7 +3076,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         createdElement.Name = "nbxComplianceServiceValueField";
                         createdElement.ValueNode = delegate ()
                         {
-                            return ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
+                            return ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
                         };
                         createdElement.CssClass = "WidthPixel150 AlignTextRight";
                         createdElement.IsEnabled = false;
@@ -3080,30 +3085,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         createdElement.Title = __stringValueWrapper;
                         currentControllerGenerated._nbxComplianceServiceValueField = createdElement;
                         this._nbxComplianceServiceValueField.MaskType = NumberDataMask.XGT15_DOT_2D_NEG;
-                        this._nbxComplianceServiceValueField.Value = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
-                        if ((((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
-                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue != null)
-                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue.HasValue)
+                        this._nbxComplianceServiceValueField.Value = ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue;
+                        if ((((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
+                                    && (((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue != null)
+                                    && ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue.HasValue)
                         {
-                            this._nbxComplianceServiceValueField.MinValue = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue;
+                            this._nbxComplianceServiceValueField.MinValue = ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MinValue;
                         }
-                        if ((((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
-                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue != null)
-                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue.HasValue)
+                        if ((((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue != null) 
+                                    && (((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue != null)
+                                    && ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue.HasValue)
                         {
-                            this._nbxComplianceServiceValueField.MaxValue = ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue;
+                            this._nbxComplianceServiceValueField.MaxValue = ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.MaxValue;
                         }
                         this._nbxComplianceServiceValueField.DecimalDigits = new ShortValueWrapper(((short)(2)));
                         this._nbxComplianceServiceValueField.AllowNegativeValues = new BooleanValueWrapper(false);
                         this._nbxComplianceServiceValueField.FixedDecimalDigits = new BooleanValueWrapper(true);
                         if (this.Model.CurrentRequest.HasValue 
-                                    && (((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.HasValue 
-                                    && (!object.ReferenceEquals(((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue, null) 
-                                    && ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.IsEnabled)))
+                                    && (((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.HasValue 
+                                    && (!object.ReferenceEquals(((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue, null) 
+                                    && ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.IsEnabled)))
                         {
-                            MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue);
+                            MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue);
                             nodeIdentifier.Name = "nbxComplianceServiceValueField";
-                            ((ContractNoticeModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.NodeId = nodeIdentifier;
+                            ((ProcedureRequestModel)(this.Model.CurrentRequest.Value)).FinancialSettings.Value.ComplianceServiceValue.NodeId = nodeIdentifier;
                         }
                     }
                 }

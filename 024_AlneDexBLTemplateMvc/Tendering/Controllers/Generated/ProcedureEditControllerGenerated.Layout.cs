@@ -25,6 +25,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+    using BLModels = AlneDex.Mvc.Marketplace.Tendering.Models;
 
     public abstract partial class ProcedureEditControllerGenerated
     {

@@ -2,51 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class BPINItemModel : MVCEntityModelBase
+    public class BPINItemModel : Generated.BPINItemModelGenerated
     {
-        public BPINItemModel()
-        {
-            BPINCode = new StringValueNode();
-            AddChildNode(BPINCode);
-            Year = new StringValueNode();
-            AddChildNode(Year);
-            State = new StateDataContractValueNode();
-            AddChildNode(State);
-            AddChildNode(Entity = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(Resources = new AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode());
-            AddChildNode(Result = new AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode());
-            AddChildNode(Term = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(FinalTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(ProjectName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-        }
-
-        // The BPIN code and its year: two items of the same code and year are the same item.
-        public StringValueNode BPINCode { get; set; }
-
-        public StringValueNode Year { get; set; }
-
-        // The code's state (only active codes are offered to an SPGR item).
-        public StateDataContractValueNode State { get; set; }
-
-        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Entity { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
-
-        public AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode Resources { get; set; }
-
-        public AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode Result { get; set; }
-
-        // Members part 024's procedure edit reads, typed as it uses them.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Term { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FinalTerm { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProjectName { get; set; }
     }
 }

@@ -2,39 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class PlanedAcquisitionsQueryResultSetModel : MVCEntityModelBase
+    public class PlanedAcquisitionsQueryResultSetModel : Generated.PlanedAcquisitionsQueryResultSetModelGenerated
     {
-        public PlanedAcquisitionsQueryResultSetModel()
-        {
-            AddChildNode(BusinessOperation = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(Categories = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(ExpectedTotalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
-            AddChildNode(Origin = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(PPCUniqueName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(SeleccionAbreviadaAcuerdoMarco = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(SubProcedureTypeCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-        }
-
-        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode BusinessOperation { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Categories { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Description { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode ExpectedTotalValue { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Origin { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PPCUniqueName { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode SeleccionAbreviadaAcuerdoMarco { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode SubProcedureTypeCode { get; set; }
     }
 }

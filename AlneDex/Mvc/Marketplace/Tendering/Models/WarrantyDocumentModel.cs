@@ -2,46 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class WarrantyDocumentModel : MVCEntityModelBase
+    public class WarrantyDocumentModel : Generated.WarrantyDocumentModelGenerated
     {
-        public WarrantyDocumentModel()
-        {
-            AddChildNode(DocClassificationDesc = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(DocClassificationUI = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(DocumentDescription = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(DocumentFileId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(DocumentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
-            AddChildNode(DocumentName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(OriginalDocumentAux = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode());
-            AddChildNode(OriginalDocumentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
-            AddChildNode(WarrantyDocumentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
-            AddChildNode(IsFromRequest = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-        }
-
-        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocClassificationDesc { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocClassificationUI { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocumentDescription { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocumentFileId { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode DocumentId { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DocumentName { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode OriginalDocumentAux { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode OriginalDocumentId { get; set; }
-
-        // Members part 024's procedure edit reads, typed as it uses them.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode WarrantyDocumentId { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsFromRequest { get; set; }
     }
 }
