@@ -157,26 +157,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this,
                             Id = "txtSeriousnessValueCurrencyP3Gen",
                             Name = "txtSeriousnessValueCurrencyP3Gen",
-                            ValueNode = () => Model.CurrentNotice.Value.ProcedureCurrencyCode,
+                            ValueNode = () => Model.CurrentRequest.Value.ProcedureCurrencyCode,
                             IsEnabled = false,
                             ParentElement = _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2,
                             HelpText = emptyString,
                             Title = emptyString,
-                            Value = new StringValueWrapper(Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue
-                            ? CurrencyRefDataCache.Instance.Get(Model.CurrentNotice.Value.ProcedureCurrencyCode.Value).Description.Value
+                            Value = new StringValueWrapper(Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue
+                            ? CurrencyRefDataCache.Instance.Get(Model.CurrentRequest.Value.ProcedureCurrencyCode.Value).Description.Value
                             : String.Empty),
                             MaxLength = 100
                         };
         
-                        if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.ProcedureCurrencyCode != null
-                                                         && Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled)
+                        if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.ProcedureCurrencyCode != null
+                                                         && Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled)
                         {
                             MVCViewElementNodeIdentifier nodeIdentifier =
-                                new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.ProcedureCurrencyCode);
+                                new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.ProcedureCurrencyCode);
         
                             nodeIdentifier.Name = "txtSeriousnessValueCurrencyP3Gen";
         
-                            Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = nodeIdentifier;
+                            Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = nodeIdentifier;
                         }
         
                     }
@@ -702,22 +702,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Controller = this,
                         Id = @"dtmbComplianceWorksStartDateBox",
                         Name = "dtmbComplianceWorksStartDateBox",
-                        ValueNode = () => this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate,
+                        ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate,
                         IsEnabled = false,
                         ParentElement = _tdComplianceWorksStartDateFieldCell,
                         HelpText = emptyValueWrapper,
                         Title = emptyValueWrapper,
-                        Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate
+                        Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate
                     };
                     this._dtmbComplianceWorksStartDateBox.AssociatedLabel = _lblComplianceWorksStartDateLabel;
                     _dtmbComplianceWorksStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceWorksStartDateBox, @"Model_CurrentNotice_FinancialSettings_ComplianceWorksStartDate"));
-                    if (this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate.IsEnabled)
+                    if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate.IsEnabled)
                     {
-                        Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier ComplianceWorksStartDateBoxNode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate);
+                        Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier ComplianceWorksStartDateBoxNode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate);
                         ComplianceWorksStartDateBoxNode.Name = "dtmbComplianceWorksStartDateBox_txt";
                         ComplianceWorksStartDateBoxNode.Label = new StringValueWrapper("Warranty Start Date");
                         ComplianceWorksStartDateBoxNode.SentenceCode = new StringValueWrapper(@"BusinessLine.Tendering.ProcedureEdit.lblComplianceWorksStartDateLabel");
-                        this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceWorksStartDate.NodeId = ComplianceWorksStartDateBoxNode;
+                        this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate.NodeId = ComplianceWorksStartDateBoxNode;
                     }
                 }
             }
@@ -733,19 +733,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            					Controller = this,
            					Id = "txtComplianceWagesValueCurrencyP3Gen",
            					Name = "txtComplianceWagesValueCurrencyP3Gen",
-           					ValueNode = () => Model.CurrentNotice.Value.ProcedureCurrencyCode,
+           					ValueNode = () => Model.CurrentRequest.Value.ProcedureCurrencyCode,
            					IsEnabled = false,
            					ParentElement = _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2,
            					HelpText = __emptyString, 
            					Title = __emptyString, 
-           					Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(Model.CurrentNotice.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty),
+           					Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(Model.CurrentRequest.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty),
            					MaxLength = 100
            				};
-           				if (Model.CurrentNotice.HasValue && !object.ReferenceEquals(Model.CurrentNotice.Value.ProcedureCurrencyCode, null) && Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled)
+           				if (Model.CurrentRequest.HasValue && !object.ReferenceEquals(Model.CurrentRequest.Value.ProcedureCurrencyCode, null) && Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled)
            				{
-           					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.ProcedureCurrencyCode);
+           					Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.ProcedureCurrencyCode);
            					__identifier.Name = "txtComplianceWagesValueCurrencyP3Gen";
-           					Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = __identifier;
+           					Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = __identifier;
            				}
            			}
            		}
@@ -758,22 +758,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this,
         					Id = "dtmbComplianceWagesStartDateBox",
         					Name = "dtmbComplianceWagesStartDateBox",
-        					ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value).ComplianceWagesStartDate,
+        					ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate,
         					IsEnabled = false,
         					ParentElement = _tdComplianceWagesStartDateFieldCell,
         					HelpText = sentence_txt,
         					Title = sentence_txt,
-        					Value = ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value).ComplianceWagesStartDate
+        					Value = ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate
         				};
         				_dtmbComplianceWagesStartDateBox = dtmbelement;
         				_dtmbComplianceWagesStartDateBox.AssociatedLabel = _lblComplianceWagesStartDateLabel;
         				_dtmbComplianceWagesStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours( _dtmbComplianceWagesStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceWagesStartDate"));
-        				if (Model.CurrentNotice.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value.ComplianceWagesStartDate != null && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value.ComplianceWagesStartDate.IsEnabled == true) {
-        					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value.ComplianceWagesStartDate);
+        				if (Model.CurrentRequest.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate != null && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.IsEnabled == true) {
+        					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate);
         					nodeId.Name = "dtmbComplianceWagesStartDateBox_txt";
         					nodeId.Label = new StringValueWrapper("Warranty Start Date");
         					nodeId.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblComplianceWagesStartDateLabel");
-        					((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentNotice.Value).FinancialSettings.Value.ComplianceWagesStartDate.NodeId = nodeId;
+        					((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.NodeId = nodeId;
         				}
         			}
         		}
@@ -818,19 +818,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			createdElement.Controller = this;
         			createdElement.Id = "txtComplianceOtherValueCurrencyP3Gen";
         			createdElement.Name = "txtComplianceOtherValueCurrencyP3Gen";
-        			createdElement.ValueNode = () => Model.CurrentNotice.Value.ProcedureCurrencyCode;
+        			createdElement.ValueNode = () => Model.CurrentRequest.Value.ProcedureCurrencyCode;
         			createdElement.IsEnabled = false;
         			createdElement.ParentElement = _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
         			createdElement.HelpText = otherElementStringValueWrapperInstance;
         			createdElement.Title = otherElementStringValueWrapperInstance;
         			controllerInstance._txtComplianceOtherValueCurrencyP3Gen = createdElement;
-        				this._txtComplianceOtherValueCurrencyP3Gen.Value = new StringValueWrapper(this.Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get((this.Model.CurrentNotice.Value.ProcedureCurrencyCode.Value)).Description.Value : string.Empty);
+        				this._txtComplianceOtherValueCurrencyP3Gen.Value = new StringValueWrapper(this.Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get((this.Model.CurrentRequest.Value.ProcedureCurrencyCode.Value)).Description.Value : string.Empty);
         				this._txtComplianceOtherValueCurrencyP3Gen.MaxLength = 100;
-        				if(this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.ProcedureCurrencyCode != null && this.Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled)
+        				if(this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.ProcedureCurrencyCode != null && this.Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled)
         				{
-        				MVCViewElementNodeIdentifier createdNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.ProcedureCurrencyCode);
+        				MVCViewElementNodeIdentifier createdNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.ProcedureCurrencyCode);
         				createdNodeIdentifier.Name = "txtComplianceOtherValueCurrencyP3Gen";
-        				this.Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = createdNodeIdentifier;
+        				this.Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = createdNodeIdentifier;
         				}
         			}
         		}
@@ -893,19 +893,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				tmpElement.Controller = this;
         				tmpElement.Id = "txtComplianceInvestValueCurrencyP3Gen";
         				tmpElement.Name = "txtComplianceInvestValueCurrencyP3Gen";
-        				tmpElement.ValueNode = delegate() { return @Model.CurrentNotice.Value.ProcedureCurrencyCode; };
+        				tmpElement.ValueNode = delegate() { return @Model.CurrentRequest.Value.ProcedureCurrencyCode; };
         				tmpElement.IsEnabled = false;
         				tmpElement.ParentElement = _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2;
         				tmpElement.HelpText = stringValueWrapper;
         				tmpElement.Title = stringValueWrapper;
-        				tmpElement.Value = new StringValueWrapper(@Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue? CurrencyRefDataCache.Instance.Get(@Model.CurrentNotice.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty);
+        				tmpElement.Value = new StringValueWrapper(@Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue? CurrencyRefDataCache.Instance.Get(@Model.CurrentRequest.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty);
         				tmpElement.MaxLength = 100;
         				controller._txtComplianceInvestValueCurrencyP3Gen = tmpElement;
-        				if(@Model.CurrentNotice.HasValue && !object.ReferenceEquals(@Model.CurrentNotice.Value.ProcedureCurrencyCode, null) && @Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled)
+        				if(@Model.CurrentRequest.HasValue && !object.ReferenceEquals(@Model.CurrentRequest.Value.ProcedureCurrencyCode, null) && @Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled)
         				{
-        					var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(@Model.CurrentNotice.Value.ProcedureCurrencyCode);
+        					var mvcViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(@Model.CurrentRequest.Value.ProcedureCurrencyCode);
         					mvcViewElementNodeIdentifier.Name = "txtComplianceInvestValueCurrencyP3Gen";
-        					@Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = mvcViewElementNodeIdentifier;
+        					@Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = mvcViewElementNodeIdentifier;
         				}
         			}
         		}
@@ -957,21 +957,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         { Controller = this
                         , Id = "txtComplianceGoodsValueCurrencyP3Gen"
                         , Name = @"txtComplianceGoodsValueCurrencyP3Gen"
-        	            , ValueNode = () => Model.CurrentNotice.Value.ProcedureCurrencyCode
+        	            , ValueNode = () => Model.CurrentRequest.Value.ProcedureCurrencyCode
         
                         , IsEnabled = false
         			    , ParentElement = _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2
         			    , HelpText = l_helpText
         			    , Title = l_helpText
-                        , Value = new StringValueWrapper(Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(Model.CurrentNotice.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty)   , MaxLength = 100
+                        , Value = new StringValueWrapper(Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(Model.CurrentRequest.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty)   , MaxLength = 100
                         };
         
-            			if (Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.ProcedureCurrencyCode != null && Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled)
+            			if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.ProcedureCurrencyCode != null && Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled)
                         {
-                            var l_nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentNotice.Value.ProcedureCurrencyCode);
+                            var l_nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentRequest.Value.ProcedureCurrencyCode);
         					l_nodeIdentifier.Name = "txtComplianceGoodsValueCurrencyP3Gen";
         					
-                            Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = l_nodeIdentifier;
+                            Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = l_nodeIdentifier;
                         }
                     }
                 }
@@ -1014,22 +1014,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Controller = this,
                             Id = "dtmbComplianceGoodsEndDateBox",
                             Name = "dtmbComplianceGoodsEndDateBox",
-                            ValueNode = () => base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate,
+                            ValueNode = () => base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate,
                             IsEnabled = false,
                             ParentElement = _tdComplianceGoodsEndDateFieldCell,
                             HelpText = complianceGoodsEndDateBoxValidationHelptextValue,
                             Title = complianceGoodsEndDateBoxValidationHelptextValue,
-                            Value = base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate
+                            Value = base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate
                         };
                         _dtmbComplianceGoodsEndDateBox.AssociatedLabel = _lblComplianceGoodsEndDateLabel;
                         _dtmbComplianceGoodsEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceGoodsEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceGoodsEndDate"));
-                        if ((base.Model.CurrentNotice.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.HasValue) && ((base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate != null) && (base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate).IsEnabled))
+                        if ((base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.HasValue) && ((base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate != null) && (base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate).IsEnabled))
                         {
-                            var complianceGoodsEndDateBoxValidationNodeid = new MVCViewElementNodeIdentifier((base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate));
+                            var complianceGoodsEndDateBoxValidationNodeid = new MVCViewElementNodeIdentifier((base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate));
                             complianceGoodsEndDateBoxValidationNodeid.Name = "dtmbComplianceGoodsEndDateBox_txt";
                             complianceGoodsEndDateBoxValidationNodeid.Label = new StringValueWrapper("Warranty End Date");
                             complianceGoodsEndDateBoxValidationNodeid.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblComplianceGoodsEndDateLabel");
-                            (base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsEndDate).NodeId = complianceGoodsEndDateBoxValidationNodeid;
+                            (base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate).NodeId = complianceGoodsEndDateBoxValidationNodeid;
                         }
                     }
                 }
@@ -1046,21 +1046,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = (MVCControllerBase) this,
         					Id = "txtComplianceContractValueCurrencyP3Gen",
         					Name = "txtComplianceContractValueCurrencyP3Gen",
-         					ValueNode = () => base.Model.CurrentNotice.Value.ProcedureCurrencyCode,
+         					ValueNode = () => base.Model.CurrentRequest.Value.ProcedureCurrencyCode,
         					IsEnabled = false,
         					ParentElement = _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2,
         																					HelpText = emptyStringHelpTextAndTooltip,
         					Title = emptyStringHelpTextAndTooltip,
         				};
-        				this._txtComplianceContractValueCurrencyP3Gen.Value = new StringValueWrapper(base.Model.CurrentNotice.Value.ProcedureCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(base.Model.CurrentNotice.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty);
+        				this._txtComplianceContractValueCurrencyP3Gen.Value = new StringValueWrapper(base.Model.CurrentRequest.Value.ProcedureCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(base.Model.CurrentRequest.Value.ProcedureCurrencyCode.Value).Description.Value : string.Empty);
         
             			this._txtComplianceContractValueCurrencyP3Gen.MaxLength = 100;
         
-        				if ( base.Model.CurrentNotice.HasValue && base.Model.CurrentNotice.Value.ProcedureCurrencyCode != null && base.Model.CurrentNotice.Value.ProcedureCurrencyCode.IsEnabled )
+        				if ( base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.ProcedureCurrencyCode != null && base.Model.CurrentRequest.Value.ProcedureCurrencyCode.IsEnabled )
         				{
-        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentNotice.Value.ProcedureCurrencyCode);
+        					MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.ProcedureCurrencyCode);
         					nodeIdentifier.Name = "txtComplianceContractValueCurrencyP3Gen";
-        					base.Model.CurrentNotice.Value.ProcedureCurrencyCode.NodeId = nodeIdentifier;
+        					base.Model.CurrentRequest.Value.ProcedureCurrencyCode.NodeId = nodeIdentifier;
         				}
         			}
         		}
@@ -1137,22 +1137,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this
         					,Id = "dtmbComplianceContractEndDateBox"
         					,Name = "dtmbComplianceContractEndDateBox"
-        					,ValueNode = () => { return this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate; }
+        					,ValueNode = () => { return this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate; }
         					,IsEnabled = false
         					,ParentElement = _tdComplianceContractEndDateFieldCell
         					,HelpText = Control_ReadOnly
         					,Title = Control_ReadOnly
-        					,Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate
+        					,Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate
         				}
         				;
         				this._dtmbComplianceContractEndDateBox.AssociatedLabel = this._lblComplianceContractEndDateLabel;
         				this._dtmbComplianceContractEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceContractEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceContractEndDate"));
-        				if ((this.Model.CurrentNotice.HasValue && (this.Model.CurrentNotice.Value.FinancialSettings.HasValue && (!object.ReferenceEquals(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate, null) && this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate.IsEnabled)))) {
-        					nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate);
+        				if ((this.Model.CurrentRequest.HasValue && (this.Model.CurrentRequest.Value.FinancialSettings.HasValue && (!object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate.IsEnabled)))) {
+        					nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate);
         					nodeIdentifier.Name = "dtmbComplianceContractEndDateBox_txt";
         					nodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Warranty End Date");
         					nodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblComplianceContractEndDateLabel");
-        					this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceContractEndDate.NodeId = nodeIdentifier;
+        					this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate.NodeId = nodeIdentifier;
         				}
         			}
         		}

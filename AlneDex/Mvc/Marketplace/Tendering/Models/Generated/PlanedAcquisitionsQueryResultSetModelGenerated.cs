@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PPCUniqueName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(SeleccionAbreviadaAcuerdoMarco = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(SubProcedureTypeCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(BudgetOrigin = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BudgetOriginLOVValueNode());
         }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
@@ -38,5 +39,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode SeleccionAbreviadaAcuerdoMarco { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode SubProcedureTypeCode { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BudgetOriginLOVValueNode BudgetOrigin { get; set; }
     }
 }

@@ -174,6 +174,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(RequestPlatformPublishingDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(OriginatedFromBuyerCatalog = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(NationalOfficialPublishingDateBOEBOP = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(AuctionPublishingDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(BidMaintenanceTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -508,5 +510,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OriginatedFromBuyerCatalog { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode NationalOfficialPublishingDateBOEBOP { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode AuctionPublishingDate { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode BidMaintenanceTerm { get; set; }
     }
 }
