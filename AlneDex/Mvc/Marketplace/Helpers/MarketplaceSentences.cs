@@ -28,10 +28,46 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
         }
 
+        // The external integrations' messages (part 024's procedure edit: the SIIF budget authorization asked for, removed, refused).
+        // Their text is in no part: no default is given, so without the translator each reads as its screen code.
+        public static class ExternalIntegrationMessages
+        {
+            public static TranslatorValueWrapper AuthorizationRequestError => Sentence("AuthorizationRequestError", null);
+
+            public static TranslatorValueWrapper AuthorizationRemovalSuccess => Sentence("AuthorizationRemovalSuccess", null);
+
+            public static TranslatorValueWrapper AuthorizationRequested => Sentence("AuthorizationRequested", null);
+
+            public static TranslatorValueWrapper AuthorizationRequestSuccess => Sentence("AuthorizationRequestSuccess", null);
+
+            public static TranslatorValueWrapper AuthorizationRequestErrorMainCategoryNotFilled => Sentence("AuthorizationRequestErrorMainCategoryNotFilled", null);
+
+            public static TranslatorValueWrapper AuthorizationRequestErrorBasePriceNotFilled => Sentence("AuthorizationRequestErrorBasePriceNotFilled", null);
+
+            public static TranslatorValueWrapper AuthorizationRequestErrorBasePriceEqualsZero => Sentence("AuthorizationRequestErrorBasePriceEqualsZero", null);
+
+            public static TranslatorValueWrapper AuthorizationRemovalError => Sentence("AuthorizationRemovalError", null);
+
+            public static TranslatorValueWrapper AuthorizationServicecallSuccess => Sentence("AuthorizationServicecallSuccess", null);
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.ExternalIntegration.ExternalIntegrationMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
         // The tendering screens' messages (part 024's interested suppliers list and opportunity budget, when the archive fails to store
         // the file they print).
         public static class TenderingMessages
         {
+            // The asynchronous request under way (part 024's procedure edit); its text is in no part.
+            public static TranslatorValueWrapper AsyncRequestMessage => Sentence("AsyncRequestMessage", null);
+
             public static TranslatorValueWrapper ArchiveStoringFileGenericError => Sentence("ArchiveStoringFileGenericError", "The file could not be stored in the archive.");
 
             // A type of contract, and its justification, left empty where required (part 024's object classification change of an
@@ -74,6 +110,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         // The tendering support dialogs' messages (part 024's lots import mode dialog: an import asked for with no mode chosen).
         public static class TenderingSupportMessages
         {
+            // The lots' import failed (part 024's procedure edit); its text is in no part.
+            public static TranslatorValueWrapper RequestImportLotsImportError => Sentence("RequestImportLotsImportError", null);
+
             public static TranslatorValueWrapper RequestImportLotsSelectMode => Sentence("RequestImportLotsSelectMode", "Select how the lots are to be imported.");
 
             public static TranslatorValueWrapper ReplyEvaluationDeletedSuccessfully => Sentence("ReplyEvaluationDeletedSuccessfully", "The reply evaluation was deleted.");
