@@ -1,5 +1,6 @@
 // Stand-in for the product's own generated code (not in the first commit): helpers of the procedure edit's controller that its
-// pieces call and no piece holds: its controller's name (as the other generated controllers name theirs) and the sum of the
+// pieces call and no piece holds: its controller's name (as the other generated controllers name theirs), its current request and
+// dossier, and the sum of the
 // request's budget origins, as the amendment settings dialog sums the amendment's (only the origins given and not negative count).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -37,6 +38,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public abstract partial class ProcedureEditControllerGenerated
     {
         private const string CONTROLLER_NAME = "ProcedureEdit";
+
+        // The request the edit works on, and its buyer dossier (the model's nodes' values).
+        protected virtual ProcedureRequestModel CurrentRequest
+        {
+            get { return Model.CurrentRequest.Value; }
+        }
+
+        protected virtual BuyerDossierModel CurrentDossier
+        {
+            get { return Model.CurrentDossier.Value; }
+        }
 
         protected virtual void CalculateSumOfBugetOrigin()
         {
