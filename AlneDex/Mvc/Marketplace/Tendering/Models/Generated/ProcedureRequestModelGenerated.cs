@@ -176,6 +176,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(NationalOfficialPublishingDateBOEBOP = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(AuctionPublishingDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(BidMaintenanceTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
+            AddChildNode(QuestionnaireHTMLHash = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -515,5 +516,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode AuctionPublishingDate { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode BidMaintenanceTerm { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode QuestionnaireHTMLHash { get; set; }
     }
 }
