@@ -758,22 +758,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this,
         					Id = "dtmbComplianceWagesStartDateBox",
         					Name = "dtmbComplianceWagesStartDateBox",
-        					ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate,
+        					ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate,
         					IsEnabled = false,
         					ParentElement = _tdComplianceWagesStartDateFieldCell,
         					HelpText = sentence_txt,
         					Title = sentence_txt,
-        					Value = ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate
+        					Value = ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate
         				};
         				_dtmbComplianceWagesStartDateBox = dtmbelement;
         				_dtmbComplianceWagesStartDateBox.AssociatedLabel = _lblComplianceWagesStartDateLabel;
         				_dtmbComplianceWagesStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours( _dtmbComplianceWagesStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceWagesStartDate"));
-        				if (Model.CurrentRequest.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate != null && ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.IsEnabled == true) {
-        					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate);
+        				if (Model.CurrentRequest.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.IsEnabled == true) {
+        					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate);
         					nodeId.Name = "dtmbComplianceWagesStartDateBox_txt";
         					nodeId.Label = new StringValueWrapper("Warranty Start Date");
         					nodeId.SentenceCode = new StringValueWrapper("BusinessLine.Tendering.ProcedureEdit.lblComplianceWagesStartDateLabel");
-        					((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.NodeId = nodeId;
+        					((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.NodeId = nodeId;
         				}
         			}
         		}

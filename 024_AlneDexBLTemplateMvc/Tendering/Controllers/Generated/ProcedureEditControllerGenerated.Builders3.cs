@@ -358,7 +358,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 },
                                 new MVCViewArgument{ 
                                     Name = "processCodeBuyer", 
-                                    Value = ((AlneDex.Mvc.Community.Tendering.Models.ProcedureRequestModel)base.Model.CurrentRequest.Value).PPI 
+                                    Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)base.Model.CurrentRequest.Value).PPI 
                                 },
                                 new MVCViewArgument{ 
                                     Name = "processCodeSupplier", 

@@ -105,6 +105,8 @@ namespace Fenlalio.CommonLibrary.Messages
         None,
         Down,
         // ... and part 024's invitation configuration edit's refusal of a company invited by hand under the category scope (an error).
-        NoPermission = Error
+        NoPermission = Error,
+        // Named by part 024's procedure edit (an operation that failed).
+        OperationError = Error
     }
 }

@@ -8,6 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
     public enum StateDataContract
     {
         [EnumMember]
-        Active
+        Active,
+        // The other states part 024's procedure edit reads of an integration code.
+        [EnumMember]
+        New,
+        [EnumMember]
+        Enabled,
+        [EnumMember]
+        Disabled,
+        [EnumMember]
+        Blocked,
+        [EnumMember]
+        Approved
     }
 }

@@ -137,6 +137,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         DateIsInThePast,
         DateIsInTheFuture,
         Content,
-        IS_REQUIRED = IsRequired,
+        // Named by part 024's procedure edit (its dates' checks).
+        ValidationErrorMessage,
+        Comparison,
+        WorkDays,
+        ValueExpected,
+        TRANSLATION,
+        IS_REQUIRED = IsRequired
     }
 }

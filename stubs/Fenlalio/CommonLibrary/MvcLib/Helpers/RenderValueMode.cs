@@ -46,6 +46,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
         Html,
         JsonAjax,
-        Raw
+        Raw,
+        // Named by part 024's procedure edit (rendered as Default).
+        NewValue,
+        EncodedHtml,
+        EncodeEncoded,
+        ApplyControllerIfNotInRequest
     }
 }

@@ -68,6 +68,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         BeforeChildeElements = Top,
         None = Auto,
         // Named by part 024's award edit (numbered apart from the other values).
-        Below = 1000
+        Below = 1000,
+        // Named by part 024's procedure edit (the content opened in place).
+        Inline
     }
 }

@@ -399,6 +399,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         BracketsStart,
         APIConfigurations,
         // The scope of the words part 024's number to text helper writes an amount with ("and", "cents").
-        HtmlOrPlainText
+        HtmlOrPlainText,
+        // Named by part 024's procedure edit (its steps' names, errors, form elements, technical alerts and confirmations).
+        StepNodeName,
+        Errors,
+        ScreenFormElement,
+        TechnicalMessageOrAlert,
+        Confirmation
     }
 }
