@@ -857,6 +857,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected virtual ActionResult ProcedurePlannedAcquisitionsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
+            return new EmptyResult();
         }
 
         public virtual void InitializeComplianceWagesPercentageFieldElement()
@@ -1831,8 +1832,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     return new EmptyResult();
                 }
 
+        // The message of an approval task canceled: none by default (the controller's piece gives its sentence).
         public virtual string ApprovalTaskExecutionCanceledErrorMessage()
         {
+            return string.Empty;
         }
 
         public virtual void InitializePublishRequestElement()
@@ -1843,24 +1846,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         }
 
+        // Whether the step given asks for the page to be opened again on it: by default, whenever there is a step (the controller's
+        // piece decides by the perspective and the step's mode).
         protected virtual bool CheckIfRedirectIsRequired(StepMetaDataModel stepMetaDataModel)
         {
+            return stepMetaDataModel != null;
         }
 
         protected virtual ActionResult BiddersInterestedInvitedGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
+            return new EmptyResult();
         }
 
         protected virtual ActionResult BiddersInterestedInvitedGridOrderByInternal(string columnId, string sort)
         {
+            return new EmptyResult();
         }
 
         public virtual void InitializeBiddersFilterContextMenuElement()
         {
         }
 
+        // Prints the screen to a file stored in the archive and gives its id: by default nothing is printed (the controller's piece
+        // prints the bidders' list).
         public virtual long PrintToFile(string filename, string fileDescription)
         {
+            return 0L;
         }
 
         public virtual void InitializeCDPBalanceTextboxElement()
@@ -2009,8 +2020,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     return null;
                 }
 
+        // A date as how long ago it was: by default, the date as it is (the controller's piece formats it for the user).
         protected virtual StringValueWrapper FormatToHowLongAgoDateTime(DateTimeValueNode dateTime)
         {
+            return new StringValueWrapper(dateTime != null && dateTime.HasValue ? dateTime.Value.ToString() : null);
         }
 
         public virtual void InitializeAdvancePaymentsPercentageFieldElement()
@@ -2073,12 +2086,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         }
 
+        // Whether the amortization plan reached its maximum: not by default (the controller's piece sums the plan).
         protected virtual bool MaximumAmortizationValueReached()
         {
+            return false;
         }
 
+        // The paging of a grid: nothing by default (the controller's piece pages it), as the generated grids' defaults.
         protected virtual ActionResult AmortizantionPlanGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
+            return new EmptyResult();
         }
 
         protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper GetAmortizationPlanSum()
