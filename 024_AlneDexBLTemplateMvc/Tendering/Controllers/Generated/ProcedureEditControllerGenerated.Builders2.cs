@@ -28,6 +28,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using BLModels = AlneDex.Mvc.Marketplace.Tendering.Models;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using AlneDex.ReferenceData.Mvc.Client.Helpers;
+    using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
+    using Fenlalio.CommonLibrary.Collections;
 
         public abstract partial class ProcedureEditControllerGenerated
     {
