@@ -764,12 +764,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					Controller = this,
         					Id = "dtmbComplianceWagesStartDateBox",
         					Name = "dtmbComplianceWagesStartDateBox",
-        					ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate,
+        					ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.FinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate,
         					IsEnabled = false,
         					ParentElement = _tdComplianceWagesStartDateFieldCell,
         					HelpText = sentence_txt,
         					Title = sentence_txt,
-        					Value = ((AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewFinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate
+        					Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.FinancialSettingsModel)((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceWagesStartDate
         				};
         				_dtmbComplianceWagesStartDateBox = dtmbelement;
         				_dtmbComplianceWagesStartDateBox.AssociatedLabel = _lblComplianceWagesStartDateLabel;
