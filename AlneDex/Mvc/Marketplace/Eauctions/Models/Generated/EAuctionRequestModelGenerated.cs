@@ -34,6 +34,7 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models.Generated
             AddChildNode(RankBiddingLine = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(BiddersNameAuctionOwner = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(EAuctionMinimumBidType = new AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestMinimumBidTypeValueNode());
+            AddChildNode(EAuctionBestBid = new AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestBestBidValueNode());
         }
 
         // The request's identifier, and the type and version of the auction it asks for (the procedure edit's e-auction checks).
@@ -83,5 +84,8 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode BiddersNameAuctionOwner { get; set; }
 
         public AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestMinimumBidTypeValueNode EAuctionMinimumBidType { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestBestBidValueNode EAuctionBestBid { get; set; }
     }
 }
