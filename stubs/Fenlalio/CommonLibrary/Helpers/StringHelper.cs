@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.Helpers
 
     public static class StringHelper
     {
+        // The text HTML-encoded (part 024's procedure edit encodes its elements' ids so).
+        public static string HtmlEncode(string text)
+        {
+            return System.Web.HttpUtility.HtmlEncode(text);
+        }
+
         // The text cut to maxLength characters ending in "..." when it was longer (a null text stays null).
         public static string TruncateWithEllipsis(string text, int maxLength)
         {

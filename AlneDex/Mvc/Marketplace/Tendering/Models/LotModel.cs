@@ -121,6 +121,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The lot's identifier as an HTML element's id takes it (its dots, which ids do not take, as underscores), and the code of its
         // row in a flat tree of lots (part 024's procedure reply edit's lots).
+        // The key of a lot in the procedure request's page script (part 024's procedure edit and its lots' cells): its identifier.
+        public static string GetLotKey(string identifier)
+        {
+            return identifier;
+        }
+
+        public static string GetLotKey(StringValueNode identifier)
+        {
+            return identifier == null ? null : identifier.Value;
+        }
+
         public static string GetLotKeyForHtmlId(string identifier)
         {
             return identifier == null ? null : identifier.Replace('.', '_');
