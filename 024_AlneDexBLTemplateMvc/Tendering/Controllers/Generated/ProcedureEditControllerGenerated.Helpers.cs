@@ -67,5 +67,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.HasValue && Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value >= 0)
                 Model.SumOfBugetOrigin.Value = Model.SumOfBugetOrigin.Value + Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value;
         }
+
+        // The two tool bars' builders as another generator version names them (by their fields), which the controller's piece calls.
+        public virtual void Initialize_trRowToolbarTopTdCell1TbToolBarElement()
+        {
+            InitializeRowToolbarTopCell1ToolBarElement();
+        }
+
+        public virtual void Initialize_tbToolBarPlaceHolderElement()
+        {
+            InitializeToolBarPlaceHolderElement();
+        }
     }
 }
