@@ -28,6 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using BLModels = AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
