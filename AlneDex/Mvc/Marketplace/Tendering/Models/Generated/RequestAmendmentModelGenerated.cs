@@ -109,6 +109,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(HasDocumentsTypeClass = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode());
             AddChildNode(VersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
+            AddChildNode(RequireSubmissionOfSamples = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -319,5 +320,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode State { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode VersionNumber { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode RequireSubmissionOfSamples { get; set; }
     }
 }
