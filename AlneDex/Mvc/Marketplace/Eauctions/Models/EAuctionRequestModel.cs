@@ -3,40 +3,9 @@
 namespace AlneDex.Mvc.Marketplace.Eauctions.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class EAuctionRequestModel : MVCEntityModelBase
+    public class EAuctionRequestModel : Generated.EAuctionRequestModelGenerated
     {
-        public EAuctionRequestModel()
-        {
-            AddChildNode(UniqueIdentifier = new StringValueNode());
-            AddChildNode(EAuctionType = new EAuctionRequestTypeValueNode());
-            AddChildNode(EAuctionVersion = new EAuctionRequestVersionValueNode());
-            AddChildNode(EAuctionStartDate = new DateTimeValueNode());
-            AddChildNode(EAuctionEndDate = new DateTimeValueNode());
-            AddChildNode(AllowAutomaticAuctionExtraTime = new BooleanValueNode());
-            AddChildNode(ExtraTimeInterval = new Int32ValueNode());
-            AddChildNode(ExtraTimeLastMinutesStartPeriod = new Int32ValueNode());
-        }
-
-        // The request's identifier, and the type and version of the auction it asks for (the procedure edit's e-auction checks).
-        public StringValueNode UniqueIdentifier { get; set; }
-
-        public EAuctionRequestTypeValueNode EAuctionType { get; set; }
-
-        public EAuctionRequestVersionValueNode EAuctionVersion { get; set; }
-
-        // The auction's start and end, and its automatic extra time: whether it is allowed, its length and the last minutes that start it.
-        public DateTimeValueNode EAuctionStartDate { get; set; }
-
-        public DateTimeValueNode EAuctionEndDate { get; set; }
-
-        public BooleanValueNode AllowAutomaticAuctionExtraTime { get; set; }
-
-        public Int32ValueNode ExtraTimeInterval { get; set; }
-
-        public Int32ValueNode ExtraTimeLastMinutesStartPeriod { get; set; }
     }
 }

@@ -18,6 +18,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(IsRelatedToBuyerDossier);
             AcquisitionFromAnnualPurchasingPlan = new BooleanValueNode();
             AddChildNode(AcquisitionFromAnnualPurchasingPlan);
+            AddChildNode(ActualPhase = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(AwardedCompanyName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ContractEndDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
+            AddChildNode(AnnualPurchasingPlanYear = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
+            AddChildNode(AutomaticallyRelated = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
@@ -30,5 +35,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // Whether the dossier's acquisitions come from the annual purchasing plan (the procedure cancelation before publication is
         // opened with it).
         public BooleanValueNode AcquisitionFromAnnualPurchasingPlan { get; set; }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ActualPhase { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode AwardedCompanyName { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode ContractEndDate { get; set; }
+
+        // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode AnnualPurchasingPlanYear { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode AutomaticallyRelated { get; set; }
     }
 }

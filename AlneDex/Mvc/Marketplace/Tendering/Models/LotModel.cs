@@ -44,6 +44,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(MinPrice);
             Value = new DecimalValueNode();
             AddChildNode(Value);
+            AddChildNode(MinimumPrice = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
         }
 
         public StringValueNode Identifier { get; set; }
@@ -120,6 +121,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The lot's identifier as an HTML element's id takes it (its dots, which ids do not take, as underscores), and the code of its
         // row in a flat tree of lots (part 024's procedure reply edit's lots).
+        // The key of a lot in the procedure request's page script (part 024's procedure edit and its lots' cells): its identifier.
+        public static string GetLotKey(string identifier)
+        {
+            return identifier;
+        }
+
+        public static string GetLotKey(StringValueNode identifier)
+        {
+            return identifier == null ? null : identifier.Value;
+        }
+
         public static string GetLotKeyForHtmlId(string identifier)
         {
             return identifier == null ? null : identifier.Replace('.', '_');
@@ -129,5 +141,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             return GetLotKeyForHtmlId(Identifier.Value);
         }
+
+        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode MinimumPrice { get; set; }
     }
 }

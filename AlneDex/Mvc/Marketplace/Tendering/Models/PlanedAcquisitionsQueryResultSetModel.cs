@@ -2,11 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class PlanedAcquisitionsQueryResultSetModel : MVCEntityModelBase
+    public class PlanedAcquisitionsQueryResultSetModel : Generated.PlanedAcquisitionsQueryResultSetModelGenerated
     {
     }
 }
