@@ -13,7 +13,7 @@ namespace AlneDex.EvaluationManagement.Services.Host.Tests
         [OneTimeSetUp]
         public void Start()
         {
-            this.host = new ServiceHostCopy(18093);
+            this.host = new ServiceHostCopy(18094);
         }
 
         [OneTimeTearDown]
