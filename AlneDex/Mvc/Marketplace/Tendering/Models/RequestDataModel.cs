@@ -11,14 +11,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public RequestDataModel()
         {
-            AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel());
+            AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModelValueNode());
             AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
-        // The data sheet selected for the request (the e-auction's questionnaire).
-        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel DataSheetSelection { get; set; }
+        // The data sheet selected for the request (the e-auction's questionnaire): a node holding the selection, as the negotiation
+        // request's data holds it (the procedure edit's questionnaire include takes its Value; its validation marks the node's step).
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModelValueNode DataSheetSelection { get; set; }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
+
+        // The request's data as the JS math engine reads it (part 024's procedure edit sends it as "RequestDataModel"): written plain, no
+        // part gives its members; the sheet's model key and identifier.
+        public object GetJsonModel(AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsMathEngine engine)
+        {
+            return new System.Collections.Generic.Dictionary<string, object>
+            {
+                { "ModelKey", engine == null ? null : engine.SheetType.ToString() },
+                { "UniqueIdentifier", UniqueIdentifier.Value }
+            };
+        }
     }
 }

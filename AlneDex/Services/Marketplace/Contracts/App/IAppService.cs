@@ -15,5 +15,17 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [OperationContract]
         AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request);
+
+        // A company's published annual purchasing plan of a year (part 024's procedure edit).
+        [OperationContract]
+        GetPublishedPAAInCurrentYearResponseMessage GetPublishedPAAInCurrentYear(GetPublishedPAAInCurrentYearRequestMessage request);
+
+        // An annual purchasing plan by its id (part 024's procedure edit).
+        [OperationContract]
+        AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request);
+
+        // How many acquisitions match a search (part 024's procedure edit counts the planned acquisitions with it).
+        [OperationContract]
+        AcquisitionsSearchTotalRowsResponseMessage AcquisitionsSearchTotalRows(AcquisitionsSearchTotalRowsRequestMessage request);
     }
 }

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
         }
 
+        // A text that describes the number, in several languages (part 024's procedure edit shows a budget origin's, in the user's
+        // language, as its check box's help text).
+        public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
+
         // The bounds the value must keep within (none when not set).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MinValue { get; set; }
 
@@ -26,6 +30,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
             get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
             set { Value = string.IsNullOrEmpty(value) ? (decimal?)null : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
+
+        // Whether the node takes part in the current validation (part 024's procedure edit validates its budget origins so).
+        public bool ShouldValidate()
+        {
+            return NodeValidationContext.ShouldValidateNode(this);
         }
     }
 }
