@@ -368,5 +368,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         // A page of a contract notice's public messages (part 024's contract notice view).
         [OperationContract()]
         GetContractNoticeMessagesResponseMessage GetContractNoticeMessages(GetContractNoticeMessagesRequestMessage request);
+
+        // Sets the budget settings shown on a request's contract notice (part 024's procedure edit, on save).
+        [OperationContract()]
+        UpdateContractNoticeBudgetSettingsResponseMessage UpdateContractNoticeBudgetSettings(UpdateContractNoticeBudgetSettingsRequestMessage request);
+
+        // Notifies the suppliers invited to a contract notice (part 024's procedure edit).
+        [OperationContract()]
+        NotifyInvitedSuppliersResponseMessage NotifyInvitedSuppliers(NotifyInvitedSuppliersRequestMessage request);
     }
 }

@@ -2131,5 +2131,43 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetContractNoticeMessages", request);
             }
         }
+
+        // Sets the budget settings shown on a request's contract notice (part 024's procedure edit, on save).
+        public virtual UpdateContractNoticeBudgetSettingsResponseMessage UpdateContractNoticeBudgetSettings(UpdateContractNoticeBudgetSettingsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.UpdateContractNoticeBudgetSettings", request);
+                return this.Channel.Service.UpdateContractNoticeBudgetSettings(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.UpdateContractNoticeBudgetSettings", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.UpdateContractNoticeBudgetSettings", request);
+            }
+        }
+
+        // Notifies the suppliers invited to a contract notice (part 024's procedure edit).
+        public virtual NotifyInvitedSuppliersResponseMessage NotifyInvitedSuppliers(NotifyInvitedSuppliersRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.NotifyInvitedSuppliers", request);
+                return this.Channel.Service.NotifyInvitedSuppliers(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.NotifyInvitedSuppliers", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.NotifyInvitedSuppliers", request);
+            }
+        }
     }
 }

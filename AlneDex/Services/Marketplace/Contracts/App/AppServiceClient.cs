@@ -63,5 +63,43 @@ namespace AlneDex.Services.Marketplace.Contracts.App
                 Channel.AfterRequest("Marketplace.App.AddPlannedAcquisitionToBuyerDossier", request);
             }
         }
+
+        // A company's published annual purchasing plan of a year (part 024's procedure edit).
+        public GetPublishedPAAInCurrentYearResponseMessage GetPublishedPAAInCurrentYear(GetPublishedPAAInCurrentYearRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.GetPublishedPAAInCurrentYear", request);
+                return Channel.Service.GetPublishedPAAInCurrentYear(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.GetPublishedPAAInCurrentYear", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.GetPublishedPAAInCurrentYear", request);
+            }
+        }
+
+        // An annual purchasing plan by its id (part 024's procedure edit).
+        public AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.AnnualPurchasingPlanGetById", request);
+                return Channel.Service.AnnualPurchasingPlanGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.AnnualPurchasingPlanGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.AnnualPurchasingPlanGetById", request);
+            }
+        }
     }
 }

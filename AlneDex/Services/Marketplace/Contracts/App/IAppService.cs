@@ -15,5 +15,13 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [OperationContract]
         AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request);
+
+        // A company's published annual purchasing plan of a year (part 024's procedure edit).
+        [OperationContract]
+        GetPublishedPAAInCurrentYearResponseMessage GetPublishedPAAInCurrentYear(GetPublishedPAAInCurrentYearRequestMessage request);
+
+        // An annual purchasing plan by its id (part 024's procedure edit).
+        [OperationContract]
+        AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request);
     }
 }

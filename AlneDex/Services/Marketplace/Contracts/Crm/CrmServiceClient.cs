@@ -81,5 +81,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
                 Channel.AfterRequest("Marketplace.Crm.UpdateLead", request);
             }
         }
+
+        // Searches the accounts' companies (part 024's procedure edit fills its awarded company look-up with it).
+        public AccountCompanySearchResponseMessage AccountCompanySearch(AccountCompanySearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Crm.AccountCompanySearch", request);
+                return Channel.Service.AccountCompanySearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Crm.AccountCompanySearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Crm.AccountCompanySearch", request);
+            }
+        }
     }
 }

@@ -24,5 +24,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
 
         [OperationContract]
         UpdateLeadResponseMessage UpdateLead(UpdateLeadRequestMessage request);
+
+        // Searches the accounts' companies (part 024's procedure edit fills its awarded company look-up with it).
+        [OperationContract]
+        AccountCompanySearchResponseMessage AccountCompanySearch(AccountCompanySearchRequestMessage request);
     }
 }

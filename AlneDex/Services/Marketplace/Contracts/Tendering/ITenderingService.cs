@@ -334,5 +334,37 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // An evaluation sheet by its id (part 024's evaluation sheet edit reloads its sheet after a workflow approval).
         [OperationContract()]
         EvaluationSheetGetByIdResponseMessage EvaluationSheetGetById(EvaluationSheetGetByIdRequestMessage request);
+
+        // Whether a request amendment changes its request (part 024's procedure edit checks it before applying an amendment).
+        [OperationContract()]
+        RequestAmendmentHasChangesResponseMessage RequestAmendmentHasChanges(RequestAmendmentHasChangesRequestMessage request);
+
+        // A warranty document by its id (part 024's procedure edit re-reads its warranty documents with it).
+        [OperationContract()]
+        WarrantyDocumentGetByIdResponseMessage WarrantyDocumentGetById(WarrantyDocumentGetByIdRequestMessage request);
+
+        // Removes all the planned acquisitions of a buyer dossier but the excluded ones (part 024's procedure edit).
+        [OperationContract()]
+        PlannedAcquisitionsDeleteAllResponseMessage PlannedAcquisitionsDeleteAll(PlannedAcquisitionsDeleteAllRequestMessage request);
+
+        // Removes the listed planned acquisitions of a buyer dossier (part 024's procedure edit).
+        [OperationContract()]
+        PlannedAcquisitionsDeleteResponseMessage PlannedAcquisitionsDelete(PlannedAcquisitionsDeleteRequestMessage request);
+
+        // The total value of a request's questionnaire (part 024's procedure edit compares its budget origins with it).
+        [OperationContract()]
+        GetRequestQuestionnaireTotalValueResponseMessage GetRequestQuestionnaireTotalValue(GetRequestQuestionnaireTotalValueRequestMessage request);
+
+        // The total value of an amendment's questionnaire (part 024's procedure edit compares its budget origins with it).
+        [OperationContract()]
+        GetAmendmentQuestionnaireTotalValueResponseMessage GetAmendmentQuestionnaireTotalValue(GetAmendmentQuestionnaireTotalValueRequestMessage request);
+
+        // How many amendments of a request are in edition (part 024's procedure edit allows a new one only when none is).
+        [OperationContract()]
+        CountRequestAmendmentsByRequestUniqueIdentifierResponseMessage CountRequestAmendmentsByRequestUniqueIdentifier(CountRequestAmendmentsByRequestUniqueIdentifierRequestMessage request);
+
+        // A page of a buyer dossier's planned acquisitions (part 024's procedure edit).
+        [OperationContract()]
+        PlanedAcquisitionsResponseMessage PlanedAcquisitions(PlanedAcquisitionsRequestMessage request);
     }
 }

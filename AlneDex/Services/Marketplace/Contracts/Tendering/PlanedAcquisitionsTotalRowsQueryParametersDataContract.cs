@@ -23,5 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember()]
         public Fenlalio.CommonLibrary.Collections.StringListDataRecord CategoryCodes { get; set; }
+
+        // The annual purchasing plan the acquisitions belong to (part 024's procedure edit counts those of the year's plan).
+        [DataMember()]
+        public long? AppId { get; set; }
     }
 }

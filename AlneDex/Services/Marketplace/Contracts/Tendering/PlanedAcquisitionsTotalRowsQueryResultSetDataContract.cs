@@ -14,5 +14,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         [DataMember()]
         public int TotalRows { get; set; }
+
+        // The summed estimated value of the acquisitions counted (part 024's procedure edit shows it).
+        [DataMember()]
+        public decimal TotalValue { get; set; }
     }
 }

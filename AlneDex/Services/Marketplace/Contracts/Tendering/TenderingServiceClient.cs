@@ -1749,5 +1749,157 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopesNotesAndCompliancesCount", request);
             }
         }
+
+        // Whether a request amendment changes its request (part 024's procedure edit checks it before applying an amendment).
+        public virtual RequestAmendmentHasChangesResponseMessage RequestAmendmentHasChanges(RequestAmendmentHasChangesRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.RequestAmendmentHasChanges", request);
+                return this.Channel.Service.RequestAmendmentHasChanges(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.RequestAmendmentHasChanges", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.RequestAmendmentHasChanges", request);
+            }
+        }
+
+        // A warranty document by its id (part 024's procedure edit re-reads its warranty documents with it).
+        public virtual WarrantyDocumentGetByIdResponseMessage WarrantyDocumentGetById(WarrantyDocumentGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.WarrantyDocumentGetById", request);
+                return this.Channel.Service.WarrantyDocumentGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.WarrantyDocumentGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.WarrantyDocumentGetById", request);
+            }
+        }
+
+        // Removes all the planned acquisitions of a buyer dossier but the excluded ones (part 024's procedure edit).
+        public virtual PlannedAcquisitionsDeleteAllResponseMessage PlannedAcquisitionsDeleteAll(PlannedAcquisitionsDeleteAllRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.PlannedAcquisitionsDeleteAll", request);
+                return this.Channel.Service.PlannedAcquisitionsDeleteAll(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.PlannedAcquisitionsDeleteAll", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.PlannedAcquisitionsDeleteAll", request);
+            }
+        }
+
+        // Removes the listed planned acquisitions of a buyer dossier (part 024's procedure edit).
+        public virtual PlannedAcquisitionsDeleteResponseMessage PlannedAcquisitionsDelete(PlannedAcquisitionsDeleteRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.PlannedAcquisitionsDelete", request);
+                return this.Channel.Service.PlannedAcquisitionsDelete(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.PlannedAcquisitionsDelete", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.PlannedAcquisitionsDelete", request);
+            }
+        }
+
+        // The total value of a request's questionnaire (part 024's procedure edit compares its budget origins with it).
+        public virtual GetRequestQuestionnaireTotalValueResponseMessage GetRequestQuestionnaireTotalValue(GetRequestQuestionnaireTotalValueRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetRequestQuestionnaireTotalValue", request);
+                return this.Channel.Service.GetRequestQuestionnaireTotalValue(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetRequestQuestionnaireTotalValue", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetRequestQuestionnaireTotalValue", request);
+            }
+        }
+
+        // The total value of an amendment's questionnaire (part 024's procedure edit compares its budget origins with it).
+        public virtual GetAmendmentQuestionnaireTotalValueResponseMessage GetAmendmentQuestionnaireTotalValue(GetAmendmentQuestionnaireTotalValueRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetAmendmentQuestionnaireTotalValue", request);
+                return this.Channel.Service.GetAmendmentQuestionnaireTotalValue(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetAmendmentQuestionnaireTotalValue", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetAmendmentQuestionnaireTotalValue", request);
+            }
+        }
+
+        // How many amendments of a request are in edition (part 024's procedure edit allows a new one only when none is).
+        public virtual CountRequestAmendmentsByRequestUniqueIdentifierResponseMessage CountRequestAmendmentsByRequestUniqueIdentifier(CountRequestAmendmentsByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CountRequestAmendmentsByRequestUniqueIdentifier", request);
+                return this.Channel.Service.CountRequestAmendmentsByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CountRequestAmendmentsByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CountRequestAmendmentsByRequestUniqueIdentifier", request);
+            }
+        }
+
+        // A page of a buyer dossier's planned acquisitions (part 024's procedure edit).
+        public virtual PlanedAcquisitionsResponseMessage PlanedAcquisitions(PlanedAcquisitionsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.PlanedAcquisitions", request);
+                return this.Channel.Service.PlanedAcquisitions(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.PlanedAcquisitions", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.PlanedAcquisitions", request);
+            }
+        }
     }
 }

@@ -92,5 +92,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // Reads the data sheet questions of business items (part 024's reply edits refresh their envelopes' notes questions with it).
         [OperationContract]
         BusinessItemGetQuestionByBusinessItemIdResponseMessage BusinessItemGetQuestionByBusinessItemId(BusinessItemGetQuestionByBusinessItemIdRequestMessage request);
+
+        // Changes a request's price list screen configuration (part 024's procedure edit, when the auction's minimum bid type changes).
+        [OperationContract]
+        RequestPricelistScreenConfigurationChangeResponseMessage RequestPricelistScreenConfigurationChange(RequestPricelistScreenConfigurationChangeRequestMessage request);
     }
 }

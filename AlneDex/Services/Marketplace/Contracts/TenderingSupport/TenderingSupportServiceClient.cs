@@ -405,5 +405,24 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.BusinessItemGetQuestionByBusinessItemId", request);
             }
         }
+
+        // Changes a request's price list screen configuration (part 024's procedure edit, when the auction's minimum bid type changes).
+        public virtual RequestPricelistScreenConfigurationChangeResponseMessage RequestPricelistScreenConfigurationChange(RequestPricelistScreenConfigurationChangeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.RequestPricelistScreenConfigurationChange", request);
+                return Channel.Service.RequestPricelistScreenConfigurationChange(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.RequestPricelistScreenConfigurationChange", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.RequestPricelistScreenConfigurationChange", request);
+            }
+        }
     }
 }

@@ -135,5 +135,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
                 this.Channel.AfterRequest("Common.CUDMetaObjectContext", request);
             }
         }
+
+        // An asynchronous request by its unique identifier (part 024's procedure edit polls its SIIF authorization with it).
+        public virtual GetAsyncRequestByUniqueIdentifierResponseMessage GetAsyncRequestByUniqueIdentifier(GetAsyncRequestByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Common.GetAsyncRequestByUniqueIdentifier", request);
+                return this.Channel.Service.GetAsyncRequestByUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Common.GetAsyncRequestByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Common.GetAsyncRequestByUniqueIdentifier", request);
+            }
+        }
     }
 }

@@ -31,5 +31,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [OperationContract]
         CUDMetaObjectContextResponseMessage CUDMetaObjectContext(CUDMetaObjectContextRequestMessage request);
+
+        // An asynchronous request by its unique identifier (part 024's procedure edit polls its SIIF authorization with it).
+        [OperationContract]
+        GetAsyncRequestByUniqueIdentifierResponseMessage GetAsyncRequestByUniqueIdentifier(GetAsyncRequestByUniqueIdentifierRequestMessage request);
     }
 }
