@@ -58,9 +58,56 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
         // The nodes of the document that the step (its name) or the action about to run (an action type name of the procedure documents'
         // configuration) requires valid: the engine's regions of a step are not rebuilt, so it names none; the screen adds its own.
-        public virtual System.Collections.Generic.IEnumerable<INode> GetDocumentNodesForValidation(string stepName = null, System.Enum action = null)
+        // (A list: part 024's procedure edit keeps the answer in a list of nodes.)
+        public virtual CustomList<INode> GetDocumentNodesForValidation(string stepName = null, System.Enum action = null)
         {
-            return new System.Collections.Generic.List<INode>();
+            return new CustomList<INode>();
+        }
+
+        // The nodes the given steps require valid, when a screen shows several steps at once (part 024's procedure edit, its dossier's
+        // and its request's steps; its amendment settings dialog): those of each step, by its unique name, one after the other.
+        protected virtual CustomList<INode> ContextGetDocumentNodesForValidation(CustomList<StepMetaDataModel> steps)
+        {
+            var nodes = new CustomList<INode>();
+            foreach (var step in steps)
+            {
+                nodes.AddRange(GetDocumentNodesForValidation(step.StepUniqueName.Value));
+            }
+            return nodes;
+        }
+
+        // Shows the steps of the step manager that the given steps allow and hides the others: the engine's steps are not rebuilt,
+        // so the screen keeps the steps it has (as ShowHideRegions keeps the regions).
+        protected virtual void ContextShowHideSteps(CustomList<StepMetaDataModel> steps)
+        {
+        }
+
+        // Shows the regions of the page that the given steps allow and hides the others: the engine's regions of a step are not
+        // rebuilt, so the screen keeps the regions it has (as ShowHideRegions).
+        protected virtual void ContextShowHideRegions(CustomList<StepMetaDataModel> steps)
+        {
+        }
+
+        // Applies the region properties of each of the given steps to the screen's model, one step after the other (as
+        // ShowHideProperties applies the current step's).
+        protected virtual void ContextShowHideProperties(CustomList<StepMetaDataModel> steps)
+        {
+            foreach (var step in steps)
+            {
+                if (step == null || step.Properties == null || !step.Properties.HasValue)
+                    continue;
+                foreach (var property in step.Properties.Value.ChildNodes)
+                {
+                    if (property.HasValue)
+                        OverrideProperty(property.Value);
+                }
+            }
+        }
+
+        // Shows or hides the approval area as the step's approval workflow says: the engine's workflows are not rebuilt, so the
+        // screen keeps the area as it is (part 024's procedure edit calls it once its elements are built).
+        protected virtual void ShowHideApprovalArea()
+        {
         }
 
         // Shows the step's action buttons that the step allows and hides the others: the engine's steps and their actions are not
