@@ -16,5 +16,21 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return System.Web.UI.WebControls.Unit.Parse(value, CultureInfo.InvariantCulture);
         }
+
+        // The text as a value wrapper showing it as it is (part 024's procedure edit's budget origin labels).
+        public static Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper ToWrapper(this string value)
+        {
+            return new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(value);
+        }
+
+        // Whether the text matches a pattern as SQL's LIKE does: % any run of characters, _ any one character, the rest as it is,
+        // letter case ignored (part 024's procedure edit asks whether an interest's message is other than empty).
+        public static bool Like(this string value, string pattern)
+        {
+            if (value == null || pattern == null)
+                return false;
+            var regex = "^" + System.Text.RegularExpressions.Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
+            return System.Text.RegularExpressions.Regex.IsMatch(value, regex, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+        }
     }
 }

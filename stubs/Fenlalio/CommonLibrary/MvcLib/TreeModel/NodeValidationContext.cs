@@ -92,5 +92,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (current == this)
                 current = previous;
         }
+
+        // Whether the node was added to the validation (part 024's procedure edit removes only the nodes it finds).
+        public bool ContainsNode(INode node)
+        {
+            return nodes.Contains(node);
+        }
     }
 }

@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         // Id of the node (and so of the field) that the message is about.
         public string NodeName { get; set; }
+
+        // The message's text, under the name the screens read it (part 024's procedure edit's schedule errors).
+        public string Text { get => Message; set => Message = value; }
     }
 }

@@ -22,5 +22,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             get { return Value?.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture); }
             set { Value = string.IsNullOrEmpty(value) ? (DateTime?)null : DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
         }
+
+        // The time zone the date is given in (a system time zone's id; none unless the model sets it: part 024's procedure edit
+        // reads the date's own zone before the procedure's).
+        public StringValueNode TimeZoneCode { get; set; }
+
+        // Whether the node has validation messages (part 024's procedure edit reads its schedule's dates so).
+        public bool HasValidationErrors => ValidationMessages.Count > 0;
     }
 }

@@ -27,5 +27,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             get { return Value?.ToString(System.Globalization.CultureInfo.InvariantCulture); }
             set { Value = string.IsNullOrEmpty(value) ? (decimal?)null : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
         }
+
+        // Whether the node takes part in the current validation (part 024's procedure edit validates its budget origins so).
+        public bool ShouldValidate()
+        {
+            return NodeValidationContext.ShouldValidateNode(this);
+        }
     }
 }

@@ -52,5 +52,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (alt != null)
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, alt);
         }
+
+        // A div that holds the context of a data sheet's settings (part 024's procedure edit), as the table row's.
+        public bool IsContextElement { get; set; }
+
+        // Whether the div keeps the id it is given (not made unique by its container).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper HasFixedId { get; set; }
     }
 }

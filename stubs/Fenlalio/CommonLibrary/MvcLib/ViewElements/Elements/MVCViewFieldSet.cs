@@ -54,5 +54,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             }
             base.WriteChildren(writer);
         }
+
+        // A field set that holds the context of a data sheet's settings (part 024's procedure edit), as the table row's.
+        public bool IsContextElement { get; set; }
+
+        // Whether the field set keeps the id it is given (not made unique by its container).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper HasFixedId { get; set; }
     }
 }

@@ -44,5 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             }
             base.WriteChildren(writer);
         }
+
+        // The name of the client script variable that holds the group's choice (part 024's procedure edit's base price groups).
+        public string ContextVariableName { get; set; }
     }
 }

@@ -43,5 +43,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 return base.ValueText();
             return amount.Value.ToString("N" + DecimalDigits.Value.Value, CultureInfo.CurrentCulture);
         }
+
+        // Takes the box's bindings up again from its model node (part 024's procedure edit, after it changes the base price's node):
+        // the stand-in reads its value from the node when it renders, so there is nothing to take up.
+        public void UpdateModelBinds()
+        {
+        }
     }
 }

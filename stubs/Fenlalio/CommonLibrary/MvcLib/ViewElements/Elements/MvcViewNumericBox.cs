@@ -85,5 +85,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 return integerPart;
             return integerPart + "." + new string(FixedDecimalDigits?.Value == true ? '0' : '#', digits);
         }
+
+        // Whether the box lets values beyond its minimum and maximum through (part 024's procedure edit's compliance percentages).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper IgnoreMinAndMaxValue { get; set; }
     }
 }

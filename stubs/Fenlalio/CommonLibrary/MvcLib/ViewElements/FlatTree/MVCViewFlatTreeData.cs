@@ -36,7 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // Fills the header cell above the rows' content cells.
         public MVCViewFlatTreeHeaderRowCreator FlatTreeHeaderRowCreator { get; set; }
 
-        public IEnumerable<IMVCViewFlatTreeContextCellCreator> ContextCells => contextCells;
+        // (A list: part 024's procedure edit asks whether a kind of context cell is among them, Exists.)
+        public List<IMVCViewFlatTreeContextCellCreator> ContextCells => contextCells;
 
         // Whether rows may be dropped under other rows (drag and drop); the rows keep their places otherwise.
         public BooleanValueWrapper DroppableChildrens { get; set; } = BooleanValueWrapper.FALSE;
