@@ -4,6 +4,8 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
+    using Fenlalio.CommonLibrary.CommonObjects;
+    using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;

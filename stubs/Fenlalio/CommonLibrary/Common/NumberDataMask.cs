@@ -136,6 +136,11 @@ namespace Fenlalio.CommonLibrary.Common
         // Part 024's negotiation reply edit's plain number (its validity term).
         number = Numeric,
         // Named by part 024's award edit (numbered apart from the other values).
-        ProcurementProcedure_PricesAndQuantities = 1000
+        ProcurementProcedure_PricesAndQuantities = 1000,
+        // Named by part 024's procedure edit: a plain number (its auction rounds), a money amount written the European way and two
+        // decimals with any number of integer digits (numbered after the award edit's).
+        General = Numeric,
+        EuropeanMoney,
+        DecimalPlaces2UnlimitedInteger
     }
 }

@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.Common
         // Group separators and the decimals of a money amount (part 004's contract detail view: its totals).
         ExtraWideCurrency,
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
-        EqualDecimalPlaceValidation
+        EqualDecimalPlaceValidation,
+        // No option: the mask as it is (part 024's procedure edit's amortization plan sum).
+        None
     }
 }

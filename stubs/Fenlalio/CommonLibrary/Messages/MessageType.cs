@@ -107,6 +107,10 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and part 024's invitation configuration edit's refusal of a company invited by hand under the category scope (an error).
         NoPermission = Error,
         // Named by part 024's procedure edit (an operation that failed).
-        OperationError = Error
+        OperationError = Error,
+        // A message of no known kind yet (part 024's procedure edit sets its kind afterwards), and an error of the system
+        // (part 024's procedure edit: an error that stops the action).
+        Unknown,
+        SystemError = FatalError
     }
 }

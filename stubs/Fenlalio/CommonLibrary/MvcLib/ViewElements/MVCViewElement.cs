@@ -289,5 +289,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             {
             }
         }
+
+        // The element's static identity (its kind and its place in the generated code, as the generator numbers them: part 024's
+        // procedure edit's notes label and text area, under ELEMENT_IDENT); nothing reads it.
+        public ulong ElementIdent { get; set; }
     }
 }

@@ -19,5 +19,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         Show = Visible,
         // As the page's CSS lays it out (part 024's procedure assessment edit).
         AUTO = Default,
+        // Not shown (part 024's procedure edit's base price row).
+        No = None
     }
 }

@@ -24,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Named by part 024's contract notice view (rendered or handled as the enumeration's default).
         ViewOnly,
         // Named by part 024's award edit (numbered apart from the other values).
-        Small = 1000
+        Small = 1000,
+        // Rendered for a PDF (part 024's procedure edit's print), as BI_DataSheet.
+        Pdf = ReadOnly
     }
 }

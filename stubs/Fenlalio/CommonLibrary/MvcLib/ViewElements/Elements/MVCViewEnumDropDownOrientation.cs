@@ -158,6 +158,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BottomOrEverywhere,
         Inital,
         // Named by part 024's buyer dossier workspace (its procedure profile list opens to the left).
-        LEFT = Left
+        LEFT = Left,
+        // Named by part 024's procedure edit (its drop-down lists; rendered or handled as the enumeration's default).
+        Yes = Default,
+        DropDownBottom = Bottom
     }
 }

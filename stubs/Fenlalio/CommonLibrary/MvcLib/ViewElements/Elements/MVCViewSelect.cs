@@ -104,5 +104,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The style class the select takes while it is hidden (kept, as the span's: a hidden select is not written).
         public string InvisibleCssClass { get; set; }
+
+        // The client script that gives the select its CSS class (part 024's procedure edit's decimal places selects: an empty one).
+        public System.Func<string> GetCssClass_Script { get; set; }
     }
 }

@@ -49,5 +49,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public void UpdateModelBinds()
         {
         }
+
+        // The box's height, and the name of the client script handler of its changes (none unless given; part 024's procedure
+        // edit's budget origin values).
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
+        public string Handler { get; set; }
     }
 }

@@ -362,5 +362,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         SINGLE_PAGE_OPTIONS = Normal,
         // ... and part 024's planned acquisitions search grid's (by its name over and under the rows; drawn as the page numbers).
         TopAndBotton = Normal,
+        // The page numbers with dots between far pages (part 024's procedure edit's planned acquisitions grid).
+        ShowDotted
     }
 }
