@@ -4,6 +4,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
+    using UserContext = Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;

@@ -4,6 +4,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
+    using OpeningPhaseStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseStateDataContract;
     using Unit = System.Web.UI.WebControls.Unit;
     using System.Collections.Generic;
     using System.Linq;

@@ -15,5 +15,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             : base(value)
         {
         }
+
+        // The node as the step it holds (part 024's procedure edit lists its dossier's step node among steps).
+        public static implicit operator StepMetaDataModel(StepMetaDataModelValueNode node) => node?.Value;
     }
 }
