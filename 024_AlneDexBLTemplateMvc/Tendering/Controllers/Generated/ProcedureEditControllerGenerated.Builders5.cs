@@ -1824,7 +1824,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureReplyEdit builds it.
+        // As ProcedureReplyEdit builds it (without its reply's nodes).
         public virtual void InitializeEnvelopesElement()
                 {
                     if (_stpEnvelopes == null)
@@ -1839,40 +1839,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         }
                         _stpEnvelopes.AssociatedLabel = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.stpEnvelopes") { Id = "EnvelopesLabel", Controller = this, Text = new StringValueWrapper("Documents") };
                         _stpmStepManager.AddStep(_stpEnvelopes);
-                        if (!_stpEnvelopes.IsLocked)
-                        {
-                            _stpEnvelopes.RealStep.ClearNodes();
-                            if (string.IsNullOrEmpty(Model.CurrentReply.Value.AvailableForRide.StepName))
-                            {
-                                var translatorValueWrapperInstance = new TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.ProcedureEdit.stpEnvelopes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Name, DefaultValue = new StringValueWrapper("Documents") };
-                                Model.CurrentReply.Value.AvailableForRide.StepName = translatorValueWrapperInstance.Value;
-                            }
-                            _stpEnvelopes.RealStep.AddNode(Model.CurrentReply.Value.AvailableForRide);
-                            if (string.IsNullOrEmpty(Model.Ride.Value.Name.StepName))
-                            {
-                                var translatorValueWrapperInstance = new TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.ProcedureEdit.stpEnvelopes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Name, DefaultValue = new StringValueWrapper("Documents") };
-                                Model.Ride.Value.Name.StepName = translatorValueWrapperInstance.Value;
-                            }
-                            _stpEnvelopes.RealStep.AddNode(Model.Ride.Value.Name);
-                            if (string.IsNullOrEmpty(Model.Ride.Value.Description.StepName))
-                            {
-                                var translatorValueWrapperInstance = new TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.ProcedureEdit.stpEnvelopes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Name, DefaultValue = new StringValueWrapper("Documents") };
-                                Model.Ride.Value.Description.StepName = translatorValueWrapperInstance.Value;
-                            }
-                            _stpEnvelopes.RealStep.AddNode(Model.Ride.Value.Description);
-                            if (string.IsNullOrEmpty(Model.Ride.Value.PublicOperationCode.StepName))
-                            {
-                                var translatorValueWrapperInstance = new TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.ProcedureEdit.stpEnvelopes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Name, DefaultValue = new StringValueWrapper("Documents") };
-                                Model.Ride.Value.PublicOperationCode.StepName = translatorValueWrapperInstance.Value;
-                            }
-                            _stpEnvelopes.RealStep.AddNode(Model.Ride.Value.PublicOperationCode);
-                            if (string.IsNullOrEmpty(Model.Ride.Value.RideAuthorizationType.StepName))
-                            {
-                                var translatorValueWrapperInstance = new TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.ProcedureEdit.stpEnvelopes", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Name, DefaultValue = new StringValueWrapper("Documents") };
-                                Model.Ride.Value.RideAuthorizationType.StepName = translatorValueWrapperInstance.Value;
-                            }
-                            _stpEnvelopes.RealStep.AddNode(Model.Ride.Value.RideAuthorizationType);
-                        }
+                        // (The reply edit's step registers its reply's nodes here; the request has no reply, and no part says which of its
+                        // nodes this step validates, so it registers none.)
                         GetServiceActionConfiguration(new String[] { "ProcedureEdit.StepManagerGoToStep.Envelopes" }, _stpEnvelopes);
                         if (_stpEnvelopes.DisableByResource == true || _stpEnvelopes.InvisibleByResource == true)
                             Model.StepManager.GetStepById("stpEnvelopes").StepOver = true;
