@@ -206,19 +206,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As BuyerCatalogEdit builds it.
+        // As BuyerCatalogEdit builds it (on this screen's model and its model creator).
         public virtual void InitializeEvaluationElement()
                 {
                     if(_incEvaluation == null)
                     {
-                		this._incEvaluation  = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<EvaluationConfigEditController, EvaluationConfigEditModel, BuyerCatalogEditModel>(""){
+                		this._incEvaluation  = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<EvaluationConfigEditController, EvaluationConfigEditModel, ProcedureEditModel>(""){
         				Controller = this,
         					Id = "incEvaluation",
         					Name = "incEvaluation",
         					ParentElement = _stpEvaluationStep,
         					RenderElementId = "RenderElement",
         				    };            	
-        					            	_incEvaluation.ModelCreator = new BuyerCatalogEditEvaluationModelCreator(base.Model);
+        					            	_incEvaluation.ModelCreator = new ProcedureEditEvaluationModelCreator(base.Model);
         					            }
                 }
 
@@ -2256,100 +2256,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     return nbxMaximumNumberOfRoundExtensionsGen;
                 }
 
-        // As InvitationConfigurationEdit builds it.
+        // The invitations' include (_incInvitations, the invitation configuration edit on this screen's model, with its model creator),
+        // built as the evaluation's include is (the invitation configuration edit's own builder of that name builds its grid).
         public virtual void InitializeInvitationsElement()
+        {
+            if (_incInvitations == null)
+            {
+                this._incInvitations = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<InvitationConfigurationEditController, InvitationConfigurationEditModel, ProcedureEditModel>("")
                 {
-                                    
-                    if (this._grdInvitations == null)
-                    {
-                        StringValueWrapper __helpTextInvitations = new StringValueWrapper("");
-                        
-                        this._grdInvitations = new MVCViewGrid("BusinessLine.Tendering.ProcedureEdit.grdInvitations") { Controller = this, Id = "grdInvitations", ValueNode = () => this.Model.InvitedParties, ParentElement = this._tblSelectedSuppliersTableTrSelectedSuppliersRowTdSelectedSuppliersCell, HelpText = __helpTextInvitations, Title = __helpTextInvitations, TableCssClass = "FenlalioGrid", IsSelectable = true, IsMultiSelection = true };
-                        
-                        if (this.Model.InvitedParties.Value != null)
-                        {
-                            MVCViewPaginatorGrid __mvcViewNumberedPaginatorGridInvitations = new MVCViewNumberedPaginatorGrid(this.Model.InvitedParties.Value.ChildNodesCount, this.Model.InvitedParties.Value.HasMoreChildNodes, this._grdInvitations);                                        
-                            
-                            __mvcViewNumberedPaginatorGridInvitations.PostBackTrigger = new MVCViewElementPostBackTrigger();                    
-                            __mvcViewNumberedPaginatorGridInvitations.PostBackTrigger.AreaName = AREA_NAME;
-                            __mvcViewNumberedPaginatorGridInvitations.PostBackTrigger.ActionName = "SelectedSuppliersGoToPage";
-                            __mvcViewNumberedPaginatorGridInvitations.PostBackTrigger.ControllerName = "InvitationConfigurationEdit";
-                            __mvcViewNumberedPaginatorGridInvitations.PageSize = int.Parse("10");
-                            
-                            _grdInvitations.Paginators.Add(__mvcViewNumberedPaginatorGridInvitations);
-                            _grdInvitations.ActivePaginator = __mvcViewNumberedPaginatorGridInvitations;
-                        }
-                        
-                        MVCViewGridHeaderColumn __checkColumnHeaderColumnInvitations = new MVCViewGridHeaderColumn("checkHeaderColumn");
-                                     
-                        __checkColumnHeaderColumnInvitations.Id = "grdInvitations_thCheck";
-                        __checkColumnHeaderColumnInvitations.Text = new StringValueWrapper(string.Empty);
-                        __checkColumnHeaderColumnInvitations.DisplayOrderBy = false;
-                        __checkColumnHeaderColumnInvitations.Width = new System.Web.UI.WebControls.Unit("5%");
-                                                        
-                        _grdInvitations.HeaderColumns.Add(__checkColumnHeaderColumnInvitations);
-        
-                        MVCViewGridHeaderColumn __companyBusinessCardColumnColumnHeaderColumnInvitations = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ProcedureEdit.tdCompanyBusinessCardColumn@");
-                                     
-                        __companyBusinessCardColumnColumnHeaderColumnInvitations.Id = "grdInvitations_thCompanyBusinessCardColumn";
-                        __companyBusinessCardColumnColumnHeaderColumnInvitations.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("Supplier ({0})"), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {  ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.InvitationConfigModelGenerated)this.Model.CurrentRequestInvitations.Value).NumberInvitedCompanies}) };
-                        __companyBusinessCardColumnColumnHeaderColumnInvitations.DisplayOrderBy = false;
-                                                        
-                        _grdInvitations.HeaderColumns.Add(__companyBusinessCardColumnColumnHeaderColumnInvitations);
-        
-                        MVCViewGridHeaderColumn __evaluationColumnColumnHeaderColumnInvitations = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ProcedureEdit.tdEvaluationColumn@");
-                                     
-                        __evaluationColumnColumnHeaderColumnInvitations.Id = "grdInvitations_thEvaluationColumn";
-                        __evaluationColumnColumnHeaderColumnInvitations.Text = new StringValueWrapper("Evaluation");
-                        __evaluationColumnColumnHeaderColumnInvitations.IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CanShowEvaluationColumn.Value);
-                        __evaluationColumnColumnHeaderColumnInvitations.DisplayOrderBy = false;
-                                                        
-                        _grdInvitations.HeaderColumns.Add(__evaluationColumnColumnHeaderColumnInvitations);
-        
-                        MVCViewGridHeaderColumn __supplierContactsColumnColumnHeaderColumnInvitations = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ProcedureEdit.tdSupplierContacts@");
-                                     
-                        __supplierContactsColumnColumnHeaderColumnInvitations.Id = "grdInvitations_thSupplierContactsColumn";
-                        __supplierContactsColumnColumnHeaderColumnInvitations.Text = new StringValueWrapper("Contacts");
-                        __supplierContactsColumnColumnHeaderColumnInvitations.DisplayOrderBy = false;
-                                                        
-                        _grdInvitations.HeaderColumns.Add(__supplierContactsColumnColumnHeaderColumnInvitations);
-        
-                        MVCViewGridHeaderColumn __directInvitationColumnColumnHeaderColumnInvitations = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ProcedureEdit.tdDirectInvitationColumn@");
-                                     
-                        __directInvitationColumnColumnHeaderColumnInvitations.Id = "grdInvitations_thDirectInvitationColumn";
-                        __directInvitationColumnColumnHeaderColumnInvitations.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("Direct Invitation ({0})"), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {  ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.InvitationConfigModelGenerated)this.Model.CurrentRequestInvitations.Value).NumberDirectInvitedCompanies}) };
-                        __directInvitationColumnColumnHeaderColumnInvitations.DisplayOrderBy = false;
-                        __directInvitationColumnColumnHeaderColumnInvitations.Width = new System.Web.UI.WebControls.Unit("10%");
-                                                        
-                        _grdInvitations.HeaderColumns.Add(__directInvitationColumnColumnHeaderColumnInvitations);
-        
-                        MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode> __mvcViewGridRowCreatorInvitations = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode>(delegate(System.Xml.XmlWriter xmlRowWriter, AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxContent, Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModel> sender)                                                                                                                   
-                                                                                                                                                                                                                                                           {                        
-                                                                                                                                                                                                                                                               MVCViewGridCell companyBusinessCardColumnColumnCell = sender.CellsMap["BusinessLine.Tendering.ProcedureEdit.tdCompanyBusinessCardColumn@"] as MVCViewGridCell;
-                                                                                                                                                                                                                                                               MVCViewGridCell evaluationColumnColumnCell = sender.CellsMap["BusinessLine.Tendering.ProcedureEdit.tdEvaluationColumn@"] as MVCViewGridCell;
-                                                                                                                                                                                                                                                               MVCViewGridCell supplierContactsColumnColumnCell = sender.CellsMap["BusinessLine.Tendering.ProcedureEdit.tdSupplierContacts@"] as MVCViewGridCell;
-                                                                                                                                                                                                                                                               MVCViewGridCell directInvitationColumnColumnCell = sender.CellsMap["BusinessLine.Tendering.ProcedureEdit.tdDirectInvitationColumn@"] as MVCViewGridCell;
-        
-                                                                                                                                                                                                                                                               MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> companyBusinessCardColumnColumnSuppliersBusinessCardIncludeElement = this.InitializeCompanyBusinessCardColumnSuppliersBusinessCardIncludeElement(companyBusinessCardColumnColumnCell, item, rowIdxContent);                                                                                                                                                                                                                                                                                                                                                                   
-                                                                                                                                                                                                                                                               MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> evaluationColumnColumnSuppliersEvalIncludeElement = this.InitializeEvaluationColumnSuppliersEvalIncludeElement(evaluationColumnColumnCell, item, rowIdxContent);                                                                                                                                                                                                                                                                                                                                                                   
-                                                                                                                                                                                                                                                               MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> supplierContactsColumnColumnSupplierContactsIncludeElement = this.InitializeSupplierContactsSupplierContactsIncludeElement(supplierContactsColumnColumnCell, item, rowIdxContent);                                                                                                                                                                                                                                                                                                                                                                   
-                                                                                                                                                                                                                                                               MVCViewSpan directInvitationColumnColumnSpanElement = this.InitializeDirectInvitationElement(directInvitationColumnColumnCell, item, rowIdxContent);                                                                                                                                                                                                                                                                                                   
-                                                                                                                                                                                                                                                           });
-                        _grdInvitations.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModel>(this.Model.InvitedParties, __mvcViewGridRowCreatorInvitations);
-        
-                        if (object.ReferenceEquals(this.Model.InvitedParties, null) == false && this.Model.InvitedParties.IsEnabled)
-                        {
-                            MVCViewElementNodeIdentifier __mvcViewElementNodeIdentifierInvitations = new MVCViewElementNodeIdentifier(this.Model.InvitedParties);
-                            __mvcViewElementNodeIdentifierInvitations.Name = "grdInvitations";
-                            
-                            this.Model.InvitedParties.NodeId = __mvcViewElementNodeIdentifierInvitations;
-                        }  
-        
-                        base.AddViewElementInstance("Invitations", _grdInvitations);
-        
-                       
-                    }
-                }
+                    Controller = this,
+                    Id = "incInvitations",
+                    Name = "incInvitations",
+                    ParentElement = _stpInvitationConfiguration,
+                    RenderElementId = "RenderElement",
+                };
+                _incInvitations.ModelCreator = new ProcedureEditInvitationsModelCreator(base.Model);
+            }
+        }
 
         // As InvitationConfigurationEdit builds it.
         public virtual void InitializeInvitationConfigurationElement()

@@ -579,21 +579,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Id = "tdComplianceRepayValueFieldCell_tblComplianceRepayValueTable",
                             IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
                         Model.
-                                CurrentNotice.Value.
+                                CurrentRequest.Value.
                                 FinancialSettings.Value.
                                 ComplianceRepayment != null && Model.
-                                CurrentNotice.Value.
+                                CurrentRequest.Value.
                                 FinancialSettings.Value.
                                 ComplianceRepayment.HasValue && Model.
-                                CurrentNotice.Value.
+                                CurrentRequest.Value.
                                 FinancialSettings.Value.
                                 ComplianceRepayment.Value.Value &&
                             Model.
-                                CurrentNotice.Value.
+                                CurrentRequest.Value.
                                 FinancialSettings.Value.
                                 ComplianceRepayValueCheck.HasValue &&
                             Model.
-                                CurrentNotice.Value.
+                                CurrentRequest.Value.
                                 FinancialSettings.Value.
                                 ComplianceRepayValueCheck.Value.Value),
         
@@ -646,7 +646,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                     Controller = this,
                                     Id = "chkComplianceRepaymentCB",
                                     Name  = "chkComplianceRepaymentCB",
-                                    ValueNode = () => ((ContractNoticeViewFinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment,
+                                    ValueNode = () => ((FinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment,
                                     IsEnabled  = false,
                                     ParentElement = _tdComplianceRepaymentLabelCell,
                                     HelpText = emptyString,
@@ -655,11 +655,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         
         
-                                if (Model.CurrentRequest.HasValue && ((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((ContractNoticeViewFinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment != null && ((ContractNoticeViewFinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment.IsEnabled)
+                                if (Model.CurrentRequest.HasValue && ((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((FinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment != null && ((FinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment.IsEnabled)
                                 {
-                                    var newNodeId_4 = new MVCViewElementNodeIdentifier(((ContractNoticeViewFinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment);
+                                    var newNodeId_4 = new MVCViewElementNodeIdentifier(((FinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment);
                                     newNodeId_4.Name = "chkComplianceRepaymentCB";
-                                    ((ContractNoticeViewFinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment.NodeId = newNodeId_4;
+                                    ((FinancialSettingsModelGenerated)((ProcedureRequestModelGenerated)Model.CurrentRequest.Value).FinancialSettings.Value).ComplianceRepayment.NodeId = newNodeId_4;
                                 }
         
                             }
