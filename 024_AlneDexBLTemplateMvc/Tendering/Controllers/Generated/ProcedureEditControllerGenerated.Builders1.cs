@@ -2098,13 +2098,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureReplyEdit builds it.
+        // As ProcedureReplyEdit builds it (on this screen's model and its model creator).
         public virtual void InitializeQuestionnaireElement()
                 {
                     if (_incQuestionnaire == null)
                     {
-                        _incQuestionnaire = new MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, ProcedureReplyEditModel>("") { Controller = this, Id = "incQuestionnaire", Name = "incQuestionnaire", ParentElement = _stpQuestionnaireStep, RenderElementId = "MainFormDataSheet" };
-                        _incQuestionnaire.ModelCreator = new ProcedureReplyEditQuestionnaireModelCreator(Model);
+                        _incQuestionnaire = new MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, ProcedureEditModel>("") { Controller = this, Id = "incQuestionnaire", Name = "incQuestionnaire", ParentElement = _stpQuestionnaireStep, RenderElementId = "MainFormDataSheet" };
+                        _incQuestionnaire.ModelCreator = new ProcedureEditQuestionnaireModelCreator(Model);
                         this.AddViewElementInstance("Questionnaire", _incQuestionnaire);
                     }
                 }

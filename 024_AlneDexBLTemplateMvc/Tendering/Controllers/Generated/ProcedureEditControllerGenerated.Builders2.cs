@@ -671,19 +671,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     AddViewElementInstance("DueDateForVisitsFieldCell", _tdDueDateForVisitsFieldCell);
                 }
 
-        // As BuyerCatalogEdit builds it.
+        // As BuyerCatalogEdit builds it (the request's contract documents include this screen holds, on its model and model creator).
         public virtual void InitializeContractDocumentsElement()
                 {
                     if(_incContractDocuments == null)
                     {
-                		this._incContractDocuments  = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<BuyerCatalogDocumentsController, BuyerCatalogDocumentsModel, BuyerCatalogEditModel>(""){
+                		this._incContractDocuments  = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<RequestContractDocumentsController, RequestContractDocumentsModel, ProcedureEditModel>(""){
         				Controller = this,
         					Id = "incContractDocuments",
         					Name = "incContractDocuments",
         					ParentElement = _stpContractDocumentsStep,
         					RenderElementId = "ContractDocumentsContractDocumentsField",
         				    };            	
-        					            	_incContractDocuments.ModelCreator = new BuyerCatalogEditContractDocumentsModelCreator(base.Model);
+        					            	_incContractDocuments.ModelCreator = new ProcedureEditContractDocumentsModelCreator(base.Model);
         					            }
                 }
 
