@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual void InitializeComplianceRepayValueFieldCellComplianceRepayValueTableRow1Cell2Element() {
                     if ((this._tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2 == null)) {
         
-                        ContractNoticeViewControllerGenerated tempDerivedClass = this;
+                        ProcedureEditControllerGenerated tempDerivedClass = this;
         
          				this._tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null) {
         					Controller = this,

@@ -628,7 +628,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewHidden _hdnShowAcceptedBidsFormatsOnContractNotice;
         protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell1;
         protected MVCViewLabel _lblTheseBiddingRulesAreAllowedGen;
-        protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell1HdnHiddenHideTheseBiddingRulesAreAllowed;
+        protected MVCViewHidden _trBiddingRulesTableHeaderRowTdCell1HdnHiddenHideTheseBiddingRulesAreAllowed;
         protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell2;
         protected MVCViewTableCell _trBiddingRulesTableHeaderRowTdCell3;
         protected MVCViewButton _btnAuctionAddRoundButton;
@@ -761,8 +761,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewContextMenu _tbToolBarPlaceHolderCmViewOptionsContextMenu;
         protected MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
         protected MVCViewLink _tbToolBarPlaceHolderLnkBack;
-        protected MVCViewModalDialog _mdboxConfirmDialogTblmodalContentTable;
-        protected MVCViewModalDialog _mdboxConfirmDialogTblmodalContentTableTrrow1;
+        protected MVCViewTable _mdboxConfirmDialogTblmodalContentTable;
+        protected MVCViewTableRow _mdboxConfirmDialogTblmodalContentTableTrrow1;
         protected MVCViewLabel _lblValidationDialoglblTop;
         protected MVCViewBreakline _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1BrkBL1;
         protected MVCViewLabel _lblValidationDialoglblMiddle;
