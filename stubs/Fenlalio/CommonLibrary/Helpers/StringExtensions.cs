@@ -32,5 +32,21 @@ namespace Fenlalio.CommonLibrary.Helpers
             var regex = "^" + System.Text.RegularExpressions.Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
             return System.Text.RegularExpressions.Regex.IsMatch(value, regex, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
         }
+
+        // The text with the characters a file name may not hold taken out (part 024's procedure edit names its documents' zip after
+        // the request's reference so).
+        public static string RemoveInvalidCharsFromStringToUseAsFileName(this string value)
+        {
+            if (value == null)
+                return null;
+            var invalid = System.IO.Path.GetInvalidFileNameChars();
+            var kept = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (System.Array.IndexOf(invalid, c) < 0)
+                    kept.Append(c);
+            }
+            return kept.ToString();
+        }
     }
 }
