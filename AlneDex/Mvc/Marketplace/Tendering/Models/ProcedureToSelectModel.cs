@@ -18,11 +18,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AddJustification);
             ReadyToSelect = new BooleanValueNode();
             AddChildNode(ReadyToSelect);
-            AddChildNode(CatalogName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(WarningMessages = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(HelpMessage = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(BlockerMessages = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            HelpMessage = new StringValueNode();
+            AddChildNode(HelpMessage);
+            WarningMessages = new StringValueNode();
+            AddChildNode(WarningMessages);
+            BlockerMessages = new StringValueNode();
+            AddChildNode(BlockerMessages);
+            EditRequest = new BooleanValueNode();
+            AddChildNode(EditRequest);
+            CatalogName = new StringValueNode();
+            AddChildNode(CatalogName);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -34,16 +41,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public BooleanValueNode ReadyToSelect { get; set; }
 
-        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CatalogName { get; set; }
+        // The procedure's description and help, as the procedure choice's grids show them.
+        public StringValueNode Description { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Description { get; set; }
+        public StringValueNode HelpMessage { get; set; }
 
-        // Members part 024's procedure edit reads, typed as it uses them.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode WarningMessages { get; set; }
+        // What choosing the procedure warns of (the choice shows them before it goes back to edit the request) and what blocks it
+        // (the blocked procedures' grid).
+        public StringValueNode WarningMessages { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode HelpMessage { get; set; }
+        public StringValueNode BlockerMessages { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode BlockerMessages { get; set; }
+        // Whether the request must be edited before the procedure can be chosen (the row's edit request button shows then).
+        public BooleanValueNode EditRequest { get; set; }
+
+        // The name of the procedure profile's catalog, which the request switches to when the procedure is chosen.
+        public StringValueNode CatalogName { get; set; }
     }
 }
