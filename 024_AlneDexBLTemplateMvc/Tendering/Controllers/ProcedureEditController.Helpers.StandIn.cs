@@ -16,6 +16,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.DocumentsManager.Converters;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
     public partial class ProcedureEditController
     {
@@ -161,9 +165,45 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         // Whether the amortization plan's add button is enabled: the amendment settings dialog says so from its amendment's plan; on
         // this screen no part says, so the button is enabled as the generated button is.
-        protected bool MaximumAmortizationValueAmendmentReached()
+        protected override bool MaximumAmortizationValueAmendmentReached()
         {
             return true;
+        }
+
+        // The key of the request's schedule date that is the opening date (the opening phases in edition take their estimated opening
+        // from it). No part gives the keys of the schedule's date definitions: the key is written after the date it names.
+        private const string OpeningDateTimeDateKey = "OpeningDateTime";
+
+        // A schedule item's date box for a schedule node alone (the suggested dates' refresh gives no row): the row is the node's index
+        // in the request's schedule, as the schedule grid numbers its rows.
+        public virtual MVCViewDateTimeBox InitializeScheduleItemElement(MVCViewElement parent, RequestDateModelValueNode item)
+        {
+            return InitializeScheduleItemElement(parent, item, Model.CurrentRequest.Value.Schedule.Value.ChildNodes.ToList().IndexOf(item));
+        }
+
+        // The page's PDF (PrintRequestToFile stores it), as the community's opportunity detail prints its own: the main form, read only,
+        // without the tool bars.
+        protected byte[] CreatePDF()
+        {
+            byte[] re = null;
+            this.InitializeElements();
+            List<MVCViewElement> parts = new List<MVCViewElement>();
+            parts.Add(this._frmMainForm);
+            this._trRowToolbarTopTdCell1TbToolBar.IsVisible = new BooleanValueWrapper(false);
+            this._tbToolBarPlaceHolder.IsVisible = new BooleanValueWrapper(false);
+            using (Html2PdfConverter converter = new Html2PdfConverter(this.Request, this.ControllerContext, this.ViewData, false))
+            {
+                foreach (MVCViewElement part in parts)
+                {
+                    if (part.IsVisible.HasValue && part.IsVisible.Value.HasValue && part.IsVisible.Value.Value)
+                    {
+                        part.ViewMode = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementViewMode.ReadOnly;
+                        converter.AddToBody(part);
+                    }
+                }
+                re = converter.getPDFByteArrayWithTranslations(this.GetTranslationResourcePath());
+            }
+            return re;
         }
     }
 }

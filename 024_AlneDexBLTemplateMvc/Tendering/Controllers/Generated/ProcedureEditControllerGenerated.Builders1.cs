@@ -2274,31 +2274,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual void InitializeInvitationConfigurationElement()
-                {
-                    if (_frmInvitationConfiguration == null)
-                    {
-                        _frmInvitationConfiguration = new MVCViewForm { Controller = this, Id = "frmInvitationConfiguration" };
-                        _frmInvitationConfiguration.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                        _frmInvitationConfigurationTblInvitationTable = new MVCViewTable { Controller = this, Id = "tblInvitationTable", ParentElement = _frmInvitationConfiguration };
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                        InitializeRow1Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow1);
-                        InitializeRowSeparatorElement();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRowSeparator);
-                        InitializeRow2Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow2);
-                        InitializeRow3SeparatorElement();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3Separator);
-                        InitializeRow3Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3);
-                        _frmInvitationConfiguration.ChildElements.Add(_frmInvitationConfigurationTblInvitationTable);
-                        ViewData["frmInvitationConfiguration"] = _frmInvitationConfiguration;
-                        ViewData["tblInvitationTable"] = _frmInvitationConfigurationTblInvitationTable;
-                    }
-                }
-
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeFrameworkAgreementRowCell3Element()
         		{

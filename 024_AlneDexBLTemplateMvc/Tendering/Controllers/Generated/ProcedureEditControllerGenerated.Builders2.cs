@@ -280,23 +280,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ChooseProcedureEdit builds it.
-        public virtual void InitializeRowSeparatorElement()
-                {
-                    if (this._trRowSeparator == null)
-                    {
-                        _trRowSeparator = new MVCViewTableRow()
-                        {
-                            Controller = this,
-                            Id = @"trRowSeparator",
-                            ParentElement = _frmInvitationConfigurationTblInvitationTable,
-                        };
-                        _trRowSeparator.Cells = new MVCViewTableCellCollection();
-                        InitializeRowSeparatorCell1Element();
-                        _trRowSeparator.Cells.Add(_trRowSeparatorTdCell1);
-                    }
-                }
-
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeRowAddFromBuyerCatalogCell1Element()
         		{
@@ -345,77 +328,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         			AddViewElementInstance("RowAddFromBuyerCatalogCell0", _trRowAddFromBuyerCatalogTdCell0);
         		}
-
-        // As InvitationConfigurationEdit builds it.
-        public virtual void InitializeRow3SeparatorElement() {
-        			if (_trRow3Separator == null) {
-        				this._trRow3Separator = new MVCViewTableRow(null){
-        					Controller = this,
-        					Id = "trRow3Separator",
-        					ParentElement = _frmInvitationConfigurationTblInvitationTable
-        				};
-        				_trRow3Separator.Cells = new MVCViewTableCellCollection();
-        				InitializeRow3SeparatorCell1Element();
-        				_trRow3Separator.Cells.Add(_trRow3SeparatorTdCell1);
-        				
-        				this.AddViewElementInstance("Row3Separator", _trRow3Separator);
-        			}
-        		}
-
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableRow InitializeRow3Element(MVCViewElement parent, InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-            	    {
-            	        var returnValue = new MVCViewTableRow()
-            			{ 
-            				Controller = this, 
-            				Id = string.Format("trRow3_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-            				ParentElement = _frmInvitationConfigurationTblInvitationTable,
-            				Cells = new MVCViewTableCellCollection()
-            			};
-            	
-            			var cellShowHideLotsResults = this.InitializeCellShowHideLotsElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellShowHideLotsResults);
-            			var cellReplyLabelResults = this.InitializeCellReplyLabelElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellReplyLabelResults);
-            			var cellNotesAndNonCompliancesResults = this.InitializeCellNotesAndNonCompliancesElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellNotesAndNonCompliancesResults);
-            	
-            	        return returnValue;
-            		}
-
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableRow InitializeRow2Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewTableRow
-                    {
-                        Controller = this,
-                        Id = $"trRow2_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        ParentElement = _frmInvitationConfigurationTblInvitationTable
-                    };
-                    tmp.Cells = new MVCViewTableCellCollection();
-        
-                    var child6 = InitializeCellArrivalOrderElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child6);
-                    var child7 = InitializeCellCompanyNameElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child7);
-                    var child8 = InitializeCellArrivalTimeElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child8);
-                    return tmp;
-                }
-
-        // As ProcedureInboxEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeRow1Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases) {
-                    MVCViewTableRow trRow1 = new MVCViewTableRow(null);
-                    trRow1.Controller = this;
-                    trRow1.Id = String.Format("trRow1_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-                    trRow1.ParentElement = _frmInvitationConfigurationTblInvitationTable;
-                    trRow1.Cells = new MVCViewTableCellCollection();
-                    MVCViewTableCell tdCellState = InitializeCellStateElement(trRow1, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    trRow1.Cells.Add(tdCellState);
-                    MVCViewTableCell tdCellColour = InitializeCellColourElement(trRow1, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    trRow1.Cells.Add(tdCellColour);
-                    return trRow1;
-                }
 
         // As ContractNoticeView builds it.
         public virtual void InitializeRepaymentPlanRowCell3Element()

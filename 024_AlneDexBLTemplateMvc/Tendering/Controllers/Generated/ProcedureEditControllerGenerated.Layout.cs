@@ -91,12 +91,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo4Gen;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow7TdCell1;
         protected MVCViewLink _lnkChangeContractDocsP3Gen;
-        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow7TdCell1HdnHdnChangeContractDocuments;
+        protected MVCViewHidden _fdsOptionsP2GenTblOptionsTableTrRow7TdCell1HdnHdnChangeContractDocuments;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow8TdCell1;
         protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo2Gen;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow9TdCell1;
         protected MVCViewLink _lnkChangeAttestationDocumentsP3Gen;
-        protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow9TdCell1HdnHdnChangeAttestationDocuments;
+        protected MVCViewHidden _fdsOptionsP2GenTblOptionsTableTrRow9TdCell1HdnHdnChangeAttestationDocuments;
         protected MVCViewTableCell _fdsOptionsP2GenTblOptionsTableTrRow10TdCell1;
         protected MVCViewSpan _spnThisTypeOfChangeWillAllowYouTo3Gen;
         protected MVCViewTableRow _stpAmendmentTblAmendmentPurposeTrAmendmentPurpose;
