@@ -1063,16 +1063,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The canceled request panel's second and third rows' cells, with the external and internal comments spans (no piece gives their
-        // nodes here: the cancel data is not on the request model yet).
+        // The canceled request panel's second and third rows' cells, with the external and internal comments spans (the edit's piece
+        // builds each span only when the request's cancel data holds its comments; the span shows them).
         public virtual void InitializeMainFormMainTableRowCanceledRowCanceledCell1RequestCanceledPanelReqCancelReqCancelRow2Cell1Element()
         {
             if (_frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1 == null)
             {
                 _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1 = new MVCViewTableCell() { Controller = this, Id = "frmMainForm_tblMainTable_trRowCanceled_tdRowCanceledCell1_divRequestCanceledPanel_tblReqCancel_trReqCancelRow2_tdCell1", ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2 };
                 _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                // The edit builds the span only when the cancel data holds the comments (its override of the span's builder).
                 InitializeCancelDataExternalCommentsElement();
-                _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1.ChildElements.Add(_spnCancelDataExternalComments);
+                if (_spnCancelDataExternalComments != null)
+                    _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1.ChildElements.Add(_spnCancelDataExternalComments);
                 AddViewElementInstance("MainFormMainTableRowCanceledRowCanceledCell1RequestCanceledPanelReqCancelReqCancelRow2Cell1", _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1);
             }
         }
@@ -1081,7 +1083,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_spnCancelDataExternalComments == null)
             {
-                _spnCancelDataExternalComments = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnCancelDataExternalComments") { Controller = this, Id = "spnCancelDataExternalComments", ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1 };
+                _spnCancelDataExternalComments = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnCancelDataExternalComments") { Controller = this, Id = "spnCancelDataExternalComments", ValueNode = () => Model.CurrentRequest.Value.ProcedureRequestCancelData.Value.ExternalComments, ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow2TdCell1 };
                 _spnCancelDataExternalComments.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 AddViewElementInstance("CancelDataExternalComments", _spnCancelDataExternalComments);
             }
@@ -1105,8 +1107,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1 = new MVCViewTableCell() { Controller = this, Id = "frmMainForm_tblMainTable_trRowCanceled_tdRowCanceledCell1_divRequestCanceledPanel_tblReqCancel_trReqCancelRow3_tdCell1", ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3 };
                 _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                // The edit builds the span only when the cancel data holds the comments (its override of the span's builder).
                 InitializeCancelDataInternalCommentsElement();
-                _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1.ChildElements.Add(_spnCancelDataInternalComments);
+                if (_spnCancelDataInternalComments != null)
+                    _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1.ChildElements.Add(_spnCancelDataInternalComments);
                 AddViewElementInstance("MainFormMainTableRowCanceledRowCanceledCell1RequestCanceledPanelReqCancelReqCancelRow3Cell1", _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1);
             }
         }
@@ -1115,7 +1119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_spnCancelDataInternalComments == null)
             {
-                _spnCancelDataInternalComments = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnCancelDataInternalComments") { Controller = this, Id = "spnCancelDataInternalComments", ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1 };
+                _spnCancelDataInternalComments = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnCancelDataInternalComments") { Controller = this, Id = "spnCancelDataInternalComments", ValueNode = () => Model.CurrentRequest.Value.ProcedureRequestCancelData.Value.InternalComments, ParentElement = _frmMainFormTblMainTableTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow3TdCell1 };
                 _spnCancelDataInternalComments.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 AddViewElementInstance("CancelDataInternalComments", _spnCancelDataInternalComments);
             }
@@ -1397,7 +1401,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Controller = this,
                         Id = @"fdsOptionsP2Gen_tblOptionsTable_trRow12_tdCell1",
                         ParentElement = _fdsOptionsP2GenTblOptionsTableTrRow12,
-                        ColumnSpan = Utilities.CreateValueWrapper<int?>(2),
+                        ColumnSpan = 2,
                     };
                 _fdsOptionsP2GenTblOptionsTableTrRow12TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeThisTypeOfChangeWillAllowYouTo4GenElement();
@@ -1545,7 +1549,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Controller = this,
                         Id = @"fdsOptionsP2Gen_tblOptionsTable_trRow8_tdCell1",
                         ParentElement = _fdsOptionsP2GenTblOptionsTableTrRow8,
-                        ColumnSpan = Utilities.CreateValueWrapper<int?>(2),
+                        ColumnSpan = 2,
                     };
                 _fdsOptionsP2GenTblOptionsTableTrRow8TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeThisTypeOfChangeWillAllowYouTo2GenElement();
@@ -1693,7 +1697,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Controller = this,
                         Id = @"fdsOptionsP2Gen_tblOptionsTable_trRow10_tdCell1",
                         ParentElement = _fdsOptionsP2GenTblOptionsTableTrRow10,
-                        ColumnSpan = Utilities.CreateValueWrapper<int?>(2),
+                        ColumnSpan = 2,
                     };
                 _fdsOptionsP2GenTblOptionsTableTrRow10TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeThisTypeOfChangeWillAllowYouTo3GenElement();

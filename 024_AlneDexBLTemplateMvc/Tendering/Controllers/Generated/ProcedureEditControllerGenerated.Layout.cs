@@ -2081,14 +2081,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        public virtual void InitializeCancelDataExternalCommentsElement()
-        {
-        }
-
-        public virtual void InitializeCancelDataInternalCommentsElement()
-        {
-        }
-
         // Whether the amortization plan reached its maximum: not by default (the controller's piece sums the plan).
         protected virtual bool MaximumAmortizationValueReached()
         {
