@@ -44,8 +44,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ProcedureEditControllerGenerated
     {
-        // The stpRequestSettings step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpRequestSettings"), holding
-        // its wrapper (the piece that builds the wrapper gives the step as its parent); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpRequestSettings step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers
+        // "stpRequestSettings"), holding its wrapper (the piece that builds the wrapper gives the step as its parent); built as the
+        // edit's own steps are (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeRequestSettingsElement()
         {
             if (_stpRequestSettings == null)
@@ -69,8 +70,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The stpAttestationDocuments step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpAttestationDocuments"), holding
-        // the attestation documents include (GetAttestationDocumentsController); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpAttestationDocuments step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers
+        // "stpAttestationDocuments"), holding the attestation documents include (GetAttestationDocumentsController); built as the
+        // edit's own steps are (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeAttestationDocumentsElement()
         {
             if (_stpAttestationDocuments == null)
@@ -94,8 +96,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The stpEnvelopesStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpEnvelopesStep"), holding
-        // the envelopes include (GetEnvelopesController); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpEnvelopesStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers
+        // "stpEnvelopesStep"), holding the envelopes include (GetEnvelopesController); built as the edit's own steps are
+        // (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeEnvelopesStepElement()
         {
             if (_stpEnvelopesStep == null)
@@ -119,8 +122,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The stpOpeningPhasesStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpOpeningPhasesStep"), holding
-        // the hidden of the opening phases option (the reset piece lists it under this step) and the opening phases include (GetOpeningPhasesController); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpOpeningPhasesStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers
+        // "stpOpeningPhasesStep"), holding the hidden of the opening phases option (the reset piece lists it under this step) and the
+        // opening phases include (GetOpeningPhasesController); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeOpeningPhasesStepElement()
         {
             if (_stpOpeningPhasesStep == null)
@@ -146,8 +150,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The stpInvitationConfiguration step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpInvitationConfiguration"), holding
-        // the invitations include (GetInvitationsController; the include's builder gives this step as its parent); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpInvitationConfiguration step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager
+        // registers "stpInvitationConfiguration"), holding the invitations include (GetInvitationsController; the include's builder
+        // gives this step as its parent); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeInvitationConfigurationElement()
         {
             if (_stpInvitationConfiguration == null)
@@ -171,8 +176,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The stpChooseProcedureStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers "stpChooseProcedureStep"), holding
-        // the procedures to choose include (GetProceduresToChooseController); built as the edit's own steps are (stpBuyerDossierInfo, stpAmendment).
+        // The stpChooseProcedureStep step of the step manager (InitializeStepManagerElement calls it; InitializeStepManager registers
+        // "stpChooseProcedureStep"), holding the procedures to choose include (GetProceduresToChooseController); built as the edit's
+        // own steps are (stpBuyerDossierInfo, stpAmendment).
         public virtual void InitializeChooseProcedureStepElement()
         {
             if (_stpChooseProcedureStep == null)
@@ -196,8 +202,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The include incAttestationDocumentsInclude of the step AttestationDocuments (its getter in the pieces loads it through ProcedureEditAttestationDocumentsModelCreator), built as the
-        // contract documents include is; it shows the included screen's element "MainForm" (the one that screen registers as its whole).
+        // The include incAttestationDocumentsInclude of the step AttestationDocuments (its getter in the pieces loads it through
+        // ProcedureEditAttestationDocumentsModelCreator), built as the contract documents include is; it shows the included screen's
+        // element "MainForm" (the one that screen registers as its whole).
         public virtual void InitializeAttestationDocumentsIncludeElement()
         {
             if (_incAttestationDocumentsInclude == null)
@@ -215,8 +222,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The include incEnvelopes of the step EnvelopesStep (its getter in the pieces loads it through ProcedureEditEnvelopesModelCreator), built as the
-        // contract documents include is; it shows the included screen's element "RenderElement" (the one that screen registers as its whole).
+        // The include incEnvelopes of the step EnvelopesStep (its getter in the pieces loads it through
+        // ProcedureEditEnvelopesModelCreator), built as the contract documents include is; it shows the included screen's element
+        // "RenderElement" (the one that screen registers as its whole).
         public virtual void InitializeEnvelopesElement()
         {
             if (_incEnvelopes == null)
@@ -234,8 +242,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The include incOpeningPhases of the step OpeningPhasesStep (its getter in the pieces loads it through ProcedureEditOpeningPhasesModelCreator), built as the
-        // contract documents include is; it shows the included screen's element "RenderElement" (the one that screen registers as its whole).
+        // The include incOpeningPhases of the step OpeningPhasesStep (its getter in the pieces loads it through
+        // ProcedureEditOpeningPhasesModelCreator), built as the contract documents include is; it shows the included screen's element
+        // "RenderElement" (the one that screen registers as its whole).
         public virtual void InitializeOpeningPhasesElement()
         {
             if (_incOpeningPhases == null)
@@ -253,8 +262,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The include incProceduresToChoose of the step ChooseProcedureStep (its getter in the pieces loads it through ProcedureEditProceduresToChooseModelCreator), built as the
-        // contract documents include is; it shows the included screen's element "frmProcedureSelection" (the one that screen registers as its whole).
+        // The include incProceduresToChoose of the step ChooseProcedureStep (its getter in the pieces loads it through
+        // ProcedureEditProceduresToChooseModelCreator), built as the contract documents include is; it shows the included screen's
+        // element "frmProcedureSelection" (the one that screen registers as its whole).
         public virtual void InitializeProceduresToChooseElement()
         {
             if (_incProceduresToChoose == null)
@@ -853,9 +863,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The negotiation and auctions table (the more auction settings row's piece gives it as its parent), rebuilt after the auction's
-        // reset; it holds the rows of the reset piece's list whose builders the pieces hold (the allow negotiation/auction rows and the
-        // auction dates rows before the publishing date have none: not built here).
+        // The negotiation and auctions table (the more auction settings row's piece gives it as its parent), rebuilt after the
+        // auction's reset; it holds the rows of the reset piece's list whose builders the pieces hold (the allow negotiation/auction
+        // rows and the auction dates rows before the publishing date have none: not built here).
         public virtual void InitializeNegotiationAndAuctionsTableElement()
         {
             if (_tblNegotiationAndAuctionsTable == null)
@@ -874,8 +884,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The buyer catalog lookup row of the framework agreement table, rebuilt when the origin changes: label, the lookup (its hidden,
-        // text and button are its own parts) and the validation cell.
+        // The buyer catalog lookup row of the framework agreement table, rebuilt when the origin changes: label, the lookup (its
+        // hidden, text and button are its own parts) and the validation cell.
         public virtual void InitializeOriginBuyerCatalogSelectRowElement()
         {
             if (_trOriginBuyerCatalogSelectRow == null)
@@ -925,8 +935,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The framework agreement points row of the budget settings table (beside its pillars row, which the pieces build under the same
-        // table): label, select (no piece gives its options: built plain) and validation cell.
+        // The framework agreement points row of the budget settings table (beside its pillars row, which the pieces build under the
+        // same table): label, select (no piece gives its options: built plain) and validation cell.
         public virtual void InitializeFrameworkAgreementPointsRowElement()
         {
             if (_trFrameworkAgreementPointsRow == null)
@@ -995,7 +1005,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The dismissed integration's panel of the content row, beside the publishing/failed integration panels, with its message span.
+        // The dismissed integration's panel of the content row, beside the publishing/failed integration panels, with its message
+        // span.
         public virtual void InitializeDismissIntegrationPanelElement()
         {
             if (_divDismissIntegrationPanel == null)
@@ -1126,7 +1137,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
 
         // The hidden of the opening phases option under the opening phases step (the reset piece lists it there), posting the model's
-        // option back as the amendment options' hiddens post theirs (InitializeOptionsP2GenOptionsTableRow5Cell1HdnChangeQuestionnaireElement).
+        // option back as the amendment options' hiddens post theirs
+        // (InitializeOptionsP2GenOptionsTableRow5Cell1HdnChangeQuestionnaireElement).
         public virtual void InitializeShowOpenOnlyAfterPreviousEnvelopesCheckBoxElement()
         {
             if (_hdnShowOpenOnlyAfterPreviousEnvelopesCheckBox == null)
@@ -1237,8 +1249,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return _lnkEligibilityConditionRuleTypeDetails;
         }
 
-        // The view options' context menu of the tool bar place holder, as the top tool bar's (InitializeViewOptionsContextMenuElement):
-        // the edit's override fills both with the same links.
+        // The view options' context menu of the tool bar place holder, as the top tool bar's
+        // (InitializeViewOptionsContextMenuElement): the edit's override fills both with the same links.
         public virtual void InitializeToolBarPlaceHolderViewOptionsContextMenuElement()
         {
             if (_tbToolBarPlaceHolderCmViewOptionsContextMenu == null)
@@ -1276,10 +1288,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return InitializeWarrantyDocumentControlElement(rowIdxWarrantyDocumentsGrid, item);
         }
 
-        // The bidders grid's cells (its row function in the pieces gives column, related procedure instance and row): each element under
-        // the column given, its id from its name and the row. Where the related procedure instance holds the node the cell's name
-        // shows (first/last viewer, confirmed interest) the cell shows it; the manual invitation, interest and replies have no node on
-        // it and no piece says what they show, so those cells are built with their sentence code only.
+        // The bidders grid's cells (its row function in the pieces gives column, related procedure instance and row): each element
+        // under the column given, its id from its name and the row. Where the related procedure instance holds the node the cell's
+        // name shows (first/last viewer, confirmed interest) the cell shows it; the manual invitation, interest and replies have no
+        // node on it and no piece says what they show, so those cells are built with their sentence code only.
         public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeBiddersGridColumnContactsSupplierContactsIncludeElement(MVCViewElement biddersGridColumnContactsColumn, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
         {
             var supplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty)
@@ -1365,12 +1377,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnBiddersGridReplies@") { Controller = this, Id = string.Format("spnBiddersGridReplies_{0}", rowIdxBiddersInterestedInvitedGrid), ParentElement = biddersGridColumnRepliedColumn };
         }
 
-        // The amendment options table's rows after the change evaluation option (the table's piece adds rows 12, 7, 8, 9, 10 after row 11,
-        // and the reset piece lists their elements): the evaluation option's description (12), the contract documents option and its
-        // description (7, 8), the attestation documents option and its description (9, 10). Written as the pieces write rows 5, 6 and 11:
-        // an option row holds the link going to its step and the hidden posting its option node; a description row holds its span and
-        // shows while the option does and the amendment is not limited. The descriptions' texts are their sentences' (no part gives a
-        // default text for them).
+        // The amendment options table's rows after the change evaluation option (the table's piece adds rows 12, 7, 8, 9, 10 after row
+        // 11, and the reset piece lists their elements): the evaluation option's description (12), the contract documents option and
+        // its description (7, 8), the attestation documents option and its description (9, 10). Written as the pieces write rows 5, 6
+        // and 11: an option row holds the link going to its step and the hidden posting its option node; a description row holds its
+        // span and shows while the option does and the amendment is not limited. The descriptions' texts are their sentences' (no part
+        // gives a default text for them).
         public virtual void InitializeOptionsP2GenOptionsTableRow12Element()
         {
             if (_fdsOptionsP2GenTblOptionsTableTrRow12 == null)
@@ -1720,8 +1732,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The amortization plan's add button (the layout's builder) asks the edit whether the amendment's amortization value reached its
-        // maximum; the edit's controller answers (as the amendment settings dialog's generated controller leaves it to its controller).
+        // The amortization plan's add button (the layout's builder) asks the edit whether the amendment's amortization value reached
+        // its maximum; the edit's controller answers (as the amendment settings dialog's generated controller leaves it to its
+        // controller).
         protected abstract bool MaximumAmortizationValueAmendmentReached();
     }
 }
