@@ -777,7 +777,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
 
         // The small companies (mipyme) row of the mipyme table, rebuilt when the first lot is added or the last removed: label, radio
-        // group and validation cell (no piece gives the radio group's node: it is built plain).
+        // group (the request's limit to small companies) and validation cell.
         public virtual void InitializeMipymeTableRowElement()
         {
             if (_trMipymeTableRow == null)
@@ -827,13 +827,52 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        public virtual void InitializeMipymeTableRowRadioButtonElement()
+public virtual void InitializeMipymeTableRowRadioButtonElement()
         {
+            // The request's limit of the replies to small companies (the action OnLimitRepliesToSmallCompaniesChanged takes it and no
+            // other element of the pieces posts it), built as the by-lot limit's group is (InitializeLimitToSmallCompaniesByLotP2GenElement).
+            var rdbgMipymeTableRowRadioButtonHelpText = new StringValueWrapper("");
             if (_rdbgMipymeTableRowRadioButton == null)
             {
-                _rdbgMipymeTableRowRadioButton = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ProcedureEdit.rdbgMipymeTableRowRadioButton") { Controller = this, Id = "rdbgMipymeTableRowRadioButton", ParentElement = _trMipymeTableRowTdCell2 };
-                AddViewElementInstance("MipymeTableRowRadioButton", _rdbgMipymeTableRowRadioButton);
+                _rdbgMipymeTableRowRadioButton = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ProcedureEdit.rdbgMipymeTableRowRadioButton")
+                {
+                    Controller = this,
+                    Id = "rdbgMipymeTableRowRadioButton",
+                    Name = "rdbgMipymeTableRowRadioButton",
+                    ValueNode = () => this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies,
+                    IsEnabled = this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies.IsEnabled && !this.Model.CurrentPerspective.Equals(ProcedureEditPerspectiveEnum.ViewProcedure),
+                    ParentElement = _trMipymeTableRowTdCell2,
+                    HelpText = rdbgMipymeTableRowRadioButtonHelpText,
+                    Title = rdbgMipymeTableRowRadioButtonHelpText,
+                };
+                _rdbgMipymeTableRowRadioButton.OnClick.Add(new MVCViewElementCallActionTrigger()
+                {
+                    AreaName = AREA_NAME,
+                    ControllerName = "ProcedureEdit",
+                    ActionName = "OnLimitRepliesToSmallCompaniesChanged",
+                    UseAjax = true,
+                    BlockForm = true,
+                    Method = HttpVerbs.Get,
+                    Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                        new MVCViewArgument() { Name = "limitRepliesToSmallCompanies",
+                            Value = new MVCViewFormElementArgumentValue()
+                            {
+                                Element = () => this._rdbgMipymeTableRowRadioButton,
+                                AddEncodeUri = true
+                            }
+                        },
+                    })
+                });
             }
+            this._rdbgMipymeTableRowRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgMipymeTableRowRadioButton, this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ProcedureEdit.rdbgMipymeTableRowRadioButtonTrueText", "BusinessLine.Tendering.ProcedureEdit.rdbgMipymeTableRowRadioButtonFalseText");
+            if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies != null && this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies.IsEnabled)
+            {
+                var nodeIdentifierrdbgMipymeTableRowRadioButton = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies);
+                nodeIdentifierrdbgMipymeTableRowRadioButton.Name = "rdbgMipymeTableRowRadioButton";
+                this.Model.CurrentRequest.Value.LimitRepliesToSmallCompanies.NodeId = nodeIdentifierrdbgMipymeTableRowRadioButton;
+            }
+            GetServiceActionConfiguration(new[] { "ProcedureEdit.OnLimitRepliesToSmallCompaniesChanged" }, this._rdbgMipymeTableRowRadioButton);
+            this.AddViewElementInstance("MipymeTableRowRadioButton", this._rdbgMipymeTableRowRadioButton);
         }
 
         public virtual void InitializeMipymeTableRowCell3Element()
