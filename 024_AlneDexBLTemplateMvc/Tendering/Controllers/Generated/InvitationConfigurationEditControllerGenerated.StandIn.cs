@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: the piece of the generated invitation configuration edit controller that holds what the
 // first commit's pieces name but do not hold (its area, view and release names, the internal step of its invited suppliers'
-// paging, which the generated action calls and its controller overrides, and the initializer of its form, which its elements'
-// initializer calls: the form holds the invitation table, whose rows are the pieces' Row1, RowSeparator, Row2, Row3Separator and
+// paging, which the generated action calls and its controller overrides, and the initializers of its form, which its elements'
+// initializer calls, and of the form's invitation table, whose rows are the pieces' Row1, RowSeparator, Row2, Row3Separator and
 // Row3 (their order in the pieces' element reset); the view reads both).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -29,6 +29,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 _frmInvitationConfiguration = new MVCViewForm { Controller = this, Id = "frmInvitationConfiguration" };
                 _frmInvitationConfiguration.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeInvitationConfigurationInvitationTableElement();
+                _frmInvitationConfiguration.ChildElements.Add(_frmInvitationConfigurationTblInvitationTable);
+                ViewData["frmInvitationConfiguration"] = _frmInvitationConfiguration;
+            }
+        }
+
+        // The form's invitation table on its own (the procedure edit's include of this screen initializes and renders only the table:
+        // its model creator, ProcedureEditInvitationsModelCreatorGenerated, calls this builder by the generated name).
+        public virtual void InitializeInvitationConfigurationInvitationTableElement()
+        {
+            if (_frmInvitationConfigurationTblInvitationTable == null)
+            {
                 _frmInvitationConfigurationTblInvitationTable = new MVCViewTable { Controller = this, Id = "tblInvitationTable", ParentElement = _frmInvitationConfiguration };
                 _frmInvitationConfigurationTblInvitationTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeRow1Element();
@@ -41,9 +53,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3Separator);
                 InitializeRow3Element();
                 _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3);
-                _frmInvitationConfiguration.ChildElements.Add(_frmInvitationConfigurationTblInvitationTable);
-                ViewData["frmInvitationConfiguration"] = _frmInvitationConfiguration;
                 ViewData["tblInvitationTable"] = _frmInvitationConfigurationTblInvitationTable;
+                AddViewElementInstance("InvitationConfigurationInvitationTable", _frmInvitationConfigurationTblInvitationTable);
             }
         }
     }

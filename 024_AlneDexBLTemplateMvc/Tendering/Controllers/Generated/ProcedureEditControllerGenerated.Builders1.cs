@@ -1543,7 +1543,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         		}
 
-        // As AwardEdit builds it.
+        // As AwardEdit builds it, with the edit's own buttons.
         public virtual void InitializeToolBarPlaceHolderElement()
         		{
         			if (_tbToolBarPlaceHolder == null)
@@ -1560,23 +1560,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				this._tbToolBarPlaceHolder.LeftElements.Add(this._tbToolBarPlaceHolderLnkBack);
         				this._tbToolBarPlaceHolder.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
         
-        				this.InitializeToolBarPlaceHolderCancelAwardElement();
-        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnCancelAward);
+        				// The edit's own buttons (its element reset, generated piece 274, lists them in this order), not the award edit's
+        				// (cancel/confirm/create award, update, print): those of them that have a builder.
+        				this.InitializeToolBarPlaceHolderApproveDossierElement();
+        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnApproveDossier);
         
-        				this.InitializeToolBarPlaceHolderConfirmAwardElement();
-        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnConfirmAward);
-        
-        				this.InitializeToolBarPlaceHolderCreateAwardElement();
-        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnCreateAward);
-        
-        				this.InitializeToolBarPlaceHolderUpdateButtonElement();
-        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnUpdateButton);
-        
-        				this.InitializeToolBarPlaceHolderPrintElement();
-        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnPrint);
+        				this.InitializeToolBarPlaceHolderPublishRequestElement();
+        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnPublishRequest);
         
         				this.InitializeToolBarPlaceHolderPreviousStepButtonElement();
         				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnPreviousStepButton);
+        
+        				this.InitializeToolBarPlaceHolderViewAmendmentElement();
+        				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnViewAmendment);
         
         				this.InitializeToolBarPlaceHolderDorviFenButtonElement();
         				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnDorviFenButton);
@@ -1590,24 +1586,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As SuppliersInterestedSupport builds it.
-        public virtual MVCViewContentZone InitializeSupplierBusinessCard2Element(MVCViewElement supplierNameColumnColumn, GetRequestInterestedSuppliersQueryResultSetModelValueNode item ,int rowIdxSuppliersInterestedList)
+        // The bidders grid's business card include for one bidder (the framework's company business cards screen, its element
+        // CardsTable), as the grid's row creator (generated piece 29) takes it, with the first commit's creator of this include
+        // (ProcedureEditSupplierBusinessCard2ModelCreator on the bidder and its row). (The suppliers interested support's builder of
+        // that name builds a content zone on its own query's rows.)
+        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeSupplierBusinessCard2Element(MVCViewElement parent, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
                 {
-                    MVCViewContentZone ctzSupplierBusinessCard2 = new MVCViewContentZone();
-                    ctzSupplierBusinessCard2.Controller = this;
-                    ctzSupplierBusinessCard2.Id = string.Format("ctzSupplierBusinessCard2_{0}", rowIdxSuppliersInterestedList);
-                    ctzSupplierBusinessCard2.ParentElement = supplierNameColumnColumn;
-                    ctzSupplierBusinessCard2.Mode = ContentZoneModeEnum.Mvc;
-                    ctzSupplierBusinessCard2.MVCInstance = "CommonLibrary.Businesscards.CompanyBusinessCard";
-                    ctzSupplierBusinessCard2.ActionName = "BusinessCard";
-                    ctzSupplierBusinessCard2.Arguments = new MVCViewArgumentCollection(
-        				new MVCViewArgument() {Name ="code", Value=item.Value.CompanyCode},
-        				new MVCViewArgument() {Name ="type", Value=Model.SupplierBusinessCardName},
-        				new MVCViewArgument() {Name = "currentLanguage", Value = new StringValueWrapper(UserContext.CurrentUserContext.CurrentLanguage)},
-        				new MVCViewArgument() {Name = "currentCulture", Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode)}
-        				);
-                    GetServiceActionConfiguration(new[] {"CompanyBusinessCard.BusinessCard"}, ctzSupplierBusinessCard2);
-                    return ctzSupplierBusinessCard2;
+                    var incSupplierBusinessCard2 = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty)
+                    {
+                        Controller = this,
+                        Id = string.Format("tdBiddersGridColumnSupplier_incSupplierBusinessCard2_{0}", rowIdxBiddersInterestedInvitedGrid),
+                        Name = string.Format("tdBiddersGridColumnSupplier_incSupplierBusinessCard2_{0}", rowIdxBiddersInterestedInvitedGrid),
+                        ParentElement = parent,
+                        RenderElementId = "CardsTable"
+                    };
+                    incSupplierBusinessCard2.ModelCreator = new ProcedureEditSupplierBusinessCard2ModelCreator(this.Model, item, rowIdxBiddersInterestedInvitedGrid);
+                    return incSupplierBusinessCard2;
                 }
 
         // As ChangeRequestScheduleForAmendmentSupport builds it.
@@ -2257,7 +2251,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
 
         // The invitations' include (_incInvitations, the invitation configuration edit on this screen's model, with its model creator),
-        // built as the evaluation's include is (the invitation configuration edit's own builder of that name builds its grid).
+        // built as the evaluation's include is (the invitation configuration edit's own builder of that name builds its grid). It
+        // renders the element its model creator initializes (the invitation configuration's invitation table).
         public virtual void InitializeInvitationsElement()
         {
             if (_incInvitations == null)
@@ -2268,7 +2263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Id = "incInvitations",
                     Name = "incInvitations",
                     ParentElement = _stpInvitationConfiguration,
-                    RenderElementId = "RenderElement",
+                    RenderElementId = "InvitationConfigurationInvitationTable",
                 };
                 _incInvitations.ModelCreator = new ProcedureEditInvitationsModelCreator(base.Model);
             }

@@ -362,60 +362,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableRow InitializeRow3Element(MVCViewElement parent, InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-            	    {
-            	        var returnValue = new MVCViewTableRow()
-            			{ 
-            				Controller = this, 
-            				Id = string.Format("trRow3_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-            				ParentElement = _frmInvitationConfigurationTblInvitationTable,
-            				Cells = new MVCViewTableCellCollection()
-            			};
-            	
-            			var cellShowHideLotsResults = this.InitializeCellShowHideLotsElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellShowHideLotsResults);
-            			var cellReplyLabelResults = this.InitializeCellReplyLabelElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellReplyLabelResults);
-            			var cellNotesAndNonCompliancesResults = this.InitializeCellNotesAndNonCompliancesElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.Cells.Add(cellNotesAndNonCompliancesResults);
-            	
-            	        return returnValue;
-            		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableRow InitializeRow2Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewTableRow
-                    {
-                        Controller = this,
-                        Id = $"trRow2_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        ParentElement = _frmInvitationConfigurationTblInvitationTable
-                    };
-                    tmp.Cells = new MVCViewTableCellCollection();
-        
-                    var child6 = InitializeCellArrivalOrderElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child6);
-                    var child7 = InitializeCellCompanyNameElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child7);
-                    var child8 = InitializeCellArrivalTimeElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.Cells.Add(child8);
-                    return tmp;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeRow1Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases) {
-                    MVCViewTableRow trRow1 = new MVCViewTableRow(null);
-                    trRow1.Controller = this;
-                    trRow1.Id = String.Format("trRow1_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-                    trRow1.ParentElement = _frmInvitationConfigurationTblInvitationTable;
-                    trRow1.Cells = new MVCViewTableCellCollection();
-                    MVCViewTableCell tdCellState = InitializeCellStateElement(trRow1, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    trRow1.Cells.Add(tdCellState);
-                    MVCViewTableCell tdCellColour = InitializeCellColourElement(trRow1, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    trRow1.Cells.Add(tdCellColour);
-                    return trRow1;
-                }
 
         // As ContractNoticeView builds it.
         public virtual void InitializeRepaymentPlanRowCell3Element()

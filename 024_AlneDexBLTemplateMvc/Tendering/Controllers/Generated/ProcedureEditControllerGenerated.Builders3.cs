@@ -363,12 +363,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                     Name = "processCodeBuyer", 
                                     Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)base.Model.CurrentRequest.Value).PPI 
                                 },
-                                new MVCViewArgument{ 
-                                    Name = "processCodeSupplier", 
-                                    Value = base.Model.ProcessCodeSupplier 
-                                },
+                                // (The contract notice view also passes its supplier's process code; the edit is the buyer's side, and
+                                // its own document links pass the buyer's code only, calling back its own RefreshContracts.)
                             }),
-                     CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(base.Model.ModelKey.Value, AREA_NAME, "ContractNoticeView", "RefreshContracts")                         }
+                     CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(base.Model.ModelKey.Value, AREA_NAME, "ProcedureEdit", "RefreshContracts", false)                         }
                 ); 
                 base.GetServiceActionConfiguration(new [] { "DocumentDisplay.Index" }, _lnkRepaymentPlanDocName);        
             }
@@ -831,89 +829,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeCellStateElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases) {
-                    MVCViewTableCell tdCellState = new MVCViewTableCell(null);
-                    tdCellState.Controller = this;
-                    tdCellState.Id = String.Format("tdCellState_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-                    tdCellState.CssClass = "LastCell";
-                    tdCellState.ParentElement = parent;
-                    tdCellState.ColumnSpan = new IntValueWrapper(3);
-                    tdCellState.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                    MVCViewSpan spnAssessmentStateLabel = InitializeAssessmentStateLabelElement(tdCellState, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tdCellState.ChildElements.Add(spnAssessmentStateLabel);
-                    MVCViewSpan spnAcceptanceStateLabel = InitializeAcceptanceStateLabelElement(tdCellState, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tdCellState.ChildElements.Add(spnAcceptanceStateLabel);
-                    tdCellState.ColumnSpan = new IntValueWrapper(3);
-                    return tdCellState;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellCompanyNameElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewTableCell
-                    {
-                        Controller = this,
-                        Id = $"tdCellCompanyName_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        CssClass = "MiddleCell",
-                        ParentElement = parent,
-                        ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                    };
-                    var child3 = InitializeSpanCompanyNameElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.ChildElements.Add(child3);
-                    return tmp;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellColourElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewTableCell
-                    {
-                        Controller = this,
-                        Id = $"tdCellColour_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        ParentElement = parent,
-                        RowSpan = new IntValueWrapper(5)
-                    };
-                    return tmp;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellArrivalTimeElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tdCellArrivalTime = new MVCViewTableCell(null)
-                    {
-                        Controller = this, 
-                        Id = string.Format("tdCellArrivalTime_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-                        CssClass = "LastCell", 
-                        ParentElement = parent 
-                    };
-        
-                    tdCellArrivalTime.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                    var dtmbArrivalDatetime = this.InitializeArrivalDatetimeElement(tdCellArrivalTime, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tdCellArrivalTime.ChildElements.Add(dtmbArrivalDatetime);
-                    var cellArrivalTimeSeparatorElement = this.InitializeCellArrivalTimeSeparatorElement(tdCellArrivalTime, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tdCellArrivalTime.ChildElements.Add(cellArrivalTimeSeparatorElement);
-                    var spnArrivalSituationLabel = this.InitializeArrivalSituationLabelElement(tdCellArrivalTime, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tdCellArrivalTime.ChildElements.Add(spnArrivalSituationLabel);
-        
-                    return tdCellArrivalTime;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellArrivalOrderElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewTableCell
-                    {
-                        Controller = this,
-                        Id = $"tdCellArrivalOrder_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        CssClass = "NumberDisplayCell",
-                        ParentElement = parent,
-                        ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                    };
-                    var child2 = InitializeSpanReceiveOrderElement(tmp, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-                    tmp.ChildElements.Add(child2);
-                    return tmp;
-                }
 
         // As ChangeRequestScheduleForAmendmentSupport builds it.
         public virtual void InitializeBidMaintenanceTermRowCell3Element()

@@ -39,39 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         public abstract partial class ProcedureEditControllerGenerated
     {
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewSpan InitializeAcceptanceStateLabelElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    IncludedScreenCodes.AddIfNew("Marketplace.Tendering.InboxEnvelopeAcceptanceState");
-                    var tmp = new MVCViewSpan($"Marketplace.Tendering.InboxEnvelopeAcceptanceState.{envelopesItem.Value.AcceptanceState.Value.ToString()}")
-                    {
-                        Controller = this,
-                        Id = $"spnAcceptanceStateLabel_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        ValueNode = () => envelopesItem.Value.AcceptanceState,
-                        CssClass = "Bold pull-right",
-                        IsVisible = new DelegateValueWrapper<bool?>(() => base.Model.UserOverrideEnvelopeState.Value.Value.Equals(true) && !envelopesItem.Value.AssessmentState.HasValue),
-                        ParentElement = parent
-                    };
-                    tmp.Text = (envelopesItem.HasValue && envelopesItem.Value.AcceptanceState.HasValue ? envelopesItem.Value.AcceptanceState : null);
-                    if(tmp.Text is StringFormatValueWrapper)
-                    {
-                        var dummy = new List<object>();
-                        var p = tmp.Text as StringFormatValueWrapper;
-                        foreach (var wrapper in p.Values)
-                        {
-                            dummy.Add(new { rname = string.Empty, value = (wrapper.HasValue ? wrapper.Value : string.Empty) });
-                        }
-                        tmp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dummy);
-                    }
-        
-                    if (envelopesItem.HasValue && envelopesItem.Value.AcceptanceState != null && envelopesItem.Value.AcceptanceState.IsEnabled)
-                    {
-                        var tmpIdentifier = new MVCViewElementNodeIdentifier(envelopesItem.Value.AcceptanceState);
-                        tmpIdentifier.Name = $"spnAcceptanceStateLabel_{rowIdxOpeningPhases}_{rowIdxEnvelopes}";
-                        envelopesItem.Value.AcceptanceState.NodeId = tmpIdentifier;
-                    }
-                    return tmp;
-                }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeAllowVisitsToThePlaceOfWorkFieldCellElement()
@@ -231,32 +198,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeAssessmentStateLabelElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases) {
-                    this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.AssessmentState");
-                    MVCViewSpan spnAssessmentStateLabel = new MVCViewSpan(("Marketplace.Tendering.AssessmentState." + envelopesItem.Value.AssessmentState.Value.ToString()));
-                    spnAssessmentStateLabel.Controller = this;
-                    spnAssessmentStateLabel.Id = String.Format("spnAssessmentStateLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-                    spnAssessmentStateLabel.ValueNode = () => envelopesItem.Value.AssessmentState;
-                    spnAssessmentStateLabel.CssClass = "Bold pull-right";
-                    spnAssessmentStateLabel.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => envelopesItem.Value.AssessmentState.HasValue && Model.HasAssessmentInProcedureInbox.Value.Value);
-                    spnAssessmentStateLabel.ParentElement = parent;
-                    spnAssessmentStateLabel.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)((envelopesItem.HasValue && envelopesItem.Value.AssessmentState.HasValue) ? envelopesItem.Value.AssessmentState : null));
-                    if (spnAssessmentStateLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
-                        System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
-                        Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper valueWrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(spnAssessmentStateLabel.Text));
-                        foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String> value in valueWrapper.Values) {
-                            values.Add(new { key = string.Empty, value = ((value.HasValue ? value.Value : string.Empty)) });
-                        }
-                        spnAssessmentStateLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
-                    }
-                    if (envelopesItem.HasValue && !ReferenceEquals(envelopesItem.Value.AssessmentState, null) && envelopesItem.Value.AssessmentState.IsEnabled) {
-                        MVCViewElementNodeIdentifier spnAssessmentStateLabelId = new MVCViewElementNodeIdentifier(envelopesItem.Value.AssessmentState);
-                        spnAssessmentStateLabelId.Name = String.Format("spnAssessmentStateLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-                        envelopesItem.Value.AssessmentState.NodeId = spnAssessmentStateLabelId;
-                    }
-                    return spnAssessmentStateLabel;
-                }
 
         // As ChangeRequestScheduleForAmendmentSupport builds it.
         public virtual void InitializeBidMaintenanceTermRowCell1HdnBidMaintenanceTermMinValueElement()
@@ -484,71 +425,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			AddViewElementInstance("SIIFIntegrationButton", _btnSIIFIntegrationButton);
         		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewSpan InitializeSpanCompanyNameElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var spnSpanCompanyName = new MVCViewSpan(null)
-                    {
-                        Controller = this, 
-                        Id = string.Format("spnSpanCompanyName_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-                        ValueNode = () => ((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName, 
-                        CssClass = "BoldGray", 
-                        ParentElement = parent 
-                    };
-        
-          
-        			spnSpanCompanyName.Text = (envelopesItem.HasValue && (((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName.HasValue)) ? ((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName : null;
-        			if (spnSpanCompanyName.Text is StringFormatValueWrapper) 
-        			{
-        				var formatStrings = new List<object>();
-        				var fmtValue = spnSpanCompanyName.Text as StringFormatValueWrapper;
-        				foreach (var value in fmtValue.Values)
-        				{
-        					formatStrings.Add(new { text = string.Empty, value = value.HasValue ? value.Value : string.Empty });
-        				}
-        				spnSpanCompanyName.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(formatStrings); 
-        			}
-        	    
-                    if (envelopesItem.HasValue && ((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName != null && ((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName.IsEnabled)
-                    {
-        				var nodeId = new MVCViewElementNodeIdentifier(((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName);
-        		        nodeId.Name =  string.Format("spnSpanCompanyName_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-        		        ((InboxEnvelopeModelGenerated)envelopesItem.Value).PartyName.NodeId = nodeId;
-                    }          
-        
-                    return spnSpanCompanyName;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewSpan InitializeSpanReceiveOrderElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var tmp = new MVCViewSpan
-                    {
-                        Controller = this,
-                        Id = $"spnSpanReceiveOrder_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
-                        ValueNode = () => envelopesItem.Value.ArrivalOrder,
-                        ParentElement = parent
-                    };
-                    tmp.Text = (envelopesItem.HasValue && envelopesItem.Value.ArrivalOrder.HasValue ? envelopesItem.Value.ArrivalOrder : null);
-                    if(tmp.Text is StringFormatValueWrapper)
-                    {
-                        var dummy = new List<object>();
-                        var p = tmp.Text as StringFormatValueWrapper;
-                        foreach (var wrapper in p.Values)
-                        {
-                            dummy.Add(new { rname = string.Empty, value = (wrapper.HasValue ? wrapper.Value : string.Empty) });
-                        }
-                        tmp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(dummy);
-                    }
-        
-                    if (envelopesItem.HasValue && envelopesItem.Value.ArrivalOrder != null && envelopesItem.Value.ArrivalOrder.IsEnabled)
-                    {
-                        var tmpIdentifier = new MVCViewElementNodeIdentifier(envelopesItem.Value.ArrivalOrder);
-                        tmpIdentifier.Name = $"spnSpanReceiveOrder_{rowIdxOpeningPhases}_{rowIdxEnvelopes}";
-                        envelopesItem.Value.ArrivalOrder.NodeId = tmpIdentifier;
-                    }
-                    return tmp;
-                }
 
         // As ContractNoticeView builds it.
         public virtual void InitializeStartDatetime_FieldElement()

@@ -150,75 +150,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
             	}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewDateTimeBox InitializeArrivalDatetimeElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {            			
-        			var helpTextString_dtmbArrivalDatetime = new StringValueWrapper("");
-        			var dtmbArrivalDatetime = new MVCViewDateTimeBox("BusinessLine.Tendering.ProcedureEdit.dtmbArrivalDatetime@@")
-        	        {
-        	            Controller = this,
-        	            Id = string.Format("dtmbArrivalDatetime_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes),
-        	            Name = string.Format("dtmbArrivalDatetime_{0}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-        	            ValueNode = () => ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime, 
-        	            CssClass = "pull-right GrayFont SmallerText", 
-        	            ParentElement = parent, 
-        	            HelpText = helpTextString_dtmbArrivalDatetime,
-        	            Title = helpTextString_dtmbArrivalDatetime,  
-        				Value = ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime, 
-        				TimeZoneCode = base.Model.ProcedureTimeZoneCode, 
-        				Pattern = MVCViewDateBox.DatePattern.Default, 
-        				IsEnabled = false
-        	        };
-        			dtmbArrivalDatetime.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dtmbArrivalDatetime, "envelopesItem_ArrivalDatetime"));
-                    if (envelopesItem.HasValue && ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime != null && ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime.IsEnabled)
-                    {
-        				var nodeId = new MVCViewElementNodeIdentifier(((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime);
-        		        nodeId.Name =  string.Format("dtmbArrivalDatetime_txt_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-        		        ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime.NodeId = nodeId;
-                    }          
-                    
-                    return dtmbArrivalDatetime;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewSpan InitializeArrivalSituationLabelElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    IncludedScreenCodes.AddIfNew("Marketplace.Tendering.InboxEnvelopeArrivalSituation"); 
-        
-                    var spnArrivalSituationLabel = new MVCViewSpan("Marketplace.Tendering.InboxEnvelopeArrivalSituation." + ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation.Value.ToString())
-                    {
-                        Controller = this, 
-                        Id = string.Format("spnArrivalSituationLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-                        ValueNode = () => ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation, 
-                        CssClass = "pull-right GrayFont SmallerText", 
-                        IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(this.Model.UserOverrideEnvelopeState.Value.Value, true)), 
-                        ParentElement = parent 
-                    };
-        
-          
-        			spnArrivalSituationLabel.Text = (IValueWrapper<string>)((envelopesItem.HasValue && (((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation.HasValue)) ? ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation : null);
-        			if (spnArrivalSituationLabel.Text is StringFormatValueWrapper) 
-        			{
-        				var formatStrings = new List<object>();
-        				var fmtValue = spnArrivalSituationLabel.Text as StringFormatValueWrapper;
-        				foreach (var value in fmtValue.Values)
-        				{
-        					formatStrings.Add(new { text = string.Empty, value = value.HasValue ? value.Value : string.Empty });
-        				}
-        				spnArrivalSituationLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(formatStrings); 
-        			}
-        	    
-                    if (envelopesItem.HasValue && ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation != null && ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation.IsEnabled)
-                    {
-        				var nodeId = new MVCViewElementNodeIdentifier(((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation);
-        		        nodeId.Name =  string.Format("spnArrivalSituationLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-        		        ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation.NodeId = nodeId;
-                    }          
-        
-                    return spnArrivalSituationLabel;
-                }
 
-        // As NegotiationRequestEdit builds it.
+        // As NegotiationRequestEdit builds it, without its negotiation request's state rule (the edit has no negotiation request; like
+        // the edit's other add-round area, MoreAuctionSettingsAuctionAddRoundDiv, it is shown as its cell is).
         public virtual void InitializeAuctionAddRoundDivElement()
         		{
         			if (_divAuctionAddRoundDiv == null) {
@@ -226,7 +161,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					  Controller = this
         					, Id = "divAuctionAddRoundDiv"
         					, CssClass = "FenlalioButtonLine"
-        					, IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.CurrentNegotiationRequest.Value.State.Value, "InEdition") || object.Equals(Model.CurrentNegotiationRequest.Value.State.Value, "Draft"))
         					, ParentElement = _trRoundsGridRowTdRoundsFieldCell 
         				};
         				_divAuctionAddRoundDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -509,99 +443,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewSpan InitializeCellArrivalTimeSeparatorElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-                {
-                    var spnSeparator = new MVCViewSpan(null)
-                    {
-                        Controller = this, 
-                        Id = string.Format("tdCellArrivalTime_{0}_{1}_spnSeparator", rowIdxOpeningPhases, rowIdxEnvelopes), 
-                        CssClass = "pull-right InboxSeparator GrayFont SmallerText", 
-                        ParentElement = parent 
-                    };
-        
-        			spnSeparator.Text = new StringValueWrapper("|");
-        			if (spnSeparator.Text is StringFormatValueWrapper) 
-        			{
-        				var formatStrings = new List<object>();
-        				var fmtValue = spnSeparator.Text as StringFormatValueWrapper;
-        				foreach (var value in fmtValue.Values)
-        				{
-        					formatStrings.Add(new { text = string.Empty, value = value.HasValue ? value.Value : string.Empty });
-        				}
-        				spnSeparator.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(formatStrings); 
-        			}
-        	    
-                 return spnSeparator;
-                }
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellNotesAndNonCompliancesElement(MVCViewElement parent, InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-        		{
-        			MVCViewTableCell cell = new MVCViewTableCell(null);
-        			cell.Controller = this;
-        			cell.Id = string.Format("tdCellNotesAndNonCompliances_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes);
-        			cell.CssClass = "LastCell";
-        			cell.ParentElement = parent;
-        			cell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-        
-        			cell.ChildElements.Add(InitializeNotesImageElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeCellNotesAndNonCompliancesNotes2Element(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeNotesNumberElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeNotes1GenElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeAddNoteElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeNotesAndCompliancesSeperatorElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeCellNotesAndNonCompliancesNonCompliance2Element(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeNonCompliancesNumberElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeNonCompliance1GenElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeAddNonComplianceElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeHistorySeperatorElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeAddNote1P3GenElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeReceiptSeperatorElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        			cell.ChildElements.Add(InitializeReceiptElement(cell, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases));
-        
-        			return cell;
-        		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellReplyLabelElement(MVCViewElement parent, InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-            	    {
-            	        var returnValue = new MVCViewTableCell()
-            			{ 
-            				Controller = this, 
-            				Id = string.Format("tdCellReplyLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-            				CssClass = @"MiddleCell WordWrapBreak",
-            				ParentElement = parent,
-            				ChildElements = new MVCViewElementCollection<MVCViewElement>()
-            			};
-            	
-            			var replyLabelResult = this.InitializeReplyLabelElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.ChildElements.Add(replyLabelResult);
-            			var cellReplyLabelReplyIdentifierSpanResult = this.InitializeCellReplyLabelReplyIdentifierSpanElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.ChildElements.Add(cellReplyLabelReplyIdentifierSpanResult);
-            			var replyLinkResult = this.InitializeReplyLinkElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.ChildElements.Add(replyLinkResult);
-            	
-            	        return returnValue;
-            		}
 
-        // As ProcedureInboxEdit builds it.
-        public virtual MVCViewTableCell InitializeCellShowHideLotsElement(MVCViewElement parent, InboxEnvelopeModelValueNode envelopesItem, int rowIdxEnvelopes, OpeningPhaseModelValueNode item, int rowIdxOpeningPhases)
-            	    {
-            	        var returnValue = new MVCViewTableCell()
-            			{ 
-            				Controller = this, 
-            				Id = string.Format("tdCellShowHideLots_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-            				CssClass = @"IconDisplayCell",
-            				ParentElement = parent,
-            				ChildElements = new MVCViewElementCollection<MVCViewElement>()
-            			};
-            	
-            			var showHideLotsImageResult = this.InitializeShowHideLotsImageElement(returnValue, envelopesItem, rowIdxEnvelopes, item, rowIdxOpeningPhases);
-            			returnValue.ChildElements.Add(showHideLotsImageResult);
-            	
-            	        return returnValue;
-            		}
 
         // As ContractNoticeView builds it.
         public virtual void InitializeCivilLiabilityMinWagesFieldElement() {
@@ -720,18 +564,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeCompanyBusinessCardColumnSuppliersBusinessCardIncludeElement(MVCViewElement companyBusinessCardColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
-                  {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __companyBusinessCardColumnColumnSuppliersBusinessCardInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __companyBusinessCardColumnColumnSuppliersBusinessCardInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdCompanyBusinessCardColumn_incSuppliersBusinessCardInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdCompanyBusinessCardColumn_incSuppliersBusinessCardInclude_{0}",rowIdxSelectedSuppliers), ParentElement = companyBusinessCardColumnColumn, RenderElementId = "CardsTable" };
-                     __companyBusinessCardColumnColumnSuppliersBusinessCardInclude.ModelCreator = new InvitationConfigurationEditSuppliersBusinessCardIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __companyBusinessCardColumnColumnSuppliersBusinessCardInclude;
-                  }
 
         // As ContractNoticeView builds it.
         public virtual void InitializeComplianceContractStartDateBoxElement() {
@@ -1701,22 +1533,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeDirectInvitationElement(MVCViewElement directInvitationColumnColumn, AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)          
-                {
-                    StringValueWrapper __helpTextDirectInvitationSpan = new StringValueWrapper("Yes");
-                    MVCViewSpan __directInvitationColumnColumnSpan = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnDirectInvitation@") { Controller = this, Id = string.Format("spnDirectInvitation_{0}", rowIdxSelectedSuppliers), IsVisible = new DelegateValueWrapper<bool?>(() => (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.InvitedPartiesModelGenerated)item.Value).DirectInvitation).Value.Value), ParentElement = directInvitationColumnColumn, HelpText = __helpTextDirectInvitationSpan, Title = __helpTextDirectInvitationSpan, Text = __helpTextDirectInvitationSpan };
-                                          
-                    if(__directInvitationColumnColumnSpan.Text is StringFormatValueWrapper){
-                    	List<object> sentencevaluesDirectInvitationSpan = new List<object>();
-                    	StringFormatValueWrapper stringFormatValuestextDirectInvitationSpan = __directInvitationColumnColumnSpan.Text as StringFormatValueWrapper;
-                    	foreach (var  wrapper in stringFormatValuestextDirectInvitationSpan.Values) {
-                    		sentencevaluesDirectInvitationSpan.Add(new {id = string.Empty, value = wrapper.HasValue ? wrapper.Value : string.Empty });
-                    	}
-                    	__directInvitationColumnColumnSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentencevaluesDirectInvitationSpan);
-                    }
-                    return __directInvitationColumnColumnSpan;
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeDueDateRenewingContractDateBoxElement()
@@ -1824,42 +1640,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureReplyEdit builds it (without its reply's nodes).
+        // The envelopes' include (_incEnvelopes: the procedure request's envelopes configuration on this screen's model, with the first
+        // commit's creator of it, ProcedureEditEnvelopesModelCreator), which the edit's pieces load (generated piece 304's
+        // GetEnvelopesController), in its step; built as the evaluation's include is. It renders the element its model creator
+        // initializes (RenderElement). (The procedure reply edit's builder of that name builds its envelopes step.)
         public virtual void InitializeEnvelopesElement()
+        {
+            if (_incEnvelopes == null)
+            {
+                this._incEnvelopes = new MVCViewInclude<ProcedureRequestEnvelopeConfigController, ProcedureRequestEnvelopeConfigModel, ProcedureEditModel>("")
                 {
-                    if (_stpEnvelopes == null)
-                    {
-                        var stringValueWrapperInstance = new StringValueWrapper("");
-                        _stpEnvelopes = new MVCViewStep("BusinessLine.Tendering.ProcedureEdit.stpEnvelopes") { Controller = this, Id = "stpEnvelopes", ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace, HelpText = stringValueWrapperInstance, Title = stringValueWrapperInstance, IsLocked = false, Printable = true };
-                        _stpEnvelopes.OnClick.Add(new MVCViewElementPostBackTrigger() { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "StepManagerGoToStep", UseAjax = true, BlockForm = false, CommandArguments = new StringValueWrapper("stpEnvelopes") });
-                        if (!_stpEnvelopes.IsLocked)
-                        {
-                            InitializeTblEnvelopesMainElement();
-                            _stpEnvelopes.ChildElements.Add(_tblTblEnvelopesMain);
-                        }
-                        _stpEnvelopes.AssociatedLabel = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.stpEnvelopes") { Id = "EnvelopesLabel", Controller = this, Text = new StringValueWrapper("Documents") };
-                        _stpmStepManager.AddStep(_stpEnvelopes);
-                        // (The reply edit's step registers its reply's nodes here; the request has no reply, and no part says which of its
-                        // nodes this step validates, so it registers none.)
-                        GetServiceActionConfiguration(new String[] { "ProcedureEdit.StepManagerGoToStep.Envelopes" }, _stpEnvelopes);
-                        if (_stpEnvelopes.DisableByResource == true || _stpEnvelopes.InvisibleByResource == true)
-                            Model.StepManager.GetStepById("stpEnvelopes").StepOver = true;
-                        this.AddViewElementInstance("Envelopes", _stpEnvelopes);
-                    }
-                }
-
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeEvaluationColumnSuppliersEvalIncludeElement(MVCViewElement evaluationColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
-                  {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __evaluationColumnColumnSuppliersEvalInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __evaluationColumnColumnSuppliersEvalInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdEvaluationColumn_incSuppliersEvalInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdEvaluationColumn_incSuppliersEvalInclude_{0}",rowIdxSelectedSuppliers), ParentElement = evaluationColumnColumn, RenderElementId = "EvaluationTable" };
-                     __evaluationColumnColumnSuppliersEvalInclude.ModelCreator = new InvitationConfigurationEditSuppliersEvalIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __evaluationColumnColumnSuppliersEvalInclude;
-                  }
+                    Controller = this,
+                    Id = "incEnvelopes",
+                    Name = "incEnvelopes",
+                    ParentElement = _stpEnvelopesStep,
+                    RenderElementId = "RenderElement",
+                };
+                _incEnvelopes.ModelCreator = new ProcedureEditEnvelopesModelCreator(base.Model);
+            }
+        }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeLotsListTableDefineLotsElement()
@@ -2049,114 +1848,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ProcedureInboxEdit builds it.
+        // The opening phases' include (_incOpeningPhases: the procedure request's opening phases configuration on this screen's model,
+        // with the first commit's creator of it, ProcedureEditOpeningPhasesModelCreator), which the edit's pieces load and refresh
+        // (generated piece 304's GetOpeningPhasesController, ProcedureEditController.Partial's RefreshPhases), in its step; built as
+        // the evaluation's include is. It renders the element its model creator initializes (RenderElement). (The procedure inbox
+        // edit's builder of that name builds its opening phases' tabs on its own phase selection.)
         public virtual void InitializeOpeningPhasesElement()
         {
-            if(_tbwOpeningPhases == null)
+            if (_incOpeningPhases == null)
             {
-                        _tbwOpeningPhases = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTabWidget()
+                this._incOpeningPhases = new MVCViewInclude<ProcedureRequestOpeningPhasesConfigController, ProcedureRequestOpeningPhasesConfigModel, ProcedureEditModel>("")
                 {
-                                    Controller = this,
-                                    Id = "tbwOpeningPhases",
-                                    ValueNode = () => { return Model.OpeningPhases;},
-                                    ParentElement = _frmMainFormDivEnvelopesArea,
-                                }
-                
-                ;
-                        
-                        _tbwOpeningPhases.Menu = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabWidgetMenu.Factory(Model.OpeningPhases, (rowIdxOpeningPhases, item) =>
-                    {
-                    var tabWidgetMenuItemOpeningPhases = new TabWidgetMenuItem()
-                    {
-                        Id =  string.Format("MenuOpeningPhases{0}", rowIdxOpeningPhases),
-                        IsEnabled =  PreviousOpeningPhaseIsOpened(item.Value),
-                        IsSelected = (item.Value.Id.Value.Value.Equals(Model.SelectedPhaseId.Value.Value)),
-                         
-                         
-                        ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                         
-                        Controller = this
-                         
-                    };
-            tabWidgetMenuItemOpeningPhases.Attributes.Add("data-uid", string.Format("OpeningPhases{0}", rowIdxOpeningPhases));
-            {
-                var tbwOpeningPhases_divPhaseDiv = InitializeOpeningPhasesPhaseDivElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetMenuItemOpeningPhases.ChildElements.Add(tbwOpeningPhases_divPhaseDiv);
-            }
-            {
-                var tbwOpeningPhases_divOpenedDiv = InitializeOpeningPhasesOpenedDivElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetMenuItemOpeningPhases.ChildElements.Add(tbwOpeningPhases_divOpenedDiv);
-            }
-            {
-                var tbwOpeningPhases_divOpeningDateTimeDiv = InitializeOpeningPhasesOpeningDateTimeDivElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetMenuItemOpeningPhases.ChildElements.Add(tbwOpeningPhases_divOpeningDateTimeDiv);
-            }
-            {
-                var tbwOpeningPhases_divPhaseStateDiv = InitializeOpeningPhasesPhaseStateDivElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetMenuItemOpeningPhases.ChildElements.Add(tbwOpeningPhases_divPhaseStateDiv);
-            }
-                        tabWidgetMenuItemOpeningPhases.OnClick.Add(new AlneDexFilterPluginChangeFilterAction(
-                            new StringValueWrapper("Phase"), item.Value.Id));
-                        tabWidgetMenuItemOpeningPhases.OnClick.Add(new MVCViewElementCallActionTrigger()
-                        {
-                            AreaName = AREA_NAME,
-                            ControllerName = "ProcedureInboxEdit",
-                            ActionName = "SelectPhase",
-                            UseAjax = true, 
-                            BlockForm = true, 
-                            Method = HttpVerbs.Get, 
-                            Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(
-                                new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() 
-                                {
-                                    Name = "phaseId",
-                                    Value = item.Value.Id
-                                },
-                                new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() 
-                                {
-                                    Name = "phaseIndex",
-                                    Value = new IntValueWrapper(rowIdxOpeningPhases+1)
-                                }),
-                            
-                        });
-                    return tabWidgetMenuItemOpeningPhases;
-                }
-                );
-                        _tbwOpeningPhases.Tabs = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabWidgetTabCollection.Factory(Model.OpeningPhases, (rowIdxOpeningPhases, item) =>
-                    {
-                    var tabWidgetTabOpeningPhases = new TabWidgetTab()
-                    {
-                        Id = string.Format("OpeningPhases{0}", rowIdxOpeningPhases),
-                        IsSelected = (item.Value.Id.Value.Value.Equals(Model.SelectedPhaseId.Value.Value)),
-                         
-                         
-                        ChildElements = new MVCViewElementCollection<MVCViewElement>(),
-                         
-                        Controller = this
-                         
-                    };
-            {
-                var tbwOpeningPhases_tblSinglePhaseOffersAdmissionAndQualifications = InitializeOpeningPhasesTableSinglePhaseOffersAdmissionAndQualificationsElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetTabOpeningPhases.ChildElements.Add(tbwOpeningPhases_tblSinglePhaseOffersAdmissionAndQualifications);
-            }
-            {
-                var tbwOpeningPhases_tblSinglePhase = InitializeOpeningPhasesTableSinglePhaseElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetTabOpeningPhases.ChildElements.Add(tbwOpeningPhases_tblSinglePhase);
-            }
-            {
-                var rpEnvelopes = InitializeEnvelopesElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
-                tabWidgetTabOpeningPhases.ChildElements.Add(rpEnvelopes);
-            }
-                    return tabWidgetTabOpeningPhases;
-                }
-                );
-                         
-                if(!object.ReferenceEquals(Model.OpeningPhases, null) && Model.OpeningPhases.IsEnabled)
-                {
-                    var nodeIdentifier = new MVCViewElementNodeIdentifier(Model.OpeningPhases);
-                    nodeIdentifier.Name = "tbwOpeningPhases";
-                    Model.OpeningPhases.NodeId = nodeIdentifier;
-                }
-                AddViewElementInstance("OpeningPhases", _tbwOpeningPhases);
+                    Controller = this,
+                    Id = "incOpeningPhases",
+                    Name = "incOpeningPhases",
+                    ParentElement = _stpOpeningPhasesStep,
+                    RenderElementId = "RenderElement",
+                };
+                _incOpeningPhases.ModelCreator = new ProcedureEditOpeningPhasesModelCreator(base.Model);
             }
         }
 
@@ -2265,7 +1974,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ContractNoticeView builds it.
+        // As ContractNoticeView builds it, on the edit's own auction rounds (Model.Auction's Round, the rounds its add/remove actions
+        // change, ProcedureEditController.33; the grid's cells take a RoundModelValueNode).
         public virtual void InitializeRoundsGridElement()
         		{
         		StringValueWrapper helpText;
@@ -2276,7 +1986,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         				Controller = this,
         				Id = "grdRoundsGrid",
-        				ValueNode = () => { return Model.Auction.Value.AuctionRound; },
+        				ValueNode = () => { return Model.Auction.Value.Round; },
         				ParentElement = _trRoundsGridRowTdRoundsFieldCell,
         				HelpText = helpText,
         				Title = helpText,
@@ -2325,7 +2035,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			DisplayOrderBy = false,
         		};
         		_grdRoundsGrid.HeaderColumns.Add(headerColumn6);
-        System.Func<int, AuctionRoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCreator =
+        System.Func<int, AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCreator =
         (rowIdxRoundsGrid, item) =>
         {
         	MVCViewGridRow gridRow = new MVCViewGridRow(_grdRoundsGrid, rowIdxRoundsGrid)
@@ -2389,12 +2099,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		col6.Elements.Add(span6);
         	return gridRow;
         };
-        			_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AuctionRoundModelValueNode, AuctionRoundModel>(Model.Auction.Value.AuctionRound, rowIdxRoundsGridCreator);
-        if (Model.Auction.HasValue && !ReferenceEquals(Model.Auction.Value.AuctionRound, null) && Model.Auction.Value.AuctionRound.IsEnabled)
+        			_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModelValueNode, AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModel>(Model.Auction.Value.Round, rowIdxRoundsGridCreator);
+        if (Model.Auction.HasValue && !ReferenceEquals(Model.Auction.Value.Round, null) && Model.Auction.Value.Round.IsEnabled)
         {
-        	MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.Auction.Value.AuctionRound);
+        	MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.Auction.Value.Round);
         	nodeIdentifier.Name = "grdRoundsGrid";
-        	Model.Auction.Value.AuctionRound.NodeId = nodeIdentifier;
+        	Model.Auction.Value.Round.NodeId = nodeIdentifier;
         }
         		}
         		}
@@ -2483,17 +2193,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeSupplierContactsSupplierContactsIncludeElement(MVCViewElement supplierContactsColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
+        // The bidders grid's contacts include for one bidder, as InvitationConfigurationEdit builds its invited suppliers' contacts
+        // include (the framework's company business cards screen, its element SupplierContactTable), on this screen's bidders (the
+        // grid's row creator, generated piece 29, takes it) with this screen's creator (ProcedureEditSupplierContactsIncludeModelCreator).
+        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeBiddersGridColumnContactsSupplierContactsIncludeElement(MVCViewElement parent, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
                   {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __supplierContactsColumnColumnSupplierContactsInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __supplierContactsColumnColumnSupplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdSupplierContacts_incSupplierContactsInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdSupplierContacts_incSupplierContactsInclude_{0}",rowIdxSelectedSuppliers), ParentElement = supplierContactsColumnColumn, RenderElementId = "SupplierContactTable" };
-                     __supplierContactsColumnColumnSupplierContactsInclude.ModelCreator = new InvitationConfigurationEditSupplierContactsIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __supplierContactsColumnColumnSupplierContactsInclude;
+                     var incSupplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty) { Controller = this, Id = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), Name = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), ParentElement = parent, RenderElementId = "SupplierContactTable" };
+                     incSupplierContactsInclude.ModelCreator = new ProcedureEditSupplierContactsIncludeModelCreator(this.Model, item, rowIdxBiddersInterestedInvitedGrid);
+                     return incSupplierContactsInclude;
                   }
 
         // As AwardEdit builds it.
@@ -2522,56 +2229,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderCancelAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnCancelAward == null)
-                    {
-                        var cancelAwardSentence = new StringValueWrapper("Cancel Award");
-        
-                        _tbToolBarPlaceHolderBtnCancelAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnCancelAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnCancelAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = cancelAwardSentence,
-                            Text = cancelAwardSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnCancelAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnCancelAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnCancelAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        MVCViewElementTriggerCollection _tbToolBarPlaceHolderBtnCancelAwardOnClickTriggers = _tbToolBarPlaceHolderBtnCancelAward.OnClick;
-                        
-                            {
-                                MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_0 = new MVCViewElementCallActionTrigger();
-                                mvcViewElementCallActionTrigger_0.AreaName = AREA_NAME;
-                                mvcViewElementCallActionTrigger_0.ControllerName = "AwardEdit";
-                                mvcViewElementCallActionTrigger_0.ActionName = "CancelAward";
-                                mvcViewElementCallActionTrigger_0.UseAjax = true;
-                                mvcViewElementCallActionTrigger_0.BlockForm = false;
-                                mvcViewElementCallActionTrigger_0.Method = HttpVerbs.Get;
-                                _tbToolBarPlaceHolderBtnCancelAwardOnClickTriggers.Add(mvcViewElementCallActionTrigger_0);
-                            }
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.CancelAward" }, _tbToolBarPlaceHolderBtnCancelAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderCancelAward", _tbToolBarPlaceHolderBtnCancelAward);
-                    
-                    }   
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeToolBarPlaceHolderClosePopUpElement()
@@ -2599,101 +2256,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderConfirmAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnConfirmAward == null)
-                    {
-                        var confirmSentence = new StringValueWrapper("Confirm");
-        
-                        _tbToolBarPlaceHolderBtnConfirmAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnConfirmAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnConfirmAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = confirmSentence,
-                            Text = confirmSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnConfirmAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnConfirmAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnConfirmAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        _tbToolBarPlaceHolderBtnConfirmAward.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "ConfirmAward", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.ConfirmAward" }, _tbToolBarPlaceHolderBtnConfirmAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderConfirmAward", _tbToolBarPlaceHolderBtnConfirmAward);
-                    }   
-                }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderCreateAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnCreateAward == null)
-                    {
-                        var createSentence = new StringValueWrapper("Create Award");
-        
-                        _tbToolBarPlaceHolderBtnCreateAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnCreateAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnCreateAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                                                IsVisible = new DelegateValueWrapper<bool?>(() => ((Model.AvailableRequestLots.Value.Count() > 0 && object.Equals(Model.CurrentRequest.Value.IsNew ,true)))),
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = createSentence,
-                            Text = createSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnCreateAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnCreateAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnCreateAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        MVCViewElementTriggerCollection _tbToolBarPlaceHolderBtnCreateAwardOnClickTriggers = _tbToolBarPlaceHolderBtnCreateAward.OnClick;
-                        {
-                            MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_1 = new MVCViewElementCallActionTrigger();
-                            mvcViewElementCallActionTrigger_1.AreaName = AREA_NAME;
-                            mvcViewElementCallActionTrigger_1.ControllerName = "AwardEdit";
-                            mvcViewElementCallActionTrigger_1.ActionName = "CreateAward";
-                            mvcViewElementCallActionTrigger_1.UseAjax = true;
-                            mvcViewElementCallActionTrigger_1.BlockForm = true;
-                            mvcViewElementCallActionTrigger_1.Method = HttpVerbs.Post;
-                            mvcViewElementCallActionTrigger_1.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
-                                new MVCViewArgument() {
-                                    Name = @"grdLotSelectionGridSelection",
-                                    Value = new MVCViewSelectionArgumentValue(){ GridId = GetId("grdLotSelectionGrid"), MultiSelection = true} }
-                            });
-        
-                            _tbToolBarPlaceHolderBtnCreateAwardOnClickTriggers.Add(mvcViewElementCallActionTrigger_1);
-                        }
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.CreateAward" }, _tbToolBarPlaceHolderBtnCreateAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderCreateAward", _tbToolBarPlaceHolderBtnCreateAward);
-                    
-                    }   
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeToolBarPlaceHolderDorviFenButtonElement()
@@ -2722,7 +2285,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
+        // As AwardEdit builds it (calling the edit's own previous step action, ProcedureEditControllerGenerated.275).
         public virtual void InitializeToolBarPlaceHolderPreviousStepButtonElement()
                 {
                                                                     if (_tbToolBarPlaceHolderBtnPreviousStepButton == null)
@@ -2759,7 +2322,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             {
                                 MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_4 = new MVCViewElementCallActionTrigger();
                                 mvcViewElementCallActionTrigger_4.AreaName = AREA_NAME;
-                                mvcViewElementCallActionTrigger_4.ControllerName = "AwardEdit";
+                                mvcViewElementCallActionTrigger_4.ControllerName = "ProcedureEdit";
                                 mvcViewElementCallActionTrigger_4.ActionName = "StepManagerGoToPreviousStep";
                                 mvcViewElementCallActionTrigger_4.UseAjax = true;
                                 mvcViewElementCallActionTrigger_4.BlockForm = true;
@@ -2774,75 +2337,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }   
                 }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderPrintElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnPrint == null)
-                    {
-                        var printSentence = new StringValueWrapper("Print");
-        
-                        _tbToolBarPlaceHolderBtnPrint = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnPrint")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnPrint",
-                            CssClass = @"btn btn-secondary btn-sm",
-                                                IsVisible = new DelegateValueWrapper<bool?>(() => (!object.Equals(Model.CurrentPerspective ,AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditPerspectiveEnum.CreateAward))),
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = printSentence,
-                            Text = printSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnPrint.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnPrint.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnPrint.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        _tbToolBarPlaceHolderBtnPrint.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Print", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.Print" }, _tbToolBarPlaceHolderBtnPrint);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderPrint", _tbToolBarPlaceHolderBtnPrint);
-                    }   
-                }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderUpdateButtonElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnUpdateButton == null)
-                    {
-        
-                        _tbToolBarPlaceHolderBtnUpdateButton = new MVCViewButton(null)
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnUpdateButton",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-        
-                            HelpText = InitializePerspectivePlaceholderHelpText(@"SaveAction"),
-        
-                            Title = InitializePerspectivePlaceholderToolTip(@"SaveAction")
-                        };
-                        _tbToolBarPlaceHolderBtnUpdateButton.Text = InitializePerspectivePlaceholderValue(@"SaveAction", _tbToolBarPlaceHolderBtnUpdateButton);
-        
-        
-                        InitializePerspectivePlaceholderValue(@"SaveAction", _tbToolBarPlaceHolderBtnUpdateButton);
-        
-                        _tbToolBarPlaceHolderBtnUpdateButton.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Save", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.Save" }, _tbToolBarPlaceHolderBtnUpdateButton);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderUpdateButton", _tbToolBarPlaceHolderBtnUpdateButton);
-                    }   
-                }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeUsePriceListValuesRowCell1Element() {
@@ -2914,16 +2409,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         }
 
-        // As AnnualPurchasingPlanEdit builds it.
+        // As AnnualPurchasingPlanEdit builds it, with the text its removal of acquisitions puts in its model's CurrentRemoveItemDescription
+        // (AnnualPurchasingPlanEditController.4: the acquisitions removal's confirmation sentence): the edit's dialog confirms the same
+        // removal (its RemoveAcquisition action opens it) and its model has no such node, so the label shows the sentence itself.
         public virtual void InitializeValidationDialoglblTopElement() {
         if(_lblValidationDialoglblTop == null) {
         var item = new MVCViewLabel();
         item.Controller = this;
         item.Id = "lblValidationDialoglblTop";
-        item.ValueNode = () => { return this.Model.CurrentRemoveItemDescription; };
         item.ParentElement = _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1;
         _lblValidationDialoglblTop = item;
-        _lblValidationDialoglblTop.Text = this.Model.CurrentRemoveItemDescription.HasValue ? this.Model.CurrentRemoveItemDescription : null;
+        _lblValidationDialoglblTop.Text = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.RemoveAcquisitionConfirmMsg;
         if (_lblValidationDialoglblTop.Text is StringFormatValueWrapper) {
         var sentenceValues = new System.Collections.Generic.List<object>();
         var textWrapper = _lblValidationDialoglblTop.Text as StringFormatValueWrapper;
@@ -2931,11 +2427,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         sentenceValues.Add(new { placeholder = string.Empty, value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty});
         }
         _lblValidationDialoglblTop.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
-        }
-        if(this.Model.CurrentRemoveItemDescription != null && this.Model.CurrentRemoveItemDescription.IsEnabled) {
-        var nodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentRemoveItemDescription);
-        nodeId.Name = "lblValidationDialoglblTop";
-        this.Model.CurrentRemoveItemDescription.NodeId = nodeId;
         }
         base.AddViewElementInstance("ValidationDialoglblTop", _lblValidationDialoglblTop);
         }

@@ -43,11 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnCivilLiabilityFieldFalse;
         protected MVCViewSpan _spnCivilLiabilityFieldTrue;
         protected MVCViewSpan _spnEndDatetime_Field;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnCancelAward;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnConfirmAward;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnCreateAward;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnPrint;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnUpdateButton;
         protected MVCViewTableCell _tblSelectedSuppliersTableTrSelectedSuppliersRowTdSelectedSuppliersCell;
         protected MVCViewTable _tblTableNegotiationAndAuctions;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdSeriousnessPercentageLabelCell;

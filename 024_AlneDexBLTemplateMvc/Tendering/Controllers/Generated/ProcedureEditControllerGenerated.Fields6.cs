@@ -44,9 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnAdvancePayIndependentPropertyFieldTrue;
         protected MVCViewSpan _spnAdvancePaymentsFieldFalse;
         protected MVCViewSpan _spnAdvancePaymentsFieldTrue;
-        protected MVCViewStep _stpEnvelopes;
-        protected MVCViewTable _tblTblEnvelopesMain;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTabWidget _tbwOpeningPhases;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSeriousnessPercentageLabel;
         protected MVCViewSpan _spnWarrantiesByLotsGroupsStagesFieldFalse;
         protected MVCViewSpan _spnWarrantiesByLotsGroupsStagesFieldTrue;

@@ -1903,8 +1903,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         				_cbxCDPBalanceTextbox.DecimalDigits = this.Model.CurrentRequest.Value.TotalsDecimalPlaces;
         
-        				_cbxCDPBalanceTextbox.CurrencyCode = this.Model.MapCurrency.Value.Code;
-        				if (this.Model.CurrentAward.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.IsEnabled)
+        				// The edit's currency (as its SPGR integration's boxes take it), and its request (the award edit's boxes read the award's).
+        				_cbxCDPBalanceTextbox.CurrencyCode = this.Model.CurrentCurrency.Value.Code;
+        				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance.IsEnabled)
         				{
         					var nodeIden = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.SIIFIntegration.Value.CDPBalance);
         					nodeIden.Name = "cbxCDPBalanceTextbox";

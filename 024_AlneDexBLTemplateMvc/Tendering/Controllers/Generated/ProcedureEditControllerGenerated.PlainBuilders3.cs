@@ -423,15 +423,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        public virtual void InitializeTblEnvelopesMainElement()
-        {
-            if (_tblTblEnvelopesMain == null)
-            {
-                _tblTblEnvelopesMain = new MVCViewTable() { Controller = this, Id = "tbl_tblEnvelopesMain", ParentElement = _stpEnvelopes };
-                _tblTblEnvelopesMain.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                AddViewElementInstance("TblEnvelopesMain", _tblTblEnvelopesMain);
-            }
-        }
 
         public virtual void InitializeValuesChangeDefaultLimitsMinLabelCellValuesChangeDefaultLimitsMinLabelElement()
         {

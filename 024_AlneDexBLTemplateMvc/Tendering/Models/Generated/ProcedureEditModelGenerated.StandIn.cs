@@ -734,5 +734,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         }
 
         public abstract Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones();
+
+        // A text in the user's language (the edit's budget origin boxes show a node's description so, generated piece 191): a text
+        // held per language gives the user's one (the first held when it has none in that language), any other its text. No part
+        // gives the rule; written plain.
+        public virtual string LocalizeInLanguage(object text)
+        {
+            string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.CurrentLanguage;
+            var node = text as MultiLanguageStringValueNode;
+            if (node != null)
+                return node.GetValueFromCulture(language, true);
+            var values = text as Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string>;
+            if (values != null)
+                return (values.FirstOrDefault(v => string.Equals(v.Language, language, StringComparison.OrdinalIgnoreCase)) ?? values.FirstOrDefault())?.Value;
+            var wrapper = text as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>;
+            if (wrapper != null)
+                return wrapper.Value;
+            return text?.ToString();
+        }
     }
 }

@@ -11,12 +11,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public RequestDataModel()
         {
-            AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel());
+            AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModelValueNode());
             AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
-        // The data sheet selected for the request (the e-auction's questionnaire).
-        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel DataSheetSelection { get; set; }
+        // The data sheet selected for the request (the e-auction's questionnaire): a node holding the selection, as the negotiation
+        // request's data holds it (the procedure edit's questionnaire include takes its Value; its validation marks the node's step).
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModelValueNode DataSheetSelection { get; set; }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
