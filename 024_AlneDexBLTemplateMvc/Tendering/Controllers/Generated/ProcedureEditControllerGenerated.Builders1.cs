@@ -2269,28 +2269,40 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // As InvitationConfigurationEdit builds it.
+        // The invitations' step (stpInvitationConfiguration: the edit's step list, generated piece 276, and its step manager's builder,
+        // piece 4, name it) holding the invitations' include, built as the evaluation step is (BuyerCatalogEdit's). (The invitation
+        // configuration edit's builder of that name builds its own form and rows.)
         public virtual void InitializeInvitationConfigurationElement()
                 {
-                    if (_frmInvitationConfiguration == null)
+                    if(this._stpInvitationConfiguration == null)
                     {
-                        _frmInvitationConfiguration = new MVCViewForm { Controller = this, Id = "frmInvitationConfiguration" };
-                        _frmInvitationConfiguration.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                        _frmInvitationConfigurationTblInvitationTable = new MVCViewTable { Controller = this, Id = "tblInvitationTable", ParentElement = _frmInvitationConfiguration };
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                        InitializeRow1Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow1);
-                        InitializeRowSeparatorElement();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRowSeparator);
-                        InitializeRow2Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow2);
-                        InitializeRow3SeparatorElement();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3Separator);
-                        InitializeRow3Element();
-                        _frmInvitationConfigurationTblInvitationTable.ChildElements.Add(_trRow3);
-                        _frmInvitationConfiguration.ChildElements.Add(_frmInvitationConfigurationTblInvitationTable);
-                        ViewData["frmInvitationConfiguration"] = _frmInvitationConfiguration;
-                        ViewData["tblInvitationTable"] = _frmInvitationConfigurationTblInvitationTable;
+                        Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+                        this._stpInvitationConfiguration = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep("BusinessLine.Tendering.ProcedureEdit.stpInvitationConfiguration"){
+                            Controller = this,
+                            Id = "stpInvitationConfiguration",
+                            ParentElement = _stphStepManagerPlaceHolder,
+                            HelpText = helpText,
+                            Title = helpText,
+                            IsLocked = false,
+                            Printable = true,
+                        };
+                        _stpInvitationConfiguration.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger(){ AreaName = AreaName, ControllerName = ControllerName, BypassFormSubmit = false, ActionName = "StepManagerGoToStep", UseAjax = true, BlockForm = false, CommandArguments = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("stpInvitationConfiguration") });
+                        if(!_stpInvitationConfiguration.IsLocked)
+                        {
+                            InitializeInvitationsElement();
+                            _stpInvitationConfiguration.ChildElements.Add(_incInvitations);
+                        }
+                        _stpInvitationConfiguration.AssociatedLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.stpInvitationConfiguration"){ Id="InvitationConfigurationLabel", Controller = this, Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Invitations") };
+                        _stpmStepManager.AddStep(_stpInvitationConfiguration);
+                        if(!_stpInvitationConfiguration.IsLocked)
+                        {
+                            _stpInvitationConfiguration.RealStep.ClearNodes();
+                        }
+                        GetServiceActionConfiguration(new string[]{"ProcedureEdit.StepManagerGoToStep.InvitationConfiguration"},_stpInvitationConfiguration as MVCViewElement);
+                        if(_stpInvitationConfiguration.DisableByResource == true || _stpInvitationConfiguration.InvisibleByResource == true)
+                        {
+                            base.Model.StepManager.GetStepById("stpInvitationConfiguration").StepOver = true;
+                        }
                     }
                 }
 

@@ -280,22 +280,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ChooseProcedureEdit builds it.
-        public virtual void InitializeRowSeparatorElement()
-                {
-                    if (this._trRowSeparator == null)
-                    {
-                        _trRowSeparator = new MVCViewTableRow()
-                        {
-                            Controller = this,
-                            Id = @"trRowSeparator",
-                            ParentElement = _frmInvitationConfigurationTblInvitationTable,
-                        };
-                        _trRowSeparator.Cells = new MVCViewTableCellCollection();
-                        InitializeRowSeparatorCell1Element();
-                        _trRowSeparator.Cells.Add(_trRowSeparatorTdCell1);
-                    }
-                }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeRowAddFromBuyerCatalogCell1Element()
@@ -346,21 +330,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			AddViewElementInstance("RowAddFromBuyerCatalogCell0", _trRowAddFromBuyerCatalogTdCell0);
         		}
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual void InitializeRow3SeparatorElement() {
-        			if (_trRow3Separator == null) {
-        				this._trRow3Separator = new MVCViewTableRow(null){
-        					Controller = this,
-        					Id = "trRow3Separator",
-        					ParentElement = _frmInvitationConfigurationTblInvitationTable
-        				};
-        				_trRow3Separator.Cells = new MVCViewTableCellCollection();
-        				InitializeRow3SeparatorCell1Element();
-        				_trRow3Separator.Cells.Add(_trRow3SeparatorTdCell1);
-        				
-        				this.AddViewElementInstance("Row3Separator", _trRow3Separator);
-        			}
-        		}
 
 
 

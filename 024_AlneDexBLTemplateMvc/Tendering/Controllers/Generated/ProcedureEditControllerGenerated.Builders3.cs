@@ -245,34 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As ChooseProcedureEdit builds it.
-        public virtual void InitializeRowSeparatorCell1Element()
-                {
-                    if (this._trRowSeparatorTdCell1 == null)
-                    {
-                        _trRowSeparatorTdCell1 = new MVCViewTableCell()
-                        {
-                            Controller = this,
-                            Id = @"trRowSeparator_tdCell1",
-                            ParentElement = _trRowSeparator,
-                        };
-        
-                    }
-                }
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual void InitializeRow3SeparatorCell1Element() {
-        			if (_trRow3SeparatorTdCell1 == null) {
-        				this._trRow3SeparatorTdCell1 = new MVCViewTableCell(null){
-        					Controller = this,
-        					Id = "trRow3Separator_tdCell1",
-        					ParentElement = _trRow3Separator
-        				};
-        				
-        				
-        				this.AddViewElementInstance("Row3SeparatorCell1", _trRow3SeparatorTdCell1);
-        			}
-        		}
 
         // As ContractNoticeView builds it.
         public virtual void InitializeRepaymentPlanLabelElement()

@@ -41,8 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewGrid _grdAmortizantionPlanGrid;
         protected MVCViewGrid _grdBiddersInterestedInvitedGrid;
         protected MVCViewGrid _grdInvitations;
-        protected MVCViewTable _frmInvitationConfigurationTblInvitationTable;
-        protected MVCViewForm _frmInvitationConfiguration;
         protected MVCViewTable _fdsBudgetSettingsAmendmentTblBugetSettingsTable;
         protected string _saveviewModelsDataJSONLotValues;
         protected string _saveViewModelsDataJSONStringEvaluation;
@@ -59,11 +57,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected string _changeDocStateRequestViewModelsDataJSONPricelistLineValues;
         protected MVCViewStepsPlaceHolder _stphStepManagerPlaceHolder;
         protected MVCViewStepManager _frmStepsFormStpmStepManager;
-        protected MVCViewTableRow _trRowSeparator;
-        protected MVCViewTableRow _trRow3Separator;
-        protected MVCViewTableRow _trRow3;
-        protected MVCViewTableRow _trRow2;
-        protected MVCViewTableRow _trRow1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdSeriousnessMinWagesLabelCell;
         protected MVCViewTableCell _tdCivilLiabilityValueLabelCell;
         protected MVCViewTableCell _tdCivilLiabilityPercentageLabelCell;

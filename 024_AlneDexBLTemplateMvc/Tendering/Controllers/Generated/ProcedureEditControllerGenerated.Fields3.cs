@@ -38,8 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         public abstract partial class ProcedureEditControllerGenerated
     {
-        protected MVCViewTableCell _trRowSeparatorTdCell1;
-        protected MVCViewTableCell _trRow3SeparatorTdCell1;
         protected MVCViewSpan _spnWarrantiesFieldTrue;
         protected MVCViewSpan _spnWarrantiesFieldFalse;
         protected MVCViewSpan _spnSeriousnessFieldTrue;
