@@ -2097,7 +2097,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     if (_incQuestionnaire == null)
                     {
-                        _incQuestionnaire = new MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, ProcedureEditModel>("") { Controller = this, Id = "incQuestionnaire", Name = "incQuestionnaire", ParentElement = _stpQuestionnaireStep, RenderElementId = "MainFormDataSheet" };
+                        _incQuestionnaire = new MVCViewInclude<AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController, AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel, ProcedureEditModel>("") { Controller = this, Id = "incQuestionnaire", Name = "incQuestionnaire", ParentElement = _stpQuestionnaireStep, RenderElementId = "MainFormDataSheet" };
                         _incQuestionnaire.ModelCreator = new ProcedureEditQuestionnaireModelCreator(Model);
                         this.AddViewElementInstance("Questionnaire", _incQuestionnaire);
                     }
