@@ -968,7 +968,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 },
                             }),
                         });
-                        if (Model.CurrentAmendment.HasValue
+                        if (Model.CurrentRequest.HasValue
                             && Model.CurrentRequest.Value.SIIFIntegration.HasValue
                             && !ReferenceEquals(Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType, null)
                             && Model.CurrentRequest.Value.SIIFIntegration.Value.ExpenseType.IsEnabled)
@@ -999,12 +999,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
                             IsVisible = new DelegateValueWrapper<bool?>(() =>
                             {
-                                var amendment = Model.CurrentAmendment.Value;
-                                if (!amendment.BPINItems.IsVisible)
+                                // On the edit's request (its model's own BPIN rule, BPINShouldBeVisible, reads the request), not the
+                                // amendment support's amendment.
+                                var request = Model.CurrentRequest.Value;
+                                if (!request.BPINItems.IsVisible)
                                 {
                                     return false;
                                 }
-                                var siifIntegration = amendment.SIIFIntegration.Value;
+                                var siifIntegration = request.SIIFIntegration.Value;
                                 return siifIntegration.ExpenseType.HasValue
                                     && object.Equals(siifIntegration.ExpenseType.Value, ExpenseTypeEnumDataContract.Investment)
                                     && ((siifIntegration.GeneralNationalBudget.HasValue && siifIntegration.GeneralNationalBudget.Value.Value > 0)
@@ -1246,11 +1248,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         
                         this._cbxBasePrice.DecimalDigits = base.Model.CurrentRequest.Value.TotalsDecimalPlaces;
                         this._cbxBasePrice.FixedDecimalDigits = new BooleanValueWrapper(true);
-                        var _cbxBasePrice_onchange = new MVCViewElementCallActionTrigger {AreaName = @"Tendering", ControllerName = @"ChangeRequestSettingsForAmendmentSupport", ActionName = @"OnBasePriceUpdated", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                        var _cbxBasePrice_onchange = new MVCViewElementCallActionTrigger {AreaName = @"Tendering", ControllerName = @"ProcedureEdit", ActionName = @"OnBasePriceUpdated", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
                                 new MVCViewArgument{Name = "value", Value = new MVCViewFormElementArgumentValue{Element = () => _cbxBasePrice,AddEncodeUri = true}},})};
                         this._cbxBasePrice.OnChange.Add(_cbxBasePrice_onchange);
         
-                        if (base.Model.CurrentAmendment.HasValue && base.Model.CurrentRequest.Value.BasePrice != null && base.Model.CurrentRequest.Value.BasePrice.IsEnabled)
+                        if (base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.BasePrice != null && base.Model.CurrentRequest.Value.BasePrice.IsEnabled)
                             {
                                 var nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.BasePrice);
                                 nodeIdentifier.Name = "cbxBasePrice";
@@ -1317,7 +1319,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 })
                             });
                             
-                            if (this.Model.CurrentAmendment.HasValue && this.Model.CurrentRequest.Value.UsePriceListValues != null && this.Model.CurrentRequest.Value.UsePriceListValues.IsEnabled)
+                            if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.UsePriceListValues != null && this.Model.CurrentRequest.Value.UsePriceListValues.IsEnabled)
                                 this.Model.CurrentRequest.Value.UsePriceListValues.NodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.UsePriceListValues) { Name = "chkUsePriceListValues" };
                             ViewData["chkUsePriceListValues"] = _chkUsePriceListValues;
                             
@@ -1370,7 +1372,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					falseKeyText: new StringValueWrapper("No"),
         					trueText: "BusinessLine.Tendering.ProcedureEdit.rdbgDefineLotsTrueText",
         					falseText: "BusinessLine.Tendering.ProcedureEdit.rdbgDefineLotsFalseText");
-        				if (Model.CurrentAmendment.HasValue &&
+        				if (Model.CurrentRequest.HasValue &&
         					!Object.ReferenceEquals(Model.CurrentRequest.Value.DefineLots, null) &&
         					Model.CurrentRequest.Value.DefineLots.IsEnabled) {
         					Model.CurrentRequest.Value.DefineLots.NodeId =
@@ -1395,17 +1397,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Id = "rdbgPriceBoundariesPerLot", 
                                 Name = "PriceBoundariesPerLot", 
                                 ValueNode = delegate() {
-                                    return ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).PriceBoundariesPerLot;
+                                    return this.Model.CurrentRequest.Value.PriceBoundariesPerLot;
                                 },
                                 HelpText = associatedHelp,
                                 Title = associatedHelp};
-                        this._rdbgPriceBoundariesPerLot1P2Gen.OnClick.Add(new MVCViewElementCallActionTrigger() {AreaName = "Tendering", ControllerName = "ChangeRequestSettingsForAmendmentSupport", ActionName = "OnPriceBoundariesPerLotChanged", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                        this._rdbgPriceBoundariesPerLot1P2Gen.OnClick.Add(new MVCViewElementCallActionTrigger() {AreaName = "Tendering", ControllerName = "ProcedureEdit", ActionName = "OnPriceBoundariesPerLotChanged", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
                                             new MVCViewArgument() {Name = "priceBoundariesPerLot", Value = new MVCViewFormElementArgumentValue() {Element = delegate () {
                                                             return this._rdbgPriceBoundariesPerLot1P2Gen;
                                                         }
                                                         , AddEncodeUri = true}}})});
                         this._rdbgPriceBoundariesPerLot1P2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgPriceBoundariesPerLot1P2Gen, this.Model.CurrentRequest.Value.PriceBoundariesPerLot, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ProcedureEdit.rdbgPriceBoundariesPerLotTrueText", "BusinessLine.Tendering.ProcedureEdit.rdbgPriceBoundariesPerLotFalseText");
-                        if (((this.Model.CurrentAmendment.HasValue && (this.Model.CurrentRequest.Value.PriceBoundariesPerLot != null)) 
+                        if (((this.Model.CurrentRequest.HasValue && (this.Model.CurrentRequest.Value.PriceBoundariesPerLot != null)) 
                                     && this.Model.CurrentRequest.Value.PriceBoundariesPerLot.IsEnabled)) {
                             MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.PriceBoundariesPerLot);
                             identifier.Name = "rdbgPriceBoundariesPerLot";
