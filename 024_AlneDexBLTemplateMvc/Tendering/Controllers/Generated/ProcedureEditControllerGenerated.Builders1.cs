@@ -662,7 +662,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
               if(_mdboxConfirmDialog == null)
                {
                  StringValueWrapper _buttonLabel = new StringValueWrapper("");
-                _mdboxConfirmDialog = new MVCViewModalDialog("BusinessLine.App.AnnualPurchasingPlanEdit.mdboxConfirmDialog") { Controller = this, Id = "mdboxConfirmDialog", Title = _buttonLabel, HelpText = _buttonLabel, CssClass = "bModal VortalModalDialogBox", DialogTitle = new StringValueWrapper("Confirmation Message"), DialogWidth = new IntValueWrapper(400), DialogHeight = new IntValueWrapper(230), AddTitle = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddTitleCloseButton = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddActionsArea = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddActionsAreaCloseBtn = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, AutoOpen = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, ScrollBar = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, EscClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, ModalClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE };
+                _mdboxConfirmDialog = new MVCViewModalDialog("BusinessLine.Tendering.ProcedureEdit.mdboxConfirmDialog") { Controller = this, Id = "mdboxConfirmDialog", Title = _buttonLabel, HelpText = _buttonLabel, CssClass = "bModal VortalModalDialogBox", DialogTitle = new StringValueWrapper("Confirmation Message"), DialogWidth = new IntValueWrapper(400), DialogHeight = new IntValueWrapper(230), AddTitle = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddTitleCloseButton = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddActionsArea = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, AddActionsAreaCloseBtn = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, AutoOpen = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, ScrollBar = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE, EscClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE, ModalClose = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE };
                  _mdboxConfirmDialog.ActionsAreaElements = new MVCViewElementCollection<MVCViewElement>();
                  InitializeConfirmCancelDialogModalElement();
                  _mdboxConfirmDialog.ActionsAreaElements.Add(_btnConfirmCancelDialogModal);
@@ -1644,14 +1644,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			return returnElement;
         		}
 
-        // As ContractNoticeView. builds it.
+        // As ContractNoticeView builds it.
         public virtual void InitializeSeriousnessValueFieldElement()
         {
            var emptyStringValue = new StringValueWrapper("");
         
            if (_nbxSeriousnessValueField == null)
            {
-              _nbxSeriousnessValueField = new MvcViewNumericBox(@"BusinessLine.Tendering.ContractNoticeView.nbxSeriousnessValueField") {
+              _nbxSeriousnessValueField = new MvcViewNumericBox(@"BusinessLine.Tendering.ProcedureEdit.nbxSeriousnessValueField") {
                     Controller = this,
                     Id = @"nbxSeriousnessValueField",
                     Name = @"nbxSeriousnessValueField",
@@ -1698,7 +1698,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            }
         }
 
-        // As ContractNoticeView. builds it.
+        // As ContractNoticeView builds it.
         public virtual void InitializeSeriousnessValueFieldCellSeriousnessValueTableRow1Cell2Element()
         {
            if (_tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2 == null)
@@ -2887,7 +2887,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            			if (this._nbxComplianceWagesValueField == null)
            			{
            				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper __emptyString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-           				this._nbxComplianceWagesValueField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("BusinessLine.Tendering.ContractNoticeView.nbxComplianceWagesValueField")
+           				this._nbxComplianceWagesValueField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("BusinessLine.Tendering.ProcedureEdit.nbxComplianceWagesValueField")
            				{
            					Controller = this,
            					Id = "nbxComplianceWagesValueField",

@@ -636,7 +636,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate
                     };
                     this._dtmbComplianceWorksStartDateBox.AssociatedLabel = _lblComplianceWorksStartDateLabel;
-                    _dtmbComplianceWorksStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceWorksStartDateBox, @"Model_CurrentNotice_FinancialSettings_ComplianceWorksStartDate"));
+                    _dtmbComplianceWorksStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceWorksStartDateBox, @"Model_CurrentRequest_FinancialSettings_ComplianceWorksStartDate"));
                     if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate.IsEnabled)
                     {
                         Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier ComplianceWorksStartDateBoxNode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksStartDate);
@@ -654,7 +654,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
            			if (this._txtComplianceWagesValueCurrencyP3Gen == null)
            			{
            				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper __emptyString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-           				this._txtComplianceWagesValueCurrencyP3Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.Tendering.ContractNoticeView.txtComplianceWagesValueCurrencyP3Gen")
+           				this._txtComplianceWagesValueCurrencyP3Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.Tendering.ProcedureEdit.txtComplianceWagesValueCurrencyP3Gen")
            				{
            					Controller = this,
            					Id = "txtComplianceWagesValueCurrencyP3Gen",
@@ -693,7 +693,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				};
         				_dtmbComplianceWagesStartDateBox = dtmbelement;
         				_dtmbComplianceWagesStartDateBox.AssociatedLabel = _lblComplianceWagesStartDateLabel;
-        				_dtmbComplianceWagesStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours( _dtmbComplianceWagesStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceWagesStartDate"));
+        				_dtmbComplianceWagesStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours( _dtmbComplianceWagesStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceWagesStartDate"));
         				if (Model.CurrentRequest.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate.IsEnabled == true) {
         					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)Model.CurrentRequest.Value).FinancialSettings.Value.ComplianceWagesStartDate);
         					nodeId.Name = "dtmbComplianceWagesStartDateBox_txt";
@@ -948,7 +948,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Value = base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate
                         };
                         _dtmbComplianceGoodsEndDateBox.AssociatedLabel = _lblComplianceGoodsEndDateLabel;
-                        _dtmbComplianceGoodsEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceGoodsEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceGoodsEndDate"));
+                        _dtmbComplianceGoodsEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceGoodsEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceGoodsEndDate"));
                         if ((base.Model.CurrentRequest.HasValue && base.Model.CurrentRequest.Value.FinancialSettings.HasValue) && ((base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate != null) && (base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate).IsEnabled))
                         {
                             var complianceGoodsEndDateBoxValidationNodeid = new MVCViewElementNodeIdentifier((base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsEndDate));
@@ -1072,7 +1072,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				}
         				;
         				this._dtmbComplianceContractEndDateBox.AssociatedLabel = this._lblComplianceContractEndDateLabel;
-        				this._dtmbComplianceContractEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceContractEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceContractEndDate"));
+        				this._dtmbComplianceContractEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceContractEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceContractEndDate"));
         				if ((this.Model.CurrentRequest.HasValue && (this.Model.CurrentRequest.Value.FinancialSettings.HasValue && (!object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate.IsEnabled)))) {
         					nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractEndDate);
         					nodeIdentifier.Name = "dtmbComplianceContractEndDateBox_txt";

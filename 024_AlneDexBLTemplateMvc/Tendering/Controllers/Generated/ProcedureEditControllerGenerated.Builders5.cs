@@ -581,7 +581,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate,
                                 TimeZoneCode = this.Model.CurrentRequest.Value.TimeZone};
                         this._dtmbComplianceContractStartDateBox.AssociatedLabel = this._lblComplianceContractStartDateLabel;
-                        this._dtmbComplianceContractStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceContractStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceContractStartDate"));
+                        this._dtmbComplianceContractStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceContractStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceContractStartDate"));
                         if (((this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue) 
                                     && (!object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate.IsEnabled))) {
                             MVCViewElementNodeIdentifier _nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate);
@@ -687,7 +687,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		Title = (IValueWrapper<string>)(helpTextValue),
         		Value = (IValueWrapper<DateTime?>)(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate),};
                 this._dtmbComplianceGoodsStartDateBox.AssociatedLabel = this._lblComplianceGoodsStartDateLabel;
-                  this._dtmbComplianceGoodsStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(this._dtmbComplianceGoodsStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceGoodsStartDate"));
+                  this._dtmbComplianceGoodsStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(this._dtmbComplianceGoodsStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceGoodsStartDate"));
         
         		if (((this.Model.CurrentRequest).HasValue) && ((this.Model.CurrentRequest.Value.FinancialSettings).HasValue) && ((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate) != null) && (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate.IsEnabled))
         		{
@@ -753,7 +753,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         dateTimeBox.TimeZoneCode = base.Model.CurrentRequest.Value.TimeZone;
                         this._dtmbComplianceInvestEndDateBox = dateTimeBox;
                         this._dtmbComplianceInvestEndDateBox.AssociatedLabel = this._lblComplianceInvestEndDateLabel;
-                        this._dtmbComplianceInvestEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceInvestEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceInvestEndDate"));
+                        this._dtmbComplianceInvestEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceInvestEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceInvestEndDate"));
                         if ((base.Model.CurrentRequest.HasValue && (base.Model.CurrentRequest.Value.FinancialSettings.HasValue && (!object.ReferenceEquals(base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate, null) && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate.IsEnabled))))
                         {
                             MVCViewElementNodeIdentifier tmpNodeId = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate);
@@ -1097,7 +1097,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate
         				};
         				this._dtmbComplianceServiceEndDateBox.AssociatedLabel = this._lblComplianceServiceEndDateLabel;
-        				this._dtmbComplianceServiceEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceServiceEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceServiceEndDate"));
+        				this._dtmbComplianceServiceEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceServiceEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceServiceEndDate"));
         				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.Equals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate.IsEnabled)
         				{
         					MVCViewElementNodeIdentifier __dtmbComplianceServiceEndDateBoxId = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate);
@@ -1167,7 +1167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             this._dtmbComplianceServiceStartDateBox.Title = customString;
                             this._dtmbComplianceServiceStartDateBox.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceStartDate;
                             this._dtmbComplianceServiceStartDateBox.AssociatedLabel = this._lblComplianceServiceStartDateLabel;
-                            _dtmbComplianceServiceStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceServiceStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceServiceStartDate"));
+                            _dtmbComplianceServiceStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceServiceStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceServiceStartDate"));
                             if (this.Model.CurrentRequest.HasValue)
                             {
                                 if (this.Model.CurrentRequest.Value.FinancialSettings.HasValue)
@@ -1325,7 +1325,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				};
         
         				_dtmbComplianceWorksEndDateBox.AssociatedLabel = _lblComplianceWorksEndDateLabel;
-        				_dtmbComplianceWorksEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbComplianceWorksEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceWorksEndDate"));
+        				_dtmbComplianceWorksEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbComplianceWorksEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceWorksEndDate"));
         
         				if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksEndDate != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksEndDate.IsEnabled)
         				{
@@ -2389,7 +2389,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual void InitializeValidationDialoglblMiddleElement() {
         if(_lblValidationDialoglblMiddle == null) {
         var temp_This_is_a_non_reversible_action_ = new StringValueWrapper("This is a non-reversible action.");
-        var item = new MVCViewLabel("BusinessLine.App.AnnualPurchasingPlanEdit.lblValidationDialoglblMiddle");
+        var item = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblValidationDialoglblMiddle");
         item.Controller = this;
         item.Id = "lblValidationDialoglblMiddle";
         item.ParentElement = _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1;

@@ -229,7 +229,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				mVCViewDateTimeBox.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherStartDate;
         				controller._dtmbComplianceOtherStartDateBox = mVCViewDateTimeBox;
         				this._dtmbComplianceOtherStartDateBox.AssociatedLabel = this._lblComplianceOtherStartDateLabel;
-        				this._dtmbComplianceOtherStartDateBox.ValidateWorkingHours = new BooleanValueWrapper (this.ValidateWorkingHours (this._dtmbComplianceOtherStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceOtherStartDate"));
+        				this._dtmbComplianceOtherStartDateBox.ValidateWorkingHours = new BooleanValueWrapper (this.ValidateWorkingHours (this._dtmbComplianceOtherStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceOtherStartDate"));
         				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherStartDate != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherStartDate.IsEnabled)
         				{
         					MVCViewElementNodeIdentifier __nodeIdentifier = new MVCViewElementNodeIdentifier (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherStartDate);
@@ -288,7 +288,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         this._dtmbComplianceRepayStartDateBox.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayStartDate;
                         this._dtmbComplianceRepayStartDateBox.TimeZoneCode = this.Model.CurrentRequest.Value.TimeZone;
                         this._dtmbComplianceRepayStartDateBox.AssociatedLabel = this._lblComplianceRepayStartDateLabel;
-                        this._dtmbComplianceRepayStartDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceRepayStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceRepayStartDate"));
+                        this._dtmbComplianceRepayStartDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceRepayStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceRepayStartDate"));
                         if ((this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue) 
                                     && ((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayStartDate != null) 
                                     && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceRepayStartDate.IsEnabled)) {
