@@ -800,7 +800,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				,AddDefaultOption = false 
         			};
         			
-        			var selBPINYearComboServiceMethodName = "UpdateBPINYearAmendmentModel";
+        			var selBPINYearComboServiceMethodName = "UpdateBPINYearModel";
         
         			selBPINYearCombo.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<StringValueNode, String>(Model.BPINYearsList ,itemBPINYearCombo => new MVCViewOption ()
         			{
@@ -833,7 +833,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				}
         			}
         
-        			GetServiceActionConfiguration(new List<String>(){ "ProcedureEdit.UpdateBPINYearAmendmentModel" }, selBPINYearCombo);
+        			GetServiceActionConfiguration(new List<String>(){ "ProcedureEdit.UpdateBPINYearModel" }, selBPINYearCombo);
         			
         			return selBPINYearCombo;
         		}
@@ -949,7 +949,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				,MaxLength = 20 
         			};
         			
-        			var txtBPINCodeValueTextBoxServiceMethodName = "UpdateBPINCodeAmendmentModel";
+        			var txtBPINCodeValueTextBoxServiceMethodName = "UpdateBPINCodeModel";
         
         			txtBPINCodeValueTextBox.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("float:left;");			txtBPINCodeValueTextBox.OnChange.Add(new MVCViewElementCallActionTrigger()
         			{						
@@ -975,7 +975,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				}
         			}
         
-        			GetServiceActionConfiguration(new List<String>(){ "ProcedureEdit.UpdateBPINCodeAmendmentModel" }, txtBPINCodeValueTextBox);
+        			GetServiceActionConfiguration(new List<String>(){ "ProcedureEdit.UpdateBPINCodeModel" }, txtBPINCodeValueTextBox);
         			
         			return txtBPINCodeValueTextBox;
         		}
