@@ -334,12 +334,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                     Name = "processCodeBuyer", 
                                     Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel)base.Model.CurrentRequest.Value).PPI 
                                 },
-                                new MVCViewArgument{ 
-                                    Name = "processCodeSupplier", 
-                                    Value = base.Model.ProcessCodeSupplier 
-                                },
+                                // (The contract notice view also passes its supplier's process code; the edit is the buyer's side, and
+                                // its own document links pass the buyer's code only, calling back its own RefreshContracts.)
                             }),
-                     CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(base.Model.ModelKey.Value, AREA_NAME, "ContractNoticeView", "RefreshContracts")                         }
+                     CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(base.Model.ModelKey.Value, AREA_NAME, "ProcedureEdit", "RefreshContracts", false)                         }
                 ); 
                 base.GetServiceActionConfiguration(new [] { "DocumentDisplay.Index" }, _lnkRepaymentPlanDocName);        
             }

@@ -150,7 +150,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
             	}
 
-        // As NegotiationRequestEdit builds it.
+
+
+        // As NegotiationRequestEdit builds it, without its negotiation request's state rule (the edit has no negotiation request; like
+        // the edit's other add-round area, MoreAuctionSettingsAuctionAddRoundDiv, it is shown as its cell is).
         public virtual void InitializeAuctionAddRoundDivElement()
         		{
         			if (_divAuctionAddRoundDiv == null) {
@@ -158,7 +161,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					  Controller = this
         					, Id = "divAuctionAddRoundDiv"
         					, CssClass = "FenlalioButtonLine"
-        					, IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.CurrentNegotiationRequest.Value.State.Value, "InEdition") || object.Equals(Model.CurrentNegotiationRequest.Value.State.Value, "Draft"))
         					, ParentElement = _trRoundsGridRowTdRoundsFieldCell 
         				};
         				_divAuctionAddRoundDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -558,18 +560,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeCompanyBusinessCardColumnSuppliersBusinessCardIncludeElement(MVCViewElement companyBusinessCardColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
-                  {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __companyBusinessCardColumnColumnSuppliersBusinessCardInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __companyBusinessCardColumnColumnSuppliersBusinessCardInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdCompanyBusinessCardColumn_incSuppliersBusinessCardInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdCompanyBusinessCardColumn_incSuppliersBusinessCardInclude_{0}",rowIdxSelectedSuppliers), ParentElement = companyBusinessCardColumnColumn, RenderElementId = "CardsTable" };
-                     __companyBusinessCardColumnColumnSuppliersBusinessCardInclude.ModelCreator = new InvitationConfigurationEditSuppliersBusinessCardIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __companyBusinessCardColumnColumnSuppliersBusinessCardInclude;
-                  }
 
         // As ContractNoticeView builds it.
         public virtual void InitializeComplianceContractStartDateBoxElement() {
@@ -587,7 +577,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate,
                                 TimeZoneCode = this.Model.CurrentRequest.Value.TimeZone};
                         this._dtmbComplianceContractStartDateBox.AssociatedLabel = this._lblComplianceContractStartDateLabel;
-                        this._dtmbComplianceContractStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceContractStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceContractStartDate"));
+                        this._dtmbComplianceContractStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceContractStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceContractStartDate"));
                         if (((this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue) 
                                     && (!object.ReferenceEquals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate.IsEnabled))) {
                             MVCViewElementNodeIdentifier _nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceContractStartDate);
@@ -693,7 +683,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		Title = (IValueWrapper<string>)(helpTextValue),
         		Value = (IValueWrapper<DateTime?>)(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate),};
                 this._dtmbComplianceGoodsStartDateBox.AssociatedLabel = this._lblComplianceGoodsStartDateLabel;
-                  this._dtmbComplianceGoodsStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(this._dtmbComplianceGoodsStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceGoodsStartDate"));
+                  this._dtmbComplianceGoodsStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(this._dtmbComplianceGoodsStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceGoodsStartDate"));
         
         		if (((this.Model.CurrentRequest).HasValue) && ((this.Model.CurrentRequest.Value.FinancialSettings).HasValue) && ((this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate) != null) && (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate.IsEnabled))
         		{
@@ -759,7 +749,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         dateTimeBox.TimeZoneCode = base.Model.CurrentRequest.Value.TimeZone;
                         this._dtmbComplianceInvestEndDateBox = dateTimeBox;
                         this._dtmbComplianceInvestEndDateBox.AssociatedLabel = this._lblComplianceInvestEndDateLabel;
-                        this._dtmbComplianceInvestEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceInvestEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceInvestEndDate"));
+                        this._dtmbComplianceInvestEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceInvestEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceInvestEndDate"));
                         if ((base.Model.CurrentRequest.HasValue && (base.Model.CurrentRequest.Value.FinancialSettings.HasValue && (!object.ReferenceEquals(base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate, null) && base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate.IsEnabled))))
                         {
                             MVCViewElementNodeIdentifier tmpNodeId = new MVCViewElementNodeIdentifier(base.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceInvestEndDate);
@@ -1103,7 +1093,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					ValueNode = () => this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate
         				};
         				this._dtmbComplianceServiceEndDateBox.AssociatedLabel = this._lblComplianceServiceEndDateLabel;
-        				this._dtmbComplianceServiceEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceServiceEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceServiceEndDate"));
+        				this._dtmbComplianceServiceEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbComplianceServiceEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceServiceEndDate"));
         				if (this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.FinancialSettings.HasValue && !object.Equals(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate, null) && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate.IsEnabled)
         				{
         					MVCViewElementNodeIdentifier __dtmbComplianceServiceEndDateBoxId = new MVCViewElementNodeIdentifier(this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceEndDate);
@@ -1173,7 +1163,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             this._dtmbComplianceServiceStartDateBox.Title = customString;
                             this._dtmbComplianceServiceStartDateBox.Value = this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceServiceStartDate;
                             this._dtmbComplianceServiceStartDateBox.AssociatedLabel = this._lblComplianceServiceStartDateLabel;
-                            _dtmbComplianceServiceStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceServiceStartDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceServiceStartDate"));
+                            _dtmbComplianceServiceStartDateBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbComplianceServiceStartDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceServiceStartDate"));
                             if (this.Model.CurrentRequest.HasValue)
                             {
                                 if (this.Model.CurrentRequest.Value.FinancialSettings.HasValue)
@@ -1331,7 +1321,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				};
         
         				_dtmbComplianceWorksEndDateBox.AssociatedLabel = _lblComplianceWorksEndDateLabel;
-        				_dtmbComplianceWorksEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbComplianceWorksEndDateBox, "Model_CurrentNotice_FinancialSettings_ComplianceWorksEndDate"));
+        				_dtmbComplianceWorksEndDateBox.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbComplianceWorksEndDateBox, "Model_CurrentRequest_FinancialSettings_ComplianceWorksEndDate"));
         
         				if (Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksEndDate != null && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksEndDate.IsEnabled)
         				{
@@ -1539,22 +1529,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeDirectInvitationElement(MVCViewElement directInvitationColumnColumn, AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)          
-                {
-                    StringValueWrapper __helpTextDirectInvitationSpan = new StringValueWrapper("Yes");
-                    MVCViewSpan __directInvitationColumnColumnSpan = new MVCViewSpan("BusinessLine.Tendering.ProcedureEdit.spnDirectInvitation@") { Controller = this, Id = string.Format("spnDirectInvitation_{0}", rowIdxSelectedSuppliers), IsVisible = new DelegateValueWrapper<bool?>(() => (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.InvitedPartiesModelGenerated)item.Value).DirectInvitation).Value.Value), ParentElement = directInvitationColumnColumn, HelpText = __helpTextDirectInvitationSpan, Title = __helpTextDirectInvitationSpan, Text = __helpTextDirectInvitationSpan };
-                                          
-                    if(__directInvitationColumnColumnSpan.Text is StringFormatValueWrapper){
-                    	List<object> sentencevaluesDirectInvitationSpan = new List<object>();
-                    	StringFormatValueWrapper stringFormatValuestextDirectInvitationSpan = __directInvitationColumnColumnSpan.Text as StringFormatValueWrapper;
-                    	foreach (var  wrapper in stringFormatValuestextDirectInvitationSpan.Values) {
-                    		sentencevaluesDirectInvitationSpan.Add(new {id = string.Empty, value = wrapper.HasValue ? wrapper.Value : string.Empty });
-                    	}
-                    	__directInvitationColumnColumnSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentencevaluesDirectInvitationSpan);
-                    }
-                    return __directInvitationColumnColumnSpan;
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeDueDateRenewingContractDateBoxElement()
@@ -1863,6 +1837,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
+        // The opening phases' include (_incOpeningPhases: the procedure request's opening phases configuration on this screen's model,
+        // with the first commit's creator of it, ProcedureEditOpeningPhasesModelCreator), which the edit's pieces load and refresh
+        // (generated piece 304's GetOpeningPhasesController, ProcedureEditController.Partial's RefreshPhases), in its step; built as
+        // the evaluation's include is. It renders the element its model creator initializes (RenderElement). (The procedure inbox
+        // edit's builder of that name builds its opening phases' tabs on its own phase selection.)
+        public virtual void InitializeOpeningPhasesElement()
+        {
+            if (_incOpeningPhases == null)
+            {
+                this._incOpeningPhases = new MVCViewInclude<ProcedureRequestOpeningPhasesConfigController, ProcedureRequestOpeningPhasesConfigModel, ProcedureEditModel>("")
+                {
+                    Controller = this,
+                    Id = "incOpeningPhases",
+                    Name = "incOpeningPhases",
+                    ParentElement = _stpOpeningPhasesStep,
+                    RenderElementId = "RenderElement",
+                };
+                _incOpeningPhases.ModelCreator = new ProcedureEditOpeningPhasesModelCreator(base.Model);
+            }
+        }
+
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializePriceBoundariesPriceBoundariesRow3Element()
                 {
@@ -1968,7 +1963,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As ContractNoticeView builds it.
+        // As ContractNoticeView builds it, on the edit's own auction rounds (Model.Auction's Round, the rounds its add/remove actions
+        // change, ProcedureEditController.33; the grid's cells take a RoundModelValueNode).
         public virtual void InitializeRoundsGridElement()
         		{
         		StringValueWrapper helpText;
@@ -1979,7 +1975,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         				Controller = this,
         				Id = "grdRoundsGrid",
-        				ValueNode = () => { return Model.Auction.Value.AuctionRound; },
+        				ValueNode = () => { return Model.Auction.Value.Round; },
         				ParentElement = _trRoundsGridRowTdRoundsFieldCell,
         				HelpText = helpText,
         				Title = helpText,
@@ -2028,7 +2024,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			DisplayOrderBy = false,
         		};
         		_grdRoundsGrid.HeaderColumns.Add(headerColumn6);
-        System.Func<int, AuctionRoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCreator =
+        System.Func<int, AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCreator =
         (rowIdxRoundsGrid, item) =>
         {
         	MVCViewGridRow gridRow = new MVCViewGridRow(_grdRoundsGrid, rowIdxRoundsGrid)
@@ -2092,12 +2088,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		col6.Elements.Add(span6);
         	return gridRow;
         };
-        			_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AuctionRoundModelValueNode, AuctionRoundModel>(Model.Auction.Value.AuctionRound, rowIdxRoundsGridCreator);
-        if (Model.Auction.HasValue && !ReferenceEquals(Model.Auction.Value.AuctionRound, null) && Model.Auction.Value.AuctionRound.IsEnabled)
+        			_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModelValueNode, AlneDex.Mvc.Marketplace.Eauctions.Models.RoundModel>(Model.Auction.Value.Round, rowIdxRoundsGridCreator);
+        if (Model.Auction.HasValue && !ReferenceEquals(Model.Auction.Value.Round, null) && Model.Auction.Value.Round.IsEnabled)
         {
-        	MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.Auction.Value.AuctionRound);
+        	MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.Auction.Value.Round);
         	nodeIdentifier.Name = "grdRoundsGrid";
-        	Model.Auction.Value.AuctionRound.NodeId = nodeIdentifier;
+        	Model.Auction.Value.Round.NodeId = nodeIdentifier;
         }
         		}
         		}
@@ -2186,17 +2182,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeSupplierContactsSupplierContactsIncludeElement(MVCViewElement supplierContactsColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
+        // The bidders grid's contacts include for one bidder, as InvitationConfigurationEdit builds its invited suppliers' contacts
+        // include (the framework's company business cards screen, its element SupplierContactTable), on this screen's bidders (the
+        // grid's row creator, generated piece 29, takes it) with this screen's creator (ProcedureEditSupplierContactsIncludeModelCreator).
+        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeBiddersGridColumnContactsSupplierContactsIncludeElement(MVCViewElement parent, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
                   {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __supplierContactsColumnColumnSupplierContactsInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __supplierContactsColumnColumnSupplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdSupplierContacts_incSupplierContactsInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdSupplierContacts_incSupplierContactsInclude_{0}",rowIdxSelectedSuppliers), ParentElement = supplierContactsColumnColumn, RenderElementId = "SupplierContactTable" };
-                     __supplierContactsColumnColumnSupplierContactsInclude.ModelCreator = new InvitationConfigurationEditSupplierContactsIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __supplierContactsColumnColumnSupplierContactsInclude;
+                     var incSupplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty) { Controller = this, Id = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), Name = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), ParentElement = parent, RenderElementId = "SupplierContactTable" };
+                     incSupplierContactsInclude.ModelCreator = new ProcedureEditSupplierContactsIncludeModelCreator(this.Model, item, rowIdxBiddersInterestedInvitedGrid);
+                     return incSupplierContactsInclude;
                   }
 
         // As AwardEdit builds it.
@@ -2225,56 +2218,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderCancelAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnCancelAward == null)
-                    {
-                        var cancelAwardSentence = new StringValueWrapper("Cancel Award");
-        
-                        _tbToolBarPlaceHolderBtnCancelAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnCancelAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnCancelAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = cancelAwardSentence,
-                            Text = cancelAwardSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnCancelAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnCancelAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnCancelAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        MVCViewElementTriggerCollection _tbToolBarPlaceHolderBtnCancelAwardOnClickTriggers = _tbToolBarPlaceHolderBtnCancelAward.OnClick;
-                        
-                            {
-                                MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_0 = new MVCViewElementCallActionTrigger();
-                                mvcViewElementCallActionTrigger_0.AreaName = AREA_NAME;
-                                mvcViewElementCallActionTrigger_0.ControllerName = "AwardEdit";
-                                mvcViewElementCallActionTrigger_0.ActionName = "CancelAward";
-                                mvcViewElementCallActionTrigger_0.UseAjax = true;
-                                mvcViewElementCallActionTrigger_0.BlockForm = false;
-                                mvcViewElementCallActionTrigger_0.Method = HttpVerbs.Get;
-                                _tbToolBarPlaceHolderBtnCancelAwardOnClickTriggers.Add(mvcViewElementCallActionTrigger_0);
-                            }
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.CancelAward" }, _tbToolBarPlaceHolderBtnCancelAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderCancelAward", _tbToolBarPlaceHolderBtnCancelAward);
-                    
-                    }   
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeToolBarPlaceHolderClosePopUpElement()
@@ -2302,101 +2245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderConfirmAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnConfirmAward == null)
-                    {
-                        var confirmSentence = new StringValueWrapper("Confirm");
-        
-                        _tbToolBarPlaceHolderBtnConfirmAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnConfirmAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnConfirmAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = confirmSentence,
-                            Text = confirmSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnConfirmAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnConfirmAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnConfirmAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        _tbToolBarPlaceHolderBtnConfirmAward.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "ConfirmAward", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.ConfirmAward" }, _tbToolBarPlaceHolderBtnConfirmAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderConfirmAward", _tbToolBarPlaceHolderBtnConfirmAward);
-                    }   
-                }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderCreateAwardElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnCreateAward == null)
-                    {
-                        var createSentence = new StringValueWrapper("Create Award");
-        
-                        _tbToolBarPlaceHolderBtnCreateAward = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnCreateAward")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnCreateAward",
-                            CssClass = @"btn btn-secondary btn-sm",
-                                                IsVisible = new DelegateValueWrapper<bool?>(() => ((Model.AvailableRequestLots.Value.Count() > 0 && object.Equals(Model.CurrentRequest.Value.IsNew ,true)))),
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = createSentence,
-                            Text = createSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnCreateAward.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnCreateAward.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnCreateAward.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        MVCViewElementTriggerCollection _tbToolBarPlaceHolderBtnCreateAwardOnClickTriggers = _tbToolBarPlaceHolderBtnCreateAward.OnClick;
-                        {
-                            MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_1 = new MVCViewElementCallActionTrigger();
-                            mvcViewElementCallActionTrigger_1.AreaName = AREA_NAME;
-                            mvcViewElementCallActionTrigger_1.ControllerName = "AwardEdit";
-                            mvcViewElementCallActionTrigger_1.ActionName = "CreateAward";
-                            mvcViewElementCallActionTrigger_1.UseAjax = true;
-                            mvcViewElementCallActionTrigger_1.BlockForm = true;
-                            mvcViewElementCallActionTrigger_1.Method = HttpVerbs.Post;
-                            mvcViewElementCallActionTrigger_1.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
-                                new MVCViewArgument() {
-                                    Name = @"grdLotSelectionGridSelection",
-                                    Value = new MVCViewSelectionArgumentValue(){ GridId = GetId("grdLotSelectionGrid"), MultiSelection = true} }
-                            });
-        
-                            _tbToolBarPlaceHolderBtnCreateAwardOnClickTriggers.Add(mvcViewElementCallActionTrigger_1);
-                        }
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.CreateAward" }, _tbToolBarPlaceHolderBtnCreateAward);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderCreateAward", _tbToolBarPlaceHolderBtnCreateAward);
-                    
-                    }   
-                }
 
         // As AwardEdit builds it.
         public virtual void InitializeToolBarPlaceHolderDorviFenButtonElement()
@@ -2425,7 +2274,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // As AwardEdit builds it.
+        // As AwardEdit builds it (calling the edit's own previous step action, ProcedureEditControllerGenerated.275).
         public virtual void InitializeToolBarPlaceHolderPreviousStepButtonElement()
                 {
                                                                     if (_tbToolBarPlaceHolderBtnPreviousStepButton == null)
@@ -2462,7 +2311,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             {
                                 MVCViewElementCallActionTrigger mvcViewElementCallActionTrigger_4 = new MVCViewElementCallActionTrigger();
                                 mvcViewElementCallActionTrigger_4.AreaName = AREA_NAME;
-                                mvcViewElementCallActionTrigger_4.ControllerName = "AwardEdit";
+                                mvcViewElementCallActionTrigger_4.ControllerName = "ProcedureEdit";
                                 mvcViewElementCallActionTrigger_4.ActionName = "StepManagerGoToPreviousStep";
                                 mvcViewElementCallActionTrigger_4.UseAjax = true;
                                 mvcViewElementCallActionTrigger_4.BlockForm = true;
@@ -2477,75 +2326,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }   
                 }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderPrintElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnPrint == null)
-                    {
-                        var printSentence = new StringValueWrapper("Print");
-        
-                        _tbToolBarPlaceHolderBtnPrint = new MVCViewButton(@"BusinessLine.Tendering.ProcedureEdit.btnPrint")
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnPrint",
-                            CssClass = @"btn btn-secondary btn-sm",
-                                                IsVisible = new DelegateValueWrapper<bool?>(() => (!object.Equals(Model.CurrentPerspective ,AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditPerspectiveEnum.CreateAward))),
-                            ParentElement = _tbToolBarPlaceHolder,
-                            HelpText = printSentence,
-                            Text = printSentence,
-        };
-                    
-                        if (_tbToolBarPlaceHolderBtnPrint.Text is StringFormatValueWrapper)
-                        {
-                            List<object> valuesList = new List<object>();
-        
-                            StringFormatValueWrapper sentenceFormat = _tbToolBarPlaceHolderBtnPrint.Text as StringFormatValueWrapper;
-        
-                            foreach (IValueWrapper<string> valueWrapper in sentenceFormat.Values)
-                            {
-                                valuesList.Add(new Pair<string, string>(String.Empty, valueWrapper.HasValue ? valueWrapper.Value : String.Empty));
-                            }
-        
-                            _tbToolBarPlaceHolderBtnPrint.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
-                        }
-        
-                        _tbToolBarPlaceHolderBtnPrint.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Print", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.Print" }, _tbToolBarPlaceHolderBtnPrint);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderPrint", _tbToolBarPlaceHolderBtnPrint);
-                    }   
-                }
 
-        // As AwardEdit builds it.
-        public virtual void InitializeToolBarPlaceHolderUpdateButtonElement()
-                {
-                                                                    if (_tbToolBarPlaceHolderBtnUpdateButton == null)
-                    {
-        
-                        _tbToolBarPlaceHolderBtnUpdateButton = new MVCViewButton(null)
-                        {
-                            Controller = this,
-                            Id = @"tbToolBarPlaceHolder_btnUpdateButton",
-                            CssClass = @"btn btn-secondary btn-sm",
-                            ParentElement = _tbToolBarPlaceHolder,
-        
-                            HelpText = InitializePerspectivePlaceholderHelpText(@"SaveAction"),
-        
-                            Title = InitializePerspectivePlaceholderToolTip(@"SaveAction")
-                        };
-                        _tbToolBarPlaceHolderBtnUpdateButton.Text = InitializePerspectivePlaceholderValue(@"SaveAction", _tbToolBarPlaceHolderBtnUpdateButton);
-        
-        
-                        InitializePerspectivePlaceholderValue(@"SaveAction", _tbToolBarPlaceHolderBtnUpdateButton);
-        
-                        _tbToolBarPlaceHolderBtnUpdateButton.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = this.AreaName, ControllerName = this.ControllerName, BypassFormSubmit = false, ActionName = "Save", UseAjax = true, BlockForm = true});
-        
-                        GetServiceActionConfiguration(new[]{@"ProcedureEdit.Save" }, _tbToolBarPlaceHolderBtnUpdateButton);
-        
-                        AddViewElementInstance("ToolBarPlaceHolderUpdateButton", _tbToolBarPlaceHolderBtnUpdateButton);
-                    }   
-                }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeUsePriceListValuesRowCell1Element() {
@@ -2597,7 +2378,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual void InitializeValidationDialoglblMiddleElement() {
         if(_lblValidationDialoglblMiddle == null) {
         var temp_This_is_a_non_reversible_action_ = new StringValueWrapper("This is a non-reversible action.");
-        var item = new MVCViewLabel("BusinessLine.App.AnnualPurchasingPlanEdit.lblValidationDialoglblMiddle");
+        var item = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblValidationDialoglblMiddle");
         item.Controller = this;
         item.Id = "lblValidationDialoglblMiddle";
         item.ParentElement = _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1;
@@ -2617,16 +2398,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         }
 
-        // As AnnualPurchasingPlanEdit builds it.
+        // As AnnualPurchasingPlanEdit builds it, with the text its removal of acquisitions puts in its model's CurrentRemoveItemDescription
+        // (AnnualPurchasingPlanEditController.4: the acquisitions removal's confirmation sentence): the edit's dialog confirms the same
+        // removal (its RemoveAcquisition action opens it) and its model has no such node, so the label shows the sentence itself.
         public virtual void InitializeValidationDialoglblTopElement() {
         if(_lblValidationDialoglblTop == null) {
         var item = new MVCViewLabel();
         item.Controller = this;
         item.Id = "lblValidationDialoglblTop";
-        item.ValueNode = () => { return this.Model.CurrentRemoveItemDescription; };
         item.ParentElement = _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1;
         _lblValidationDialoglblTop = item;
-        _lblValidationDialoglblTop.Text = this.Model.CurrentRemoveItemDescription.HasValue ? this.Model.CurrentRemoveItemDescription : null;
+        _lblValidationDialoglblTop.Text = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.RemoveAcquisitionConfirmMsg;
         if (_lblValidationDialoglblTop.Text is StringFormatValueWrapper) {
         var sentenceValues = new System.Collections.Generic.List<object>();
         var textWrapper = _lblValidationDialoglblTop.Text as StringFormatValueWrapper;
@@ -2634,11 +2416,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         sentenceValues.Add(new { placeholder = string.Empty, value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty});
         }
         _lblValidationDialoglblTop.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
-        }
-        if(this.Model.CurrentRemoveItemDescription != null && this.Model.CurrentRemoveItemDescription.IsEnabled) {
-        var nodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentRemoveItemDescription);
-        nodeId.Name = "lblValidationDialoglblTop";
-        this.Model.CurrentRemoveItemDescription.NodeId = nodeId;
         }
         base.AddViewElementInstance("ValidationDialoglblTop", _lblValidationDialoglblTop);
         }
