@@ -1837,26 +1837,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // The opening phases' include (_incOpeningPhases: the procedure request's opening phases configuration on this screen's model,
-        // with the first commit's creator of it, ProcedureEditOpeningPhasesModelCreator), which the edit's pieces load and refresh
-        // (generated piece 304's GetOpeningPhasesController, ProcedureEditController.Partial's RefreshPhases), in its step; built as
-        // the evaluation's include is. It renders the element its model creator initializes (RenderElement). (The procedure inbox
-        // edit's builder of that name builds its opening phases' tabs on its own phase selection.)
-        public virtual void InitializeOpeningPhasesElement()
-        {
-            if (_incOpeningPhases == null)
-            {
-                this._incOpeningPhases = new MVCViewInclude<ProcedureRequestOpeningPhasesConfigController, ProcedureRequestOpeningPhasesConfigModel, ProcedureEditModel>("")
-                {
-                    Controller = this,
-                    Id = "incOpeningPhases",
-                    Name = "incOpeningPhases",
-                    ParentElement = _stpOpeningPhasesStep,
-                    RenderElementId = "RenderElement",
-                };
-                _incOpeningPhases.ModelCreator = new ProcedureEditOpeningPhasesModelCreator(base.Model);
-            }
-        }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializePriceBoundariesPriceBoundariesRow3Element()
@@ -2182,15 +2162,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			}
         		}
 
-        // The bidders grid's contacts include for one bidder, as InvitationConfigurationEdit builds its invited suppliers' contacts
-        // include (the framework's company business cards screen, its element SupplierContactTable), on this screen's bidders (the
-        // grid's row creator, generated piece 29, takes it) with this screen's creator (ProcedureEditSupplierContactsIncludeModelCreator).
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeBiddersGridColumnContactsSupplierContactsIncludeElement(MVCViewElement parent, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
-                  {
-                     var incSupplierContactsInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty) { Controller = this, Id = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), Name = string.Format("tdBiddersGridColumnContacts_incSupplierContactsInclude_{0}", rowIdxBiddersInterestedInvitedGrid), ParentElement = parent, RenderElementId = "SupplierContactTable" };
-                     incSupplierContactsInclude.ModelCreator = new ProcedureEditSupplierContactsIncludeModelCreator(this.Model, item, rowIdxBiddersInterestedInvitedGrid);
-                     return incSupplierContactsInclude;
-                  }
 
         // As AwardEdit builds it.
         public virtual void InitializeToolBarPlaceHolderBackElement()
