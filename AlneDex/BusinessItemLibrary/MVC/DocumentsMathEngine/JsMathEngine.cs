@@ -7,5 +7,12 @@ namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine
     public class JsMathEngine
     {
         public DataSheetTypeDataContract SheetType { get; set; }
+
+        // The engine of a kind of data sheet (the screens ask it for their sheet's type and send no formulas when none is given): one
+        // engine a type, as the screens read it (SheetType), written plain: no part says which types have none.
+        public static JsMathEngine GetEngine(DataSheetTypeDataContract sheetType)
+        {
+            return new JsMathEngine { SheetType = sheetType };
+        }
     }
 }

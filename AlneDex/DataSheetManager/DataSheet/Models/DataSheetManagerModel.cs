@@ -14,6 +14,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     {
         public DataSheetManagerModel()
         {
+            AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(DataSheetManagerItemBoxModelKey = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(InitialValueDifferentPerBidder = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ParentAreaNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ParentControllerNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(AllowAuction = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(AmendmentUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(BusinessItemConfigurationName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
@@ -31,6 +37,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 
         public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
         {
+            AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(DataSheetManagerItemBoxModelKey = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(InitialValueDifferentPerBidder = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(ParentAreaNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ParentControllerNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             InitAction = initAction;
             CurrentPerspective = perspective;
             SheetOwnerUniqueIdentifier = new StringValueNode();
@@ -266,5 +278,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ShowFlatTreeHeaderOptionForAuctions { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode UseDataSheetManagerItemBox { get; set; }
+
+        // Members part 024's procedure edit's questionnaire include sets: whether the sheet is in the edit's step manager, the model key of its items box, whether an
+        // auction's initial value differs per bidder, and the area/controller/action the manager calls back with the request's version number.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsInStepManager { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DataSheetManagerItemBoxModelKey { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode InitialValueDifferentPerBidder { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ParentAreaNameVersionNumber { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ParentControllerNameVersionNumber { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ParentControllerActionNameVersionNumber { get; set; }
     }
 }

@@ -17,6 +17,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         PlanFill,
         Normal,
         // ... and as the bidder sees it (part 024's procedure edit, after the auction's questionnaire is set).
-        Bidder = Supplier
+        Bidder = Supplier,
+        // ... and as the procedure edit opens it: for printing only, at run time (the request's own questionnaire) and for the evaluation.
+        PrintOnly,
+        Runtime,
+        Evaluate
     }
 }

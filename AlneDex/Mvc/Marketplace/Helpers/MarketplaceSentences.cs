@@ -115,6 +115,15 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             public static TranslatorValueWrapper RequestImportLotsSelectMode => Sentence("RequestImportLotsSelectMode", "Select how the lots are to be imported.");
 
+            // The lots' import menu of part 024's procedure edit (its title, its two entries) and the import's success; their texts are in no part.
+            public static TranslatorValueWrapper RequestImportLotsUseExcel => Sentence("RequestImportLotsUseExcel", null);
+
+            public static TranslatorValueWrapper RequestImportLotsDownloadTemplate => Sentence("RequestImportLotsDownloadTemplate", null);
+
+            public static TranslatorValueWrapper RequestImportLotsImportLotsAndPrices => Sentence("RequestImportLotsImportLotsAndPrices", null);
+
+            public static TranslatorValueWrapper RequestImportLotsImportSucess => Sentence("RequestImportLotsImportSucess", null);
+
             public static TranslatorValueWrapper ReplyEvaluationDeletedSuccessfully => Sentence("ReplyEvaluationDeletedSuccessfully", "The reply evaluation was deleted.");
 
             public static TranslatorValueWrapper ReplyEvaluationDeletedError => Sentence("ReplyEvaluationDeletedError", "The reply evaluation could not be deleted.");

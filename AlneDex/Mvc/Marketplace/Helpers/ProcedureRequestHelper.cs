@@ -4,6 +4,9 @@
 namespace AlneDex.Mvc.Marketplace.Helpers
 {
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
+    using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     public static class ProcedureRequestHelper
     {
@@ -11,6 +14,29 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         public static string GetColorStateCSS(ProcedureRequestStateDataContract state)
         {
             return "ProcedureRequestState_" + state;
+        }
+    
+        // The script call that shows or hides the price column (its 1-based index given as a string: "6" the base price, "7" the minimum
+        // price) of the lots' rows the selector matches (part 024's procedure edit and amendment settings, when the lot prices' flags
+        // change). The page script's function is in no part: it is named after the lots' script object the amendment settings call
+        // ("ProcedureRequestEngine.removeLots"), with the arguments in the callers' order.
+        public static ExecuteStaticMethodItem GetToggleLotsPriceMethodItem(bool show, string rowsSelector, string columnIndex)
+        {
+            ExecuteStaticMethodItem item = new ExecuteStaticMethodItem { MethodName = "ProcedureRequestEngine.toggleLotsPrice" };
+            item.Arguments.Add(new MVCViewArgument { Value = new JavaScriptArgumentValue { Value = show ? "true" : "false" } });
+            item.Arguments.Add(new MVCViewArgument { Value = new JavaScriptArgumentValue { Value = rowsSelector } });
+            item.Arguments.Add(new MVCViewArgument { Value = new JavaScriptArgumentValue { Value = "'" + columnIndex + "'" } });
+            return item;
+        }
+
+        // The script call that shows or hides the price rows (a jQuery selector of their ids) when the request's "define the base price"
+        // changes (same callers; the function likewise in no part).
+        public static ExecuteStaticMethodItem GetDefinePriceChangedMethodItem(bool priceDefined, string rowsSelector)
+        {
+            ExecuteStaticMethodItem item = new ExecuteStaticMethodItem { MethodName = "ProcedureRequestEngine.definePriceChanged" };
+            item.Arguments.Add(new MVCViewArgument { Value = new JavaScriptArgumentValue { Value = priceDefined ? "true" : "false" } });
+            item.Arguments.Add(new MVCViewArgument { Value = new JavaScriptArgumentValue { Value = "'" + rowsSelector + "'" } });
+            return item;
         }
     }
 }

@@ -43,5 +43,29 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             requestMessage.Info.ProcessCodeBuyerSide = side == ProcedureOriginSideDataContract.Buyer ? doc?.PPI?.Value : null;
             requestMessage.Info.ProcessCodeSupplierSide = null;
         }
+    
+        // Whether the team works a workflow in the step (part 024's procedure edit then rebuilds its tool bar): written plain, no part
+        // gives the engine's rule; a step action that carries a workflow hook counts.
+        public static bool TeamHasWorkflowInStep(StepMetaDataModel stepMetaData, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel team)
+        {
+            if (stepMetaData == null || team == null || !stepMetaData.Actions.HasValue)
+                return false;
+            foreach (StepMetaDataActionModelValueNode action in stepMetaData.Actions.Value)
+                if (action.HasValue && action.Value.WorkflowHook.HasValue)
+                    return true;
+            return false;
+        }
+
+        // Refreshes the step's actions for the team's workflow (the procedure edit calls it before it renders its tool bars): written plain,
+        // the engine's steps are not rebuilt, so the actions stay as the step gives them.
+        public static void RefreshActionsWorkflowInStep(StepMetaDataModel stepMetaData, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel team)
+        {
+        }
+
+        // Fills the step's front-end data (the procedure edit calls it before it checks its redirect): written plain, no part says what
+        // the engine fills, so the step stays as it is.
+        public static void FillFrontEndData(StepMetaDataModel stepMetaData)
+        {
+        }
     }
 }

@@ -3,8 +3,14 @@
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public interface IDataSheetModel : IMVCModel
     {
+        // The sheet's id and unique identifier (part 024's procedure edit reads them of its questionnaire's current sheet before it
+        // adds or removes a lot).
+        Int64ValueNode Id { get; }
+
+        StringValueNode UniqueIdentifier { get; }
     }
 }

@@ -9,10 +9,14 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
     {
         public AuctionModel()
         {
+            AddChildNode(ProcedureRequestId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
             AddChildNode(ManualyInsertedNumberOfRounds = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode ManualyInsertedNumberOfRounds { get; set; }
+
+        // The procedure request the auction belongs to (part 024's procedure edit sets it to its request's id).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode ProcedureRequestId { get; set; }
     }
 }

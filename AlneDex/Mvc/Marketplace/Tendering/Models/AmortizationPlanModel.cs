@@ -12,6 +12,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public AmortizationPlanModel()
         {
+            AddChildNode(OriginalPaymentId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
             AddChildNode(PaymentId = new Int32ValueNode());
             AddChildNode(PaymentPlanValue = new DecimalValueNode());
             AddChildNode(AmortizationValue = new DecimalValueNode());
@@ -31,5 +32,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public DecimalValueNode PaymentPlanUpdateValue { get; set; }
 
         public DecimalValueNode AmortizationUpdateValue { get; set; }
+
+        // The payment id the entry was matched under (part 024's procedure edit sets it to PaymentId when it adds the entry).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode OriginalPaymentId { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class LotModel : Generated.LotModelGenerated
+    public class LotModel : Generated.LotModelGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         public LotModel()
         {
@@ -130,6 +130,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public static string GetLotKey(StringValueNode identifier)
         {
             return identifier == null ? null : identifier.Value;
+        }
+
+        // The ids of a lot's base price and minimum price boxes in the lots' flat tree (part 024's procedure edit's price cells), after
+        // the labels' ids beside them ("lblLotBasePriceLabel_<key>"): no part gives the boxes' own, so they are written so.
+        public static string GetLotBasePriceId(StringValueNode identifier)
+        {
+            return "cbxLotBasePrice_" + GetLotKeyForHtmlId(identifier == null ? null : identifier.Value);
+        }
+
+        public static string GetLotMinimumPriceId(StringValueNode identifier)
+        {
+            return "cbxLotMinimumPrice_" + GetLotKeyForHtmlId(identifier == null ? null : identifier.Value);
         }
 
         public static string GetLotKeyForHtmlId(string identifier)

@@ -12,10 +12,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public NegotiationReplyDataModel()
         {
             AddChildNode(QuestionnaireLocked = new BooleanValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(VersionNumber = new Int32ValueNode());
         }
 
         public BooleanValueNode QuestionnaireLocked { get; set; }
+
+        // The sheet's unique identifier (a data sheet's, as the procedure edit reads its questionnaire's current sheet).
+        public StringValueNode UniqueIdentifier { get; set; }
 
         public Int32ValueNode VersionNumber { get; set; }
     }

@@ -12,9 +12,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public ReplyDataModel()
         {
             AddChildNode(QuestionnaireLocked = new BooleanValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
         }
 
         // Whether the reply's questionnaire is locked (then it opens read-only; none means editable).
         public BooleanValueNode QuestionnaireLocked { get; set; }
+
+        // The sheet's unique identifier (a data sheet's, as the procedure edit reads its questionnaire's current sheet).
+        public StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -16,5 +16,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The state the procedure edit's change of document state writes on the amendment's node (as it writes the request's State:
+        // the state's code the post back carries).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State { get; set; }
     }
 }

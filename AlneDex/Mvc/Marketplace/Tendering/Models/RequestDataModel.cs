@@ -20,5 +20,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
+
+        // The request's data as the JS math engine reads it (part 024's procedure edit sends it as "RequestDataModel"): written plain, no
+        // part gives its members; the sheet's model key and identifier.
+        public object GetJsonModel(AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsMathEngine engine)
+        {
+            return new System.Collections.Generic.Dictionary<string, object>
+            {
+                { "ModelKey", engine == null ? null : engine.SheetType.ToString() },
+                { "UniqueIdentifier", UniqueIdentifier.Value }
+            };
+        }
     }
 }

@@ -11,6 +11,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public RequestDateModel()
         {
+            AddChildNode(RequestAmendmentScheduleId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
             Type = new DateTypeValueNode();
             AddChildNode(Type);
             Label = new StringValueNode();
@@ -58,5 +59,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode Definition { get; set; }
+
+        // The amendment whose schedule the date belongs to (part 024's procedure edit sets it to its amendment's id).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode RequestAmendmentScheduleId { get; set; }
     }
 }

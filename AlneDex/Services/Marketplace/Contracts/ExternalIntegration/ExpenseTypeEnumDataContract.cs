@@ -58,6 +58,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         [EnumMember]
         Suplemento,
         [EnumMember]
-        Tenderer
+        Tenderer,
+        // The value the procedure edit's SIIF budget settings compare with (its generated name for the code "1").
+        [EnumMember]
+        _1
     }
 }

@@ -19,6 +19,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         [EnumMember]
         Blocked,
         [EnumMember]
-        Approved
+        Approved,
+        // ... and a BPIN code's validity as the procedure edit's BPIN grid shows it (the generated names are lower case).
+        [EnumMember]
+        valid,
+        [EnumMember]
+        invalid
     }
 }

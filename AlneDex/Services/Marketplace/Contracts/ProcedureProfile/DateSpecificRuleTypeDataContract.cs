@@ -34,6 +34,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         [EnumMember]
         SubtractWorkingDaysFromEvent,
         [EnumMember]
-        DateOutsideOfWorkingHours
+        DateOutsideOfWorkingHours,
+        // ... a date set on a schedule phase, and a fixed date (the procedure edit's validator compares rules with them).
+        [EnumMember]
+        SchedulePhase,
+        [EnumMember]
+        SpecificDate
     }
 }

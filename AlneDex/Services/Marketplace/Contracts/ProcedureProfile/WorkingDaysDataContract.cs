@@ -8,6 +8,13 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     public enum WorkingDaysDataContract
     {
         [EnumMember]
-        WorkDaysHolidaysExcluded
+        WorkDaysHolidaysExcluded,
+        // ... and the other names the procedure edit's validator compares a step's working days with (no part gives their rule).
+        [EnumMember]
+        DefaultWorkingDays,
+        [EnumMember]
+        WorkingDays,
+        [EnumMember]
+        Workdays
     }
 }

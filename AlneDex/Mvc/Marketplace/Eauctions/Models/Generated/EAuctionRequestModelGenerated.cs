@@ -12,6 +12,7 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models.Generated
     {
         protected EAuctionRequestModelGenerated()
         {
+            AddChildNode(InitialValueDifferentPerBidder = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(EAuctionType = new EAuctionRequestTypeValueNode());
             AddChildNode(EAuctionVersion = new EAuctionRequestVersionValueNode());
@@ -87,5 +88,8 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models.Generated
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public AlneDex.Mvc.Marketplace.Eauctions.Models.EAuctionRequestBestBidValueNode EAuctionBestBid { get; set; }
+
+        // Whether the auction's initial value differs per bidder (part 024's procedure edit hands it to its questionnaire).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode InitialValueDifferentPerBidder { get; set; }
     }
 }

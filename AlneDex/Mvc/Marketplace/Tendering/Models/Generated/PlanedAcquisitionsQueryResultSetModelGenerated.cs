@@ -16,11 +16,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Categories = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(Description = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ExpectedTotalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
-            AddChildNode(Origin = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(Origin = new AlneDex.Mvc.Marketplace.App.Models.OriginLOVValueNode());
             AddChildNode(PPCUniqueName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(SeleccionAbreviadaAcuerdoMarco = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(SubProcedureTypeCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(BudgetOrigin = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BudgetOriginLOVValueNode());
+            AddChildNode(BudgetOrigin = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(RowId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode());
         }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
@@ -32,7 +33,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode ExpectedTotalValue { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Origin { get; set; }
+        public AlneDex.Mvc.Marketplace.App.Models.OriginLOVValueNode Origin { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PPCUniqueName { get; set; }
 
@@ -40,7 +41,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode SubProcedureTypeCode { get; set; }
 
-        // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BudgetOriginLOVValueNode BudgetOrigin { get; set; }
+        // Members part 024's procedure edit reads: the budget origin as the code its planned acquisitions grid prefixes with
+        // "CommonLibrary.Common.BudgetOriginLOV." and compares with a string; the row's id its selection box sends to UpdateSelectedAcquisitions(long? id, ..).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode BudgetOrigin { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode RowId { get; set; }
     }
 }

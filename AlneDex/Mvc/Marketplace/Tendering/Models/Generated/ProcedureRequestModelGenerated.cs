@@ -12,6 +12,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
     {
         protected ProcedureRequestModelGenerated()
         {
+            AddChildNode(ImportRequestLotsStatus = new Int32ValueNode());
+            AddChildNode(ProcedureRequestCancelData = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestCancelDataModelValueNode());
             CancelReason = new StringValueNode();
             AddChildNode(CancelReason);
             AllowAuction = new BooleanValueNode();
@@ -526,5 +528,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OnlineNegotiation { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode TimeZone { get; set; }
+
+        // The state of the request's lots' import from a spreadsheet (part 024's procedure edit: 0 while the import runs), as a number:
+        // no part gives its states' names.
+        public Int32ValueNode ImportRequestLotsStatus { get; set; }
+
+        // The data of the request's cancelation (its comments).
+        public AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestCancelDataModelValueNode ProcedureRequestCancelData { get; set; }
+
+        // The member of the model named so (the procedure edit reads the date of a schedule's date type by its name), none when the
+        // model has no such member.
+        public object TryGetPropertyValue(string propertyName)
+        {
+            System.Reflection.PropertyInfo property = propertyName == null ? null : GetType().GetProperty(propertyName);
+            return property == null ? null : property.GetValue(this, null);
+        }
     }
 }

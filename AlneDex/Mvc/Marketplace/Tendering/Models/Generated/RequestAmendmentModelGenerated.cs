@@ -101,7 +101,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DeadlineToReplyClarificationsAboutDraftSpecifications = new DateTimeValueNode());
             AddChildNode(DeadlineToMakeAmendments = new DateTimeValueNode());
             AddChildNode(Deadline2SubmitClarificationsAboutFinalSpecs = new DateTimeValueNode());
-            AddChildNode(BaseState = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNode());
+            AddChildNode(BaseState = new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentStateValueNode());
             AddChildNode(DispatchText = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(DocumentsTypeClass = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(EffectiveDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
@@ -305,7 +305,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode Deadline2SubmitClarificationsAboutFinalSpecs { get; set; }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNode BaseState { get; set; }
+        public AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentStateValueNode BaseState { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode DispatchText { get; set; }
 
