@@ -8,6 +8,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;
+    using DataSheetManagerController = AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController;
+    using DataSheetManagerModel = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

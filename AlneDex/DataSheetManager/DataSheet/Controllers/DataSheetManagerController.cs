@@ -62,6 +62,44 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             return View();
         }
 
+        // The answers and price list lines' values the page posted, stored as SaveDataSheetViewModel() stores them (part 024's procedure
+        // edit gives them with the request's decimal places before the change); the new version of the sheet's owner comes back, none
+        // when the engine gives none (then the caller keeps the version it has): the engine's storing is not rebuilt, so none.
+        public virtual int? SaveDataSheetViewModel(string jsonBusinessItemValues, string jsonPriceListLineValues, short? previousIntermediumDecimalPlaces, short? previousDecimalPlaces)
+        {
+            Model.JSONBusinessItemValues.Value = jsonBusinessItemValues;
+            Model.JSONPriceListLineValues.Value = jsonPriceListLineValues;
+            SaveDataSheetViewModel();
+            return null;
+        }
+
+        // A lot added to the sheet's owner (part 024's procedure edit, after the service added it), with the questions the service removed
+        // and added: the lot joins the sheet's lots and the questionnaire's rows are built again (the engine's questions are not rebuilt).
+        public virtual void AddNewLot(AlneDex.Mvc.Marketplace.Tendering.Models.LotModel lot, Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> removedQuestions,
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionHelperDataContract> addedQuestions)
+        {
+            if (lot != null && Model.Lots.HasValue)
+                Model.Lots.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode(lot));
+            RefreshDataSheetFlatTreeRowModels();
+        }
+
+        // Lots removed from the sheet's owner (their identifiers), with the questions the service removed and added: they leave the
+        // lots' filter and the questionnaire's rows are built again without them.
+        public virtual void RemoveLots(IEnumerable<string> lotIdentifiers, Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> removedQuestions,
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionHelperDataContract> addedQuestions)
+        {
+            if (lotIdentifiers != null)
+                foreach (string lotIdentifier in lotIdentifiers)
+                    RemoveLotFilter(lotIdentifier);
+            RemoveRows(lotIdentifiers);
+        }
+
+        // The including screen's step manager moved to the step given (its id): the items box of the sheet follows the step; written
+        // plain, no part says on which steps it shows, so it stays as it is.
+        public virtual void ChangeDataSheetItemBoxVisibilityOnStepChanged(string stepId)
+        {
+        }
+
         // Builds the questionnaire's rows again from the sheet (an including screen asks after it changed): the engine's rows are not
         // rebuilt, so there are none to build; the rows count as built.
         public virtual void RefreshDataSheetFlatTreeRowModels()

@@ -47,7 +47,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             return model == null ? null : new SIIFIntegrationDataContract();
         }
 
-        public static SIIFIntegrationModel Transform(SIIFIntegrationModel model, SIIFIntegrationDataContract dc)
+        public static SIIFIntegrationModel Transform(this SIIFIntegrationModel model, SIIFIntegrationDataContract dc)
         {
             model = model ?? new SIIFIntegrationModel();
             // The contract carries no items: the integration's list of items is an empty one.

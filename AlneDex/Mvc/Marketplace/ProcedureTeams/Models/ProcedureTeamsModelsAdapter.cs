@@ -18,7 +18,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
         }
 
         // The team on the wire, to be stored: its id, catalog and version, its stored version and whether it is the default team.
-        public static ProcedureTeamDataContract Transform(ProcedureTeamModel model)
+        public static ProcedureTeamDataContract Transform(this ProcedureTeamModel model)
         {
             if (model == null)
                 return null;

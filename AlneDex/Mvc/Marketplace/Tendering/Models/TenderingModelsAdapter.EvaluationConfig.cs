@@ -70,7 +70,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // carries only the amended object classification's justification free text, duration, its unit and contract end date, and
         // the changes of the request's attestation documents (its details): those are copied, the rest of the model stays as given
         // (blank when new).
-        public static RequestAmendmentModel Transform(RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
+        public static RequestAmendmentModel Transform(this RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
         {
             if (dataContract == null)
                 return model;

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         // The configuration's settings and its categories entered by hand, set on the given model (a new one when none is given);
         // the model as it is when the service answers none.
-        public static InvitationConfigModel Transform(InvitationConfigModel model, InvitationConfigDataContract dataContract)
+        public static InvitationConfigModel Transform(this InvitationConfigModel model, InvitationConfigDataContract dataContract)
         {
             if (dataContract == null)
                 return model;
@@ -61,7 +61,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The configuration onto the wire: its settings and its categories entered by hand.
-        public static InvitationConfigDataContract Transform(InvitationConfigModel model)
+        public static InvitationConfigDataContract Transform(this InvitationConfigModel model)
         {
             if (model == null)
                 return null;

@@ -1642,5 +1642,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.FenlalioTrustByCompanyCodes", request);
             }
         }
+
+        // A company's default values (language, currency) by its code, through the gateway (part 024's procedure edit; the same messages as GetCompanyDefaultValuesByCode).
+        public GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(GetCompanyDefaultValuesByCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompanyDefaultValuesByCodeGateway", request);
+                return this.Channel.Service.GetCompanyDefaultValuesByCodeGateway(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompanyDefaultValuesByCodeGateway", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompanyDefaultValuesByCodeGateway", request);
+            }
+        }
     }
 }

@@ -286,5 +286,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         /// <summary>A company's settings of the comparative analysis's connection (part 024's award edit).</summary>
         [OperationContract]
         GetCompanyComparativeAnalsysisFenlalioConnectSettingsResponseMessage GetCompanyComparativeAnalsysisFenlalioConnectSettings(GetCompanyComparativeAnalsysisFenlalioConnectSettingsRequestMessage request);
+
+        // A company's default values (language, currency) by its code, through the gateway (part 024's procedure edit; the same messages as GetCompanyDefaultValuesByCode).
+        [OperationContract]
+        GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(GetCompanyDefaultValuesByCodeRequestMessage request);
     }
 }

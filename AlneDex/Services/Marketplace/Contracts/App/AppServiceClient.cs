@@ -101,5 +101,24 @@ namespace AlneDex.Services.Marketplace.Contracts.App
                 Channel.AfterRequest("Marketplace.App.AnnualPurchasingPlanGetById", request);
             }
         }
+
+        // How many acquisitions match a search (part 024's procedure edit counts the planned acquisitions with it).
+        public AcquisitionsSearchTotalRowsResponseMessage AcquisitionsSearchTotalRows(AcquisitionsSearchTotalRowsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.AcquisitionsSearchTotalRows", request);
+                return Channel.Service.AcquisitionsSearchTotalRows(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.AcquisitionsSearchTotalRows", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.AcquisitionsSearchTotalRows", request);
+            }
+        }
     }
 }

@@ -23,5 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         // An annual purchasing plan by its id (part 024's procedure edit).
         [OperationContract]
         AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request);
+
+        // How many acquisitions match a search (part 024's procedure edit counts the planned acquisitions with it).
+        [OperationContract]
+        AcquisitionsSearchTotalRowsResponseMessage AcquisitionsSearchTotalRows(AcquisitionsSearchTotalRowsRequestMessage request);
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class WarrantyDocumentDataContract
     {
+        // The warranty document's id (part 024's procedure edit finds its grid's row by it).
+        [DataMember]
+        public long WarrantyDocumentId { get; set; }
     }
 }

@@ -1,0 +1,127 @@
+// Stand-in for the product's own code: the transforms part 024's procedure edit saves and reloads with: a request amendment onto the
+// wire, warranty documents both ways, the request's financial settings both ways, and lots as their simple views (the lots to remove).
+// Each copies the members the model and the contract both hold; a contract that holds none of the model's (the financial settings)
+// goes empty and leaves the model as it is.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static partial class TenderingModelsAdapter
+    {
+        // An amendment onto the wire: the members Transform(RequestAmendmentModel, RequestAmendmentDataContract) reads back, and its
+        // details (a new attestation document of a detail is not put on the wire: no transform of it onto the wire is in the tree).
+        public static RequestAmendmentDataContract Transform(this RequestAmendmentModel model)
+        {
+            if (model == null)
+                return null;
+            RequestAmendmentDataContract dataContract = new RequestAmendmentDataContract();
+            dataContract.JustificationTypeOfContractFreeText = model.JustificationTypeOfContractFreeText.Value;
+            dataContract.Duration = model.Duration.Value;
+            dataContract.DurationType = model.DurationType.Value;
+            dataContract.ContractEndDate = model.ContractEndDate.Value;
+            if (model.Details.HasValue)
+            {
+                dataContract.Details = new CustomListDataContract<RequestAmendmentDetailDataContract>();
+                foreach (RequestAmendmentDetailModelValueNode detail in model.Details.Value.ChildNodes)
+                    dataContract.Details.Add(new RequestAmendmentDetailDataContract
+                    {
+                        ChangeType = detail.Value.ChangeType.Value,
+                        TargetAttestationDocument = detail.Value.TargetAttestationDocument.Value,
+                        NewValue = detail.Value.NewValue.Value
+                    });
+            }
+            return dataContract;
+        }
+
+        // A warranty document onto the wire (its id).
+        public static WarrantyDocumentDataContract Transform(this WarrantyDocumentModel model)
+        {
+            if (model == null)
+                return null;
+            return new WarrantyDocumentDataContract { WarrantyDocumentId = model.WarrantyDocumentId.Value.GetValueOrDefault() };
+        }
+
+        // A warranty document of the wire into the given model (a new one when none is given).
+        public static WarrantyDocumentModel Transform(WarrantyDocumentModel model, WarrantyDocumentDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new WarrantyDocumentModel();
+            model.WarrantyDocumentId.Value = dataContract.WarrantyDocumentId;
+            return model;
+        }
+
+        // Warranty documents of the wire: a node per document added to the given list (a new one when none is given).
+        public static NodeBase<WarrantyDocumentModelValueNode> Transform(NodeBase<WarrantyDocumentModelValueNode> models, CustomListDataContract<WarrantyDocumentDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<WarrantyDocumentModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (WarrantyDocumentDataContract dataContract in dataContracts)
+                models.AddChildNode(new WarrantyDocumentModelValueNode(Transform((WarrantyDocumentModel)null, dataContract)));
+            return models;
+        }
+
+        // The request's financial settings onto the wire, and the service's updated ones back into the model: the contract holds none of
+        // the model's members.
+        public static FinancialSettingsDataContract Transform(this FinancialSettingsModel model)
+        {
+            return model == null ? null : new FinancialSettingsDataContract();
+        }
+
+        public static FinancialSettingsModel Transform(this FinancialSettingsModel model, FinancialSettingsDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            return model ?? new FinancialSettingsModel();
+        }
+
+        // A lot as its simple view (its identifier and name), and a list of lots so.
+        public static LotSimpleViewDataContract TransformToSimpleView(LotModel model)
+        {
+            if (model == null)
+                return null;
+            return new LotSimpleViewDataContract { Identifier = model.Identifier.Value, Name = model.Name.Value };
+        }
+
+        public static CustomListDataContract<LotSimpleViewDataContract> TransformToSimpleView(this NodeBase<LotModelValueNode> models)
+        {
+            CustomListDataContract<LotSimpleViewDataContract> dataContracts = new CustomListDataContract<LotSimpleViewDataContract>();
+            if (models == null)
+                return dataContracts;
+            foreach (LotModelValueNode node in models.ChildNodes)
+                dataContracts.Add(TransformToSimpleView(node.Value));
+            return dataContracts;
+        }
+
+        // A page of a buyer dossier's planned acquisitions of the wire into the model's list (the page added to the given list when the
+        // previous pages are kept, a new list otherwise). Part 024's procedure edit calls it as the business line's
+        // Models.TenderingModelsAdapter (AlneDex.BLTemplate.Mvc.Tendering.Models), which no part holds; a class of that name there would
+        // make this adapter's name ambiguous in the screens that import both namespaces, so the transform is here.
+        public static NodeBase<PlanedAcquisitionsQueryResultSetModelValueNode> Transform(NodeBase<PlanedAcquisitionsQueryResultSetModelValueNode> models,
+            CustomListDataContract<PlanedAcquisitionsQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<PlanedAcquisitionsQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (PlanedAcquisitionsQueryResultSetDataContract dataContract in dataContracts)
+            {
+                PlanedAcquisitionsQueryResultSetModel model = new PlanedAcquisitionsQueryResultSetModel();
+                model.BusinessOperation.Value = dataContract.BusinessOperation;
+                model.Categories.Value = dataContract.Categories;
+                model.Description.Value = dataContract.Description;
+                model.ExpectedTotalValue.Value = dataContract.ExpectedTotalValue;
+                model.Origin.Value = dataContract.Origin;
+                model.PPCUniqueName.Value = dataContract.PPCUniqueName;
+                model.SeleccionAbreviadaAcuerdoMarco.Value = dataContract.SeleccionAbreviadaAcuerdoMarco;
+                model.SubProcedureTypeCode.Value = dataContract.SubProcedureTypeCode;
+                model.BudgetOrigin.Value = dataContract.BudgetOrigin;
+                model.RowId.Value = dataContract.RowId;
+                models.AddChildNode(new PlanedAcquisitionsQueryResultSetModelValueNode(model));
+            }
+            return models;
+        }
+    }
+}
