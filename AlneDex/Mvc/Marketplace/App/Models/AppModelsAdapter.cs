@@ -81,5 +81,21 @@ namespace AlneDex.Mvc.Marketplace.App.Models
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;
         }
+
+        // An annual purchasing plan of the wire into the given model (a new one when none is given; part 024's procedure edit loads the
+        // current year's plan so): the members both hold.
+        public static AnnualPurchasingPlanModel Transform(AnnualPurchasingPlanModel model, AnnualPurchasingPlanDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new AnnualPurchasingPlanModel();
+            model.Year.Value = dataContract.Year;
+            model.MissionVision.Value = dataContract.MissionVision;
+            model.CurrencyCode.Value = dataContract.CurrencyCode;
+            model.DecimalPlaces.Value = dataContract.DecimalPlaces;
+            model.BudgetMenorQuantia.Value = dataContract.BudgetMenorQuantia;
+            model.BudgetMinimaQuantia.Value = dataContract.BudgetMinimaQuantia;
+            return model;
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(FirstViewerUserCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(LastViewerDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(LastViewerUserCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode());
+            AddChildNode(State = new RelatedPPIStateValueNode());
             AddChildNode(LastViewerUserDisplayName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
@@ -37,7 +37,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode LastViewerUserCode { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode State { get; set; }
+        public RelatedPPIStateValueNode State { get; set; }
 
         // Members part 024's procedure edit reads, typed as it uses them.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode LastViewerUserDisplayName { get; set; }

@@ -123,5 +123,29 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             }
             return models;
         }
+
+        // An evaluation item onto the wire (part 024's procedure edit validates its evaluation with it): the members both hold.
+        public static EvaluationConfigItemDataContract Transform(EvaluationConfigItemModel model)
+        {
+            if (model == null)
+                return null;
+            EvaluationConfigItemDataContract dataContract = new EvaluationConfigItemDataContract();
+            dataContract.Id = model.Id.Value;
+            dataContract.Name = model.Name.Value;
+            dataContract.LotIdentifier = model.LotIdentifier.Value;
+            dataContract.DivisionIdentifier = model.DivisionIdentifier.Value;
+            return dataContract;
+        }
+
+        // The opening phases in edition as their dates only (each phase's id and estimated opening date).
+        public static CustomListDataContract<OpeningPhaseConfigUpdateDatesOnlyDataContract> TransformToUpdateDatesOnly(NodeBase<OpeningPhaseConfigModelValueNode> models)
+        {
+            CustomListDataContract<OpeningPhaseConfigUpdateDatesOnlyDataContract> dataContracts = new CustomListDataContract<OpeningPhaseConfigUpdateDatesOnlyDataContract>();
+            if (models == null)
+                return dataContracts;
+            foreach (OpeningPhaseConfigModelValueNode node in models.ChildNodes)
+                dataContracts.Add(new OpeningPhaseConfigUpdateDatesOnlyDataContract { Id = node.Value.Id.Value.GetValueOrDefault(), EstimatedOpeningDateTime = node.Value.EstimatedOpeningDateTime.Value });
+            return dataContracts;
+        }
     }
 }

@@ -9,5 +9,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class OpeningPhaseConfigUpdateDatesOnlyDataContract
     {
+        // An opening phase whose dates only are updated (part 024's procedure edit sends its phases in edition so): the phase and its
+        // estimated opening date.
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public DateTime? EstimatedOpeningDateTime { get; set; }
     }
 }
