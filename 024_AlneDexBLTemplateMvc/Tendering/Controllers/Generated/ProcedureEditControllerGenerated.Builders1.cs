@@ -10,6 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using DataSheetManagerController = AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController;
     using DataSheetManagerModel = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel;
+    using DateTypeDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.DateTypeDataContract;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -3,16 +3,17 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
     [Serializable]
-    public class EAuctionRequestBestBidValueNode : ValueNodeBase<EAuctionRequestBestBidDataContract, INode>
+    public class EAuctionRequestBestBidValueNode : EnumValueNodeBase<EAuctionRequestBestBidDataContract>
     {
         public EAuctionRequestBestBidValueNode()
         {
         }
 
-        public EAuctionRequestBestBidValueNode(EAuctionRequestBestBidDataContract value)
+        public EAuctionRequestBestBidValueNode(EAuctionRequestBestBidDataContract? value)
             : base(value)
         {
         }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
     using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
     [Serializable]
-    public class EAuctionRequestBestBidValueNodeCollection : ValueNodeCollectionBase<EAuctionRequestBestBidValueNode, EAuctionRequestBestBidDataContract>
+    public class EAuctionRequestBestBidValueNodeCollection : PrimitiveValueNodeCollectionBase<EAuctionRequestBestBidValueNode, EAuctionRequestBestBidDataContract?>
     {
     }
 }

@@ -3,16 +3,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class IncotermsValueNode : ValueNodeBase<IncotermsDataContract, INode>
+    public class IncotermsValueNode : EnumValueNodeBase<IncotermsDataContract>
     {
         public IncotermsValueNode()
         {
         }
 
-        public IncotermsValueNode(IncotermsDataContract value)
+        public IncotermsValueNode(IncotermsDataContract? value)
             : base(value)
         {
         }

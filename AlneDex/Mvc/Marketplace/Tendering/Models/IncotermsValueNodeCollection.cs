@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class IncotermsValueNodeCollection : ValueNodeCollectionBase<IncotermsValueNode, IncotermsDataContract>
+    public class IncotermsValueNodeCollection : PrimitiveValueNodeCollectionBase<IncotermsValueNode, IncotermsDataContract?>
     {
     }
 }

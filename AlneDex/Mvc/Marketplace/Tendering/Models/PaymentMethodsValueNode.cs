@@ -3,16 +3,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class PaymentMethodsValueNode : ValueNodeBase<PaymentMethodsDataContract, INode>
+    public class PaymentMethodsValueNode : EnumValueNodeBase<PaymentMethodsDataContract>
     {
         public PaymentMethodsValueNode()
         {
         }
 
-        public PaymentMethodsValueNode(PaymentMethodsDataContract value)
+        public PaymentMethodsValueNode(PaymentMethodsDataContract? value)
             : base(value)
         {
         }

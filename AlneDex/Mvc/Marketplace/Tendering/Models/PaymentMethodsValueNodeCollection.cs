@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class PaymentMethodsValueNodeCollection : ValueNodeCollectionBase<PaymentMethodsValueNode, PaymentMethodsDataContract>
+    public class PaymentMethodsValueNodeCollection : PrimitiveValueNodeCollectionBase<PaymentMethodsValueNode, PaymentMethodsDataContract?>
     {
     }
 }

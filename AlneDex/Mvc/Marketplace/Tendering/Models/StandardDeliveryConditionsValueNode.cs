@@ -3,16 +3,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class StandardDeliveryConditionsValueNode : ValueNodeBase<StandardDeliveryConditionsDataContract, INode>
+    public class StandardDeliveryConditionsValueNode : EnumValueNodeBase<StandardDeliveryConditionsDataContract>
     {
         public StandardDeliveryConditionsValueNode()
         {
         }
 
-        public StandardDeliveryConditionsValueNode(StandardDeliveryConditionsDataContract value)
+        public StandardDeliveryConditionsValueNode(StandardDeliveryConditionsDataContract? value)
             : base(value)
         {
         }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class StandardDeliveryConditionsValueNodeCollection : ValueNodeCollectionBase<StandardDeliveryConditionsValueNode, StandardDeliveryConditionsDataContract>
+    public class StandardDeliveryConditionsValueNodeCollection : PrimitiveValueNodeCollectionBase<StandardDeliveryConditionsValueNode, StandardDeliveryConditionsDataContract?>
     {
     }
 }

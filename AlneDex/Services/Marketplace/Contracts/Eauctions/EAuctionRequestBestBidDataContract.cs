@@ -5,9 +5,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
     using System.Runtime.Serialization;
 
     /// <summary>The e auction request best bid on the wire.</summary>
-    [Serializable]
+    // An enum on the wire: part 024's procedure edit gives each choice its number ((int) of the value) and its name; no part names the
+    // choices, so it declares none.
     [DataContract]
-    public class EAuctionRequestBestBidDataContract
+    public enum EAuctionRequestBestBidDataContract
     {
     }
 }

@@ -5,9 +5,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System.Runtime.Serialization;
 
     /// <summary>The payment methods on the wire.</summary>
-    [Serializable]
+    // An enum on the wire: part 024's procedure edit gives each choice its number ((int) of the value) and its name; no part names the
+    // choices, so it declares none.
     [DataContract]
-    public class PaymentMethodsDataContract
+    public enum PaymentMethodsDataContract
     {
     }
 }

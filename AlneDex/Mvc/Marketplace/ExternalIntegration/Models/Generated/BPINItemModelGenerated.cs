@@ -20,8 +20,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(State);
             AddChildNode(Entity = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(Resources = new AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode());
-            AddChildNode(Result = new AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode());
+            AddChildNode(Resources = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(Result = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(Term = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(FinalTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ProjectName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
@@ -40,9 +40,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
 
-        public AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNodeCollectionValueNode Resources { get; set; }
+        // The BPIN code's resources and result as the consultation answers them (text: the procedure edit sets them from strings and shows them).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Resources { get; set; }
 
-        public AlneDex.Mvc.Marketplace.Tendering.Models.AwardItemResultValueNode Result { get; set; }
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Result { get; set; }
 
         // Members part 024's procedure edit reads, typed as it uses them.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Term { get; set; }
