@@ -14,5 +14,22 @@ namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine
         {
             return new JsMathEngine { SheetType = sheetType };
         }
+
+        // The page script call that gives the page's calculation engine the model under its key again (part 024's procedure edit sends
+        // it after the lots' prices changed, so the page recalculates on the server's values). The engine's script function is in no
+        // part: it is named after the framework's createModel call ("$.mathEngine.createModel(class, json)"), with the key and the JSON.
+        public Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.ExecuteStaticMethodItem CreateOnUpdateModelActionCall(string modelKey, object modelData)
+        {
+            var item = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.ExecuteStaticMethodItem { MethodName = "$.mathEngine.updateModel" };
+            item.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument
+            {
+                Value = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments.JavaScriptArgumentValue { Value = "'" + System.Web.HttpUtility.JavaScriptStringEncode(modelKey) + "'" }
+            });
+            item.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument
+            {
+                Value = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments.JavaScriptArgumentValue { Value = Fenlalio.CommonLibrary.Helpers.JsonHelper.JsonSerializer(modelData) }
+            });
+            return item;
+        }
     }
 }

@@ -12,6 +12,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [DataMember]
         public string Identifier { get; set; }
 
+        // The lot's id and base price (part 024's procedure edit takes the refreshed lots' base prices by their ids).
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public decimal? BasePrice { get; set; }
+
         [DataMember]
         public string Name { get; set; }
 
