@@ -1636,18 +1636,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As InvitationConfigurationEdit builds it.
-        public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> InitializeEvaluationColumnSuppliersEvalIncludeElement(MVCViewElement evaluationColumnColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.InvitedPartiesModelValueNode item, int rowIdxSelectedSuppliers)
-                  {
-                     MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel> __evaluationColumnColumnSuppliersEvalInclude = default(MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>);
-                                    
-                     __evaluationColumnColumnSuppliersEvalInclude = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, AlneDex.BLTemplate.Mvc.Tendering.Models.InvitationConfigurationEditModel>(string.Empty) { Controller = this, Id = string.Format("tdEvaluationColumn_incSuppliersEvalInclude_{0}",rowIdxSelectedSuppliers), Name = string.Format("tdEvaluationColumn_incSuppliersEvalInclude_{0}",rowIdxSelectedSuppliers), ParentElement = evaluationColumnColumn, RenderElementId = "EvaluationTable" };
-                     __evaluationColumnColumnSuppliersEvalInclude.ModelCreator = new InvitationConfigurationEditSuppliersEvalIncludeModelCreator(this.Model, item, rowIdxSelectedSuppliers);
-                     
-                    
-                     
-                     return __evaluationColumnColumnSuppliersEvalInclude;
-                  }
 
         // As ChangeRequestSettingsForAmendmentSupport builds it.
         public virtual void InitializeLotsListTableDefineLotsElement()

@@ -266,7 +266,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // computed with no lot selected.
             ClearLotsModelObjects(Model);
 
-            EnableDisableRegions((LotModelValueNode)null);
+            EnableDisableRegions(null);
 
 
         }

@@ -207,7 +207,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				{
 					Amendment = Model.CurrentAmendment.Value.Transform(),
 					CurrentStep = CurrentStep.Transform(),
-					WorkflowItemUniqueIdentifier = Model.CurrentDossier.Value.Extended.Value.ProcessingDataDocumentUniqueIdentifier.Value
 				});
 
 				// The step change is applied before the success message, so the next step's

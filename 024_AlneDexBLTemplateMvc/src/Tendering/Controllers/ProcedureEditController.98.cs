@@ -151,10 +151,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // When previous values are kept, the new page is merged into the existing result;
                 // otherwise the old result is replaced by the new page alone.
                 if (this.acquisitionsMaintainPreviousValues)
-                    Model.PlanedAcquisitionResult.Value = Models.TenderingModelsAdapter.Transform(
+                    Model.PlanedAcquisitionResult.Value = TenderingModelsAdapter.Transform(
                             Model.PlanedAcquisitionResult.Value, result.QueryResult);
                 else
-                    Model.PlanedAcquisitionResult.Value = Models.TenderingModelsAdapter.Transform(
+                    Model.PlanedAcquisitionResult.Value = TenderingModelsAdapter.Transform(
                             null, result.QueryResult);
 
                 // The count query gets its own parameter object rather than reusing the page

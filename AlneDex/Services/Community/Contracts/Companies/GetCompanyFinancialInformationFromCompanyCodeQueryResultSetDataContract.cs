@@ -4,16 +4,25 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>A company with its bank: its code and name, its bank's name, account type and number.</summary>
+    /// <summary>A company with its bank: whether it is a group, its code and name, its bank's code and name, account type and number.</summary>
     [Serializable]
     [DataContract]
     public class GetCompanyFinancialInformationFromCompanyCodeQueryResultSetDataContract
     {
         [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public bool? IsGroup { get; set; }
+
+        [DataMember]
         public string Code { get; set; }
 
         [DataMember]
         public string Name { get; set; }
+
+        [DataMember]
+        public string SupplierAccountBankCode { get; set; }
 
         [DataMember]
         public string SupplierBankName { get; set; }
