@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					{
 						// The service needs the caller's user context and the current request in
 						// its contract form to work out the questionnaire total.
-						var userContext = Fenlalio.CommonLibrary.Common.Utils.GetCurrentUserContext();
+						var userContext = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext;
 						var request = new GetRequestQuestionnaireTotalValueRequestMessage(userContext);
 						request.Request = TenderingModelsAdapter.Transform(Model.CurrentRequest.Value);
 						// A failing service call throws out of this method after the client is

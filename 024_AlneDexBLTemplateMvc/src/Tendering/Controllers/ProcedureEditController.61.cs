@@ -121,7 +121,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // rounding done by the service affects whether the check passes.
                         using(TenderingServiceClient client = new TenderingServiceClient())
                         {
-                            IRequestCaller caller = global::Fenlalio.CommonLibrary.Common.Utils.GetCurrentUserContext();
+                            IRequestCaller caller = global::Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext;
 
                             GetAmendmentQuestionnaireTotalValueRequestMessage request = new GetAmendmentQuestionnaireTotalValueRequestMessage(caller)
                             {
