@@ -137,6 +137,16 @@ namespace AlneDex.Archive.Client
             return System.IO.File.ReadAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileHashName));
         }
 
+        /// <summary>
+        /// The SHA-256 hash of the bytes, computed here (not by the archive) and written as the archive writes it (Base64): part 024's
+        /// procedure edit puts it beside the archive's own hash of the stored file on a document's record.
+        /// </summary>
+        public static string ComputeHash(byte[] data)
+        {
+            using (var sha256 = System.Security.Cryptography.SHA256.Create())
+                return Convert.ToBase64String(sha256.ComputeHash(data));
+        }
+
         /// <summary>The hash of a file of the archive's "File" location, as the archive computes it.</summary>
         public string GetFileHash(string fileId, SignatureHelperHashType hashType)
         {

@@ -11,5 +11,7 @@ namespace AlneDex.Services.Archive
         // The product's own hash of a stored file (part 024's wall flow print names it); the archive's SignatureHelper computes
         // none for it, so the archive answers an empty hash.
         OwnCode = 4,
+        // The name part 024's procedure edit gives SHA256 (the archive's hash of its bidders list's print).
+        Sha256 = SHA256,
     }
 }

@@ -1620,7 +1620,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				Controller = this,
         				Id = string.Format("btnSuggestDates_{0}", rowIdxRequestSchedule),
         				CssClass = "FenlalioBlueButton Underline",
-        				IsVisible = new DelegateValueWrapper<bool?>(() => (Equals(item.Value.Type.Value, DateTypeDataContract.FORMULA) && item.Value.SelectedDateTime.IsEnabled && Equals(Model.SuggestDatesAvailable.Value, true))),
+        				IsVisible = new DelegateValueWrapper<bool?>(() => (Equals(item.Value.Type.Value, Fenlalio.CommonLibrary.Services.Contracts.Common.DateTypeDataContract.FORMULA) && item.Value.SelectedDateTime.IsEnabled && Equals(Model.SuggestDatesAvailable.Value, true))),
         				ParentElement = parent,
         				HelpText = titleValue,
         				Title = titleValue,

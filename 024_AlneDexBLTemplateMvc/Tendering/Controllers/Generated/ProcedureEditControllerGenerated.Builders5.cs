@@ -2095,7 +2095,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var tbwOpeningPhases_divPhaseStateDiv = InitializeOpeningPhasesPhaseStateDivElement(_tbwOpeningPhases, item, rowIdxOpeningPhases);
                 tabWidgetMenuItemOpeningPhases.ChildElements.Add(tbwOpeningPhases_divPhaseStateDiv);
             }
-                        tabWidgetMenuItemOpeningPhases.OnClick.Add(new AlneDexFilterPluginChangeFilterAction(
+                        tabWidgetMenuItemOpeningPhases.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AlneDexFilterPluginChangeFilterAction(
                             new StringValueWrapper("Phase"), item.Value.Id));
                         tabWidgetMenuItemOpeningPhases.OnClick.Add(new MVCViewElementCallActionTrigger()
                         {

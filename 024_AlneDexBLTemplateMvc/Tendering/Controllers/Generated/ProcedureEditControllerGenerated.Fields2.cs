@@ -48,7 +48,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected string _saveViewModelsDataJSONStringEvaluation;
         protected string _saveViewModelsDataJSONStringBusinessItemValues;
         protected string _saveViewModelsDataJSONPricelistLineValues;
-        protected MVCViewLabel _lbl21ShekelBu;
+        // A text (the budget range choice's label, help text and title read it as one); no piece sets it.
+        protected IValueWrapper<string> _lbl21ShekelBu;
         protected string _finishEditRequestviewModelsDataJSONLotValues;
         protected string _finishEditRequestViewModelsDataJSONStringEvaluation;
         protected string _finishEditRequestViewModelsDataJSONStringBusinessItemValues;

@@ -7,7 +7,8 @@ namespace Fenlalio.CommonLibrary.SOA
 
     [Serializable]
     [CollectionDataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class MultiLanguageDataContractValueCollection<T> : Fenlalio.CommonLibrary.Collections.CustomList<MultiLanguageDataContractValue<T>>
+    public class MultiLanguageDataContractValueCollection<T> : Fenlalio.CommonLibrary.Collections.CustomList<MultiLanguageDataContractValue<T>>,
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
     {
         // The values, one per language (as the models adapters read them).
         public IEnumerable<MultiLanguageDataContractValue<T>> Items => this;
@@ -33,6 +34,23 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             return values == null ? null : new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode((string)values);
         }
+
+        // As a text wrapper (part 024's procedure edit gives a currency's description as an option's text): the text read as above;
+        // set, the value in the signed-in user's language.
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return this; }
+            set
+            {
+                string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext?.CurrentLanguage;
+                RemoveAll(v => string.Equals(v.Language, language, StringComparison.OrdinalIgnoreCase));
+                Add(new MultiLanguageDataContractValue<T> { Language = language, Value = (T)(object)value });
+            }
+        }
+
+        object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => (string)this;
+
+        bool Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.HasValue => Count > 0;
 
         // The value in the signed-in user's language (the first value there is when it has none in that language; none when empty).
         public T CurrentValue

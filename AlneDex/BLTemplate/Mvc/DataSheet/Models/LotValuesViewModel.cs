@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Models
     using System.Collections.Generic;
 
     [Serializable]
-    public class LotValuesViewModel
+    public class LotValuesViewModel : Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase
     {
         // The lots' base prices, by lot id.
         public Dictionary<long, decimal> DictionaryLotBasePriceValues { get; set; }

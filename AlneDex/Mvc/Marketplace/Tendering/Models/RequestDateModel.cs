@@ -58,5 +58,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.MultiLanguageStringValueNode Definition { get; set; }
+
+        // A copy with nodes of its own holding the same values (as the generated models clone: part 024's procedure edit checks a
+        // copy of a date so that what it forces on it never touches the request's own); marked new with an id of its own when
+        // markAsNew.
+        public virtual RequestDateModel Clone(bool markAsNew)
+        {
+            RequestDateModel copy = new RequestDateModel();
+            copy.Id.Value = Id.Value;
+            copy.Type.Value = Type.Value;
+            copy.Label.Value = Label.Value;
+            copy.SelectedDateTime.Value = SelectedDateTime.Value;
+            copy.RequestUniqueName.Value = RequestUniqueName.Value;
+            copy.OpeningEnvelopeIndex.Value = OpeningEnvelopeIndex.Value;
+            copy.Editable.Value = Editable.Value;
+            copy.Required.Value = Required.Value;
+            copy.Rules.Value = Rules.Value;
+            copy.Visible.Value = Visible.Value;
+            copy.ValidateGenericRules.Value = ValidateGenericRules.Value;
+            copy.Definition.Value = Definition.Value;
+            if (markAsNew)
+            {
+                copy.MarkNew();
+                copy.Id = GenerateRandomId();
+            }
+            return copy;
+        }
     }
 }

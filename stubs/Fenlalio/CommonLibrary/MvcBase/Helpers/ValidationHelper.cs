@@ -63,6 +63,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             AddValidationErrorMessage(node, type, message, defaultMessage, values: values);
         }
 
+        // The form that gives the working hours a date must fall within (part 024's procedure edit's working days): their start and
+        // end times are the values the message shows.
+        public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
+            TimeSpan startTime, TimeSpan endTime)
+        {
+            AddValidationErrorMessage(node, type, message, defaultMessage, values: new List<object> { startTime, endTime });
+        }
+
         // The form that gives the message's text alone (an error).
         public static void AddValidationErrorMessage(INode node, string message)
         {

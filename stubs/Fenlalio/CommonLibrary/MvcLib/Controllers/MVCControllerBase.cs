@@ -198,6 +198,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The data an element of the screen keeps in the model (a flat tree's rows ...), by its key.
         public virtual object GetElementData(string key) => null;
 
+        // The same, as the kind of data the element keeps (part 024's procedure edit reads its lots' flat tree data so); none when the
+        // element keeps none or data of another kind.
+        public TData GetElementData<TData>(string key) where TData : class => GetElementData(key) as TData;
+
         public IDictionary<string, MVCViewElement> ViewElementInstances => viewElementInstances;
 
         // Screen codes whose sentences the page uses besides its own.
@@ -555,13 +559,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Translate(text, text);
         }
 
-        private readonly System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem> javaScriptActionItems =
-            new System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem>();
+        private readonly System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.MVCViewJavaScriptItem> javaScriptActionItems =
+            new System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.MVCViewJavaScriptItem>();
 
-        // The scripts the answer of the action carries for the page to run, in the order added.
-        public System.Collections.Generic.IList<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem> JavaScriptActionItems => javaScriptActionItems;
+        // The scripts the answer of the action carries for the page to run, in the order added (any script item of a view: part 024's
+        // procedure edit hands its lots' add and remove scripts so).
+        public System.Collections.Generic.IList<Fenlalio.CommonLibrary.MvcLib.JavaScript.MVCViewJavaScriptItem> JavaScriptActionItems => javaScriptActionItems;
 
-        public void AddJavaScriptActionItem(Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem item)
+        public void AddJavaScriptActionItem(Fenlalio.CommonLibrary.MvcLib.JavaScript.MVCViewJavaScriptItem item)
         {
             javaScriptActionItems.Add(item);
         }
@@ -1071,6 +1076,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 url += (url.Contains("?") ? "&" : "?") + "nocache=" + System.DateTime.UtcNow.Ticks;
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);
             writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
+        }
+
+        // The same, opening the url in a new window when open (part 024's procedure edit opens its documents' zip so), else sending
+        // the browser to it. Named open, the flag is taken as a bool? so that the calls that pass noBackHistory in its place keep the
+        // form above.
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool? open)
+        {
+            if (open == true)
+                writer.Write("<script type=\"text/javascript\">window.open('" + HttpUtility.JavaScriptStringEncode(url) + "');</script>");
+            else
+                WriteRedirectToUrl(writer, url);
         }
 
         // Answers the event a field of a dynamic part of the screen raises. The dynamic fields (ViewElementBase) raise none: nothing to answer.

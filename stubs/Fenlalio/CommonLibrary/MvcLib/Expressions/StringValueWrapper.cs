@@ -89,6 +89,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = getter;
         }
 
+        // A text given by its expression, read through the provider each time it is asked for (part 024's procedure edit's feedback
+        // icons' texts, its business line's messages).
+        public StringValueWrapper(string expression, ExpressionValueProvider provider)
+            : this(expression, () => provider.GetValue(expression))
+        {
+        }
+
         public override string Value
         {
             get { return getter != null ? getter() : base.Value; }

@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             return new StringValueWrapper(value);
         }
 
+        // A value of any other type as its wrapper (part 024's procedure edit's cells' column spans).
+        public static ValueWrapper<T> CreateValueWrapper<T>(T value)
+        {
+            return new ValueWrapper<T> { Value = value };
+        }
+
         // A value the delegate gives each time it is read.
         public static DelegateValueWrapper<T> CreateValueWrapper<T>(Func<T> value)
         {

@@ -37,6 +37,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return thumbnail ? url + "&thumbnail=true" : url;
         }
 
+        // ... in the form part 024's procedure edit names its arguments (its documents' zip): a temporary file or a kept document
+        // (isTemp), saved under the name given (specifyFilename), which replaces the stored file's whole name when replaceFilename; the
+        // retrieving action reads them from the address. The optional formOfTheCall, which no call passes, keeps it apart from the form
+        // of the same four arguments above (C# can't overload on names alone).
+        public static string GetRetrieveFileURL(long documentId, bool isTemp, bool replaceFilename, string specifyFilename, sbyte formOfTheCall = 0)
+        {
+            string url = GetRetrieveFileURL(documentId, false, false) + "&isTemp=" + isTemp + "&replaceFilename=" + replaceFilename;
+            return specifyFilename == null ? url : url + "&filename=" + HttpUtility.UrlEncode(specifyFilename);
+        }
+
         public static string GetRetrieveFileURL(long documentId)
         {
             return GetRetrieveFileURL(documentId, false, false);

@@ -26,6 +26,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, as another generator version writes it (part 024's procedure edit's buyer catalogue dialog's call-back): the type
+        // argument, which names the kind of the action's answer, leaves the URL as it is (it can't be inferred, so only such calls
+        // take this form).
+        public static string CreateUrl<TResult>(string modelKey, string areaName, string controllerName, string actionName, bool asScriptText)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, asScriptText);
+        }
+
         // The same, with the model's key only when includeModelKey (the contract detail view's plan call-back: none, its action
         // does not look the model up).
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool? includeModelKey)
@@ -116,6 +124,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {
             return CreateFullUrl(basePath, modelKey, areaName, controllerName, actionName, arguments, false);
+        }
+
+        // The same, without arguments (part 024's procedure edit's categorization code check).
+        public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName)
+        {
+            return CreateFullUrl(basePath, modelKey, areaName, controllerName, actionName, null, false);
         }
 
         // The same under a virtual path (the application's own when none is given), as part 024's buyer dossier workspace grids call it

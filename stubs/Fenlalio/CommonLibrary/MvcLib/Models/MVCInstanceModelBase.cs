@@ -123,6 +123,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public virtual object Clone() => MemberwiseClone();
 
+        // The value of the model's public property of that name, none where it has none (part 024's procedure edit reads a request's
+        // dates by their type's name).
+        public object TryGetPropertyValue(string propertyName)
+        {
+            return GetType().GetProperty(propertyName)?.GetValue(this);
+        }
+
         // Whether a node of the model (a field of its generated piece) changed since it was loaded.
         protected bool IsPropertyDirty(INode node) => node != null && node.IsDirty;
 

@@ -44,6 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Document = 1000,
         StepsTabView,
         Read,
-        HorizontalLink
+        HorizontalLink,
+        // Named by part 024's procedure edit (its next step button is hidden under it); no part sets it.
+        Hidden
     }
 }

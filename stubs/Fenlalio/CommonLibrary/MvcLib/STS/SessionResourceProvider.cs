@@ -46,6 +46,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyer dossier work area shows its contracts widget (part 024).
         public bool BuyerDossierContractsWidgetIsActive => IsActive("BuyerDossierContractsWidget");
 
+        // The buyers define how the clarifications are asked (part 024's procedure edit shows its communication settings).
+        public bool DefineClarificationFormatIsActive => IsActive("DefineClarificationFormat");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // A plain text box (the SIIF item edit's code).
         Textbox,
         // Named by part 024's award edit.
-        Currency
+        Currency,
+        // A positive whole number (part 024's procedure edit's BPIN codes).
+        Integer32Positive
     }
 }

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // As the page's CSS lays it out (part 024's procedure assessment edit).
         AUTO = Default,
         // Not shown (part 024's procedure edit's base price row).
-        No = None
+        No = None,
+        // Shown (part 024's procedure edit's minimum price cell of a lot).
+        Display = Visible
     }
 }

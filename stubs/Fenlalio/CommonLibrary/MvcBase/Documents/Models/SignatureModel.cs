@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         // Who made the signature (the certificate holder's name).
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode SignedBy { get; set; }
 
+        // Who made the signature, as part 024's procedure edit names it (it sorts its documents by their first signature's).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Name => SignedBy;
+
         public BusinessCertificateModelValueNode BusinessCertificate { get; set; }
     }
 }

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
         }
 
+        // A text that describes the number, in several languages (part 024's procedure edit shows a budget origin's, in the user's
+        // language, as its check box's help text).
+        public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
+
         // The bounds the value must keep within (none when not set).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MinValue { get; set; }
 

@@ -19,6 +19,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             set { SetValueFromCulture(DesiredLanguage, value); }
         }
 
+        // The key the texts are kept under (the code of what they name: part 024's procedure edit finds a schedule's opening date
+        // by its definition's key).
+        public StringValueNode Key { get; set; } = new StringValueNode();
+
         // The text shown where the node has none in the desired language: the first text it holds.
         public string DefaultValue => Value?.FirstOrDefault()?.Value;
 

@@ -193,6 +193,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // entity's business card; a found company's business card in its dialog's grid).
         RemoteActionResult = InvokeAction,
         OnDemand = Ajax,
+        // Part 024's procedure edit's names of a zone loaded by invoking another screen's action: the responsible user's business card
+        // (Declarative), the buyer's logo (STS) and full name (Service), the BPIN consultation (MVCRender), a signature's detail
+        // (OpenInline).
+        Declarative = InvokeAction,
+        STS = InvokeAction,
+        Service = InvokeAction,
+        MVCRender = InvokeAction,
+        OpenInline = InvokeAction,
         // Named by part 024's award edit (numbered apart from the other values).
         Loading = 1000,
         DynamicMvc,

@@ -51,6 +51,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The rows a row creator added to the grid itself as it built them (part 024's buyer work area grids' replies).
         public List<MVCViewGridRow> Rows { get; } = new List<MVCViewGridRow>();
 
+        // The index of the row its rows creator is making (part 024's procedure edit's commercial agreements grid names a row's
+        // element after it).
+        public int RowIndex { get; set; }
+
         // The link that switches the paginator's style, rendered after the paginator.
         public MVCViewElement ChangePagingStyleButton { get; set; }
 

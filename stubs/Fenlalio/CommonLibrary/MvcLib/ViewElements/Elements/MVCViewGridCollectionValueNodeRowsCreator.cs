@@ -31,6 +31,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The row's one element given as a function of the item (part 024's procedure edit's commercial agreements grid), made while
+        // the grid's RowIndex is the row's index.
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, MVCViewElement> createElement)
+        {
+            this.collection = collection;
+            this.rowCreator = new MVCViewGridRowCreator<TNode>((List<MVCViewElement> cells, TNode item, int index) =>
+            {
+                if (Grid != null)
+                    Grid.RowIndex = index;
+                cells.Add(createElement(item));
+            });
+        }
+
         public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewGridRowCreator<TNode> rowCreator)
         {
             this.collection = collection;

@@ -38,7 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The page behind the dialog cannot be used while it is open.
         public IValueWrapper<bool?> ModalClose { get; set; }
 
-        public IValueWrapper<int> DialogHeight { get; set; }
+        // The dialog's height: none by default (the dialog then takes its content's; part 024's procedure edit clears its BPIN
+        // consultation's so).
+        public IValueWrapper<int?> DialogHeight { get; set; } = new NullableIntegerValueWrapper();
 
         // A trigger that closes this dialog.
         public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCloseModalDialogBoxTrigger CreateCloseModalDialogTrigger()

@@ -13,6 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly IValueWrapper<string> falseText;
         private readonly string trueSentenceCode;
         private readonly string falseSentenceCode;
+        private readonly System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifier> nodeIdentifier;
 
         // The sentence codes of the two texts come as trueSentenceCode/falseSentenceCode or, as the lot edit passes them, as
         // trueValueReference/falseValueReference (as trueValueTag/falseValueTag: part 024's negotiation round notice view).
@@ -71,6 +72,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, its texts named trueKeyText and falseKeyText and its sentence codes trueText and falseText (part 024's procedure
+        // edit and amendment settings dialog's lots).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueKeyText, IValueWrapper<string> falseKeyText, string trueText, string falseText)
+            : this(group, node, trueKeyText, falseKeyText, trueText, falseText, null, null)
+        {
+        }
+
+        // The same, its node given by the identifier of it the delegate answers when the buttons are made (none: neither button is
+        // chosen; part 024's procedure edit's budget origins).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifier> nodeIdentifier, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode, string falseSentenceCode)
+            : this(group, (BooleanValueNode)null, trueText, falseText, trueSentenceCode, falseSentenceCode, null, null)
+        {
+            this.nodeIdentifier = nodeIdentifier;
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateElements() => CreateRadioButtons();
 
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
@@ -81,6 +97,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         private MVCViewRadioButton Button(bool value, IValueWrapper<string> text, string sentenceCode)
         {
+            BooleanValueNode node = this.node ?? (nodeIdentifier == null ? null : nodeIdentifier()?.Owner as BooleanValueNode);
             return new MVCViewRadioButton(sentenceCode)
             {
                 Controller = group?.Controller,

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code key (part 024's procedure edit and amendment settings dialog's lots);
+        // the optional keyForm, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewRadioButtonGroup(string key, long keyForm = 0L)
+            : this(key)
+        {
+        }
+
         // The buttons' creator (a radio buttons creator, or given as the element creator it also is).
         public IMVCViewElementCreator<MVCViewRadioButton> ItemCreator { get; set; }
 

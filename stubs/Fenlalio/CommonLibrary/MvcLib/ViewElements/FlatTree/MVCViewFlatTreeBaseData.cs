@@ -11,5 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // Whether the rows held show their child rows (the tree's data: the rows it adds; a row: itself).
         public abstract Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> IsExpanded { get; set; }
+
+        // The creator of the rows held's owner: a row's own creator (part 024's procedure edit tags a lot's row through it); none for
+        // the tree's data.
+        public virtual IMVCViewFlatTreeRowCreator RowCreator => null;
     }
 }

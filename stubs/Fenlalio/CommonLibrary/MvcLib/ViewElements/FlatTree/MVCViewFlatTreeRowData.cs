@@ -13,7 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             Key = key;
         }
 
-        public IMVCViewFlatTreeRowCreator RowCreator { get; }
+        public override IMVCViewFlatTreeRowCreator RowCreator { get; }
 
         // Names the row in the page (the value its check box posts).
         public string Key { get; }

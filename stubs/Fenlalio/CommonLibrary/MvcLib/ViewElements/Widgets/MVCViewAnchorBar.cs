@@ -11,6 +11,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
+        // An anchor bar with no sentence of its own (part 024's procedure edit's print: one for each step).
+        public MVCViewAnchorBar()
+            : this((string)null)
+        {
+        }
+
         // The section's anchor, which the mapper's links jump to.
         public MVCViewAnchor Anchor { get; set; }
 

@@ -82,6 +82,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The name the supplier evaluation bulk action's delete searches the evaluations taken out of use under.
         Inactivated = Inactive,
         // The name the active framework agreements dialog searches the approved (active) buyer catalogues under.
-        Approved = Active
+        Approved = Active,
+        // The name part 024's procedure edit searches the active buyer catalogues' category mappings under.
+        isActive = Active
     }
 }

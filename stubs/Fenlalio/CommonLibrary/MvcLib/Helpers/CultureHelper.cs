@@ -2,7 +2,7 @@
 // 024's number to text helper splits an amount into its whole and decimal parts with it).
 using System.Globalization;
 
-namespace Fenlalio.CommonLibrary.Helpers
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     public static class CultureHelper
     {
