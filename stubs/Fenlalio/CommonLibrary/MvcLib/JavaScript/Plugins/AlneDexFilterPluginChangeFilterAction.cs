@@ -1,6 +1,5 @@
-// Stand-in for the maker's framework: the change filter action of the page's filter plugin (AlneDexFilterPlugin): clicked, the page
-// shows the elements registered under the filter's value given and hides the filter's others (part 024's procedure inbox edit's and
-// procedure edit's opening phases: the phase chosen).
+// Stand-in for the maker's framework: the action of an element that shows another value of a page's filter (the filter plugin's
+// change: the elements registered under that value are shown, the filter's others hidden).
 namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins
 {
     using System.Web.Script.Serialization;
@@ -16,16 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins
             FilterValue = filterValue;
         }
 
-        public IValueWrapper<string> FilterName { get; }
+        public IValueWrapper<string> FilterName { get; set; }
 
-        // The value shown (a wrapped value by what it holds when the script is written).
-        public object FilterValue { get; }
+        // The value shown (a value wrapper is read when the script is written).
+        public object FilterValue { get; set; }
 
         public override string GetScript(MVCViewElement element)
         {
             var serializer = new JavaScriptSerializer();
-            string name = FilterName != null && FilterName.HasValue ? FilterName.Value : string.Empty;
-            return "if(window.AlneDexFilterPlugin){window.AlneDexFilterPlugin.change(" + serializer.Serialize(name) + ","
+            return "if(window.AlneDexFilterPlugin){window.AlneDexFilterPlugin.change(" + serializer.Serialize(FilterName?.Value ?? string.Empty) + ","
                 + serializer.Serialize(AlneDexFilterPlugin.Key(FilterValue)) + ");}";
         }
     }
