@@ -1,6 +1,6 @@
-// Stand-in for the product's own code: the common business resources' generated keys (AlneDex.CommonBusiness.GeneratedResources,
-// which no part holds), as part 024's procedure edit hands them to the string localization for the texts of a yes/no choice. Each
-// key is its resource's name; the texts are the localization's, none is written here.
+// Stand-in for the product's own code: the keys of the common business texts (its generated resources), which no part ships; part
+// 024's procedure edit has its yes/no radio buttons' texts localized from them. No part gives the texts: each key stands as its own
+// default text.
 namespace AlneDex.CommonBusiness.GeneratedResources
 {
     public static class Resources
