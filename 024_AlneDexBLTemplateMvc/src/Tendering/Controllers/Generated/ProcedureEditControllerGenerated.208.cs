@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// while the item is not yet selected and BudgetSettingsEditable is not true. After a
 			// tick is saved and the row is rebuilt, the box stays checked but disabled. A null
 			// IsSelected or a null BudgetSettingsEditable counts as not set and leaves it enabled.
-			var chkSPGRIntegrationCheckbox = new MVCViewCheckBox("BusinessLine.Tendering.ProcedureEdit.chkSPGRIntegrationCheckbox@")
+			MVCViewCheckBox chkSPGRIntegrationCheckbox = null; chkSPGRIntegrationCheckbox = new MVCViewCheckBox("BusinessLine.Tendering.ProcedureEdit.chkSPGRIntegrationCheckbox@")
 			{
 				Controller = this
 			, Id = string.Format("chkSPGRIntegrationCheckbox_{0}", rowIdxSPGRCDPGrid)
