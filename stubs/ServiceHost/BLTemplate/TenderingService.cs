@@ -1002,6 +1002,50 @@ namespace ServiceHost.BLTemplate
             }
         }
 
+        /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it
+        /// answers the procedure profile instance asked for (id 1), the dossier asked for (its unique identifier only, id 1, no to each of its yes-or-no settings), the request asked for (its unique name only, in its first state,
+        /// Draft), each other document or list of it empty (no lot, an annual purchasing plan of the current year of no year), and no to
+        /// each yes-or-no setting (no right to write the dossier or the request among them).</summary>
+        public InitProcedureEditModelResponseMessage InitProcedureEditModel(InitProcedureEditModelRequestMessage request)
+        {
+            var response = new InitProcedureEditModelResponseMessage
+            {
+                PPIId = 1,
+                CurrentPPI = request.PPI,
+                CurrentDossier = new BuyerDossierProcedureEditDataContract { Id = 1, UniqueIdentifier = request.DocUniqueIdentifier, PPI = request.PPI },
+                CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.RequestDocUniqueName, State = "Draft" }
+            };
+            // Each other document or list of the answer, and of its documents, is there and empty, with no to each yes-or-no setting:
+            // the backend that fills them is not shipped.
+            FillEmpty(response, 2);
+            return response;
+        }
+
+        /// <summary>Gives each document or list member of the value that has none an empty one (no to each of its yes-or-no settings),
+        /// and so on down to the depth given.</summary>
+        private static void FillEmpty(object value, int depth)
+        {
+            foreach (var property in value.GetType().GetProperties())
+            {
+                System.Type type = property.PropertyType;
+                if (!property.CanWrite || property.GetIndexParameters().Length > 0)
+                    continue;
+                if (type == typeof(bool?))
+                {
+                    if (property.GetValue(value) == null)
+                        property.SetValue(value, false);
+                    continue;
+                }
+                if (depth == 0 || !type.IsClass || type.IsAbstract || type.GetConstructor(System.Type.EmptyTypes) == null
+                    || !(type.Namespace.Contains(".Contracts") || type.Namespace.StartsWith("Fenlalio.CommonLibrary.SOA")))
+                    continue;
+                object member = property.GetValue(value);
+                if (member == null)
+                    property.SetValue(value, member = System.Activator.CreateInstance(type));
+                FillEmpty(member, depth - 1);
+            }
+        }
+
         /// <summary>Answers the step of the document asked for (with the award step's actions, none enabled), an award (the awards, their reports,
         /// suppliers and objections are the marketplace backend's, which no part ships: the award of the identifier asked for (id 1), a
         /// classic award in draft in edition, with its SIIF integration (no item) and no to its settings, no lot, supplier, report or objection is listed), the request asked for (its unique name only, in its first state, Draft),

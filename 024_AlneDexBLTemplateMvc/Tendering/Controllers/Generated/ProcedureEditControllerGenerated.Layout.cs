@@ -1829,6 +1829,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Model.FrameworkAgreementPoints.Value = AlneDex.Mvc.Community.SupportData.Models.SupportDataModelsAdapter.Transform(Model.FrameworkAgreementPoints.Value, resp.FrameworkAgreementPoints);
             if (resp.FrameworkAgreementPillars != null && resp.FrameworkAgreementPillars.Count > 0)
                 Model.FrameworkAgreementPillars.Value = AlneDex.Mvc.Community.SupportData.Models.SupportDataModelsAdapter.Transform(Model.FrameworkAgreementPillars.Value, resp.FrameworkAgreementPillars);
+            if (resp.CurrentDossier != null)
+                Model.CurrentDossier.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentDossier.Value, resp.CurrentDossier);
+            if (resp.CurrentCurrency != null)
+                Model.CurrentCurrency.Value = Fenlalio.ReferenceData.Mvc.Core.Models.CoreModelsAdapter.Transform(Model.CurrentCurrency.Value, resp.CurrentCurrency);
+            if (resp.CurrentEAuctionCurrency != null)
+                Model.CurrentEAuctionCurrency.Value = Fenlalio.ReferenceData.Mvc.Core.Models.CoreModelsAdapter.Transform(Model.CurrentEAuctionCurrency.Value, resp.CurrentEAuctionCurrency);
+            if (resp.CurrentYearAnnualPurchasingPlan != null)
+                Model.CurrentYearAnnualPurchasingPlan.Value = AlneDex.Mvc.Marketplace.App.Models.AppModelsAdapter.Transform(Model.CurrentYearAnnualPurchasingPlan.Value, resp.CurrentYearAnnualPurchasingPlan);
             this.OnAfterFillModel();
         }
 

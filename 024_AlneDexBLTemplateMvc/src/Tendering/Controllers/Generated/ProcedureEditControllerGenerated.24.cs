@@ -240,7 +240,7 @@ Text = HelpTextAndTitle0,
 				// Only a StringFormatValueWrapper produces sentence values. The text here is a
 				// plain StringValueWrapper, so this block adds no attribute unless Text is
 				// replaced by a format wrapper.
-				if(this._lblAcqEstTotalValueLabel.Text != null && this._lblAcqEstTotalValueLabel.Text is StringFormatValueWrapper != null)
+				if(this._lblAcqEstTotalValueLabel.Text != null && this._lblAcqEstTotalValueLabel.Text is StringFormatValueWrapper)
 				{						
 					List<object> __sentenceValues__ = new List<object>();
 					StringFormatValueWrapper __valueAswrapper__ = this._lblAcqEstTotalValueLabel.Text as StringFormatValueWrapper;

@@ -67,7 +67,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
-        // carries only the amended object classification's justification free text, duration, its unit and contract end date, and
+        // carries only the amended object classification's justification free text, duration, its unit and contract end date, whether
+        // it amends the schedule only, and
         // the changes of the request's attestation documents (its details): those are copied, the rest of the model stays as given
         // (blank when new).
         public static RequestAmendmentModel Transform(this RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
@@ -79,6 +80,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.Duration.Value = dataContract.Duration;
             model.DurationType.Value = dataContract.DurationType;
             model.ContractEndDate.Value = dataContract.ContractEndDate;
+            model.IsScheduleAmendment.Value = dataContract.IsScheduleAmendment;
             if (dataContract.Details != null)
             {
                 model.Details.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RequestAmendmentDetailModelValueNode>();

@@ -278,6 +278,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.Name.Value = dataContract.Name;
             model.Reference.Value = dataContract.Reference;
             model.State.Value = dataContract.State;
+            if (dataContract.FinancialSettings != null)
+                model.FinancialSettings.Value = model.FinancialSettings.Value.Transform(dataContract.FinancialSettings);
             return model;
         }
 

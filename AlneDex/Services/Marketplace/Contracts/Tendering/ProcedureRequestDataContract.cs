@@ -40,5 +40,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The state of the request's document in its procedure profile (part 024's award edit labels the request by it).
         [DataMember]
         public string State { get; set; }
+
+        // The request's financial settings (part 024's procedure edit shows and edits them).
+        [DataMember]
+        public FinancialSettingsDataContract FinancialSettings { get; set; }
     }
 }

@@ -25,5 +25,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<RequestAmendmentDetailDataContract> Details { get; set; }
+
+        // Whether the amendment changes the request's schedule only (part 024's procedure edit reads it).
+        [DataMember]
+        public bool? IsScheduleAmendment { get; set; }
     }
 }
