@@ -1553,8 +1553,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         			{
         				this._tbToolBarPlaceHolder = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ToolBarEnum>("") {Controller = this, Id = "tbToolBarPlaceHolder", CssClass = "ToolBarPlaceHolder", ParentElement = this._frmMainFormTblMainTableTrRow4TdCell1};
         
-        				this._tbToolBarPlaceHolder.DefaultSelected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.DefaultSelected;
-        				this._tbToolBarPlaceHolder.Selected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Selected;
+        				// The main form's tool bar's selection, when that tool bar is built already (the entry step builds this one first).
+        				if (this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar != null)
+        				{
+        					this._tbToolBarPlaceHolder.DefaultSelected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.DefaultSelected;
+        					this._tbToolBarPlaceHolder.Selected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Selected;
+        				}
         				this._tbToolBarPlaceHolder.ReleaseName = "BusinessLine";
         				this._tbToolBarPlaceHolder.TranslatedTextFunction = (folderName,folderLabel) => new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(folderLabel);
         				this._tbToolBarPlaceHolder.LeftElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();

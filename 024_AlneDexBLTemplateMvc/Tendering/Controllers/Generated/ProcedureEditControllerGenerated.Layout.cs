@@ -767,8 +767,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewBreakline _mdboxConfirmDialogTblmodalContentTableTrrow1Tdcell1BrkBL1;
         protected MVCViewLabel _lblValidationDialoglblMiddle;
 
+        // The tool bar's view amendment button, built as its approve dossier button is (the controller's override sets what it does).
         public virtual void InitializeToolBarPlaceHolderViewAmendmentElement()
         {
+            if (this._tbToolBarPlaceHolderBtnViewAmendment == null)
+            {
+                this._tbToolBarPlaceHolderBtnViewAmendment = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(null)
+                {
+                    Controller = this,
+                    Id = "tbToolBarPlaceHolder_btnViewAmendment",
+                    CssClass = "btn btn-secondary btn-sm",
+                    ParentElement = this._tbToolBarPlaceHolder,
+                    HelpText = InitializePerspectivePlaceholderHelpText("ViewAmendmentButton"),
+                    Title = InitializePerspectivePlaceholderToolTip("ViewAmendmentButton"),
+                };
+                this._tbToolBarPlaceHolderBtnViewAmendment.Text = this.InitializePerspectivePlaceholderValue("ViewAmendmentButton", this._tbToolBarPlaceHolderBtnViewAmendment);
+                this.AddViewElementInstance("ToolBarPlaceHolderViewAmendment", this._tbToolBarPlaceHolderBtnViewAmendment);
+            }
         }
 
         public virtual MVCViewLink InitializeBpinConsultLinkElement(MVCViewElement bPINValidationColColumn, BPINItemModelValueNode item, int rowIdxBPINGrid)
@@ -1420,16 +1435,47 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
+        // The negotiation and auctions fieldset in the request settings' wrapper (generated piece 80 adds it there), holding its table,
+        // built as the bidding rules' fieldset is (generated piece 244).
         public virtual void InitializeNegotiationAndAuctionsElement()
         {
+            if (this._fdsNegotiationAndAuctions == null)
+            {
+                MVCViewFieldSet elem = new MVCViewFieldSet("BusinessLine.Tendering.ProcedureEdit.fdsNegotiationAndAuctions");
+                elem.Controller = this;
+                elem.Id = "fdsNegotiationAndAuctions";
+                elem.ParentElement = this._divRequestSettingsWrapper;
+                elem.SentenceCode = "BusinessLine.Tendering.ProcedureEdit.fdsNegotiationAndAuctions";
+                this._fdsNegotiationAndAuctions = elem;
+                this._fdsNegotiationAndAuctions.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                this.InitializeNegotiationAndAuctionsTableElement();
+                this._fdsNegotiationAndAuctions.ChildElements.Add(this._tblNegotiationAndAuctionsTable);
+                base.AddViewElementInstance("NegotiationAndAuctions", this._fdsNegotiationAndAuctions);
+            }
         }
 
         public virtual void InitializeBidMaintenanceTermBoxElement()
         {
         }
 
+        // The suppliers step of the step manager (the view of a procedure shows it; generated piece 4 calls it), built as the edit's
+        // other steps are (Builders9's opening phases step); its bidders table has no builder in any piece, so it holds nothing here.
         public virtual void InitializeSuppliersStepElement()
         {
+            if (_stpSuppliersStep == null)
+            {
+                StringValueWrapper helpText = new StringValueWrapper("");
+                _stpSuppliersStep = new MVCViewStep("BusinessLine.Tendering.ProcedureEdit.stpSuppliersStep") { Controller = this, Id = "stpSuppliersStep", ParentElement = _stphStepPlace, HelpText = helpText, Title = helpText, IsLocked = false, Printable = true };
+                _stpSuppliersStep.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = AreaName, ControllerName = ControllerName, BypassFormSubmit = false, ActionName = "StepManagerGoToStep", UseAjax = true, BlockForm = false, CommandArguments = new StringValueWrapper("stpSuppliersStep") });
+                _stpSuppliersStep.AssociatedLabel = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.stpSuppliersStep") { Id = "SuppliersStepLabel", Controller = this, Text = new StringValueWrapper("Suppliers") };
+                _stpmStepManager.AddStep(_stpSuppliersStep);
+                GetServiceActionConfiguration(new string[] { "ProcedureEdit.StepManagerGoToStep.SuppliersStep" }, _stpSuppliersStep);
+                if (_stpSuppliersStep.DisableByResource == true || _stpSuppliersStep.InvisibleByResource == true)
+                {
+                    Model.StepManager.GetStepById("stpSuppliersStep").StepOver = true;
+                }
+                AddViewElementInstance("SuppliersStep", _stpSuppliersStep);
+            }
         }
 
         // The model from the answer of the business-line Tendering service's init of the procedure edit: its values as they are, its
@@ -1831,6 +1877,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Model.FrameworkAgreementPillars.Value = AlneDex.Mvc.Community.SupportData.Models.SupportDataModelsAdapter.Transform(Model.FrameworkAgreementPillars.Value, resp.FrameworkAgreementPillars);
             if (resp.CurrentDossier != null)
                 Model.CurrentDossier.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentDossier.Value, resp.CurrentDossier);
+            Model.DataSheetType.Value = resp.DataSheetType;
+            Model.DataSheetQuestionsAvailabilityMode.Value = resp.DataSheetQuestionsAvailabilityMode;
+            Model.SupplierBusinessCardType.Value = resp.SupplierBusinessCardType;
+            Model.SupplierBusinessCardLocation.Value = resp.SupplierBusinessCardLocation;
+            Model.SummaryMode.Value = resp.SummaryMode;
+            Model.MinProcedureValue.Value = resp.MinProcedureValue;
+            Model.MaxProcedureValue.Value = resp.MaxProcedureValue;
+            Model.CancelDate.Value = resp.CancelDate;
+            Model.CountDownDate.Value = resp.CountDownDate;
+            Model.SelectedImportMultipleLotsMode.Value = resp.SelectedImportMultipleLotsMode;
+            Model.CurrentBiddersFilter.Value = resp.CurrentBiddersFilter;
             if (resp.CurrentCurrency != null)
                 Model.CurrentCurrency.Value = Fenlalio.ReferenceData.Mvc.Core.Models.CoreModelsAdapter.Transform(Model.CurrentCurrency.Value, resp.CurrentCurrency);
             if (resp.CurrentEAuctionCurrency != null)
@@ -1855,8 +1912,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         }
 
+        // The tool bar's publish request button, built as its approve dossier button is (the controller's override sets what it does).
         public virtual void InitializeToolBarPlaceHolderPublishRequestElement()
         {
+            if (this._tbToolBarPlaceHolderBtnPublishRequest == null)
+            {
+                this._tbToolBarPlaceHolderBtnPublishRequest = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(null)
+                {
+                    Controller = this,
+                    Id = "tbToolBarPlaceHolder_btnPublishRequest",
+                    CssClass = "btn btn-secondary btn-sm",
+                    ParentElement = this._tbToolBarPlaceHolder,
+                    HelpText = InitializePerspectivePlaceholderHelpText("PublishRequestButton"),
+                    Title = InitializePerspectivePlaceholderToolTip("PublishRequestButton"),
+                };
+                this._tbToolBarPlaceHolderBtnPublishRequest.Text = this.InitializePerspectivePlaceholderValue("PublishRequestButton", this._tbToolBarPlaceHolderBtnPublishRequest);
+                this.AddViewElementInstance("ToolBarPlaceHolderPublishRequest", this._tbToolBarPlaceHolderBtnPublishRequest);
+            }
         }
 
         // Whether the step given asks for the page to be opened again on it: by default, whenever there is a step (the controller's

@@ -53,6 +53,55 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             // The contract carries no items: the integration's list of items is an empty one.
             if (dc != null && model.Items.Value == null)
                 model.Items.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SIIFIntegrationItemModelValueNode>();
+            if (dc == null)
+                return model;
+            model.AgreementPointCode.Value = dc.AgreementPointCode;
+            model.AgreementPillarCode.Value = dc.AgreementPillarCode;
+            model.GeneralNationalBudget.Value = dc.GeneralNationalBudget;
+            model.GeneralRoyaltySystem.Value = dc.GeneralRoyaltySystem;
+            model.GeneralSystemOfParticipations.Value = dc.GeneralSystemOfParticipations;
+            model.OwnResources.Value = dc.OwnResources;
+            model.OwnResourcesAGRI.Value = dc.OwnResourcesAGRI;
+            model.CreditResources.Value = dc.CreditResources;
+            model.ComprehensiveEarlyChildhoodCareCheck.Value = dc.ComprehensiveEarlyChildhoodCareCheck;
+            model.CreditResourcesCheck.Value = dc.CreditResourcesCheck;
+            model.CultureCheck.Value = dc.CultureCheck;
+            model.DrinkingWaterAndBasicSanitationCheck.Value = dc.DrinkingWaterAndBasicSanitationCheck;
+            model.GeneralNationalBudgetCheck.Value = dc.GeneralNationalBudgetCheck;
+            model.GeneralPurposeFreeInvestmentCheck.Value = dc.GeneralPurposeFreeInvestmentCheck;
+            model.GeneralPurposeParticipationCheck.Value = dc.GeneralPurposeParticipationCheck;
+            model.GeneralPurposeUnrestrictedCategoriesCheck.Value = dc.GeneralPurposeUnrestrictedCategoriesCheck;
+            model.GeneralRoyaltySystemCheck.Value = dc.GeneralRoyaltySystemCheck;
+            model.GeneralSystemOfParticipationsCheck.Value = dc.GeneralSystemOfParticipationsCheck;
+            model.IndigenousReservesCheck.Value = dc.IndigenousReservesCheck;
+            model.MunicipalitiesBanksMagdalenaRiverCheck.Value = dc.MunicipalitiesBanksMagdalenaRiverCheck;
+            model.OwnResourcesAGRICheck.Value = dc.OwnResourcesAGRICheck;
+            model.OwnResourcesCheck.Value = dc.OwnResourcesCheck;
+            model.ParticipationForEducationCheck.Value = dc.ParticipationForEducationCheck;
+            model.ParticipationForHealthCheck.Value = dc.ParticipationForHealthCheck;
+            model.SchoolFeedingProgramsCheck.Value = dc.SchoolFeedingProgramsCheck;
+            model.SpecialAllocationsCheck.Value = dc.SpecialAllocationsCheck;
+            model.SportsAndRecreationCheck.Value = dc.SportsAndRecreationCheck;
+            model.RegisteredInSIIF.Value = dc.RegisteredInSIIF;
+            model.CDPBalance.Value = dc.CDPBalance;
+            model.VigenciaBalance.Value = dc.VigenciaBalance;
+            model.TotalBalance.Value = dc.TotalBalance;
+            model.IntegrationDate.Value = dc.IntegrationDate;
+            model.AuthorizationCode.Value = dc.AuthorizationCode;
+            model.SportsAndRecreation.Value = dc.SportsAndRecreation;
+            model.SpecialAllocations.Value = dc.SpecialAllocations;
+            model.SchoolFeedingPrograms.Value = dc.SchoolFeedingPrograms;
+            model.ParticipationForHealth.Value = dc.ParticipationForHealth;
+            model.ParticipationForEducation.Value = dc.ParticipationForEducation;
+            model.GeneralPurposeUnrestrictedCategories.Value = dc.GeneralPurposeUnrestrictedCategories;
+            model.GeneralPurposeParticipation.Value = dc.GeneralPurposeParticipation;
+            model.GeneralPurposeFreeInvestment.Value = dc.GeneralPurposeFreeInvestment;
+            model.Culture.Value = dc.Culture;
+            model.MunicipalitiesBanksMagdalenaRiver.Value = dc.MunicipalitiesBanksMagdalenaRiver;
+            model.IndigenousReserves.Value = dc.IndigenousReserves;
+            model.ComprehensiveEarlyChildhoodCare.Value = dc.ComprehensiveEarlyChildhoodCare;
+            model.DrinkingWaterAndBasicSanitation.Value = dc.DrinkingWaterAndBasicSanitation;
+            model.FrameworkAgreement.Value = dc.FrameworkAgreement;
             return model;
         }
     }

@@ -24,27 +24,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (model == null)
                 model = new BuyerDossierModel();
             if (dataContract.CommercialAgreement.HasValue)
-                model.CommercialAgreement.Value = dataContract.CommercialAgreement;
+            model.CommercialAgreement.Value = dataContract.CommercialAgreement;
             if (dataContract.UniqueIdentifier != null)
-                model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             if (dataContract.PPI != null)
-                model.PPI.Value = dataContract.PPI;
+            model.PPI.Value = dataContract.PPI;
             if (dataContract.BaseState.HasValue)
-                model.BaseState.Value = dataContract.BaseState;
+            model.BaseState.Value = dataContract.BaseState;
             if (dataContract.Id.HasValue)
-                model.Id.Value = dataContract.Id;
+            model.Id.Value = dataContract.Id;
             if (dataContract.GeneralMessageBoxId.HasValue)
-                model.GeneralMessageBoxId.Value = dataContract.GeneralMessageBoxId;
+            model.GeneralMessageBoxId.Value = dataContract.GeneralMessageBoxId;
             if (dataContract.SameAddressOfOperation.HasValue)
-                model.SameAddressOfOperation.Value = dataContract.SameAddressOfOperation;
+            model.SameAddressOfOperation.Value = dataContract.SameAddressOfOperation;
             if (dataContract.ContractingAuthorityIsTheManagingAuthority.HasValue)
-                model.ContractingAuthorityIsTheManagingAuthority.Value = dataContract.ContractingAuthorityIsTheManagingAuthority;
+            model.ContractingAuthorityIsTheManagingAuthority.Value = dataContract.ContractingAuthorityIsTheManagingAuthority;
             if (dataContract.IsEstimatedValueExact.HasValue)
-                model.IsEstimatedValueExact.Value = dataContract.IsEstimatedValueExact;
+            model.IsEstimatedValueExact.Value = dataContract.IsEstimatedValueExact;
             if (dataContract.IsRelatedToBuyerDossier.HasValue)
-                model.IsRelatedToBuyerDossier.Value = dataContract.IsRelatedToBuyerDossier;
+            model.IsRelatedToBuyerDossier.Value = dataContract.IsRelatedToBuyerDossier;
             if (dataContract.APPIdId.HasValue)
-                model.APPIdId.Value = dataContract.APPIdId;
+            model.APPIdId.Value = dataContract.APPIdId;
             // The contract carries no phases: the dossier's list of phases is an empty one.
             if (model.Phases.Value == null)
                 model.Phases.Value = new NodeBase<DossierPhaseConfigurationModelValueNode>();
@@ -270,6 +270,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model = new ProcedureRequestModel();
             if (dataContract == null)
                 return model;
+            model.Id.Value = dataContract.Id;
             model.ShowAdditionalInformation.Value = dataContract.ShowAdditionalInformation;
             model.ShowSubmissionAlsoInPaper.Value = dataContract.ShowSubmissionAlsoInPaper;
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
@@ -280,6 +281,143 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.State.Value = dataContract.State;
             if (dataContract.FinancialSettings != null)
                 model.FinancialSettings.Value = model.FinancialSettings.Value.Transform(dataContract.FinancialSettings);
+            if (dataContract.SIIFIntegration != null)
+                model.SIIFIntegration.Value = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ExternalIntegrationModelsAdapter.Transform(model.SIIFIntegration.Value, dataContract.SIIFIntegration);
+            model.CancelReason.Value = dataContract.CancelReason;
+            model.Justification.Value = dataContract.Justification;
+            model.PPI.Value = dataContract.PPI;
+            model.SerialNumber.Value = dataContract.SerialNumber;
+            model.Market.Value = dataContract.Market;
+            model.StateLabel.Value = dataContract.StateLabel;
+            model.BuyerDossierUniqueIdentifier.Value = dataContract.BuyerDossierUniqueIdentifier;
+            model.RequestOnlinePublishingDate.Value = dataContract.RequestOnlinePublishingDate;
+            model.DueDateForReceivingClarifications.Value = dataContract.DueDateForReceivingClarifications;
+            model.DueDateForReceivingReplies.Value = dataContract.DueDateForReceivingReplies;
+            model.OpeningRepliesDate.Value = dataContract.OpeningRepliesDate;
+            model.IsPublic.Value = dataContract.IsPublic;
+            model.CopiedFrom.Value = dataContract.CopiedFrom;
+            model.AnnouncementId.Value = dataContract.AnnouncementId;
+            model.ProcedureCountryCode.Value = dataContract.ProcedureCountryCode;
+            model.TimeZoneCode.Value = dataContract.TimeZoneCode;
+            model.NationalOfficialPlatformOriginated.Value = dataContract.NationalOfficialPlatformOriginated;
+            model.DefineLots.Value = dataContract.DefineLots;
+            model.PriceBoundariesPerLot.Value = dataContract.PriceBoundariesPerLot;
+            model.DefineBasePrice.Value = dataContract.DefineBasePrice;
+            model.BasePrice.Value = dataContract.BasePrice;
+            model.DefineMinimumPrice.Value = dataContract.DefineMinimumPrice;
+            model.MinPrice.Value = dataContract.MinPrice;
+            model.UsePriceListValues.Value = dataContract.UsePriceListValues;
+            model.LimitRepliesToSmallCompanies.Value = dataContract.LimitRepliesToSmallCompanies;
+            model.LimitRepliesToSmallCompaniesByLot.Value = dataContract.LimitRepliesToSmallCompaniesByLot;
+            model.TotalsDecimalPlaces.Value = dataContract.TotalsDecimalPlaces;
+            model.NationalOfficialNoticeNumber.Value = dataContract.NationalOfficialNoticeNumber;
+            model.NationalOfficialNoticeYear.Value = dataContract.NationalOfficialNoticeYear;
+            model.NationalOfficialPublishingDate.Value = dataContract.NationalOfficialPublishingDate;
+            model.ProfileDocUniqueName.Value = dataContract.ProfileDocUniqueName;
+            model.OperationId.Value = dataContract.OperationId;
+            model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
+            model.IsFromConnect.Value = dataContract.IsFromConnect;
+            model.DueDateForReceivingObjections.Value = dataContract.DueDateForReceivingObjections;
+            model.AllowAuction.Value = dataContract.AllowAuction;
+            model.IntermediumDecimalPlaces.Value = dataContract.IntermediumDecimalPlaces;
+            model.LotteryDate.Value = dataContract.LotteryDate;
+            model.LotteryPublication.Value = dataContract.LotteryPublication;
+            model.Description.Value = dataContract.Description;
+            model.RenewableContract.Value = dataContract.RenewableContract;
+            model.DueDateRenewingContract.Value = dataContract.DueDateRenewingContract;
+            model.ProcedureCurrencyCode.Value = dataContract.ProcedureCurrencyCode;
+            model.ExternalReferences.Value = dataContract.ExternalReferences;
+            model.PublicScope.Value = dataContract.PublicScope;
+            model.AcceptAlternativeItems.Value = dataContract.AcceptAlternativeItems;
+            model.AcceptBundleItems.Value = dataContract.AcceptBundleItems;
+            model.AcceptExtraItems.Value = dataContract.AcceptExtraItems;
+            model.AcceptPartialBids.Value = dataContract.AcceptPartialBids;
+            model.AcceptSplitItems.Value = dataContract.AcceptSplitItems;
+            model.AcceptVariantBids.Value = dataContract.AcceptVariantBids;
+            model.AcceptVolumeDiscount.Value = dataContract.AcceptVolumeDiscount;
+            model.AdditionalInformation.Value = dataContract.AdditionalInformation;
+            model.AllowAuctionInfo.Value = dataContract.AllowAuctionInfo;
+            model.AllowNegotiation.Value = dataContract.AllowNegotiation;
+            model.AllowVisitsToThePlaceOfWork.Value = dataContract.AllowVisitsToThePlaceOfWork;
+            model.AwardDecisioPublishingDate.Value = dataContract.AwardDecisioPublishingDate;
+            model.AwardDecisionMeetingDate.Value = dataContract.AwardDecisionMeetingDate;
+            model.AwardExpeditionDate.Value = dataContract.AwardExpeditionDate;
+            model.AwardsByArticle.Value = dataContract.AwardsByArticle;
+            model.ComplyWithMinimalPurchaseFromSmallProducers.Value = dataContract.ComplyWithMinimalPurchaseFromSmallProducers;
+            model.ContractSignatureDate.Value = dataContract.ContractSignatureDate;
+            model.ContractWarrantyApprovalDateAndContractExecutionStartDate.Value = dataContract.ContractWarrantyApprovalDateAndContractExecutionStartDate;
+            model.ContractWarrantyDeliveryDate.Value = dataContract.ContractWarrantyDeliveryDate;
+            model.CustomerCategoryCode.Value = dataContract.CustomerCategoryCode;
+            model.Deadline2ReplyClarificationsAboutFinalSpecs.Value = dataContract.Deadline2ReplyClarificationsAboutFinalSpecs;
+            model.Deadline2SubmitClarificationsAboutFinalSpecs.Value = dataContract.Deadline2SubmitClarificationsAboutFinalSpecs;
+            model.DeadlineForContractSubscription.Value = dataContract.DeadlineForContractSubscription;
+            model.DeadlineToEvaluateInterestedSuppliers.Value = dataContract.DeadlineToEvaluateInterestedSuppliers;
+            model.DeadlineToMakeAmendments.Value = dataContract.DeadlineToMakeAmendments;
+            model.DeadlineToPublicateSMELimitationNotice.Value = dataContract.DeadlineToPublicateSMELimitationNotice;
+            model.DeadlineToReplyClarificationsAboutDraftSpecifications.Value = dataContract.DeadlineToReplyClarificationsAboutDraftSpecifications;
+            model.DeadlineToRequireSMELimitation.Value = dataContract.DeadlineToRequireSMELimitation;
+            model.DeadlineToShowInterest.Value = dataContract.DeadlineToShowInterest;
+            model.DeadlineToSubmitClarificationsAboutReplies.Value = dataContract.DeadlineToSubmitClarificationsAboutReplies;
+            model.DeadlineToSubmitDocuments.Value = dataContract.DeadlineToSubmitDocuments;
+            model.DeadlineToSubmitObjectionsToEvaluationReport.Value = dataContract.DeadlineToSubmitObjectionsToEvaluationReport;
+            model.DeadlineToSubmitObjectionsToTheAccreditationReport.Value = dataContract.DeadlineToSubmitObjectionsToTheAccreditationReport;
+            model.DeadlineToSubmitShortlistReportObjections.Value = dataContract.DeadlineToSubmitShortlistReportObjections;
+            model.DefineAdvancedSettings.Value = dataContract.DefineAdvancedSettings;
+            model.DeliveryExecutionEndDate.Value = dataContract.DeliveryExecutionEndDate;
+            model.DeliveryExecutionStartDate.Value = dataContract.DeliveryExecutionStartDate;
+            model.DocumentsTypeClass.Value = dataContract.DocumentsTypeClass;
+            model.DraftDocumentsPublishingDate.Value = dataContract.DraftDocumentsPublishingDate;
+            model.DueDateForReceivingObservations.Value = dataContract.DueDateForReceivingObservations;
+            model.DueDateForReplyObservations.Value = dataContract.DueDateForReplyObservations;
+            model.DueDateForVisits.Value = dataContract.DueDateForVisits;
+            model.EligibilityDate.Value = dataContract.EligibilityDate;
+            model.EvaluationReportPublishingDate.Value = dataContract.EvaluationReportPublishingDate;
+            model.ExecutionOfContractTerm.Value = dataContract.ExecutionOfContractTerm;
+            model.FinalSpecificationsPublishingDateEstimate.Value = dataContract.FinalSpecificationsPublishingDateEstimate;
+            model.HasDocumentsTypeClass.Value = dataContract.HasDocumentsTypeClass;
+            model.HasItemsNotRelatedToTheArticle.Value = dataContract.HasItemsNotRelatedToTheArticle;
+            model.InternationalOfficialNoticeNumber.Value = dataContract.InternationalOfficialNoticeNumber;
+            model.InternationalOfficialPublishingDate.Value = dataContract.InternationalOfficialPublishingDate;
+            model.InvitationPublishingDate.Value = dataContract.InvitationPublishingDate;
+            model.LegalAnnouncementPublishingDate.Value = dataContract.LegalAnnouncementPublishingDate;
+            model.NationalOfficialNoticePlatform.Value = dataContract.NationalOfficialNoticePlatform;
+            model.OfferAcceptancePublishingDate.Value = dataContract.OfferAcceptancePublishingDate;
+            model.OfficialStartDateForSelectionProcess.Value = dataContract.OfficialStartDateForSelectionProcess;
+            model.OpeningOfProposalsIsAPublicEvent.Value = dataContract.OpeningOfProposalsIsAPublicEvent;
+            model.OpeningProposalsEventNotes.Value = dataContract.OpeningProposalsEventNotes;
+            model.PaymentMethod.Value = dataContract.PaymentMethod;
+            model.PaymentTerm.Value = dataContract.PaymentTerm;
+            model.ProcessAssociatedWithSentenceT302.Value = dataContract.ProcessAssociatedWithSentenceT302;
+            model.PublicAnnouncementForPreQualificationPublishingDate.Value = dataContract.PublicAnnouncementForPreQualificationPublishingDate;
+            model.PublicAnnouncementPublishingDate.Value = dataContract.PublicAnnouncementPublishingDate;
+            model.QualifyingRequirmentsReportPublishingDate.Value = dataContract.QualifyingRequirmentsReportPublishingDate;
+            model.RepliesListPublishingDate.Value = dataContract.RepliesListPublishingDate;
+            model.RequireSubmissionOfSamples.Value = dataContract.RequireSubmissionOfSamples;
+            model.ResponsibleUserCode.Value = dataContract.ResponsibleUserCode;
+            model.RiskAssessmentMeetingDate.Value = dataContract.RiskAssessmentMeetingDate;
+            model.SampleSubmissionNotes.Value = dataContract.SampleSubmissionNotes;
+            model.ShortlistApprovalDate.Value = dataContract.ShortlistApprovalDate;
+            model.ShortlistReportPublishingDate.Value = dataContract.ShortlistReportPublishingDate;
+            model.ShowAwardDetailsOnPublicSearch.Value = dataContract.ShowAwardDetailsOnPublicSearch;
+            model.StartDateExecutionOfContract.Value = dataContract.StartDateExecutionOfContract;
+            model.TargetDateForReplyRegistration.Value = dataContract.TargetDateForReplyRegistration;
+            model.OriginBuyerCatalogName.Value = dataContract.OriginBuyerCatalogName;
+            model.OriginBuyerCatalogId.Value = dataContract.OriginBuyerCatalogId;
+            model.Integrate.Value = dataContract.Integrate;
+            model.IntegrateNational.Value = dataContract.IntegrateNational;
+            model.IntegrateInternational.Value = dataContract.IntegrateInternational;
+            model.PublishReponsibleUserToContractNotice.Value = dataContract.PublishReponsibleUserToContractNotice;
+            model.ExpectedAwardDate.Value = dataContract.ExpectedAwardDate;
+            model.UnderRequestDataCreation.Value = dataContract.UnderRequestDataCreation;
+            model.RequestPlatformPublishingDate.Value = dataContract.RequestPlatformPublishingDate;
+            model.OriginatedFromBuyerCatalog.Value = dataContract.OriginatedFromBuyerCatalog;
+            model.NationalOfficialPublishingDateBOEBOP.Value = dataContract.NationalOfficialPublishingDateBOEBOP;
+            model.AuctionPublishingDate.Value = dataContract.AuctionPublishingDate;
+            model.BidMaintenanceTerm.Value = dataContract.BidMaintenanceTerm;
+            model.QuestionnaireHTMLHash.Value = dataContract.QuestionnaireHTMLHash;
+            model.OnlineNegotiation.Value = dataContract.OnlineNegotiation;
+            model.TimeZone.Value = dataContract.TimeZone;
+            model.ImportRequestLotsStatus.Value = dataContract.ImportRequestLotsStatus;
             return model;
         }
 
@@ -385,8 +523,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (UserTaskWithBusinessTypeAndStateClosedQueryResultSetDataContract dataContract in dataContracts)
             {
                 UserTaskWithBusinessTypeAndStateClosedQueryResultSetModel model = new UserTaskWithBusinessTypeAndStateClosedQueryResultSetModel();
-                model.PerformerCode.Value = dataContract.PerformerCode;
-                model.TaskCode.Value = dataContract.TaskCode;
+            model.PerformerCode.Value = dataContract.PerformerCode;
+            model.TaskCode.Value = dataContract.TaskCode;
                 models.AddChildNode(new UserTaskWithBusinessTypeAndStateClosedQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -405,8 +543,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (BuyerCatalogSimpleSearchQueryResultSetDataContract dataContract in dataContracts)
             {
                 BuyerCatalogSimpleSearchQueryResultSetModel model = new BuyerCatalogSimpleSearchQueryResultSetModel();
-                model.Id.Value = dataContract.Id;
-                model.CatalogTitle.Value = dataContract.CatalogTitle;
+            model.Id.Value = dataContract.Id;
+            model.CatalogTitle.Value = dataContract.CatalogTitle;
                 models.AddChildNode(new BuyerCatalogSimpleSearchQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -425,9 +563,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (GetUserTaskByObjectKeyQueryResultSetDataContract dataContract in dataContracts)
             {
                 GetUserTaskByObjectKeyQueryResultSetModel model = new GetUserTaskByObjectKeyQueryResultSetModel();
-                model.TaskId.Value = dataContract.TaskId;
-                model.TaskSubject.Value = dataContract.TaskSubject;
-                model.LimitDate.Value = dataContract.LimitDate;
+            model.TaskId.Value = dataContract.TaskId;
+            model.TaskSubject.Value = dataContract.TaskSubject;
+            model.LimitDate.Value = dataContract.LimitDate;
                 model.TaskState.Value = (int)dataContract.TaskState;
                 model.TaskPriority.Value = (int)dataContract.TaskPriority;
                 models.AddChildNode(new GetUserTaskByObjectKeyQueryResultSetModelValueNode(model));
@@ -448,8 +586,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (AlneDex.Services.Marketplace.Contracts.GetProcedureRequestLotsQueryResultSetDataContract dataContract in dataContracts)
             {
                 GetProcedureRequestLotsQueryResultSetModel model = new GetProcedureRequestLotsQueryResultSetModel();
-                model.Identifier.Value = dataContract.Identifier;
-                model.Name.Value = dataContract.Name;
+            model.Identifier.Value = dataContract.Identifier;
+            model.Name.Value = dataContract.Name;
                 models.AddChildNode(new GetProcedureRequestLotsQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -468,17 +606,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (GetRequestInterestedSuppliersQueryResultSetDataContract dataContract in dataContracts)
             {
                 GetRequestInterestedSuppliersQueryResultSetModel model = new GetRequestInterestedSuppliersQueryResultSetModel();
-                model.CompanyCode.Value = dataContract.CompanyCode;
-                model.Name.Value = dataContract.Name;
-                model.FirstViewerDate.Value = dataContract.FirstViewerDate;
-                model.LastAttachedMessage.Value = dataContract.LastAttachedMessage;
-                model.FirstViewerUserCode.Value = dataContract.FirstViewerUserCode;
-                model.FirstViewerUserName.Value = dataContract.FirstViewerUserName;
-                model.LastViewerUserCode.Value = dataContract.LastViewerUserCode;
-                model.LastViewerUserName.Value = dataContract.LastViewerUserName;
-                model.LastViewerDate.Value = dataContract.LastViewerDate;
-                model.CustomEmailAddress.Value = dataContract.CustomEmailAddress;
-                model.CustomMobilePhone.Value = dataContract.CustomMobilePhone;
+            model.CompanyCode.Value = dataContract.CompanyCode;
+            model.Name.Value = dataContract.Name;
+            model.FirstViewerDate.Value = dataContract.FirstViewerDate;
+            model.LastAttachedMessage.Value = dataContract.LastAttachedMessage;
+            model.FirstViewerUserCode.Value = dataContract.FirstViewerUserCode;
+            model.FirstViewerUserName.Value = dataContract.FirstViewerUserName;
+            model.LastViewerUserCode.Value = dataContract.LastViewerUserCode;
+            model.LastViewerUserName.Value = dataContract.LastViewerUserName;
+            model.LastViewerDate.Value = dataContract.LastViewerDate;
+            model.CustomEmailAddress.Value = dataContract.CustomEmailAddress;
+            model.CustomMobilePhone.Value = dataContract.CustomMobilePhone;
                 models.AddChildNode(new GetRequestInterestedSuppliersQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -497,14 +635,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (GeneralReceiptSearchQueryResultSetDataContract dataContract in dataContracts)
             {
                 GeneralReceiptSearchQueryResultSetModel model = new GeneralReceiptSearchQueryResultSetModel();
-                model.ReceiptId.Value = dataContract.ReceiptId;
-                model.DocumentReference.Value = dataContract.DocumentReference;
-                model.DocumentType.Value = dataContract.DocumentType;
-                model.EventType.Value = dataContract.EventType;
-                model.UserCreator.Value = dataContract.UserCreator;
-                model.CompanyCreator.Value = dataContract.CompanyCreator;
-                model.CompanyDestination.Value = dataContract.CompanyDestination;
-                model.CreatedDate.Value = dataContract.CreatedDate;
+            model.ReceiptId.Value = dataContract.ReceiptId;
+            model.DocumentReference.Value = dataContract.DocumentReference;
+            model.DocumentType.Value = dataContract.DocumentType;
+            model.EventType.Value = dataContract.EventType;
+            model.UserCreator.Value = dataContract.UserCreator;
+            model.CompanyCreator.Value = dataContract.CompanyCreator;
+            model.CompanyDestination.Value = dataContract.CompanyDestination;
+            model.CreatedDate.Value = dataContract.CreatedDate;
                 models.AddChildNode(new GeneralReceiptSearchQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -575,22 +713,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (ProposalDeliveryDataContract dataContract in dataContracts)
             {
                 ProposalDeliveryModel model = new ProposalDeliveryModel();
-                model.Id.Value = dataContract.Id;
-                model.Name.Value = dataContract.Name;
-                model.Reference.Value = dataContract.Reference;
-                model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
-                model.ReplyType.Value = dataContract.ReplyType;
-                model.TotalValue.Value = dataContract.TotalValue;
-                model.State.Value = dataContract.State;
-                model.BaseState.Value = dataContract.BaseState;
-                model.SubmissionType.Value = dataContract.SubmissionType;
-                model.SubmissionDateTime.Value = dataContract.SubmissionDateTime;
-                model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
-                model.ReplyVersion.Value = dataContract.ReplyVersion;
-                model.StateLabel.Value = dataContract.StateLabel;
-                model.ActionsEnabled.Value = dataContract.ActionsEnabled;
-                model.SelectedAction.Value = dataContract.SelectedAction;
-                model.HasUnappliedAmendments.Value = dataContract.HasUnappliedAmendments;
+            model.Id.Value = dataContract.Id;
+            model.Name.Value = dataContract.Name;
+            model.Reference.Value = dataContract.Reference;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.ReplyType.Value = dataContract.ReplyType;
+            model.TotalValue.Value = dataContract.TotalValue;
+            model.State.Value = dataContract.State;
+            model.BaseState.Value = dataContract.BaseState;
+            model.SubmissionType.Value = dataContract.SubmissionType;
+            model.SubmissionDateTime.Value = dataContract.SubmissionDateTime;
+            model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
+            model.ReplyVersion.Value = dataContract.ReplyVersion;
+            model.StateLabel.Value = dataContract.StateLabel;
+            model.ActionsEnabled.Value = dataContract.ActionsEnabled;
+            model.SelectedAction.Value = dataContract.SelectedAction;
+            model.HasUnappliedAmendments.Value = dataContract.HasUnappliedAmendments;
                 model.Lots.Value = Transform(model.Lots.Value, dataContract.Lots);
                 if (dataContract.AvailableActions != null)
                     foreach (DeliveryActionsDataContract action in dataContract.AvailableActions)
@@ -664,11 +802,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (LotDataContract dataContract in dataContracts)
             {
                 LotModel model = new LotModel();
-                model.Identifier.Value = dataContract.Identifier;
-                model.Name.Value = dataContract.Name;
-                model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
-                model.LotReplied.Value = dataContract.LotReplied;
-                model.LimitRepliesToSmallCompanies.Value = dataContract.LimitRepliesToSmallCompanies;
+            model.Identifier.Value = dataContract.Identifier;
+            model.Name.Value = dataContract.Name;
+            model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
+            model.LotReplied.Value = dataContract.LotReplied;
+            model.LimitRepliesToSmallCompanies.Value = dataContract.LimitRepliesToSmallCompanies;
                 models.AddChildNode(new LotModelValueNode(model));
             }
             return models;
@@ -757,12 +895,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (UserTaskSearchQueryResultSetDataContract dataContract in dataContracts)
             {
                 UserTaskSearchQueryResultSetModel model = new UserTaskSearchQueryResultSetModel();
-                model.TaskCode.Value = dataContract.TaskCode;
-                model.Subject.Value = dataContract.Subject;
-                model.TaskState.Value = dataContract.TaskState;
-                model.LimitDate.Value = dataContract.LimitDate;
-                model.EditorType.Value = dataContract.EditorType;
-                model.Url.Value = dataContract.Url;
+            model.TaskCode.Value = dataContract.TaskCode;
+            model.Subject.Value = dataContract.Subject;
+            model.TaskState.Value = dataContract.TaskState;
+            model.LimitDate.Value = dataContract.LimitDate;
+            model.EditorType.Value = dataContract.EditorType;
+            model.Url.Value = dataContract.Url;
                 models.AddChildNode(new UserTaskSearchQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
@@ -782,9 +920,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (ProcessInstanceSearchQueryResultSetDataContract dataContract in dataContracts)
             {
                 ProcessInstanceSearchQueryResultSetModel model = new ProcessInstanceSearchQueryResultSetModel();
-                model.ProcessCode.Value = dataContract.ProcessCode;
-                model.ProcessName.Value = dataContract.ProcessName;
-                model.ProcessState.Value = dataContract.ProcessState;
+            model.ProcessCode.Value = dataContract.ProcessCode;
+            model.ProcessName.Value = dataContract.ProcessName;
+            model.ProcessState.Value = dataContract.ProcessState;
                 model.StartDate.Value = dataContract.StartDate?.ToString("g", System.Globalization.CultureInfo.CurrentCulture);
                 models.AddChildNode(new ProcessInstanceSearchQueryResultSetModelValueNode(model));
             }
@@ -804,9 +942,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (InboxEnvelopeActionDataContract dataContract in dataContracts)
             {
                 InboxEnvelopeActionModel model = new InboxEnvelopeActionModel();
-                model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
-                model.RoleName.Value = dataContract.RoleName;
-                model.Description.Value = dataContract.Description;
+            model.EffectiveDateTime.Value = dataContract.EffectiveDateTime;
+            model.RoleName.Value = dataContract.RoleName;
+            model.Description.Value = dataContract.Description;
                 models.AddChildNode(new InboxEnvelopeActionModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
