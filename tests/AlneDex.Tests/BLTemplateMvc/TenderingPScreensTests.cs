@@ -26,6 +26,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             ServiceHosting.EnsureStarted();
         }
 
+        // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
+        // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
+        // its twelve steps, as its entry step puts it; its save is refused by its authorization (no save action on the step).
+        [Test]
+        public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
+        {
+            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                // The signed-in company's reference, whose defaults the edit reads.
+                connection.Open();
+                using (var command = new Npgsql.NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/View?docUniqueIdentifier=DOS-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("3 / 12", body);
+            StringAssert.Contains("Request Settings", body);
+
+            body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ProcedureEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
+        }
+
         // The procedure inbox of a document, on its phase (the business-line Tendering service's stand-in keeps the inbox with the phase
         // asked for, no envelope received): the phase's tab with its label and state, its areas under the page's phase filter on that
         // phase; selecting the phase redraws the toolbar with the opening of its envelopes.
