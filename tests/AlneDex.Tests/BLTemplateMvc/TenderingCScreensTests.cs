@@ -27,6 +27,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             ServiceHosting.EnsureStarted();
         }
 
+        // The procedure choice (its own actions open it; the business-line Tendering service's plain stand-in offers no procedure):
+        // both its grids show their headers and no row, and choosing with no procedure selected switches nothing and warns.
+        [Test]
+        public void TheProcedureChoiceOpensWithNoProcedureAndWarnsWhenNoneIsSelected()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ChooseProcedureEdit/Index", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdGrdProceduresAvailable\"", body);
+            StringAssert.Contains("id=\"grdGrdProceduresBlocked\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ChooseProcedureEdit/SelectTheProcedureToUse", "__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("ChooseProcedureProfileSwitchUNSuccessfully", body);
+        }
+
         // The replies list of a comparative analysis: its init operation (the business-line Tendering service's plain stand-in)
         // gives no reply options, and the page shows its options grid empty.
         [Test]
