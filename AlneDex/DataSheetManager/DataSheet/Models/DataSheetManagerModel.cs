@@ -14,12 +14,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     {
         public DataSheetManagerModel()
         {
-            AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(DataSheetManagerItemBoxModelKey = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(InitialValueDifferentPerBidder = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(ParentAreaNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(ParentControllerNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddQuestionnaireCreatorNodes();
             AddChildNode(AllowAuction = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(AmendmentUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(BusinessItemConfigurationName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
@@ -35,7 +30,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(UseDataSheetManagerItemBox = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
-        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
+        // The nodes part 024's procedure edit's questionnaire model creator sets, in either constructor.
+        private void AddQuestionnaireCreatorNodes()
         {
             AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(DataSheetManagerItemBoxModelKey = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
@@ -43,6 +39,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(ParentAreaNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ParentControllerNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+        }
+
+        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
+        {
+            AddQuestionnaireCreatorNodes();
             InitAction = initAction;
             CurrentPerspective = perspective;
             SheetOwnerUniqueIdentifier = new StringValueNode();
