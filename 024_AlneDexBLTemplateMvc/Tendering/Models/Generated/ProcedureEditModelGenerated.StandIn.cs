@@ -752,5 +752,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
                 return wrapper.Value;
             return text?.ToString();
         }
+
+        // Recomputes the model's shown and hidden properties (part 024's request settings dialog of an amendment calls it after it clears
+        // the lots of an amendment that no longer defines lots, before it writes their rows again). The model holds no show or hide rule
+        // of its own in the tree: its nodes' visibility is the one the controller's steps gave them (the controller's
+        // ShowHideProperties), which clearing values does not change, so nothing is recomputed here.
+        public virtual void ShowHideProperties()
+        {
+        }
     }
 }

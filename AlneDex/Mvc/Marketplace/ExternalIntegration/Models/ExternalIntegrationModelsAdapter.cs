@@ -20,6 +20,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             model.Balance.Value = dc.Balance;
             model.IntegrationState.Value = dc.IntegrationState;
             model.IsValid.Value = dc.IsValid;
+            model.IsSelected.Value = dc.IsSelected;
+            model.SIIFIntegrationItemsId.Value = dc.SIIFIntegrationItemsId;
+            model.VersionNumber.Value = dc.VersionNumber;
             return model;
         }
 
@@ -37,7 +40,117 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             model.ValueToUse.Value = dc.ValueToUse;
             model.IntegrationState.Value = dc.IntegrationState;
             model.IsValid.Value = dc.IsValid;
+            model.ItemType.Value = dc.ItemType;
+            model.CDPState.Value = dc.CDPState;
+            model.TotalValue.Value = dc.TotalValue;
+            model.Balance.Value = dc.Balance;
+            model.SPGRIntegrationItemsId.Value = dc.SPGRIntegrationItemsId;
+            model.VersionNumber.Value = dc.VersionNumber;
+            model.IsSelected.Value = dc.IsSelected;
             return model;
+        }
+
+        // An SPGR item onto the wire: the members the transform above reads back.
+        public static SPGRIntegrationItemDataContract Transform(this SPGRIntegrationItemModel model)
+        {
+            if (model == null)
+                return null;
+            return new SPGRIntegrationItemDataContract
+            {
+                Id = model.Id.Value,
+                UniqueIdentifier = model.UniqueIdentifier.Value,
+                CDPCode = model.CDPCode.Value,
+                BPINCode = model.BPINCode.Value,
+                PCICode = model.PCICode.Value,
+                ValueToUse = model.ValueToUse.Value,
+                IntegrationState = model.IntegrationState.Value,
+                IsValid = model.IsValid.Value,
+                ItemType = model.ItemType.Value,
+                CDPState = model.CDPState.Value,
+                TotalValue = model.TotalValue.Value,
+                Balance = model.Balance.Value,
+                SPGRIntegrationItemsId = model.SPGRIntegrationItemsId.Value,
+                VersionNumber = model.VersionNumber.Value,
+                IsSelected = model.IsSelected.Value
+            };
+        }
+
+        // An SPGR integration onto the wire (its items; part 024's request settings dialog of an amendment saves it and consults the
+        // budget system with it).
+        public static SPGRIntegrationDataContract Transform(this SPGRIntegrationModel model)
+        {
+            if (model == null)
+                return null;
+            var dc = new SPGRIntegrationDataContract();
+            if (model.Items.HasValue)
+            {
+                dc.Items = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<SPGRIntegrationItemDataContract>();
+                foreach (SPGRIntegrationItemModelValueNode item in model.Items.Value.ChildNodes)
+                    dc.Items.Add(Transform(item.Value));
+            }
+            return dc;
+        }
+
+        // An SPGR integration of the wire merged into the given model (a new one when none is given): each item of the wire goes into
+        // the model's item of the same unique identifier, or is added as a new one; the model's other items stay as they are.
+        public static SPGRIntegrationModel Transform(this SPGRIntegrationModel model, SPGRIntegrationDataContract dc)
+        {
+            model = model ?? new SPGRIntegrationModel();
+            if (dc == null || dc.Items == null)
+                return model;
+            if (model.Items.Value == null)
+                model.Items.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SPGRIntegrationItemModelValueNode>();
+            foreach (SPGRIntegrationItemDataContract itemDc in dc.Items)
+            {
+                SPGRIntegrationItemModelValueNode node = null;
+                foreach (SPGRIntegrationItemModelValueNode candidate in model.Items.Value.ChildNodes)
+                    if (candidate.Value != null && itemDc.UniqueIdentifier != null && candidate.Value.UniqueIdentifier.Value == itemDc.UniqueIdentifier)
+                        node = candidate;
+                if (node != null)
+                    node.Value = Transform(node.Value, itemDc);
+                else
+                    model.Items.Value.AddChildNode(new SPGRIntegrationItemModelValueNode { Value = Transform((SPGRIntegrationItemModel)null, itemDc) });
+            }
+            return model;
+        }
+
+        // A BPIN item onto the wire: the members part 024's request settings dialog of an amendment reads back of it.
+        public static BPINItemDataContract Transform(this BPINItemModel model)
+        {
+            if (model == null)
+                return null;
+            return new BPINItemDataContract
+            {
+                Id = model.Id.Value,
+                UniqueIdentifier = model.UniqueIdentifier.Value,
+                BPINCode = model.BPINCode.Value,
+                Year = model.Year.Value,
+                State = model.State.Value,
+                Entity = model.Entity.Value,
+                ProjectName = model.ProjectName.Value,
+                Resources = model.Resources.Value,
+                Result = model.Result.Value,
+                Term = model.Term.Value,
+                FinalTerm = model.FinalTerm.Value,
+                ProcedureRequestBPINItemsId = model.ProcedureRequestBPINItemsId.Value,
+                ProcurementContractBPINItemsId = model.ProcurementContractBPINItemsId.Value,
+                RequestAmendmentBPINItemsId = model.RequestAmendmentBPINItemsId.Value,
+                ProcurementContractModificationBPINItemsId = model.ProcurementContractModificationBPINItemsId.Value,
+                SalesContractBPINItemsId = model.SalesContractBPINItemsId.Value,
+                VersionNumber = model.VersionNumber.Value
+            };
+        }
+
+        // BPIN items onto the wire, one per node holding an item.
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<BPINItemDataContract> Transform(this Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<BPINItemModelValueNode> models)
+        {
+            if (models == null)
+                return null;
+            var dcs = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<BPINItemDataContract>();
+            foreach (BPINItemModelValueNode node in models.ChildNodes)
+                if (node.Value != null)
+                    dcs.Add(Transform(node.Value));
+            return dcs;
         }
 
         // An integration of a model onto the wire, and back into the given model (a new one when none is given); the contract

@@ -11,11 +11,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
     {
         public SPGRIntegrationItemModel()
         {
-            AddChildNode(Balance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
             AddChildNode(IsSelected = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
             AddChildNode(ItemType = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
-            AddChildNode(TotalValue = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
-            AddChildNode(CDPState = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // A copy of the item (the edit dialog works on a copy until its opener takes it back); marked new, the copy takes a new
@@ -40,15 +37,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode Balance { get; set; }
-
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ItemType { get; set; }
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode TotalValue { get; set; }
-
-        // Members part 024's procedure edit reads, typed as it uses them.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CDPState { get; set; }
     }
 }

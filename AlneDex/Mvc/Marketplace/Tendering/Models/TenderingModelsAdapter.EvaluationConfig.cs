@@ -68,7 +68,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
         // carries only the amended object classification's justification free text, duration, its unit and contract end date, whether
-        // it amends the schedule only, and
+        // it amends the schedule only, the amended request settings the request's data contract also carries, and
         // the changes of the request's attestation documents (its details): those are copied, the rest of the model stays as given
         // (blank when new).
         public static RequestAmendmentModel Transform(this RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
@@ -81,6 +81,30 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.DurationType.Value = dataContract.DurationType;
             model.ContractEndDate.Value = dataContract.ContractEndDate;
             model.IsScheduleAmendment.Value = dataContract.IsScheduleAmendment;
+            model.IsPublic.Value = dataContract.IsPublic;
+            model.TotalsDecimalPlaces.Value = dataContract.TotalsDecimalPlaces;
+            model.IntermediumDecimalPlaces.Value = dataContract.IntermediumDecimalPlaces;
+            model.AllowAuction.Value = dataContract.AllowAuction;
+            model.DefineAdvancedSettings.Value = dataContract.DefineAdvancedSettings;
+            model.AcceptAlternativeItems.Value = dataContract.AcceptAlternativeItems;
+            model.AcceptBundleItems.Value = dataContract.AcceptBundleItems;
+            model.AcceptExtraItems.Value = dataContract.AcceptExtraItems;
+            model.AcceptPartialBids.Value = dataContract.AcceptPartialBids;
+            model.AcceptSplitItems.Value = dataContract.AcceptSplitItems;
+            model.AcceptVariantBids.Value = dataContract.AcceptVariantBids;
+            model.AcceptVolumeDiscount.Value = dataContract.AcceptVolumeDiscount;
+            model.AdditionalInformation.Value = dataContract.AdditionalInformation;
+            model.AllowNegotiation.Value = dataContract.AllowNegotiation;
+            model.OnlineNegotiation.Value = dataContract.OnlineNegotiation;
+            model.AllowVisitsToThePlaceOfWork.Value = dataContract.AllowVisitsToThePlaceOfWork;
+            model.DueDateForVisits.Value = dataContract.DueDateForVisits;
+            model.AwardsByArticle.Value = dataContract.AwardsByArticle;
+            model.HasItemsNotRelatedToTheArticle.Value = dataContract.HasItemsNotRelatedToTheArticle;
+            model.ComplyWithMinimalPurchaseFromSmallProducers.Value = dataContract.ComplyWithMinimalPurchaseFromSmallProducers;
+            model.OpeningOfProposalsIsAPublicEvent.Value = dataContract.OpeningOfProposalsIsAPublicEvent;
+            model.OpeningProposalsEventNotes.Value = dataContract.OpeningProposalsEventNotes;
+            model.ProcessAssociatedWithSentenceT302.Value = dataContract.ProcessAssociatedWithSentenceT302;
+            model.SampleSubmissionNotes.Value = dataContract.SampleSubmissionNotes;
             if (dataContract.Details != null)
             {
                 model.Details.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RequestAmendmentDetailModelValueNode>();

@@ -21,6 +21,30 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             dataContract.Duration = model.Duration.Value;
             dataContract.DurationType = model.DurationType.Value;
             dataContract.ContractEndDate = model.ContractEndDate.Value;
+            dataContract.IsPublic = model.IsPublic.Value;
+            dataContract.TotalsDecimalPlaces = model.TotalsDecimalPlaces.Value;
+            dataContract.IntermediumDecimalPlaces = model.IntermediumDecimalPlaces.Value;
+            dataContract.AllowAuction = model.AllowAuction.Value;
+            dataContract.DefineAdvancedSettings = model.DefineAdvancedSettings.Value;
+            dataContract.AcceptAlternativeItems = model.AcceptAlternativeItems.Value;
+            dataContract.AcceptBundleItems = model.AcceptBundleItems.Value;
+            dataContract.AcceptExtraItems = model.AcceptExtraItems.Value;
+            dataContract.AcceptPartialBids = model.AcceptPartialBids.Value;
+            dataContract.AcceptSplitItems = model.AcceptSplitItems.Value;
+            dataContract.AcceptVariantBids = model.AcceptVariantBids.Value;
+            dataContract.AcceptVolumeDiscount = model.AcceptVolumeDiscount.Value;
+            dataContract.AdditionalInformation = model.AdditionalInformation.Value;
+            dataContract.AllowNegotiation = model.AllowNegotiation.Value;
+            dataContract.OnlineNegotiation = model.OnlineNegotiation.Value;
+            dataContract.AllowVisitsToThePlaceOfWork = model.AllowVisitsToThePlaceOfWork.Value;
+            dataContract.DueDateForVisits = model.DueDateForVisits.Value;
+            dataContract.AwardsByArticle = model.AwardsByArticle.Value;
+            dataContract.HasItemsNotRelatedToTheArticle = model.HasItemsNotRelatedToTheArticle.Value;
+            dataContract.ComplyWithMinimalPurchaseFromSmallProducers = model.ComplyWithMinimalPurchaseFromSmallProducers.Value;
+            dataContract.OpeningOfProposalsIsAPublicEvent = model.OpeningOfProposalsIsAPublicEvent.Value;
+            dataContract.OpeningProposalsEventNotes = model.OpeningProposalsEventNotes.Value;
+            dataContract.ProcessAssociatedWithSentenceT302 = model.ProcessAssociatedWithSentenceT302.Value;
+            dataContract.SampleSubmissionNotes = model.SampleSubmissionNotes.Value;
             if (model.Details.HasValue)
             {
                 dataContract.Details = new CustomListDataContract<RequestAmendmentDetailDataContract>();
@@ -35,12 +59,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return dataContract;
         }
 
-        // A warranty document onto the wire (its id).
+        // A warranty document onto the wire (its ids and the current amendment's marks).
         public static WarrantyDocumentDataContract Transform(this WarrantyDocumentModel model)
         {
             if (model == null)
                 return null;
-            return new WarrantyDocumentDataContract { WarrantyDocumentId = model.WarrantyDocumentId.Value.GetValueOrDefault() };
+            return new WarrantyDocumentDataContract
+            {
+                WarrantyDocumentId = model.WarrantyDocumentId.Value.GetValueOrDefault(),
+                Id = model.Id.Value,
+                AddedOnAmendment = model.AddedOnAmendment.Value,
+                ChangedOnAmendment = model.ChangedOnAmendment.Value,
+                CancelledOnAmendment = model.CancelledOnAmendment.Value
+            };
         }
 
         // A warranty document of the wire into the given model (a new one when none is given).
@@ -50,6 +81,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return model;
             model = model ?? new WarrantyDocumentModel();
             model.WarrantyDocumentId.Value = dataContract.WarrantyDocumentId;
+            model.Id.Value = dataContract.Id;
+            model.AddedOnAmendment.Value = dataContract.AddedOnAmendment;
+            model.ChangedOnAmendment.Value = dataContract.ChangedOnAmendment;
+            model.CancelledOnAmendment.Value = dataContract.CancelledOnAmendment;
             return model;
         }
 
@@ -155,6 +190,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ComplianceWorksEndDate.Value = dataContract.ComplianceWorksEndDate;
             model.ComplianceOtherStartDate.Value = dataContract.ComplianceOtherStartDate;
             model.ComplianceRepayStartDate.Value = dataContract.ComplianceRepayStartDate;
+            model.ComplianceInvestStartDate.Value = dataContract.ComplianceInvestStartDate;
+            model.ComplianceRepayEndDate.Value = dataContract.ComplianceRepayEndDate;
+            model.ComplianceOtherEndDate.Value = dataContract.ComplianceOtherEndDate;
             return model;
         }
 

@@ -9,5 +9,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
     [DataContract]
     public class DataSheetTotalValuesDataContract
     {
+        // The total of the ceiling prices (part 024's request settings dialog of an amendment takes the first total's as the base price
+        // of a request priced by its price list).
+        [DataMember]
+        public decimal? CeilingPriceTotal { get; set; }
     }
 }

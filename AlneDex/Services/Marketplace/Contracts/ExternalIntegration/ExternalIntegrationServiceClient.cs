@@ -142,5 +142,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
                 this.Channel.AfterRequest("Marketplace.ExternalIntegration.RemoveSIIFIntegrationItems", request);
             }
         }
+
+        public virtual GetSPGRIntegrationInformationResponseMessage GetSPGRIntegrationInformation(GetSPGRIntegrationInformationRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.ExternalIntegration.GetSPGRIntegrationInformation", request);
+                return this.Channel.Service.GetSPGRIntegrationInformation(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.ExternalIntegration.GetSPGRIntegrationInformation", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.ExternalIntegration.GetSPGRIntegrationInformation", request);
+            }
+        }
     }
 }

@@ -37,5 +37,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         // Removes items from an award's integration with the national financial system (part 024's award edit).
         [OperationContract()]
         RemoveSIIFIntegrationItemsResponseMessage RemoveSIIFIntegrationItems(RemoveSIIFIntegrationItemsRequestMessage request);
+
+        // Reads an amendment's SPGR items anew from the budget system (part 024's request settings dialog of an amendment).
+        [OperationContract()]
+        GetSPGRIntegrationInformationResponseMessage GetSPGRIntegrationInformation(GetSPGRIntegrationInformationRequestMessage request);
     }
 }

@@ -37,5 +37,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 
         [DataMember]
         public bool? IsValid { get; set; }
+
+        // The members part 024's request settings dialog of an amendment reads of an item loaded again (the item model's members of
+        // the same names): whether it is selected, the id of the integration that lists it and its version.
+        [DataMember]
+        public bool? IsSelected { get; set; }
+
+        [DataMember]
+        public long? SIIFIntegrationItemsId { get; set; }
+
+        [DataMember]
+        public int? VersionNumber { get; set; }
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
     [DataContract]
     public class SPGRIntegrationDataContract
     {
+        // The integration's items (the SPGR integration model's Items).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<SPGRIntegrationItemDataContract> Items { get; set; }
     }
 }

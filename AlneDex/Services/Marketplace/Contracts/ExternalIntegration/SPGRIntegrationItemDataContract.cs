@@ -34,5 +34,29 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 
         [DataMember]
         public bool? IsValid { get; set; }
+
+        // The members part 024's request settings dialog of an amendment reads of an item loaded again (the item model's members of
+        // the same names): its type, the CDP's state, total value and balance, the id of the integration that lists it and its version.
+        [DataMember]
+        public string ItemType { get; set; }
+
+        [DataMember]
+        public string CDPState { get; set; }
+
+        [DataMember]
+        public decimal? TotalValue { get; set; }
+
+        [DataMember]
+        public decimal? Balance { get; set; }
+
+        [DataMember]
+        public long? SPGRIntegrationItemsId { get; set; }
+
+        [DataMember]
+        public int? VersionNumber { get; set; }
+
+        // Whether the item is selected (the items consulted in the budget system are the selected ones).
+        [DataMember]
+        public bool? IsSelected { get; set; }
     }
 }

@@ -24,6 +24,15 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         [EnumMember]
         valid,
         [EnumMember]
-        invalid
+        invalid,
+        // ... and the states part 024's request settings dialog of an amendment reads of a BPIN code: a code planned for the year (a new
+        // row of the BPIN grid), a code in edition (one that may be used already), and an invalid one (the print mode shows its
+        // consultation link).
+        [EnumMember]
+        PlanForYear,
+        [EnumMember]
+        In_Edit,
+        [EnumMember]
+        INVALID
     }
 }

@@ -234,6 +234,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         public System.DateTime? ComplianceInvestEndDate { get; set; }
 
         [DataMember]
+        public System.DateTime? ComplianceInvestStartDate { get; set; }
+
+        [DataMember]
+        public System.DateTime? ComplianceRepayEndDate { get; set; }
+
+        [DataMember]
+        public System.DateTime? ComplianceOtherEndDate { get; set; }
+
+        [DataMember]
         public System.DateTime? ComplianceServiceEndDate { get; set; }
 
         [DataMember]

@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         // The lot's id and base price (part 024's procedure edit takes the refreshed lots' base prices by their ids).
         [DataMember]
-        public long Id { get; set; }
+        public long? Id { get; set; }
 
         [DataMember]
         public decimal? BasePrice { get; set; }

@@ -29,5 +29,78 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // Whether the amendment changes the request's schedule only (part 024's procedure edit reads it).
         [DataMember]
         public bool? IsScheduleAmendment { get; set; }
+
+        // The amended request settings (the request amendment model's members of the same names, typed as the procedure request's).
+        [DataMember]
+        public bool? IsPublic { get; set; }
+
+        [DataMember]
+        public short? TotalsDecimalPlaces { get; set; }
+
+        [DataMember]
+        public short? IntermediumDecimalPlaces { get; set; }
+
+        [DataMember]
+        public bool? AllowAuction { get; set; }
+
+        [DataMember]
+        public bool? DefineAdvancedSettings { get; set; }
+
+        [DataMember]
+        public bool? AcceptAlternativeItems { get; set; }
+
+        [DataMember]
+        public bool? AcceptBundleItems { get; set; }
+
+        [DataMember]
+        public bool? AcceptExtraItems { get; set; }
+
+        [DataMember]
+        public bool? AcceptPartialBids { get; set; }
+
+        [DataMember]
+        public bool? AcceptSplitItems { get; set; }
+
+        [DataMember]
+        public bool? AcceptVariantBids { get; set; }
+
+        [DataMember]
+        public bool? AcceptVolumeDiscount { get; set; }
+
+        [DataMember]
+        public string AdditionalInformation { get; set; }
+
+        [DataMember]
+        public bool? AllowNegotiation { get; set; }
+
+        [DataMember]
+        public bool? OnlineNegotiation { get; set; }
+
+        [DataMember]
+        public bool? AllowVisitsToThePlaceOfWork { get; set; }
+
+        [DataMember]
+        public System.DateTime? DueDateForVisits { get; set; }
+
+        [DataMember]
+        public bool? AwardsByArticle { get; set; }
+
+        [DataMember]
+        public bool? HasItemsNotRelatedToTheArticle { get; set; }
+
+        [DataMember]
+        public bool? ComplyWithMinimalPurchaseFromSmallProducers { get; set; }
+
+        [DataMember]
+        public bool? OpeningOfProposalsIsAPublicEvent { get; set; }
+
+        [DataMember]
+        public string OpeningProposalsEventNotes { get; set; }
+
+        [DataMember]
+        public bool? ProcessAssociatedWithSentenceT302 { get; set; }
+
+        [DataMember]
+        public string SampleSubmissionNotes { get; set; }
     }
 }

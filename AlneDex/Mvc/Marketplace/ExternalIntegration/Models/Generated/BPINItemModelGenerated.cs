@@ -25,6 +25,12 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(Term = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(FinalTerm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(ProjectName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(ProcedureRequestBPINItemsId = new Int64ValueNode());
+            AddChildNode(ProcurementContractBPINItemsId = new Int64ValueNode());
+            AddChildNode(RequestAmendmentBPINItemsId = new Int64ValueNode());
+            AddChildNode(ProcurementContractModificationBPINItemsId = new Int64ValueNode());
+            AddChildNode(SalesContractBPINItemsId = new Int64ValueNode());
         }
 
         // The BPIN code and its year: two items of the same code and year are the same item.
@@ -51,5 +57,20 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FinalTerm { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode ProjectName { get; set; }
+
+        // The item's identifier, and the id of the document whose list holds it, one for each kind of document (a request, a procurement
+        // contract, a request amendment, a procurement contract modification, a sales contract): part 024's request settings dialog of
+        // an amendment copies them from the wire, as the item's id and version.
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public Int64ValueNode ProcedureRequestBPINItemsId { get; set; }
+
+        public Int64ValueNode ProcurementContractBPINItemsId { get; set; }
+
+        public Int64ValueNode RequestAmendmentBPINItemsId { get; set; }
+
+        public Int64ValueNode ProcurementContractModificationBPINItemsId { get; set; }
+
+        public Int64ValueNode SalesContractBPINItemsId { get; set; }
     }
 }

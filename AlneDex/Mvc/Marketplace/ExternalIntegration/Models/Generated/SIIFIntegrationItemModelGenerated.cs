@@ -22,6 +22,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(Balance = new DecimalValueNode());
             AddChildNode(IntegrationState = new ItemIntegrationStateEnumValueNode());
             AddChildNode(IsValid = new BooleanValueNode());
+            AddChildNode(SIIFIntegrationItemsId = new Int64ValueNode());
         }
 
         // The item's identifier in its list (the edit dialog finds the item by it).
@@ -47,5 +48,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         // Members part 024's award edit reads, typed as the same members of the other models or as the edit uses them.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsSelected { get; set; }
+
+        // The id of the SIIF integration that lists the item (part 024's request settings dialog of an amendment copies it from the wire,
+        // as the item's id and version).
+        public Int64ValueNode SIIFIntegrationItemsId { get; set; }
     }
 }

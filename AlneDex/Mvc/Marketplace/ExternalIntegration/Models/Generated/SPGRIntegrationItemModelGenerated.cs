@@ -21,6 +21,9 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(IntegrationState = new SPGRIntegrationStateValueNode());
             AddChildNode(IsValid = new BooleanValueNode());
             AddChildNode(Balance = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(TotalValue = new DecimalValueNode());
+            AddChildNode(CDPState = new StringValueNode());
+            AddChildNode(SPGRIntegrationItemsId = new Int64ValueNode());
         }
 
         // The item's identifier in its list (the edit dialog finds the item by it).
@@ -44,5 +47,14 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode Balance { get; set; }
+
+        // The CDP's total value and its state's code (part 024's request settings dialog of an amendment shows them in its SPGR grid,
+        // reading them through this base).
+        public DecimalValueNode TotalValue { get; set; }
+
+        public StringValueNode CDPState { get; set; }
+
+        // The id of the SPGR integration that lists the item (the dialog copies it from the wire, as the item's id and version).
+        public Int64ValueNode SPGRIntegrationItemsId { get; set; }
     }
 }

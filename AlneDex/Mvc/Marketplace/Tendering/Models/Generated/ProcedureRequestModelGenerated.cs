@@ -13,6 +13,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         protected ProcedureRequestModelGenerated()
         {
             AddChildNode(ImportRequestLotsStatus = new Int32ValueNode());
+            AddChildNode(AuctionPublishParticipantsDateTime = new DateTimeValueNode());
             AddChildNode(ProcedureRequestCancelData = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestCancelDataModelValueNode());
             CancelReason = new StringValueNode();
             AddChildNode(CancelReason);
@@ -528,6 +529,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode OnlineNegotiation { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode TimeZone { get; set; }
+
+        // When the participants of the request's auction are published (part 024's request settings dialog of an amendment keeps the
+        // auction's settings as they are once that date has passed).
+        public DateTimeValueNode AuctionPublishParticipantsDateTime { get; set; }
 
         // The state of the request's lots' import from a spreadsheet (part 024's procedure edit: 0 while the import runs), as a number:
         // no part gives its states' names.

@@ -107,9 +107,39 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(EffectiveDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(ExternalComments = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(HasDocumentsTypeClass = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
-            AddChildNode(State = new Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode());
+            AddChildNode(State = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(VersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode());
             AddChildNode(RequireSubmissionOfSamples = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
+            AddChildNode(IsPublic = new BooleanValueNode());
+            AddChildNode(TotalsDecimalPlaces = new Int16ValueNode());
+            AddChildNode(IntermediumDecimalPlaces = new Int16ValueNode());
+            AddChildNode(AllowAuction = new BooleanValueNode());
+            AddChildNode(AuctionPublishParticipantsDateTime = new DateTimeValueNode());
+            AddChildNode(AwardedCompanyName = new StringValueNode());
+            AddChildNode(DefineAdvancedSettings = new BooleanValueNode());
+            AddChildNode(AcceptAlternativeItems = new BooleanValueNode());
+            AddChildNode(AcceptBundleItems = new BooleanValueNode());
+            AddChildNode(AcceptExtraItems = new BooleanValueNode());
+            AddChildNode(AcceptPartialBids = new BooleanValueNode());
+            AddChildNode(AcceptSplitItems = new BooleanValueNode());
+            AddChildNode(AcceptVariantBids = new BooleanValueNode());
+            AddChildNode(AcceptVolumeDiscount = new BooleanValueNode());
+            AddChildNode(AcceptedBidsFormat = new Fenlalio.CommonLibrary.MvcBase.Common.Models.AcceptedBidsFormatValueNode());
+            AddChildNode(ShowAcceptedBidsFormatsOnContractNotice = new BooleanValueNode());
+            AddChildNode(AdditionalInformation = new StringValueNode());
+            AddChildNode(AllowNegotiation = new BooleanValueNode());
+            AddChildNode(OnlineNegotiation = new BooleanValueNode());
+            AddChildNode(AllowVisitsToThePlaceOfWork = new BooleanValueNode());
+            AddChildNode(DueDateForVisits = new DateTimeValueNode());
+            AddChildNode(AwardsByArticle = new BooleanValueNode());
+            AddChildNode(HasItemsNotRelatedToTheArticle = new BooleanValueNode());
+            AddChildNode(ClarificationFormat = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ClarificationTypeValueNode());
+            AddChildNode(ComplyWithMinimalPurchaseFromSmallProducers = new BooleanValueNode());
+            AddChildNode(OpeningOfProposalsIsAPublicEvent = new BooleanValueNode());
+            AddChildNode(OpeningProposalsEventNotes = new StringValueNode());
+            AddChildNode(ProcessAssociatedWithSentenceT302 = new BooleanValueNode());
+            AddChildNode(SampleSubmissionNotes = new StringValueNode());
+            AddChildNode(WhenWillSampleSubmissionBeRequired = new Fenlalio.CommonLibrary.MvcBase.Common.Models.WhenWillSampleSubmissionBeRequiredEnumValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -317,11 +347,79 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode HasDocumentsTypeClass { get; set; }
 
-        public Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode State { get; set; }
+        // The amendment's state by its code, as the request's State (the procedure edit and the request settings dialog compare it with
+        // the codes, e.g. "InEdition", "Approved").
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode VersionNumber { get; set; }
 
         // Members part 024's procedure edit reads, typed as the members of its data contract or as the same members of the other models.
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode RequireSubmissionOfSamples { get; set; }
+
+        // The amended request settings as part 024's request settings dialog of an amendment (ChangeRequestSettingsForAmendmentSupport)
+        // edits them, of the same kinds as the procedure request's members of the same names: whether the request is public, the
+        // decimal places of its totals and intermediate values, its auction (and when its participants are published), the awarded
+        // company's name, its advanced settings (the bids and items accepted, the bid formats and whether the contract notice shows
+        // them, negotiation, visits to the place of work, awards by article, the clarifications' format, the small producers' minimal
+        // purchase, the public opening of the proposals, the sentence T302 process and the samples' submission).
+        public BooleanValueNode IsPublic { get; set; }
+
+        public Int16ValueNode TotalsDecimalPlaces { get; set; }
+
+        public Int16ValueNode IntermediumDecimalPlaces { get; set; }
+
+        public BooleanValueNode AllowAuction { get; set; }
+
+        public DateTimeValueNode AuctionPublishParticipantsDateTime { get; set; }
+
+        public StringValueNode AwardedCompanyName { get; set; }
+
+        public BooleanValueNode DefineAdvancedSettings { get; set; }
+
+        public BooleanValueNode AcceptAlternativeItems { get; set; }
+
+        public BooleanValueNode AcceptBundleItems { get; set; }
+
+        public BooleanValueNode AcceptExtraItems { get; set; }
+
+        public BooleanValueNode AcceptPartialBids { get; set; }
+
+        public BooleanValueNode AcceptSplitItems { get; set; }
+
+        public BooleanValueNode AcceptVariantBids { get; set; }
+
+        public BooleanValueNode AcceptVolumeDiscount { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.AcceptedBidsFormatValueNode AcceptedBidsFormat { get; set; }
+
+        public BooleanValueNode ShowAcceptedBidsFormatsOnContractNotice { get; set; }
+
+        public StringValueNode AdditionalInformation { get; set; }
+
+        public BooleanValueNode AllowNegotiation { get; set; }
+
+        public BooleanValueNode OnlineNegotiation { get; set; }
+
+        public BooleanValueNode AllowVisitsToThePlaceOfWork { get; set; }
+
+        public DateTimeValueNode DueDateForVisits { get; set; }
+
+        public BooleanValueNode AwardsByArticle { get; set; }
+
+        public BooleanValueNode HasItemsNotRelatedToTheArticle { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.ClarificationTypeValueNode ClarificationFormat { get; set; }
+
+        public BooleanValueNode ComplyWithMinimalPurchaseFromSmallProducers { get; set; }
+
+        public BooleanValueNode OpeningOfProposalsIsAPublicEvent { get; set; }
+
+        public StringValueNode OpeningProposalsEventNotes { get; set; }
+
+        public BooleanValueNode ProcessAssociatedWithSentenceT302 { get; set; }
+
+        public StringValueNode SampleSubmissionNotes { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.WhenWillSampleSubmissionBeRequiredEnumValueNode WhenWillSampleSubmissionBeRequired { get; set; }
     }
 }
