@@ -26,7 +26,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         public bool? AllowAuction { get; set; }
 
         [DataMember]
-        public string AcceptedBidsFormat { get; set; }
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.AcceptedBidsFormatDataContract? AcceptedBidsFormat { get; set; }
 
         [DataMember]
         public bool? AcceptVariantBids { get; set; }
