@@ -891,5 +891,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private bool? _updateSelectedSIIFIntegrationItemsValue;
         private string _updateSelectedSPGRIntegrationItemsItemUI;
         private bool? _updateSelectedSPGRIntegrationItemsValue;
+        // The kept arguments of the lots' actions (the base price, a lot's popup, removal, name, small companies' limit and base price),
+        // typed as their properties in the generated controller's main piece give them.
+        private decimal? _onBasePriceUpdatedValue;
+        private string _onLotUpdatedPopupModelKey;
+        private string _removeLotFlatTreeRowDataId;
+        private string _onLotNameUpdatedFlatTreeRowDataId;
+        private string _onLotNameUpdatedNewInputLotName;
+        private string _onLotLimitSmallCompaniesUpdatedFlatTreeRowDataId;
+        private bool? _onLotLimitSmallCompaniesUpdatedNewInputLotLimitSmallCompanies;
+        private string _onLotBasePriceUpdatedFlatTreeRowDataId;
+        private decimal? _onLotBasePriceUpdatedNewInputLotBasePrice;
+        // The breadcrumb's screen codes, built on the first call of BreadCrumbAvailabledScreenCodes (as the sibling screens keep them).
+        private System.Collections.Generic.List<string> availableScreenCodes;
     }
 }

@@ -219,7 +219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private void UpdateProcedureFormatSettings()
         {
-            var action = new SetProcedureFormatSettingsAction();
+            var action = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.Settings.SetProcedureFormatSettingsAction();
 
             action.Total = this.Model.CurrentAmendment.Value.TotalsDecimalPlaces.Value;
             action.Intermedium = this.Model.CurrentAmendment.Value.IntermediumDecimalPlaces.Value;

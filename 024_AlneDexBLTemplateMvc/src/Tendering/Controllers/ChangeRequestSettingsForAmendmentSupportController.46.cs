@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // is kept afterwards.
                         using (TenderingServiceClient tenderingServiceProxy = new TenderingServiceClient())
                         {
-                            var userContext = Utils.GetCurrentUserContext();
+                            var userContext = CurrentUserContext;
 
                             var getQuestionnaireTotalValueRequest = new GetAmendmentQuestionnaireTotalValueRequestMessage(userContext);
                             // The service works on the current amendment as converted by the

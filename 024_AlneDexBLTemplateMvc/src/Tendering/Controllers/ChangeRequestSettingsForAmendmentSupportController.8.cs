@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Visibility must be recalculated before the row is initialized, otherwise the
             // rendered row reflects the previous setting.
-            ProcedureModel.ShowHideProperties();
+            Model.ShowHideProperties();
             InitializeOnlineNegotiationRowElement();
             using (HtmlTextWriter htw = this.CreateHtmlTextWriter())
             {
@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult VariantBidsChangedInternal(FormCollection frmData)
         {
-            ProcedureModel.ShowHideProperties();
+            Model.ShowHideProperties();
             InitializeBiddingRulesTableElement();
             using (HtmlTextWriter htw = this.CreateHtmlTextWriter())
             {
@@ -141,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult RefreshPriceBoundariesInternal(FormCollection frmData)
         {
-            ProcedureModel.ShowHideProperties();
+            Model.ShowHideProperties();
             InitializePriceBoundariesElement();
             using (HtmlTextWriter htw = this.CreateHtmlTextWriter())
             {

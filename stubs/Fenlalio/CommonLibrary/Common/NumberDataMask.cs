@@ -141,6 +141,19 @@ namespace Fenlalio.CommonLibrary.Common
         // decimals with any number of integer digits (numbered after the award edit's).
         General = Numeric,
         EuropeanMoney,
-        DecimalPlaces2UnlimitedInteger
+        DecimalPlaces2UnlimitedInteger,
+        // Part 024's amendment settings dialog's names of its masks: money amounts (the amortization plan's total, a compliance
+        // value not below zero), a number written as the current culture writes it (a payment plan's value), two decimals (a
+        // compliance percentage), decimal numbers (its percentages; with the decimals its box is given: a compliance value) and
+        // whole numbers (the minimum wages).
+        NumberAsCurrency = Currency,
+        PositiveCurrency = Currency,
+        FormatAccordingToCurrentLocation = Full,
+        NumericAmountTwoDecimals = Numeric_Decimal_2,
+        e5_Decimal = Decimal,
+        AmountWithDecimal = Decimal,
+        DecimalDataMask = Decimal,
+        DecimalDigits = NumberAsDecimalWithDecimalDigits,
+        LargeInteger = IntegerOnly
     }
 }

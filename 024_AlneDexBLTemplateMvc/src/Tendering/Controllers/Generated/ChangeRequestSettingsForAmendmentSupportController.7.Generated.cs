@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
               Controller = viewElement,
               Id = @"chkComplianceRepaymentAmendmentCB",
               Name = @"chkComplianceRepaymentAmendmentCB",
-              ValueNode = () => ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment,
+              ValueNode = () => ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment,
               IsEnabled = this.Model.AdvancedContractManagementExpired.Value.HasValue && !this.Model.AdvancedContractManagementExpired.Value.Value,
               ParentElement = _tdComplianceRepaymentAmendmentLabelCell,
               HelpText = titleAndHelp,
@@ -50,9 +50,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
               // The identifier is named after the checkbox id, so the model node and the checkbox
               // can be matched up.
-              var currentMVCView_Node_Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment);
+              var currentMVCView_Node_Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment);
               currentMVCView_Node_Identifier.Name = "chkComplianceRepaymentAmendmentCB";
-              ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment.NodeId = currentMVCView_Node_Identifier;
+              ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.ComplianceRepayment.NodeId = currentMVCView_Node_Identifier;
             }
             // The action name has to match the postback trigger's ActionName above, with the
             // controller prefix added.
@@ -151,13 +151,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
               Controller = viewElement,
               Id = @"trComplianceRepayPercentageAmendmentRow",
-              IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties.HasValue 
-                  && !object.ReferenceEquals(((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties, null) 
-                  && ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties.Value.Value 
-                  && ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance.HasValue 
-                  && !object.ReferenceEquals(((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance, null) 
-                  && ((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance.Value.Value 
-                  && (((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue ? !((Base.Models.Generated.ProcedureModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value.Value : true)),
+              IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties.HasValue 
+                  && !object.ReferenceEquals(((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties, null) 
+                  && ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Warranties.Value.Value 
+                  && ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance.HasValue 
+                  && !object.ReferenceEquals(((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance, null) 
+                  && ((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.Compliance.Value.Value 
+                  && (((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.HasValue ? !((Models.Generated.ProcedureEditModelGenerated)(base.Model)).CurrentAmendment.Value.FinancialSettings.Value.WarrantiesByLotsGroupsStages.Value.Value : true)),
               ParentElement = _tblFinancialSettingsAmendmentTable
             };
             // The row field is set before any cells are built, because each cell method reads it

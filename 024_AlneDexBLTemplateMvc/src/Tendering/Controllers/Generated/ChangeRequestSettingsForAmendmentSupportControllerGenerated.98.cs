@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // it stands at this point; if the label has not been initialized yet, null is
                 // assigned.
                 this._dtmbComplianceServiceStartDateAmendmentBox = temp7;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase)this._dtmbComplianceServiceStartDateAmendmentBox).AssociatedLabel = this._lblComplianceServiceStartDateAmendmentLabel;
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase)this._dtmbComplianceServiceStartDateAmendmentBox).AssociatedLabel = this._lblComplianceServiceStartDateAmendmentLabel;
                 // Evaluated once here against the model path string; the path must match the bound
                 // property, CurrentAmendment.FinancialSettings.ComplianceServiceStartDate, for the
                 // working hours rule to apply to this field.

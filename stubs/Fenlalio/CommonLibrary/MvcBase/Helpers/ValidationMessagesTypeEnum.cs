@@ -143,6 +143,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         WorkDays,
         ValueExpected,
         TRANSLATION,
+        // Part 024's amendment settings dialog: the budget origin's total greater than the amendment's base price.
+        AmendmentBudgetOriginFieldGreaterThanBasePrice,
         IS_REQUIRED = IsRequired
     }
 }

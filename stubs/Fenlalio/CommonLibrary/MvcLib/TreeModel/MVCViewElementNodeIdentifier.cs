@@ -33,5 +33,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         // The label of the node's field (MVCViewNodeIdentifier's) and its sentence code, which its validation messages name.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> SentenceCode { get; set; }
+
+        // Whether the node stays editable when its parent node is not (part 024's amendment settings dialog's SIIF integration date
+        // says it does not).
+        public bool IsEditableEvenIfTheParentNodeIsNot { get; set; }
     }
 }

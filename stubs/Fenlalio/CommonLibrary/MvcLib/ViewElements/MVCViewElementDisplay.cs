@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Not shown (part 024's procedure edit's base price row).
         No = None,
         // Shown (part 024's procedure edit's minimum price cell of a lot).
-        Display = Visible
+        Display = Visible,
+        // Not shown (part 024's amendment settings dialog's base price row).
+        NONE = None
     }
 }

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class DecimalValueNode : ValueNodeBase<decimal?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper
+    public class DecimalValueNode : ValueNodeBase<decimal?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper, NumericValueNodeBase
     {
         public DecimalValueNode()
         {
@@ -24,6 +24,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MinValue { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<decimal?> MaxValue { get; set; }
+
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper NumericValueNodeBase.MinValue => MinValue;
+
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper NumericValueNodeBase.MaxValue => MaxValue;
 
         // The number as a text (shown in a span: part 024's evaluation input dialog).
         string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value

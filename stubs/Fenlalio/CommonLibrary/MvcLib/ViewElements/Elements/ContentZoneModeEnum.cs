@@ -201,6 +201,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Service = InvokeAction,
         MVCRender = InvokeAction,
         OpenInline = InvokeAction,
+        // Part 024's amendment settings dialog's name of the zone of its BPIN consultation, loaded by invoking another screen's action.
+        Instance = InvokeAction,
         // Named by part 024's award edit (numbered apart from the other values).
         Loading = 1000,
         DynamicMvc,

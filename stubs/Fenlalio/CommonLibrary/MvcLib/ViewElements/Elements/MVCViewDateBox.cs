@@ -147,7 +147,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             MediumDate = DateTime,
             FullDate = fulldate,
             // ... the day with its hour and minute, as part 024's procedure edit names it (a reason's date and time).
-            Time = DateTimeHourAndMinuteInterval
+            Time = DateTimeHourAndMinuteInterval,
+            // ... the day alone, as part 024's amendment settings dialog names it (its SIIF integration's date).
+            date = Default
         }
 
         public MVCViewDateBox()

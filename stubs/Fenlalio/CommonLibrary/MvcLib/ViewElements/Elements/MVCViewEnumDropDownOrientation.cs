@@ -161,6 +161,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LEFT = Left,
         // Named by part 024's procedure edit (its drop-down lists; rendered or handled as the enumeration's default).
         Yes = Default,
-        DropDownBottom = Bottom
+        DropDownBottom = Bottom,
+        // Named by part 024's amendment settings dialog (its framework agreement pillars' list opens below the field).
+        BottomAligned = Bottom
     }
 }

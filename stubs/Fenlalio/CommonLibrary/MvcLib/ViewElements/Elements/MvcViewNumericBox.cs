@@ -43,6 +43,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the number is shown but cannot be typed over (part 024's award grand total line).
         public bool IsReadOnly { get; set; }
 
+        // The hint shown in the empty box (part 024's amendment settings dialog: the values allowed in its advance payment's
+        // percentage).
+        public IValueWrapper<string> PlaceHolder { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -58,6 +62,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
             if (IsReadOnly)
                 writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (TextOf(PlaceHolder) != null)
+                writer.AddAttribute("placeholder", TextOf(PlaceHolder));
             if (DecimalDigits != null && DecimalDigits.HasValue)
                 writer.AddAttribute("data-decimaldigits", DecimalDigits.Value.ToString());
             if (UseThousandSeparator != null && UseThousandSeparator.HasValue)

@@ -405,6 +405,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Errors,
         ScreenFormElement,
         TechnicalMessageOrAlert,
-        Confirmation
+        Confirmation,
+        // Named by part 024's amendment settings dialog: a sentence of both the screen's and the messages' scopes (its SIIF
+        // validation errors), the names of its screen's sentences (a field's place holder), of the menu's sentences (a step's name)
+        // and of the validation messages' (its budget origin checks).
+        Both,
+        SentenceMessage = Sentence,
+        Menus = Menu,
+        ValidationMessages = Validation
     }
 }
