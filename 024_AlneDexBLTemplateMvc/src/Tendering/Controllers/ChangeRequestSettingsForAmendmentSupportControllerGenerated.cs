@@ -189,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 			// One row is built for each BPIN item. Column Ids follow the pattern grid id + "td_" +
 			// header id, for example "grdBPINGridtd_thBPINCodeCol" under the header
 			// "grdBPINGrid_thBPINCodeCol". Each Id must stay paired with an existing header cell.
-			IMVCViewGridRowsCreator _grdBPINGridRowsCreator = new MVCViewGridRowCreator<BPINItemModelValueNode>((rowIdxBPINGrid, item) => {
+			var _grdBPINGridRowsCreator = new MVCViewGridRowCreator<BPINItemModelValueNode>((rowIdxBPINGrid, item) => {
 				var _trBPINGridRowRow = new MVCViewGridRow(this._grdBPINGrid, rowIdxBPINGrid, null);
 				_trBPINGridRowRow.Controller = this;
 				// Each row takes the grid's visibility, so a hidden grid also hides every row.
@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 			this._grdBPINGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<BPINItemModelValueNode, BPINItemModel>(this.Model.CurrentAmendment.Value.BPINItems, _grdBPINGridRowsCreator );
 			this._grdCDPVigenciasFuturasGrid.RowCreator = null;
 			// The certificate grid rows follow the same Id and header pairing as the BPIN grid.
-			IMVCViewGridRowsCreator _grdCDPVigenciasFuturasGridRowsCreator = new MVCViewGridRowCreator<SIIFIntegrationItemModelValueNode>((rowIdxCDPVigenciasFuturasGrid, item) => {
+			var _grdCDPVigenciasFuturasGridRowsCreator = new MVCViewGridRowCreator<SIIFIntegrationItemModelValueNode>((rowIdxCDPVigenciasFuturasGrid, item) => {
 				var _trCDPVigenciasFuturasGridRowRow = new MVCViewGridRow(this._grdCDPVigenciasFuturasGrid, rowIdxCDPVigenciasFuturasGrid, null);
 				_trCDPVigenciasFuturasGridRowRow.Controller = this;
 				_trCDPVigenciasFuturasGridRowRow.IsVisible = this._grdCDPVigenciasFuturasGrid.IsVisible;

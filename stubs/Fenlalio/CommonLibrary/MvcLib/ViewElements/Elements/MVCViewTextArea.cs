@@ -1,11 +1,12 @@
 // Stand-in for the maker's framework: a text field of several lines showing its model node's value (or Value); the value posted
-// under its name goes back into the node.
+// under its name goes back into the node. A box one types text in, as the text box (its Value and MaxLength are the box's: part
+// 024's amendment settings dialog sets them through the box's base).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewTextArea : MVCViewElement, MVCViewInputBase
+    public class MVCViewTextArea : MVCViewTextBoxBase<IValueWrapper<string>>, MVCViewInputBase
     {
         public MVCViewTextArea()
         {
@@ -16,13 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public IValueWrapper<string> Value { get; set; }
-
         public IValueWrapper<short?> Rows { get; set; }
 
         public IValueWrapper<short?> Cols { get; set; }
-
-        public int? MaxLength { get; set; }
 
         public bool IsReadOnly { get; set; }
 
