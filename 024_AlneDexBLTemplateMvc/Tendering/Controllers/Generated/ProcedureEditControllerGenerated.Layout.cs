@@ -1484,6 +1484,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (resp == null)
                 return;
+            // The answer holds no contract documents list: the model keeps an empty one, which the amendment's regions enable or not.
+            if (!Model.ContractDocumentList.HasValue)
+                Model.ContractDocumentList.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractDocListModel();
             Model.TempDispatchText.Value = resp.TempDispatchText;
             Model.DocType2DefineEntryStep.Value = resp.DocType2DefineEntryStep;
             Model.TaskApprovalModelKey.Value = resp.TaskApprovalModelKey;

@@ -30,7 +30,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(UseDataSheetManagerItemBox = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
-        // The nodes part 024's procedure edit's questionnaire model creator sets, in either constructor.
+        // The nodes part 024's procedure edit's questionnaire model creator sets.
         private void AddQuestionnaireCreatorNodes()
         {
             AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
@@ -41,9 +41,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
-        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
+        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective) : this()
         {
-            AddQuestionnaireCreatorNodes();
             InitAction = initAction;
             CurrentPerspective = perspective;
             SheetOwnerUniqueIdentifier = new StringValueNode();
