@@ -45,6 +45,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("ChooseProcedureProfileSwitchUNSuccessfully", body);
         }
 
+        // The settings change of an amendment, opened as the procedure edit's amendment opens it (on its stored model): it shows the
+        // amendment's settings with its Confirm and Cancel; Confirm refuses the publicity option left empty with its message, and
+        // Cancel closes it, sending the procedure edit back to its call-back of the changed settings.
+        [Test]
+        public void TheAmendmentSettingsChangeRefusesItsRequiredOptionAndCancelsBackToTheProcedureEdit()
+        {
+            TenderingPScreensTests.LoadTheCompanyReference();
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/Amendment?docUniqueIdentifier=DOS-1&pPI=PPI-1&requestDocUniqueName=ProcedureRequest", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ChangeRequestSettingsForAmendmentSupport/Update?mkey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/ChangeRequestSettingsForAmendmentSupport/Confirm", body);
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            string form = "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token);
+
+            body = WebApplication.Post("Tendering/ChangeRequestSettingsForAmendmentSupport/Confirm", form, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The field rdbgOnlyPublicityOptionsA is required", body);
+
+            body = WebApplication.Post("Tendering/ChangeRequestSettingsForAmendmentSupport/Cancel", form, cookies, out status);
+            StringAssert.Contains("/Tendering/ProcedureEdit/AfterChangeAmendmentSettings", body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The replies list of a comparative analysis: its init operation (the business-line Tendering service's plain stand-in)
         // gives no reply options, and the page shows its options grid empty.
         [Test]

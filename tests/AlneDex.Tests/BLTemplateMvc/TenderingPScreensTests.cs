@@ -26,19 +26,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             ServiceHosting.EnsureStarted();
         }
 
+        // The signed-in company's reference, whose defaults the procedure edit reads.
+        internal static void LoadTheCompanyReference()
+        {
+            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new Npgsql.NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
         // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
         // its twelve steps, as its entry step puts it; its save is refused by its authorization (no save action on the step).
         [Test]
         public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
         {
-            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
-            {
-                // The signed-in company's reference, whose defaults the edit reads.
-                connection.Open();
-                using (var command = new Npgsql.NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
-                    command.ExecuteNonQuery();
-            }
+            LoadTheCompanyReference();
             HttpStatusCode status;
             var cookies = new CookieContainer();
             string body = WebApplication.Get("Tendering/ProcedureEdit/View?docUniqueIdentifier=DOS-1", cookies, out status);

@@ -105,6 +105,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.OpeningProposalsEventNotes.Value = dataContract.OpeningProposalsEventNotes;
             model.ProcessAssociatedWithSentenceT302.Value = dataContract.ProcessAssociatedWithSentenceT302;
             model.SampleSubmissionNotes.Value = dataContract.SampleSubmissionNotes;
+            if (dataContract.FinancialSettings != null)
+                model.FinancialSettings.Value = model.FinancialSettings.Value.Transform(dataContract.FinancialSettings);
+            if (dataContract.SIIFIntegration != null)
+                model.SIIFIntegration.Value = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ExternalIntegrationModelsAdapter.Transform(model.SIIFIntegration.Value, dataContract.SIIFIntegration);
+            if (dataContract.SPGRIntegration != null)
+                model.SPGRIntegration.Value = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ExternalIntegrationModelsAdapter.Transform(model.SPGRIntegration.Value, dataContract.SPGRIntegration);
             if (dataContract.Details != null)
             {
                 model.Details.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RequestAmendmentDetailModelValueNode>();

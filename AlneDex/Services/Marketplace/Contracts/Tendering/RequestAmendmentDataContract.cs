@@ -102,5 +102,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string SampleSubmissionNotes { get; set; }
+
+        // The amendment's financial settings and SIIF integration, as the request's, and its SPGR integration (part 024's amendment
+        // settings dialog edits them).
+        [DataMember]
+        public FinancialSettingsDataContract FinancialSettings { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationDataContract SIIFIntegration { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SPGRIntegrationDataContract SPGRIntegration { get; set; }
     }
 }

@@ -1,11 +1,11 @@
-// Stand-in for the maker's framework: a fixed decimal number (an amount shown in a currency box).
+// Stand-in for the maker's framework: a fixed decimal number (an amount shown in a currency box, a numeric box's bound).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using System;
     using System.Globalization;
 
     [Serializable]
-    public class DecimalValueWrapper : IValueWrapper<decimal>
+    public class DecimalValueWrapper : IValueWrapper<decimal>, INumericValueWrapper
     {
         object IValueWrapper.Value => Value;
 

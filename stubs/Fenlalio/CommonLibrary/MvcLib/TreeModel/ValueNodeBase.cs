@@ -57,8 +57,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual bool HasValue => value != null;
 
-        // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes).
-        public IValueWrapper<bool> IsRequiredAttribute { get; set; }
+        // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes; not required until then).
+        public IValueWrapper<bool> IsRequiredAttribute { get; set; } = new BooleanValueWrapper(false);
 
         public override bool IsDirty
         {
