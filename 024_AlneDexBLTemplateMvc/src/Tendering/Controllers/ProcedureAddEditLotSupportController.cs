@@ -4,11 +4,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Translator.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItems.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
