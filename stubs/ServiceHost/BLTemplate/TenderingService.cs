@@ -162,6 +162,10 @@
 // The init of the full timeline of a dossier: the dossiers and their timelines are kept by the marketplace backend, which no part
 // ships, so it answers the dossier asked for on the side asked for (its identifier only: a buyer's in draft, a supplier's opportunity
 // active, as the work areas that open it have it), the identifier and side asked for, and no procedure profile instance.
+// The lots of a procedure request (the marketplace backend's, which no part ships) are kept by the host (ProcedureLots): adding a lot to a
+// request keeps the lot sent under the next id, an identifier of its own and the request's next number, and answers it created with no
+// question of the request's questionnaire removed or added and the request's version unchanged; editing a lot keeps the values sent for
+// the lot held and answers it saved.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -1000,6 +1004,30 @@ namespace ServiceHost.BLTemplate
                 }
                 return evaluation;
             }
+        }
+
+        /// <summary>Keeps the lot sent as a new lot of the request (ProcedureLots) and answers it created (its id, identifier, name and number),
+        /// no question removed or added, the request's version unchanged.</summary>
+        public AddLotToProcedureRequestResponseMessage AddLotToProcedureRequest(AddLotToProcedureRequestRequestMessage request)
+        {
+            int number;
+            LotDataContract lot = global::ServiceHost.ProcedureLots.Add(request.ProcedureRequestId ?? 0, request.LotToAdd, out number);
+            return new AddLotToProcedureRequestResponseMessage
+            {
+                CreatedLot = new LotSimpleViewDataContract { Id = lot.Id, Identifier = lot.Identifier, Name = lot.Name, LotNumber = number },
+                RequestVersionNumber = 0,
+                RemovedQuestions = new CustomListDataContract<string>(),
+                AddedQuestionsList = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.QuestionHelperDataContract>()
+            };
+        }
+
+        /// <summary>Keeps the values sent for the lot held (ProcedureLots) and answers it saved; a lot not held is refused with a fault.</summary>
+        public EditLotFromProcedureRequestResponseMessage EditLotFromProcedureRequest(EditLotFromProcedureRequestRequestMessage request)
+        {
+            LotDataContract lot = global::ServiceHost.ProcedureLots.Edit(request.LotToEdit);
+            if (lot == null)
+                throw new FaultException("No lot " + (request.LotToEdit == null ? string.Empty : request.LotToEdit.Identifier) + " in the procedure request.");
+            return new EditLotFromProcedureRequestResponseMessage { SavedLot = lot };
         }
 
         /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it

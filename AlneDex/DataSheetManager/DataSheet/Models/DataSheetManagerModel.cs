@@ -41,9 +41,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
+        // The nodes of the constructor without arguments (the procedure edit's questionnaire creator sets its flat tree sort, profile
+        // document and questions availability mode on the model the controller makes with this one) and the sheet's.
         public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
+            : this()
         {
-            AddQuestionnaireCreatorNodes();
             InitAction = initAction;
             CurrentPerspective = perspective;
             SheetOwnerUniqueIdentifier = new StringValueNode();

@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return null;
             return new LotDataContract
             {
+                Id = model.Id.Value ?? 0,
                 Identifier = model.Identifier.Value,
                 Name = model.Name.Value,
                 Description = model.Description.Value,

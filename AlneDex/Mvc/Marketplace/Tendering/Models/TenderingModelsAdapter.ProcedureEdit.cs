@@ -15,8 +15,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return model;
             if (model == null)
                 model = new LotModel();
+            model.Id.Value = dataContract.Id;
             model.Identifier.Value = dataContract.Identifier;
             model.Name.Value = dataContract.Name;
+            model.LotNumber.Value = dataContract.LotNumber;
             return model;
         }
 
@@ -39,6 +41,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return model;
             if (model == null)
                 model = new LotModel();
+            model.Id.Value = dataContract.Id;
             model.Identifier.Value = dataContract.Identifier;
             model.Name.Value = dataContract.Name;
             model.Description.Value = dataContract.Description;

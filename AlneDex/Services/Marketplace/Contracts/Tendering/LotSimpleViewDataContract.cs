@@ -15,5 +15,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string Name { get; set; }
+
+        // The lot's id and its number in the request (the procedure edit's lot rows open the lot dialog on the id, and a lot added is
+        // numbered after the highest).
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public int? LotNumber { get; set; }
     }
 }
