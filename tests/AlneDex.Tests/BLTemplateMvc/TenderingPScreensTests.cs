@@ -56,6 +56,50 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
 
+        // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
+        // information) and Save refuses a lot without a name with the name's required message, else closes back to the procedure
+        // edit's OnLotUpdated; Edit opens on a lot the request holds (added through the business-line Tendering service, as the
+        // procedure edit's AddLot adds one) and Cancel closes.
+        [Test]
+        public void TheProcedureEditLotDialogRefusesALotWithoutANameAndEditsALotOfTheRequest()
+        {
+            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new Npgsql.NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = WebUtility.UrlEncode(Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value);
+
+            body = WebApplication.Get("Tendering/ProcedureAddEditLotSupport/Create?__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Create Lot", body);
+            StringAssert.Contains("name=\"txtLotNameTextBoxGen\"", body);
+
+            const string Lot = "&txaLotDescriptionTextAreaGen=first&rdbgLotCategorizationRBGroupP2Gen=true&txtLotNameTextBoxGen=";
+            body = WebApplication.Post("Tendering/ProcedureAddEditLotSupport/Confirm", "__ModelKey=" + key + "&__RequestVerificationToken=" + token + Lot, cookies, out status);
+            StringAssert.Contains("The field txtLotNameTextBoxGen is required.", body);
+            body = WebApplication.Post("Tendering/ProcedureAddEditLotSupport/Confirm", "__ModelKey=" + key + "&__RequestVerificationToken=" + token + Lot + "Lot+A", cookies, out status);
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnLotUpdated", body);
+            StringAssert.Contains("window.close()", body);
+
+            long lotId;
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                lotId = client.AddLotToProcedureRequest(new AlneDex.BLTemplate.Services.Contracts.Tendering.AddLotToProcedureRequestRequestMessage(info) { ProcedureRequestId = 1, LotToAdd = new LotDataContract { Name = "Lot B" } }).CreatedLot.Id.Value;
+            }
+            body = WebApplication.Get("Tendering/ProcedureAddEditLotSupport/Edit?LotId=" + lotId + "&__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Edit Lot", body);
+            StringAssert.Contains("value=\"Lot B\"", body);
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ProcedureAddEditLotSupport/Cancel?mkey=" + key, cookies, out status));
+        }
+
         // The procedure inbox of a document, on its phase (the business-line Tendering service's stand-in keeps the inbox with the phase
         // asked for, no envelope received): the phase's tab with its label and state, its areas under the page's phase filter on that
         // phase; selecting the phase redraws the toolbar with the opening of its envelopes.
