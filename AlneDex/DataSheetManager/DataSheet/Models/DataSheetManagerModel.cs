@@ -30,7 +30,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(UseDataSheetManagerItemBox = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
         }
 
-        // The nodes part 024's procedure edit's questionnaire model creator sets, in either constructor.
+        // The nodes part 024's procedure edit's questionnaire model creator sets.
         private void AddQuestionnaireCreatorNodes()
         {
             AddChildNode(IsInStepManager = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode());
@@ -41,10 +41,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(ParentControllerActionNameVersionNumber = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
-        // The nodes of the constructor without arguments (the procedure edit's questionnaire creator sets its flat tree sort, profile
-        // document and questions availability mode on the model the controller makes with this one) and the sheet's.
-        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
-            : this()
+        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective) : this()
         {
             InitAction = initAction;
             CurrentPerspective = perspective;
