@@ -24,7 +24,7 @@ namespace ServiceHost
                 int last;
                 numbers.TryGetValue(requestId, out last);
                 numbers[requestId] = number = last + 1;
-                lots[kept.Id] = new KeyValuePair<long, LotDataContract>(requestId, kept);
+                lots[kept.Id.Value] = new KeyValuePair<long, LotDataContract>(requestId, kept);
                 return Copy(kept);
             }
         }
@@ -36,13 +36,13 @@ namespace ServiceHost
             {
                 if (lot == null)
                     return null;
-                var held = lots.Values.FirstOrDefault(pair => pair.Value.Id == lot.Id || (lot.Id == 0 && pair.Value.Identifier == lot.Identifier));
+                var held = lots.Values.FirstOrDefault(pair => pair.Value.Id == lot.Id || (lot.Id == null && pair.Value.Identifier == lot.Identifier));
                 if (held.Value == null)
                     return null;
                 var kept = Copy(lot);
                 kept.Id = held.Value.Id;
                 kept.Identifier = held.Value.Identifier;
-                lots[kept.Id] = new KeyValuePair<long, LotDataContract>(held.Key, kept);
+                lots[kept.Id.Value] = new KeyValuePair<long, LotDataContract>(held.Key, kept);
                 return Copy(kept);
             }
         }
