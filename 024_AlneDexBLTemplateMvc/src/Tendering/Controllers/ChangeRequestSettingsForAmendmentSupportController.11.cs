@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Lots can be edited only when the amendment defines lots and is not yet approved.
             // This single flag drives the base price, name, minimum price, small-company and
             // options cells, so they all lock together.
-            bool isEditable = Model.CurrentAmendment.Value.DefineLots.Value is true && Model.CurrentAmendment.Value.State != "Approved";
+            bool isEditable = Model.CurrentAmendment.Value.DefineLots.Value is true && Model.CurrentAmendment.Value.State.Value != "Approved";
             MVCViewFlatTreeData flatTree = null;
             flatTree = new MVCViewFlatTreeData();
             flatTree.ShowRowsCheckBoxes = BooleanValueWrapper.FALSE;

@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The help text and title share one empty wrapper, so the group shows no tooltip
                 // or help of its own.
                 StringValueWrapper stringValueWrapper = new StringValueWrapper("");
-                this._rdbgAdvancePaymentsAmendmentField = new MVCViewRadioButtonGroup("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldFalseText")
+                this._rdbgAdvancePaymentsAmendmentField = new AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.RadioButtonGroup("BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldFalseText")
                 {
                     Controller = this,
                     Id = "rdbgAdvancePaymentsAmendmentField",
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._rdbgAdvancePaymentsAmendmentField.OnClick.Add(new MVCViewElementPostBackTrigger() { AreaName = AreaName, ControllerName = ControllerName, BypassFormSubmit = false, ActionName = "AdvancePaymentsChanged", UseAjax = true, BlockForm = true});
                 // The item creator builds the Yes and No options over the same model node the
                 // group binds to, each with its own sentence code for localisation.
-                this._rdbgAdvancePaymentsAmendmentField.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgAdvancePaymentsAmendmentField, this.Model.CurrentAmendment.Value.FinancialSettings.Value.AdvancePayments, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldTrueText", "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldFalseText");                
+                this._rdbgAdvancePaymentsAmendmentField.ItemCreator = new AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.RadioButtonCreator(_rdbgAdvancePaymentsAmendmentField, this.Model.CurrentAmendment.Value.FinancialSettings.Value.AdvancePayments, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldTrueText", "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.rdbgAdvancePaymentsAmendmentFieldFalseText");                
                 
                 // A node identifier is only attached when the whole chain has values and the node
                 // is enabled, so a disabled advance-payments node keeps whatever NodeId it already
