@@ -1022,6 +1022,12 @@ namespace ServiceHost.BLTemplate
             };
         }
 
+        /// <summary>Answers the request's choice to define lots or not as sent, the request's version unchanged.</summary>
+        public ChangeDefineLotsForProcedureRequestResponseMessage ChangeDefineLotsForProcedureRequest(ChangeDefineLotsForProcedureRequestRequestMessage request)
+        {
+            return new ChangeDefineLotsForProcedureRequestResponseMessage { DefineLotsValue = request.DefineLots, ProcedureRequestVersion = 0 };
+        }
+
         /// <summary>Keeps the values sent for the lot held (ProcedureLots) and answers it saved; a lot not held is refused with a fault.</summary>
         public EditLotFromProcedureRequestResponseMessage EditLotFromProcedureRequest(EditLotFromProcedureRequestRequestMessage request)
         {
@@ -1033,7 +1039,7 @@ namespace ServiceHost.BLTemplate
 
         /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it
         /// answers the procedure profile instance asked for (id 1), the dossier asked for (its unique identifier only, id 1, no to each of its yes-or-no settings), the request asked for (its unique name only, id 1, in its first
-        /// state, Draft) with its questionnaire of the procedure request's type, the steps of the two
+        /// state, Draft) with its questionnaire of the procedure request's type, its amendment only in amendment mode, the steps of the two
         /// documents (the dossier's and the request's, of no region), each other document or list of it empty (no lot, an annual purchasing plan of the current year of no year), and no to
         /// each yes-or-no setting (no right to write the dossier or the request among them).</summary>
         public InitProcedureEditModelResponseMessage InitProcedureEditModel(InitProcedureEditModelRequestMessage request)
@@ -1043,7 +1049,7 @@ namespace ServiceHost.BLTemplate
                 PPIId = 1,
                 CurrentPPI = request.PPI,
                 CurrentDossier = new BuyerDossierProcedureEditDataContract { Id = 1, UniqueIdentifier = request.DocUniqueIdentifier, PPI = request.PPI },
-                CurrentRequest = new ProcedureRequestDataContract { Id = 1, UniqueIdentifier = request.RequestDocUniqueName, State = "Draft" },
+                CurrentRequest = new ProcedureRequestDataContract { Id = 1, UniqueIdentifier = request.RequestDocUniqueName, State = "Draft", BaseState = ProcedureRequestStateDataContract.Draft },
                 DataSheetType = AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract.ProcedureRequest,
                 CurrentDossierStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "BuyerDossier" },
                 CurrentRequestStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "ProcedureRequest" }
@@ -1051,6 +1057,8 @@ namespace ServiceHost.BLTemplate
             // Each other document or list of the answer, and of its documents, is there and empty, with no to each yes-or-no setting:
             // the backend that fills them is not shipped.
             FillEmpty(response, 2);
+            if (request.InAmendmentMode != true)
+                response.CurrentAmendment = null;
             return response;
         }
 

@@ -2217,7 +2217,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             WebApplication.Post("Tendering/EvaluationSheetEdit/Save", "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
-            body = WebApplication.Post("Tendering/EvaluationSheetEdit/ChangeDocState", "__ModelKey=" + key + "&__PostBackArguments=Approved", out status);
+            body = WebApplication.Post("Tendering/EvaluationSheetEdit/ChangeDocState", "__ModelKey=" + key + "&Post_Back_Arguments_Hidden=Approved", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("The field txtReference is required.", body);
 
@@ -2240,7 +2240,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             var output = new System.IO.StringWriter();
             var controller = InRequest(new SheetEdit(), new NameValueCollection(), output);
-            Mock.Get(controller.HttpContext.Request).Setup(r => r["__PostBackArguments"]).Returns("Approved");
+            Mock.Get(controller.HttpContext.Request).Setup(r => r["Post_Back_Arguments_Hidden"]).Returns("Approved");
             controller.Model = new EvaluationSheetEditModel(EvaluationSheetEditInitActionEnum.Update, EvaluationSheetEditPerspectiveEnum.UpdateEvaluationSheet);
             controller.Model.CurrentSheet.Value = new EvaluationSheetModel();
             controller.Model.CurrentSheet.Value.State.Value = "Evaluated";

@@ -39,7 +39,8 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
-        // its twelve steps, as its entry step puts it; its save is refused by its authorization (no save action on the step).
+        // its twelve steps, as its entry step puts it; its step manager goes back to the first step (the step posted in the form's
+        // post-back field); its save is refused by its authorization (no save action on the step).
         [Test]
         public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
         {
@@ -57,13 +58,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(key, Is.Not.Empty, body);
             string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
 
+            body = WebApplication.Post("Tendering/ProcedureEdit/StepManagerGoToStep", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token) + "&Post_Back_Arguments_Hidden=stpBuyerDossierInfo", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("getElementById('stphStepPlace_stpBuyerDossierInfo');if(e){e.className='PlaceHolderDisplay';}", body);
+
             body = WebApplication.Post("Tendering/ProcedureEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
 
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
         // information) and Save refuses a lot without a name with the name's required message, else closes back to the procedure
-        // edit's OnLotUpdated; Edit opens on a lot the request holds (added through the business-line Tendering service, as the
+        // edit's OnLotUpdated, which adds the lot to the request and shows it in the edit's lots (chosen to be defined); Edit opens on a lot the request holds (added through the business-line Tendering service, as the
         // procedure edit's AddLot adds one) and Cancel closes.
         [Test]
         public void TheProcedureEditLotDialogRefusesALotWithoutANameAndEditsALotOfTheRequest()
@@ -75,6 +80,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
             string token = WebUtility.UrlEncode(Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value);
 
+            WebApplication.Get("Tendering/ProcedureEdit/OnDefineLotsChanged?defineLots=true&mkey=" + key, cookies, out status);
             body = WebApplication.Get("Tendering/ProcedureAddEditLotSupport/Create?__ModelKey=" + key, cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Create Lot", body);
@@ -86,6 +92,9 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/ProcedureAddEditLotSupport/Confirm", "__ModelKey=" + key + "&__RequestVerificationToken=" + token + Lot + "Lot+A", cookies, out status);
             StringAssert.Contains("/Tendering/ProcedureEdit/OnLotUpdated", body);
             StringAssert.Contains("window.close()", body);
+            body = WebApplication.Post("Tendering/ProcedureEdit/OnLotUpdated", "__ModelKey=" + key + "&__RequestVerificationToken=" + token, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"Lot A\"", body);
 
             long lotId;
             using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
@@ -1325,7 +1334,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Get("Tendering/ProcedureReplyEdit/Update?docUniqueIdentifier=RP2&id=6", out status);
             string form = "__ModelKey=" + Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReplyRefGen=RR-7";
 
-            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?__PostBackArguments=stpEnvelopes", form, out status);
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?Post_Back_Arguments_Hidden=stpEnvelopes", form, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpEnvelopes\"", body);
 
@@ -1348,7 +1357,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>Reply: the operation was successful.</li>", body);
 
-            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?__PostBackArguments=stpEnvelopes", form, out status);
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/StepManagerGoToStep?Post_Back_Arguments_Hidden=stpEnvelopes", form, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpEnvelopes\"", body);
         }

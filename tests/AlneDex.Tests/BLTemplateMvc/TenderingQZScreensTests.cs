@@ -3371,7 +3371,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("stphStepPlace_stpQuestionnaireStep\" class=\"PlaceHolderHidden\"", body);
 
             string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
-            body = WebApplication.Post("Tendering/RideDisplay/StepManagerGoToStep?__PostBackArguments=stpQuestionnaireStep", "__ModelKey=" + key, out status);
+            body = WebApplication.Post("Tendering/RideDisplay/StepManagerGoToStep?Post_Back_Arguments_Hidden=stpQuestionnaireStep", "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("stphStepPlace_stpGeneralInfo');if(e){e.className='PlaceHolderHidden';}", body);
             StringAssert.Contains("stphStepPlace_stpQuestionnaireStep');if(e){e.className='PlaceHolderDisplay';}", body);

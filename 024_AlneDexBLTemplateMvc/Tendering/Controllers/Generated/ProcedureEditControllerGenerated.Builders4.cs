@@ -209,10 +209,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Name = "trBidMaintenanceTermRow_tdCell1_hdnHdnBidMaintenanceTermMinValue",
                             ValueNode = () =>
                             {
-                                return ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue;
+                                return Model.CurrentAmendment.HasValue ? ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue : null;
                             },
                             ParentElement = _trBidMaintenanceTermRowTdCell1,
-                            Value = ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue,
+                            Value = Model.CurrentAmendment.HasValue ? ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue : null,
                         };
                         if (Model.CurrentAmendment.HasValue && ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue != null
                             && ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue.IsEnabled) // if the node is initialized

@@ -396,7 +396,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
                         }
 
-        // As ChangeRequestSettingsForAmendmentSupport builds it.
+        // As ChangeRequestSettingsForAmendmentSupport builds it, on the request (the edit's lots are the request's).
         public virtual void InitializeLotsWrapperLotsContentTableElement() {
                     if ((this._divLotsWrapperTblLotsContentTable == null)) {
                         this._divLotsWrapperTblLotsContentTable = new MVCViewTable() {
@@ -404,7 +404,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 Id = "divLotsWrapper_tblLotsContentTable",
                                 CssClass = "Form",
                                 IsVisible = new DelegateValueWrapper<bool?>(delegate () {
-                                        return (((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).DefineLots.HasValue && object.Equals(((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).DefineLots.Value, true));
+                                        return (this.Model.CurrentRequest.Value.DefineLots.HasValue && object.Equals(this.Model.CurrentRequest.Value.DefineLots.Value, true));
                                     }), 
                                 ParentElement = _divLotsWrapper};
                         this._divLotsWrapperTblLotsContentTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();

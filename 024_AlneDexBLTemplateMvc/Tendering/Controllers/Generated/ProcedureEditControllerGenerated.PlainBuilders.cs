@@ -44,11 +44,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_trRowToolbarTopTdCell1TbToolBar == null)
             {
                 _trRowToolbarTopTdCell1TbToolBar = new MVCViewToolBarWidget<ToolBarEnum>() { Controller = this, Id = "trRowToolbarTop_tdCell1_tbToolBar", ParentElement = _trRowToolbarTopTdCell1 };
-                // Its elements: the back link on the left, the close button on the right (generated piece 4.Generated builds them on it).
+                // Its elements: the back link on the left, the next step button and the close button on the right (generated piece
+                // 4.Generated builds them on it).
                 _trRowToolbarTopTdCell1TbToolBar.LeftElements = new MVCViewElementCollection();
                 InitializeRowToolbarTopCell1ToolBarBackElement();
                 _trRowToolbarTopTdCell1TbToolBar.LeftElements.Add(_trRowToolbarTopTdCell1TbToolBarLnkBack);
                 _trRowToolbarTopTdCell1TbToolBar.RightElements = new MVCViewElementCollection();
+                InitializeDorviFenButtonElement();
+                _trRowToolbarTopTdCell1TbToolBar.RightElements.Add(_btnDorviFenButton);
                 InitializeRowToolbarTopCell1ToolBarClosePopUpElement();
                 _trRowToolbarTopTdCell1TbToolBar.RightElements.Add(_trRowToolbarTopTdCell1TbToolBarBtnClosePopUp);
                 AddViewElementInstance("RowToolbarTopCell1ToolBar", _trRowToolbarTopTdCell1TbToolBar);

@@ -89,13 +89,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Set by an ajax action whose answer shows no message panel (moving between the steps of a screen).
         protected bool AvoidValidationSummary { get; set; }
 
-        // The screen's validation summary, once an action initialized it: an ajax action's answer ends with it.
-        public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary ValidationSummary { get; protected set; }
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary validationSummary;
+
+        // The screen's validation summary, made when an action first asks for it: an ajax action's answer ends with it.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary ValidationSummary
+        {
+            get { InitializeValidationSummary(); return validationSummary; }
+            protected set { validationSummary = value; }
+        }
+
+        // Whether an action asked for the validation summary.
+        protected bool HasValidationSummary => validationSummary != null;
 
         public virtual void InitializeValidationSummary()
         {
-            if (ValidationSummary == null)
-                ValidationSummary = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary { Id = "ValidationSummary", Controller = this };
+            if (validationSummary == null)
+                validationSummary = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCValidationSummary { Id = "ValidationSummary", Controller = this };
         }
 
         // Messages shown above the screen (errors of the action, refused credits ...).
@@ -1302,7 +1311,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 filterContext.Result = closeAndCallOpenerResult;
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary && Messages.Count > 0)
                 Response.Write(MessagesPanelHtml());
-            if (filterContext.Exception == null && filterContext.Result is EmptyResult && ValidationSummary?.ValueNode != null)
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && validationSummary?.ValueNode != null)
             {
                 using (var writer = new HtmlTextWriter(Response.Output))
                     ValidationSummary.Render(writer);

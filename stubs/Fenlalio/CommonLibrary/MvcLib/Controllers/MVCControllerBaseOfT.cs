@@ -439,7 +439,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             // An ajax action that writes its part of the page itself (an empty result) on a model that failed its validation also
             // writes the model's validation messages, as the page shows them (unless the screen's validation summary shows them).
             if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary
-                && ValidationSummary == null && Model != null && !Model.IsValid)
+                && !HasValidationSummary && Model != null && !Model.IsValid)
             {
                 using (var writer = new System.Web.UI.HtmlTextWriter(Response.Output))
                 {

@@ -30,19 +30,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // A value the action reads as the controller's PostBackArguments (the step a step link goes to ...).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> CommandArguments { get; set; }
 
-        public const string CommandArgumentsField = "__PostBackArguments";
+        // The hidden field of the posted form that carries them (an action may read it from its form data).
+        public const string CommandArgumentsField = "Post_Back_Arguments_Hidden";
 
         public override string GetScript(MVCViewElement element)
         {
             bool withArguments = CommandArguments != null && CommandArguments.HasValue;
             if (!BypassFormSubmit && !withArguments)
                 return base.GetScript(element);
-            string url = UrlScript();
+            string form = BypassFormSubmit ? "var f=document.createElement('form'); f.method='post'; document.body.appendChild(f);" : "var f=this.form||document.forms[0];";
             if (withArguments)
-                url += "+'" + (Arguments == null || Arguments.Count == 0 ? "?" : "&") + CommandArgumentsField + "=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(CommandArguments.Value)) + "'";
-            if (!BypassFormSubmit)
-                return "var f=this.form||document.forms[0]; f.action=" + url + "; f.submit(); return false;";
-            return "var f=document.createElement('form'); f.method='post'; f.action=" + url + "; document.body.appendChild(f); f.submit(); return false;";
+                form += " var h=document.createElement('input'); h.type='hidden'; h.name='" + CommandArgumentsField + "'; h.value='"
+                    + HttpUtility.JavaScriptStringEncode(CommandArguments.Value) + "'; f.appendChild(h);";
+            return form + " f.action=" + UrlScript() + "; f.submit(); return false;";
         }
     }
 }
