@@ -1459,7 +1459,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
 
         // The suppliers step of the step manager (the view of a procedure shows it; generated piece 4 calls it), built as the edit's
-        // other steps are (Builders9's opening phases step); its bidders table has no builder in any piece, so it holds nothing here.
+        // other steps are (Builders9's opening phases step); it holds the bidders table (SuppliersStep's builders).
         public virtual void InitializeSuppliersStepElement()
         {
             if (_stpSuppliersStep == null)
@@ -1467,6 +1467,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 StringValueWrapper helpText = new StringValueWrapper("");
                 _stpSuppliersStep = new MVCViewStep("BusinessLine.Tendering.ProcedureEdit.stpSuppliersStep") { Controller = this, Id = "stpSuppliersStep", ParentElement = _stphStepPlace, HelpText = helpText, Title = helpText, IsLocked = false, Printable = true };
                 _stpSuppliersStep.OnClick.Add(new MVCViewElementPostBackTrigger { AreaName = AreaName, ControllerName = ControllerName, BypassFormSubmit = false, ActionName = "StepManagerGoToStep", UseAjax = true, BlockForm = false, CommandArguments = new StringValueWrapper("stpSuppliersStep") });
+                InitializeBiddersTableElement();
+                _stpSuppliersStep.ChildElements.Add(_tblBiddersTable);
                 _stpSuppliersStep.AssociatedLabel = new MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.stpSuppliersStep") { Id = "SuppliersStepLabel", Controller = this, Text = new StringValueWrapper("Suppliers") };
                 _stpmStepManager.AddStep(_stpSuppliersStep);
                 GetServiceActionConfiguration(new string[] { "ProcedureEdit.StepManagerGoToStep.SuppliersStep" }, _stpSuppliersStep);
@@ -1951,8 +1953,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return new EmptyResult();
         }
 
+        // The bidders filter's menu in the filter div (SuppliersStep's builders); the controller's piece gives its title, classes and links.
         public virtual void InitializeBiddersFilterContextMenuElement()
         {
+            if (_cmBiddersFilterContextMenu == null)
+            {
+                _cmBiddersFilterContextMenu = new MVCViewContextMenu() { Controller = this, Id = "cmBiddersFilterContextMenu", ParentElement = _divBiddersFilterDiv };
+                AddViewElementInstance("BiddersFilterContextMenu", _cmBiddersFilterContextMenu);
+            }
         }
 
         // Prints the screen to a file stored in the archive and gives its id: by default nothing is printed (the controller's piece
