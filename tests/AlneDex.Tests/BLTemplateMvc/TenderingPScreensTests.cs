@@ -50,6 +50,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("3 / 12", body);
             StringAssert.Contains("Request Settings", body);
+            string viewKey = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
 
             body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
@@ -59,6 +60,8 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             body = WebApplication.Post("Tendering/ProcedureEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
+            StringAssert.Contains("class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpSuppliersStep\"", WebApplication.Post("Tendering/ProcedureEdit/StepManagerGoToStep?__PostBackArguments=stpSuppliersStep", "Post_Back_Arguments_Hidden=stpSuppliersStep&__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
+            StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
