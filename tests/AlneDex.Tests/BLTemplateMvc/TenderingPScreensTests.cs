@@ -40,7 +40,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
         // its twelve steps, as its entry step puts it; its step manager goes back to the first step (the step posted in the form's
-        // post-back field); its save is refused by its authorization (no save action on the step).
+        // post-back field); its save is refused by its authorization (no save action on the step). The view's suppliers step (the view's
+        // only) becomes the current one, and its bidders filter redraws the bidders grid (none) with the filter's menu.
         [Test]
         public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
         {
@@ -65,7 +66,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             body = WebApplication.Post("Tendering/ProcedureEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
-            StringAssert.Contains("class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpSuppliersStep\"", WebApplication.Post("Tendering/ProcedureEdit/StepManagerGoToStep?__PostBackArguments=stpSuppliersStep", "Post_Back_Arguments_Hidden=stpSuppliersStep&__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
+            StringAssert.Contains("class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpSuppliersStep\"", WebApplication.Post("Tendering/ProcedureEdit/StepManagerGoToStep", "Post_Back_Arguments_Hidden=stpSuppliersStep&__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
             StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
