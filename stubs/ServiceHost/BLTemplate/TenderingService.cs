@@ -166,6 +166,11 @@
 // request keeps the lot sent under the next id, an identifier of its own and the request's next number, and answers it created with no
 // question of the request's questionnaire removed or added and the request's version unchanged; editing a lot keeps the values sent for
 // the lot held and answers it saved.
+// The cancelations of the procedure requests (the marketplace backend's, which no part ships) are kept by the host
+// (ProcedureCancelations): canceling a request, after its publication (with the buyer's internal comments), before it or plainly (with
+// the reason typed, as its comments), keeps under the request's unique identifier when and by which user (the request message's user
+// code) it was canceled, and answers it canceled, with no error and no step to go to; no receipt is made. The init of the cancelation
+// reason dialog answers the cancelation kept for the request asked for; a request never canceled is refused with a fault.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -1029,6 +1034,48 @@ namespace ServiceHost.BLTemplate
             if (lot == null)
                 throw new FaultException("No lot " + (request.LotToEdit == null ? string.Empty : request.LotToEdit.Identifier) + " in the procedure request.");
             return new EditLotFromProcedureRequestResponseMessage { SavedLot = lot };
+        }
+
+        /// <summary>Keeps the request's cancelation after its publication, with the buyer's internal comments (ProcedureCancelations), and
+        /// answers it canceled; a cancelation naming no request is refused with a fault.</summary>
+        public CancelProcedureRequestAfterPublishResponseMessage CancelProcedureRequestAfterPublish(CancelProcedureRequestAfterPublishRequestMessage request)
+        {
+            KeepCancelation(request, request.RequestUniqueIdentifier, true, request.InternalComments);
+            return new CancelProcedureRequestAfterPublishResponseMessage();
+        }
+
+        /// <summary>Keeps the request's cancelation before its publication, with no comments (ProcedureCancelations), and answers it
+        /// canceled; a cancelation naming no request is refused with a fault.</summary>
+        public CancelProcedureRequestBeforePublishResponseMessage CancelProcedureRequestBeforePublish(CancelProcedureRequestBeforePublishRequestMessage request)
+        {
+            KeepCancelation(request, request.RequestUniqueIdentifier, false, null);
+            return new CancelProcedureRequestBeforePublishResponseMessage();
+        }
+
+        /// <summary>Keeps the request's cancelation with the reason typed as its comments (ProcedureCancelations), and answers it canceled;
+        /// a cancelation naming no request is refused with a fault.</summary>
+        public CancelProcedureRequestResponseMessage CancelProcedureRequest(CancelProcedureRequestRequestMessage request)
+        {
+            KeepCancelation(request, request.RequestUniqueIdentifier, false, request.CancelReason);
+            return new CancelProcedureRequestResponseMessage();
+        }
+
+        /// <summary>Answers the cancelation kept for the request asked for (ProcedureCancelations); a request never canceled is refused
+        /// with a fault.</summary>
+        public InitProcedureRequestCancelationReasonPopupModelResponseMessage InitProcedureRequestCancelationReasonPopupModel(InitProcedureRequestCancelationReasonPopupModelRequestMessage request)
+        {
+            var cancelation = global::ServiceHost.ProcedureCancelations.Get(request.UniqueIdentifier);
+            if (cancelation == null)
+                throw new FaultException("The procedure request " + request.UniqueIdentifier + " was never canceled.");
+            return new InitProcedureRequestCancelationReasonPopupModelResponseMessage { CancelationReason = cancelation };
+        }
+
+        // Keeps the cancelation of the request named, made now by the user of the request message.
+        private static void KeepCancelation(RequestMessageDataContract request, string requestUniqueIdentifier, bool afterPublish, string comments)
+        {
+            if (string.IsNullOrEmpty(requestUniqueIdentifier))
+                throw new FaultException("No procedure request to cancel.");
+            global::ServiceHost.ProcedureCancelations.Keep(requestUniqueIdentifier, request.Info == null ? null : request.Info.UserCode, afterPublish, comments);
         }
 
         /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it

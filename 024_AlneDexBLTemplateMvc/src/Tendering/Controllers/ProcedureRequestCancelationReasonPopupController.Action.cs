@@ -3,29 +3,10 @@ using System.Web.Mvc;
 using System.Net.Http;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedureProfile.Models;
 using Fenlalio.Translator.Services.Contracts;
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Http.Communication.AccessControl.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Http.Communication.AccessControl;
-using AlneDex.BLTemplate.Mvc.HttpUtilitiesExtension;
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
-using AlneDex.Mvc.Extension.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Archive.Client.Models.Queries;
-using static Fenlalio.CommonLibrary.MvcLib.Components.Buttons.ContentButtonsParameters;
-using AlneDex.BLTemplate.Mvc.Modules.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Csv;
-using AlneDex.Mvc.Marketplace.EDiary.Models;
-using AlneDex.Mvc.Marketplace.EServices.Models;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Marketplace = Fenlalio.CommonLibrary.MvcLib.DeploymentSettings.Marketplace;
-using AlneDex.BLTemplate.Mvc.Tendering.PerformDocuments.Models;
-using AlneDex.Mvc.Marketplace.Services.Contracts.Stream.Services.Marketplace;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Stream;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Stream.Requests.Queries;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Stream.Services.Procedures;
-using Fenlalio.CommonLibrary.MvcBase.Http.Communication;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,9 +1,10 @@
+using System.Web.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// The class <c>ProcedureRequestCancelationReasonPopupControllerGenerated</c> is the base generated controller for the MVC.
     /// </summary>
-    public abstract class ProcedureRequestCancelationReasonPopupControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestCancelationReasonPopupModel>
+    public abstract class ProcedureRequestCancelationReasonPopupControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestCancelationReasonPopupModel>
     {
         #region Constants
 

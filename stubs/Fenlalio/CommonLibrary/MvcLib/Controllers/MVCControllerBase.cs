@@ -577,6 +577,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return Translate(label, label);
         }
 
+        // A label named by its sentence code: its sentence in the request's language, else the default text given (part 024's
+        // procedure request cancelation reason dialog names its receipt link's label so).
+        protected string GetLabel(string sentenceCode, string defaultText)
+        {
+            return Translate(sentenceCode, defaultText);
+        }
+
         // An ajax answer that rendered an element changes it in the page: the page puts the element written in the answer in
         // place of the one of the same id, so nothing more is written for it.
         protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element, bool replace, bool evaluateScripts, bool focus, bool scroll)
