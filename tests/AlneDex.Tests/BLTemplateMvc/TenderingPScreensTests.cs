@@ -100,6 +100,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ProcedureAddEditLotSupport/Cancel?mkey=" + key, cookies, out status));
         }
 
+        // The cancelation reason dialog of a procedure request canceled after its publication (through the business-line Tendering
+        // service, as the procedure edit cancels one): it tells by which user the request was canceled and shows the buyer's comments;
+        // its receipt link closes it, no receipt being made.
+        [Test]
+        public void TheProcedureRequestCancelationReasonDialogShowsWhoCanceledTheRequestAndClosesWithoutAReceipt()
+        {
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "buyer7", CompanyCode = "company1", LanguageCode = "en" };
+                client.CancelProcedureRequestAfterPublish(new AlneDex.BLTemplate.Services.Contracts.Tendering.CancelProcedureRequestAfterPublishRequestMessage(info) { RequestUniqueIdentifier = "REQ-CANCELED-1", InternalComments = "Budget withdrawn" });
+            }
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureRequestCancelationReasonPopup/Index?uniqueIdentifier=REQ-CANCELED-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("by the user &#39;buyer7&#39;", body);
+            StringAssert.Contains("Budget withdrawn", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ProcedureRequestCancelationReasonPopup/AccessCancelReceipt?mkey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The procedure inbox of a document, on its phase (the business-line Tendering service's stand-in keeps the inbox with the phase
         // asked for, no envelope received): the phase's tab with its label and state, its areas under the page's phase filter on that
         // phase; selecting the phase redraws the toolbar with the opening of its envelopes.
