@@ -1086,7 +1086,7 @@ namespace ServiceHost.BLTemplate
 
         /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it
         /// answers the procedure profile instance asked for (id 1), the dossier asked for (its unique identifier only, id 1, no to each of its yes-or-no settings), the request asked for (its unique name only, id 1, in its first
-        /// state, Draft) with its questionnaire of the procedure request's type, its amendment only in amendment mode, the steps of the two
+        /// state, Draft) with its questionnaire of the procedure request's type, its invitations' configuration (id 1), the plain business card (no name of its own), its amendment (id 1) only in amendment mode, the steps of the two
         /// documents (the dossier's and the request's, of no region), each other document or list of it empty (no lot, an annual purchasing plan of the current year of no year), and no to
         /// each yes-or-no setting (no right to write the dossier or the request among them).</summary>
         public InitProcedureEditModelResponseMessage InitProcedureEditModel(InitProcedureEditModelRequestMessage request)
@@ -1099,13 +1099,17 @@ namespace ServiceHost.BLTemplate
                 CurrentRequest = new ProcedureRequestDataContract { Id = 1, UniqueIdentifier = request.RequestDocUniqueName, State = "Draft", BaseState = ProcedureRequestStateDataContract.Draft },
                 DataSheetType = AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract.ProcedureRequest,
                 CurrentDossierStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "BuyerDossier" },
-                CurrentRequestStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "ProcedureRequest" }
+                CurrentRequestStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "ProcedureRequest" },
+                CurrentRequestInvitations = new InvitationConfigDataContract { Id = 1 },
+                SupplierBusinessCardName = string.Empty
             };
             // Each other document or list of the answer, and of its documents, is there and empty, with no to each yes-or-no setting:
             // the backend that fills them is not shipped.
             FillEmpty(response, 2);
             if (request.InAmendmentMode != true)
                 response.CurrentAmendment = null;
+            else
+                response.CurrentAmendment.Id = 1;
             return response;
         }
 

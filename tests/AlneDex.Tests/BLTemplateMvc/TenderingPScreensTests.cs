@@ -39,7 +39,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
-        // its twelve steps, as its entry step puts it; its step manager goes back to the first step (the step posted in the form's
+        // its twelve steps, as its entry step puts it, shown in the steps' place; its step manager goes back to the first step (the step posted in the form's
         // post-back field); its save is refused by its authorization (no save action on the step). The view's suppliers step (the view's
         // only) becomes the current one, and its bidders filter redraws the bidders grid (none) with the filter's menu.
         [Test]
@@ -51,7 +51,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Get("Tendering/ProcedureEdit/View?docUniqueIdentifier=DOS-1", cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("3 / 12", body);
-            StringAssert.Contains("Request Settings", body);
+            StringAssert.Contains("id=\"stphStepPlace_stpRequestSettings\" class=\"PlaceHolderDisplay\"", body);
             string viewKey = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
 
             body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);

@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // As AnnualPurchasingPlanEditSupplier builds it.
+        // As AnnualPurchasingPlanEditSupplier builds it, in the content row's cell, on the edit's step manager (as AwardEdit names it).
         public virtual void InitializeStepPlaceElement()
         		{
         		    if (_stphStepPlace == null)
@@ -177,12 +177,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         {
                             Controller = this
                             ,Id = "stphStepPlace"
-                            ,ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1
+                            ,ParentElement = _trRowContentTdCell1
                         }; 
-                        _stphStepPlace.AssociatedStepManagerId = "StepsFormStepManager"; 
-                        if (_frmStepsFormStpmStepManager != null)
+                        _stphStepPlace.AssociatedStepManagerId = "StepManager"; 
+                        if (_stpmStepManager != null)
                         {
-                            _frmStepsFormStpmStepManager.PostElement = _stphStepPlace;
+                            _stpmStepManager.PostElement = _stphStepPlace;
                         } 
         			}
         		}

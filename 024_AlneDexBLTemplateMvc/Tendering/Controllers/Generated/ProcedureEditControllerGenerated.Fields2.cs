@@ -57,13 +57,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected string _changeDocStateRequestViewModelsDataJSONStringBusinessItemValues;
         protected string _changeDocStateRequestViewModelsDataJSONPricelistLineValues;
         protected MVCViewStepsPlaceHolder _stphStepManagerPlaceHolder;
-        protected MVCViewStepManager _frmStepsFormStpmStepManager;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdSeriousnessMinWagesLabelCell;
         protected MVCViewTableCell _tdCivilLiabilityValueLabelCell;
         protected MVCViewTableCell _tdCivilLiabilityPercentageLabelCell;
         protected MVCViewLink _lnkEligibilityConditionRuleTypeDetails;
         protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
         protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow1TdCell1TbToolBar;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsMipymeTblDetail;
     }

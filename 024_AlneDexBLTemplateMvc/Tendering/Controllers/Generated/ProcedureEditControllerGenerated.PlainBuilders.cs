@@ -94,7 +94,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 _trRowContent = new MVCViewTableRow() { Controller = this, Id = "trRowContent", ParentElement = _frmMainFormTblMainTable };
                 _trRowContent.Cells = new MVCViewTableCellCollection();
+                InitializeRowContentCell1Element();
+                _trRowContent.Cells.Add(_trRowContentTdCell1);
                 AddViewElementInstance("RowContent", _trRowContent);
+            }
+        }
+
+        // The content row's cell: the place of the steps' contents.
+        public virtual void InitializeRowContentCell1Element()
+        {
+            if (_trRowContentTdCell1 == null)
+            {
+                _trRowContentTdCell1 = new MVCViewTableCell() { Controller = this, Id = "trRowContent_tdCell1", ParentElement = _trRowContent };
+                _trRowContentTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeStepPlaceElement();
+                _trRowContentTdCell1.ChildElements.Add(_stphStepPlace);
+                AddViewElementInstance("RowContentCell1", _trRowContentTdCell1);
             }
         }
 

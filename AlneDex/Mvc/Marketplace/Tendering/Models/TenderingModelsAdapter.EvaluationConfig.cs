@@ -67,7 +67,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
-        // carries only the amended object classification's justification free text, duration, its unit and contract end date, whether
+        // carries only its id, the amended object classification's justification free text, duration, its unit and contract end date, whether
         // it amends the schedule only, the amended request settings the request's data contract also carries, and
         // the changes of the request's attestation documents (its details): those are copied, the rest of the model stays as given
         // (blank when new).
@@ -76,6 +76,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (dataContract == null)
                 return model;
             model = model ?? new RequestAmendmentModel();
+            model.Id.Value = dataContract.Id;
             model.JustificationTypeOfContractFreeText.Value = dataContract.JustificationTypeOfContractFreeText;
             model.Duration.Value = dataContract.Duration;
             model.DurationType.Value = dataContract.DurationType;

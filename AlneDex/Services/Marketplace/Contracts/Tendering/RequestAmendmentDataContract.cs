@@ -9,6 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestAmendmentDataContract
     {
+        // The amendment's id (the request amendment model's Id).
+        [DataMember]
+        public long? Id { get; set; }
+
         // The amended object classification (the request amendment model's members of the same names): the free text of an "other"
         // justification of the type of contract, the expected duration of the contract with its unit, and the contract's end date.
         [DataMember]
