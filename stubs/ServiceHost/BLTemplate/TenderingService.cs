@@ -167,9 +167,8 @@
 // question of the request's questionnaire removed or added and the request's version unchanged; editing a lot keeps the values sent for
 // the lot held and answers it saved.
 // The cancelations of the procedure requests (the marketplace backend's, which no part ships) are kept by the host
-// (ProcedureCancelations): canceling a request, after its publication (with the buyer's internal comments), before it or plainly (with
-// the reason typed, as its comments), keeps under the request's unique identifier when and by which user (the request message's user
-// code) it was canceled, and answers it canceled, with no error and no step to go to; no receipt is made. The init of the cancelation
+// (ProcedureCancelations): canceling a request, after its publication (with the buyer's internal comments) or before it, keeps under
+// the request's unique identifier when and by which user (the request message's user code) it was canceled, and answers it canceled, with no error and no step to go to; no receipt is made. The init of the cancelation
 // reason dialog answers the cancelation kept for the request asked for; a request never canceled is refused with a fault.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
@@ -1056,14 +1055,6 @@ namespace ServiceHost.BLTemplate
         {
             KeepCancelation(request, request.RequestUniqueIdentifier, false, null);
             return new CancelProcedureRequestBeforePublishResponseMessage();
-        }
-
-        /// <summary>Keeps the request's cancelation with the reason typed as its comments (ProcedureCancelations), and answers it canceled;
-        /// a cancelation naming no request is refused with a fault.</summary>
-        public CancelProcedureRequestResponseMessage CancelProcedureRequest(CancelProcedureRequestRequestMessage request)
-        {
-            KeepCancelation(request, request.RequestUniqueIdentifier, false, request.CancelReason);
-            return new CancelProcedureRequestResponseMessage();
         }
 
         /// <summary>Answers the cancelation kept for the request asked for (ProcedureCancelations); a request never canceled is refused

@@ -14,6 +14,7 @@ using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Common.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
+using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Messages;
@@ -25,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.Util;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
 
 
 
