@@ -41,7 +41,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
         // its twelve steps, as its entry step puts it, shown in the steps' place; its step manager goes back to the first step (the step posted in the form's
         // post-back field); its save is refused by its authorization (no save action on the step). The view's suppliers step (the view's
-        // only) becomes the current one, and its bidders filter redraws the bidders grid (none) with the filter's menu.
+        // only) becomes the current one, and its bidders filter redraws the bidders grid (none) with the filter's menu, whose links post to the filter's actions.
         [Test]
         public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
         {
@@ -67,7 +67,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/ProcedureEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
             StringAssert.Contains("class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_stpSuppliersStep\"", WebApplication.Post("Tendering/ProcedureEdit/StepManagerGoToStep", "Post_Back_Arguments_Hidden=stpSuppliersStep&__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
-            StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
+            StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"[^>]*f.action=&#39;/Tendering/ProcedureEdit/BiddersFilterAll&#39;", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
@@ -115,7 +115,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The cancelation reason dialog of a procedure request canceled after its publication (through the business-line Tendering
         // service, as the procedure edit cancels one): it tells by which user the request was canceled and shows the buyer's comments;
-        // its receipt link closes it, no receipt being made.
+        // its receipt link, as the dialog renders it, closes it, no receipt being made.
         [Test]
         public void TheProcedureRequestCancelationReasonDialogShowsWhoCanceledTheRequestAndClosesWithoutAReceipt()
         {
@@ -130,9 +130,9 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("by the user &#39;buyer7&#39;", body);
             StringAssert.Contains("Budget withdrawn", body);
-            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string link = Regex.Match(body, "id=\"lnkCancelReceiptP3Gen\"[^>]*window.location.href=&#39;/(.+?)&#39;\\+&#39;\\?__ModelKey=([0-9a-f]+)&#39;").Result("$1?__ModelKey=$2");
 
-            body = WebApplication.Get("Tendering/ProcedureRequestCancelationReasonPopup/AccessCancelReceipt?mkey=" + key, cookies, out status);
+            body = WebApplication.Get(link, cookies, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
         }

@@ -75,12 +75,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             refreshTriggerAll.AreaName = AreaName;
             refreshTriggerAll.ControllerName = ControllerName;
             refreshTriggerAll.ActionName = "BiddersFilterAll";
-            // Every filter link calls its action by Ajax GET and blocks the form while the call
+            // Every filter link posts to its action by Ajax and blocks the form while the call
             // runs. The action name must match one of the BiddersFilter...Internal overrides
             // below.
             refreshTriggerAll.UseAjax = true;
             refreshTriggerAll.BlockForm = true;
-            refreshTriggerAll.Method = HttpVerbs.Get;
+            refreshTriggerAll.Method = HttpVerbs.Post;
             onClickAll.Add(refreshTriggerAll);
             // Applies the service action configuration under the given action key to this link.
             GetServiceActionConfiguration(new[] { "ProcedureEdit.BiddersFilterAll" }, enterpriseProfileEditContextMenuAll);
@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             refreshTrigger.ActionName = "BiddersFilterManuallyInvited";
             refreshTrigger.UseAjax = true;
             refreshTrigger.BlockForm = true;
-            refreshTrigger.Method = HttpVerbs.Get;
+            refreshTrigger.Method = HttpVerbs.Post;
             onClick.Add(refreshTrigger);
             GetServiceActionConfiguration(new[] { "ProcedureEdit.BiddersFilterManuallyInvited" }, enterpriseProfileEditContextMenu);
             _cmBiddersFilterContextMenu.Links.Add(enterpriseProfileEditContextMenu);
@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             refreshTrigger1.ActionName = "BiddersFilterInterested";
             refreshTrigger1.UseAjax = true;
             refreshTrigger1.BlockForm = true;
-            refreshTrigger1.Method = HttpVerbs.Get;
+            refreshTrigger1.Method = HttpVerbs.Post;
             onClick1.Add(refreshTrigger1);
             GetServiceActionConfiguration(new[] { "ProcedureEdit.BiddersFilterInterested" }, enterpriseProfileEditContextMenu1);
             _cmBiddersFilterContextMenu.Links.Add(enterpriseProfileEditContextMenu1);
@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 refreshTrigger4.ActionName = "BiddersFilterRegisterToReply";
                 refreshTrigger4.UseAjax = true;
                 refreshTrigger4.BlockForm = true;
-                refreshTrigger4.Method = HttpVerbs.Get;
+                refreshTrigger4.Method = HttpVerbs.Post;
                 onClick4.Add(refreshTrigger4);
                 GetServiceActionConfiguration(new[] { "ProcedureEdit.BiddersFilterRegisterToReply" }, enterpriseProfileEditContextMenu4);
                 _cmBiddersFilterContextMenu.Links.Add(enterpriseProfileEditContextMenu4);
@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             refreshTrigger2.ActionName = "BiddersFilterReplied";
             refreshTrigger2.UseAjax = true;
             refreshTrigger2.BlockForm = true;
-            refreshTrigger2.Method = HttpVerbs.Get;
+            refreshTrigger2.Method = HttpVerbs.Post;
             onClick2.Add(refreshTrigger2);
             GetServiceActionConfiguration(new[] { "ProcedureEdit.BiddersFilterReplied" }, enterpriseProfileEditContextMenu2);
             _cmBiddersFilterContextMenu.Links.Add(enterpriseProfileEditContextMenu2);

@@ -71,8 +71,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
 
-        // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL).
-        public bool IncludeModelKey { get; set; }
+        // Whether the action gets the key of the screen's model (a POST sends it with the form; a GET adds it to the URL): by default
+        // it does, as the generated triggers, which never set it, call actions on their screen's model.
+        public bool IncludeModelKey { get; set; } = true;
 
         // Whether the action gets the model key given (ModelKey: the model of a screen that includes this one) instead.
         public bool IncludeSpecifiedModelKey { get; set; }
