@@ -39,9 +39,10 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The procedure edit of a dossier (the business-line Tendering service's stand-in answers the dossier and its request with no
         // document filled and no action of their steps enabled): its view and its update open on the request settings, the third of
-        // its twelve steps, as its entry step puts it, shown in the steps' place; its step manager goes back to the first step (the step posted in the form's
-        // post-back field); its save is refused by its authorization (no save action on the step). The view's suppliers step (the view's
-        // only) becomes the current one, and its bidders filter redraws the bidders grid (none) with the filter's menu, whose links post to the filter's actions.
+        // its twelve steps, as its entry step puts it, shown in the steps' place; its step manager goes back to the first step (the
+        // step posted in the form's post-back field); its save is refused by its authorization (no save action on the step). The
+        // view's suppliers step (the view's only) becomes the current one, and its bidders filter redraws the bidders grid (none) with
+        // the filter's menu, whose links post to the filter's actions.
         [Test]
         public void TheProcedureEditOpensOnTheRequestSettingsAndRefusesSavingWithoutTheStepsSaveAction()
         {
