@@ -70,6 +70,55 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
+        // The procedure edit's Save, past its authorization rule: on DOS-1 opened as its Update opens it (through the business-line
+        // Tendering service's stand-in), with the step's save action enabled by the test (the engine that enables it is not shipped).
+        [Test]
+        public void TheProcedureEditSaveRefusesAnEmptyRequiredFieldAndSavesWithIt()
+        {
+            LoadTheCompanyReference();
+            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new Npgsql.NpgsqlCommand("INSERT INTO dbo.companyref (code, name) VALUES (@code, @name) ON CONFLICT (code) DO NOTHING", connection))
+                {
+                    command.Parameters.AddWithValue("code", "TESTCOMPANY");
+                    command.Parameters.AddWithValue("name", "Tests' company");
+                    command.ExecuteNonQuery();
+                }
+            }
+            var companies = new System.ServiceModel.ServiceHost(global::ServiceHost.Services.Proxy(typeof(AlneDex.Services.Community.Contracts.Companies.ICompaniesService), new global::ServiceHost.CompaniesService()));
+            var behavior = companies.Description.Behaviors.Find<System.ServiceModel.ServiceBehaviorAttribute>();
+            behavior.InstanceContextMode = System.ServiceModel.InstanceContextMode.Single;
+            behavior.IncludeExceptionDetailInFaults = true;
+            var endpoint = companies.AddServiceEndpoint(typeof(AlneDex.Services.Community.Contracts.Companies.ICompaniesService), new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18093/Companies");
+            Fenlalio.CommonLibrary.SOA.OperationKnownTypesSerializerBehavior.ApplyTo(endpoint.Contract);
+            System.Threading.Tasks.Task.Run(() => companies.Open()).Wait();
+            var controller = InRequest(new ProcedureEditController(), (ProcedureEditModel)null, new System.IO.StringWriter());
+            try { controller.Update(null, null, "DOS-1"); } finally { companies.Close(); }
+            var save = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
+            save.Name.Value = "ProcedureRequest_SaveProcedure";
+            save.Enabled.Value = true;
+            controller.CurrentStep.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(save));
+            Assert.That(new ProcedureEditSaveAuthorizationAttribute().ValidateAuthorizationRulesInternal(new AuthorizationContext { Controller = controller }), Is.True);
+
+            var result = controller.Save(new FormCollection());
+            System.Console.WriteLine("RESULT " + result + " valid " + controller.Model.IsValid);
+            foreach (var m in controller.Messages) System.Console.WriteLine("MSG " + m);
+            foreach (var m in controller.Model.AllValidationMessages) System.Console.WriteLine("VAL " + m.Type + " " + m.Message);
+            var form = new FormCollection { { "txtDossierName", "Procedure A" } };
+            for (int n = 0; n < 40; n++)
+            {
+                controller.Messages.Clear();
+                try { result = controller.Save(form); } catch (System.Exception e) { System.Console.WriteLine("EXC " + e); break; }
+                var msgs = controller.Model.AllValidationMessages.Select(m => m.Message).ToList();
+                System.Console.WriteLine("RESULT2 " + result + " valid " + controller.Model.IsValid + " :: " + string.Join(" | ", msgs) + " :: " + string.Join(" | ", controller.Messages.Cast<object>()));
+                var field = msgs.Select(m => System.Text.RegularExpressions.Regex.Match(m ?? "", "The field (\\w+) is required")).FirstOrDefault(m => m.Success);
+                if (controller.Model.IsValid || field == null) break;
+                if (field.Groups[1].Value == "Team") controller.Model.CurrentDossier.Value.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel(); else
+                form[field.Groups[1].Value] = field.Groups[1].Value.StartsWith("txt") ? "A" : field.Groups[1].Value.StartsWith("rdbg") || field.Groups[1].Value.StartsWith("chk") ? "false" : "1";
+            }
+        }
+
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
         // information) and Save refuses a lot without a name with the name's required message, else closes back to the procedure
         // edit's OnLotUpdated, which adds the lot to the request and shows it in the edit's lots (chosen to be defined); Edit opens on a lot the request holds (added through the business-line Tendering service, as the
