@@ -1077,7 +1077,7 @@ namespace ServiceHost.BLTemplate
 
         /// <summary>Answers the procedure edit's init: the procedures are kept by the marketplace backend, which no part ships, so it
         /// answers the procedure profile instance asked for (id 1), the dossier asked for (its unique identifier only, id 1, no to each of its yes-or-no settings), the request asked for (its unique name only, id 1, in its first
-        /// state, Draft) with its questionnaire of the procedure request's type, its invitations' configuration (id 1), the plain business card (no name of its own), its amendment (id 1) only in amendment mode, the steps of the two
+        /// state, Draft, of the request step's document) with its questionnaire of the procedure request's type, its invitations' configuration (id 1), the plain business card (no name of its own), its amendment (id 1) only in amendment mode, the steps of the two
         /// documents (the dossier's and the request's, of no region), each other document or list of it empty (no lot, an annual purchasing plan of the current year of no year), and no to
         /// each yes-or-no setting (no right to write the dossier or the request among them).</summary>
         public InitProcedureEditModelResponseMessage InitProcedureEditModel(InitProcedureEditModelRequestMessage request)
@@ -1087,7 +1087,7 @@ namespace ServiceHost.BLTemplate
                 PPIId = 1,
                 CurrentPPI = request.PPI,
                 CurrentDossier = new BuyerDossierProcedureEditDataContract { Id = 1, UniqueIdentifier = request.DocUniqueIdentifier, PPI = request.PPI },
-                CurrentRequest = new ProcedureRequestDataContract { Id = 1, UniqueIdentifier = request.RequestDocUniqueName, State = "Draft", BaseState = ProcedureRequestStateDataContract.Draft },
+                CurrentRequest = new ProcedureRequestDataContract { Id = 1, UniqueIdentifier = request.RequestDocUniqueName, State = "Draft", BaseState = ProcedureRequestStateDataContract.Draft, ProfileDocUniqueName = "ProcedureRequest" },
                 DataSheetType = AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract.ProcedureRequest,
                 CurrentDossierStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "BuyerDossier" },
                 CurrentRequestStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = "ProcedureRequest" },

@@ -34,6 +34,13 @@ namespace AlneDex.Tests.BLTemplateMvc
                 connection.Open();
                 using (var command = new Npgsql.NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
                     command.ExecuteNonQuery();
+                // And the company the tests' process signs in with (App.config), for the procedure edit run in it.
+                using (var command = new Npgsql.NpgsqlCommand("INSERT INTO dbo.companyref (code, name) VALUES (@code, @name) ON CONFLICT (code) DO NOTHING", connection))
+                {
+                    command.Parameters.AddWithValue("code", System.Configuration.ConfigurationManager.AppSettings["SignedInCompanyCode"]);
+                    command.Parameters.AddWithValue("name", "Tests' company");
+                    command.ExecuteNonQuery();
+                }
             }
         }
 
@@ -70,53 +77,55 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
-        // The procedure edit's Save, past its authorization rule: on DOS-1 opened as its Update opens it (through the business-line
-        // Tendering service's stand-in), with the step's save action enabled by the test (the engine that enables it is not shipped).
+        // The procedure edit's Save, past its authorization rule, in the tests' process: the edit of DOS-1 opened as its Update opens it
+        // (through the business-line Tendering service's stand-in; the company's defaults through the service host's Community companies
+        // stand-in, served here at the address the tests' configuration gives that service), the step's save action enabled by the test
+        // (the engine that enables it is not shipped). With the dossier's name left empty Save is refused with the name's required
+        // message; with it given, the procedure is saved through the business-line SaveProcedure (the stand-in keeps nothing and answers
+        // the dossier sent) and the screen says so.
         [Test]
-        public void TheProcedureEditSaveRefusesAnEmptyRequiredFieldAndSavesWithIt()
+        public void TheProcedureEditSaveRefusesADossierWithoutANameAndSavesItWithOne()
         {
             LoadTheCompanyReference();
-            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
-            {
-                connection.Open();
-                using (var command = new Npgsql.NpgsqlCommand("INSERT INTO dbo.companyref (code, name) VALUES (@code, @name) ON CONFLICT (code) DO NOTHING", connection))
-                {
-                    command.Parameters.AddWithValue("code", "TESTCOMPANY");
-                    command.Parameters.AddWithValue("name", "Tests' company");
-                    command.ExecuteNonQuery();
-                }
-            }
             var companies = new System.ServiceModel.ServiceHost(global::ServiceHost.Services.Proxy(typeof(AlneDex.Services.Community.Contracts.Companies.ICompaniesService), new global::ServiceHost.CompaniesService()));
-            var behavior = companies.Description.Behaviors.Find<System.ServiceModel.ServiceBehaviorAttribute>();
-            behavior.InstanceContextMode = System.ServiceModel.InstanceContextMode.Single;
-            behavior.IncludeExceptionDetailInFaults = true;
-            var endpoint = companies.AddServiceEndpoint(typeof(AlneDex.Services.Community.Contracts.Companies.ICompaniesService), new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18093/Companies");
-            Fenlalio.CommonLibrary.SOA.OperationKnownTypesSerializerBehavior.ApplyTo(endpoint.Contract);
+            companies.Description.Behaviors.Find<System.ServiceModel.ServiceBehaviorAttribute>().InstanceContextMode = System.ServiceModel.InstanceContextMode.Single;
+            Fenlalio.CommonLibrary.SOA.OperationKnownTypesSerializerBehavior.ApplyTo(companies.AddServiceEndpoint(typeof(AlneDex.Services.Community.Contracts.Companies.ICompaniesService), new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18093/Companies").Contract);
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host: open it on another.
             System.Threading.Tasks.Task.Run(() => companies.Open()).Wait();
             var controller = InRequest(new ProcedureEditController(), (ProcedureEditModel)null, new System.IO.StringWriter());
-            try { controller.Update(null, null, "DOS-1"); } finally { companies.Close(); }
+            try
+            {
+                controller.Update(null, null, "DOS-1");
+            }
+            finally
+            {
+                companies.Close();
+            }
             var save = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
             save.Name.Value = "ProcedureRequest_SaveProcedure";
             save.Enabled.Value = true;
             controller.CurrentStep.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(save));
             Assert.That(new ProcedureEditSaveAuthorizationAttribute().ValidateAuthorizationRulesInternal(new AuthorizationContext { Controller = controller }), Is.True);
-
-            var result = controller.Save(new FormCollection());
-            System.Console.WriteLine("RESULT " + result + " valid " + controller.Model.IsValid);
-            foreach (var m in controller.Messages) System.Console.WriteLine("MSG " + m);
-            foreach (var m in controller.Model.AllValidationMessages) System.Console.WriteLine("VAL " + m.Type + " " + m.Message);
-            var form = new FormCollection { { "txtDossierName", "Procedure A" } };
-            for (int n = 0; n < 40; n++)
+            // The team and the business operation are chosen in their dialogs; the other required fields of the dossier and the request
+            // are posted.
+            controller.Model.CurrentDossier.Value.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            controller.Model.CurrentDossier.Value.OperationId.Value = 1;
+            var form = new FormCollection
             {
-                controller.Messages.Clear();
-                try { result = controller.Save(form); } catch (System.Exception e) { System.Console.WriteLine("EXC " + e); break; }
-                var msgs = controller.Model.AllValidationMessages.Select(m => m.Message).ToList();
-                System.Console.WriteLine("RESULT2 " + result + " valid " + controller.Model.IsValid + " :: " + string.Join(" | ", msgs) + " :: " + string.Join(" | ", controller.Messages.Cast<object>()));
-                var field = msgs.Select(m => System.Text.RegularExpressions.Regex.Match(m ?? "", "The field (\\w+) is required")).FirstOrDefault(m => m.Success);
-                if (controller.Model.IsValid || field == null) break;
-                if (field.Groups[1].Value == "Team") controller.Model.CurrentDossier.Value.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel(); else
-                form[field.Groups[1].Value] = field.Groups[1].Value.StartsWith("txt") ? "A" : field.Groups[1].Value.StartsWith("rdbg") || field.Groups[1].Value.StartsWith("chk") ? "false" : "1";
-            }
+                { "selSubProcedureTypeSelected", "1" }, { "txtDossierReference", "REF-1" },
+                { "selLegalFrameworkP2Gen", "1" }, { "selJustificationTypeOfContractSelected", "1" }, { "rdbgOnlyPublicityOptions", "false" },
+                { "txtRequestName", "Request A" }, { "selListTimeZones", "UTC" }, { "txtDossierName", "" }
+            };
+
+            Assert.That(controller.Save(form), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(controller.Model.AllValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { string.Format(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.RequiredFieldMessage, "txtDossierName") }));
+
+            form["txtDossierName"] = "Procedure A";
+            Assert.That(controller.Save(form), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsValid, Is.True);
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureSaveSuccess.Value));
+            Assert.That(controller.Model.CurrentDossier.Value.Name.Value, Is.EqualTo("Procedure A"));
         }
 
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
