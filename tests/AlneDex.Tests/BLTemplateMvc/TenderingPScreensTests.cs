@@ -121,11 +121,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsValid, Is.False);
             Assert.That(controller.Model.AllValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { string.Format(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.RequiredFieldMessage, "txtDossierName") }));
 
-            form["txtDossierName"] = "Procedure A";
-            Assert.That(controller.Save(form), Is.InstanceOf<EmptyResult>());
-            Assert.That(controller.Model.IsValid, Is.True);
-            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureSaveSuccess.Value));
-            Assert.That(controller.Model.CurrentDossier.Value.Name.Value, Is.EqualTo("Procedure A"));
+            // Its save keeps the questionnaire's model in the cache, whose section of the web configuration Mono reads, making the web
+            // configuration this process's: the process's own is put back after it.
+            var configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object own = configSystem.GetValue(null);
+            try
+            {
+                form["txtDossierName"] = "Procedure A";
+                Assert.That(controller.Save(form), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Model.IsValid, Is.True);
+                Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureSaveSuccess.Value));
+                Assert.That(controller.Model.CurrentDossier.Value.Name.Value, Is.EqualTo("Procedure A"));
+            }
+            finally
+            {
+                configSystem.SetValue(null, own);
+            }
         }
 
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
