@@ -1,6 +1,5 @@
 namespace AlneDex.Tests.MvcCommunity
 {
-    using System.IO;
     using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
@@ -12,32 +11,14 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Categories screens in the web application; the Community Categories service behind them is the service host's
     // stand-in (its groups in memory). The categorization system that groups follow (the host's setting) is a configuration file
-    // of the web application's App_Data/CategorizationSystems, written by the fixture.
+    // the web application ships in App_Data/CategorizationSystems.
     [TestFixture]
     public class CategoriesScreensTests
     {
-        private string configFile;
-
         [OneTimeSetUp]
-        public void StartServiceHostAndWriteTheSystem()
+        public void StartServiceHost()
         {
             ServiceHosting.EnsureStarted();
-            string folder = Path.Combine(WebApplication.Root, "009_AlneDexWebPTExternalIntegration", "App_Data", "CategorizationSystems");
-            Directory.CreateDirectory(folder);
-            configFile = Path.Combine(folder, "tests-categories-groups.xml");
-            File.WriteAllText(configFile,
-                "<CategorizationSystemConfig xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><UniqueName>CATEGORIESGROUPS</UniqueName>"
-                + "<Label><TranslatorKey>Groups.Categorization</TranslatorKey><Default>Groups categorization</Default></Label><Items>"
-                + "<CategorizationItem xsi:type=\"CategorizationSimpleItem\"><UniqueIdentifier>main</UniqueIdentifier>"
-                + "<Label><TranslatorKey>Groups.Main</TranslatorKey><Default>Main category</Default></Label>"
-                + "<MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><CategoryTypeRefDataCode>CPV</CategoryTypeRefDataCode>"
-                + "</CategorizationItem></Items></CategorizationSystemConfig>");
-        }
-
-        [OneTimeTearDown]
-        public void RemoveTheSystem()
-        {
-            File.Delete(configFile);
         }
 
         private static string ModelKeyOf(string page)
