@@ -1,6 +1,14 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Specialized;
     using System.Net;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.App.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's App area in the web application (stubs/WebHost), its business-line services in stubs/ServiceHost.
@@ -57,6 +65,40 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("getElementById('mdboxNoAccessToContractNoticeDialog'); if(d){d.style.display='block';}", body);
             StringAssert.DoesNotContain("ContractNoticeView", body);
+        }
+
+        // The planned acquisition view opens on the acquisition asked for (the business-line App stand-in answers its id alone, in a
+        // plan of no data); with no id, its init request reads the id unchecked and the page fails.
+        [Test]
+        public void ThePlannedAcquisitionViewOpensOnTheAcquisitionAskedFor()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("App/ViewPlannedAcquisition/View?id=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Responsable Contact Information", body);
+            StringAssert.Contains("id=\"spnDescriptionNull\" title=\"-\"", body);
+
+            WebApplication.Get("App/ViewPlannedAcquisition/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
+        // Under a credits rule on View, a company without the credits is refused with the insufficient-credits message, before the
+        // view asks the App service for the acquisition (the refused view then builds its elements on the plan no init gave, which its
+        // code reads unchecked).
+        [Test]
+        public void ThePlannedAcquisitionViewUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new ViewPlannedAcquisitionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.App.ViewPlannedAcquisition.ViewPlannedAcquisition.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(() => controller.View(7), Throws.InstanceOf<System.NullReferenceException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
     }
 }

@@ -5,21 +5,17 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.CommonBusiness.Mvc.Models.Views;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Decorations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.Mvc.Marketplace.App.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using AlneDex.Mvc.Community.App.Models.Views;
-    using AlneDex.Mvc.Community.App.Models.General;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.Mvc.Marketplace.App.Models.Generated;
     
     
-    public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.BLTemplate.Mvc.Base.BusinessLineControllerBase<ViewPlannedAcquisitionModel>
+    public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<ViewPlannedAcquisitionModel>
     {
         
         /// <summary>

@@ -8,14 +8,12 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.StateReferences;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Catalog;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using BLTemplate.Mvc.App.Controllers;
-    using BLTemplate.Mvc.App.Logic;
     using BLTemplate.Mvc.App.Models;
 
 

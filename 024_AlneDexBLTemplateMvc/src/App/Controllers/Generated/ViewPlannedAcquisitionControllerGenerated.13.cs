@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.Expression;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModel;
-	using Fenlalio.CommonLibrary.MvcLib.AccessModel;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Filter;
@@ -17,12 +16,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Selenium;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	
-	public abstract partial class ViewPlannedAcquisitionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<Models.ViewPlannedAcquisitionModel>
+	public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<Models.ViewPlannedAcquisitionModel>
 	{
 		/// <summary>
 		/// Builds the span that shows the business-operation name; it shares its cell with the dash

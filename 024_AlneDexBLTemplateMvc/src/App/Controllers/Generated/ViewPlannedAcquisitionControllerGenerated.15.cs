@@ -18,23 +18,16 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.Menus.Toolbars;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.ServiceModel;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.BLTemplate.Mvc.App.Resources;
     using AlneDex.Mvc.Marketplace.App;
     using AlneDex.Mvc.Marketplace.App.Models;
-    using AlneDex.Mvc.Marketplace.App.Resources;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.App;
     using Fenlalio.ReferenceData.Mvc.App;
-    using Fenlalio.ReferenceData.Mvc.AttributesHelpers;
-    using AlneDex.CommonBusiness.Mvc.AttributesHelpers;
     using AlneDex.CommonBusiness.Mvc.App;
-    using AlneDex.BLTemplate.Mvc.App.AttributesHelpers;
 
     // EVENT CALLBACK - Begin Block "Using Directives"
     // EVENT CALLBACK - End Block "Using Directives"

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.ReferenceData.Mvc.App.Filters;
 using Fenlalio.ReferenceData.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {

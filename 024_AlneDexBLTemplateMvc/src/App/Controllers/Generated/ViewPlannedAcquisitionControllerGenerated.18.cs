@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponents;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -18,9 +16,7 @@ using Fenlalio.CommonLibrary.MvcBase.Resources;
 using AlneDex.BLTemplate.Services.Contracts.App;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManager.XmlObjects;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Models.ProxyEntity;
 using Model = AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Mvc.Models;
@@ -30,14 +26,11 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.ModelContracts;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.DataSheetManager.Helpers;
 using AlneDex.DataSheetManager.Models;
 using AlneDex.DataSheetManager.MetaModels;
-using AlneDex.DataSheetManager.ViewModels;
 using AlneDex.DataSheetManager.Common;
-using AlneDex.BusinessItemLibrary.MVC.ViewModels;
 using System.Collections.Concurrent;
 using AlneDex.Services.Community.Contracts;
 
@@ -49,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
   /// This class is the controller part of the action and screen ViewPlannedAcquisition.View
   /// </summary>
      
-  public  abstract class ViewPlannedAcquisitionControllerGenerated  : BusinessLineControllerBase<ViewPlannedAcquisitionModel>
+  public abstract partial class ViewPlannedAcquisitionControllerGenerated  : BusinessLineControllerBase<ViewPlannedAcquisitionModel>
   {
      
     /// <summary>

@@ -7,19 +7,16 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.Services.Contracts.Common;
   using vtService = Fenlalio.CommonLibrary.Services.Contracts.Common;
-  using Fenlalio.CommonLibrary.MvcLib.MvcExtentions;
   using System.Web;
   
   using AlneDex.BLTemplate.Mvc.App.Models;
   using AlneDex.BLTemplate.Mvc.App.Controllers;
-  using AlneDex.BLTemplate.Services.Contracts.Lookup;
-  using Dom = AlneDex.BLTemplate.Services.Contracts.App.Dom;  
 
   /// <summary>
   /// Generated base for the view-planned-acquisition page: copies the init response into the model
   /// and builds the init request; derived controllers customise through the virtual members.
   /// </summary>
-  public abstract class ViewPlannedAcquisitionControllerGenerated : BusinessLineControllerBase<ViewPlannedAcquisitionModel>
+  public abstract partial class ViewPlannedAcquisitionControllerGenerated : BusinessLineControllerBase<ViewPlannedAcquisitionModel>
   {
 
     private System.Nullable<long> _viewId;

@@ -10,29 +10,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Resources.HtmlResources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Utils.Logger;
-using Fenlalio.CommonLibrary.Common.Utils.ConverterHelpers;
-using Fenlalio.CommonLibrary.Common.Utils.DateTimeUtils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Model.Constants;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Poco.Base.Metadata;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DataFilters.Expressions;
-using Fenlalio.CommonLibrary.DataFilters.Filters;
-using Fenlalio.CommonLibrary.DataFilters.Enums;
 using Fenlalio.CommonLibrary.MvcLib.FilterModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.WizardSteps;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 
 //Present project's dependencies
@@ -42,12 +31,9 @@ using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Controllers;
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.ReferenceData.Mvc.Core.Models.Generated;
-using Vortal.ReferenceData.Mvc.Core.Controllers;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.App.Models.Filters;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
 	public abstract partial class ViewPlannedAcquisitionControllerGenerated : BusinessLineControllerBase<ViewPlannedAcquisitionModel> 
@@ -234,8 +220,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
 					HelpText = compositeValueWrapper, 
 					Title = compositeValueWrapper, 
 					ItemCreator = new MVCViewTagItemValueNodeCollectionCreator<CategoryRefDataModelValueNode, CategoryRefDataModel>(this.Model.AcquisitionCategoryList, new MVCViewTagItemValueNodeCreator<CategoryRefDataModelValueNode, CategoryRefDataModel>(item => new MVCViewTagItem(){
-						 Span = (item.Value as CategoryRefDataModelGenerated).Description,
-						 Value = (item.Value as CategoryRefDataModelGenerated).Code,
+						 Span = (item.Value as CategoryRefDataModel).Description,
+						 Value = (item.Value as CategoryRefDataModel).Code,
                         AreaName = new StringValueWrapper(AreaName),
                         Controller = new StringValueWrapper(ControllerName),
                         Action = new StringValueWrapper("DeleteCategoryTag"),

@@ -12,37 +12,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.DataContexts;
 using System.Collections;
 using Fenlalio.CommonLibrary.Security.Authorization;
-using Fenlalio.Commons.LOVFiltering;
-using Fenlalio.Services.Contracts.Common;
-using Fenlalio.Services.Contracts.Community;
-using Fenlalio.Services.Contracts.Metadata;
-using Fenlalio.Services.Contracts.Marketplace.ExpectedAcquisitions;
-using Fenlalio.Services.MetaModel.Agreements;
-using Fenlalio.Services.MetaModel.Community.Members;
-using Fenlalio.Services.MetaModel.Marketplace.Acquisitions;
-using Fenlalio.Services.MetaModel.ProcuringEntityCost;
-using Fenlalio.Services.MetaModel.Marketplace.ExpectedAcquisitions;
-using Fenlalio.Services.MetaModel.Marketplace.Lots;
-using Fenlalio.Services.MetaModel.Metadata;
-using Fenlalio.Services.MetaModel.ProcurementProcedures;
-using Fenlalio.Services.MetaModel.Security.Organizations;
-using Fenlalio.Services.MetaModel.Security.UserAccounts;
-using Fenlalio.Services.MetaModel.SpecialPermission.DelegationMatrices;
-using Fenlalio.Services.MetaModel.SpecialPermission.PermissionManagement;
-using Fenlalio.Services.MetaModel.Specifications;
-using Fenlalio.Services.MetaModel.Workflow;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Utilities = Fenlalio.CommonLibrary.DocumentsManager.Utilities;
-using Fenlalio.Services.MetaModelValidation;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Services;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Common.Modules.Marketplace;
 
 #region Workingcode
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
-    public abstract partial class ViewPlannedAcquisitionControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.ViewPlannedAcquisitionModel>
+    public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.ViewPlannedAcquisitionModel>
     {
         /// <summary>
         /// Builds the value cell of row 5 once per controller instance; later calls are no-ops

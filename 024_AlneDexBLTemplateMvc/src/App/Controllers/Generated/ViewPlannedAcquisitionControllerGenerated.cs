@@ -8,10 +8,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.ServiceProviders;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Wrappers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using System.Collections.Generic;
@@ -26,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// Controller ViewPlannedAcquisitionControllerGenerated
     /// </summary>
-    public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.Mvc.Core.BLs.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.ViewPlannedAcquisitionModel>
+    public abstract partial class ViewPlannedAcquisitionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.ViewPlannedAcquisitionModel>
     {
         #region Constants
         
@@ -57,11 +55,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         #endregion
         
         #region View Element Definitions
-        
-        /// <summary>
-        /// View Element Definition: FormForm
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmForm;
         
         /// <summary>
         /// View Element Definition: AcquisitionsGeneralInfoFieldSet
@@ -214,71 +207,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow3TdCell3;
         
         /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell1
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell1;
-        
-        /// <summary>
-        /// View Element Definition: lblExpectedDurationLabel
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExpectedDurationLabel;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell2
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell2;
-        
-        /// <summary>
-        /// View Element Definition: tblExpectedDurationTable
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblExpectedDurationTable;
-        
-        /// <summary>
-        /// View Element Definition: tblExpectedDurationTableTrRow0
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblExpectedDurationTableTrRow0;
-        
-        /// <summary>
-        /// View Element Definition: tblExpectedDurationTableTrRow0TdCell0
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExpectedDurationTableTrRow0TdCell0;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedDuration
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedDuration;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedDurationNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedDurationNull;
-        
-        /// <summary>
-        /// View Element Definition: tblExpectedDurationTableTrRow0TdCell1
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblExpectedDurationTableTrRow0TdCell1;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedDurationUnit
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedDurationUnit;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedDurationUnitNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedDurationUnitNull;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedDurationTableNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedDurationTableNull;
-        
-        /// <summary>
         /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell3
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow4TdCell3;
@@ -429,41 +357,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow7TdCell3;
         
         /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell1
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell1;
-        
-        /// <summary>
-        /// View Element Definition: lblExpectedValueInActualBudgetLabel
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExpectedValueInActualBudgetLabel;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell2
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell2;
-        
-        /// <summary>
-        /// View Element Definition: cbxExpectedValueInActualBudget
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxExpectedValueInActualBudget;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedValueInActualBudgetNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedValueInActualBudgetNull;
-        
-        /// <summary>
-        /// View Element Definition: spnExpectedValueInActualBudgetCurrency
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnExpectedValueInActualBudgetCurrency;
-        
-        /// <summary>
         /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell3
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow8TdCell3;
@@ -569,11 +462,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow11TdCell3;
         
         /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12;
-        
-        /// <summary>
         /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell1
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell1;
@@ -584,74 +472,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblLocationLabel;
         
         /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell2
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell2;
-        
-        /// <summary>
         /// View Element Definition: tagLocationTag
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTag _tagLocationTag;
-        
-        /// <summary>
-        /// View Element Definition: spnLocationNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnLocationNull;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell3
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsGeneralInfoFieldSetTblGeneralTableTrRow12TdCell3;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSet
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsAcquisitionsContactsFieldSet;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTable
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTable;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell1
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell1;
-        
-        /// <summary>
-        /// View Element Definition: lblContactNameLabel
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblContactNameLabel;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell2
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell2;
-        
-        /// <summary>
-        /// View Element Definition: spnContactName
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContactName;
-        
-        /// <summary>
-        /// View Element Definition: spnContactNameNull
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContactNameNull;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell3
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow0TdCell3;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow1
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow1;
         
         /// <summary>
         /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow1TdCell1
@@ -682,11 +505,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow1TdCell3
         /// </summary>
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow1TdCell3;
-        
-        /// <summary>
-        /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow2
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsAcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow2;
         
         /// <summary>
         /// View Element Definition: AcquisitionsContactsFieldSetTblResponsableContactInfoTableTrRow2TdCell1
@@ -782,11 +600,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 return @"BusinessLine.App.ViewPlannedAcquisition";
             }
         }
-
-        /// <summary>
-        /// ViewId field
-        /// </summary>
-        private long? _viewId = null;
 
         private List<string> availableScreenCodes;
         

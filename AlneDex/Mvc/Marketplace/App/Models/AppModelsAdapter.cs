@@ -97,5 +97,32 @@ namespace AlneDex.Mvc.Marketplace.App.Models
             model.BudgetMinimaQuantia.Value = dataContract.BudgetMinimaQuantia;
             return model;
         }
+
+        // A planned acquisition or need of the wire into the given model (a new one when none is given; part 024's planned acquisition
+        // view loads it so).
+        public static AnnualPurchasingPlanNAModel Transform(AnnualPurchasingPlanNAModel model, AnnualPurchasingPlanNADataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new AnnualPurchasingPlanNAModel();
+            model.Id.Value = dataContract.Id;
+            model.Description.Value = dataContract.Description;
+            model.ExpectedBeginDate.Value = dataContract.ExpectedBeginDate;
+            model.ExpectedDueDateReceivingReplies.Value = dataContract.ExpectedDueDateReceivingReplies;
+            model.ExpectedDuration.Value = dataContract.ExpectedDuration;
+            model.ExpectedDurationUnit.Value = dataContract.ExpectedDurationUnit;
+            model.ExpectedTotalValue.Value = dataContract.ExpectedTotalValue;
+            model.ExpectedValueActualBudget.Value = dataContract.ExpectedValueActualBudget;
+            model.FutureBudgetRequired.Value = dataContract.FutureBudgetRequired;
+            model.ContactName.Value = dataContract.ContactName;
+            model.ContactPhone.Value = dataContract.ContactPhone;
+            model.ContactEmail.Value = dataContract.ContactEmail;
+            model.Categories.Value = dataContract.Categories;
+            model.OperationId.Value = dataContract.OperationId;
+            model.LocationCode.Value = dataContract.LocationCode;
+            model.LocationVersion.Value = dataContract.LocationVersion;
+            model.LocationNorm.Value = dataContract.LocationNorm;
+            return model;
+        }
     }
 }

@@ -3,11 +3,62 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    /// <summary>The annual purchasing plan na on the wire.</summary>
+    /// <summary>A plan's planned acquisition or need on the wire: what part 024's planned acquisition view shows of it.</summary>
     [Serializable]
     [DataContract]
     public class AnnualPurchasingPlanNADataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public MonthLOVDataContract? ExpectedBeginDate { get; set; }
+
+        [DataMember]
+        public MonthLOVDataContract? ExpectedDueDateReceivingReplies { get; set; }
+
+        [DataMember]
+        public int? ExpectedDuration { get; set; }
+
+        [DataMember]
+        public ExpectedDurationUnitLOVDataContract? ExpectedDurationUnit { get; set; }
+
+        [DataMember]
+        public decimal? ExpectedTotalValue { get; set; }
+
+        [DataMember]
+        public decimal? ExpectedValueActualBudget { get; set; }
+
+        [DataMember]
+        public bool? FutureBudgetRequired { get; set; }
+
+        [DataMember]
+        public string ContactName { get; set; }
+
+        [DataMember]
+        public string ContactPhone { get; set; }
+
+        [DataMember]
+        public string ContactEmail { get; set; }
+
+        [DataMember]
+        public string Categories { get; set; }
+
+        [DataMember]
+        public long? OperationId { get; set; }
+
+        [DataMember]
+        public string LocationCode { get; set; }
+
+        [DataMember]
+        public string LocationVersion { get; set; }
+
+        [DataMember]
+        public string LocationNorm { get; set; }
     }
 }

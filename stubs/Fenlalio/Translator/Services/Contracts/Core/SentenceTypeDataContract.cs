@@ -412,6 +412,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Both,
         SentenceMessage = Sentence,
         Menus = Menu,
-        ValidationMessages = Validation
+        ValidationMessages = Validation,
+        // The scope of sentences shown in lower case (part 024's planned acquisition view: the budget origin and state).
+        LowerCase
     }
 }
