@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Specialized;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
@@ -98,6 +99,45 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
 
             Assert.That(() => controller.View(7), Throws.InstanceOf<System.NullReferenceException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The supplier's plan edit opens on the plan asked for (the business-line App stand-in answers its id alone) with its four steps;
+        // its needs step draws, and its procedure type filter dialog opens on the edit's model.
+        [Test]
+        public void TheSuppliersPlanEditOpensOnThePlanItsNeedsStepAndItsFilterDialog()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditSupplier/View?id=3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("3. Additional Needs", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string step = WebApplication.Post("App/AnnualPurchasingPlanEditSupplier/StepManagerGoToStep", "__ModelKey=" + key + "&Post_Back_Arguments_Hidden=stpNeeds", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), step);
+            StringAssert.Contains("getElementById('stphStepPlace_stpNeeds');if(e){e.className='PlaceHolderDisplay';}", step);
+
+            string dialog = WebApplication.Get("App/FilterProcedureTypeSupplierSupport/Search?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("Search for", dialog);
+        }
+
+        // Under a credits rule on the supplier's plan edit's View, a company without the credits is refused with the insufficient-credits
+        // message, before the edit asks the App service for the plan (the refused view then builds its needs step, whose search reads
+        // the id of the plan no init gave).
+        [Test]
+        public void TheSuppliersPlanEditUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AnnualPurchasingPlanEditSupplierController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.App.AnnualPurchasingPlanEditSupplier.AnnualPurchasingPlanEditSupplier.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(() => controller.View(3, null, null), Throws.InstanceOf<System.InvalidOperationException>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
     }

@@ -19,9 +19,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 Model.AcquisitionsEndIndex.Value = maximumDataSourceSize;
             }
 
-            using (Services.Community.Contracts.App.AppServiceClient serviceClient = new Services.Community.Contracts.App.AppServiceClient())
+            using (AlneDex.Services.Community.Contracts.App.AppServiceClient serviceClient = new AlneDex.Services.Community.Contracts.App.AppServiceClient())
             {
-                Services.Community.Contracts.App.AcquisitionsSupplierSearchRequestMessage requestMessage = new Services.Community.Contracts.App.AcquisitionsSupplierSearchRequestMessage(CurrentUserContext);
+                AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchRequestMessage(CurrentUserContext);
                 requestMessage.QueryParameters = new AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchQueryParametersDataContract();
                 requestMessage.QueryParameters.APPId = (Model.CurrentAnnualPurchasingPlan.Value.Id.Value).Value;
                 requestMessage.QueryParameters.OwnerPortalCode = Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode;
@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 
                 // The count repeats the same filters without the start and end indexes, so it
                 // reports all matching rows, not just the loaded block.
-                Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract TotalRowsQueryParametersDataContract = new Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract();
+                AlneDex.Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract TotalRowsQueryParametersDataContract = new AlneDex.Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract();
                 TotalRowsQueryParametersDataContract.APPId = requestMessage.QueryParameters.APPId;
                 if (requestMessage.QueryParameters.QuickSearch != null && requestMessage.QueryParameters.QuickSearch.Length > 0) 
                     TotalRowsQueryParametersDataContract.QuickSearch = requestMessage.QueryParameters.QuickSearch;
@@ -68,14 +68,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 Model.PlanedAcquisitionCurrentCount.Value = ActCurrentPlanedAcquisition(TotalRowsQueryParametersDataContract);
                 
                 //Lista de notices ligadas às acquisições
-                Fenlalio.CommonLibrary.SOA.CustomListDataContract<Services.Community.Contracts.App.AcquisitionRelatedNoticesDataContract> ListRelatedNotices = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<Services.Community.Contracts.App.AcquisitionRelatedNoticesDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.App.AcquisitionRelatedNoticesDataContract> ListRelatedNotices = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.App.AcquisitionRelatedNoticesDataContract>();
                 if (Model.AcquisitionsSearchResult != null && Model.AcquisitionsSearchResult.HasValue && Model.AcquisitionsSearchResult.Value != null)
                 {
                     // One service call per loaded acquisition, so the cost grows with the number
                     // of rows held in the model.
                     foreach (var item in Model.AcquisitionsSearchResult.Value)
                     {
-                        Services.Community.Contracts.App.GetAcquisitionRelatedNoticesRequestMessage requestRelatedNotices = new Services.Community.Contracts.App.GetAcquisitionRelatedNoticesRequestMessage(CurrentUserContext);
+                        AlneDex.Services.Community.Contracts.App.GetAcquisitionRelatedNoticesRequestMessage requestRelatedNotices = new AlneDex.Services.Community.Contracts.App.GetAcquisitionRelatedNoticesRequestMessage(CurrentUserContext);
                         requestRelatedNotices.AcquisitionUniqueIdentifier = item.Value.UniqueIdentifier.Value;
                         requestRelatedNotices.APPId = Model.CurrentAnnualPurchasingPlan.Value.Id.Value.Value;
                         var resultRelatedNotices = serviceClient.GetAcquisitionRelatedNotices(requestRelatedNotices);
@@ -99,11 +99,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
         /// Returns the total number of matching rows, taken from the first result row; an empty or
         /// missing result gives 0.
         /// </summary>
-        private int ActCurrentPlanedAcquisition(Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract QueryParameters)
+        private int ActCurrentPlanedAcquisition(AlneDex.Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract QueryParameters)
         {
-            using (Services.Community.Contracts.App.AppServiceClient serviceClient = new Services.Community.Contracts.App.AppServiceClient())
+            using (AlneDex.Services.Community.Contracts.App.AppServiceClient serviceClient = new AlneDex.Services.Community.Contracts.App.AppServiceClient())
             {
-                Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsRequestMessage requestMessage = new Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsRequestMessage(CurrentUserContext);
+                AlneDex.Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.App.SupplierAcquisitionsSearchTotalRowsRequestMessage(CurrentUserContext);
                 requestMessage.QueryParameters = QueryParameters;
                 
                 var result = serviceClient.SupplierAcquisitionsSearchTotalRows(requestMessage);

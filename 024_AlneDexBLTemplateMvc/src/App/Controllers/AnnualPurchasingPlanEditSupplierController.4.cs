@@ -11,24 +11,15 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.XmlControllerDefinition;
-using Fenlalio.CommonLibrary.MvcLib.XmlControllerDefinition.MetaModel;
 
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.App.ViewModels;
-using AlneDex.BLTemplate.Mvc.App.Scenarios;
-using Fenlalio.CommonLibrary.MvcLib.WebViewPage;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Agr;
-using AlneDex.BLTemplate.Services.Contracts.Downloads;
-using AlneDex.BLTemplate.Services.Contracts.Imports;
 
 
 using AlneDex.ReferenceData.Mvc.Client.Helpers;

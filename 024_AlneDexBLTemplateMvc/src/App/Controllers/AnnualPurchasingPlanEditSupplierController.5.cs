@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BusinessComponentInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 

@@ -13,31 +13,15 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.IO;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.Initializers;
-using AlneDex.Mvc.Procurement.ProcedureProfile.Models;
-using AlneDex.Mvc.Procurement.ProcedureProfile.Controllers;
-using AlneDex.Mvc.Procurement.ItemLibrary.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions.Generated;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts;
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts.Events;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.AsyncTasks;
 using System.Web.UI;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Events;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.CatalogManagement.MarketplaceCatalog;
-using AlneDex.Services.Procurement.DataSheetManager.Contracts.Constants;
-using AlneDex.Services.Marketplace.Contracts.Testing.TesteAsyncChanges;
-using AlneDex.Services.Marketplace.Contracts.Testing.TesteAsyncChanges.Generated;
-using AlneDex.Mvc.Marketplace.TesteAsyncChanges.Models;
-using AlneDex.Services.Marketplace.Contracts.TemplateRepository;
 
 
 
@@ -45,15 +29,9 @@ using AlneDex.Services.Marketplace.Contracts.TemplateRepository;
 using Fenlalio.CommonLibrary.BusinessObjects;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.SecurityModel.DataType;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration.Managements;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Models;
-using Fenlalio.CommonLibrary.Communication.Messages;
-using Fenlalio.CommonLibrary.DocumentsManager.Sanitization;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
@@ -63,37 +41,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration.TypeResolver.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration.TypeResolver;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.DataExecution;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.DataExecution.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Operations;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Operations.Generated;
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts.Constants;
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts.Generated;
-using AlneDex.Services.Procurement.ProcedureProfile.Contracts.Messages.ProcedureProfile;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Services.Community.Contracts.App.Generated;
-using AlneDex.Services.Procurement.DataLayer.Contracts;
-using AlneDex.Services.Procurement.DataLayer.Contracts.EntityTypes.Generated;
 using AlneDex.Mvc.Community.App.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-using AlneDex.Mvc.Procurement.ProcedureProfile.Models.Generated;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Marketplace.UrbanLab.Models.Generated;
 
 
 

@@ -7,7 +7,6 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.OperationResults;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -83,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 {
                     // An id with no catalogue match adds nothing, and duplicate ids in the
                     // catalogue add every match.
-                    var items = Model.ProcedureProfileCatalogList.Value.Where(item => item.Id.Value == itemId.Value);
+                    var items = Model.ProcedureProfileCatalogList.Value.Where(item => item.Value.Id.Value == itemId.Value);
                     Model.ProcedureSelectionEntities.Value.AddRange(items);
                 }
 

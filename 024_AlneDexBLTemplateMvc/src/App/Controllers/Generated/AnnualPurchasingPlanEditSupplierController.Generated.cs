@@ -7,63 +7,25 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Community.App.Models;
-using DOTABLE = AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditSupplierTableModel;
-using DORow = AlneDex.Mvc.Community.App.Models.AnnualPurchasingPlanEditSupplierTableModel.AnnualPurchasingPlanEditSupplierTableModelRow;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Services.Community.Contracts.SearchQueries;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using BusinessItemLibrary.App.Models;
-using AlneDex.Services.Marketplace.Contracts.IdentifierServices;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.IdentifierServices;
-using AlneDex.Services.Marketplace.Contracts.SearchFilters;
-using AlneDex.Services.Marketplace.Contracts.SearchQueries;
-using BusinessItemLibrary.Services.Contracts.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.DataSheetManager.App.Models;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheetTables;
-using AlneDex.Services.Community.Contracts.DataContracts.DataSheetColumnDefinitions;
-using AlneDex.Services.Marketplace.Contracts.SearchFilters.UpdateFilters;
-using AlneDex.Services.Community.Contracts.SearchQueries.UpdateQueries;
-using AlneDex.Services.Community.Contracts.Filters.UpdateFilters;
 using AlneDex.Services.Community.Contracts.Filters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.DataSheetManager.App.Models;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheetTables;
-using AlneDex.Services.Community.Contracts.DataContracts.DataSheetColumnDefinitions;
-using AlneDex.Services.Marketplace.Contracts.SearchFilters.UpdateFilters;
-using AlneDex.Services.Community.Contracts.SearchQueries.UpdateQueries;
-using Fenlalio.CommonLibrary.EntitiesBase.MasterDetail.Contract.Services;
-using AlneDex.CommonBusiness.Mvc.App.Models;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Library;
-using AlneDex.CommonBusiness.Mvc.App.Models;
-using AlneDex.CommonBusiness.Mvc.App.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Business.Interfaces;
-using Fenlalio.CommonLibrary.Algorithms;
-using Fenlalio.CommonLibrary.Algorithms.Belongings;
-using Fenlalio.CommonLibrary.Algorithms.Operations;
-using Fenlalio.CommonLibrary.Algorithms.Query;
-using Fenlalio.CommonLibrary.Algorithms.Attributes;
-using Fenlalio.CommonLibrary.Algorithms.Setting;
-using Fenlalio.CommonLibrary.Algorithms.Operations.SubOperations;
-using Fenlalio.CommonLibrary.Algorithms.Operations.SubOperations.Participants;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.ClientContextSingleton;
-using Fenlalio.CommonLibrary.MvcLib.ClientContextSingleton.AuthenticationSingletonClasses;
-using Fenlalio.CommonLibrary.MvcLib.ClientServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ControllersNamespace;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
@@ -140,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			var result = elem38;
 			// The spacer text is a plain string, so the sentence-values block below does not add
 			// the attribute here.
-			result.Text = @"&nbsp;";
+			result.Text = new StringValueWrapper(@"&nbsp;");
 			//data-sentencevalues
 			if (result.Text is StringFormatValueWrapper)
 			{
@@ -218,7 +180,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			var elem40 = new MVCViewSpan("BusinessLine.App.AnnualPurchasingPlanEditSupplier.spnGridAcqDurationSpan4@");
 			elem40.Controller = this;
 			// The same dash is used as help text, title and text, so all three read alike.
-			var tmp41 = "-";
+			var tmp41 = new StringValueWrapper("-");
 			elem40.Id = string.Format("spnGridAcqDurationSpan4_{0}", rowIdxTempAcqGrid);
 
 			// The dash shows only when there is no usable duration and no unit either; a unit

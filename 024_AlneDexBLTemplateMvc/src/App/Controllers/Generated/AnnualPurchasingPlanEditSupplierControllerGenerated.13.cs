@@ -5,7 +5,6 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProviders;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.Models;
@@ -23,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.CommunicationClasses;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

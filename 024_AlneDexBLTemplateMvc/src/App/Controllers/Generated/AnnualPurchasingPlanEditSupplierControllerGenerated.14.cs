@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// <para>Base controller class for AnnualPurchasingPlanEditSupplier.</para>
     /// </summary>
-    public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
+    public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
     {
         /// <summary>
         /// Create the child elements of the spnFooterInfoText control.

@@ -5,12 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.UserContext;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.App.Services;
 using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
@@ -19,15 +17,11 @@ using AlneDex.ProcurementProcedureDocuments;
 using Fenlalio.CommonLibrary.Helpers;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Components;
-using AlneDex.BLTemplate.Mvc.App.Controllers.Organizational;
-using Fenlalio.CommonLibrary.SharedStates;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Services.Contracts.Model;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using Fenlalio.CommonLibrary.MetaModels.QueryModel;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

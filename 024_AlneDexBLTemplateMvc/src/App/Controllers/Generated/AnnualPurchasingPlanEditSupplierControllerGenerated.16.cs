@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Annotation;
     using Fenlalio.CommonLibrary.DocumentsManager.Document;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,30 +13,12 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.FenlalioCustomElements;
-    using Fenlalio.CommonLibrary.MvcLib.FenlalioCustomElements.Grid;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.FilterResults;
-    using AlneDex.ProcurementProcedureProfile.Mvc.Core.App.Controllers;
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.BLTemplate.Mvc.App.ViewElements;
-    using AlneDex.Common.Business.ServicesProxies.Community;
     using AlneDex.BLTemplate.Services.Contracts.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Language;
-    using Fenlalio.CommonLibrary.Services.Contracts.Language.Results;
-    using AlneDex.Common.Business.ServicesProxies.CommonBusiness;
-    using Fenlalio.CommonLibrary.Services.Contracts.Zones;
-    using AlneDex.Marketplace.Services.Contracts.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Zones.Results;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.Entities;
     using AlneDex.CommonBusiness.Services.Contracts.Entities;
-    using AlneDex.Common.Business.ServicesProxies.Marketplace;
-    using AlneDex.DataSheetManager.Mvc.Core.UserControls.DataSheetDetails;
-    using AlneDex.Client.Business.ServicesProxies.ProcurementProcedureDocuments;
-    using AlneDex.Common.Business.ServicesProxies.ReferenceData;
-    using Fenlalio.CommonLibrary.Helpers.Environment;
     using System.Linq.Expressions;
     
     

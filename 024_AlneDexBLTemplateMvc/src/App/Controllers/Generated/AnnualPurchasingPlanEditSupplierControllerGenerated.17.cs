@@ -9,13 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.MetaModel.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Route;
 using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.ViewElements.Elements;
 using AlneDex.ReferenceData.Mvc.ViewElements;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
@@ -30,11 +27,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Elements;
-using Fenlalio.CommonLibrary.EntitiesBase.Instance;
-using Fenlalio.CommonLibrary.EntitiesBase.Header;
-using Fenlalio.CommonLibrary.EntitiesBase.Parameter;
-using AlneDex.BusinessItemLibrary.Mvc.ViewElements.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

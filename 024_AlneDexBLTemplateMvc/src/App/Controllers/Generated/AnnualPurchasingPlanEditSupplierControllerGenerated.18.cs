@@ -8,23 +8,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ProxyServices.ArchiveService;
-using Fenlalio.CommonLibrary.ProxyServices.CommonBusinessService;
-using Fenlalio.CommonLibrary.ProxyServices.CommonExchangeDataService;
-using Fenlalio.CommonLibrary.ProxyServices.CommonLibraryService;
-using Fenlalio.CommonLibrary.ProxyServices.CommonLibraryTranslatorService;
-using Fenlalio.CommonLibrary.ProxyServices.CommunityService;
-using Fenlalio.CommonLibrary.ProxyServices.ReferenceDataService;
-using Fenlalio.CommonLibrary.ProxyServices.MarketplaceService;
-using Fenlalio.CommonLibrary.ProxyServices.ProcurementProcedureService;
-using Fenlalio.CommonLibrary.ProxyServices.BLTemplateService;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Collections;
 using ServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Controllers.Utils;
-using AlneDex.BLTemplate.Mvc.Categories;
-using AlneDex.BLTemplate.Mvc.Filters;
-using AlneDex.BLTemplate.Mvc.ModelData;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
 

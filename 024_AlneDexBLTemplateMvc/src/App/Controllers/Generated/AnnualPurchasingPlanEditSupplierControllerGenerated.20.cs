@@ -9,35 +9,19 @@ using Fenlalio.ReferenceData.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Linq.Expressions;
-using Fenlalio.ReferenceData.MetaModels.Fields;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common.MetaModels;
-using Fenlalio.CommonLibrary.Common.MetaModels.Localizations;
-using Fenlalio.CommonLibrary.Common.MetaModels.Fields;
-using Fenlalio.CommonLibrary.Common.MetaModels.Rules;
-using Fenlalio.CommonLibrary.Common.MetaModels.Managers;
-using Fenlalio.CommonLibrary.Common.MetaModels.SerializableMetaModelImplementations;
-using Fenlalio.ReferenceData.MetaModels.Rules;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.DataSheetManager.BusinessCommand;
-using AlneDex.BLTemplate.Mvc.SupplierWebService;
 using Fenlalio.CommonLibrary.MvcLib.ViewExtensions;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.ReferenceData.Mvc.App.Models;
 using AlneDex.Common.Helpers;
-using Fenlalio.ReferenceData.MetaModels.Managers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.ReferenceData.Mvc.App.Models.Core;
-using Fenlalio.BI.MetaModels;
-using Fenlalio.BI.Mvc.App.Models.Core;
 using System.Security.Cryptography;
-using AlneDex.DataSheetManager.BusinessModels;
 using System.ComponentModel;
-using Fenlalio.BI.Mvc.App.Models.SerializableModel;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel> {

@@ -9,14 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Enums;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Comparers;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
 using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Factsheet;
 using AlneDex.Services.Marketplace.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

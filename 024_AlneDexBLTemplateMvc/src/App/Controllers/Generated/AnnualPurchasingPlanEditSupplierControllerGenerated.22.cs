@@ -11,31 +11,20 @@ using AlneDex.BLTemplate.Mvc.App.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.BaseDataTypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.SpecializedDataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Query;
 using Fenlalio.CommonLibrary.Services.Contracts.Notification;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-using Fenlalio.CommonLibrary.Services.Contracts.Batch;
-using Fenlalio.CommonLibrary.Services.Contracts.Batch.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.BaseDataTypes.Deploy;
-using Fenlalio.CommonLibrary.BaseDataTypes.Services.Contracts;
-using Fenlalio.CommonLibrary.BaseDataTypes.Translations;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Presentation.MVC;
 using Fenlalio.CommonLibrary.DocumentManager;
 using System.Security.Policy;
 using AlneDex.Mvc.Community.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.App.Controllers;
-using AlneDex.Mvc.Community.Services.Contracts.AcquisitionsSupplierManagement;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcBase.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Models.UI;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,27 +15,17 @@ using System.Web;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.App.Controllers;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.App.Services.Community;
-using AlneDex.Mvc.Community.App.Services.Marketplace;
 using AlneDex.Mvc.Community.App.ViewElements;
-using AlneDex.Mvc.Community.App.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.ItemLibrary.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.App.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.App.Models.Generated;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Utils;
-using AlneDex.BLTemplate.Mvc.App.ViewElements;
-using AlneDex.BLTemplate.Mvc.App.ViewElements.Elements;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.Utils;
 
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

@@ -9,38 +9,27 @@ using Fenlalio.CommonLibrary.MvcLib.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HttpActions;
-using Fenlalio.CommonLibrary.MvcLib.ObjectActivity;
-using Fenlalio.CommonLibrary.MvcLib.OutputFormats;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.BuildInValidators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewGroup;
-using Fenlalio.CommonLibrary.MvcLib.Widget;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.OutputFormat;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.MvcBase.Execution.Description;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.ReferenceData.Mvc.Client.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.App.Models;
-using AlneDex.Mvc.ProcurementProcedureProfile.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

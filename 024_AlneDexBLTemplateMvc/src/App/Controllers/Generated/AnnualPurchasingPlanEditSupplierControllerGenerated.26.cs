@@ -3,57 +3,37 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Mvc.EntityRepository;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Mvc.EntityRepository;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Repositories;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Requests;
-	using AlneDex.Services.Community.Contracts.Composition;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Requests;
-	using AlneDex.Services.Marketplace.Contracts.Composition;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Composition;
-	using AlneDex.DataSheetManager.Gestores;
 	using AlneDex.DataSheetManager.Mvc;
 	using AlneDex.BusinessItemLibrary.MVC;
-	using Fenlalio.ReferenceData.Mvc.EntityRepository.Abstractions;
-	using AlneDex.CommonBusiness.Mvc.EntityRepository.Abstractions;
 	using Fenlalio.CommonLibrary.MvcLib.Binders;
-	using Fenlalio.CommonLibrary.MvcLib.Events.Abstractions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.General;
-	using Fenlalio.CommonLibrary.MvcLib.General.Abstractions;
-	using Fenlalio.CommonLibrary.MvcLib.Serialization.Abstractions;
 	using Fenlalio.CommonLibrary.MvcLib.Services;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ValidationManager.Abstractions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewDataManager;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts.WorkflowService;
 	using System;
 	using System.Collections.Generic;
 	using System.Web;
 	using System.Diagnostics.CodeAnalysis;
-	using Fenlalio.CommonLibrary.MvcLib.Binders.ValueBinders;
 	using Fenlalio.CommonLibrary.MvcLib.Events;
 	using Newtonsoft.Json;
 	using System.ComponentModel;
 	using System.Web.Mvc;
 	using System.Web.Routing;
-	using AlneDex.BLTemplate.Services.Contracts.AnnualPurchasingPlan;
-	using AlneDex.BLTemplate.Services.Contracts.SME_RequestCreateProposal;
 	using AlneDex.CommonBusiness.Mvc.Infrastructure;
-	using AlneDex.CommonBusiness.Mvc.Infrastructure.Inspinia;
 	using AlneDex.BLTemplate.Mvc.App.Models;
 	using AlneDex.BLTemplate.Mvc.App.Controllers;
 	using AlneDex.CommonBusiness.Mvc.Controls;
-	using AlneDex.Mvc.Marketplace.App.Controllers;
 	using AlneDex.Mvc.Community.App.Models;
-	using AlneDex.Mvc.StakeholderDataSheet.App.Models;
-	using AlneDex.Mvc.StakeholderDataSheet.App.Controllers;
 	using Fenlalio.ReferenceData.Mvc.Controls;
 	using AlneDex.CommonBusiness.Mvc.Helpers;
 	
@@ -255,9 +235,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 		
 		#region InitializeGridAcqRelatedProceduresColumnRelatedNoticesIncElement
 		
-		public virtual MVCViewInclude<AcquisitionRelatedNoticesController, AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel> InitializeGridAcqRelatedProceduresColumnRelatedNoticesIncElement(MVCViewElement gridAcqRelatedProceduresColumnColumn, AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModelValueNode item, int rowIdxTempAcqGrid)
+		public virtual MVCViewInclude<AcquisitionRelatedNoticesController, AlneDex.BLTemplate.Mvc.App.Models.AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel> InitializeGridAcqRelatedProceduresColumnRelatedNoticesIncElement(MVCViewElement gridAcqRelatedProceduresColumnColumn, AlneDex.Mvc.Community.App.Models.AcquisitionsSupplierSearchQueryResultSetModelValueNode item, int rowIdxTempAcqGrid)
 		{
-			MVCViewInclude<AcquisitionRelatedNoticesController, AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel> relatedNoticesIncElement = new MVCViewInclude<AcquisitionRelatedNoticesController, AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel>("")
+			MVCViewInclude<AcquisitionRelatedNoticesController, AlneDex.BLTemplate.Mvc.App.Models.AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel> relatedNoticesIncElement = new MVCViewInclude<AcquisitionRelatedNoticesController, AlneDex.BLTemplate.Mvc.App.Models.AcquisitionRelatedNoticesModel, AnnualPurchasingPlanEditSupplierModel>("")
 			{
 				Controller = this,
 				Id = string.Format("tdGridAcqRelatedProceduresColumn_incRelatedNoticesInc_{0}", rowIdxTempAcqGrid),

@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    using Translate = Vortal.Translator.Services.Contracts.Translate;
 
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
@@ -25,20 +24,10 @@ using AlneDex.BLTemplate.Mvc.App.Models;
     /// [GENERATED CLASS - DO NOT CHANGE - WILL BE OVERRIDEN]  This class contains all controller-specific declarations which were auto-generated
     /// It should be inherited instead of the MVCControllerBase class by the designers
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AnnualPurchasingPlanEditSupplierModel>
+    public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AnnualPurchasingPlanEditSupplierModel>
     {
         #region Controller-Specific Interface Members
 
-        /// <summary>
-        /// The structural identifier of the screen this controller is associated to
-        /// </summary>
-        public override String ScreenCode
-        {
-            // This string identifies the screen to the framework, and the translation keys of the
-            // dash spans are built with the same prefix, so renaming it means the keys in the
-            // constructors of those spans have to change with it.
-            get { return "BusinessLine.App.AnnualPurchasingPlanEditSupplier"; }
-        }
         /// <summary>
         /// Builds a 'Span' structural UI element (span displaying boolean text), used within a column item template
         /// </summary>

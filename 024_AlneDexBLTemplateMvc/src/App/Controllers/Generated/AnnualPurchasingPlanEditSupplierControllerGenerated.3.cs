@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Cryptography.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.GridViewLib;
-using Fenlalio.CommonLibrary.MvcLib.GridViewLib.Models.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Controller;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,74 +16,19 @@ using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.ReferenceData.Mvc.Extensions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.BI.Client.Services.Contracts;
-using Fenlalio.BI.WSLib.Services.Contracts;
-using Fenlalio.BI.WSLib.Services.Contracts.Enumerations;
-using Fenlalio.BI.WSLib.Services.Contracts.Services;
-using Fenlalio.BI.WSLib.Services.Contracts.Services.Contexts;
 using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.DataAccess.Extensions;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts.DataContracts.Container;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts.DataContracts.Fields;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts.DataContracts.Filters;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts.Validation;
-using Fenlalio.CommonLibrary.EntityFrameWork;
-using Fenlalio.CommonLibrary.LocalEntities;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MVIProcessing;
-using Fenlalio.CommonLibrary.MVIProcessing.Constants;
-using Fenlalio.CommonLibrary.MVIProcessing.DataContracts;
-using Fenlalio.CommonLibrary.MVIProcessing.ViewElements;
-using AlneDex.Archive.DTOs.Data;
-using AlneDex.Archive.Filter.Data;
-using AlneDex.BusinessItemLibrary.DTO.DataContracts;
-using AlneDex.BusinessItemLibrary.Filters.DataContracts;
-using AlneDex.BusinessItemLibrary.Mvc.App.Controllers.BusinessItems;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItems;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Schedule;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DTOs.DataContracts.AuxiliaryTables;
-using AlneDex.CommonBusiness.Services.Contracts.DTOs.DataContracts.ProcurementProcedures;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.DataSheetManager.Validation.DataContracts;
-using AlneDex.DataSheetManager.Validation.Extensions;
-using AlneDex.ProcurementProcedureDocuments.DataContracts;
 using AlneDex.ProcurementProcedureDocuments.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.DTO.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.DTO.DataContracts.ProcurementProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Enumerations;
-using AlneDex.ProcurementProcedureProfile.Mvc.App.Models.ProcurementProcedureProfile;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.AuxiliaryTable;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.AuxiliaryTable.Filter;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.Global.Filter;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.HumanResources.Filter;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.SSO.Filter;
-using AlneDex.ReferenceData.Services.Common.DTO.DataContracts.Transactional.Filter;
-using AlneDex.ReferenceData.Services.Common.Enums;
-using AlneDex.ReferenceData.Services.Contracts.Operations;
-using AlneDex.ReferenceData.Services.Contracts.Operations.Transactional;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Views;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Views.FluentInterface;
-using Fenlalio.CommonLibrary.MVIProcessing.DocumentServices.DataContracts;
-using Fenlalio.CommonLibrary.MVIProcessing.DocumentServices.Services.Contracts;
-using Fenlalio.CommonLibrary.MVIProcessing.MissionVisionInteroperability;
-using Fenlalio.CommonLibrary.MVIProcessing.Services.Contracts;
-using Fenlalio.CommonLibrary.MVIProcessing.ViewElements.Util;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.App.Models.Operations;
-using Fenlalio.ReferenceData.Mvc.App.PublishDefinition;
-using AlneDex.Archive.Client.Bridge;
-using AlneDex.ReferenceData.Mvc.Client.Bridge;
 using System.Linq.Expressions;
-using CommonExtension = Fenlalio.ReferenceData.Mvc.Extensions.CommonExtension;
-using AlneDex.Mvc.Marketplace.App.Models.CommunityRating;
-using Fenlalio.CommonLibrary.DataAccess.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
@@ -96,7 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	/// <summary>
 	/// Abstract class that represents a ASP.NET MVC controller.
 	/// </summary>
-	public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : AlneDex.Mvc.Community.App.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
+	public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
 	{
 		/// <summary>
 		/// Initializes _frmStepsFormStpmStepManager element

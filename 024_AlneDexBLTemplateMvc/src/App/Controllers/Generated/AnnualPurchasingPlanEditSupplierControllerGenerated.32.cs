@@ -5,31 +5,16 @@ using System.Drawing.Drawing2D;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.Types;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceClients;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Graph.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEventData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.BI.MvcLib.BIHelper;
-using Fenlalio.BI.MVCBaseLib.Interfaces;
-using Fenlalio.BI.MVCBaseLib.TablixViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ControllerHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerSession;
-using Fenlalio.CommonLibrary.MvcLib.Extenders;
-using Fenlalio.CommonLibrary.MvcLib.Extenders.GridExpressions;
-using Fenlalio.CommonLibrary.MvcLib.Extenders.RelationGraphExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewModel;
-using Fenlalio.CommonLibrary.MvcLib.RendererHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
-using Fenlalio.CommonLibrary.MvcLib.RequestRules.RequestRuleableMVCControllerSession;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.DataModel;
@@ -37,18 +22,14 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 
-using AlneDex.ReferenceData.Mvc.Client.CommonClasses;
 using AlneDex.ReferenceData.Mvc.Client;
 
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Extenders;
-using AlneDex.DataSheetManager.DataElements;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Client;
 
 using Fenlalio.ReferenceData.Mvc.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataService;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using Fenlalio.Translator.Mvc;
@@ -57,7 +38,6 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using Fenlalio.CommonLibrary.Services.Security.Contracts;
-using Fenlalio.CommonLibrary.Services.SecurityClient;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 

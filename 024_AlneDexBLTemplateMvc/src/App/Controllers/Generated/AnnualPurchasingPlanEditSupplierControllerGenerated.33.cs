@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.Base.GenericObjectsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Base.GenericObjectsManager.Core;
-using Fenlalio.CommonLibrary.DocumentsManager.Base.GenericObjectsManager.Core.QueryExecutor;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.BusinessDataItemManagementSystem;
-using Fenlalio.CommonLibrary.MetaModels.ObjectQuery;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Commands;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
@@ -20,25 +15,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidations;
 using Fenlalio.CommonLibrary.MvcLib.SessionManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQueryUIElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SentenceParts;
-using Fenlalio.CommonLibrary.Servicing;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Cache;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.DataSources;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.BLTemplate.Services.Contracts.Messages;
-using AlneDex.BLTemplate.Services.Contracts.Messages.AnnualPurchasingPlan;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.App.Models.Framework;
-using AlneDex.Mvc.Community.App.ViewComponents;
-using AlneDex.Mvc.Marketplace.App.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
@@ -46,13 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	/// Base controller for the supplier's edit screen of an annual purchasing plan. It builds the
 	/// per-row grid cells of the needs grid.
 	/// </summary>
-	public abstract class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel> 
+	public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel> 
 	{
-        /// <summary>
-        /// Screen key for this controller. It should stay in step with the
-        /// "BusinessLine.App.AnnualPurchasingPlanEditSupplier." prefix used in element keys below.
-        /// </summary>
-        public override string ScreenCode { get { return "AnnualPurchasingPlanEditSupplierScreen"; }}
 
         #region Elements
         /// <summary>

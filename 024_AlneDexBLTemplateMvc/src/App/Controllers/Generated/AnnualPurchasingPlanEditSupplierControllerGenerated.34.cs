@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Controllers;
 using AlneDex.Mvc.Community.App.Models.Generated;
-using AlneDex.Services.Community.Contracts.Root;
-using AlneDex.Services.Community.Contracts.Root.DataContracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,9 +15,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Common;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Pages;
 using System;
-using AlneDex.Mvc.Community.Framework.Helpers;
-using Fenlalio.CommonLibrary.Common.ControlsModel;
-using AlneDex.Services.Community.Contracts.Root.Services;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     /// <summary>

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BaseCommonLibrary.Response;
 using Fenlalio.CommonLibrary.Common.Results;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.EntityServices;
-using Fenlalio.CommonLibrary.EntityServices.Interfaces;
-using Fenlalio.CommonLibrary.EntityServices.Proxies;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Model;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -6,29 +6,17 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Contract;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extenders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.LoadOptions;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.BusinessChain;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Vortal.BI.MvcLib.Helpers;
-using Vortal.BI.MvcLib.Constants;
-using Vortal.ReferenceData.MvcLib.Controllers;
-using Vortal.ReferenceData.MvcLib.Constants;
-using Vortal.ReferenceData.MvcLib.Extensions;
-using AlneDex.BLTemplate.Services.Contracts.EntitiesGenerated;
+using Fenlalio.BI.MvcLib.Helpers;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Community.App.Models;
@@ -172,7 +160,7 @@ _grdPreviousVersionsRepeater = new MVCViewGrid("BusinessLine.App.AnnualPurchasin
                 {
                     // Builds one grid row per list item. The row index is passed to every cell
                     // initialiser so element ids stay unique per row.
-                    _grdPreviousVersionsRepeaterRowCreator = (int rowIdxPreviousVersionsRepeater, GetSupplierAPPPreviousVersionListQueryResultSetModelValueNode item) =>
+                    _grdPreviousVersionsRepeaterRowCreator = new MVCViewGridRowCreator<GetSupplierAPPPreviousVersionListQueryResultSetModelValueNode>((int rowIdxPreviousVersionsRepeater, GetSupplierAPPPreviousVersionListQueryResultSetModelValueNode item) =>
                     {
                     var grdPreviousVersionsRepeaterrow = new MVCViewGridRow(_grdPreviousVersionsRepeater, rowIdxPreviousVersionsRepeater) { Controller = this }
 // Each row takes the grid's visibility at the moment the row is created. A later change to the
@@ -208,7 +196,7 @@ PreviousVersionsVersiontd.Elements.Add(PreviousVersionsVersionLabel); }
             MVCViewDiv DownloadAcquistionsListColExportList = InitializeDownloadAcquistionsListColExportListElement(DownloadAcquistionsListColtd, item, rowIdxPreviousVersionsRepeater);
 DownloadAcquistionsListColtd.Elements.Add(DownloadAcquistionsListColExportList); }
                     return grdPreviousVersionsRepeaterrow;
-                   };
+                   });
                 }
 
                 MVCViewGridRowCreator<GetSupplierAPPPreviousVersionListQueryResultSetModelValueNode> PreviousVersionsRepeaterStrategy = _grdPreviousVersionsRepeaterRowCreator;

@@ -246,7 +246,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             // The back link is hidden client-side when the browser history holds only this page,
             // since there is nothing to go back to; the selector must match the toolbar Id plus
             // "_lnkBack", so renaming either Id breaks the script silently.
-            _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement() {
+            _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement() {
             Content = "<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack').hide(); </script>"
             });
             // The right side is populated in order, export-all first and close-popup second, which

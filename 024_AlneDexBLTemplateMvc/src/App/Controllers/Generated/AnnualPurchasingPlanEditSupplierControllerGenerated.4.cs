@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceRequests;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceResponses;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -20,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AnnualPurchasingPlanEditSupplierModel>
     {
-      protected MVCViewStep _stpGeneralInfoStep;
       protected MVCViewTableRow _divInfoHeaderTblInfoHeaderTableTrRow1;
       protected MVCViewTableCell _divInfoHeaderTblInfoHeaderTableTrRow1TdCell1;
       protected MVCViewImage _divInfoHeaderTblInfoHeaderTableTrRow1TdCell1ImgImgInfo;

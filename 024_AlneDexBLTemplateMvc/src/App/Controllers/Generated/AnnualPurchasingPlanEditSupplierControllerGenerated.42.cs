@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using System.Text;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessLines;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.HtmlExtensions;
@@ -12,8 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.App.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.FormExporting;
-    using Fenlalio.CommonLibrary.Common.GeneratedComponentsPipeline;
     
     public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : BusinessLineControllerBase<AnnualPurchasingPlanEditSupplierModel>
     {

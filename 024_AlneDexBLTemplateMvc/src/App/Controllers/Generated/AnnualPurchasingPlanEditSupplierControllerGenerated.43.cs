@@ -2,7 +2,6 @@ using System.Resources;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -26,11 +25,6 @@ using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.Root;
-using Fenlalio.BI.MvcLib.ContextInfo;
-using Fenlalio.BI.MvcLib.ChartModel;
-using Fenlalio.BI.MvcLib.SchemaModel;
-using AlneDex.Mvc.Root;
 using AlneDex.Mvc.Common.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
@@ -39,14 +33,12 @@ using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.Mvc.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.DataSheetManager.Core;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
 	using System.Resources;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.BaseClasses;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc.App.Models;
@@ -64,7 +56,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Resources = DataSheetManager.Resources;
 	/// <summary>
 	/// Represents the controller base class for the 'AnnualPurchasingPlanEditSupplier' controller.
 	/// </summary>

@@ -1,26 +1,17 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataExceptions;
-using Fenlalio.CommonLibrary.MvcBase.BuiltInTypeFields;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.LayoutModel;
-using Fenlalio.CommonLibrary.MvcLib.LayoutModel.UIFields;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UIFields;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ReferenceTypesData;
-using Fenlalio.ReferenceData.Services.Contracts.Models.UserLocationType;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ServiceType;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.MVC;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Models.Generated;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
@@ -30,7 +21,7 @@ using AlneDex.Mvc.Community.SupportData.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
-    public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
+    public abstract partial class AnnualPurchasingPlanEditSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
     {
         /// <summary>
         /// Copies each field of the service response into the page model and records the copied

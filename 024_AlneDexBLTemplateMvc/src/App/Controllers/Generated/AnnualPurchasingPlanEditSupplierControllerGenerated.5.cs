@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.ContentCacheAttribute;
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Controls.FilterApplication;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -14,17 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.Overrides;
-using Fenlalio.CommonLibrary.MvcLib.QuestionnaireModels;
-using Fenlalio.CommonLibrary.MvcLib.Services.ViewDefinition;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.ApplicationException;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.FilterManagement;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
@@ -32,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// Contains the UI components for <see cref="AnnualPurchasingPlanEditSupplier" />
     /// </summary>
-    abstract public partial class AnnualPurchasingPlanEditSupplierControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
+    abstract public partial class AnnualPurchasingPlanEditSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditSupplierModel>
     {
         #region Views Initializations
         /// <summary>

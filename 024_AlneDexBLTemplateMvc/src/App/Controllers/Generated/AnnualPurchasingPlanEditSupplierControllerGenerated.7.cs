@@ -3,15 +3,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.OperationEngine.Services;
-    using Fenlalio.CommonLibrary.MvcLib.DatabaseTransaction;
     using Fenlalio.CommonLibrary.MetaModels.Services;
-    using Fenlalio.CommonLibrary.MvcLib.OperationEngine.Services.Builders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Tracking.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -21,10 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Tasks;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DevExpress;
-    using Fenlalio.CommonLibrary.MvcLib.LayoutProcessor;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Data;
     using Fenlalio.CommonLibrary.DocumentsManager;
     
     

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.Content;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters.FilterModel;
-using Fenlalio.CommonLibrary.MvcLib.Filters.FilterModel.FilterList;
 using Fenlalio.CommonLibrary.MvcLib.Rest;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,9 +16,6 @@ using Fenlalio.CommonLibrary.ReferenceData;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Models.Generated;
-using Fenlalio.CommonLibrary.EntitiesBase.Tasks;
-using AlneDex.BLTemplate.Mvc.App.ViewElements;
-using AlneDex.Mvc.Marketplace.App.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

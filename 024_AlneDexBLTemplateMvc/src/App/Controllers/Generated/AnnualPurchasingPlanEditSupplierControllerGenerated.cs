@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.Models.Proxies;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
-using AlneDex.Mvc.Community.App.Models.FacadeObjects;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Catalogs;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -19,22 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Methods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.TranslationModule;
-using Fenlalio.BI.MVCLib.Filtering.Helpers;
-using Fenlalio.BI.MVCLib.Filtering.Models;
-using Fenlalio.BI.MVCLib.Filtering.ViewElements;
-using AlneDex.BLTemplate.Mvc.App.Models.FacadeObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 using AlneDex.Mvc.Community.App.Models;
 using Fenlalio.CommonLibrary.Expression;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlTags;
-using Fenlalio.CommonLibrary.MvcLib.HtmlTags.Helpers;
-using Fenlalio.CommonLibrary.Search.Areas;
-using AlneDex.BLTemplate.Mvc.App.Models.FacadeObjects.Catalogs;
 using System;
-using Fenlalio.ReferenceData.Services.Contracts.Services.Commands;
-using Fenlalio.ReferenceData.Services.Contracts.Services.Queries;
 using Fenlalio.CommonLibrary.Helpers;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
@@ -235,7 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 						Controller = this,
 						CssClass = "BreadCrumbLabel",
 					};
-					label.Text = new DelegateValueWrapper<string>(() => this.InitializePerspectivePlaceholderValue("Title", label).Value);
+					label.Text = new DelegateValueWrapper<string>(() => this.InitializePerspectivePlaceholderValue("Title", label)?.Value);
 					_breadcrumb._list.Add(label);
 				}
 				var link = new MVCViewLink("BusinessLine.App.SupplierAnnualPurchasingPlanManagement.BreadCrumb")

@@ -4,9 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Models.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueMembers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Common.Enumerates;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
 

@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        // The same, as part 024's supplier plan edit makes its business card's language and culture arguments.
+        public static StringValueWrapper CreateStringWrapper(string value)
+        {
+            return new StringValueWrapper(value);
+        }
+
         // A wrapper of the empty text, a new one each time (a caller may set its value): the support data edit's item columns that
         // an item's kind leaves blank.
         public static StringValueWrapper Empty

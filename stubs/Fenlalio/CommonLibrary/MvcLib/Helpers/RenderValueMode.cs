@@ -51,6 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         NewValue,
         EncodedHtml,
         EncodeEncoded,
-        ApplyControllerIfNotInRequest
+        ApplyControllerIfNotInRequest,
+        // The supplier's plan edit's categories column: its text alone (rendered as Text).
+        ValueOnly = Text
     }
 }

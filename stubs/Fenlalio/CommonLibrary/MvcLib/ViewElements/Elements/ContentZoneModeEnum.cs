@@ -206,6 +206,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Named by part 024's award edit (numbered apart from the other values).
         Loading = 1000,
         DynamicMvc,
-        ContentFromInstance
+        ContentFromInstance,
+        // The supplier's plan edit's business card: what another screen's action answers, loaded by invoking it.
+        Direct = InvokeAction
     }
 }

@@ -52,6 +52,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
         DateTimeWithSecond = DateTime,
+            // ... and as part 024's supplier plan edit names it (its previous versions' dates).
+            DDMMYYYYHHMMSS = DateTime,
             // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
             Detailed = DateTime,
             DateTimes = DateTime,

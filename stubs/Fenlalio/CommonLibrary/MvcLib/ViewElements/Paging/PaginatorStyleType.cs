@@ -363,6 +363,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's planned acquisitions search grid's (by its name over and under the rows; drawn as the page numbers).
         TopAndBotton = Normal,
         // The page numbers with dots between far pages (part 024's procedure edit's planned acquisitions grid).
-        ShowDotted
+        ShowDotted,
+        // The supplier's plan edit's grids' styles (part 024), drawn as the page numbers.
+        JSLibrary = Normal,
+        PostItOnGrid = Normal,
+        LayoutTable = Normal
     }
 }

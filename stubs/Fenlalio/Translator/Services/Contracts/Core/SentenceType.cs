@@ -8,6 +8,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of the sentences kept with the data (an enumeration's values: the contract detail modification view's field
         // names) and of a screen's sentences.
         Db = SentenceTypeDataContract.Db,
-        Screen = SentenceTypeDataContract.Screen
+        Screen = SentenceTypeDataContract.Screen,
+        // The supplier plan edit's procedure texts.
+        DPQ = SentenceTypeDataContract.DPQ,
+        PPP = SentenceTypeDataContract.PPP
     }
 }

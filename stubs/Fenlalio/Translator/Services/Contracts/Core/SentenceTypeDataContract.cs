@@ -414,6 +414,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Menus = Menu,
         ValidationMessages = Validation,
         // The scope of sentences shown in lower case (part 024's planned acquisition view: the budget origin and state).
-        LowerCase
+        LowerCase,
+        // The scopes that part 024's supplier plan edit names (its steps, menus, dictionary words, system resources, plain texts,
+        // the business line's execution and its procedure texts).
+        SystemResources,
+        SendAsPlainText,
+        WorkProjectSteeps,
+        MVCMvcStep,
+        SCREEN_MENU,
+        DictionaryWord,
+        BLExecution,
+        DPQ,
+        PPP
     }
 }
