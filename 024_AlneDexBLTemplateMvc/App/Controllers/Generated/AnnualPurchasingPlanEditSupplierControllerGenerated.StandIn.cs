@@ -201,7 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
         // The needs grid (the controller searches the needs, then builds it on them), in the form of the acquisitions grid: the needs
         // found with their paging, and a need a row (its categories, description, responsible contact and the two questions the
-        // controller's column sizes name).
+        // controller's column sizes name), with the headers of the acquisitions grid and of the buyer's needs grid.
         public virtual void InitializeTempNeedsGridElement()
         {
             if (_grdTempNeedsGrid != null)
@@ -230,8 +230,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 new[] { "GridNeedCategoriesColumn", "Possible UNSPSC Codes" },
                 new[] { "GridNeedDescriptionColumn", "Description" },
                 new[] { "GridNeedResponsableContactsColumn", "Responsable contact info" },
-                new[] { "GridNeedComplyWithMinimalPurchaseColumn", "Does it comply with the minimum of food purchased from small farmers?" },
-                new[] { "GridNeedHasItemsNotRelatedColumn", "Are goods and services included that are not related to the article?" },
+                new[] { "GridNeedComplyWithMinimalPurchaseColumn", "Does it comply with the minimum 30% of food purchased from small farmers and local peasant, family and community agriculture producers? (decree 248 of 2021)" },
+                new[] { "GridNeedHasItemsNotRelatedColumn", "Are goods and services included that are not related to Article 2.20.1.1.3 of Decree 248 of 2021?" },
             };
             foreach (string[] column in columns)
                 _grdTempNeedsGrid.HeaderColumns.Add(new MVCViewGridHeaderColumn("BusinessLine.App.AnnualPurchasingPlanEditSupplier.td" + column[0] + "@")

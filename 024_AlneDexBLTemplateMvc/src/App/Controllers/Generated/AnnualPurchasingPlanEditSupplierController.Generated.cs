@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
 			elem38.ParentElement = gridAcqDurationColumnColumn;
 			var result = elem38;
-			// The spacer text is a plain string, so the sentence-values block below does not add
+			// The spacer text is a plain text, not a format one, so the sentence-values block below does not add
 			// the attribute here.
 			result.Text = new StringValueWrapper(@"&nbsp;");
 			//data-sentencevalues
