@@ -2,12 +2,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.AOP;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureDocument;
-using AlneDex.Services.Marketplace.Contracts.ProcedureDocument.AnnualPurchasing;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Services = AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.ProcedureDocument.AnnualPurchasing.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Helpers

@@ -140,5 +140,48 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(() => controller.View(3, null, null), Throws.InstanceOf<System.InvalidOperationException>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
+
+        // The plan management opens with its folders, its searches and its grid of plans; a search redraws the grid (the business-line
+        // App stand-in finds no plan), and a plan's edit link opens the plan edit on the plan (the marketplace App stand-in answers the
+        // plan asked for).
+        [Test]
+        public void ThePlanManagementSearchesThePlansAndOpensAPlanInThePlanEdit()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("/App/AnnualPurchasingPlanManagement/Folder?folderName=Draft", page);
+            StringAssert.Contains("(Advanced search)", page);
+            StringAssert.Contains("_grdResultList_thYearCol", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string grid = WebApplication.Get("App/AnnualPurchasingPlanManagement/AdvancedSearchAjax?__ModelKey=" + key + "&year=2026&baseState=DRAFT", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("_grdResultList_thStateCol", grid);
+            StringAssert.DoesNotContain("_grdResultListtd_thYearCol", grid);
+
+            string edit = WebApplication.Get("App/AnnualPurchasingPlanManagement/AppEdit?__ModelKey=" + key + "&id=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), edit);
+            StringAssert.Contains("/App/AnnualPurchasingPlanEdit/Update", edit);
+        }
+
+        // Under a credits rule on opening a plan for edit, a company without the credits is refused with the insufficient-credits
+        // message, before the plan is read (the refused action then builds its elements on the model no Index made, which its code
+        // reads unchecked).
+        [Test]
+        public void ThePlanManagementUnderACreditsRuleRefusesToOpenAPlanWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AnnualPurchasingPlanManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.App.AnnualPurchasingPlanManagement.AnnualPurchasingPlanManagement.AppEdit",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(() => controller.AppEdit(null, 5), Throws.InstanceOf<System.NullReferenceException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Services.Community.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Common.Enum;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -21,8 +20,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Profiles;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelElements.EntityType.EntityTypeMetaModel;
 using AlneDex.Services.Marketplace.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
@@ -606,7 +603,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 InitializeLocationCodeElement();
                 // The hidden field is set after the element is initialised, so the code sent in
                 // the request is the one rendered, not the model's value.
-                _lkpLocationCode.HiddenField.Value.Value = countryCode;
+                ((IValueWrapper<string>)_lkpLocationCode.HiddenField.Value).Value = countryCode;
                 _lkpLocationCode.Render(writer);
             }
             return new EmptyResult();

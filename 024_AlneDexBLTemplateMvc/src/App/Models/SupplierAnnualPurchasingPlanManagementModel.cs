@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Models
     [Serializable]
     public class AnnualPurchasingPlanManagementModel : AnnualPurchasingPlanManagementModelGenerated
     {
-        public AnnualPurchasingPlanManagementModel(AnnualPurchasingPlanManagementInitActionEnum? initAction, AnnualPurchasingPlanManagementPerspectiveEnum? initPerspective)
+        public AnnualPurchasingPlanManagementModel(AnnualPurchasingPlanManagementInitActionEnum? initAction = null, AnnualPurchasingPlanManagementPerspectiveEnum? initPerspective = null)
             : base(initAction, initPerspective)
         {
             

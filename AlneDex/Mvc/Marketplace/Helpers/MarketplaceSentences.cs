@@ -96,6 +96,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         {
             public static TranslatorValueWrapper SeleccionAbreviadaAcuerdoMarco => Sentence("SeleccionAbreviadaAcuerdoMarco", "Abbreviated selection by framework agreement");
 
+            // The plan management's notice of a plan that is not there or that another user changed.
+            public static TranslatorValueWrapper APPWasChangedByAnotherUser => Sentence("APPWasChangedByAnotherUser", "The annual purchasing plan was changed by another user.");
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

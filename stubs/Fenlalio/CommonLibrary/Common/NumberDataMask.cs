@@ -154,6 +154,8 @@ namespace Fenlalio.CommonLibrary.Common
         AmountWithDecimal = Decimal,
         DecimalDataMask = Decimal,
         DecimalDigits = NumberAsDecimalWithDecimalDigits,
-        LargeInteger = IntegerOnly
+        LargeInteger = IntegerOnly,
+        // ... as part 024's plan management names it (its budget filters).
+        CurrencyEuro = Currency
     }
 }

@@ -99,6 +99,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Sucess = Success,
         // ... and part 024's negotiation reply edit's notice (its envelopes not all encrypted).
         General = Information,
+        // ... as part 024's plan management names it (a deleted folder's message).
+        GENERAL = Information,
         // Named by part 024's award edit (numbered apart from the other values).
         Poll = 1000,
         Ok,

@@ -50,6 +50,9 @@ namespace Fenlalio.CommonLibrary.SOA
 
         object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => (string)this;
 
+        // The text read as above, upper-cased (part 024's plan management matches a country's name to the typed text).
+        public string ToUpper() => ((string)this)?.ToUpper();
+
         bool Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.HasValue => Count > 0;
 
         // The value in the signed-in user's language (the first value there is when it has none in that language; none when empty).

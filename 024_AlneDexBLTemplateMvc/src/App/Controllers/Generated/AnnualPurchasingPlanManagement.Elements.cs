@@ -8,24 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.GridColumns;
-using AlneDex.BusinessItemLibrary.MVC.App.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.Details;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.GridColumns.Rows;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.Details.Sections;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.Details.Columns;
-using Vortal.ReferenceData.Mvc.App.Models;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ToolTips;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Tables.Details.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Titles;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -5,24 +5,18 @@ namespace  AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Context;
 	using Fenlalio.CommonLibrary.MvcLib.Context;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataCarriers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Builders;
-	using Fenlalio.CommonLibrary.UICore;
-	using Fenlalio.CommonLibrary.UICore.Events;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.BusinessLogic;
 	using Fenlalio.CommonLibrary.MvcLib;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Enumerations.Enumerations;
 	using Fenlalio.CommonLibrary.Base;
 	using Fenlalio.CommonLibrary.Filtering;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelDeserialization;
 	using Fenlalio.CommonLibrary.MvcLib.Styles;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -33,13 +27,11 @@ namespace  AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
 	using System.Collections.Generic;
 	using AlneDex.BLTemplate.Mvc.App.Models;
-	using AlneDex.Mvc.Marketplace.App.Models.Data;
-	using AlneDex.CommonBusiness.Core.General.Enumerations.Enumerations;
 	using AlneDex.Mvc.Marketplace.App.Models.Generated;
 	using System.Web.Mvc;
 	using AlneDex.Mvc.Marketplace.App.Models;
 
-	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Core.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>{
+	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>{
 
 		/// <summary>
 		/// Builds the "Modifier" search box only once per controller instance; later calls keep the

@@ -13,14 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialRenderers.Elements.Grids.DynamicNodeGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Meters;
-using Fenlalio.CommonLibrary.MvcLib.Meters.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
@@ -24,9 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Settings.GlobalSettings;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Settings.Providers;
 
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -37,15 +33,11 @@ using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Helpers;
 
-using AlneDex.BLTemplate.Mvc.App.Utilities;
 
 
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Controllers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Panels.CommonPanels;
-using AlneDex.Services.Community.MetaModel;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
 #endregion

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     ///Base overwriting class for MVC controller BusinessLine.App.AnnualPurchasingPlanManagement
     ///</summary>
     ///<remarks>All MVC Controller customizations should be done in a new partial class extending this class and overwriting the method: InitializeCustom</remarks>
-    public abstract class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel> {
+    public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel> {
         
         /// <summary>
         /// Span initialization for BusinessLine.App.AnnualPurchasingPlanManagement.

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	/// <summary>
 	/// Controller base for area App and controller AnnualPurchasingPlanManagement
 	/// </summary>
-	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Common.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>
+	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>
     {
     
         /// <summary>
@@ -99,7 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 // holds only one entry, as when the screen opens in a new window or tab with
                 // nowhere to go back to. The element id in the selector must match the id set on
                 // the back link, or the hide silently does nothing.
-                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement()
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement()
                 {
                     Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>",
                 });

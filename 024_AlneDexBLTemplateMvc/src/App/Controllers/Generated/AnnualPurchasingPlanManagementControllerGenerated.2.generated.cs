@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	/// <summary>
 	/// Generated controller for AnnualPurchasingPlanManagement
 	/// </summary>
-	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
+	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
 	{
 		/// <summary>
 		/// Each default applies only when the value is unset, so values bound from the request are

@@ -10,23 +10,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.Exceptions.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structure;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.BaseEntities;
 	using Fenlalio.CommonLibrary.MetaModel;
-	using Fenlalio.OperationSystemFacade.MVC.Controllers.Generated;
-	using Fenlalio.OperationSystemFacade.MVC.App.Controllers;
-	using Fenlalio.OperationSystemFacade.MVC.ViewElements.Factories;
-	using Fenlalio.OperationSystemFacade.MVC.ViewElements.Factories.Elements;
-	using Fenlalio.OperationSystemFacade.MVC.ViewElements.Factories.Logic;
-	using Fenlalio.OperationSystemFacade.MVC.ViewElements.Factories.Structure;
 	using AlneDex.BLTemplate.Mvc.App.Models;
 
 	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>

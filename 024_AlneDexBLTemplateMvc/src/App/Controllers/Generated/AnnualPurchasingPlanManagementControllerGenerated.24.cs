@@ -1,70 +1,37 @@
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Abstractions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ObjectSerialization;
 using Fenlalio.CommonLibrary.QueryObjects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.InfrastructureComponents.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
-using Fenlalio.CommonLibrary.MvcLib.Manager.State;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Geography;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilder;
-using Fenlalio.Translator.MvcLib.Controllers;
-using AlneDex.Portal.Services.CoreInfo.Contracts.Authorization;
-using AlneDex.Portal.MVC.Capabilities;
-using AlneDex.Portal.MVC.Controllers;
 
-using AlneDex.BLTemplate.Services.Contracts.Business;
-using AlneDex.BLTemplate.Services.Contracts.Content;
-using AlneDex.BLTemplate.Services.Contracts.Concurrency;
 
-using AlneDex.DataSheetManager.Services.Contracts.Content;
-using AlneDex.DataSheetManager.Services.Contracts.Business;
-using AlneDex.DataSheetManager.Services.Contracts.Concurrency;
 
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Content;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Business;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.BackgroundContext;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Concurrency;
 
-using AlneDex.Services.Marketplace.Contracts.Content;
-using AlneDex.Services.Marketplace.Contracts.Business;
-using AlneDex.Services.Marketplace.Contracts.Concurrency;
 
 using AlneDex.CommonBusiness.Services.Contracts.Content;
 using AlneDex.CommonBusiness.Services.Contracts.Business;
-using AlneDex.CommonBusiness.Services.Contracts.Concurrency;
 
-using AlneDex.Services.Community.Contracts.Content;
-using AlneDex.Services.Community.Contracts.Business;
-using AlneDex.Services.Community.Contracts.Concurrency;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
 
-using AlneDex.DataSheetManager.Models.Generated;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 
-using AlneDex.Services.Marketplace.Contracts.Content;
-using AlneDex.Services.Marketplace.Contracts.Business;
 
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
 
@@ -72,13 +39,9 @@ using AlneDex.BLTemplate.Mvc.App.Models.Generated;
 
 using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 
-using AlneDex.Services.Community.Contracts.Content;
-using AlneDex.Services.Community.Contracts.Business;
 
 using AlneDex.Mvc.Community.Controllers.Generated;
 
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Generated;
-using AlneDex.BusinessItemLibrary.MVC.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -16,20 +16,16 @@
 		using Fenlalio.CommonLibrary.Helpers;
 		using Fenlalio.CommonLibrary.Logging;
 		using Fenlalio.CommonLibrary.DocumentsManager;
-		using Fenlalio.CommonLibrary.DocumentsManager.Concerns;
 		using Fenlalio.CommonLibrary.MvcBase.Filters;
-		using Fenlalio.CommonLibrary.MvcBase.Resources.Components;
 		using Fenlalio.CommonLibrary.MvcLib;
 		using Fenlalio.CommonLibrary.MvcLib.Controllers;
 		using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 		using Fenlalio.CommonLibrary.MvcLib.Expressions;
-		using Fenlalio.CommonLibrary.MvcLib.Parameter;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-		using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngine;
 		using AlneDex.BLTemplate.Mvc.App.Models;  
 
 		public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>

@@ -3,10 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.MvcIntegration;
-using Fenlalio.CommonLibrary.MvcBase.MvcIntegration.Availables;
-using Fenlalio.CommonLibrary.MvcBase.MvcIntegration.DataContextManagement;
-using Fenlalio.CommonLibrary.MvcBase.DataContextManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -15,14 +11,9 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.BI.Mvc;
-using AlneDex.Mvc.Community.App.Helpers;
-using AlneDex.Mvc.Marketplace.App.Helpers;
-using AlneDex.Mvc.Community.Community.Helpers;
-using AlneDex.Mvc.Marketplace.Marketplace.Helpers;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.OperationManagement;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Services.Marketplace.Contracts.App;
@@ -30,7 +21,6 @@ using AlneDex.Mvc.Community.App.Models.Generated;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Services.Contracts.App;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.App;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

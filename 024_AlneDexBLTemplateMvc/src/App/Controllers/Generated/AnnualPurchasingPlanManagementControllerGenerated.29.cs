@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Model;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -16,7 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Reports;
-    using Fenlalio.CommonLibrary.MvcLib.Reports.Msg;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Workflows;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
@@ -24,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.Mvc.Marketplace.App.Models.Generated;
-    using AlneDex.Mvc.Marketplace.App.MvcAreaConst;
     using AlneDex.Services.Marketplace.Contracts.App;
     
     

@@ -9,7 +9,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.Utils;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -22,39 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	public abstract partial class AnnualPurchasingPlanManagementControllerGenerated: BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
 	{
 
-		/// <summary>
-		/// Copies the advanced-search arguments, captured earlier in fields, into the stored model
-		/// so a later render or paging request sees the same criteria. Each field overwrites its
-		/// model value as is, so a null argument clears the stored criterion rather than keeping
-		/// the old one.
-		/// </summary>
-		protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-		{
-			Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-			Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-			Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-			Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-			Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-			Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-			Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-			Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-			Model.SearchCriteria.Value.Year.Value = _advancedSearchAjaxYear;
-			Model.SearchCriteria.Value.PublishingDateFrom.Value = _advancedSearchAjaxPublishingDateFrom;
-			Model.SearchCriteria.Value.PublishingDateTo.Value = _advancedSearchAjaxPublishingDateTo;
-			Model.SearchCriteria.Value.VersionDateFrom.Value = _advancedSearchAjaxVersionDateFrom;
-			Model.SearchCriteria.Value.VersionDateTo.Value = _advancedSearchAjaxVersionDateTo;
-			Model.SearchCriteria.Value.LocationCode.Value = _advancedSearchAjaxLocationCode;
-			// The display text is stored next to the code so the lookup box can show a label
-			// without resolving the code again.
-			Model.LocationCodeText.Value = _advancedSearchAjaxLocationCodeText;
-			Model.SearchCriteria.Value.BusinessOperationId.Value = _advancedSearchAjaxBusinessOperationId;
-			Model.BusinessOperationIdText.Value = _advancedSearchAjaxBusinessOperationIdText;
-			Model.SearchCriteria.Value.BudgetGlobalValueFrom.Value = _advancedSearchAjaxBudgetGlobalValueFrom;
-			Model.SearchCriteria.Value.BudgetGlobalValueTo.Value = _advancedSearchAjaxBudgetGlobalValueTo;
-			Model.SearchCriteria.Value.BaseState.Value = _advancedSearchAjaxBaseState;
-			Model.SearchCriteria.Value.CreateAuthor.Value = _advancedSearchAjaxCreateAuthor;
-			Model.SearchCriteria.Value.VersionAuthor.Value = _advancedSearchAjaxVersionAuthor;
-		}
 	
 
 		#region Folder

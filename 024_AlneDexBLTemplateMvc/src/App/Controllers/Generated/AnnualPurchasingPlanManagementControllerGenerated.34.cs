@@ -1,27 +1,16 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.MVC.Item.Lib.DataModel.Model;
-using AlneDex.BusinessItemLibrary.MVC.Components.Searcher;
-using AlneDex.DataSheetManager.Web.Models;
-using AlneDex.DataSheetManager.Web.Services;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Settings;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ViewModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.App;
 using AlneDex.Services.Marketplace.Contracts.Lists;
-using Fenlalio.CommonLibrary.Common.Methods;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MetaModel.Generation;
-using Fenlalio.CommonLibrary.MetaModel.Layout;
-using Fenlalio.CommonLibrary.MetaModels.ContentItems;
-using Fenlalio.CommonLibrary.MetaModels.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -29,23 +18,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Parsers;
-using Fenlalio.CommonLibrary.MvcLib.NameAliasing;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.ModelParsers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.MVCInstances;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Session;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ServiceReferenceDictionary;
 using Fenlalio.ReferenceData.Mvc.Definitions;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Client.Models.Generated;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
 using System;
@@ -167,9 +150,9 @@ protected virtual ActionResult ResultListGoToPageInternal()
 }
 
 [AcceptVerbs(HttpVerbs.Post)]
-public ActionResult ResultListOrderBy(string columnId, string sort, AnnualPurchasingPlanManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AnnualPurchasingPlanSearchOrderParamDataContract? orderParam, bool? searchExecuted, string year, string publishingDateFrom, string publishingDateTo, string versionDateFrom, string versionDateTo, string locationCode, string locationCodeText, long? businessOperationId, string businessOperationIdText, string budgetGlobalValueFrom, string budgetGlobalValueTo, AppStateDataContract? baseState, string createAuthor, string versionAuthor)
+public ActionResult ResultListOrderBy(string columnId, string sort, AnnualPurchasingPlanManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AnnualPurchasingPlanSearchOrderParamDataContract? orderParam, bool? searchExecuted, string year, string publishingDateFrom, string publishingDateTo, string versionDateFrom, string versionDateTo, string locationCode, string locationCodeText, long? businessOperationId, string businessOperationIdText, string budgetGlobalValueFrom, string budgetGlobalValueTo, AlneDex.Services.Marketplace.Contracts.App.AppStateDataContract? baseState, string createAuthor, string versionAuthor)
         {        return ResultListOrderByInternal(columnId, sort, perspective, allWords2Search, pageNumber, startIdx, endIdx, currentPagingStyle, displayAdvancedParams, orderParam, searchExecuted, year, publishingDateFrom, publishingDateTo, versionDateFrom, versionDateTo, locationCode, locationCodeText, businessOperationId, businessOperationIdText, budgetGlobalValueFrom, budgetGlobalValueTo, baseState, createAuthor, versionAuthor);        }
-        protected virtual ActionResult ResultListOrderByInternal(string columnId, string sort, AnnualPurchasingPlanManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AnnualPurchasingPlanSearchOrderParamDataContract? orderParam, bool? searchExecuted, string year, string publishingDateFrom, string publishingDateTo, string versionDateFrom, string versionDateTo, string locationCode, string locationCodeText, long? businessOperationId, string businessOperationIdText, string budgetGlobalValueFrom, string budgetGlobalValueTo, AppStateDataContract? baseState, string createAuthor, string versionAuthor)
+        protected virtual ActionResult ResultListOrderByInternal(string columnId, string sort, AnnualPurchasingPlanManagementPerspectiveEnum? perspective, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, AnnualPurchasingPlanSearchOrderParamDataContract? orderParam, bool? searchExecuted, string year, string publishingDateFrom, string publishingDateTo, string versionDateFrom, string versionDateTo, string locationCode, string locationCodeText, long? businessOperationId, string businessOperationIdText, string budgetGlobalValueFrom, string budgetGlobalValueTo, AlneDex.Services.Marketplace.Contracts.App.AppStateDataContract? baseState, string createAuthor, string versionAuthor)
         {
             _advancedSearchAjaxAllWords2Search = allWords2Search;
             _advancedSearchAjaxPageNumber = pageNumber;

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.BLTemplate.Services.Contracts.App;
-    using AlneDex.Mvc.Marketplace.App.Controllers;
     using AlneDex.Mvc.Marketplace.App.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;

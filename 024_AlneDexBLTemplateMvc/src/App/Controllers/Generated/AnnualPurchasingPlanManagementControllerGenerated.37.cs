@@ -14,14 +14,11 @@ using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Mvc.Community;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.Integration;
 using AlneDex.CommonBusiness.Services.Contracts.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Integration;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Integration;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Integration;
 using AlneDex.Mvc.Marketplace;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -37,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Views;
-using AlneDex.Mvc.Marketplace.App.Resources;
 
 using AlneDex.BLTemplate.Services.Contracts.App;
 
@@ -45,28 +41,18 @@ using AlneDex.Services.Marketplace.Contracts.App;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 
-using AlneDex.ReferenceData.Services.Contracts.App;
 using AlneDex.ReferenceData.Services.Contracts;
 
-using AlneDex.BLTemplate.Mvc.App.Helpers;
-using AlneDex.Mvc.Marketplace.App.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 
-using AlneDex.Marketplace.Services.Contracts.App.Entities;
-using AlneDex.Marketplace.Services.Contracts.App;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Client;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Client.Integration;
 
-using AlneDex.CommonBusiness.Dc;
-using AlneDex.CommonBusiness.Dc.Integration;
 
 #endregion
 

@@ -3,18 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.App.Controllers;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.Mvc.Marketplace.App.Models;
-    using AlneDex.BusinessItemLibrary.MVC.App.Configuration;
-    using AlneDex.BusinessItemLibrary.MVC.App.Controllers;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.App;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.App.DataContracts;
-    using AlneDex.BusinessItemLibrary.Services.MetaModels.App;
-    using AlneDex.CommonBusiness.Mvc.App.Modules;
-    using AlneDex.CommonBusiness.Services.Contracts.App;
-    using AlneDex.DataSheetManager.Services.Contracts.App;
-    using AlneDex.DataSheetManager.Services.MetaModels.App;
-    using AlneDex.ProcurementProcedureDocuments.Engine.Mvc.App.Controllers;
-    using AlneDex.ProcurementProcedureDocuments.Services.Contracts.App;
-    using AlneDex.ProcurementProcedureDocuments.Services.MetaModels.App;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -22,18 +10,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.InfoStructures;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.Providers.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Parameters;
     using System.Linq;
     using System.Web.Mvc;
     using AlneDex.Services.Marketplace.Contracts.DataContracts;
@@ -42,11 +26,10 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// Represents generated controller for <see cref="AnnualPurchasingPlanManagementController"/>
     /// </summary>
-    public abstract class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
+    public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
     {
         #region Fields
 
-        private const string AREA_NAME = "App";
 
         protected MVCViewDateTimeBox _dtmbVersionDateFrom; // dtmbVersionDateFrom
         protected MVCViewDateTimeBox _dtmbVersionDateTo; // dtmbVersionDateTo
@@ -56,27 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected MVCViewButton _btnLocationCodeButton; // btnLocationCodeButton
 
 
-        /// <summary>
-		/// Name of area
-		/// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "App";
-            }
-        }
 
-        /// <summary>
-        /// Name of controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "AnnualPurchasingPlanManagement";
-            }
-        }
 
         #endregion 
 

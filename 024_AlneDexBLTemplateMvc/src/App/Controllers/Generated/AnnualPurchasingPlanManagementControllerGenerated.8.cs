@@ -15,34 +15,15 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Security.Identity;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles.Data;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles.Data.Load;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles.Data.Shared;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles.Process;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration.Profiles.Validation;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Security;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Security.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Session;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabbing;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.BusinessLoad;
-using Fenlalio.CommonLibrary.BusinessLoad.Common;
-using Fenlalio.CommonLibrary.BusinessLoad.Logging;
-using Fenlalio.CommonLibrary.BusinessLoad.Items;
-using Fenlalio.CommonLibrary.BusinessLoad.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -51,38 +32,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RelationCollectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results;
-using Fenlalio.CommonLibrary.MvcLib.Autenthication.Persistency;
 using AlneDex.Mvc.Community.App.Controllers;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Models.Generated;
-using AlneDex.Mvc.Community.Mock;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.BusinessLine;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
-using AlneDex.CommonBusiness.URM.Model.Layout;
-using AlneDex.CommonBusiness.URM.Services.Contracts.Layout;
-using AlneDex.CommonBusiness.URM.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ReferenceData.Mvc.App.Services.Contracts;
-using AlneDex.Services.Common.MetaModel.Reporting.Contracts;
-using AlneDex.Services.Common.MetaModel.Reporting.Models.Data;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.MetaModel.GlobalSearch.Models.Data;
-using AlneDex.Services.Marketplace.MetaModel.Models;
-using AlneDex.Services.MetaModel.Contracts.Users.Models.Data;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.MetaModel.AnnualPurchasingPlan.Contracts;
-using AlneDex.Services.Community.MetaModel.AnnualPurchasingPlan.Models.Data;
-using AlneDex.Services.Community.MetaModel.AnnualPurchasingPlan.Models.Data.Common;
-using AlneDex.Services.Community.MetaModel.AnnualPurchasingPlan.Models.Data.Responses;
-using AlneDex.Services.Community.MetaModel.ClassifyingProcedure.Contracts;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Models;
@@ -91,11 +53,8 @@ using Fenlalio.ReferenceData.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     /// <summary>Class <see cref="AnnualPurchasingPlanManagementControllerGenerated" /> is the ASP.Net MVC controller component related to <see cref="AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel" />. </summary>
-    [AppArea]
     public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AnnualPurchasingPlanManagementModel>
     {
-        /// <summary>The area name.</summary>
-        private const string AREA_NAME = "App";
         #region Elements
 
         /// <summary>The underlying implementation field of the element related to the associated model property <see cref="AnnualPurchasingPlanManagementModel.BusinessOperationId" /></summary>
@@ -115,19 +74,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
         #endregion
 
-        /// <summary>Gets the name of the area.</summary>
-        public override string AreaName
-        {
-            // Must match AREA_NAME, which is used to build the popup callback URL.
-            get { return "App"; }
-        }
-
-        /// <summary>Gets the name of the controller.</summary>
-        public override string ControllerName
-        {
-            // Must match the controller name used in the popup callback URL.
-            get { return "AnnualPurchasingPlanManagement"; }
-        }
 
         #region View elements initializers
 

@@ -9,9 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.UriPath;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.Location;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
@@ -19,14 +17,8 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Services.Marketplace.Contracts.App;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.ServiceCallback;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Callback;
-using Fenlalio.CommonLibrary.MvcLib.Common.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.Callback;
-using Fenlalio.CommonLibrary.MvcLib.Location;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using System.Linq.Expressions;
-using AlneDex.CommonBusiness.Services.Contracts.Callback;
 using AlneDex.Services.Marketplace.Contracts.Common;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
@@ -35,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// Generated base for the annual purchasing plan management screen that builds the
     /// search-filter fields and hands each one to the view through ViewData.
     /// </summary>
-    public abstract class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>
+    public abstract partial class AnnualPurchasingPlanManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanManagementModel>
     {
         protected  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox          _nbxBudgetGlobalValueTo;        
         protected  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect          _selBaseState;        

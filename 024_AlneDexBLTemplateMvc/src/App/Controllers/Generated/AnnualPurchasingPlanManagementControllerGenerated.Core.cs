@@ -12,7 +12,6 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
-using AlneDex.Mvc.Marketplace.App.RemoteHelpers;
 using AlneDex.Services.Marketplace.Contracts.App;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composed;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -13,11 +12,7 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Layout;
-using AlneDex.Mvc.All.App.Tools;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.FileUploader;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ConfigurationSection;
-using AlneDex.BLTemplate.Mvc.App.Controllers.Templates;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils.API;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Validator;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Validator.ValidationRules;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class AppModelsAdapter
+    public static partial class AppModelsAdapter
     {
         // The related procedures: added to the given list (a new one when none is given).
         public static NodeBase<ProcedureRelatedToAcquisitionModelValueNode> Transform(

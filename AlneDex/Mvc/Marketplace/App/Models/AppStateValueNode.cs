@@ -8,5 +8,13 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     [Serializable]
     public class AppStateValueNode : EnumValueNodeBase<AppStateDataContract>
     {
+        public AppStateValueNode()
+        {
+        }
+
+        public AppStateValueNode(AppStateDataContract? value)
+            : base(value)
+        {
+        }
     }
 }

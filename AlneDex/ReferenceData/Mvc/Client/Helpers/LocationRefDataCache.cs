@@ -74,6 +74,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.Where(e => Matches(e.Code.Value, searchText) || (e.Description.Value != null && e.Description.Value.Any(d => Matches(d.Value, searchText)))).ToList();
         }
 
+        // The entries that match, without their ancestors (part 024's plan management's location auto-complete).
+        public List<LocationRefDataModel> SearchTreeNodesWithoutAncestors(string searchText)
+        {
+            return SearchTreeNodes(searchText);
+        }
+
         // The entries under the given one (a country: its regions, their towns ... at any depth) whose code or text contains the search text.
         public List<LocationRefDataModel> SearchTreeNodesInParent(string parentCode, string searchText)
         {

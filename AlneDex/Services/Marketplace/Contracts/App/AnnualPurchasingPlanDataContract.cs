@@ -27,5 +27,18 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [DataMember]
         public decimal? BudgetMinimaQuantia { get; set; }
+
+        // Its id, team, procedure profile document and state, as part 024's plan management checks access to a plan and opens it.
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract Team { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public AppStateDataContract? BaseState { get; set; }
     }
 }

@@ -8,5 +8,15 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [MessageContract]
     public class AnnualPurchasingPlanSearchRequestMessage : RequestMessageDataContract
     {
+        public AnnualPurchasingPlanSearchRequestMessage()
+        {
+        }
+
+        public AnnualPurchasingPlanSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public AnnualPurchasingPlanSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

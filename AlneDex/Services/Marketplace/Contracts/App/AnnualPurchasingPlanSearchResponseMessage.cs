@@ -8,5 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [MessageContract]
     public class AnnualPurchasingPlanSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<AnnualPurchasingPlanSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -104,6 +104,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
         public static class DocumentsMessages
         {
+            // The title of an error dialog (part 024's plan management; its text answers the sentence's code).
+            public static TranslatorValueWrapper ErrorDialogTitle => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.ErrorDialogTitle", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.ErrorDialogTitle") };
+
             // The notice of a download of all the documents when each of them is confidential (its text answers the sentence's code).
             public static TranslatorValueWrapper AllDocumentsAreConfidential => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.AllDocumentsAreConfidential") };
 

@@ -17,5 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Caching
 
         // The company's supplier evaluation type (part 024's award edit checks it); the backend that keeps it is in no part: none.
         public string CompanyEvaluationTypeValue { get; set; }
+
+        // The procedure profile of the company's annual purchasing plans (part 024's plan management); the backend that keeps it is in
+        // no part: none.
+        public string GetAnnualPurchasingPlan { get; set; }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The text of a view under a key; the translator backend that keeps the views' texts is not rebuilt, so the default.
         public static string GetText(string viewName, string key, string defaultText) => defaultText;
 
+        // The sentence code of an element of a screen: the screen's (release, area and controller) followed by the element's id.
+        public static string GetMasterScreenCode(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string elementId) => controller.ControllerKey + "." + elementId;
+
         // A value as an argument's literal text (a wrapper's or a node's value, an enumeration's name ...).
         public static string ConvertObjectToLiteral(object value) => Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(value);
 

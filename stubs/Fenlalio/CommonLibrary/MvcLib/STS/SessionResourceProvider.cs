@@ -19,6 +19,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement> BuyerProcedureProfiles { get; }
             = new System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement>();
 
+        // The markets of interest of the user's company, by country (part 024's plan management offers their countries): the sign-in
+        // stand-in loads none into the session.
+        public System.Collections.Generic.List<InterestMappingElement> InterestMapping { get; } = new System.Collections.Generic.List<InterestMappingElement>();
+
         // The session is on the buyer's side of the platform (else the supplier's).
         public bool BuyerSide => IsActive("BuyerSide");
 

@@ -54,6 +54,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DateTimeWithSecond = DateTime,
             // ... and as part 024's supplier plan edit names it (its previous versions' dates).
             DDMMYYYYHHMMSS = DateTime,
+            // ... the day with its hour and minute, as part 024's plan management names it (its plans' version dates).
+            NOSECONDS = DateTimeHourAndMinuteInterval,
             // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
             Detailed = DateTime,
             DateTimes = DateTime,

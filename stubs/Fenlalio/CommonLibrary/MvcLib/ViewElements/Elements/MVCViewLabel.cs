@@ -71,6 +71,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code res (part 024's plan management's breadcrumb); the optional resForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewLabel(string res, uint resForm = 0)
+            : this(res)
+        {
+        }
+
         // The label of an element (another generator version's grid rows wrap their check box in it): it is for that element. The
         // optional elementForm, which no call passes, keeps a label made on nothing to the forms above.
         public MVCViewLabel(MVCViewElement element, bool elementForm = true)

@@ -40,6 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code res (part 024's plan management's breadcrumb); the optional resForm,
+        // which no call passes, keeps it apart from the forms above.
+        public MVCViewLink(string res, uint resForm = 0)
+            : this(res)
+        {
+        }
+
         // The element with the controller of its screen, its id and its sentence code (as another generator version names them).
         public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, string elementName)
             : this(elementName, controller)

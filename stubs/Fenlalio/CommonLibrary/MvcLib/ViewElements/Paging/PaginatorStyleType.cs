@@ -367,6 +367,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The supplier's plan edit's grids' styles (part 024), drawn as the page numbers.
         JSLibrary = Normal,
         PostItOnGrid = Normal,
-        LayoutTable = Normal
+        LayoutTable = Normal,
+        // ... as part 024's plan management names it.
+        Complete = Normal
     }
 }

@@ -33,5 +33,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         NotAdmin,
         // The community administrator's mode: acting for the company it chooses.
         COMMUNITY = InAdminMode,
+        // An administrator whose mode's company or country is chosen (part 024's plan management shows its selector then too).
+        [EnumMember]
+        Configured,
     }
 }

@@ -64,5 +64,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         ForeignOwner = Company,
         // ... and the procedure reply management screen's name of the company's folders.
         Institutional = Company,
+        // ... the company's, as part 024's plan management names it (its folders of the company get a link).
+        HR = Company,
     }
 }

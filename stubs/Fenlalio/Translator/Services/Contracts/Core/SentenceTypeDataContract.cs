@@ -425,6 +425,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         DictionaryWord,
         BLExecution,
         DPQ,
-        PPP
+        PPP,
+        // The scope of the plans' state texts (part 024's plan management).
+        AVISOSTATE
     }
 }

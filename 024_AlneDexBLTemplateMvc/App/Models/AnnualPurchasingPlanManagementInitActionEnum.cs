@@ -1,0 +1,9 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the AnnualPurchasingPlanManagement
+// screen, as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.App.Models
+{
+    public enum AnnualPurchasingPlanManagementInitActionEnum
+    {
+        Index
+    }
+}
