@@ -1,6 +1,9 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Specialized;
+    using System.Linq;
+    using System.Net;
+    using System.Text.RegularExpressions;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
@@ -13,8 +16,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Moq;
     using NUnit.Framework;
 
-    // Part 024's OpportunityBudget area: the create-budget-group dialog works on the budget edit's model (the edit is out of the
-    // build), here made by the test (no page is rendered, so the test sets the fields' values on the model); the business-line
+    // Part 024's OpportunityBudget area: the budget edit through the web application, and the create-budget-group dialog on the budget
+    // edit's model, here made by the test (no page is rendered, so the test sets the fields' values on the model); the business-line
     // OpportunityBudget service is the service host's stand-in.
     [TestFixture]
     public class OpportunityBudgetScreensTests
@@ -46,6 +49,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             var result = (ContentResult)controller.Save(new FormCollection());
 
             StringAssert.Contains("/OpportunityBudget/OpportunityBudgetEdit/RefreshBudgetGroupsGrid", result.Content);
+            Assert.That(controller.Model.CurrentOpportunityBudget.Value.BudgetGroups.Value.Select(node => node.Value.Name.Value), Has.Member("Works"));
             Assert.That(group.State.Value, Is.EqualTo(AlneDex.Services.Marketplace.Contracts.OpportunityBudget.BudgetGroupStateDataContract.Created));
             Assert.That(controller.Model.CurrentBudgetGroup.Value, Is.Not.SameAs(group));
         }
@@ -69,6 +73,45 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
             Assert.That(existing.State.Value, Is.Null);
+        }
+
+        // The budget edit opens on the budget its callers name; a group created through its dialog shows in its groups' grid, and
+        // the budget saved with a new name comes back so when the edit opens it again.
+        [Test]
+        public void TheBudgetEditOpensOnTheBudgetTakesANewGroupAndSavesTheBudget()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-7&opportunityDossierUniqueIdentifier=D-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"incBudgetItems\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Get("OpportunityBudget/CreateBudgetGroupSupport/Create?__ModelKey=" + key, out status);
+            WebApplication.Post("OpportunityBudget/CreateBudgetGroupSupport/Save", "__ModelKey=" + key + "&txtName3Gen=Bridges&RecipientType=INTERNAL", out status);
+            string grid = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/RefreshBudgetGroupsGrid?__ModelKey=" + key, out status);
+            StringAssert.Contains("Bridges", grid);
+
+            string saved = WebApplication.Post("OpportunityBudget/OpportunityBudgetEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Bridges+estimate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("Bridges estimate", WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-7&opportunityDossierUniqueIdentifier=D-7", out status));
+        }
+
+        // Applying the commercial discount with none given is refused with the screen's message; opening a budget under a credits rule
+        // without the credits is refused with the insufficient-credits message, before the budget is loaded (the refused action then
+        // builds its elements on the budget no init gave, which its code reads unchecked).
+        [Test]
+        public void TheBudgetEditRefusesADiscountLeftEmptyAndAnOpeningWithoutCredits()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-8&opportunityDossierUniqueIdentifier=D-8", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains("Comercial discount is mandatory for this operation.", WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/ApplyComercialDiscount?__ModelKey=" + key, out status));
+
+            var controller = OnBudget(new OpportunityBudgetEditController());
+            CreditManagementHelper.SetCreditsRule("BLTemplate.OpportunityBudget.OpportunityBudgetEdit.OpportunityBudgetEdit.Edit",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(() => controller.Edit("B-8", "D-8"), Throws.InstanceOf<System.NullReferenceException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
         // The dialog in a request, on a budget edit's model holding a budget.

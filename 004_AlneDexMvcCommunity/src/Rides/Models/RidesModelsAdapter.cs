@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Adapter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.ReferenceData.Mvc.Adapter;
 using AlneDex.Mvc.Community.Properties;
 
 namespace AlneDex.Mvc.Community.Rides.Models

@@ -113,7 +113,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(CheckTimestampBalance = new BooleanValueNode());
             AddChildNode(AcceptExtraItems = new BooleanValueNode());
             AddChildNode(AcceptAlternativeItems = new BooleanValueNode());
+            AddChildNode(BudgetGroups = new AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModelValueNodeCollectionValueNode());
         }
+
+        // The groups of the budget whose items the sheet holds (part 024's budget edit gives them).
+        public AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModelValueNodeCollectionValueNode BudgetGroups { get; set; }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
 

@@ -1,19 +1,13 @@
-using AlneDex.BLTemplate.Mvc.CustomViewComponents.ViewElements;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Data.Generated;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Community.Extensions;
 using AlneDex.Mvc.Community.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Utils.ListItems.ItemTypes;
-using AlneDex.ProcurementProcedureProfile.Engine.Client.ViewElements;
-using AlneDex.Services.Community.Contracts.Properties;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

@@ -9,13 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.FieldAccess;
 	using Fenlalio.ReferenceData.Client.Mvc;
-	using Fenlalio.CommonLibrary.ApplicationFramework.Context;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.I18n.Core;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MVCDataBinding.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	
 	

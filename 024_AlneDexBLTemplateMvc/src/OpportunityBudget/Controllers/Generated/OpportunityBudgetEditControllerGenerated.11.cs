@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 
 // Framework
-using Fenlalio.CommonLibrary.DataTypesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,17 +15,10 @@ using Fenlalio.CommonLibrary.Serialization;
 
 // Data
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataTypesBase.DataTypes;
-using Fenlalio.CommonLibrary.DataTypesBase.NCCustomSerializableEntities;
-using Fenlalio.CommonLibrary.DataTypesBase.MetaModel;
-using Fenlalio.CommonLibrary.DataTypesBase.ServiceBases.Enumerations;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Configuration;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.ServiceContracts;
 
 // Library
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {

@@ -6,11 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ControlModels.Tree;
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.CommonBusiness.MetaModels.Service;
-using AlneDex.CommonBusiness.MetaModels.Query;
-using BLTemplate.MetaModel;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client;
@@ -23,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     /// budget-group matching results grid. Each Initialize method is virtual so a derived
     /// controller can replace one link without rebuilding the chain.
     /// </summary>
-    public abstract class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
+    public abstract partial class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
     {
         protected MVCViewStep _stpItemsGroups;
 

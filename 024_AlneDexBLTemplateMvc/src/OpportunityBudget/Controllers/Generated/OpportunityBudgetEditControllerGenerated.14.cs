@@ -2,10 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.BindSupport;
-    using AlneDex.BLTemplate.Mvc.ViewModels.Common;
     using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-    using Fenlalio.CommonLibrary.Runtime.MetaModel;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     public abstract partial class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
@@ -83,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             // itself. With no code the box shows an empty string. When a code is present the cache
             // lookup result is cast and dereferenced with no null check, so the code must exist in
             // the "CALVALIO" list or building the row throws.
-            category.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated.BudgetGroupModelGenerated)( ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).Value)).MainClassificationCALVALIOCode.HasValue ? ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.CategoryRefDataModelGenerated)(AlneDex.ReferenceData.Mvc.Client.Helpers.CategoryRefDataCache.Instance.Get(((AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated.BudgetGroupModelGenerated)( ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).Value)).MainClassificationCALVALIOCode.Value, "CALVALIO"))).Description.Value : string.Empty);
+            category.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated.BudgetGroupModelGenerated)( ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).Value)).MainClassificationCALVALIOCode.HasValue ? ((Fenlalio.ReferenceData.Mvc.Core.Models.CategoryRefDataModel)(AlneDex.ReferenceData.Mvc.Client.Helpers.CategoryRefDataCache.Instance.Get(((AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated.BudgetGroupModelGenerated)( ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).Value)).MainClassificationCALVALIOCode.Value, "CALVALIO"))).Description.Value : string.Empty);
             // The 100-character limit applies to the rendered box. The value set above is not
             // trimmed to it.
             category.MaxLength = 100;

@@ -2,45 +2,25 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Models.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.BO.DataDrivenElement;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Validators.ModelValidators;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Validators.PropertyValidators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Input;
-using Fenlalio.CommonLibrary.MvcLib.ServiceActionConfigurator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Position;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Model;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.Controllers.Actions;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using AlneDex.Services.Common.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Models;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.EntitiesBase.External;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.EnterpriseInformation.Models;
-using AlneDex.Mvc.Marketplace.EnterpriseInformation.Models.Generated;
-using AlneDex.Mvc.Marketplace.ContactGroup.Models;
-using AlneDex.Mvc.Marketplace.ContactGroup.Models.Generated;
-using AlneDex.Mvc.Marketplace.Questionnaire.Models;
-using AlneDex.Mvc.Marketplace.Questionnaire.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureHeader.Models;
-using AlneDex.Mvc.Marketplace.ProcedureHeader.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 using DataSheetManager;
 using Fenlalio.BI.MvcLib;
@@ -51,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     /// Represents a generated controller for the [OpportunityBudgetEdit] page
     /// <para>Extend [OpportunityBudgetEditController] instead.</para>
     /// </summary>
-    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
+    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
     {
         #region "View Setup"
         #region "Group stpRequestGroups"

@@ -2,38 +2,25 @@
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Controllers;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Models.CommonRequestTemplateInformationSubmission.Calls.Answer;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Controllers.CommonRequestTemplateInformationSubmission.Calls.Answer;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Models.CommonRequestTemplateInformationSubmission.Calls;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Controllers.CommonRequestTemplateInformationSubmission.Calls;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Models.CommonRequestTemplateInformationSubmission;
-using AlneDex.CommonBusiness.Mvc.CommonEntities.CommonRequestTemplate.Controllers.CommonRequestTemplateInformationSubmission;
 using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers;
-using AlneDex.CommonBusiness.ExecActionContexts.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.DocumentsManager.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemLibrary.Models;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.Business.MetaModels.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ActionsFramework.PredefinedActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ActionsFramework;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
@@ -47,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     /// <summary>
     /// Generated controller template for Edit (model) 
     /// </summary>
-    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.Generated.BusinessLineControllerBase<OpportunityBudgetEditModel>
+    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<OpportunityBudgetEditModel>
     {
         /// <summary>
         /// Call the initialization method for P2Gen@ element

@@ -1,31 +1,18 @@
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Views.Generated;
-using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget.Messages;
-using AlneDex.BLTemplate.Services.Proxies.OpportunityBudget;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated;
-using AlneDex.Marketplace.Application.Services.Contracts.OpportunityBudgets;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Members;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.Community.Application.Services.Contracts.Communities;
 using System.Web.UI.WebControls;
 using RV = AlneDex.ReferenceData.Mvc.Client;
-using LocalResources = AlneDex.BLTemplate.Mvc.OpportunityBudget.App_GlobalResources.OpportunityBudget.Controllers.OpportunityBudgetEditController;
-using labels = AlneDex.Mvc.Community.CommunityControllerBase;
-using labelsMarketplace = AlneDex.Mvc.Marketplace.MarketplaceControllerBase;
-using P2GPartialViewModels = AlneDex.Mvc.Community.P2GPartialModels;
-using P2GSharedPartialViewModels = AlneDex.Mvc.Community.P2GSharedPartialModels;
-using P2GSharedPartialViews = Views.OpportunityBudget.P2GSharedPartialViews;
-using SharedViewModels = Fenlalio.CommonLibrary.MvcLib.Models.SharedPartialModels;
 using Fenlalio.CommonLibrary.Common.Helpers;
 
 

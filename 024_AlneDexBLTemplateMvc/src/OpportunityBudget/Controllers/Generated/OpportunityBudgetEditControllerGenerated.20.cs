@@ -1,19 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.FundamentalTypes;
-    using Fenlalio.CommonLibrary.FundamentalTypes.WebTypes;
-    using Fenlalio.CommonLibrary.MVCMetadata;
-    using Fenlalio.CommonLibrary.MVCMetadata.Basic;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.WebAppLib.Appearance;
     using System.Web;
     using System.Web.Mvc;
 

@@ -13,7 +13,7 @@ using AlneDex.Mvc.Community.Rides.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
-    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.CommonBusiness.Mvc.BusinessLine.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>  
+    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>  
     {  
         #region Children Initializers
         /// <summary>

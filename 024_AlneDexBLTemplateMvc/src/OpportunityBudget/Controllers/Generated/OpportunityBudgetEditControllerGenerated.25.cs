@@ -9,12 +9,10 @@ using CorelibService = Fenlalio.CommonLibrary.Services.Contracts;
 using LibModels = AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using LibServices = AlneDex.BLTemplate.Services.Contracts;
 using TenderingModels = AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.OpportunityBudget.Providers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -64,8 +62,8 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 				// paginator can show a further page even when the total is not known yet.
 				if (Model.MyRides.Value != null)
 				{
-					CorelibMvc.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorGrid = 
-						new CorelibMvc.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.MyRides.Value.ChildNodesCount, 
+					CorelibMvc.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorGrid = 
+						new CorelibMvc.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.MyRides.Value.ChildNodesCount, 
 						Model.MyRides.Value.HasMoreChildNodes, _grdMyRidesMatchingResults);
 					paginatorGrid.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 					paginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
@@ -151,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 					// The delegate receives the row index and the item for one result node and
 					// returns a fully built row. It is called once per row by the collection rows
 					// creator assigned after this block.
-					_grdMyRidesMatchingResultsRowCreator = (rowIdxMyRidesMatchingResults, item) =>
+					_grdMyRidesMatchingResultsRowCreator = new MVCViewGridRowCreator<TenderingModels.GetReplyAnalysisByPublicOperationQueryResultSetModelValueNode>((rowIdxMyRidesMatchingResults, item) =>
 					{
 						// The row is created with this grid as its owner and keeps the index it
 						// was given, and each cell element receives that same index.
@@ -252,7 +250,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
                     _grdMyRidesMatchingResultstdRideDetailColumn.Elements.Add(_grdMyRidesMatchingResultsRideDetail);
 
 						return _grdMyRidesMatchingResultsMyRidesMatchingResultsRow;		
-					};		
+					});		
 				}		
 
 

@@ -1,41 +1,23 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.MetaModel;
-using Fenlalio.CommonLibrary.Common.ServicesLayer;
-using Fenlalio.CommonLibrary.Common.ServicesLayer.Requests;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.HtmlTags;
-using Fenlalio.CommonLibrary.MvcBase.IconsHandler;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generics;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles.CascadeStyleSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
-using Fenlalio.BLTemplate.Client.Objects;
-using Fenlalio.BLTemplate.Client.Requests;
-using Fenlalio.CommonLibrary.Common.DataObjects.Dynamic;
 using Fenlalio.CommonLibrary.Common.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.DocumentsManager.Requests;
-using Fenlalio.CommonLibrary.Common.ProgramSettings;
-using Fenlalio.CommonLibrary.Common.ProgramSettings.Requests;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Translator.Services.Clients;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Client.Requests;
 using AlneDex.Mvc.Common;
 using AlneDex.Mvc.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Client.Objects;
-using AlneDex.Services.Marketplace.Contracts.Client.Requests;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-using Fenlalio.CommonLibrary.Common.Procedures;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.EntitiesBase;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
@@ -44,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 
     partial
     #endregion
-    abstract class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
+    class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
     {
         #region OpportunityBudgetEdit
 

@@ -1,6 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Localization.Translation;
-using Fenlalio.CommonLibrary.Common.Modules.Runtime;
-using Fenlalio.CommonLibrary.Controllers.Classes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -57,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             if (Model.BudgetComparativeAnalysis.Value != null)
             {
                 var paginator =
-                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.BudgetComparativeAnalysis.Value.ChildNodesCount,
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.BudgetComparativeAnalysis.Value.ChildNodesCount,
                         Model.BudgetComparativeAnalysis.Value.HasMoreChildNodes, _grdBudgetComparativeAnalysis);
                 // Paging goes back to the server: a page change posts to the
                 // BudgetComparativeAnalysisGoToPage action of the OpportunityBudgetEdit controller
@@ -171,13 +168,13 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
                 };
             _grdBudgetComparativeAnalysis.HeaderColumns.Add(headerColumn);
 
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<
                     AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByBudgetUniqueIdentifierQueryResultSetModelValueNode>
                 rowCreator = null;
                 // The row creator runs once per item, with the row index and the item. Each cell's
                 // Id and HeaderId must match a header column's Id above so the cell lines up under
                 // its header.
-                rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByBudgetUniqueIdentifierQueryResultSetModelValueNode>((rowIdxBudgetComparativeAnalysis, item) =>
+                rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByBudgetUniqueIdentifierQueryResultSetModelValueNode>((rowIdxBudgetComparativeAnalysis, item) =>
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowBudgetComparativeAnalysis =
                         new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdBudgetComparativeAnalysis,

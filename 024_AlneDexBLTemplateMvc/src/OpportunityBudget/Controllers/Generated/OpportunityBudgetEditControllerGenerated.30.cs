@@ -24,13 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules;
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
-    using AlneDex.Mvc.BusinessPartner.Models;
-    using AlneDex.Mvc.CallForTender.Models;
-    using AlneDex.Mvc.CommonData.Models;
-    using AlneDex.Mvc.DocumentTypes.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.ProcurementProcedureDocuments.MetaModel;
-    using Fenlalio.ProcurementProcedureDocuments.MetaModel.Helpers;
     using AlneDex.CommonBusiness.Mvc;
     using Newtonsoft.Json;
     

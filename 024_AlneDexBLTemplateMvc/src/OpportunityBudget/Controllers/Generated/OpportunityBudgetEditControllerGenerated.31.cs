@@ -1,24 +1,17 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.EntitiesMetaDataCommon;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitiesManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitiesManagement.MetaData;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.FilterModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.Common.EntitiesMetaDataCommon.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterElements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.OpportunityBudget.Strategies;
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
     /// <summary>

@@ -4,21 +4,18 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.AccessRights;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Formatter;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.Common.Enumerators;
-using Fenlalio.CommonLibrary.MvcLib.CacheManagement;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Common.Sort;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
-    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
+    public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
     {
         public virtual void InitializeComparativeAnalysisP2GenComparativeAnalysisTableRow2Element()
         {

@@ -10,7 +10,6 @@ using System.Configuration;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Rides.Models;
-using AlneDex.BLTemplate.Mvc.OpportunityBudget.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -21,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     /// AddValidationNodesFor* hooks, while the validation, credit check and credit recording stay
     /// here.
     /// </summary>
-    public abstract class OpportunityBudgetEditControllerGenerated: BusinessLineControllerBase<OpportunityBudgetEditModel>
+    public abstract partial class OpportunityBudgetEditControllerGenerated: BusinessLineControllerBase<OpportunityBudgetEditModel>
 	{
 		public override string ViewName
 		{

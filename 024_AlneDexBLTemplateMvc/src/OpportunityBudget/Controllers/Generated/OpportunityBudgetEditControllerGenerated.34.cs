@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {
   //generated controller: Controllers/Generated/OpportunityBudgetEditControllerGenerated.cs
 
-  public abstract partial class OpportunityBudgetEditControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
+  public abstract partial class OpportunityBudgetEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditModel>
   {
     /// <summary>
     /// Refreshes <fen-TraceLine id="TraceLine:0f79fc55b45f46c897eb06c429437c8f" eRef="Fenlalio.CommonLibrary.Expressions.ControlExpression" ux="23:23;69:76">“Budget groups” grid</fen-TraceLine> by executing the <fen-TraceLine id="TraceLine:f20b88018683453d98e7abd2a4c5284f" eRef="Fenlalio.CommonLibrary.MetaModels.ActionFlowAction" ux="9:9;13:23">“Budget groups grid refreshment”</fen-TraceLine> flow.

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts; 
 using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget;
-using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget.Messages;
-using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions; 
  
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
@@ -152,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
         /// then number, name, category, PPI, internal, request and edit columns, added in the order
         /// the headers expect.
         /// </summary>
-        private MVCViewGridRow ___________________grdBudgetGroupMatchingResults_______________(
+        private MVCViewGridRow PopulateGridBudgetGroupMatchingResultsRowItem(
                     int rowIdxBudgetGroupMatchingResults, 
                     AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModelValueNode item)
         {

@@ -6,20 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.FormWizards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Popups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Search;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Views.TreeViews;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Setup;
-using Fenlalio.CommonLibrary.MvcLib.Entities.Setup;
 using Fenlalio.BI.MvcLib;
-using JQGrid = Fenlalio.BI.MvcLib.Controls.JQGrid;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {

@@ -3,18 +3,13 @@ using System.Web.Mvc;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataMapper.CrudOperations;
-using Fenlalio.CommonLibrary.DataMapper.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.CollectionParameters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Templates;
 using Fenlalio.CommonLibrary.MetaModels.Types;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.InformationItems;
-using Fenlalio.CommonLibrary.MvcBase.Scripts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
@@ -22,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -31,21 +25,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Tracing;
 
-using AlneDex.CommonBusiness.Metamodel.Customer;
-using AlneDex.CommonBusiness.Metamodel.IC;
-using AlneDex.CommonBusiness.Metamodel.IC.BusinessItemTypes;
-using AlneDex.CommonBusiness.Metamodel.IC.OpportunityTypes;
-using AlneDex.Metamodels.FS.ProjectProcedures;
-using AlneDex.BusinessItemLibrary.DataMaps.GenericReplyTable;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
-using AlneDex.CommonBusiness.DataMaps.Customer;
-using AlneDex.CommonBusiness.DataMaps.IC;
-using AlneDex.CommonBusiness.DataMaps.IC.BusinessItemTypes;
-using AlneDex.CommonBusiness.DataMaps.IC.OpportunityTypes;
-using AlneDex.CommonBusiness.Mvc.CommonComponentsProviders;
-using AlneDex.CommonBusiness.Services.MvcProxy;
-using AlneDex.Metamodels.FS.ProjectProcedures;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {

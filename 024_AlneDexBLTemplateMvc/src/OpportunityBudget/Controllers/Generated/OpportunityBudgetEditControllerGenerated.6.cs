@@ -13,28 +13,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using BLT.Blocks.Branches.BusinessLine.OpportunityBudget.Branches.OpportunityBudgetEdit.DataContracts;
-using BLT.Blocks.Branches.BusinessLine.OpportunityBudget.Branches.OpportunityBudgetEdit.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
-using BLT.Blocks.Bases;
-using BLT.Blocks.Branches.BusinessLine.OpportunityBudget.Branches.OpportunityBudgetEdit.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Mvc.Marketplace.OpportunityBudget.Models.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using DataSheetManager.Services.Contracts.Core;
 using AlneDex.DataSheetManager.Common;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
 using Fenlalio.CommonLibrary.Helpers;
 
-using BLT.Basic.MvcLib;
-using AlneDex.BLTemplate.Services.Contracts.BusinessLine.OpportunityBudget.OpportunityBudgetEdit.ServicesExt;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace;
@@ -43,7 +34,6 @@ using System.Web.UI.HtmlControls;
 using System.Linq.Expressions;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
-using BLT.BusinessLib.GRBusinessRules.Core;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers;
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
-using AlneDex.BLTemplate.Mvc.Rfq.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.History;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.Components;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 

@@ -3,7 +3,6 @@ using System.Web.Mvc;
 
 using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using AlneDex.BLTemplate.Services.Contracts.CommonTypes;
 using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.DataSheetManager.DataSheet.Controllers;
@@ -11,44 +10,24 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
 using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Fenlalio.TranslationManager.Mvc.Client.Controllers;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.TranslationManager.Mvc.Client.Models;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.Archive.Client.Controllers;
 using AlneDex.Archive.Client.Models;
 
-using Fenlalio.ReferenceData.Mvc.Client.Widgets.ImpactedOrganizations.Config;
-using Fenlalio.ReferenceData.Mvc.Client.Widgets.ImpactedOrganizations;
-using Fenlalio.ReferenceData.Models.Fenlalio.ReferenceData;
-using Fenlalio.TranslationManager.TranslationManagerModel;
 
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Config;
-using Fenlalio.ReferenceData.Mvc.Client.Grids;
-using Fenlalio.ReferenceData.Mvc.Client.Widgets.Activities.Config;
-using Fenlalio.ReferenceData.Mvc.Client.Widgets.Activities;
-using Fenlalio.CommonLibrary.Common.BO;
 
-using Fenlalio.CommonLibrary.MvcBase.Grids.Config.Models;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Models;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Methods;
-using Fenlalio.CommonLibrary.MvcBase.Grids.AutoMappers;
 
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.DomainProperties;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.CommonLibrary.Translations.MvcLib;
-using AlneDex.CommonBusiness.Mvc.Client.Ipaas;
 
 namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 {	
@@ -57,10 +36,9 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 	/// unmapped handlers. 
 	/// For flow related changes use the partial class OpportunityBudgetEditController.cs
 	/// </summary>
-	public abstract class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
+	public abstract partial class OpportunityBudgetEditControllerGenerated : BusinessLineControllerBase<OpportunityBudgetEditModel>
 	{	
 		#region Controller Details
-		private const string AREA_NAME = "OpportunityBudget";
 		private const string CONTROLLER_NAME = "OpportunityBudgetEdit";
 		private const string VIEW_NAME = "OpportunityBudgetEdit";
 		/// <summary>
@@ -72,17 +50,12 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 		/// Null until an init action is chosen, the same as the perspective above.
 		/// </summary>
 		private OpportunityBudgetEditInitActionEnum ? _currentInitAction = null;
-	    public override string ReleaseName => "BusinessLine";
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return CONTROLLER_NAME; } }
-		public override string ViewName { get { return VIEW_NAME; } }
 		/// <summary>
 		/// This is hard-coded rather than built from the members above, though it equals
 		/// ReleaseName + "." + AreaName + "." + ControllerName ("BusinessLine" + "." +
 		/// "OpportunityBudget" + "." + "OpportunityBudgetEdit"). Renaming the area or controller
 		/// does not update it.
 		/// </summary>
-		public override string ScreenCode { get { return "BusinessLine.OpportunityBudget.OpportunityBudgetEdit"; } }
 		#endregion   		
 
 		#region Elements declarations
@@ -93,48 +66,27 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
         /// element), so moving an element in the layout changes its field name.
         /// </summary>
         protected MVCViewForm _frmMainForm;
-		protected MVCViewTable _frmMainFormTblMainTable;
 		protected MVCViewTableRow _frmMainFormTblMainTableTrRow1;
 		protected MVCViewTableCell _frmMainFormTblMainTableTrRow1TdCell1;
 		/// <summary>
 		/// Top toolbar. Its buttons repeat in the bottom toolbar declared further down, so both
 		/// sets must be changed together.
 		/// </summary>
-		protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow1TdCell1TbToolBar;
 		protected MVCViewButton _btnPreviousStepButton;
 		protected MVCViewButton _btnCreateReply;
 		protected MVCViewButton _btnUpdateButton;
 		protected MVCViewButton _btnDorviFenButton;
 		protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp;
 		protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1;
-		protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContent;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1;
-		protected MVCViewSpan _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1SpnActionTitle;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
-		protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow4;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow4TdCell1;
 		/// <summary>
 		/// Bottom toolbar. It holds the same six buttons as the top one, each declared again under
 		/// this placeholder's own path.
 		/// </summary>
-		protected MVCViewToolBarWidget<ToolBarEnum> _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolder;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnPreviousStepButton;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnCreateReply;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnUpdateButton;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnDorviFenButton;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnClosePopUp;
-		protected MVCViewButton _frmMainFormTblMainTableTrRow4TdCell1TbToolBarPlaceHolderBtnBack;
 		/// <summary>
 		/// Step manager for the wizard. The steps declared below follow it in this order: general
 		/// information, items groups, request groups, available rides, my rides, comparative
 		/// analysis.
 		/// </summary>
-		protected MVCViewStepManager _stpmStepManager;
 		protected MVCViewStep _stpGeneralInformation;
 		protected MVCViewTable _stpGeneralInformationTblBudgetTable;
 		protected MVCViewTableRow _stpGeneralInformationTblBudgetTableTrEditHeaderRow;
@@ -191,20 +143,10 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 		protected MvcViewNumericBox _nbxComercialDiscountValue;
 		protected MVCViewTableCell _trComercialDiscountRowTdCell3;
 		protected MVCViewButton _btnApply2Gen;
-		protected MVCViewStep _stpItemsGroups;
-		protected MVCViewTable _stpItemsGroupsTblItemsGroupsTable;
-		protected MVCViewTableRow _stpItemsGroupsTblItemsGroupsTableTrGroupsCategorizationRow;
-		protected MVCViewTableCell _stpItemsGroupsTblItemsGroupsTableTrGroupsCategorizationRowTdCell1;
-		protected MVCViewFieldSet _fdsGroupsCategorization;
-		protected MVCViewTable _fdsGroupsCategorizationTblGroupsCategorizationTable;
-		protected MVCViewTableRow _fdsGroupsCategorizationTblGroupsCategorizationTableTrRow1;
-		protected MVCViewTableCell _fdsGroupsCategorizationTblGroupsCategorizationTableTrRow1TdCell1;
 		/// <summary>
 		/// Grid of budget group matching results. The buttons in the button line below act on the
 		/// group selected here.
 		/// </summary>
-		protected MVCViewGrid _grdBudgetGroupMatchingResults;
-		protected MVCViewTableRow _fdsGroupsCategorizationTblGroupsCategorizationTableTrRow2;
 		protected MVCViewTableCell _fdsGroupsCategorizationTblGroupsCategorizationTableTrRow2TdCell1;
 		protected MVCViewDiv _fdsGroupsCategorizationTblGroupsCategorizationTableTrRow2TdCell1DivButtonLine;
 		protected MVCViewButton _btnCreateRequestsForSelectedGroupGen;
@@ -225,8 +167,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 		protected MVCViewFieldSet _fdsAvailableRidesP2Gen;
 		protected MVCViewTable _fdsAvailableRidesP2GenTblAvailableRidesTable;
 		protected MVCViewTableRow _fdsAvailableRidesP2GenTblAvailableRidesTableTrRow1;
-		protected MVCViewTableCell _fdsAvailableRidesP2GenTblAvailableRidesTableTrRow1TdCell1;
-		protected MVCViewGrid _grdAvailableRidesMatchingResults;
 		protected MVCViewStep _stpMyRides;
 		protected MVCViewFieldSet _fdsMyRidesP2Gen;
 		protected MVCViewTable _fdsMyRidesP2GenTblMyRidesTable;
@@ -357,20 +297,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 
 		#region Enums
 
-		/// <summary>
-		/// Values are implicit, 0 to 5, in declaration order. Inserting or reordering members
-		/// shifts the numeric value of every member after the change. The names follow the button
-		/// fields of both toolbars, so a new toolbar button needs a member here as well.
-		/// </summary>
-		public enum ToolBarEnum
-		{
-			BtnPreviousStepButton,
-			BtnCreateReply,
-			BtnUpdateButton,
-			BtnDorviFenButton,
-			BtnClosePopUp,
-			BtnBack,
-		}
 
 	    #endregion
 		#region Unmapped Handlers *************************

@@ -1,49 +1,11 @@
-// Stand-in for the product's own code: a group of an opportunity budget (part 024's budget edit and its create-budget-group
-// dialog): its name, its kind (a request group or an internal group), its main CALVALIO classification and its state.
+// Stand-in for the product's own code: a group of an opportunity budget (part 024's budget edit and its create-budget-group dialog;
+// its members are in its generated base).
 namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class BudgetGroupModel : MVCEntityModelBase
+    public class BudgetGroupModel : Generated.BudgetGroupModelGenerated
     {
-        public BudgetGroupModel()
-        {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
-            Name = new StringValueNode();
-            AddChildNode(Name);
-            State = new BudgetGroupStateValueNode();
-            AddChildNode(State);
-            IsRequestGroup = new BooleanValueNode();
-            AddChildNode(IsRequestGroup);
-            IsInternalGroup = new BooleanValueNode();
-            AddChildNode(IsInternalGroup);
-            MainClassificationCALVALIOCode = new StringValueNode();
-            AddChildNode(MainClassificationCALVALIOCode);
-            MainClassificationCALVALIONorm = new StringValueNode();
-            AddChildNode(MainClassificationCALVALIONorm);
-            MainClassificationCALVALIOVersion = new StringValueNode();
-            AddChildNode(MainClassificationCALVALIOVersion);
-        }
-
-        public StringValueNode UniqueIdentifier { get; set; }
-
-        public StringValueNode Name { get; set; }
-
-        public BudgetGroupStateValueNode State { get; set; }
-
-        // A request group starts procedure requests; an internal group does not.
-        public BooleanValueNode IsRequestGroup { get; set; }
-
-        public BooleanValueNode IsInternalGroup { get; set; }
-
-        public StringValueNode MainClassificationCALVALIOCode { get; set; }
-
-        public StringValueNode MainClassificationCALVALIONorm { get; set; }
-
-        public StringValueNode MainClassificationCALVALIOVersion { get; set; }
     }
 }

@@ -1,28 +1,14 @@
-// Stand-in for the product's own code: an opportunity budget (part 024's budget edit and its create-budget-group dialog): its
-// identity and its groups; a group the budget service saved is added to it, or replaces the group of the same id.
+// Stand-in for the product's own code: an opportunity budget (part 024's budget edit and its create-budget-group dialog; its
+// members are in its generated base); a group the budget service saved is added to it, or replaces the group of the same id.
 namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
 {
     using System;
     using System.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
 
     [Serializable]
-    public class BudgetModel : MVCEntityModelBase
+    public class BudgetModel : Generated.BudgetModelGenerated
     {
-        public BudgetModel()
-        {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
-            BudgetGroups = new BudgetGroupModelValueNodeCollectionValueNode();
-            AddChildNode(BudgetGroups);
-        }
-
-        public StringValueNode UniqueIdentifier { get; set; }
-
-        public BudgetGroupModelValueNodeCollectionValueNode BudgetGroups { get; set; }
-
         // Adds the group the service saved.
         public void AddBudgetGroup(BudgetGroupDataContract savedBudgetGroup)
         {

@@ -8,6 +8,67 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
 
     public static class OpportunityBudgetModelsAdapter
     {
+        // The budget as sent to the budget service: its identity, discounts, margin and decimal places, and its groups.
+        public static BudgetDataContract Transform(BudgetModel model)
+        {
+            if (model == null)
+                return null;
+            var groups = new CustomListDataContract<BudgetGroupDataContract>();
+            if (model.BudgetGroups.Value != null)
+                foreach (BudgetGroupModelValueNode group in model.BudgetGroups.Value)
+                    groups.Add(Transform(group.Value));
+            return new BudgetDataContract
+            {
+                Id = model.Id.Value,
+                UniqueIdentifier = model.UniqueIdentifier.Value,
+                Name = model.Name.Value,
+                OpportunityDossierUniqueIdentifier = model.OpportunityDossierUniqueIdentifier.Value,
+                PublicOperationCode = model.PublicOperationCode.Value,
+                ComercialDiscount = model.ComercialDiscount.Value,
+                GlobalDiscount = model.GlobalDiscount.Value,
+                ProfitMargin = model.ProfitMargin.Value,
+                IntermediumDecimalPlaces = model.IntermediumDecimalPlaces.Value,
+                TotalsDecimalPlaces = model.TotalsDecimalPlaces.Value,
+                BudgetGroups = groups
+            };
+        }
+
+        // The budget the service returned, into the given model (a new one when none is given): its groups replace the model's.
+        public static BudgetModel Transform(BudgetModel model, BudgetDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            if (model == null)
+                model = new BudgetModel();
+            model.Id.Value = dc.Id;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Name.Value = dc.Name;
+            model.OpportunityDossierUniqueIdentifier.Value = dc.OpportunityDossierUniqueIdentifier;
+            model.PublicOperationCode.Value = dc.PublicOperationCode;
+            model.ComercialDiscount.Value = dc.ComercialDiscount;
+            model.GlobalDiscount.Value = dc.GlobalDiscount;
+            model.ProfitMargin.Value = dc.ProfitMargin;
+            model.IntermediumDecimalPlaces.Value = dc.IntermediumDecimalPlaces;
+            model.TotalsDecimalPlaces.Value = dc.TotalsDecimalPlaces;
+            model.BudgetGroups.Value = new NodeBase<BudgetGroupModelValueNode>();
+            if (dc.BudgetGroups != null)
+                foreach (BudgetGroupDataContract group in dc.BudgetGroups)
+                    model.BudgetGroups.Value.AddChildNode(new BudgetGroupModelValueNode(Transform(null, group)));
+            return model;
+        }
+
+        // The data of the budget's items, into the given model (a new one when none is given).
+        public static BudgetDataModel Transform(BudgetDataModel model, BudgetDataDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            if (model == null)
+                model = new BudgetDataModel();
+            model.Id.Value = dc.Id;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            return model;
+        }
+
         // The group as sent to the budget service.
         public static BudgetGroupDataContract Transform(BudgetGroupModel model)
         {

@@ -20,5 +20,8 @@ namespace AlneDex.Services.Community.Contracts.Rides
 
         [OperationContract]
         ValidateCompanyAccessToRideResponseMessage ValidateCompanyAccessToRide(ValidateCompanyAccessToRideRequestMessage request);
+
+        [OperationContract]
+        GetRidesByPublicOperationCodeResponseMessage GetRidesByPublicOperationCode(GetRidesByPublicOperationCodeRequestMessage request);
     }
 }

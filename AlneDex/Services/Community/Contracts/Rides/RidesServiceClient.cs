@@ -63,5 +63,23 @@ namespace AlneDex.Services.Community.Contracts.Rides
                 Channel.AfterRequest("Community.Rides.ValidateCompanyAccessToRide", request);
             }
         }
+
+        public GetRidesByPublicOperationCodeResponseMessage GetRidesByPublicOperationCode(GetRidesByPublicOperationCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Rides.GetRidesByPublicOperationCode", request);
+                return Channel.Service.GetRidesByPublicOperationCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Rides.GetRidesByPublicOperationCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Rides.GetRidesByPublicOperationCode", request);
+            }
+        }
     }
 }

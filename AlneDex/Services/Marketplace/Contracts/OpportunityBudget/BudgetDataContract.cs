@@ -3,11 +3,44 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The budget on the wire.</summary>
+    /// <summary>The opportunity budget on the wire, with the members part 024's budget edit reads and sends.</summary>
     [Serializable]
     [DataContract]
     public class BudgetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string OpportunityDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PublicOperationCode { get; set; }
+
+        [DataMember]
+        public decimal? ComercialDiscount { get; set; }
+
+        [DataMember]
+        public decimal? GlobalDiscount { get; set; }
+
+        [DataMember]
+        public decimal? ProfitMargin { get; set; }
+
+        [DataMember]
+        public short? IntermediumDecimalPlaces { get; set; }
+
+        [DataMember]
+        public short? TotalsDecimalPlaces { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<BudgetGroupDataContract> BudgetGroups { get; set; }
     }
 }

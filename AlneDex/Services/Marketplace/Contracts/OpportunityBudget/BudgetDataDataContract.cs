@@ -3,11 +3,17 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The budget data on the wire.</summary>
+    /// <summary>The data of an opportunity budget's items (its data sheet) on the wire.</summary>
     [Serializable]
     [DataContract]
     public class BudgetDataDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -370,5 +370,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A page of a buyer dossier's planned acquisitions (part 024's procedure edit).
         [OperationContract()]
         PlanedAcquisitionsResponseMessage PlanedAcquisitions(PlanedAcquisitionsRequestMessage request);
+
+        [OperationContract]
+        GetComparativeAnalysisByBudgetUniqueIdentifierResponseMessage GetComparativeAnalysisByBudgetUniqueIdentifier(GetComparativeAnalysisByBudgetUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetReplyAnalysisByPublicOperationResponseMessage GetReplyAnalysisByPublicOperation(GetReplyAnalysisByPublicOperationRequestMessage request);
     }
 }

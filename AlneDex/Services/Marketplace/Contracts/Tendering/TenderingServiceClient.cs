@@ -1919,5 +1919,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.PlanedAcquisitions", request);
             }
         }
+
+        public GetComparativeAnalysisByBudgetUniqueIdentifierResponseMessage GetComparativeAnalysisByBudgetUniqueIdentifier(GetComparativeAnalysisByBudgetUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Tendering.GetComparativeAnalysisByBudgetUniqueIdentifier", request);
+                return Channel.Service.GetComparativeAnalysisByBudgetUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Tendering.GetComparativeAnalysisByBudgetUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Tendering.GetComparativeAnalysisByBudgetUniqueIdentifier", request);
+            }
+        }
+
+        public GetReplyAnalysisByPublicOperationResponseMessage GetReplyAnalysisByPublicOperation(GetReplyAnalysisByPublicOperationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Tendering.GetReplyAnalysisByPublicOperation", request);
+                return Channel.Service.GetReplyAnalysisByPublicOperation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Tendering.GetReplyAnalysisByPublicOperation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Tendering.GetReplyAnalysisByPublicOperation", request);
+            }
+        }
     }
 }

@@ -1094,6 +1094,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
         }
 
+        // An error of the node given, shown in the screen's validation summary, which the answer of the action writes (part 024's
+        // budget edit refuses a save so).
+        protected void UpdateValidationSummaryError(Fenlalio.CommonLibrary.MvcLib.TreeModel.INode node, string message)
+        {
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationExtensions.AddValidationErrorMessage(node, ValidationMessagesTypeEnum.Error, message);
+            ValidationSummary.ValueNode = () => node;
+        }
+
+        // The same, for the callers that name the flag popup (part 024's budget edit opens a ride's questionnaire so); the popupForm,
+        // which no call passes, keeps it apart from the forms around it.
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool? popup, params object[] popupForm)
+        {
+            WriteRedirectToUrl(writer, url, open: popup);
+        }
+
         // The same, opening the url in a new window when open (part 024's procedure edit opens its documents' zip so), else sending
         // the browser to it. Named open, the flag is taken as a bool? so that the calls that pass noBackHistory in its place keep the
         // form above.

@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
         // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        // The span of a text that the caller gives (none; part 024's budget edit names the sentence code providerId); the optional
+        // providerIdForm, which no call passes, keeps it apart from the forms around it.
+        public MVCViewSpan(string providerId, byte providerIdForm = 0)
+            : this(providerId)
+        {
+        }
+
         public MVCViewSpan(string name, char nameForm = '\0')
             : this(name)
         {

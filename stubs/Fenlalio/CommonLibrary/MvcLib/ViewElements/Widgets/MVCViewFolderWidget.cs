@@ -22,5 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         public MVCViewElementCollection<MVCViewElement> LeftElements { get; set; }
 
         public MVCViewElementCollection<MVCViewElement> RightElements { get; set; }
+
+        // The release of the screen whose sentences name its folders (part 024's budget edit sets it through this type).
+        public string ReleaseName { get; set; }
+
+        // The text of a folder from its name and label.
+        public System.Func<string, string, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>> TranslatedTextFunction { get; set; }
     }
 }

@@ -58,17 +58,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // The arguments of the URL that selected the current folder.
         public List<MVCViewArgument> SelectedFolderArguments { get; set; }
 
-        public string ReleaseName { get; set; }
-
         // The area, controller and folder context whose folders the tool bar shows (the holiday bulk action's names them).
         public string AreaName { get; set; }
 
         public string ControllerName { get; set; }
 
         public string FolderContextName { get; set; }
-
-        // The text of a folder from its name and label.
-        public Func<string, string, IValueWrapper<string>> TranslatedTextFunction { get; set; }
 
         // Whether the user may use the folders; when it answers false none is shown.
         public Func<bool> HasPermissionFunction { get; set; }

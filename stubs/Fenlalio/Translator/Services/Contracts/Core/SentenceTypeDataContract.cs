@@ -427,6 +427,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         DPQ,
         PPP,
         // The scope of the plans' state texts (part 024's plan management).
-        AVISOSTATE
+        AVISOSTATE,
+        // The scope of the steps' labels (part 024's budget edit).
+        stpStepLabel
     }
 }

@@ -1,0 +1,71 @@
+// Stand-in for the business-line OpportunityBudget backend (AlneDex.BLTemplate.Services.Contracts.OpportunityBudget.IOpportunityBudgetService),
+// which no part ships: it keeps the budgets in memory by their unique identifier. The init of the budget edit answers the budget asked
+// for (kept with an id of its own from the first time it is asked for, with no other data) and the dossier asked for (its unique
+// identifier alone); a budget saved replaces the one kept and answers it, with no error; a group added to a budget gets an id and joins
+// it, a group updated replaces the budget's group of its id; each answers the group saved. The backend's other operations answer empty.
+namespace ServiceHost.BLTemplate
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget;
+    using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public class OpportunityBudgetService
+    {
+        private static readonly Dictionary<string, BudgetDataContract> Budgets = new Dictionary<string, BudgetDataContract>();
+        private static long lastId;
+
+        public InitOpportunityBudgetEditModelResponseMessage InitOpportunityBudgetEditModel(InitOpportunityBudgetEditModelRequestMessage request)
+        {
+            return new InitOpportunityBudgetEditModelResponseMessage
+            {
+                CurrentOpportunityBudget = Budget(request.BudgetUniqueIdentifier),
+                CurrentOpportunityDossier = request.OpportunityDossierUniqueIdentifier == null ? null : new OpportunityDossierDataContract { UniqueIdentifier = request.OpportunityDossierUniqueIdentifier },
+            };
+        }
+
+        public SaveOpportunityBudgetResponseMessage SaveOpportunityBudget(SaveOpportunityBudgetRequestMessage request)
+        {
+            lock (Budgets)
+                Budgets[request.OpportunityBudget.UniqueIdentifier ?? string.Empty] = request.OpportunityBudget;
+            return new SaveOpportunityBudgetResponseMessage { SavedOpportunityBudget = request.OpportunityBudget };
+        }
+
+        public AddBudgetGroupToBudgetResponseMessage AddBudgetGroupToBudget(AddBudgetGroupToBudgetRequestMessage request)
+        {
+            lock (Budgets)
+            {
+                request.BudgetGroup.Id = ++lastId;
+                BudgetDataContract budget = Budgets.Values.FirstOrDefault(b => b.Id == request.OpportunityBudgetId);
+                if (budget != null)
+                    budget.BudgetGroups.Add(request.BudgetGroup);
+            }
+            return new AddBudgetGroupToBudgetResponseMessage { SavedBudgetGroup = request.BudgetGroup };
+        }
+
+        public UpdateBudgetGroupToBudgetResponseMessage UpdateBudgetGroupToBudget(UpdateBudgetGroupToBudgetRequestMessage request)
+        {
+            lock (Budgets)
+                foreach (BudgetDataContract budget in Budgets.Values)
+                {
+                    int index = budget.BudgetGroups.Items.FindIndex(g => g.Id == request.BudgetGroup.Id);
+                    if (index >= 0)
+                        budget.BudgetGroups.Items[index] = request.BudgetGroup;
+                }
+            return new UpdateBudgetGroupToBudgetResponseMessage { SavedBudgetGroup = request.BudgetGroup };
+        }
+
+        private static BudgetDataContract Budget(string uniqueIdentifier)
+        {
+            lock (Budgets)
+            {
+                BudgetDataContract budget;
+                if (!Budgets.TryGetValue(uniqueIdentifier ?? string.Empty, out budget))
+                    Budgets[uniqueIdentifier ?? string.Empty] = budget = new BudgetDataContract { Id = ++lastId, UniqueIdentifier = uniqueIdentifier, BudgetGroups = new CustomListDataContract<BudgetGroupDataContract>() };
+                return budget;
+            }
+        }
+    }
+}
