@@ -2,7 +2,8 @@
 // which no part ships: it keeps the budgets in memory by their unique identifier. The init of the budget edit answers the budget asked
 // for (kept with an id of its own from the first time it is asked for, with no other data) and the dossier asked for (its unique
 // identifier alone); a budget saved replaces the one kept and answers it, with no error; a group added to a budget gets an id and joins
-// it, a group updated replaces the budget's group of its id; each answers the group saved. The backend's other operations answer empty.
+// it, a group updated replaces the budget's group of its id; each answers the group saved (a request with no budget or group is answered
+// empty). The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System.Collections.Generic;
@@ -28,6 +29,8 @@ namespace ServiceHost.BLTemplate
 
         public SaveOpportunityBudgetResponseMessage SaveOpportunityBudget(SaveOpportunityBudgetRequestMessage request)
         {
+            if (request.OpportunityBudget == null)
+                return new SaveOpportunityBudgetResponseMessage();
             lock (Budgets)
                 Budgets[request.OpportunityBudget.UniqueIdentifier ?? string.Empty] = request.OpportunityBudget;
             return new SaveOpportunityBudgetResponseMessage { SavedOpportunityBudget = request.OpportunityBudget };
@@ -35,11 +38,13 @@ namespace ServiceHost.BLTemplate
 
         public AddBudgetGroupToBudgetResponseMessage AddBudgetGroupToBudget(AddBudgetGroupToBudgetRequestMessage request)
         {
+            if (request.BudgetGroup == null)
+                return new AddBudgetGroupToBudgetResponseMessage();
             lock (Budgets)
             {
                 request.BudgetGroup.Id = ++lastId;
                 BudgetDataContract budget = Budgets.Values.FirstOrDefault(b => b.Id == request.OpportunityBudgetId);
-                if (budget != null)
+                if (budget != null && budget.BudgetGroups != null)
                     budget.BudgetGroups.Add(request.BudgetGroup);
             }
             return new AddBudgetGroupToBudgetResponseMessage { SavedBudgetGroup = request.BudgetGroup };
@@ -47,8 +52,10 @@ namespace ServiceHost.BLTemplate
 
         public UpdateBudgetGroupToBudgetResponseMessage UpdateBudgetGroupToBudget(UpdateBudgetGroupToBudgetRequestMessage request)
         {
+            if (request.BudgetGroup == null)
+                return new UpdateBudgetGroupToBudgetResponseMessage();
             lock (Budgets)
-                foreach (BudgetDataContract budget in Budgets.Values)
+                foreach (BudgetDataContract budget in Budgets.Values.Where(b => b.BudgetGroups != null))
                 {
                     int index = budget.BudgetGroups.Items.FindIndex(g => g.Id == request.BudgetGroup.Id);
                     if (index >= 0)
