@@ -50,12 +50,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 		/// Null until an init action is chosen, the same as the perspective above.
 		/// </summary>
 		private OpportunityBudgetEditInitActionEnum ? _currentInitAction = null;
-		/// <summary>
-		/// This is hard-coded rather than built from the members above, though it equals
-		/// ReleaseName + "." + AreaName + "." + ControllerName ("BusinessLine" + "." +
-		/// "OpportunityBudget" + "." + "OpportunityBudgetEdit"). Renaming the area or controller
-		/// does not update it.
-		/// </summary>
 		#endregion   		
 
 		#region Elements declarations
@@ -78,10 +72,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
 		protected MVCViewButton _btnDorviFenButton;
 		protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp;
 		protected MVCViewButton _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack;
-		/// <summary>
-		/// Bottom toolbar. It holds the same six buttons as the top one, each declared again under
-		/// this placeholder's own path.
-		/// </summary>
 		/// <summary>
 		/// Step manager for the wizard. The steps declared below follow it in this order: general
 		/// information, items groups, request groups, available rides, my rides, comparative
