@@ -496,6 +496,28 @@ namespace AlneDex.CertificateValidator.Client {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Valid = 3,
+        
+        // The validator's other answers, which the Community registrations read (their versions of this reference have them).
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Invalid = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoCRLDistributionPoint = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotExists = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TRUSTED = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        INVALID_COUNTRY = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NOT_ON_LIST = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        REVOKED = 10,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

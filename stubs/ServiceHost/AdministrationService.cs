@@ -198,6 +198,14 @@ namespace ServiceHost.Community
             }
         }
 
+        // The newest terms of use version stored (the users stand-in's registrations answer it as the one the user accepts), none
+        // when there is none.
+        internal static long? NewestTermsOfUseVersionId()
+        {
+            lock (terms)
+                return versions.Count == 0 ? (long?)null : versions.Max(v => v.Id);
+        }
+
         public CUDTermsOfUseResponseMessage CUDTermsOfUse(CUDTermsOfUseRequestMessage request)
         {
             var response = new CUDTermsOfUseResponseMessage { CreatedEntities = new CustomListDataContract<TermsOfUseCreateDataContract>(), UpdatedEntities = new CustomListDataContract<TermsOfUseUpdateDataContract>() };

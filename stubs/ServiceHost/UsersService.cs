@@ -29,7 +29,12 @@
 // The user edit's init answers the stored user of its id (none on Create or for an id not stored), and the user accesses of a user
 // name are found among those stored. The general registration's init answers a new user to register (with a new contact and
 // identity card, none stored yet), a new access, and the choices of its lists that the contracts' enumerations hold (security
-// questions, genders, educational levels). The backend's other operations answer empty.
+// questions, genders, educational levels). The Portuguese and Spanish registrations' inits answer the same new user and access, the
+// security questions and genders, and the newest terms of use version the administration stand-in holds (the one the user
+// accepts), with no certificate card inserted. Registering a user stores it (a new id and code) with its new accesses (a new id each, their user's), answering
+// SUCCESS with the id and its first access's confirmation GUID; USERNAME_ALREADY_EXISTS when a stored access has one of its user
+// names, EMAIL_ALREADY_EXISTS when a stored user has its e-mail. The users of a user name are those of the stored accesses with
+// that name. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -551,6 +556,64 @@ namespace ServiceHost.Community
                 GenderList = new CustomListDataContract<GendersDataContract>(Enum.GetValues(typeof(GendersDataContract)).Cast<GendersDataContract>()),
                 EducationalLevelList = new CustomListDataContract<EducationalLevelTypeDataContract>(Enum.GetValues(typeof(EducationalLevelTypeDataContract)).Cast<EducationalLevelTypeDataContract>()),
             };
+        }
+
+        public InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request)
+        {
+            return NewRegistration(new InitUserPortugueseRegisterModelResponseMessage());
+        }
+
+        public InitUserSpanishRegisterModelResponseMessage InitUserSpanishRegisterModel(InitUserSpanishRegisterModelRequestMessage request)
+        {
+            return NewRegistration(new InitUserSpanishRegisterModelResponseMessage());
+        }
+
+        private static T NewRegistration<T>(T response) where T : AlneDex.Services.Community.Contracts.Users.Generated.InitUserPortugueseRegisterModelResponseMessageGenerated
+        {
+            InitUserRegisterModelResponseMessage general = new UsersService().InitUserRegisterModel(null);
+            response.UserToRegister = general.UserToRegister;
+            response.UserAccess = general.UserAccess;
+            response.SecurityQuestionList = general.SecurityQuestionList;
+            response.UserGender = general.GenderList;
+            response.ActiveTermsOfUseVersion = AdministrationService.NewestTermsOfUseVersionId();
+            response.CardInserted = false;
+            return response;
+        }
+
+        public UserRegisterResponseMessage UserRegister(UserRegisterRequestMessage request)
+        {
+            UserDataContract user = request.UserToRegister;
+            List<UserAccessCreateDataContract> accesses = user.UsersAccess?.NewEntities?.Items?.ToList() ?? new List<UserAccessCreateDataContract>();
+            lock (gate)
+            {
+                if (accesses.Any(a => userAccesses.Values.Any(stored => stored.UserName == a.UserName)))
+                    return new UserRegisterResponseMessage { Result = "USERNAME_ALREADY_EXISTS" };
+                string email = user.Contact?.EmailAddress;
+                if (email != null && users.Values.Any(u => u.Contact?.EmailAddress == email))
+                    return new UserRegisterResponseMessage { Result = "EMAIL_ALREADY_EXISTS" };
+                user.Id = users.Count == 0 ? 1 : users.Keys.Max() + 1;
+                user.Code = "U" + user.Id;
+                users[user.Id.Value] = user;
+                foreach (UserAccessCreateDataContract access in accesses)
+                {
+                    access.Id = userAccesses.Count == 0 ? 1 : userAccesses.Keys.Max() + 1;
+                    access.UserId = user.Id.Value;
+                    userAccesses[access.Id] = access;
+                }
+                return new UserRegisterResponseMessage { Result = "SUCCESS", UserId = user.Id.Value, ConfirmationGuid = accesses.Select(a => a.ConfirmationGuid).FirstOrDefault() ?? Guid.Empty };
+            }
+        }
+
+        public GetUserByUserNameResponseMessage GetUserByUserName(GetUserByUserNameRequestMessage request)
+        {
+            lock (gate)
+            {
+                var rows = userAccesses.Values.Where(a => a.UserName == request.UserName && users.ContainsKey(a.UserId)).Select(a => new GetUserByUserNameQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), UserName = a.UserName, UserId = a.UserId, UserCode = users[a.UserId].Code, DisplayName = users[a.UserId].DisplayName
+                });
+                return new GetUserByUserNameResponseMessage { QueryResult = new CustomListDataContract<GetUserByUserNameQueryResultSetDataContract>(rows.ToList()) };
+            }
         }
 
         public InitUserEditModelResponseMessage InitUserEditModel(InitUserEditModelRequestMessage request)

@@ -53,7 +53,8 @@ namespace AlneDex.Mvc.Community.Helpers
 
         /// <summary>
         /// relatedInput and relatedContainer are optional and stay null when omitted. Match and
-        /// Disabilities read relatedInput, and Email reads relatedContainer.
+        /// Disabilities read relatedInput; Match, Disabilities and Email pass relatedContainer's id,
+        /// empty when it was omitted.
         /// </summary>
         public InputElementsForClientSideValidation(MVCViewCompositeElement container, MVCViewElement input,
             List<ClientSideValidationType> validations, MVCViewElement relatedInput = null, MVCViewCompositeElement relatedContainer = null)
@@ -109,19 +110,19 @@ namespace AlneDex.Mvc.Community.Helpers
                     {
 
                     val.Text.Value = ((string)val.Text.Value) + " result = " + GetJavaScriptFunction(item) + "(\"" + this.inputElement.ClientId + "\", \"" + this.relatedInputElement.ClientId
-                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement.ClientId + "\", \"" + (int)this.validationsTypes.First(v => v != ClientSideValidationType.Match) + "\", \"" + 2 +"\");";
+                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement?.ClientId + "\", \"" + (int)this.validationsTypes.First(v => v != ClientSideValidationType.Match) + "\", \"" + 2 +"\");";
                     }
                 else if (item == ClientSideValidationType.Email)
                 {
                     val.Text.Value = ((string)val.Text.Value) + " result = " + GetJavaScriptFunction(item) + "(\"" + this.inputElement.ClientId
-                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement.ClientId + "\", \"" + (int)item + "\");";
+                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement?.ClientId + "\", \"" + (int)item + "\");";
                 }
                 else if (item == ClientSideValidationType.Disabilities)
                 {
                     // Same shape as Match, but the mode argument is 1 and the first type that is
                     // not Disabilities is passed.
                     val.Text.Value = ((string)val.Text.Value) + " result = " + GetJavaScriptFunction(item) + "(\"" + this.inputElement.ClientId + "\", \"" + this.relatedInputElement.ClientId
-                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement.ClientId + "\", \"" + (int)this.validationsTypes.First(v => v != ClientSideValidationType.Disabilities) + "\", \"" + 1+ "\");";
+                   + "\", \"" + this.containerElement.ClientId + "\", \"" + this.relatedContainerElement?.ClientId + "\", \"" + (int)this.validationsTypes.First(v => v != ClientSideValidationType.Disabilities) + "\", \"" + 1+ "\");";
                 }
                 else
                 {

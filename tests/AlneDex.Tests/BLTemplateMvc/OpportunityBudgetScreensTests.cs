@@ -75,8 +75,9 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(existing.State.Value, Is.Null);
         }
 
-        // The budget edit opens on the budget its callers name; a group created through its dialog shows in its groups' grid, and
-        // the budget saved with a new name comes back so when the edit opens it again.
+        // The budget edit opens on the budget its callers name; a group created through its dialog shows in its groups' grid; the
+        // budget items the page posts are kept by the data sheet manager (a row posted again takes its new values) and shown when the
+        // budget is saved, and the budget saved with a new name comes back so when the edit opens it again.
         [Test]
         public void TheBudgetEditOpensOnTheBudgetTakesANewGroupAndSavesTheBudget()
         {
@@ -91,8 +92,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             string grid = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/RefreshBudgetGroupsGrid?__ModelKey=" + key, out status);
             StringAssert.Contains("Bridges", grid);
 
+            foreach (string quantity in new[] { "12", "14" })
+                WebApplication.Post("OpportunityBudget/OpportunityBudgetEdit/SaveViewModel", "__ModelKey=" + key + "&viewModelsDataJSONStringBusinessItemValues="
+                    + System.Uri.EscapeDataString("[{\"Identifier\":\"I-1\",\"Description\":\"Steel beams\",\"Quantity\":\"" + quantity + "\"}]"), out status);
             string saved = WebApplication.Post("OpportunityBudget/OpportunityBudgetEdit/Save", "__ModelKey=" + key + "&txtName1Gen=Bridges+estimate", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("Description: Steel beams", saved);
+            StringAssert.Contains("Quantity: 14", saved);
             StringAssert.Contains("Bridges estimate", WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-7&opportunityDossierUniqueIdentifier=D-7", out status));
         }
 

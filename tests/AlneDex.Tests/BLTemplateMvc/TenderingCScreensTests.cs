@@ -1110,7 +1110,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // On the notice view's model, the dialog shows the additional location asked among the notice's (its address, and the names of
-        // its country, state and province, empty where the location reference data holds none); a location the notice does not hold
+        // its country, state and province from the location reference data, which holds the countries); a location the notice does not hold
         // shows an empty form. Under a credits rule on View, a company without the credits is refused with the insufficient-credits
         // message and the location asked is not shown.
         [Test]
@@ -1125,7 +1125,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(opened, Is.Not.Null);
             Assert.That(controller.Model.CurrentLocation.Value.StreetAddress.Value, Is.EqualTo("Avenida da Liberdade 2"));
-            Assert.That(controller.Model.AdditionalLocationSelectedCountry.Value, Is.Empty);
+            Assert.That(controller.Model.AdditionalLocationSelectedCountry.Value, Is.EqualTo("Portugal"));
             Assert.That(controller.Model.CurrentPerspective_ContractNoticeAdditionalLocationView, Is.EqualTo(ContractNoticeViewContractNoticeAdditionalLocationViewPerspectiveEnum.ViewLocation));
             Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
 

@@ -924,7 +924,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The general registration (Users/UserRegister/Index, as the login's register link opens it): the users stand-in answers a new
-        // user to register, so the join form opens; the location reference data is empty, so its country select offers no country.
+        // user to register, so the join form opens; its country select offers the countries of the location reference data.
         [Test]
         public void UserRegisterOpensItsJoinForm()
         {
@@ -934,7 +934,82 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("I want to join!", page);
             StringAssert.Contains("id=\"pwdContainer_ConfirmPassword_Field\"", page);
-            StringAssert.DoesNotContain("<option", Regex.Match(page, "<select[^>]*id=\"selContainer_Country_Field\".*?</select>", RegexOptions.Singleline).Value);
+            StringAssert.Contains("value=\"PT\"", Regex.Match(page, "<select[^>]*id=\"selContainer_Country_Field\".*?</select>", RegexOptions.Singleline).Value);
+        }
+
+        // The Portuguese and Spanish registrations open on their country (the location reference data's Portugal and Spain) with the
+        // terms of use to accept; with a credits rule on opening and no credits, the opening is refused with the insufficient-credits
+        // message (the refused opening then builds its form on the user no init gave, which its code reads unchecked).
+        [Test]
+        public void TheRegistrationsOpenOnTheirCountryAndNeedCredits()
+        {
+            HttpStatusCode status;
+            string portuguese = WebApplication.Get("Users/UserPortugueseRegister/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), portuguese);
+            StringAssert.Contains("Register New Portuguese User", portuguese);
+            StringAssert.Contains("Terms of Use", portuguese);
+            string spanish = WebApplication.Get("Users/UserSpanishRegister/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), spanish);
+            StringAssert.Contains("Register New Spanish User", spanish);
+
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new UserPortugueseRegisterController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".UserPortugueseRegister.Index", CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(() => controller.Index(null), Throws.InstanceOf<System.NullReferenceException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // A Portuguese registration left empty is refused with the screen's own messages, and one whose password the policy refuses
+        // with the policy's.
+        [Test]
+        public void ThePortugueseRegistrationRefusesAnEmptyJoinAndAWeakPassword()
+        {
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/UserPortugueseRegister/Index", session, out status);
+            string empty = WebApplication.Post("Users/UserPortugueseRegister/Join", ModelKey(page), session, out status);
+            CollectionAssert.IsSupersetOf(ValidationMessages(empty), new[] { "Password is required.", "Repeat Password is required.", "UserName is required." });
+
+            string weak = WebApplication.Post("Users/UserPortugueseRegister/Join", ModelKey(page) + "&pwdContainer_Password_Field=abc&pwdContainer_ConfirmPassword_Field=abc", session, out status);
+            CollectionAssert.Contains(ValidationMessages(weak), "The password must have at least 8 characters, letters, numbers.");
+        }
+
+        // A valid Portuguese or Spanish registration is sent to the users service, which stores the user under its user name, and goes
+        // on to the account's confirmation (the certificate association, on by default, found no certificate); the same user name
+        // again is refused as taken (its message goes to the screen's panel: the Join answers nothing more).
+        [TestCase("UserPortugueseRegister")]
+        [TestCase("UserSpanishRegister")]
+        public void AValidRegistrationIsSentToTheUsersService(string screen)
+        {
+            using (var client = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
+            {
+                var versions = new AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCUDListDataContract { NewEntities = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract>() };
+                versions.NewEntities.Add(new AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract { Name = 1, DefaultLanguage = "en" });
+                var terms = new AlneDex.Services.Community.Contracts.Administration.CUDTermsOfUseRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administration.TermsOfUseCreateDataContract>() };
+                terms.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Administration.TermsOfUseCreateDataContract { Name = "User terms", UniqueIdentifier = "TOU" + screen, DefaultLanguage = "en", Versions = versions });
+                client.CUDTermsOfUse(terms);
+            }
+            string userName = screen.ToLowerInvariant();
+            string form = "&txtContainer_FirstLastName_Field=Ana+Lima&txtContainer_Email_Field=" + userName + "@example.org&txtUserNameText=" + userName + "&lkpUserName=" + userName
+                + "&pwdContainer_Password_Field=Secret123&pwdContainer_ConfirmPassword_Field=Secret123&selContainer_SecurityQuestion_Field=1&txtContainer_OwnSecurityQuestion_Field=Pet"
+                + "&txtContainer_SecurityAnswer_Field=Rex&txtContainer_SecurityMobilePhone_Field=912345678&txtCompanyNameText=Lima&lkpCompanyName=Lima&selContainer_TimeZoneList_Field=UTC";
+
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/" + screen + "/Index", session, out status);
+            string joined = WebApplication.Post("Users/" + screen + "/Join", ModelKey(page) + form, session, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), joined);
+            StringAssert.Contains("/Users/ConfirmAccount/ConfirmAccount?ConfirmationGuid=", joined);
+
+            page = WebApplication.Get("Users/" + screen + "/Index", session, out status);
+            string again = WebApplication.Post("Users/" + screen + "/Join", ModelKey(page) + form.Replace("@example.org", "@example.net"), session, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), again);
+            StringAssert.DoesNotContain("ConfirmationGuid=", again);
         }
 
         // Joining with the form left empty is refused by the registration's rules: the password (and the other required fields) missing.

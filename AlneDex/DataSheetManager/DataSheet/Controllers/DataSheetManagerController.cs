@@ -3,7 +3,8 @@
 // refuses with NotSupportedException (no document is made up).
 // It is also the controller of the questionnaire include that a screen shows (an include's model creator makes it, gives it its
 // parent's context and its model's key, opens it with View and builds its main form's data sheet element): its model is kept under
-// its key for the parent's later requests; the engine's questionnaire editor is not rebuilt, so its element shows no question.
+// its key for the parent's later requests. The engine's questionnaire editor is not rebuilt: its element shows the sheet's rows
+// (part 024's budget edit's items) with the values the page posted and SaveDataSheetViewModel stored, one line a row.
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System;
@@ -64,7 +65,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 
         // The answers and price list lines' values the page posted, stored as SaveDataSheetViewModel() stores them (part 024's procedure
         // edit gives them with the request's decimal places before the change); the new version of the sheet's owner comes back, none
-        // when the engine gives none (then the caller keeps the version it has): the engine's storing is not rebuilt, so none.
+        // when the engine gives none (then the caller keeps the version it has): the stand-in keeps no version of the owner, so none.
         public virtual int? SaveDataSheetViewModel(string jsonBusinessItemValues, string jsonPriceListLineValues, short? previousIntermediumDecimalPlaces, short? previousDecimalPlaces)
         {
             Model.JSONBusinessItemValues.Value = jsonBusinessItemValues;
@@ -100,10 +101,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
         }
 
-        // Builds the questionnaire's rows again from the sheet (an including screen asks after it changed): the engine's rows are not
-        // rebuilt, so there are none to build; the rows count as built.
+        // Builds the questionnaire's rows again from the sheet (an including screen asks after it changed): the main form's element
+        // shows the rows the sheet holds; the rows count as built.
         public virtual void RefreshDataSheetFlatTreeRowModels()
         {
+            if (_divMainFormDataSheet != null)
+                AddRowElements();
             Model.FlatTreeInitialized.Value = true;
         }
 
@@ -136,17 +139,32 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             RefreshDataSheetFlatTreeRowModels();
         }
 
-        // Stores the answers and price list lines' values the page posted (JSONBusinessItemValues, JSONPriceListLineValues): with none
-        // posted there is nothing to store; the engine's storing of posted answers is not rebuilt.
+        // Stores the answers and price list lines' values the page posted (JSONBusinessItemValues, JSONPriceListLineValues): each is a
+        // JSON list of rows, each row its Identifier and its values by name; a row's values go to the sheet's row of that identifier (a
+        // new row for an identifier the sheet does not hold), replacing those of the same names.
         public virtual void SaveDataSheetViewModel()
         {
-            if (string.IsNullOrEmpty(Model.JSONBusinessItemValues.Value) && string.IsNullOrEmpty(Model.JSONPriceListLineValues.Value))
-                return;
-            throw new NotSupportedException("The data sheet manager's storing of a questionnaire's answers is not rebuilt.");
+            foreach (string json in new[] { Model.JSONBusinessItemValues.Value, Model.JSONPriceListLineValues.Value })
+            {
+                if (string.IsNullOrEmpty(json))
+                    continue;
+                foreach (Dictionary<string, object> posted in new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(json))
+                {
+                    object identifier;
+                    if (!posted.TryGetValue("Identifier", out identifier) || identifier == null)
+                        throw new FormatException("A data sheet row was posted without its Identifier.");
+                    var row = Model.Rows.Find(r => r.Identifier == identifier.ToString());
+                    if (row == null)
+                        Model.Rows.Add(row = new AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel { Identifier = identifier.ToString() });
+                    foreach (KeyValuePair<string, object> value in posted)
+                        if (value.Key != "Identifier")
+                            row.Values[value.Key] = Convert.ToString(value.Value, System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }
         }
 
         // The main form's data sheet element: the questionnaire editor of the division being edited, which the engine would fill with
-        // the division's questions; not rebuilt, it holds none.
+        // the division's questions; not rebuilt, it shows the sheet's rows.
         public virtual void InitializeMainFormDataSheetElement()
         {
             if (_divMainFormDataSheet != null)
@@ -154,9 +172,24 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             _divMainFormDataSheet = new MVCViewDiv();
             _divMainFormDataSheet.Controller = this;
             _divMainFormDataSheet.Id = MainFormDataSheetElementId;
-            _divMainFormDataSheet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            AddRowElements();
             ViewElementInstances[MainFormDataSheetElementId] = _divMainFormDataSheet;
             ViewData[MainFormDataSheetElementId] = _divMainFormDataSheet;
+        }
+
+        // A line a row of the sheet: its identifier, then its values ("name: value").
+        private void AddRowElements()
+        {
+            _divMainFormDataSheet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            foreach (var row in Model.Rows)
+            {
+                var line = new MVCViewDiv { Controller = this, Id = MainFormDataSheetElementId + "_" + row.Identifier, ParentElement = _divMainFormDataSheet };
+                line.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                line.ChildElements.Add(new MVCViewSpan { Controller = this, ParentElement = line, Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(row.Identifier) });
+                foreach (KeyValuePair<string, string> value in row.Values)
+                    line.ChildElements.Add(new MVCViewSpan { Controller = this, ParentElement = line, Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(value.Key + ": " + value.Value) });
+                _divMainFormDataSheet.ChildElements.Add(line);
+            }
         }
 
         // The perspective the questionnaire is drawn in (an including screen sets PrintMode for its print and sets the earlier one

@@ -20,7 +20,9 @@ namespace Fenlalio.CommonLibrary.Helpers
         public enum DomainNames
         {
             CN,
-            O
+            O,
+            // The short form of the name (the Spanish registration's certificate subject): its common name.
+            ShortNetherlands
         }
 
         /// <summary>The attribute of the subject's name ("" when it has none).</summary>
@@ -134,7 +136,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 
         private static string Attribute(X509Name distinguishedName, DomainNames name)
         {
-            IList<string> values = distinguishedName.GetValueList(name == DomainNames.CN ? X509Name.CN : X509Name.O);
+            IList<string> values = distinguishedName.GetValueList(name == DomainNames.O ? X509Name.O : X509Name.CN);
             return values.Count > 0 ? values[0] : string.Empty;
         }
     }

@@ -4,6 +4,7 @@
 
 //Do not remove unused "usings" as some of the custom controllers use them (this files need to always include the same usings as the controller for the elements)
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -90,7 +90,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                     System.Collections.Generic.List<object> attributeList = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._spnContainer_OwnSecurityQuestion_Mandatory.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in wrapper.Values) {
-                        attributeList.Add(new Fenlalio.CommonLibrary.Common.KeyValuePair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        attributeList.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     // Each value wrapper in the span's format becomes one entry with an empty key,
                     // and a wrapper that has no value contributes an empty string, so the entry
@@ -159,7 +159,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                     System.Collections.Generic.List<object> attributeList = new System.Collections.Generic.List<object>();
                     // The single ':' placeholder value is serialized as an entry with an empty
                     // key, giving one attribute entry for the one "{0}" in "Security Answer{0}".
-                    attributeList.Add(new Fenlalio.CommonLibrary.Common.KeyValuePair<string, string>(string.Empty, (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).Value.ToString() : string.Empty)));
+                    attributeList.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).Value.ToString() : string.Empty)));
                     this._lblContainer_SecurityAnswer_Label.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeList);
                 }
             }
@@ -227,7 +227,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                     System.Collections.Generic.List<object> attributeList = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._spnContainer_SecurityAnswer_Mandatory.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> value in wrapper.Values) {
-                        attributeList.Add(new Fenlalio.CommonLibrary.Common.KeyValuePair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
+                        attributeList.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, (value.HasValue ? value.Value : string.Empty)));
                     }
                     this._spnContainer_SecurityAnswer_Mandatory.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeList);
                 }
@@ -294,7 +294,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
                     System.Collections.Generic.List<object> attributeList = new System.Collections.Generic.List<object>();
                     // One empty-keyed entry holding ':', matching the single placeholder in
                     // "Security Mobile Phone{0}".
-                    attributeList.Add(new Fenlalio.CommonLibrary.Common.KeyValuePair<string, string>(string.Empty, (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).Value.ToString() : string.Empty)));
+                    attributeList.Add(new Fenlalio.CommonLibrary.Objects.KeyValuePair<string, string>(string.Empty, (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).HasValue ? new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(":", null).Value.ToString() : string.Empty)));
                     this._lblContainer_SecurityMobilePhone_Label.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(attributeList);
                 }
             }

@@ -1,6 +1,7 @@
 // Product stand-in: the web application's cache of the location reference data. The reference
-// data service that fills it is not rebuilt, so it holds no entries and the screens show their
-// empty state; the queries are the cache's own.
+// data service that fills it is not rebuilt: the cache holds the countries the platform knows
+// (its regions: code, English and native names), at the top of the tree, with no regions or
+// towns below them; the queries are the cache's own.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System;
@@ -11,7 +12,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 
     public class LocationRefDataCache
     {
-        private readonly List<LocationRefDataModel> entries = new List<LocationRefDataModel>();
+        private readonly List<LocationRefDataModel> entries = Countries();
 
         public static LocationRefDataCache Instance { get; } = new LocationRefDataCache();
 
@@ -90,6 +91,34 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public List<LocationRefDataModel> SearchTreeNodes(string searchText, string parentCode)
         {
             return SearchTreeNodesInParent(parentCode, searchText);
+        }
+
+        private static List<LocationRefDataModel> Countries()
+        {
+            var countries = new List<LocationRefDataModel>();
+            foreach (var culture in System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.SpecificCultures))
+            {
+                System.Globalization.RegionInfo region;
+                try
+                {
+                    region = new System.Globalization.RegionInfo(culture.Name);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
+                }
+                if (region.TwoLetterISORegionName.Length != 2 || countries.Any(c => c.Code.Value == region.TwoLetterISORegionName))
+                    continue;
+                var country = new LocationRefDataModel();
+                country.Id.Value = countries.Count + 1;
+                country.Code.Value = region.TwoLetterISORegionName;
+                country.Level.Value = 1;
+                country.Description.SetValueFromCulture("en", region.EnglishName);
+                if (culture.TwoLetterISOLanguageName != "en" && region.NativeName != region.EnglishName)
+                    country.Description.SetValueFromCulture(culture.TwoLetterISOLanguageName, region.NativeName);
+                countries.Add(country);
+            }
+            return countries.OrderBy(c => c.Code.Value).ToList();
         }
 
         private bool IsUnder(LocationRefDataModel entry, string parentCode)

@@ -1661,5 +1661,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.GetCompanyDefaultValuesByCodeGateway", request);
             }
         }
+
+        public GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyInfoForAutocomplete", request);
+                return Channel.Service.GetCompanyInfoForAutocomplete(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyInfoForAutocomplete", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyInfoForAutocomplete", request);
+            }
+        }
     }
 }

@@ -290,5 +290,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
         // A company's default values (language, currency) by its code, through the gateway (part 024's procedure edit; the same messages as GetCompanyDefaultValuesByCode).
         [OperationContract]
         GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(GetCompanyDefaultValuesByCodeRequestMessage request);
+
+        [OperationContract]
+        GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
     }
 }

@@ -307,5 +307,26 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UserGetByCodeResponseMessage UserGetByCode(UserGetByCodeRequestMessage request);
+        [OperationContract]
+        InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request);
+
+        [OperationContract]
+        InitUserSpanishRegisterModelResponseMessage InitUserSpanishRegisterModel(InitUserSpanishRegisterModelRequestMessage request);
+
+
+        [OperationContract]
+        GetUserByUserNameResponseMessage GetUserByUserName(GetUserByUserNameRequestMessage request);
+
+        [OperationContract]
+        GetUserByEmailResponseMessage GetUserByEmail(GetUserByEmailRequestMessage request);
+
+        [OperationContract]
+        UserAccessCheckUnusedUsernamesResponseMessage UserAccessCheckUnusedUsernames(UserAccessCheckUnusedUsernamesRequestMessage request);
+
+        [OperationContract]
+        CreateUserAccessResponseMessage CreateUserAccess(CreateUserAccessRequestMessage request);
+
+        [OperationContract]
+        UserRegisterResponseMessage UserRegister(UserRegisterRequestMessage request);
     }
 }

@@ -1791,5 +1791,131 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserGetByCode", request);
             }
         }
+        public InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserPortugueseRegisterModel", request);
+                return Channel.Service.InitUserPortugueseRegisterModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserPortugueseRegisterModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserPortugueseRegisterModel", request);
+            }
+        }
+
+        public InitUserSpanishRegisterModelResponseMessage InitUserSpanishRegisterModel(InitUserSpanishRegisterModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserSpanishRegisterModel", request);
+                return Channel.Service.InitUserSpanishRegisterModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserSpanishRegisterModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserSpanishRegisterModel", request);
+            }
+        }
+
+
+        public GetUserByUserNameResponseMessage GetUserByUserName(GetUserByUserNameRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserByUserName", request);
+                return Channel.Service.GetUserByUserName(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserByUserName", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserByUserName", request);
+            }
+        }
+
+        public GetUserByEmailResponseMessage GetUserByEmail(GetUserByEmailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserByEmail", request);
+                return Channel.Service.GetUserByEmail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserByEmail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserByEmail", request);
+            }
+        }
+
+        public UserAccessCheckUnusedUsernamesResponseMessage UserAccessCheckUnusedUsernames(UserAccessCheckUnusedUsernamesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserAccessCheckUnusedUsernames", request);
+                return Channel.Service.UserAccessCheckUnusedUsernames(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserAccessCheckUnusedUsernames", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserAccessCheckUnusedUsernames", request);
+            }
+        }
+
+        public CreateUserAccessResponseMessage CreateUserAccess(CreateUserAccessRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CreateUserAccess", request);
+                return Channel.Service.CreateUserAccess(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CreateUserAccess", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CreateUserAccess", request);
+            }
+        }
+
+        public UserRegisterResponseMessage UserRegister(UserRegisterRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserRegister", request);
+                return Channel.Service.UserRegister(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserRegister", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserRegister", request);
+            }
+        }
     }
 }

@@ -22,5 +22,37 @@ namespace Fenlalio.CommonLibrary.Common.Helpers
             }
             return Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.CurrentLanguage;
         }
+
+        // The country of the culture resolved (none when that culture names no country).
+        public static RegionInfo ResolveCountry()
+        {
+            CultureInfo culture = ResolveCulture();
+            if (culture == null || culture.IsNeutralCulture || string.IsNullOrEmpty(culture.Name))
+                return null;
+            try
+            {
+                return new RegionInfo(culture.Name);
+            }
+            catch (System.ArgumentException)
+            {
+                return null;
+            }
+        }
+
+        // The culture of the language given (a culture name such as pt-PT), else the one resolved from the request.
+        public static CultureInfo ResolveCulture(string language)
+        {
+            if (!string.IsNullOrEmpty(language))
+            {
+                try
+                {
+                    return CultureInfo.GetCultureInfo(language);
+                }
+                catch (CultureNotFoundException)
+                {
+                }
+            }
+            return ResolveCulture();
+        }
     }
 }

@@ -54,5 +54,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             bool value;
             return bool.TryParse(ConfigurationManager.AppSettings["PasswordPolicy." + name], out value) && value;
         }
+
+        /// <summary>The policy's least and greatest password lengths, as the page's script reads them (the least is PasswordLength,
+        /// empty when the config sets none; the policy sets no greatest length, so it is empty).</summary>
+        public static void GetPolicyInfo(out string passwordMinChar, out string passwordMaxChar)
+        {
+            int length = Setting("PasswordLength");
+            passwordMinChar = length > 0 ? length.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty;
+            passwordMaxChar = string.Empty;
+        }
     }
 }

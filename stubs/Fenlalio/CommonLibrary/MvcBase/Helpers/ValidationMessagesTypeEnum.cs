@@ -145,6 +145,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         TRANSLATION,
         // Part 024's amendment settings dialog: the budget origin's total greater than the amendment's base price.
         AmendmentBudgetOriginFieldGreaterThanBasePrice,
+        // A value given that is not valid (the registrations' password).
+        InvalidArgument,
         IS_REQUIRED = IsRequired
     }
 }

@@ -499,5 +499,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Models are kept by their type and key: a support screen (a dialog working on its opener's
         // model) and a screen reading another screen's model (GetModelInstance) find it by its key.
         private static string CacheKey(Type modelType, string modelKey) => "model:" + modelType.FullName + ":" + modelKey;
+
+        // Links the view's fields to the nodes of the model they show; the fields here find their nodes by the names they post
+        // (UpdateValueNodes), so there is nothing more to link.
+        public virtual void UpdateModelBinds()
+        {
+        }
     }
 }

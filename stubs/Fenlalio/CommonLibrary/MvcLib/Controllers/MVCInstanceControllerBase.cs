@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Whether the screen's model is kept between requests (the video tutorial management's search reads it through this type).
         public virtual bool ModelStorageEnabled => true;
 
+        // The node whose validation messages the screen's answer shows beside their fields (the registration names its model).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.INode ValidationNode { get; set; }
+
         // Whether the screen is shown as a pop-up: the request's DisplayViewAsPopup argument (no value where it is not given).
         protected Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> DisplayViewAsPopup
         {

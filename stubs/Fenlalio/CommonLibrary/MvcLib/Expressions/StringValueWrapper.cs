@@ -88,17 +88,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         }
 
         // A text given with the routine that reads it (part 024's negotiation request edit's empty texts and sentence defaults): the
-        // routine's text is the one read, the given text stands where no routine is given.
-        public StringValueWrapper(string value, Func<string> getter)
-            : this(value)
+        // routine's text is the one read, the given text stands where no routine is given. The text is taken as an object, as the provider's
+        // expression below, so that a text given with a null key (part 004's Spanish registration's labels) is the text with its key.
+        public StringValueWrapper(object value, Func<string> getter)
+            : this((string)value)
         {
             this.getter = getter;
         }
 
         // A text given by its expression, read through the provider each time it is asked for (part 024's procedure edit's feedback
         // icons' texts, its business line's messages).
-        public StringValueWrapper(string expression, ExpressionValueProvider provider)
-            : this(expression, () => provider.GetValue(expression))
+        public StringValueWrapper(object expression, ExpressionValueProvider provider)
+            : this(expression, () => provider.GetValue((string)expression))
         {
         }
 

@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class MVCInstanceModelBase : MVCModelBase, ICloneable, ITreeNode
+    public abstract class MVCInstanceModelBase : MVCModelBase, ICloneable, ITreeNode, INode
     {
         private readonly List<ValidationMessage> modelValidationMessages = new List<ValidationMessage>();
 

@@ -30,6 +30,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         bool Validate(string stepId);
 
         // Messages the validators attached to this node.
-        List<ValidationMessage> ValidationMessages { get; }
+        List<ValidationMessage> ValidationMessages { get; set; }
+
+        // Whether the node passed its validation, and what it was before its messages were last cleared (the registration's
+        // helper reads both).
+        bool IsValid { get; set; }
+
+        bool WasValid { get; set; }
+
+        // The nodes below this one, untyped (the order of Children).
+        IEnumerable<INode> ChildNodes { get; }
     }
 }

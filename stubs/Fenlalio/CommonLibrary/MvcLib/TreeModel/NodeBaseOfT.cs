@@ -118,6 +118,33 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public List<ValidationMessage> ValidationMessages => validationMessages ?? (validationMessages = new List<ValidationMessage>());
 
+        // The node's messages replaced (the registration's helper empties them so).
+        List<ValidationMessage> INode.ValidationMessages
+        {
+            get { return ValidationMessages; }
+            set { validationMessages = value; }
+        }
+
+        // Whether the node passed its validation (value nodes and models hold their own).
+        private bool nodeIsValid = true;
+
+        bool INode.IsValid
+        {
+            get { return nodeIsValid; }
+            set { nodeIsValid = value; }
+        }
+
+        // What IsValid was before the node's messages were last cleared.
+        private bool nodeWasValid = true;
+
+        bool INode.WasValid
+        {
+            get { return nodeWasValid; }
+            set { nodeWasValid = value; }
+        }
+
+        IEnumerable<INode> INode.ChildNodes => Children;
+
         // A message about the node found by a model's own check, shown with the validation messages.
         public void AddValidationMessage(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage message)
         {

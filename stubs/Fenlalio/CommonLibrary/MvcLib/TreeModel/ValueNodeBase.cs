@@ -10,8 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase, Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IDirtyValueNode where TChild : INode
+    public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase, Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IDirtyValueNode, IValueNode where TChild : INode
     {
+        object IValueNode.Value => Value;
+
         object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => Value;
 
         private T value;

@@ -2,7 +2,7 @@
 // the containers (table, row, cell, div, form ...) are composite elements.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
-    public abstract class MVCViewCompositeElement<T> : MVCViewElement where T : MVCViewElement
+    public abstract class MVCViewCompositeElement<T> : MVCViewCompositeElement where T : MVCViewElement
     {
         protected MVCViewCompositeElement()
         {

@@ -293,5 +293,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The element's static identity (its kind and its place in the generated code, as the generator numbers them: part 024's
         // procedure edit's notes label and text area, under ELEMENT_IDENT); nothing reads it.
         public ulong ElementIdent { get; set; }
+
+        // Links this element and its children to the nodes of the model they show; they find their nodes by the names they post,
+        // so there is nothing more to link.
+        public virtual void UpdateModelBinds()
+        {
+        }
     }
 }

@@ -41,5 +41,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models
                     list.AddChildNode(new BusinessCertificateModelValueNode(Transform(null, dc)));
             return list;
         }
+
+        /// <summary>The model's certificate as a data contract (its id, thumbprint, bytes, subject, issuer, end of validity and validity); none without a model.</summary>
+        public static BusinessCertificateDataContract Transform(BusinessCertificateModel model)
+        {
+            if (model == null)
+                return null;
+            return new BusinessCertificateDataContract
+            {
+                Id = model.Id.Value ?? 0,
+                ThumbPrint = model.ThumbPrint.Value,
+                CertificateData = model.BinaryData.Value,
+                Subject = model.Subject.Value,
+                Issuer = model.Issuer.Value,
+                ValidTo = model.ValidTo.Value,
+                Validity = model.Validity.Value ?? default(ValidityDataContract)
+            };
+        }
     }
 }

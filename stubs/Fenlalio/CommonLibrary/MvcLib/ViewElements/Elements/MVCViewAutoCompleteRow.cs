@@ -20,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public int RowIndex { get; }
 
-        public List<MVCViewAutoCompleteColumn> Columns { get; } = new List<MVCViewAutoCompleteColumn>();
+        public MVCViewAutoCompleteColumnCollection Columns { get; } = new MVCViewAutoCompleteColumnCollection();
 
         protected override string TagName => "li";
 

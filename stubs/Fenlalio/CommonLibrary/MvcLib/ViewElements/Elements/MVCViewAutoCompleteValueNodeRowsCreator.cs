@@ -12,10 +12,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly ValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewAutoCompleteRowCreator<TNode> creator;
 
-        public MVCViewAutoCompleteValueNodeRowsCreator(ValueNodeCollectionBase<TNode, T> collection, MVCViewAutoCompleteRowCreator<TNode> creator)
+        public MVCViewAutoCompleteValueNodeRowsCreator(ValueNodeCollectionBase<TNode, T> valueNodeCollection, MVCViewAutoCompleteRowCreator<TNode> autoCompleteRowArgsCreator)
         {
-            this.collection = collection;
-            this.creator = creator;
+            this.collection = valueNodeCollection;
+            this.creator = autoCompleteRowArgsCreator;
         }
 
         public IEnumerable<MVCViewAutoCompleteRow> CreateRows()

@@ -110,5 +110,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
             base.AddAttributesToRender(writer);
         }
+
+        // What runs when the text box loses the focus (the registration's check of a user name or e-mail address taken).
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTriggerCollection OnBlur => onBlur ?? (onBlur = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTriggerCollection());
+
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTriggerCollection onBlur;
     }
 }

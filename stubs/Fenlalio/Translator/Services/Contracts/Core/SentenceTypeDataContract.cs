@@ -213,6 +213,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CPV,
         // The scope of the notifications of an error (the smarty tip edit's confirmation before adding a resource).
         NOTIFICATIONERROR,
+        // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
+        CONTEXTUAL_ERROR,
         // The scope of published sentences (the support data edit's activation states).
         PublishedSentence,
         // The scope of the baseline sentences (the support data edit's items grid: its disabled items' texts).
@@ -429,6 +431,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the plans' state texts (part 024's plan management).
         AVISOSTATE,
         // The scope of the steps' labels (part 024's budget edit).
-        stpStepLabel
+        stpStepLabel,
+        // The scope of the texts of the tendering client (part 004's Spanish registration: the security questions).
+        TenderingClientText
     }
 }

@@ -1,0 +1,15 @@
+// Stand-in for the maker's framework: the framework's pair under the name the registrations use for a sentence placeholder's word and
+// value sent to the page.
+namespace Fenlalio.CommonLibrary.Collections
+{
+    using System;
+
+    [Serializable]
+    public class BasicStringPair<TFirst, TSecond> : Fenlalio.CommonLibrary.CommonObjects.Pair<TFirst, TSecond>
+    {
+        public BasicStringPair(TFirst first, TSecond second)
+            : base(first, second)
+        {
+        }
+    }
+}
