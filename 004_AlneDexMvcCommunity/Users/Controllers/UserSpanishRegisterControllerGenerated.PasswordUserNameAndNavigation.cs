@@ -2,8 +2,9 @@
 // name container (the unnumbered piece) call by these names: the password validation area (the password and its confirmation,
 // each with its label and mandatory mark, bound to the model's Password and RepeatPassword) and the user name's mandatory mark,
 // as the Portuguese registration's are written beside src/ (their fields are in the first piece, which also clears them: piece 15);
-// a suggested user name's row text, as the Portuguese one's; and the screen that a registration done without a certificate to add goes to, which the controller reads as NavigationArea and
-// NavigationAction: the registration confirmation, as the Portuguese registration names it.
+// a suggested user name's row text, as the Portuguese one's; and the screen that a registration done without a certificate to add
+// goes to, which the controller reads as NavigationArea and NavigationAction: the registration confirmation, as the Portuguese
+// registration names it.
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
