@@ -322,6 +322,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             // Added (not in the first commit): the award's region of the delivery date for inspection, whose visibility the award edit
             // (part 024) reads.
             ReplyAnalysisDeliveryDateForInspection,
+
+            // Added (not in the first commit): the plan's team management region, whose visibility the plan edit (part 024) reads.
+            TeamManagementSection,
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

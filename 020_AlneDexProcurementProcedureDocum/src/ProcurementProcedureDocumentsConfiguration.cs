@@ -1052,5 +1052,20 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         EvaluationsheetAction_Save,
         EvaluationsheetAction_CreateComparativeEvaluation,
         EvaluationsheetAction_CreateAwardFromEvaluationSheet,
+
+        // Added (not in the first commit): the plan's step actions the annual purchasing plan edit (part 024) raises and reads (its
+        // saves, its publication, its state change, its finish and close) and the start of its workflow (its task alerts dialog).
+        SavePAA,
+        SavePAA_Proceed,
+        PublishAPP,
+        Close,
+        StartWorkflow,
+        SaveStep,
+        SaveAnnualPurchasingPlan,
+        SaveProceedAnnualPurchasingPlan,
+        PublishAnnualPurchasingPlan,
+        ChangeDocumentState,
+        FinishAPP,
+        FinishAnnualPurchasingPlan,
     }
 }

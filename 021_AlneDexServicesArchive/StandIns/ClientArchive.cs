@@ -120,6 +120,12 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrievePublicFileURICrop(fileHashName, fileName, cropData));
         }
 
+        /// <summary>Whether the archive holds the temporary file of that id for the user and company (the archive's TempFileExists).</summary>
+        public bool TempFileExists(string fileHashName, string userCode, string companyCode)
+        {
+            return Call(archive => archive.TempFileExists(fileHashName, userCode, companyCode));
+        }
+
         /// <summary>Whether the archive holds the file in the location of the given key ("Public", "File" ...).</summary>
         public bool FileExists(string fileHashName, string keyLocation)
         {

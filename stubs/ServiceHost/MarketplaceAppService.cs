@@ -1,11 +1,15 @@
 // Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: adding
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
 // plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
-// nothing else). The host holds no plan's acquisitions (no screen of the build writes them): the acquisitions search
+// nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
+// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. The acquisitions search
 // for a procedure and its count, like the backend's other operations, answer empty.
 namespace ServiceHost.Marketplace
 {
+    using System.Collections.Generic;
+    using System.Linq;
     using AlneDex.Services.Marketplace.Contracts.App;
+    using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     public class AppService
@@ -20,6 +24,64 @@ namespace ServiceHost.Marketplace
         public AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request)
         {
             return new AnnualPurchasingPlanGetByIdResponseMessage { QueryResult = new AnnualPurchasingPlanDataContract { Id = request.Id } };
+        }
+
+        private static readonly List<AnnualPurchasingPlanNADataContract> Acquisitions = new List<AnnualPurchasingPlanNADataContract>();
+        private static long lastAcquisitionId;
+
+        public SaveAcquisitionNeedResponseMessage SaveAcquisitionNeed(SaveAcquisitionNeedRequestMessage request)
+        {
+            AnnualPurchasingPlanNADataContract acquisition = request.AcquisitionNeedToSave;
+            if (acquisition == null)
+                return new SaveAcquisitionNeedResponseMessage();
+            acquisition.AnnualPurchasingPlanRelationAPPIdId = request.AppId;
+            lock (Acquisitions)
+            {
+                if (acquisition.Id <= 0)
+                    acquisition.Id = ++lastAcquisitionId;
+                Acquisitions.RemoveAll(kept => kept.Id == acquisition.Id);
+                Acquisitions.Add(acquisition);
+            }
+            return new SaveAcquisitionNeedResponseMessage { SavedAcquisitionNeedToSave = acquisition };
+        }
+
+        public AcquisitionsSearchResponseMessage AcquisitionsSearch(AcquisitionsSearchRequestMessage request)
+        {
+            var found = new CustomListDataContract<AcquisitionsSearchQueryResultSetDataContract>();
+            int start = request.QueryParameters?.StartIdx ?? 1, end = request.QueryParameters?.EndIdx ?? int.MaxValue;
+            foreach (AnnualPurchasingPlanNADataContract acquisition in PlanAcquisitions(request.QueryParameters?.APPId).Skip(start - 1).Take(end - start + 1))
+                found.Add(new AcquisitionsSearchQueryResultSetDataContract
+                {
+                    Id = acquisition.Id,
+                    Description = acquisition.Description,
+                    Categories = acquisition.Categories,
+                    ContactName = acquisition.ContactName,
+                    ContactPhone = acquisition.ContactPhone,
+                    ContactEmail = acquisition.ContactEmail,
+                    ExpectedTotalValue = acquisition.ExpectedTotalValue,
+                    PPCUniqueName = acquisition.PPCUniqueName,
+                });
+            return new AcquisitionsSearchResponseMessage { QueryResult = found };
+        }
+
+        public AcquisitionsSearchTotalRowsResponseMessage AcquisitionsSearchTotalRows(AcquisitionsSearchTotalRowsRequestMessage request)
+        {
+            return new AcquisitionsSearchTotalRowsResponseMessage
+            {
+                QueryResult = new CustomListDataContract<AcquisitionsSearchTotalRowsQueryResultSetDataContract> { new AcquisitionsSearchTotalRowsQueryResultSetDataContract { TotalRows = PlanAcquisitions(request.QueryParameters?.APPId).Count } },
+            };
+        }
+
+        public GetAcquisitionNeedByIdResponseMessage GetAcquisitionNeedById(GetAcquisitionNeedByIdRequestMessage request)
+        {
+            lock (Acquisitions)
+                return new GetAcquisitionNeedByIdResponseMessage { AcquisitionNeed = Acquisitions.FirstOrDefault(kept => kept.Id == request.Id) };
+        }
+
+        private static List<AnnualPurchasingPlanNADataContract> PlanAcquisitions(long? planId)
+        {
+            lock (Acquisitions)
+                return Acquisitions.Where(kept => kept.AnnualPurchasingPlanRelationAPPIdId == planId).ToList();
         }
     }
 }

@@ -1,10 +1,17 @@
 // Stand-in for the business-line App backend (AlneDex.BLTemplate.Services.Contracts.App.IAppService), which no part ships: the init of
 // the planned acquisition view answers the planned acquisition asked for (its id, nothing else) in a plan of no data, and the init of
-// the supplier's plan edit the plan asked for (its id, nothing else; none when none is asked for): the plans and their acquisitions
-// are kept by that backend. The backend's other operations answer empty.
+// the supplier's plan edit the plan asked for (its id, nothing else; none when none is asked for). It keeps the buyer's plans in memory
+// by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
+// alone), on the step asked for, its steps unlocked, the years from this one on, the plan's flags of access (no team: full access)
+// and its procedure profile instance (the plan's own: its id); a plan saved or created is kept (a new one with an id of its own) and
+// answered, on its step, with no error. The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
+    using System;
+    using System.Collections.Generic;
     using AlneDex.BLTemplate.Services.Contracts.App;
+    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+    using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.App;
 
     public class AppService
@@ -24,6 +31,59 @@ namespace ServiceHost.BLTemplate
                 CurrentAnnualPurchasingPlan = new AnnualPurchasingPlanDataContract(),
                 CurrentAnnualPurchasingPlanNA = new AnnualPurchasingPlanNADataContract { Id = request.Id },
             };
+        }
+
+        private static readonly Dictionary<long, AnnualPurchasingPlanDataContract> Plans = new Dictionary<long, AnnualPurchasingPlanDataContract>();
+        private static long lastPlanId;
+
+        public InitAnnualPurchasingPlanEditModelResponseMessage InitAnnualPurchasingPlanEditModel(InitAnnualPurchasingPlanEditModelRequestMessage request)
+        {
+            AnnualPurchasingPlanDataContract plan;
+            lock (Plans)
+                if (request.Id == null || !Plans.TryGetValue(request.Id.Value, out plan))
+                    plan = new AnnualPurchasingPlanDataContract { Id = request.Id ?? 0, BaseState = AppStateDataContract.DRAFT };
+            int year = DateTime.UtcNow.Year;
+            return new InitAnnualPurchasingPlanEditModelResponseMessage
+            {
+                CurrentAnnualPurchasingPlan = plan,
+                CurrentAnnualPurchasingPlanA = new AnnualPurchasingPlanNADataContract(),
+                CurrentAnnualPurchasingPlanN = new AnnualPurchasingPlanNADataContract(),
+                CurrentStep = new StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
+                YearsList = new CustomListDataContract<int> { year, year + 1 },
+                LockSteps = false,
+                hasImportErrors = false,
+                PPIId = plan.Id,
+                UsingTeams = true,
+                LatestAPP = true,
+                HasAccessToViewAPP = true,
+                HasAccessToWriteAPP = true,
+                HasAccessToCreateAPP = true,
+            };
+        }
+
+        public SaveAnnualPurchasingPlanResponseMessage SaveAnnualPurchasingPlan(SaveAnnualPurchasingPlanRequestMessage request)
+        {
+            return new SaveAnnualPurchasingPlanResponseMessage { SavedSaveAnnualPurchasingPlan = Keep(request.SaveAnnualPurchasingPlan), DorviFen = request.CurrentStep };
+        }
+
+        public CreateAnnualPurchasingPlanResponseMessage CreateAnnualPurchasingPlan(CreateAnnualPurchasingPlanRequestMessage request)
+        {
+            return new CreateAnnualPurchasingPlanResponseMessage { SavedSaveAnnualPurchasingPlan = Keep(request.AnnualPurchasingPlan), DorviFen = request.CurrentStep };
+        }
+
+        private static AnnualPurchasingPlanDataContract Keep(AnnualPurchasingPlanDataContract plan)
+        {
+            if (plan == null)
+                return null;
+            lock (Plans)
+            {
+                if (plan.Id <= 0)
+                    plan.Id = ++lastPlanId;
+                lastPlanId = Math.Max(lastPlanId, plan.Id);
+                plan.UniqueIdentifier = plan.UniqueIdentifier ?? Guid.NewGuid().ToString();
+                Plans[plan.Id] = plan;
+            }
+            return plan;
         }
     }
 }

@@ -7,6 +7,11 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Mvc;
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.App.Controllers;
+    using AlneDex.BLTemplate.Mvc.App.Models;
+    using AlneDex.Mvc.Marketplace.App.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -182,6 +187,157 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(() => controller.AppEdit(null, 5), Throws.InstanceOf<System.NullReferenceException>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The buyer's plan edit opens a new plan (Create, as the plan management's create link opens it) with its four steps, and goes
+        // to its acquisitions step; a plan saved is sent to the business-line App service (the service host's stand-in keeps it), and
+        // the edit opens it again by its id (View?id=, as the management's links do).
+        [Test]
+        public void ThePlanEditOpensANewPlanChangesStepAndSavesItSoItOpensByItsId()
+        {
+            HttpStatusCode status;
+            string key = NewPlan(out string page);
+            StringAssert.Contains("1. General Info", page);
+            StringAssert.Contains("4. Previous versions", page);
+
+            string step = WebApplication.Post("App/AnnualPurchasingPlanEdit/StepManagerGoToStep", "__ModelKey=" + key + "&Post_Back_Arguments_Hidden=stpAcquisitions", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), step);
+            StringAssert.Contains("getElementById('stphStepPlace_stpAcquisitions');if(e){e.className='PlaceHolderDisplay';}", step);
+
+            string mission = "Mission " + System.Guid.NewGuid().ToString("N");
+            long id = SavePlan(key, mission);
+            Assert.That(id, Is.GreaterThan(0), "the saved plan is not found by its id");
+            StringAssert.Contains(mission, WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + id, out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+        }
+
+        // Saving a plan that has no planned acquisition is refused with the edit's own validation dialog, which lists the missing
+        // acquisitions (the marketplace App stand-in counts none for it).
+        [Test]
+        public void SavingAPlanWithoutPlannedAcquisitionsIsRefusedWithTheEditsValidationDialog()
+        {
+            HttpStatusCode status;
+            string key = NewPlan(out string page);
+            long id = SavePlan(key, "Mission " + System.Guid.NewGuid().ToString("N"));
+            page = WebApplication.Get("App/AnnualPurchasingPlanEdit/View?id=" + id, out status);
+            key = ModelKey(page);
+
+            string answer = WebApplication.Post("App/AnnualPurchasingPlanEdit/SavePurchasingPlan", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), answer);
+            StringAssert.Contains("BusinessLine.App.AnnualPurchasingPlanMessages.requiredPlanedAcquisitions", answer);
+            StringAssert.Contains("getElementById('mdboxValidationDialog')", answer);
+        }
+
+        // The acquisition dialog opens on the edit's model; the acquisition it saves goes to the plan (the marketplace App stand-in
+        // keeps it), and the edit, called back, lists it. The procedure type filter and the task alerts dialogs open on the same model.
+        [Test]
+        public void AnAcquisitionAddedThroughItsDialogIsListedOnThePlanAndTheOtherDialogsOpen()
+        {
+            HttpStatusCode status;
+            string key = NewPlan(out string page);
+            SavePlan(key, "Mission " + System.Guid.NewGuid().ToString("N"));
+
+            string dialog = WebApplication.Get("App/AddAcquisitionSupport/CreateACQ?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("name=\"txaDescription\"", dialog);
+            string saved = WebApplication.Post("App/AddAcquisitionSupport/SaveAcquisition", "__ModelKey=" + key + "&txaDescription=Tractor+tyres", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("/App/AnnualPurchasingPlanEdit/AfterSaveAcquisition?mkey=" + key + "&UpdateApp=True", saved);
+
+            string grid = WebApplication.Get("App/AnnualPurchasingPlanEdit/AfterSaveAcquisition?mkey=" + key + "&UpdateApp=True", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("Planned acquisitions (1)", grid);
+            StringAssert.Contains("Tractor tyres", grid);
+
+            string filter = WebApplication.Get("App/FilterProcedureTypeSupport/Search?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), filter);
+            StringAssert.Contains("grdProceduresSearchMatchingResults", filter);
+            string alerts = WebApplication.Get("App/AnnualPurchasingPlanEditContinueWithTaskAlertsSupport/Index?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), alerts);
+            StringAssert.Contains("Confirm", alerts);
+        }
+
+        // Under a credits rule on the plan edit's View, a company without the credits is refused with the insufficient-credits message
+        // before the edit asks the App service for the plan (the refused view then builds its steps on the flags no init gave, which its
+        // code reads unchecked).
+        [Test]
+        public void ThePlanEditUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AnnualPurchasingPlanEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.App.AnnualPurchasingPlanEdit.AnnualPurchasingPlanEdit.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(() => controller.View(5, null, null), Throws.InstanceOf<System.InvalidOperationException>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The task alerts dialog opens from the plan edit's state change when the plan's team redefines the step's approval workflow,
+        // which no stand-in configures; here it runs on an edit's model that the test makes (a plan with a team, a step whose option
+        // leads to the state asked for). Cancel draws the team's approval workflow again and closes; Confirm, with no task left
+        // without an owner, closes and calls the edit back to change the plan's state.
+        [Test]
+        public void TheTaskAlertsDialogConfirmsBackToTheEditAndCancels()
+        {
+            var controller = new AnnualPurchasingPlanEditContinueWithTaskAlertsSupportController();
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var model = new AnnualPurchasingPlanEditModel(AnnualPurchasingPlanEditInitActionEnum.View, AnnualPurchasingPlanEditPerspectiveEnum.ViewAPP);
+            model.CurrentAnnualPurchasingPlan.Value = new AnnualPurchasingPlanModel();
+            model.CurrentAnnualPurchasingPlan.Value.Team.Value = new ProcedureTeamModel();
+            model.CurrentAnnualPurchasingPlan.Value.Team.Value.Id.Value = 4;
+            model.CurrentStep.Value = new StepMetaDataModel();
+            var option = new StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "PUBLISHED";
+            model.CurrentStep.Value.Options.Value = new StepMetaDataOptionModelValueNodeList();
+            model.CurrentStep.Value.Options.Value.AddChildNode(new StepMetaDataOptionModelValueNode(option));
+            model.ChangeDocStatePostbackArguments.Value = "PUBLISHED";
+            model.AnnualPurchasingPlanTaskAlertsCallbackAction.Value = "DoChangeAppState";
+            model.PPIId.Value = 4;
+            controller.Model = model;
+
+            var canceled = controller.Cancel() as ContentResult;
+            var confirmed = controller.Confirm() as ContentResult;
+
+            Assert.That(canceled.Content, Is.EqualTo("<script>window.close();</script>"));
+            StringAssert.Contains("/App/AnnualPurchasingPlanEdit/DoChangeAppState", confirmed.Content);
+            StringAssert.Contains("State=OK", confirmed.Content);
+        }
+
+        private static string NewPlan(out string page)
+        {
+            HttpStatusCode status;
+            page = WebApplication.Get("App/AnnualPurchasingPlanEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            return ModelKey(page);
+        }
+
+        // Saves the plan of the edit's model with the mission given; answers the id under which the edit opens it again (none: 0).
+        private static long SavePlan(string key, string mission)
+        {
+            HttpStatusCode status;
+            string answer = WebApplication.Post("App/AnnualPurchasingPlanEdit/SavePurchasingPlan", "__ModelKey=" + key + "&txaMissionVision=" + System.Uri.EscapeDataString(mission), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), answer);
+            for (long id = 1; id <= 200; id++)
+                if (WebApplication.Get("App/AnnualPurchasingPlanEdit/View?id=" + id, out status).Contains(mission))
+                    return id;
+            return 0;
+        }
+
+        private static string ModelKey(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
     }
 }

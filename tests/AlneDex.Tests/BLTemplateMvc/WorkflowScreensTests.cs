@@ -46,6 +46,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("tblTeamConfigurationTable", output.ToString());
         }
 
+        // The plan workflow view (AnnualPurchasingPlanWorkflowView) is an include of the plan edit's general information step: on a
+        // plan of a company that uses teams (as the business-line App stand-in answers) and has no team yet, it says so.
+        [Test]
+        public void ThePlanWorkflowViewOpensInThePlanEditOnAPlanWithoutATeam()
+        {
+            System.Net.HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(System.Net.HttpStatusCode.OK), page);
+            StringAssert.Contains("<div id=\"incManageAnnualPurchasingPlanWorkflowView\">", page);
+            StringAssert.Contains("<span id=\"spnNoTeam\" title=\"There are no teams available.", page);
+        }
+
         // RefreshTaskOwner on a dossier with a team: the messages its parent's model left are shown on its panel once (the parent's
         // are cleared), and the team's table is written back to the page.
         [Test]

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Maps.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Structures;
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -26,36 +25,21 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Navigator;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Maps.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.AlertBox.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.AlertBox;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ModalDialogBox;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ModalDialogBox.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.MultiLalguage;
-using Fenlalio.CommonLibrary.MvcLib.IVML;
-using Fenlalio.CommonLibrary.MvcLib.IVML.Expressions;
 
 using Fenlalio.CommonLibrary.Maps;
-using Fenlalio.CommonLibrary.Maps.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.PropertyValues;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.Generated;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.PropertyValues;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Security.Models;
-using Fenlalio.CommonLibrary.Security.Models.Identities;
-using Fenlalio.CommonLibrary.State.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
@@ -66,10 +50,8 @@ using AlneDex.CommonBusiness.Mvc.Categories;
 
 using AlneDex.Services.Marketplace.Contracts.Operations;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.BLTemplate.Services.Contracts.Report;
 
 using AlneDex.Mvc.Marketplace.Operations.Models;
-using AlneDex.Mvc.Marketplace.Operations.PopUp;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -79,11 +61,12 @@ using AlneDex.Mvc.Community.SupportData.Models;
 
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Helpers.Security;
 using System.Configuration;
 using System.Text.RegularExpressions;
-using Fenlalio.BI.LoggingBL.DataCollector;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.CommonBusiness.Mvc.Categories.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.RefTableRefDataModelService;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.Services.Marketplace.Contracts.App;
@@ -12,13 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Generated;
 using AlneDex.BLTemplate.Services.Contracts.App;
 using Fenlalio.CommonLibrary.Messages;
 
@@ -28,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
     /// Partial controller for the annual purchasing plan edit screen; overrides the internal
     /// actions for linking an acquisition to a procedure and for unlinking it.
     /// </summary>
-    public class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
     {
         #region internal actions
 

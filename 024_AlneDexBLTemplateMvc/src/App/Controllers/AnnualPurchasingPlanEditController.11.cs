@@ -8,27 +8,17 @@ using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Resources;
-using AlneDex.CommonBusiness.Mvc.Client.Client;
 using AlneDex.CommonBusiness.Mvc.Messages;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.App;
-using AlneDex.Mvc.Marketplace.App.Messages;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.App.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.App.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.CommonLibrary.Common.Enum;
-using Fenlalio.CommonLibrary.MvcBase.MessageFramework;
-using Fenlalio.CommonLibrary.MvcLib.DisplayComponent.Messages.Data;
-using Fenlalio.CommonLibrary.MvcLib.DisplayComponent.Messages.UI;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ObjectBrowser.ObjectBrowserGridInputFields;
-using Fenlalio.CommonLibrary.MvcLib.ObjectBrowser.ObjectBrowserGridService;
 using Fenlalio.CommonLibrary.MvcLib.Service;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -36,11 +26,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUp;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularData;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
+using AppServiceClient = AlneDex.Services.Marketplace.Contracts.App.AppServiceClient;
 
 #endregion
 
@@ -50,16 +38,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
     /// Edit screen for a yearly purchasing plan. It pages through planned purchases, fetching more
     /// from the service as the user moves forward, and filters needs by category tags.
     /// </summary>
-    public class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
     {
-        /// <summary>
-        /// Maximum size read from the DataSource on Post
-        /// </summary>
-        private int maximumDataSourceSize;
-        /// <summary>
-        /// Maximum size of the grid, should be less that the data source
-        /// </summary>
-        private int maximumGridSize;
 
         /// <summary>
         /// queries the db and gets the number of acqusitions errors

@@ -24,14 +24,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.DocumentsManager.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.Helpers;
 using AlneDex.Mvc.Community.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Json;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
@@ -46,7 +43,7 @@ using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
     {
 
         /// <summary>

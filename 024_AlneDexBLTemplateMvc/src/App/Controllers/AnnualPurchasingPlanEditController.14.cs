@@ -1,41 +1,19 @@
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Wrappers;
-using AlneDex.BusinessItemLibrary.Mvc.Helpers;
-using AlneDex.BusinessItemLibrary.Mvc.Helpers.ProcurementProcedure;
-using AlneDex.BusinessItemLibrary.Mvc.Wrappers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.DataSheetManager.Helpers;
-using AlneDex.ExchangeRates.Services.Contracts;
-using AlneDex.Mvc.Community.Bulk.BulkDataRetriever;
-using AlneDex.Mvc.Community.EAuctionsItems.Models;
-using AlneDex.Mvc.Marketplace.App.Configurations;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Utilities;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Metamodel.FieldActions;
-using AlneDex.Services.CommonBusiness.Contracts.ExportFile;
-using AlneDex.Services.ExchangeRates.Contracts;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.BI;
-using Fenlalio.BI.Dimensions;
-using Fenlalio.CommonLibrary.Common.Attachments;
-using Fenlalio.CommonLibrary.Common.RequestCaller;
-using Fenlalio.CommonLibrary.EntitiesBase.Results;
-using Fenlalio.CommonLibrary.MetaModels.BaseObjects;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Presenters;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Services.Contracts.Bulk.ConnectionSwitcher;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemIntegration;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessPartner;
-using Fenlalio.Translator.Services.Contracts.Enums;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -44,48 +22,25 @@ using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Xml;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
-using Fenlalio.CommonLibrary.EntitiesBase.Request;
+using static AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.UserContext;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Actions;
-using Fenlalio.CommonLibrary.MvcLib.BaseModels;
-using Fenlalio.CommonLibrary.MvcLib.FilterHelper.WebUserControlFilterHelpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Metamodel.Reverse.EventTriggers;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 using System.Text;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Utilities.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.APM;
-using AlneDex.Mvc.Marketplace.Wrappers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Csv;
-using Fenlalio.CommonLibrary.MvcLib.Tables.Wrappers;
 using Fenlalio.CommonLibrary.Utilities;
-using AlneDex.ProcurementProcedureProfile.Metamodel;
-using AlneDex.Mvc.Marketplace.ApplicationMetamodel;
-using Fenlalio.CommonLibrary.MVCExpressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Tables;
 using Fenlalio.CommonLibrary.UserContext;
-using Fenlalio.CommonLibrary.MvcLib.FilterHelper;
-using Fenlalio.CommonLibrary.MvcLib.FilterHelper.FilterHanlders;
-using Fenlalio.CommonLibrary.MvcLib.FilterHelper.FilterHanlders.WebUserControls;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.Tables;
-using AlneDex.Mvc.Marketplace.View;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ExportImport;
-using AlneDex.BLTemplate.Mvc.App.ProcedureProfile.Metamodel.FieldActions.Actions;
-using AlneDex.Services.Marketplace.Contracts.App.CPV;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using AlneDex.BinaryResourcesLibrary.Resources;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
 	public partial class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
@@ -135,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 				if (fileInArchive)
 				{
 					writer.Write("<script language=\"javascript\">" +
-						"UseArchiveFileWithParam(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportNAExcel", controlIgnore: false, withFullUrl: true, urlParameters: checkImportExcelParams) +
+						"UseArchiveFileWithParam(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportNAExcel", true, false, checkImportExcelParams) +
 						");</script>");
 				}
 				else
@@ -145,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 					validationScript.Append("<script language=\"javascript\">" +
 					"BlockMessageWithImage('" + DataSheetMessages.Importing.Value + "', true);");
 
-					validationScript.Append("setTimeout(\"WaitForFileInArchiveWithParams(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckImportExcel", controlIgnore: false, withFullUrl: true, urlParameters: checkImportExcelParams) +
+					validationScript.Append("setTimeout(\"WaitForFileInArchiveWithParams(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckImportExcel", true, false, checkImportExcelParams) +
 						")\", " + ConfigurationManager.AppSettings["UploadWaitTime"] + ");");
 					validationScript.Append("</script>");
 					writer.Write(validationScript.ToString());
@@ -262,7 +217,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 					asyncRequestParameters.Add("AsyncRequestId", CheckIfDeleteAllAppNaHasFinishedAsyncRequestId.Value);
 
 					validationScript.Append("<script language=\"javascript\">" +
-						"setTimeout(\"WaitForActionToComplete(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckIfDeleteAllAppNaHasFinished", controlIgnore: false, withFullUrl: true, urlParameters: asyncRequestParameters) +
+						"setTimeout(\"WaitForActionToComplete(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckIfDeleteAllAppNaHasFinished", true, false, asyncRequestParameters) +
 						")\", " + ConfigurationManager.AppSettings["UploadWaitTime"] + ");");
 					validationScript.Append("</script>");
 					writer.Write(validationScript.ToString());
@@ -346,7 +301,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 					asyncRequestParameters.Add("AsyncRequestId", CheckIfExportHasFinishedAsyncRequestId.Value);
 
 					validationScript.Append("<script language=\"javascript\">" +
-						"setTimeout(\"WaitForActionToComplete(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckIfExportHasFinished", controlIgnore: false, withFullUrl: true, urlParameters: asyncRequestParameters) +
+						"setTimeout(\"WaitForActionToComplete(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckIfExportHasFinished", true, false, asyncRequestParameters) +
 						")\", " + ConfigurationManager.AppSettings["UploadWaitTime"] + ");");
 					validationScript.Append("</script>");
 					writer.Write(validationScript.ToString());

@@ -4,21 +4,16 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.App.Helpers;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Views.Procurement.AnnualPurchasingPlan;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Mvc.Marketplace.Common.ModelBinders;
-using Fenlalio.CommonLibrary.CommonEnums;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.App;
 using Newtonsoft.Json;
 using System.Text;
-using AlneDex.BLTemplate.Mvc.App.Views.Procurement.AnnualPurchasingPlan;
 
 using System.Xml;
 using Fenlalio.CommonLibrary.Messages;
@@ -27,17 +22,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Configuration;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.Reflection.Serialization;
-using AlneDex.Mvc.Marketplace.App.Components.Procurement;
-using AlneDex.Mvc.Marketplace.App.Components.Shared;
+using System.Web.UI;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
     {
 
 
-        protected bool hasImportErrors;
         /// <summary>
         /// Polled while a plan import runs in the background. When the import has finished it
         /// writes a redirect back to the plan; otherwise it may show the time left. The result is
@@ -302,7 +294,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                                 (
                                     new MVCViewArgument("StorageType", new StringValueWrapper("Temp"))
                                 ),
-                            CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportExcelFile", preserveModel: true, useGET: true, parameters: importExcelFileToTempStorageParameters)
+                            CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportExcelFile", false, false, importExcelFileToTempStorageParameters)
                         });
 
                         GetServiceActionConfiguration(new string[] { "AnnualPurchasingPlanEdit.ImportExcelFile" }, lnkImportAcquisitions);

@@ -1,12 +1,10 @@
 namespace AlneDex.BLTemplate.Mvc.App.Controllers;
 
-using AlneDex.Mvc.Marketplace.App.Constants;
 using System;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BLTemplate.Mvc.Constants;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.App;
 using AlneDex.BLTemplate.Mvc.App.Models;
@@ -16,7 +14,6 @@ using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.App;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.ViewModels;
@@ -24,6 +21,7 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
+using AppServiceClient = AlneDex.BLTemplate.Services.Contracts.App.AppServiceClient;
 
 public partial class AnnualPurchasingPlanEditController: AnnualPurchasingPlanEditControllerGenerated  {
 

@@ -7,10 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.Mvc.ViewItems;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Common.RequestCaller;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.ReferenceData.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.App;
@@ -18,10 +16,9 @@ using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.App.Exceptions;
-using AlneDex.BLTemplate.Mvc.App.Actions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using ValueNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers

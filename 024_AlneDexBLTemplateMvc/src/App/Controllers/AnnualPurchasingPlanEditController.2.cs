@@ -1,13 +1,12 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
     {
         /// <summary>
         /// Gives each header column of the planned-acquisitions grid a minimum width and the shared

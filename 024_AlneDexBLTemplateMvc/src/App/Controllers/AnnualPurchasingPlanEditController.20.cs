@@ -8,6 +8,7 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers {
     public partial class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated {

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Mvc.App.Email.Services;
-using Fenlalio.BI.MvcLib.Pie.Generated;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Json = Newtonsoft.Json.JsonConvert;
@@ -16,116 +14,55 @@ using AlneDex.ReferenceData.Mvc.Client.Services;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Mvc.Procedures.Service.Services;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
     using System.Diagnostics.CodeAnalysis;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ConfigurationSection.Generated;
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Models;
     using Fenlalio.CommonLibrary.MvcBase.ViewModels;
     using Helpers;
     using App.Models;
-    using Fenlalio.CommonLibrary.Common.SessionTracking;
-    using Fenlalio.BI.MvcLib.Generated;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Generated;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.MessagePanel;
-    using Fenlalio.CommonLibrary.MvcLib.ModelContext;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Tracking.Contracts;
-    using Fenlalio.CommonLibrary.Services.Tracking.Contracts.Client;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
-    using AlneDex.Services.Community.Contracts.CommunityUserServices.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureItemServices.Generated;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureServices.Generated;
-    using AlneDex.Services.Marketplace.Contracts.SegregationServices.Generated;
-    using AlneDex.Mvc.Marketplace.WorkFlow.Exceptions;
     using AlneDex.Mvc.Marketplace.Security;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Search;
     using AlneDex.Mvc.Marketplace.App.Models.Generated;
-    using AlneDex.Mvc.Marketplace.SourcingProposals.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Procedure.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Models.ProcedureSubItems;
-    using AlneDex.Mvc.Marketplace.Models.ProcedureItems;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
     using Fenlalio.CommonLibrary.Converters;
-    using Fenlalio.CommonLibrary.Helpers.PostBackAction.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.PostBackAction.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.PostBackAction.PostBackActionModel;
-    using Fenlalio.CommonLibrary.MvcLib.PostBackAction.PostBackActionModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.PostBackAction.PostBackActionResult;
-    using Fenlalio.CommonLibrary.MvcLib.PostBackAction.PostBackActionResult.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreePath;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModelLinkHelper;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModelValidation;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Authorization.Generated;
-    using Fenlalio.CommonLibrary.SOA.Generated;
-    using Fenlalio.CommonLibrary.Translator.Services.Client;
     using Fenlalio.CommonLibrary.Common.Generated;
     using System.Resources;
-    using Fenlalio.CommonLibrary.Locales;
     using AlneDex.Services.Marketplace;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Archive.Client.Services;
-    using Models = Fenlalio.CommonLibrary.MvcLib.TreeModel.Models;
-    using AlneDex.BLTemplate.Services.Contracts.GenerationCodesService;
-    using AlneDex.BLTemplate.Services.Contracts.FenlalioServices;
-    using static AlneDex.ReferenceData.Mvc.Helpers.FenlalioReferenceData;
     using Newtonsoft.Json;
-    using AlneDex.Mvc.Marketplace.Restrictions.Service.Services;
-    using AlneDex.Services.Marketplace.Contracts.ProcedureConfigServices.Generated;
     using Fenlalio.CommonLibrary.SOA;
-    using static Fenlalio.CommonLibrary.MetaModels.ValueProvider;
     using AlneDex.BLTemplate.Services;
-    using Fenlalio.CommonLibrary.Data.StoredProcedures;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForRead;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForManipulation;
     using System.Web;
     using Fenlalio.CommonLibrary.SOA.Messages;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForManipulation.Generated;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForRead.Generated;
     using Fenlalio.CommonLibrary.Utils;
     using System.Data.Common;
     using System.Data;
-    using Fenlalio.BI.Services.MyReports.Contracts.Generated;
     using Fenlalio.CommonLibrary.MetaModels.Data;
-    using AlneDex.BLTemplate.Mvc.App.Models.AuctionItem;
-    using AlneDex.BLTemplate.Mvc.App.Models.ContractsItem;
-    using AlneDex.BLTemplate.Mvc.App.Models.CatalogueItem;
-    using SupplierCreate = AlneDex.BLTemplate.Mvc.App.Controllers.Create.SupplierControllerCreate;
     using ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.Services.Community.Contracts.CommunityCatalogService.Generated;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Security.Authentication;
     using AlneDex.BLTemplate.Mvc.App.Models.Generated;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonProcedureServices.Generated;
     using Newtonsoft.Json.Linq;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForRead.Filters.Generated;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForRead.OrderBy.Generated;
-    using Fenlalio.CommonLibrary.MetaModels.Sql.ForRead.ExtraRequestSettings;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelType;
-    using Fenlalio.CommonLibrary.MetaModels.Converter;
-    using Fenlalio.CommonLibrary.MetaModels.Header;
     using AlneDex.DataSheetManager;
-    using Fenlalio.CommonLibrary.MetaModels.Component;
-    using Fenlalio.CommonLibrary.MetaModels.Component.Generated;
     using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.MetaData;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonCatalogItemServices.Generated;
-    using AlneDex.Services.Community.Contracts.CommunityCatalogItemService;
 
     /// <summary>
     /// Controller class for AnnualPurchasingPlanEditController
@@ -134,15 +71,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
     /// Use this file to customize the controller.
     /// </remarks>
     /// <seealso cref="AnnualPurchasingPlanEditControllerGenerated"/>
-    public class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
     {
-        /// <summary>
-        /// Getter/setter of current step.
-        /// </summary>
-        /// <remarks>
-        /// Use this property to customize the current step behavior.
-        /// </remarks>
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         private ActionResult ChangeAppDocState(FormCollection frmData)
         {

@@ -3,23 +3,13 @@ using System.Web;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.App.Service.Community;
-using AlneDex.CommonBusiness.Services.Contracts.App.Community;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.Community.Contracts.Procurements;
-using AlneDex.Services.Community.Contracts.Procurements.AcquisitionsPurchasingPlan;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Translator.ReferenceEdit.App.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Serializer;
-using AlneDex.CommonBusiness.Services.Contracts.App.Community.AssociationsCompanies;
-using AlneDex.CommonBusiness.Mvc.Controllers.App.Community;
-using AlneDex.CommonBusiness.Mvc.App.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Community.Contracts.Procurements.AcquisitionsNeedsPurchasingPlan;
-using AlneDex.Services.Community.Contracts.Procurements.AcquisitionsNeedsPurchasingPlan.AcquisitionsNeedsDesbloqueio;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {

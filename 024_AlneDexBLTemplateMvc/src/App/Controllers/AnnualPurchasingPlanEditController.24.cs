@@ -10,13 +10,11 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlWriter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementBase;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
@@ -26,9 +24,8 @@ using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AnnualPurchasingPlanEditController : Generated.AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : Generated.AnnualPurchasingPlanEditControllerGenerated
     {
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         ///     Verify if exist a PAA for the selected Year
@@ -165,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             // state and its success message.
             OnDocumentExecutedAction(ProcurementProcedureDocuments.MetaModel.ActionTypeName.FinishAnnualPurchasingPlan);
 
-            Save(continueProcessing: true, message: BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.FinishedSuccessfully.Value, actionTypeName: ProcurementProcedureDocuments.MetaModel.ActionTypeName.FinishAnnualPurchasingPlan);
+            Save(true, BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.FinishedSuccessfully.Value, ProcurementProcedureDocuments.MetaModel.ActionTypeName.FinishAnnualPurchasingPlan);
 
             return new EmptyResult();
         }
@@ -183,7 +180,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             {
                 OnDocumentExecutedAction(ProcurementProcedureDocuments.MetaModel.ActionTypeName.PublishAnnualPurchasingPlan);
 
-                Save(continueProcessing: true, message: BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.PublishedSuccessfully.Value, actionTypeName: ProcurementProcedureDocuments.MetaModel.ActionTypeName.PublishAnnualPurchasingPlan);
+                Save(true, BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.PublishedSuccessfully.Value, ProcurementProcedureDocuments.MetaModel.ActionTypeName.PublishAnnualPurchasingPlan);
             }
             return new EmptyResult();
         }

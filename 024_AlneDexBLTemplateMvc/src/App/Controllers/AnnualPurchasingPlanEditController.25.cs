@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Publisher.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.App;
 using Fenlalio.CommonLibrary.Common;

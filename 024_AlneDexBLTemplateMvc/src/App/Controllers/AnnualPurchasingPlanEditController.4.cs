@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.App.Controllers.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ConfigManagement.Core;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -10,41 +9,23 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCEventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.CommonBusiness.MetaModel.Contracts.Marketplace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Areas.AlneDex.BLTemplate.Data;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Common.Mvc.Helpers;
-using AlneDex.TEMPLATE.MetaModel.Contracts.Common;
-using AlneDex.TEMPLATE.MetaData;
-using AlneDex.TEMPLATE.MetaModel.Contracts.Configuration.PlannedCampaign;
-using AlneDex.TEMPLATE.MetaModel.Contracts.Configuration.ProcurementProcedure;
-using AlneDex.TEMPLATE.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
     /// <summary>
     /// Controller class for the dynamic MVC Controller AnnualPurchasingPlanEditController
     /// </summary>
-    public class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AnnualPurchasingPlanEditControllerGenerated
     {
-        private string acquisitionsSupportControllerName = null;
-        private string acquisitionsSupportName = null;
-        private string acquisitionsActionName = null;
-        private string needsSupportControllerName = null;
-        private string needsSupportName = null;
-        private string needsActionName = null;
-        private int acquisitionsPopUpHeight = 0;
-        private int needsPopUpHeight = 0;
 
 
         /// <summary>

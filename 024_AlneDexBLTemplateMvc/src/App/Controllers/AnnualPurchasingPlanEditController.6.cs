@@ -11,15 +11,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Presenter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.ReferenceData.Mvc.Core;
-using Fenlalio.ReferenceData.Mvc.Core.Misc;
-using Fenlalio.ReferenceData.Mvc.Core.Ajax;
 using Fenlalio.ReferenceData.Mvc.Core.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Data;
@@ -28,18 +25,16 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.Presenter;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.App;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.Services.Marketplace.Contracts.App.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
-    public class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
+    public partial class AnnualPurchasingPlanEditController : AlneDex.BLTemplate.Mvc.App.Controllers.Generated.AnnualPurchasingPlanEditControllerGenerated
     {
         #region Methods
 

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntityPropertyCriterias;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.HelperClasses.ViewDataModels;
 using Fenlalio.CommonLibrary.MvcBase.HelperClasses;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,10 +17,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.DataModels;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Y2018.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {

@@ -4,28 +4,23 @@ using System.Linq;
 using System.Xml.Serialization;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Advanced.Navigation;
 
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.MvcLib.URL;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Localization;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Contracts;
 
-using AlneDex.BLTemplate.Mvc.App.Models.DataContract;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.App;
 
-using AlneDex.BLTemplate.Services.Contracts.PlanAndStrategy;
 using AlneDex.BLTemplate.Services.Contracts.Procurement;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -55,9 +50,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Models
         // own sub-procedure types; the cast assumes this key always holds a sub-procedure type
         // list.
         CustomListDataContract<SubProcedureTypeItemDataContract> cachedItems = (CustomListDataContract<SubProcedureTypeItemDataContract>)AlneDex.Services.Community.Contracts.Caching.SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.SubProcedureType, UserContext.CurrentUserContext.GetCompanyCode());
-        // The adapter turns cached data contracts into item value nodes; its first argument is
-        // passed as null here.
-        var subProcedureTypeItemModelValueNodeCollectionValueNode = SupportDataModelsAdapter.Transform(null,cachedItems);
+        // The adapter turns cached data contracts into item value nodes; it is given an empty list,
+        // which it returns as it is when the company has no sub-procedure types.
+        var subProcedureTypeItemModelValueNodeCollectionValueNode = SupportDataModelsAdapter.Transform(new NodeBase<SubProcedureTypeItemModelValueNode>(),cachedItems);
     
         //Wrap the collection in value node
         SubProcedureTypeItemModelValueNodeCollectionValueNode subProcedureTypeItemModelValueNode = new SubProcedureTypeItemModelValueNodeCollectionValueNode();

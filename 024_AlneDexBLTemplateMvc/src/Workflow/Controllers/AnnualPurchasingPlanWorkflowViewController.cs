@@ -7,17 +7,14 @@ using AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using AlneDex.BLTemplate.Services.Contracts.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.AssociateController;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.UI;
 using System.ComponentModel;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Javascript;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Services.Marketplace.Contracts.Workflow;
-using AlneDex.Services.Marketplace.Contracts.Tenders;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Linq;
 using System.Collections.Generic;
@@ -30,10 +27,8 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.WorkflowSupport;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Scheduler.ViewElements;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.App.ViewElements;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers

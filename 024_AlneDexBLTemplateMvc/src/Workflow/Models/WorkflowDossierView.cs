@@ -12,6 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Models {
         Edit = 1,
         
         View = 2,
+        
+        // Added (not in the first commit): the init action piece 11 of the view's generated controller checks.
+        RequestEdit = 3,
     }
     
     
@@ -22,6 +25,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Models {
         Edit = 1,
         
         ViewAPP = 2,
+        
+        // Added (not in the first commit): the perspective piece 11 of the view's generated controller opens by default.
+        ViewProcedure = 3,
     }
     
     

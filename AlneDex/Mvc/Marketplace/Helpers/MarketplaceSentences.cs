@@ -198,6 +198,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             public static TranslatorValueWrapper ExportAdvancedPriceListQuestionError => Sentence("ExportAdvancedPriceListQuestionError", "The advanced price list questions could not be exported.");
 
+            // Shown while part 024's plan edit imports its acquisitions or needs.
+            public static TranslatorValueWrapper Importing => Sentence("Importing", "Importing...");
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

@@ -113,6 +113,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // A message of no known kind yet (part 024's procedure edit sets its kind afterwards), and an error of the system
         // (part 024's procedure edit: an error that stops the action).
         Unknown,
-        SystemError = FatalError
+        SystemError = FatalError,
+        // An error, as part 024's plan edit names it (an operation's error message).
+        Error_ = Error
     }
 }

@@ -13,12 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcTemplate;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Services.Client;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.ServiceModels;
 using System;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

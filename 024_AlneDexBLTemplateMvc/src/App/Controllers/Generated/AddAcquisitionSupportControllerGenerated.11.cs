@@ -1,29 +1,21 @@
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
 	using Newtonsoft.Json;
-	using AlneDex.BLTemplate.Mvc.App.Controllers.Mappings;
 	using AlneDex.BLTemplate.Mvc.App.Models;
 	using AlneDex.Mvc.Marketplace.App.Models;
 	using AlneDex.Mvc.Marketplace.App.Models.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.AdministrativeInformation.FormQuestionnaires;
-	using AlneDex.ProcurementProcedureProfile.Services.Contracts.AdministrativeInformation.ScreeningCriteria;
-	using AlneDex.ProcurementRequest.Services.Contracts.ProcurementRequestEnums;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements.Elements.DescriptionSection;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.AuthorizationHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Recordsets;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.Services.Contracts.ArchiveEnums;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using System;
 	using System.Collections.Generic;

@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Implementation;
     using AlneDex.BLTemplate.Mvc.App.Controllers;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

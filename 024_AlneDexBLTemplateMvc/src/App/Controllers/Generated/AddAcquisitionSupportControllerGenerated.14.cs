@@ -10,9 +10,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlResources;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.RoutingOption;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,7 +18,6 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
-using AlneDex.Mvc.Marketplace.Website.Helpers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;

@@ -5,9 +5,7 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Exceptions.Common;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -19,18 +17,15 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Word;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 using Fenlalio.CommonLibrary.MetaModels.Common;
 
-using AlneDex.BLTemplate.MetaModel.Controllers.Generated;
 
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 
-using AlneDex.BLTemplate.Mvc.App.ViewModels.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

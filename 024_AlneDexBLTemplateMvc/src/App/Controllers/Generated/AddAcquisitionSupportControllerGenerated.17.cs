@@ -6,15 +6,12 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSettings;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.App.Models;
     using AlneDex.BLTemplate.Mvc.App.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Common.Attributes;
     using AlneDex.Mvc.Marketplace.Operations.Models;
-    using Fenlalio.CommonLibrary.Components.ActionResults;
     using AlneDex.BLTemplate.Services.Contracts;
 
     public abstract partial class AddAcquisitionSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel> {

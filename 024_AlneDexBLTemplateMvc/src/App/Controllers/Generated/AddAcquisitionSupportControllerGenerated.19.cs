@@ -1,9 +1,6 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.ViewElements.Sections;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
-using AlneDex.Mvc.Marketplace.App.ViewElements.Sections;
-using AlneDex.Mvc.Marketplace.App.ViewElements.Sections.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
 using System.Collections.Generic;
@@ -24,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.RouteParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.O2MService;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

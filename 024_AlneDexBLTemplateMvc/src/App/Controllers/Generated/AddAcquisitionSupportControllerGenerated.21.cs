@@ -9,21 +9,17 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.AttributeBinding;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.View;
 
 using AlneDex.BLTemplate.Services;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
-using AlneDex.BLTemplate.Mvc.App.Resources;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Config.Mapping;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -18,27 +18,15 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 
-    using AlneDex.ProcurementProcedureProfile.Contracts.Services.Common;
-    using AlneDex.ProcurementProcedureProfile.Contracts.Entities.Common;
 
-	using AlneDex.BusinessItemLibrary.Entities.Items;
-	using AlneDex.BusinessItemLibrary.Entities.Common;
-	using AlneDex.CommonBusiness.Entities.BasicDataTypes;
 	using Fenlalio.CommonLibrary.Entities.Common;
 
 	
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.CommonBusiness.Mvc.App.Localization;
-	using AlneDex.BLTemplate.Mvc.App.Controllers.Common;
 	using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.Mvc.Marketplace.App.Controllers.Common;
     using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.CommonBusiness.Mvc.App.Extensions;
-    using AlneDex.BusinessItemLibrary.MVC.App.Forms.FieldManager;
-    using AlneDex.Mvc.Marketplace.App.Models.Forms;
 	
-	using Fenlalio.ReferenceData.Mvc.App.Extensions;
 	
 	using Fenlalio.BI.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Permissions;

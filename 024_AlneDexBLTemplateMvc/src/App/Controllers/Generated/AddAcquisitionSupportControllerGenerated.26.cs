@@ -4,56 +4,26 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Collections.Generic;
 using Fenlalio.BI.MvcLib.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Code.MetaModel.Definition;
-using Fenlalio.BI.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interception;
-using Fenlalio.ReferenceData.MVC.ReferenceDataService;
-using Fenlalio.ReferenceData.Services.Contracts.Objects;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.Objects;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BuildInApp;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Objects.CodeListModels;
-using Fenlalio.ReferenceData.MVC.ReferenceDataService.CodeListModels;
 using AlneDex.Services.CommonBusiness.Contracts;
-using AlneDex.Services.CommonBusiness.Contracts.Objects;
-using Fenlalio.CommonLibrary.Entities.DocumentModels.Filters;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.DataContract.DocumentDefinition;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Attributes;
-using Fenlalio.BI.Services.Contracts.Objects;
 using System.Web;
-using Fenlalio.ProcurementProcedureDocuments.DataContract.Extensions;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.DocumentDefinitions;
-using Fenlalio.CommonLibrary.MetaModels.DocumentAccess;
-using AlneDex.NieW.Community.Contracts.Objects;
-using Fenlalio.CommonLibrary.MvcLib.DocumentAccess;
-using Fenlalio.BackOffice.ReferenceData.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Proxies;
-using Fenlalio.CommonLibrary.DocumentsManager.Objects;
 using System.Collections.Generic;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.Entities;
-using AlneDex.NieW.Common.Contracts.Utilities;
-using AlneDex.NieW.Common.Contracts;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.DocumentDefinitions;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.Dto;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ProcurementProcedureDocuments.DataContract.Interception;
 
     #endregion
 

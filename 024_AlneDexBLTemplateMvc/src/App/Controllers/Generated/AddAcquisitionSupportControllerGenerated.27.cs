@@ -1,3 +1,4 @@
+using System.Web.Mvc;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
 	public abstract partial class AddAcquisitionSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>

@@ -13,18 +13,11 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MaterializedList;
 using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureProfile.Authorization;
 using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.MvcLib.MVCModels;
 using Fenlalio.CommonLibrary.MvcLib.Bootstrap;
-using AlneDex.ProcurementProcedureDatasheets.Api;
-using AlneDex.Services.Items;
-using AlneDex.Services.ProcurementProcedures;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Converter;
-using AlneDex.BLTemplate.Mvc.App.Helpers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated 
 { 

@@ -8,17 +8,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.ModelBindAndValidate;
     using Fenlalio.CommonLibrary.MvcBase.ModelFactory;
     using Fenlalio.CommonLibrary.MvcBase.Repository;
-    using Fenlalio.CommonLibrary.MvcBase.Repository.MetaModelBased;
     using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.NoModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -11,39 +11,25 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandler;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.BOOTSTRAP;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Scripting;
-using Fenlalio.CommonLibrary.DocumentsManager.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 
 
 
 using AlneDex.Mvc.Community.App.Models;
-using Fenlalio.BI.MvcLib.Data;
 using Fenlalio.ReferenceData.Mvc.Data;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.ReferenceData.Models;
-using AlneDex.Models.Community;
-using Fenlalio.CommonLibrary.DocumentsManager.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.BOOTSTRAP;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVC.App.Models;
-using AlneDex.BusinessItemLibrary.MVC.Data;
-using AlneDex.Mvc.Marketplace.DocumentModel.Scripts;
-using AlneDex.Mvc.Procurement.Models.DataSheetInstance;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.CommonBusiness.Client.Data;
-using AlneDex.CommonBusiness.Data;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.Data;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
-using AlneDex.BLTemplate.Mvc.App.Controllers.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

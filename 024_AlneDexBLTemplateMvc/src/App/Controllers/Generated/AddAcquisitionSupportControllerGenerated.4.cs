@@ -14,32 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.ValueContainers.Interfaces;
-using AlneDex.Mvc.Marketplace.App.Permissions.Interfaces;
-using AlneDex.Mvc.Marketplace.App.Permissions.Implementation;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Identity;
-using AlneDex.Procurement.Marketplace.PlatformCore.Services.Contracts;
-using AlneDex.Procurement.Marketplace.PlatformCore.Services.DTO;
-using AlneDex.Procurement.Marketplace.PlatformCore.Constants;
-using AlneDex.Procurement.Marketplace.PlatformCore.Services.DTO.WCF;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Services.Contracts;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Services.DTO;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Constants;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Services.DTO.WCF;
-using AlneDex.Procurement.Marketplace.Procurement.BusinessItemLibrary.Entities;
-using AlneDex.Procurement.Marketplace.ProcurementManagement.Services.Contracts;
-using AlneDex.Procurement.Marketplace.PlatformCore.Services.DTO.Interfaces;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Services.DTO.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Procurement.Marketplace.Procurement.BusinessItemLibrary.Constants;
-using AlneDex.Mvc.Marketplace.App.Helpers;
-using AlneDex.Procurement.Marketplace.ProcedureProfile.Controls.Mvc.ProcurementDocumentViewElements;
-using AlneDex.Procurement.Marketplace.PlatformCore.Controls.Mvc.ProcurementDocumentViewElements;
-using AlneDex.Mvc.Marketplace.App.Managers;
-using AlneDex.ProcurementProcedureDocuments.Metamodel;
-using AlneDex.Procurement.Marketplace.PlatformCore.MetamodelElements;
-using AlneDex.Procurement.Marketplace.PlatformCore.MetamodelElements.Constants;
 
 
 

@@ -1,7 +1,6 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Services.Mvc.Contracts.DataContracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.Utils;
@@ -9,19 +8,12 @@ using Fenlalio.CommonLibrary.Expression;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Mvc.Attributes;
 using Fenlalio.CommonLibrary.Mvc.ViewElements;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Mvc.Extensions;
-using Fenlalio.CommonLibrary.Mvc.TreeModel;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Data.Contracts;
 using Fenlalio.BI.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using AlneDex.Archive.Client.Proxy;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.DataSheet;
-using Fenlalio.CommonLibrary.DataSheet.Models;
-using ControlExtenders = Fenlalio.CommonLibrary.Mvc.Controllers.GeneratedViewElementExtenders;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
 	public abstract partial class AddAcquisitionSupportControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel>

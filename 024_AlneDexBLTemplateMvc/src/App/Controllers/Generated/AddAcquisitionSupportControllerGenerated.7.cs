@@ -9,9 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using global::AlneDex.BLTemplate.Mvc.App.Models;
     using global::AlneDex.Mvc.Marketplace.App.Models;
     using global::AlneDex.Mvc.Marketplace.App.Models.Generated;
-    using global::AlneDex.Services.Marketplace.Contracts.AnnualPurchasingPlan;
-    using global::AlneDex.Services.Procurement.Contracts.DataSheetsValueNode;
-    using global::AlneDex.Services.ProcurementProcedureDocuments.Contracts.Enums;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.IO;
@@ -20,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Exceptions;
     using global::Fenlalio.CommonLibrary.Helpers;
-    using global::Fenlalio.CommonLibrary.MetaModels.ViewDesigner;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.ReferenceData.Mvc.Client;
     

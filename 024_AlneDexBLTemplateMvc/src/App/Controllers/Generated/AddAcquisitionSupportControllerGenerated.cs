@@ -15,17 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Models;
-using Fenlalio.CommonLibrary.ReferenceData.WebHelpers;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Helpers;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
-using AlneDex.BLTemplate.Mvc.App.Helpers.Generated;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
-using AlneDex.BLTemplate.Mvc.App.JqGrids.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

@@ -6,44 +6,25 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration.Services;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.ContextEnvironment;
-	using Fenlalio.CommonLibrary.Logging.Services;
-	using Fenlalio.CommonLibrary.ServiceModelLib.Services.Details;
 	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Services.Contracts.General;
 	using Fenlalio.CommonLibrary.Translator.Services;
-	using Fenlalio.CommonLibrary.Translator.Model;
-	using Fenlalio.CommonLibrary.ServiceModelLib.Services;
 	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Expressions.Evaluators;
 	using Fenlalio.CommonLibrary.Contracts.Services;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase.Services;
 	using Fenlalio.CommonLibrary.Converters;
-	using Fenlalio.CommonLibrary.Helpers.Converters;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Messaging;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.FilterForms;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.DataForm;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.ListForm;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.DetailForm;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.ReviewForm;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.SearchForm;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.Wizards;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.FormLib.Resolvers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.XmlFormAdapter;
 	using AlneDex.BLTemplate.Mvc;
 
-	public abstract class AnnualPurchasingPlanEditContinueWithTaskAlertsSupportControllerGenerated :
+	public abstract partial class AnnualPurchasingPlanEditContinueWithTaskAlertsSupportControllerGenerated :
 		BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>
 	{
 		private System.String _indexState;

@@ -15,33 +15,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.Mvc.Community.App.Helpers;
 using AlneDex.Mvc.Marketplace.App;
 using AlneDex.BLTemplate.Mvc.App;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.BLTemplate.Mvc.App.Controllers;
-using AlneDex.BLTemplate.Mvc.App.Common.Auth;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Helpers;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Community.App.Enums;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.RequestContracts;
-using AlneDex.BLTemplate.Services.Contracts.DataSheet.DataContracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DataSheet;
-using AlneDex.Services.Community.Contracts.Authentication;
 using AlneDex.Services.Community.Contracts.Enumerations;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan.Enumerations;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan.RequestContracts;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan.ResponseContracts;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan.Values;
-using AlneDex.BLTemplate.Services.Contracts.AnnualProcurementPlan.DataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -2,38 +2,21 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging.Loggers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.BreadCrumb;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.DocumentManagement.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
-using Fenlalio.CommonLibrary.MvcLib.State.Entities;
-using AnnualPurchasingPlanEntity = AlneDex.BLTemplate.Services.Contracts.AnnualPurchasingPlan;
-using GlobalProcessModelEntity = AlneDex.BLTemplate.Services.Contracts.GlobalProcessModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerContext;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ProcessModel;
-using Fenlalio.CommonLibrary.MvcLib.ProcessModel.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
 using Fenlalio.CommonLibrary.Helpers.Serialization;
 using Fenlalio.CommonLibrary.Contracts.Common;
-using Fenlalio.CommonLibrary.Contracts.CommonEntities;
-using Fenlalio.CommonLibrary.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Contracts.Enumerators;
-using DocumentEntity = Fenlalio.CommonLibrary.EntitiesBase.Document;
-using Fenlalio.CommonLibrary.MvcLib.DocumentManagement.Entities;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.State;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerContext.Context;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerSetup.ControllerSetup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewArgs;
          
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

@@ -4,11 +4,7 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.FileManager;
-using Fenlalio.CommonLibrary.Entities.Module.Entity;
-using Fenlalio.CommonLibrary.Entities.TransactionFile;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ContentFile;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -19,33 +15,21 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsList;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Table;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Configuration;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.DocumentManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Engine;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Modules.DocumentManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Modules.Engine;
 using Fenlalio.CommonLibrary.EntitiesBase.Services;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Configuration;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.DocumentManagement;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Engine;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.Repositories;
 
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client.Services;
-using AlneDex.ProcurementProcedureDocuments.Enumerations.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
 
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
-using AlneDex.Mvc.Marketplace.App.Services.Proxy;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

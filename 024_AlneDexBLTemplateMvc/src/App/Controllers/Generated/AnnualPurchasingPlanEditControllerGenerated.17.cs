@@ -8,13 +8,10 @@ using AlneDex.BLTemplate.Mvc.App.Models;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DAL;
-using Fenlalio.CommonLibrary.Security.Implementors;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Container;
-using Fenlalio.CommonLibrary.MvcLib.ServerServices;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -24,15 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Validators;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Container.Modifications.Information;
-using Fenlalio.CommonLibrary.MvcLib.Models.Modifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomElements.InputElements.Base;
 
 
 
@@ -42,10 +34,8 @@ using Fenlalio.CommonLibrary.MvcLib.Results;
 
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 
-using Fenlalio.SecurityLogger.Services.Events.Schema;
 
 
-using Fenlalio.CommonLibrary.DAL.Metadata.Extensions;
 
 
 using Fenlalio.CommonLibrary.Extensibility;
@@ -53,58 +43,33 @@ using Fenlalio.CommonLibrary.Extensibility;
 
 
 
-using Fenlalio.CommonLibrary.Services.Connected;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Connected;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Faults;
-
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Fault;
-
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Response;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Response.QueryData;
-
-
-
-using AlneDex.Services.Engines.Contracts.DescriptionExtractor;
 
 
 
 
 
 
-using AlneDex.ProcurementProcedureProfile.Services.MetaModel;
+
+
+
+
+
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using Fenlalio.CommonLibrary.Services.Extensions.Common;
 
 
-using AlneDex.ReferenceData.Entities.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.ReferenceData.Services.Contracts.References;
 
-using AlneDex.ProcurementProcedureProfile.Entities.Common;
-using Fenlalio.CommonLibrary.DAL.Providers;
 
-using AlneDex.Common.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Fault;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Request;
 
 using Fenlalio.CommonLibrary.Providers;
-using Fenlalio.CommonLibrary.Services.Invokation;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Faults;
 
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.Providers;
-using Fenlalio.BI.MvcLib.TreeModel;
-using Fenlalio.BI.MvcLib.ViewElements.Charts;
-using Fenlalio.BI.MvcLib.ViewElements.Ranking;
-using Fenlalio.BI.MvcLib.ViewElements.Dialogs;
-using Fenlalio.BI.MvcLib.ViewElements.Trigger.Actions;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
 using Fenlalio.CommonLibrary.EntitiesBase.Security;
 
 
@@ -117,43 +82,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.Compressors;
-using Fenlalio.ReferenceData.Mvc.Providers;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements.CustomItemSelector.Image;
 using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.DataSheetManager.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Faults;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Process;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Actions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Progressors;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors.Providers;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors.Generation;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors.Generation.Factories;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors.Generation.Glossaries.Enums;
-using Fenlalio.CommonLibrary.DocumentsManager.Compressors.Transformation.Classes.Documents;
-using Fenlalio.CommonLibrary.DocumentStore.Services.Entities;
-using Fenlalio.CommonLibrary.DAL.Metadata.Models;
 using System.Linq.Dynamic;
-using Fenlalio.CommonLibrary.Helpers.Common;
 using Fenlalio.Translator.Services.Contracts.Data;
-using Fenlalio.Translator.Services.Contracts.Responses;
-using Fenlalio.Translator.Services.Manager.Contracts;
 using Fenlalio.CommonLibrary.Services.Common;
 
 
-using Fenlalio.CommonLibrary.Services.Contracts.Common.FormFields;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
 
 #endregion

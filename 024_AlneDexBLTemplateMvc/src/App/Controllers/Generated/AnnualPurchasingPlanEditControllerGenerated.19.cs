@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.Lists;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Filters;
-    using Fenlalio.CommonLibrary.MetaModelBase;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,15 +15,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ValidationTriggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.SenteceModels;
     using Fenlalio.CommonLibrary.Mvc.Security;
     using Fenlalio.CommonLibrary.ViewElements;
-    using Fenlalio.TFIS.Mvc.Security;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Model;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     
     /// <summary>

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// Controller class for AnnualPurchasingPlanEdit.
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>
+    public abstract partial class AnnualPurchasingPlanEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>
     {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpAcquisitions;
@@ -35,22 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divAcqOver;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divDivExportAcq;
-        
-        public override string AreaName
-        {
-            get
-            {
-                return "BusinessLine";
-            }
-        }
-        
-        public override string ControllerName
-        {
-            get
-            {
-                return "BusinessLine.AnnualPurchasingPlanEdit";
-            }
-        }
         
         /// <summary>
         /// Method to create SearchAcquisitionTableRow3Cell3 element.

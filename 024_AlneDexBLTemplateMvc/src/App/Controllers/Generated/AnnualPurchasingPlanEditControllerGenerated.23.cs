@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.STS.Principal;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,9 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Services.Marketplace.Contracts.App;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Meta;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.UseCases.Data;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -8,11 +8,8 @@ using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts.App;
-using AlneDex.Services.Community.Contracts.App.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.Convert.Enums;
-using Fenlalio.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
@@ -23,8 +20,6 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.Services.Marketplace.Contracts.App.DataContracts.Suppliers;
-using AlneDex.Services.Marketplace.Contracts.App.DataContracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -35,8 +30,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Drawing;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.App.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Official.DataContracts;
 
 
 
@@ -45,33 +38,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// <summary>
     /// Annual purchasing plan edit controller class
     /// </summary>
-    public abstract class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel>  
+    public abstract partial class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel>  
     {
         
-		/// <summary>
-        /// Constant, that stores name of the area
-        /// </summary>
-        private const String AREA_NAME = "App";
-        
-		/// <summary>
-        /// Gets current area name.
-        /// </summary>
-        public override string AreaName 
-        {
-            // Area name used both here and in the checkbox trigger, so routing stays consistent if
-            // it changes.
-            get { return AREA_NAME; }
-        }
-        
-		/// <summary>
-        /// Gets current controller name.
-        /// </summary>
-        public override string ControllerName 
-        {
-            // Must match the ControllerName given in the checkbox trigger below.
-            get { return "AnnualPurchasingPlanEdit"; }
-        }
-    
         /// <summary>
         /// Load gridAcqCheckBox value and model binding to control
         /// </summary>

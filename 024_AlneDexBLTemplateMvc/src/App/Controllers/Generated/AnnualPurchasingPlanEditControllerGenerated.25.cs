@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
 	/// Span2 shows a dash. Their visibility conditions are exact complements, so a row always shows
 	/// exactly one of the pair.
 	/// </summary>
-	public abstract class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel> {
+	public abstract partial class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel> {
 		public virtual MVCViewSpanEllipsis InitializeGridAcqDescriptionSpan1Element(MVCViewElement gridAcqDescriptionColumnColumn, AcquisitionsSearchQueryResultSetModelValueNode item, int rowIdxTempAcqGrid) {
 			var element = new MVCViewSpanEllipsis(null) {
 				Controller = this,

@@ -11,69 +11,29 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using Newtonsoft.Json;
-    using AlneDex.BLTemplate.Mvc.App.Main.Managers;
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessLine;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessLine.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Administration;
-    using AlneDex.CommonBusiness.Services.Contracts.Administration.DataContracts;
     using AlneDex.CommonBusiness.Services.Contracts.CommonData;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonData.Archive.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonData.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.CompanyData;
-    using AlneDex.CommonBusiness.Services.Contracts.CompanyData.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.ContractManagement;
-    using AlneDex.CommonBusiness.Services.Contracts.ContractManagement.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Counter;
-    using AlneDex.CommonBusiness.Services.Contracts.Counter.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Management;
-    using AlneDex.CommonBusiness.Services.Contracts.PublicProcurement;
-    using AlneDex.CommonBusiness.Services.Contracts.PublicProcurement.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-    using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.DataContracts;
     using AlneDex.Mvc.Community.App.Models;
     using AlneDex.Mvc.Community.App.Models.Generated;
     using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.Mvc.Marketplace.App.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Services.Community.Contracts.Communications;
-    using AlneDex.Services.Community.Contracts.DiscussionForum;
-    using AlneDex.Services.Community.Contracts.DiscussionForum.DataContracts;
-    using AlneDex.Services.Community.Contracts.Groups;
-    using AlneDex.Services.Community.Contracts.Network;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.AnnualPurchasingPlan.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.Calendars.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.Other.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.Publications.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.PublicationService;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.PublicationTender.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.PublicationTender.Policies.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.PublicProcurement.PublicationTender.RelatedInformation.DataContracts;
     using Fenlalio.BI.MvcLib;
-    using Fenlalio.BI.MvcLib.Generated;
-    using Fenlalio.CommonLibrary.ButtonControl.MVC.Elements;
-    using Fenlalio.CommonLibrary.ButtonControl.MVC.Generated;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Implementations.Generated;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Data.DataValueProviders;
-    using Fenlalio.CommonLibrary.MvcLib.Data.DataValueProviders.Sources;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Data.DataAdapters;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Data.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.SpecializedQry;
     using Fenlalio.CommonLibrary.MvcLib.Processors;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
@@ -82,25 +42,13 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Confirmation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Confirmation.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Processors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaModelDataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaModels;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Security;
     using Fenlalio.ReferenceData.Mvc.App.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.FileTypes.DataContracts;
-    using Fenlalio.Translator.Services.Contracts.Translation.DataContracts;
     
     
-    public abstract class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel> {
+    public abstract partial class AnnualPurchasingPlanEditControllerGenerated : ProcedureDocumentControllerBase<AnnualPurchasingPlanEditModel> {
         
         /// <summary>
         /// Builds the month cell of the expected-replies column for one acquisition row. It is

@@ -9,11 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConvenienceCollections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.SubElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.JavaScript.ExpressionParser;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
@@ -50,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			// from the row, so every row shows the same code.
 			gridAcqTotalValueCurrencySpanResult.Text = new StringBuilderValueWrapper{Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
 				new StringValueWrapper(" "), 
-				((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanModelGenerated)((this.Model.CurrentAnnualPurchasingPlan.Value)).CurrencyCode), 
+				((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanModelGenerated)(this.Model.CurrentAnnualPurchasingPlan.Value)).CurrencyCode, 
 				})};
 			// Process data sentence
 			if (gridAcqTotalValueCurrencySpanResult.Text is StringFormatValueWrapper)

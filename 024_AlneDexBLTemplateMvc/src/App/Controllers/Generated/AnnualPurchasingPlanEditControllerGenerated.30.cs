@@ -11,61 +11,26 @@ using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
-using Fenlalio.CommonLibrary.MvcLib.ValidationRuleParameters;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.RequestResults.InputParameters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ChartModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.External;
 using Fenlalio.CommonLibrary.MvcBase.Sessions;
-using Vortal.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.External.MetaData;
-using Fenlalio.CommonLibrary.Services.Contracts.External.MetaData.DataContracts;
 using Fenlalio.CommonLibrary.Common.Subscription;
-using Vortal.DataSheetManager.Client;
-using Vortal.DataSheetManager.Client.Api;
-using Vortal.DataSheetManager.Client.Model;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Controllers.Generated;
-using ViewEntity = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewEntity;
-using ViewEntityNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewEntityNode;
-using ViewEntityNodeIdentifier = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewEntityNodeIdentifier;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.FileStorage;
 using AlneDex.Services.Marketplace.Contracts;
-using Vortal.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Reports;
-using Fenlalio.CommonLibrary.Services.Contracts.External.FileArchive;
-using Fenlalio.CommonLibrary.Services.Contracts.External.FileArchive.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.External;
-using AlneDex.DataSheetManager.Mvc.Controllers;
-using Vortal.BI.Cube.External.ClientAccess.Generated;
-using Vortal.BI.Cube.External.MvcLib;
-using Vortal.BI.Cube.External.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.DataContract;
-using Vortal.ReferenceData.Services.Contracts.Enums;
-using Vortal.ReferenceData.Services.Contracts.DataContracts.Controller;
-using Vortal.ReferenceData.Mvc.App.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataFiles;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.DataContract.Template;
-using DocumentsManagerApp = Fenlalio.CommonLibrary.DocumentsManager.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.External.Community;
-using Fenlalio.CommonLibrary.Services.Contracts.External.Community.DataContracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.App.Controllers;
 using AlneDex.Mvc.Community.App.Models;
-using NW = AlneDex.NavigationSDK;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Newtonsoft.Json;
@@ -73,14 +38,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BusinessItemLibrary.Mvc.App.Controllers;
-using AlneDex.BusinessItemLibrary.Mvc.App.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using AlneDex.Services.CommonBusiness.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.Services.External.FileArchive;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
@@ -92,18 +54,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     /// It contains common Business Line functionality for the screen, which shouldn't be changed.
     /// Screen specific controller logic, is to be placed in the actual derived class.
     /// </remarks>
-    public abstract class AnnualPurchasingPlanEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>
+    public abstract partial class AnnualPurchasingPlanEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel>
     {
-        /// <summary>
-        /// Returns screen code of this view
-        /// </summary>
-        public override string ScreenCode
-        {
-        get 
-        {
-            return "BLTemplate.App.AnnualPurchasingPlanEdit";
-        }
-        }
 
         /// <summary>
         /// Configures attributes and properties for span element spnGridAcqFutureBudgetSpan1

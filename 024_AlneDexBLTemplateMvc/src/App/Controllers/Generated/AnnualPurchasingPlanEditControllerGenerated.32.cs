@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;    
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     #region Usings
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.CommonBusiness.MvcLib.Common.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;

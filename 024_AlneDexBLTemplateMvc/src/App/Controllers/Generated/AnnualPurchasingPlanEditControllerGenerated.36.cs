@@ -5,15 +5,12 @@ using System.Linq;
 using System.Web;
 using System.Web.UI.WebControls;
 
-using Fenlalio.CommonLibrary.Business.Aggregators;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.STS;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.Elements.MessageTooltip;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -24,28 +21,19 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioMD.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioMD.Generator;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioMD.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.FenlalioMD.MetaModel.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Animations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentSelectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.ReferenceData.Mvc.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.LocalEntitiesContext;
-using Fenlalio.ReferenceData.Services.Contracts.LocalizationEntitiesContext;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.App;
-using Fenlalio.ReferenceData.Mvc.Common.Controllers;
 
 #endregion
 

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using Fenlalio.CommonLibrary.DataAccess.Database;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Types;
@@ -24,7 +23,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {

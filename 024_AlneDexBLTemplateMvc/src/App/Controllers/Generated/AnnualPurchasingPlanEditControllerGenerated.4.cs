@@ -29,25 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
         #region Properties
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Must match the controller name used in the validate trigger below.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "AnnualPurchasingPlanEdit";
-            }
-        }
-
 
         #endregion
 

@@ -3,17 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Types;
-using Fenlalio.CommonLibrary.File;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.FileDownload;
-using Fenlalio.CommonLibrary.MvcLib.FileDownload.PresetProgresser;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.Objects;
-using Fenlalio.CommonLibrary.ServicesClient;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,10 +17,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Tracking;
 
-using Fenlalio.CommonLibrary.MvcLib.Populators.Controls;
-using Fenlalio.CommonLibrary.Common.SearchFilter;
 
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -37,9 +28,7 @@ using AlneDex.CommonBusiness.Mvc.Security;
 
 using AlneDex.DataSheetManager;
 
-using AlneDex.CommonBusiness.Services.Contracts.ValidateEntities;
 
-using AlneDex.BLTemplate.Mvc.UIHelpers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Mvc;
@@ -48,15 +37,12 @@ using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.AttributeTypes;
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.BLTemplate.Mvc.App.Models;
-using Fenlalio.CommonLibrary.Services.Messaging;
-using Fenlalio.CommonLibrary.ServicesClient.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

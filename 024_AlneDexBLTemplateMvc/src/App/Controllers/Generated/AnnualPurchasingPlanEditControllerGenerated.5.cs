@@ -10,13 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validations;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BusinessItemLibrary.Mvc.Controllers;
-using AlneDex.BusinessItemLibrary.Mvc.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {

@@ -9,7 +9,6 @@ using System.Web.Caching;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.UI.WebControls;
-using System.Web.UI.DataVisualization.Charting;
 using System.Web.Security;
 
 using AlneDex.BLTemplate.Services.Contracts;
@@ -17,37 +16,26 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using AlneDex.BLTemplate.Mvc.App.Helpers;
-using Fenlalio.CommonLibrary.Controllers.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Assistants;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Services;
 using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Meta;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Viewnodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Viewnodes.Meta;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FileProvider;
-using Fenlalio.CommonLibrary.MvcLib.RulesEngine;
 using Fenlalio.CommonLibrary.MvcLib.Transformers;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     /// <summary>
@@ -88,7 +76,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
                 Controller = this,
                 Id = string.Format("tblImportingModalContentTable_trrow1_tdcell1_divImportingBlackList_rptIVDRP_rpteIVDE_divIVDC2_{0}_litILI1", rowIdxIVDRP),
                 ParentElement = parent,
-                Text = "<li>"
+                Text = new StringValueWrapper("<li>")
             };
             // This runs only when the text is a format wrapper. Each of its values is written into
             // the data-sentencevalues attribute, and any value with no content is written as an
@@ -143,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
                 Controller = this,
                 Id = string.Format("tblImportingModalContentTable_trrow1_tdcell1_divImportingBlackList_rptIVDRP_rpteIVDE_divIVDC2_{0}_litILI2", rowIdxIVDRP),
                 ParentElement = parent,
-                Text = "</li>"
+                Text = new StringValueWrapper("</li>")
             };
             if (viewElement.Text is StringFormatValueWrapper) {
                 var listValues = new List<object>();
@@ -166,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
                    Controller = this,
                    Id = "tblImportingModalContentTable_trrow1_tdcell1_divImportingBlackList_litIUL2",
                    ParentElement = _tblImportingModalContentTableTrrow1Tdcell1DivImportingBlackList,
-                   Text = "</ul>"
+                   Text = new StringValueWrapper("</ul>")
                };
                if (_tblImportingModalContentTableTrrow1Tdcell1DivImportingBlackListLitIUL2.Text is StringFormatValueWrapper) {
                    var listValues = new List<object>();

@@ -9,8 +9,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BLTemplate.Services.Contracts;
-using Vortal.BI.MvcLib;
-using Vortal.ReferenceData.Services.Contracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Linq;

@@ -8,11 +8,7 @@
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
     using System;
-    using AlneDex.BLTemplate.Mvc.App.ViewData;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DocumentsManager.Router.Core;
-    using Fenlalio.CommonLibrary.EntitiesBase.Controller;
-    using Fenlalio.CommonLibrary.EntitiesBase.Router.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -23,19 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.BLTemplate.Mvc.App.Models;
     using AlneDex.DataSheetManager.Common;
-    using Fenlalio.ReferenceData.Mvc.App.SubComponents.References.Controllers;
-    using Fenlalio.ReferenceData.Mvc.App.SubComponents.References.Models;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.Acquisitions.Controllers;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.Acquisitions.Models;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.AnnualPurchasingPlans.Controllers;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.AnnualPurchasingPlans.Models;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.Needs.Controllers;
-    using AlneDex.Mvc.Marketplace.App.SubComponents.Needs.Models;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.MvcLib.Transitions.Controllers;
     using System.Runtime.CompilerServices;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.App.Controllers;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.AnnualPurchasingPlan;
     
     
     #line hidden

@@ -14,22 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 
     	#region Controller overrides
 
-    	public override string ViewName
-    	{
-    		get
-    		{
-    			return "AnnualPurchasingPlanEdit";
-    		}
-    	}
-
-    	public override string ScreenCode
-    	{
-    		get
-    		{
-    			return "AnnualPurchasingPlanEdit";
-    		}
-    	}
-
 		/// <summary>
 		/// The steps are added in display order: general info, acquisitions, needs, then previous
 		/// versions. Changing the order of AddStep calls changes the step sequence.

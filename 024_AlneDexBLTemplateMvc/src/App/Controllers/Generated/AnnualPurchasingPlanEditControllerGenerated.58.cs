@@ -18,26 +18,11 @@ using System.Linq;
 using System.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.ClientModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Configs;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Uis;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Uis.Gui;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Users;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaDataModels;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaDataModels.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaDataModels.Files;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces.Repositories;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Procurements.Editor;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Procurements.Editor.Config;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Searching;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.ReferenceData.Mvc.Client.Interfaces;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Client.Services;
-using Fenlalio.ReferenceData.Services.Contracts.Models.Configs;
+using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {

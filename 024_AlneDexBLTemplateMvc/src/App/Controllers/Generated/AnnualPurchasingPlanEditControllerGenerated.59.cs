@@ -7,24 +7,15 @@ using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Utility;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Structures;
 using Fenlalio.CommonLibrary.MvcBase.Enumerators;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Tasks;
-using Fenlalio.CommonLibrary.MvcBase.Taglib;
-using Fenlalio.CommonLibrary.Services.Contracts.StateMachine;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services.Entities;
 using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Community.Contracts.Structures;
-using AlneDex.Services.Community.Contracts.Enumerators;
 using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.Enumerators;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsEntities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

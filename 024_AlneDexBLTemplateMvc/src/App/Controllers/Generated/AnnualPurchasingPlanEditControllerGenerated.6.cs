@@ -16,12 +16,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     
     using AlneDex.BLTemplate.Mvc.App.Models;
-    using AlneDex.Mvc.Marketplace.App.Services;
     using AlneDex.Mvc.Marketplace.App.Models;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using AlneDex.BLTemplate.Mvc.App.Services;
-    using AlneDex.BLTemplate.Mvc.App.Areas.BLTemplateLine.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -32,7 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Job;
     using Fenlalio.CommonLibrary.MvcLib.ModelSerialization;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.Session;
@@ -40,26 +36,13 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     
     // For business actions implementation in services
     
-    using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-    using AlneDex.Services.Marketplace.Contracts.PackageController.Faults;
-    using Fenlalio.CommonLibrary.Services.Contracts.Authorization.Faults;
-    using AlneDex.Services.Marketplace.Contracts.App.Faults;    
-    using AlneDex.Services.Marketplace.Contracts.PackageController;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.App;
-    using AlneDex.Mvc.Marketplace.App.Models.Reports;
     using AlneDex.Mvc.Marketplace.App.Models.Generated;
     using System.ServiceModel;
-    using AlneDex.Mvc.Marketplace.App.Services.Generated;
-    using AlneDex.Mvc.Marketplace.App.ExporterServices;
-    using AlneDex.Services.Marketplace.Contracts.PackageController.Logistics;
-    using AlneDex.Services.Marketplace.Contracts.PackageController.Opportunities;
-    using AlneDex.Services.Marketplace.Contracts.PackageController.PurchProcs;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.Common.Resources;
-    using Fenlalio.CommonLibrary.Services.Contracts.Consumables;
     using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Io;
     
     
     /// <summary>

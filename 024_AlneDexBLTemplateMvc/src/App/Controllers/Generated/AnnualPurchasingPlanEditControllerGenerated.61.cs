@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using Resources = AlneDex.BLTemplate.Mvc.App.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common;
@@ -10,18 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
-using Fenlalio.CommonLibrary.MvcLib.ErrorManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.AsyncRequests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binding;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.App.Entities;
-using AlneDex.BLTemplate.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

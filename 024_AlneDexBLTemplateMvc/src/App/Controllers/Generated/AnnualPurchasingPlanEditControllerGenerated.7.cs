@@ -7,115 +7,52 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Web;
-using Fenlalio.CommonLibrary.Common.Web.Webcontrols;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Models.Receipt.Columns;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Receipt;
-using Fenlalio.CommonLibrary.MvcLib.Receipt.Columns;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Cells.Filtering;
-using Fenlalio.BI.MvcLib.Elements;
-using Fenlalio.BI.TelerikKB.MVCExtensions.Integration;
 using Fenlalio.BI.MvcLib;
 using System.Linq.Expressions;
-using Fenlalio.BI.TelerikKB.MVCExtensions;
-using Fenlalio.CommonLibrary.MvcLib.Boards.TasksPanel;
-using Fenlalio.CommonLibrary.MvcLib.Boards;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.DataModel;
-using Fenlalio.CommonLibrary.EntitiesBase.DataModel.Columns.Language;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Treemodel;
-using Fenlalio.CommonLibrary.Models.Editing.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Editing;
 using Fenlalio.CommonLibrary.MvcLib.Errors;
-using Fenlalio.CommonLibrary.MvcLib.Pickers;
-using Fenlalio.CommonLibrary.MvcLib.Notice;
-using Fenlalio.CommonLibrary.MvcLib.Boards;
-using Fenlalio.CommonLibrary.MvcLib.Boards.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Boards.StringPanel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Availability;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Workflow;
 using Fenlalio.CommonLibrary.Services.Search;
-using Fenlalio.CommonLibrary.Services.AttributeModel;
-using Fenlalio.CommonLibrary.Services.AttributeModel.Contracts;
-using Fenlalio.CommonLibrary.Services.Datasheet;
-using Fenlalio.CommonLibrary.Services.Configuration;
-using Fenlalio.CommonLibrary.Services.Configuration.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.Member.User;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
-using Fenlalio.CommonLibrary.Services.Contracts.RateLimiting;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.AttributeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.EventLog;
-using Fenlalio.CommonLibrary.Services.Contracts.Persistence;
-using Fenlalio.CommonLibrary.Services.Contracts.Timer;
 using Fenlalio.CommonLibrary.Services.Contracts.STS;
 
 using Fenlalio.ReferenceData.Mvc.App.Models;
 
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.App.Controls;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using Fenlalio.CommonLibrary.Services.Documents.Criteria;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-using Fenlalio.BI.MvcLib.Core;
-using AlneDex.CommonBusiness.Services.Contracts.BI;
-using Fenlalio.ReferenceData.Services.Contracts.BI;
-using AlneDex.Services.Community.Contracts.BI;
-using AlneDex.BLTemplate.Services.Contracts.BI;
-using AlneDex.BLTemplate.Services.Contracts.BI.Exceptions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.BI.Columns;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Services.Contracts.BI;
-using Fenlalio.ReferenceData.Services.Contracts.BI.Columns;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Mvc.App.Controller.Picker;
-using AlneDex.CommonBusiness.Mvc.Formatters;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Models.General;
-using Fenlalio.ReferenceData.Mvc.App.Models.Columns;
-using AlneDex.Mvc.Marketplace.App.Controls;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.AppInfo;
 using AlneDex.Archive.Client.MVC;
-using AlneDex.Archive.ClassLibrary.DataContracts;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.ClassLibrary.ServiceContracts.DataContracts;
-using AlneDex.Archive.Azure.Storage.SAS;
-using AlneDex.Archive.ClassLibrary.DataContracts.ObjectReferences;
-using AlneDex.Archive.ClassLibrary.DataContracts.Search;
-using AlneDex.Archive.ClassLibrary.DataContracts.DataStorages;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client.Helpers;
-using AlneDex.Archive.Client.Serializers;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.BI.Criteria;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Picker;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
@@ -251,7 +188,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 						// Each placeholder value becomes a pair with an empty first item. A value
 						// without HasValue becomes string.Empty, so the list always has exactly
 						// one entry per placeholder and keeps their order.
-						_lblMissionVisionLabelTextWrapperReplacements.Add(new Fenlalio.CommonLibrary.Common.Tuple<string, string>(string.Empty, _lblMissionVisionLabelTextWrapperForValue.HasValue ? _lblMissionVisionLabelTextWrapperForValue.Value : string.Empty));
+						_lblMissionVisionLabelTextWrapperReplacements.Add(new System.Tuple<string, string>(string.Empty, _lblMissionVisionLabelTextWrapperForValue.HasValue ? _lblMissionVisionLabelTextWrapperForValue.Value : string.Empty));
 					}
 					
 					// The replacement values go into a data-sentencevalues HTML attribute as JSON,

@@ -2,28 +2,19 @@ using System;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ElementStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionInvokers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ElementEvents;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Structure;
-using Fenlalio.CommonLibrary.MvcLib.BILibrary;
-using Fenlalio.CommonLibrary.Common.Generic.ServiceModel;
-using Fenlalio.CommonLibrary.Documents.Artifacts.API.ViewHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Artifacts;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Logging;
 
 
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ServerSide.Navigation;
 using AlneDex.BLTemplate.Mvc.App.Models;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated

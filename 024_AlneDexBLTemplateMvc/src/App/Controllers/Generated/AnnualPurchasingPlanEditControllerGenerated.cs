@@ -4,40 +4,25 @@ using System.Web;
 using Fenlalio;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Commands.MultiStepProcess;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Period;
 using Fenlalio.CommonLibrary.FileSystem;
 using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CellTrimManager;
-using Fenlalio.CommonLibrary.MvcLib.ContextObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExcelComposite;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PostIt;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Schedulling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Processes;
-using Fenlalio.CommonLibrary.Processes.NotificationProcesses;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Validations.DocumentManager;
-using Fenlalio.Culture;
-using Fenlalio.Culture.Extensions;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Mvc.Documents.MetaModel;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Elements;
-using AlneDex.BusinessLine.Mvc.App.Models;
-using AlneDex.Metadata;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -724,7 +709,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                     _breadcrumb._list.Add(breadcrumbTitle);
                 }
                 {
-                    var breadCrumbAppNeedsLink = new MVCViewLink("BusinessLine.App.AnnualPurchasingPlanManagement.BreadCrumb") { Controller = this, Text = @"Annual Purchasing Plan Management", CssClass = @"BreadCrumbLink" };
+                    var breadCrumbAppNeedsLink = new MVCViewLink("BusinessLine.App.AnnualPurchasingPlanManagement.BreadCrumb") { Controller = this, Text = new StringValueWrapper(@"Annual Purchasing Plan Management"), CssClass = @"BreadCrumbLink" };
                     _breadcrumb._list.Add(breadCrumbAppNeedsLink);
 
                     breadCrumbAppNeedsLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
@@ -743,7 +728,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                     {
                         {
                             {
-                                var breadCrumbTenderingMarketplaceBlockLink = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb") { Controller = this, Text = @"Configuration Manager", CssClass = @"BreadCrumbLink" };
+                                var breadCrumbTenderingMarketplaceBlockLink = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb") { Controller = this, Text = new StringValueWrapper(@"Configuration Manager"), CssClass = @"BreadCrumbLink" };
                                 _breadcrumb._list.Add(breadCrumbTenderingMarketplaceBlockLink);
 
                                 breadCrumbTenderingMarketplaceBlockLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
@@ -760,7 +745,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                                 {
                                     {
                                         {
-                                            var breadCrumbMarketPlaceWorkAreaLink = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb") { Controller = this, Text = @" Work Area", CssClass = @"BreadCrumbLink" };
+                                            var breadCrumbMarketPlaceWorkAreaLink = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb") { Controller = this, Text = new StringValueWrapper(@" Work Area"), CssClass = @"BreadCrumbLink" };
                                             _breadcrumb._list.Add(breadCrumbMarketPlaceWorkAreaLink);
 
                                             breadCrumbMarketPlaceWorkAreaLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.App;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.App.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using AlneDex.BLTemplate.Mvc.App.Controllers;

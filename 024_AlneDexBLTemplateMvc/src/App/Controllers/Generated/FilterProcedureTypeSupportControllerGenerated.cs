@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models.Generated;
-using AlneDex.BLTemplate.Mvc.App.ViewModels.Edit;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +7,7 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Components.Composites;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DropDownList;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModalDialog;
 using Fenlalio.CommonLibrary.MvcLib.Scripting;
@@ -23,7 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
-    public abstract partial class FilterProcedureTypeSupportControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<AnnualPurchasingPlanEditModel>
+    public abstract partial class FilterProcedureTypeSupportControllerGenerated : BusinessLineSupportControllerBase<AnnualPurchasingPlanEditModel>
     {
         // Constants
         private const string AREA_NAME = "App";
@@ -518,11 +515,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 // ChildNodesCount/HasMoreChildNodes are read only when there is a value.
                 if((Model.ProcedureProfileCatalogSearchResultList.Value != null))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdProceduresSearchMatchingResults_Paginator;
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdProceduresSearchMatchingResults_Paginator;
                     // The paginator is built from the total child count and the more-rows flag of
                     // the current result value, so it has to be rebuilt after each search to
                     // reflect new totals.
-                    grdProceduresSearchMatchingResults_Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.ProcedureProfileCatalogSearchResultList.Value.ChildNodesCount, Model.ProcedureProfileCatalogSearchResultList.Value.HasMoreChildNodes, _grdProceduresSearchMatchingResults);
+                    grdProceduresSearchMatchingResults_Paginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.ProcedureProfileCatalogSearchResultList.Value.ChildNodesCount, Model.ProcedureProfileCatalogSearchResultList.Value.HasMoreChildNodes, _grdProceduresSearchMatchingResults);
                     grdProceduresSearchMatchingResults_Paginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdProceduresSearchMatchingResults_Paginator.PostBackTrigger.AreaName = AREA_NAME;
                     // Page clicks post to ProceduresSearchMatchingResultsGoToPage in this

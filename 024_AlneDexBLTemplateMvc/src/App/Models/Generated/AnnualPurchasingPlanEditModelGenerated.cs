@@ -7,19 +7,16 @@ using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA.DataContract;
 
-using Fenlalio.CommonLibrary.MvcLib.Advanced.Navigation;
 
 using Fenlalio.CommonLibrary.Localization;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.App.Controllers.Dispatch;
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 
 using AlneDex.BLTemplate.Mvc.App;
 
-using AlneDex.BLTemplate.Mvc.App.Models.DataContract;
 
 using AlneDex.Mvc.Community.SupportData.Models; 
 

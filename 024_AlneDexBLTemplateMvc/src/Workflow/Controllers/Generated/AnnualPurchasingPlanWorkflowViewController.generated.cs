@@ -7,8 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-    using Fenlalio.CommonLibrary.Common.SystemExtensionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Display;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.Messaging;
@@ -17,23 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Reports;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceClientBases;
     using AlneDex.Archive.Client;
     using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.MessageContracts;
     using AlneDex.Services.Community.Contracts.DataContracts;
     using AlneDex.Services.Community.Contracts.MessageContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.ItemDocuments.Contracts.DataContracts;
     using AlneDex.Services.Marketplace.Contracts.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.MessageContracts;
-    using Fenlalio.CommonLibrary.MvcBase.Account;
     using Fenlalio.BI.MvcLib;
-    using AlneDex.Services.Community.Contracts.FaultContracts;
-    using AlneDex.Services.Marketplace.Contracts.FaultContracts;
-    using AlneDex.CommonBusiness.Services.Contracts.FaultContracts;
-    using Fenlalio.Translator.Services.Contracts.FaultContracts;
-    using Fenlalio.ReferenceData.Services.Contracts.FaultContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.MessageContracts;
     using Fenlalio.Translator.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -45,9 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.JavaScript;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using AlneDex.CommonBusiness.Services.Contracts.ItemDocuments.Contracts.EnumProperties;
-    using Fenlalio.Translator.Services.Contracts.EnumProperties;
-    using AlneDex.Services.Marketplace.Contracts.Workflow.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib;
 
     public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated : BusinessLineControllerBase<AnnualPurchasingPlanWorkflowViewModel>

@@ -13,16 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ValidationResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.BLTemplate.Mvc.Workflow.Builders;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.CommonLibrary.Workflow.Model.Wrappers;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentMetaModel.Data;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

@@ -2,8 +2,6 @@
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
-    using AlneDex.CommonBusiness.MetaModels.WorkflowEngine.Configuration.Enums;
-    using Fenlalio.CommonLibrary.DigitalSignature;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
@@ -12,13 +10,10 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Bootstrap;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Fluent;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.WeloTeam;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using System.Collections.Generic;
     using System.Web;
@@ -26,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Workflow.Contracts;
 
     public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated : BusinessLineControllerBase<Models.AnnualPurchasingPlanWorkflowViewModel>
     {

@@ -2,14 +2,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Arguments;
     using Fenlalio.CommonLibrary.DependencyInjection;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.DataFilters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Object;
-    using Fenlalio.CommonLibrary.MvcLib.PerformedActions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Workflow.Models;
 
    
-public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Workflow.Models.AnnualPurchasingPlanWorkflowViewModel>  {
+public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated: BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Workflow.Models.AnnualPurchasingPlanWorkflowViewModel>  {
     
         public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeRepeaterStepsRowRepeaterStepsCellElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, global::AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode item, int rowIdxWorkflows)
         {

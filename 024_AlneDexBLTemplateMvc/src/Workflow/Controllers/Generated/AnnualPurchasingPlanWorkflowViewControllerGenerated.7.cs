@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using AlneDex.Mvc.Marketplace.Workflow.Controllers;
 	using AlneDex.Mvc.Marketplace.Workflow.Models;
 	using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 	using AlneDex.BLTemplate.Mvc.Workflow.Models;

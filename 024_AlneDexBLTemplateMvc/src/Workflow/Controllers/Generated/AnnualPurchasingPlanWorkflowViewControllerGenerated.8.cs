@@ -1,19 +1,11 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.Mvc.Marketplace.WorkflowManager;
 using AlneDex.Mvc.Marketplace.Workflow;
-using Fenlalio.CommonLibrary.MvcBase.Tabs;
-using AlneDex.Mvc.Marketplace.Tab;
-using AlneDex.Mvc.Marketplace.Sms.Models;
-using AlneDex.Mvc.Marketplace.Email.Models;
-using AlneDex.BLTemplate.Mvc.Tab;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.User.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.Mvc.Marketplace.Workflow.Filter;
-using AlneDex.BLTemplate.Mvc.Workflow.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -23,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using AlneDex.Mvc.Community.Common;
-using APPManager = Fenlalio.CommonLibrary.MvcLib.ApplicationManager;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

@@ -13,28 +13,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.Mvc.Marketplace.Workflow.Controllers;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Filters.GridFilter;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
-using Fenlalio.CommonLibrary.MvcLib.HttpModels;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Invokers;
-using Fenlalio.CommonLibrary.MetaModels.EntityModels;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.Tools.Common;
-using Fenlalio.CommonLibrary.MvcLib.Manager.Remote;
-using Fenlalio.CommonLibrary.MvcLib.Manager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Remote;
 using AlneDex.BLTemplate.Mvc.Workflow.Models.Generated;
 
 
@@ -43,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     /// <summary>
 	/// Generated class for Workflow.AnnualPurchasingPlanWorkflowViewController.
 	/// </summary>
-	public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated : AlneDex.Mvc.Marketplace.Workflow.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.AnnualPurchasingPlanWorkflowViewModel>
+	public abstract partial class AnnualPurchasingPlanWorkflowViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.AnnualPurchasingPlanWorkflowViewModel>
 	{
         public virtual MVCViewTextBox InitializeOwnerUserLookUpTextElement( MVCViewElement parent, ApprovalWorkflowTaskModelValueNode tasksItem, int rowIdxTasks, ApprovalWorkflowTaskGroupModelValueNode stepsItem, int rowIdxSteps, ProcedureWorkflowHookModelValueNode item, int rowIdxWorkflows)
         {

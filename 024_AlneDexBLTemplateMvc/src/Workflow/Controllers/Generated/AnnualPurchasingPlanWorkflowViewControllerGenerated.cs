@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Enumerables.Enums;
-using Fenlalio.CommonLibrary.Managers.Search.Indexing;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,7 +19,6 @@ using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Enums;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated

@@ -8,5 +8,22 @@ namespace AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages
     [MessageContract]
     public class ValidateAccessToProcedureDocumentRequestMessage : RequestMessageDataContract
     {
+        public ValidateAccessToProcedureDocumentRequestMessage()
+        {
+        }
+
+        public ValidateAccessToProcedureDocumentRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string PPI { get; set; }
+
+        [MessageBodyMember]
+        public string DocumentUniqueName { get; set; }
+
+        [MessageBodyMember]
+        public string UserCode { get; set; }
     }
 }

@@ -8,5 +8,13 @@ namespace AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages
     [MessageContract]
     public class ValidateAccessToProcedureDocumentResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public bool HasWriteAccess { get; set; }
+
+        [MessageBodyMember]
+        public bool HasCreateAccess { get; set; }
+
+        [MessageBodyMember]
+        public bool HasReadAccess { get; set; }
     }
 }

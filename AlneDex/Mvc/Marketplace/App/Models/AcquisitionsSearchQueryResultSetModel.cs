@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class AcquisitionsSearchQueryResultSetModel : MVCEntityModelBase
+    public class AcquisitionsSearchQueryResultSetModel : Generated.AcquisitionsSearchQueryResultSetModelGenerated
     {
     }
 }

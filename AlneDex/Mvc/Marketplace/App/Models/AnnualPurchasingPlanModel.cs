@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     using System;
 
     [Serializable]
-    public class AnnualPurchasingPlanModel : Generated.AnnualPurchasingPlanModelGenerated
+    public class AnnualPurchasingPlanModel : Generated.AnnualPurchasingPlanModelGenerated, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
         public AnnualPurchasingPlanModel()
         {

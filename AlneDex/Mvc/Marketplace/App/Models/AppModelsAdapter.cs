@@ -83,7 +83,7 @@ namespace AlneDex.Mvc.Marketplace.App.Models
         }
 
         // An annual purchasing plan of the wire into the given model (a new one when none is given; part 024's procedure edit loads the
-        // current year's plan so): the members both hold.
+        // current year's plan so, its plan edit the plan it edits): the members both hold.
         public static AnnualPurchasingPlanModel Transform(AnnualPurchasingPlanModel model, AnnualPurchasingPlanDataContract dataContract)
         {
             if (dataContract == null)
@@ -95,6 +95,18 @@ namespace AlneDex.Mvc.Marketplace.App.Models
             model.DecimalPlaces.Value = dataContract.DecimalPlaces;
             model.BudgetMenorQuantia.Value = dataContract.BudgetMenorQuantia;
             model.BudgetMinimaQuantia.Value = dataContract.BudgetMinimaQuantia;
+            model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.PPI.Value = dataContract.PPI;
+            model.ProfileDocUniqueName.Value = dataContract.ProfileDocUniqueName;
+            model.BaseState.Value = dataContract.BaseState;
+            model.State.Value = dataContract.State;
+            model.StrategicPerspective.Value = dataContract.StrategicPerspective;
+            model.ContactName.Value = dataContract.ContactName;
+            model.ContactPhone.Value = dataContract.ContactPhone;
+            model.ContactEmail.Value = dataContract.ContactEmail;
+            model.APPVersionNumber.Value = dataContract.APPVersionNumber;
+            model.BudgetGlobalValue.Value = dataContract.BudgetGlobalValue;
             return model;
         }
 
@@ -122,6 +134,12 @@ namespace AlneDex.Mvc.Marketplace.App.Models
             model.LocationCode.Value = dataContract.LocationCode;
             model.LocationVersion.Value = dataContract.LocationVersion;
             model.LocationNorm.Value = dataContract.LocationNorm;
+            model.Type.Value = dataContract.Type;
+            model.AnnualPurchasingPlanRelationAPPIdId.Value = dataContract.AnnualPurchasingPlanRelationAPPIdId;
+            model.PPCIdId.Value = dataContract.PPCIdId;
+            model.PPCUniqueName.Value = dataContract.PPCUniqueName;
+            model.PPCName.Value = dataContract.PPCName;
+            model.SubProcedureTypeCode.Value = dataContract.SubProcedureTypeCode;
             return model;
         }
     }

@@ -40,5 +40,34 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [DataMember]
         public AppStateDataContract? BaseState { get; set; }
+
+        // Its identifier, procedure profile instance and state, its strategic perspective, contact, version and global value, as
+        // part 024's plan edit shows and saves them.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public string StrategicPerspective { get; set; }
+
+        [DataMember]
+        public string ContactName { get; set; }
+
+        [DataMember]
+        public string ContactPhone { get; set; }
+
+        [DataMember]
+        public string ContactEmail { get; set; }
+
+        [DataMember]
+        public int? APPVersionNumber { get; set; }
+
+        [DataMember]
+        public decimal? BudgetGlobalValue { get; set; }
     }
 }

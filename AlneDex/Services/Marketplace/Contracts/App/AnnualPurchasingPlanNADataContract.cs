@@ -60,5 +60,24 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [DataMember]
         public string LocationNorm { get; set; }
+
+        // Its kind, its plan, its procedure profile catalog and sub procedure type (part 024's acquisition dialog saves them).
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract? Type { get; set; }
+
+        [DataMember]
+        public long? AnnualPurchasingPlanRelationAPPIdId { get; set; }
+
+        [DataMember]
+        public long? PPCIdId { get; set; }
+
+        [DataMember]
+        public string PPCUniqueName { get; set; }
+
+        [DataMember]
+        public string PPCName { get; set; }
+
+        [DataMember]
+        public string SubProcedureTypeCode { get; set; }
     }
 }

@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public class GetAPPPreviousVersionListQueryResultSetDataContract
     {
+        // A previous version's id, number, author, publication date and mission (part 024's plan edit lists them).
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public int? APPVersionNumber { get; set; }
+
+        [DataMember]
+        public string APPCreateAuthorName { get; set; }
+
+        [DataMember]
+        public System.DateTime? PublishingDate { get; set; }
+
+        [DataMember]
+        public string MissionandVision { get; set; }
     }
 }

@@ -27,5 +27,60 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         // How many acquisitions match a search (part 024's procedure edit counts the planned acquisitions with it).
         [OperationContract]
         AcquisitionsSearchTotalRowsResponseMessage AcquisitionsSearchTotalRows(AcquisitionsSearchTotalRowsRequestMessage request);
+
+
+        [OperationContract]
+        AcquisitionsNeedsGetTotalErrorsResponseMessage AcquisitionsNeedsGetTotalErrors(AcquisitionsNeedsGetTotalErrorsRequestMessage request);
+
+        [OperationContract]
+        GetAcquisitionNeedByIdResponseMessage GetAcquisitionNeedById(GetAcquisitionNeedByIdRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanNADeleteResponseMessage AnnualPurchasingPlanNADelete(AnnualPurchasingPlanNADeleteRequestMessage request);
+
+        [OperationContract]
+        GetCurrentPAAGlobalValueBTResponseMessage GetCurrentPAAGlobalValueBT(GetCurrentPAAGlobalValueBTRequestMessage request);
+
+        [OperationContract]
+        VerifyPPAExistingYearBTResponseMessage VerifyPPAExistingYearBT(VerifyPPAExistingYearBTRequestMessage request);
+
+        [OperationContract]
+        NeedsSearchTotalRowsResponseMessage NeedsSearchTotalRows(NeedsSearchTotalRowsRequestMessage request);
+
+        [OperationContract]
+        DeleteAllAcquisitonsNeedsResponseMessage DeleteAllAcquisitonsNeeds(DeleteAllAcquisitonsNeedsRequestMessage request);
+
+        [OperationContract]
+        CreateImportExportAppJobResponseMessage CreateImportExportAppJob(CreateImportExportAppJobRequestMessage request);
+
+        [OperationContract]
+        CheckIfPublishAppHasFinishedResponseMessage CheckIfPublishAppHasFinished(CheckIfPublishAppHasFinishedRequestMessage request);
+
+        [OperationContract]
+        CheckIfImportExportAPPHasFinishedResponseMessage CheckIfImportExportAPPHasFinished(CheckIfImportExportAPPHasFinishedRequestMessage request);
+
+        [OperationContract]
+        CheckIfDeleteAllAppNaHasFinishedResponseMessage CheckIfDeleteAllAppNaHasFinished(CheckIfDeleteAllAppNaHasFinishedRequestMessage request);
+
+        [OperationContract]
+        CheckIfAppNAImportingHasFinishedResponseMessage CheckIfAppNAImportingHasFinished(CheckIfAppNAImportingHasFinishedRequestMessage request);
+
+        [OperationContract]
+        CheckIfAppCloningHasFinishedResponseMessage CheckIfAppCloningHasFinished(CheckIfAppCloningHasFinishedRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanNADeleteAllResponseMessage AnnualPurchasingPlanNADeleteAll(AnnualPurchasingPlanNADeleteAllRequestMessage request);
+
+        [OperationContract]
+        AnnualPurchasingPlanBulkDeleteResponseMessage AnnualPurchasingPlanBulkDelete(AnnualPurchasingPlanBulkDeleteRequestMessage request);
+
+        [OperationContract]
+        NeedsSearchResponseMessage NeedsSearch(NeedsSearchRequestMessage request);
+
+        [OperationContract]
+        AcquisitionsSearchResponseMessage AcquisitionsSearch(AcquisitionsSearchRequestMessage request);
+
+        [OperationContract]
+        SaveAcquisitionNeedResponseMessage SaveAcquisitionNeed(SaveAcquisitionNeedRequestMessage request);
     }
 }

@@ -9,5 +9,26 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public class NeedsSearchQueryResultSetDataContract
     {
+        // The need's id, description, categories, contact and whether its import had errors (part 024's plan edit lists them).
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string Categories { get; set; }
+
+        [DataMember]
+        public string ContactName { get; set; }
+
+        [DataMember]
+        public string ContactPhone { get; set; }
+
+        [DataMember]
+        public string ContactEmail { get; set; }
+
+        [DataMember]
+        public bool? HasImportErrors { get; set; }
     }
 }

@@ -94,6 +94,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(modelKey, areaName, controllerName, actionName, absolute, asScriptText, parameters);
         }
 
+        // The same, as the plan edit's publication and export polls ask for it (their last argument, given none, is not read).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool absolute, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters, bool encodeParameters, object routeValues)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, absolute, asScriptText, parameters);
+        }
+
         // The action's URL with the arguments in its query string.
         // The URL of an action of the application whose base path is given (UrlResolver.GetApplicationBasePath).
         public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)

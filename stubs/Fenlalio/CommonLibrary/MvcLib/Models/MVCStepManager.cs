@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         private MVCStep currentStep;
 
         // The model whose nodes the steps show.
-        public MVCInstanceModelBase Model { get; set; }
+        public INode Model { get; set; }
 
         public MVCStepManagerViewMode StepsViewMode { get; set; }
 

@@ -46,6 +46,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         Read,
         HorizontalLink,
         // Named by part 024's procedure edit (its next step button is hidden under it); no part sets it.
-        Hidden
+        Hidden,
+        // The plan edit's name of its steps shown one at a time (its next step buttons show under any other mode).
+        Steps = Wizard,
+        // The plan edit's view of its steps' contents alone (its view perspective).
+        ViewContent = Contiguous
     }
 }

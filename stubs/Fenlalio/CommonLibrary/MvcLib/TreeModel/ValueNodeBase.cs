@@ -62,6 +62,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes; not required until then).
         public IValueWrapper<bool> IsRequiredAttribute { get; set; } = new BooleanValueWrapper(false);
 
+        // Whether the screen asks for the node's field among its own checks (the plan edit's Save lists it as missing; not until set).
+        public bool IsSemiRequired { get; set; }
+
         public override bool IsDirty
         {
             get

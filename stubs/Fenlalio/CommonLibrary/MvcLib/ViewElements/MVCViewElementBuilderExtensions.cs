@@ -1,7 +1,7 @@
 // Stand-in for the maker's framework: the chained element setters the generated code builds elements with
 // (new MVCViewTableCell().WithId(..).WithController(this).WithCssClass(..).WithWidth(..).WithPaddingLeft(..).AsChildOf(row), a
 // label's help text, title and text, a row's visibility, an added attribute: part
-// 024's procedure edit's budget origin rows), and InitializeIfMissing, which gives an element made in an initializer its child list.
+// 024's procedure edit's budget origin rows; a setting run on the element: its plan edit's previous versions), and InitializeIfMissing, which gives an element made in an initializer its child list.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
     using System.Web.UI.WebControls;
@@ -73,6 +73,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         }
 
         // The element under the parent given (its parent element; the caller adds it to the parent's children).
+        // Runs the given setting on the element (the plan edit's previous versions: the data-sentencevalues attribute of a label).
+        public static T WithAttribute<T>(this T element, System.Action<T> set) where T : MVCViewElement
+        {
+            set(element);
+            return element;
+        }
+
         public static T AsChildOf<T>(this T element, MVCViewElement parent) where T : MVCViewElement
         {
             element.ParentElement = parent;

@@ -19,6 +19,22 @@ namespace AlneDex.Mvc.Marketplace.App.Models.Generated
             AddChildNode(DecimalPlaces = new Int16ValueNode());
             AddChildNode(BudgetMenorQuantia = new DecimalValueNode());
             AddChildNode(BudgetMinimaQuantia = new DecimalValueNode());
+            AddChildNode(APPCreateAuthor = new StringValueNode());
+            AddChildNode(APPCreateCompanyCode = new StringValueNode());
+            AddChildNode(APPCreateDate = new DateTimeValueNode());
+            AddChildNode(APPVersionNumber = new Int32ValueNode());
+            AddChildNode(AnnualPurchasingPlanRelation = new AnnualPurchasingPlanRelationModelValueNode());
+            AddChildNode(BaseState = new AppStateValueNode());
+            AddChildNode(ContactEmail = new StringValueNode());
+            AddChildNode(ContactName = new StringValueNode());
+            AddChildNode(ContactPhone = new StringValueNode());
+            AddChildNode(PPI = new StringValueNode());
+            AddChildNode(ProfileDocUniqueName = new StringValueNode());
+            AddChildNode(SerialNumber = new StringValueNode());
+            AddChildNode(State = new StringValueNode());
+            AddChildNode(StateLabel = new StringValueNode());
+            AddChildNode(StrategicPerspective = new StringValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
         }
 
         // The plan's team (its workflow hooks hold the tasks whose owners its select-owner dialog chooses).
@@ -37,5 +53,38 @@ namespace AlneDex.Mvc.Marketplace.App.Models.Generated
         public DecimalValueNode BudgetMenorQuantia { get; set; }
 
         public DecimalValueNode BudgetMinimaQuantia { get; set; }
+
+        // Members part 024's plan edit reads, typed as the same members of the supplier's plan model.
+        public StringValueNode APPCreateAuthor { get; set; }
+
+        public StringValueNode APPCreateCompanyCode { get; set; }
+
+        public DateTimeValueNode APPCreateDate { get; set; }
+
+        public Int32ValueNode APPVersionNumber { get; set; }
+
+        public AnnualPurchasingPlanRelationModelValueNode AnnualPurchasingPlanRelation { get; set; }
+
+        public AppStateValueNode BaseState { get; set; }
+
+        public StringValueNode ContactEmail { get; set; }
+
+        public StringValueNode ContactName { get; set; }
+
+        public StringValueNode ContactPhone { get; set; }
+
+        public StringValueNode PPI { get; set; }
+
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        public StringValueNode SerialNumber { get; set; }
+
+        public StringValueNode State { get; set; }
+
+        public StringValueNode StateLabel { get; set; }
+
+        public StringValueNode StrategicPerspective { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -28,6 +28,21 @@ namespace AlneDex.Mvc.Marketplace.App.Models.Generated
             AddChildNode(LocationCode = new StringValueNode());
             AddChildNode(LocationVersion = new StringValueNode());
             AddChildNode(LocationNorm = new StringValueNode());
+            AddChildNode(AnnualPurchasingPlanRelationAPPIdId = new Int64ValueNode());
+            AddChildNode(Type = new TypeLOVValueNode());
+            AddChildNode(TenderAssociatedToSMEs = new BooleanValueNode());
+            AddChildNode(LotsAssociatedToSMEs = new BooleanValueNode());
+            AddChildNode(BudgetOrigin = new BudgetOriginLOVValueNode());
+            AddChildNode(FutureBudgetState = new FutureBudgetStateLOVValueNode());
+            AddChildNode(CategoryIds = new StringValueNode());
+            AddChildNode(ComplyWithMinimalPurchaseFromSmallProducers = new BooleanValueNode());
+            AddChildNode(HasItemsNotRelatedToTheArticle = new BooleanValueNode());
+            AddChildNode(HasImportErrors = new BooleanValueNode());
+            AddChildNode(SeleccionAbreviadaAcuerdoMarco = new BooleanValueNode());
+            AddChildNode(PPCIdId = new Int64ValueNode());
+            AddChildNode(PPCUniqueName = new StringValueNode());
+            AddChildNode(PPCName = new StringValueNode());
+            AddChildNode(SubProcedureTypeCode = new StringValueNode());
         }
 
         public StringValueNode Description { get; set; }
@@ -69,5 +84,37 @@ namespace AlneDex.Mvc.Marketplace.App.Models.Generated
         public StringValueNode LocationVersion { get; set; }
 
         public StringValueNode LocationNorm { get; set; }
+
+        // The plan it belongs to, whether it is an acquisition or a need, and its SME flags (part 024's plan edit sets and reads them).
+        public Int64ValueNode AnnualPurchasingPlanRelationAPPIdId { get; set; }
+
+        public TypeLOVValueNode Type { get; set; }
+
+        public BooleanValueNode TenderAssociatedToSMEs { get; set; }
+
+        public BooleanValueNode LotsAssociatedToSMEs { get; set; }
+
+        // Its budget's origin and state, its categories' ids, its answers and import state, its procedure profile catalog and sub procedure type (part 024's acquisition dialog edits them).
+        public BudgetOriginLOVValueNode BudgetOrigin { get; set; }
+
+        public FutureBudgetStateLOVValueNode FutureBudgetState { get; set; }
+
+        public StringValueNode CategoryIds { get; set; }
+
+        public BooleanValueNode ComplyWithMinimalPurchaseFromSmallProducers { get; set; }
+
+        public BooleanValueNode HasItemsNotRelatedToTheArticle { get; set; }
+
+        public BooleanValueNode HasImportErrors { get; set; }
+
+        public BooleanValueNode SeleccionAbreviadaAcuerdoMarco { get; set; }
+
+        public Int64ValueNode PPCIdId { get; set; }
+
+        public StringValueNode PPCUniqueName { get; set; }
+
+        public StringValueNode PPCName { get; set; }
+
+        public StringValueNode SubProcedureTypeCode { get; set; }
     }
 }

@@ -163,6 +163,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Yes = Default,
         DropDownBottom = Bottom,
         // Named by part 024's amendment settings dialog (its framework agreement pillars' list opens below the field).
-        BottomAligned = Bottom
+        BottomAligned = Bottom,
+        // Named by part 024's plan edit (rendered or handled as the enumeration's default).
+        InitialDefault = Default,
+        // Named by part 024's acquisition dialog (its lists open below, or on the right at the top; handled as the default).
+        RightTop = Default,
+        OnBottom = Bottom,
+        OpenBottomLeft = Bottom
     }
 }

@@ -369,6 +369,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PostItOnGrid = Normal,
         LayoutTable = Normal,
         // ... as part 024's plan management names it.
-        Complete = Normal
+        Complete = Normal,
+        // The page numbers as links, as part 024's plan edit names its grids' paging.
+        Links = Pagination
     }
 }

@@ -3,6 +3,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     public class MVCViewArgument
     {
+        public MVCViewArgument()
+        {
+        }
+
+        // An argument of that name and value (part 024's plan edit: its import's storage type).
+        public MVCViewArgument(string name, object value)
+        {
+            Name = name;
+            Value = value;
+        }
+
         public string Name { get; set; }
 
         public object Value { get; set; }

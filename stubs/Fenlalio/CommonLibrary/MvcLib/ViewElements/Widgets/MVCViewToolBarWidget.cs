@@ -46,6 +46,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         }
 
         // The item marked when Selected answers none.
+        // A tool bar whose folders are labeled by the given function (part 024's plan edit).
+        public MVCViewToolBarWidget(string sentenceCode, Func<string, string> folderLabelFunction)
+            : this(sentenceCode)
+        {
+            TranslatedTextFunction = (folderName, folderLabel) => new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(folderLabelFunction(folderLabel));
+        }
+
         public TEnum DefaultSelected { get; set; }
 
         public Func<TEnum?> Selected { get; set; }

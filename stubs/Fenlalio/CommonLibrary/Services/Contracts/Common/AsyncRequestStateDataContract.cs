@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: the enum Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestStateDataContract
-// (the state of an asynchronous request; part 024's procedure edit waits for Finished, the only value any part names).
+// (the state of an asynchronous request; part 024's procedure edit waits for Finished, its plan edit while InProgress).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System.Runtime.Serialization;
@@ -10,5 +10,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     {
         [EnumMember]
         Finished,
+        // Still running (part 024's plan edit waits while its plan's request is in progress).
+        [EnumMember]
+        InProgress,
     }
 }

@@ -154,5 +154,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
                 this.Channel.AfterRequest("Common.GetAsyncRequestByUniqueIdentifier", request);
             }
         }
+
+        public GetAsyncRequestByEntityIdentifierResponseMessage GetAsyncRequestByEntityIdentifier(GetAsyncRequestByEntityIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Common.GetAsyncRequestByEntityIdentifier", request);
+                return Channel.Service.GetAsyncRequestByEntityIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Common.GetAsyncRequestByEntityIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Common.GetAsyncRequestByEntityIdentifier", request);
+            }
+        }
     }
 }

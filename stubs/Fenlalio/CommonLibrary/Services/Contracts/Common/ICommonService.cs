@@ -35,5 +35,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // An asynchronous request by its unique identifier (part 024's procedure edit polls its SIIF authorization with it).
         [OperationContract]
         GetAsyncRequestByUniqueIdentifierResponseMessage GetAsyncRequestByUniqueIdentifier(GetAsyncRequestByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetAsyncRequestByEntityIdentifierResponseMessage GetAsyncRequestByEntityIdentifier(GetAsyncRequestByEntityIdentifierRequestMessage request);
     }
 }

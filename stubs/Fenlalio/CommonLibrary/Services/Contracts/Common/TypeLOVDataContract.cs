@@ -10,6 +10,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember]
         All,
         [EnumMember]
-        NotPurchased
+        NotPurchased,
+        // A plan's acquisitions, its needs, and the entries of its sheet (part 024's plan edit).
+        [EnumMember]
+        Acquisition,
+        [EnumMember]
+        Need,
+        [EnumMember]
+        Sheet,
+        // An entry not yet of either kind (part 024's acquisition dialog saves its acquisition so; the backend sets its kind).
+        [EnumMember]
+        NONE
     }
 }

@@ -263,6 +263,15 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             return list;
         }
 
+        // The categories on the wire: each one's code and norm (part 024's acquisition dialog sends its acquisition's so).
+        public static CustomListDataContract<CategoryRefDataDataContract> Transform(NodeBase<CategoryRefDataModelValueNode> list)
+        {
+            var dcs = new CustomListDataContract<CategoryRefDataDataContract>();
+            foreach (CategoryRefDataModelValueNode node in list ?? new NodeBase<CategoryRefDataModelValueNode>())
+                dcs.Add(new CategoryRefDataDataContract { Code = node.Value.Code.Value, Norm = node.Value.Norm.Value });
+            return dcs;
+        }
+
         // The location (a new model when none is given); its data contract carries no member the model reads.
         public static LocationRefDataModel Transform(LocationRefDataModel model, LocationRefDataDataContract dc)
         {

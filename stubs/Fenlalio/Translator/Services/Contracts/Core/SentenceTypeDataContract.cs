@@ -433,6 +433,19 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the steps' labels (part 024's budget edit).
         stpStepLabel,
         // The scope of the texts of the tendering client (part 004's Spanish registration: the security questions).
-        TenderingClientText
+        TenderingClientText,
+        // The scopes part 024's plan edit and its workflow view name: message boxes, the qualitative proposal's texts, static
+        // sentences, word and sentence forms, a component's own texts.
+        MessageBox,
+        MarketPlaceQualitativeProposal,
+        StaticSentence,
+        WordForm,
+        SentenceForm,
+        ComponentSpecific,
+        // The scopes part 024's acquisition dialog names: help texts, elements' titles, labels and messages.
+        HELP_TEXTS,
+        ELEMENT_TITLES,
+        LABELS,
+        MESSAGES
     }
 }

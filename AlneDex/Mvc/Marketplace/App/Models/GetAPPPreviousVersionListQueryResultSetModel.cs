@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: a previous version of a plan (a query row), as part 024's plan edit holds it.
+namespace AlneDex.Mvc.Marketplace.App.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class GetAPPPreviousVersionListQueryResultSetModel : Generated.GetAPPPreviousVersionListQueryResultSetModelGenerated
+    {
+    }
+}

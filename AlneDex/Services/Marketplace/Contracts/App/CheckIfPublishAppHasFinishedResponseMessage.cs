@@ -1,0 +1,17 @@
+// Stand-in for the product's own contracts (no part ships them): the response message AlneDex.Services.Marketplace.Contracts.App.CheckIfPublishAppHasFinishedResponseMessage.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The response of the plan's publication state operation.</summary>
+    [MessageContract]
+    public class CheckIfPublishAppHasFinishedResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public bool hasFinished { get; set; }
+
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.AsyncRequestDataContract AsyncRequest { get; set; }
+    }
+}
