@@ -2,9 +2,11 @@
 // the planned acquisition view answers the planned acquisition asked for (its id, nothing else) in a plan of no data, and the init of
 // the supplier's plan edit the plan asked for (its id, nothing else; none when none is asked for). It keeps the buyer's plans in memory
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
-// alone), on the step asked for, its steps unlocked, the years from this one on, the plan's flags of access (no team: full access)
-// and its procedure profile instance (the plan's own: its id); a plan saved or created is kept (a new one with an id of its own) and
-// answered, on its step, with no error. The backend's other operations answer empty.
+// alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
+// keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
+// plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
+// plan's team and workflows); a plan saved or created is kept (a new one with an id of its own) and answered, on its step,
+// with no error. The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System;
@@ -52,7 +54,6 @@ namespace ServiceHost.BLTemplate
                 YearsList = new CustomListDataContract<int> { year, year + 1 },
                 LockSteps = false,
                 hasImportErrors = false,
-                PPIId = plan.Id,
                 UsingTeams = true,
                 LatestAPP = true,
                 HasAccessToViewAPP = true,

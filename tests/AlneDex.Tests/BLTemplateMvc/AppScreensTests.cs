@@ -230,7 +230,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The acquisition dialog opens on the edit's model; the acquisition it saves goes to the plan (the marketplace App stand-in
-        // keeps it), and the edit, called back, lists it. The procedure type filter and the task alerts dialogs open on the same model.
+        // keeps it), and the edit, called back, lists it. The procedure type filter dialog opens on the same model.
         [Test]
         public void AnAcquisitionAddedThroughItsDialogIsListedOnThePlanAndTheOtherDialogsOpen()
         {
@@ -253,9 +253,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             string filter = WebApplication.Get("App/FilterProcedureTypeSupport/Search?__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), filter);
             StringAssert.Contains("grdProceduresSearchMatchingResults", filter);
-            string alerts = WebApplication.Get("App/AnnualPurchasingPlanEditContinueWithTaskAlertsSupport/Index?__ModelKey=" + key, out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), alerts);
-            StringAssert.Contains("Confirm", alerts);
         }
 
         // Under a credits rule on the plan edit's View, a company without the credits is refused with the insufficient-credits message

@@ -47,7 +47,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The plan workflow view (AnnualPurchasingPlanWorkflowView) is an include of the plan edit's general information step: on a
-        // plan of a company that uses teams (as the business-line App stand-in answers) and has no team yet, it says so.
+        // plan of a company that uses teams (as the business-line App stand-in answers) and has no team yet, it says so. (Run on a
+        // model made here, it would leave the test process without its client endpoints: it is opened through the web application.)
         [Test]
         public void ThePlanWorkflowViewOpensInThePlanEditOnAPlanWithoutATeam()
         {
