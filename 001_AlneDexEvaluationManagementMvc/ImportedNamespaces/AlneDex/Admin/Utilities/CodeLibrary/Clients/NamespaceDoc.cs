@@ -1,9 +1,0 @@
-// Stand-in for the product's own namespace AlneDex.Admin.Utilities.CodeLibrary.Clients, which part 001's files import; it stands here and not in AlneDex/
-// because there the new namespace AlneDex.Admin would hide the names other parts write from within the AlneDex namespace.
-namespace AlneDex.Admin.Utilities.CodeLibrary.Clients
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the namespace AlneDex.EvaluationManagement.Mvc.EvaluationScalesForAllProjects.Forms, which part 001's files import; it stands in part 001 (see ImportedNamespaces in its project file).
-namespace AlneDex.EvaluationManagement.Mvc.EvaluationScalesForAllProjects.Forms
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,9 +1,0 @@
-// Stand-in for the product: the namespace AlneDex.ReferenceData.Mvc.Public.Models, which part 001's files import; it stands here and not in AlneDex/
-// because there a new namespace of that name would hide names other projects write from within its parent namespace.
-namespace AlneDex.ReferenceData.Mvc.Public.Models
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

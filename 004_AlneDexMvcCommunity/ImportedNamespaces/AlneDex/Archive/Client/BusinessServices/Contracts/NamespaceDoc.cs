@@ -1,8 +1,0 @@
-// The namespace AlneDex.Archive.Client.BusinessServices.Contracts, which part 004 imports and no file declares; it hides no name the part reads.
-namespace AlneDex.Archive.Client.BusinessServices.Contracts
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.Archive.Services.Contracts.Request, which part 004's screens import; it hides no name the part reads.
-namespace AlneDex.Archive.Services.Contracts.Request
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

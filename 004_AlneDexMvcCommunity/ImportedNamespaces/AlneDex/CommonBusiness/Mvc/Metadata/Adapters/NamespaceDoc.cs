@@ -1,8 +1,0 @@
-// The namespace AlneDex.CommonBusiness.Mvc.Metadata.Adapters, which a piece of the SupportData area imports and no project declares; it hides no name the part reads.
-namespace AlneDex.CommonBusiness.Mvc.Metadata.Adapters
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

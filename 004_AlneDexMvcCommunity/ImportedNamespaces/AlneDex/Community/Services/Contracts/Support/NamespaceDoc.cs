@@ -1,8 +1,0 @@
-// The namespace AlneDex.Community.Services.Contracts.Support, which a piece of the SupportData area's documents type class management imports and no project declares; it hides no name the part reads.
-namespace AlneDex.Community.Services.Contracts.Support
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace AlneDex.DataDomain.Archive.Elements, which part 004's Users screens import and no file declares; it hides no name the part reads.
-namespace AlneDex.DataDomain.Archive.Elements
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace AlneDex.Mvc.Community.OrganisationData.Models, which the Tendering area imports and no project declares; it hides no name the part reads.
-namespace AlneDex.Mvc.Community.OrganisationData.Models
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace AlneDex.Mvc.Community.Tests.Models, which part 004's Ping page imports and no file declares; it hides no name the part reads.
-namespace AlneDex.Mvc.Community.Tests.Models
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

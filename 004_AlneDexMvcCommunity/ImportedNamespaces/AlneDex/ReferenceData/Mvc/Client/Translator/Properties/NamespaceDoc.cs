@@ -1,8 +1,0 @@
-// The namespace AlneDex.ReferenceData.Mvc.Client.Translator.Properties, which a piece of the SupportData area imports and no project declares; it hides no name the part reads.
-namespace AlneDex.ReferenceData.Mvc.Client.Translator.Properties
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

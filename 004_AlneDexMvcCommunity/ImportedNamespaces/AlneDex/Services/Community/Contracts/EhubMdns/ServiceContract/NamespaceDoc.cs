@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.Services.Community.Contracts.EhubMdns.ServiceContract, which part 004's company registry configuration management imports; it hides no name the part reads.
-namespace AlneDex.Services.Community.Contracts.EhubMdns.ServiceContract
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.Services.Community.Contracts.ServiceInterface, which part 004's screens import; it hides no name the part reads.
-namespace AlneDex.Services.Community.Contracts.ServiceInterface
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

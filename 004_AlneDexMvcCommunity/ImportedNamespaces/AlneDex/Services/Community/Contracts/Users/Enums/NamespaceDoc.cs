@@ -1,8 +1,0 @@
-// The namespace AlneDex.Services.Community.Contracts.Users.Enums, which part 004's Users screens import and no file declares; it hides no name the part reads.
-namespace AlneDex.Services.Community.Contracts.Users.Enums
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.Services.Utilities.Contracts.Requests, which part 004's password policy display imports; it hides no name the part reads.
-namespace AlneDex.Services.Utilities.Contracts.Requests
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.Common.Sorting, which a piece of the SupportData area's documents type class management imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.Common.Sorting
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

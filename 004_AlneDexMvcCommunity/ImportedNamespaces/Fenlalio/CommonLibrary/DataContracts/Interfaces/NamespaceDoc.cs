@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.DataContracts.Interfaces, which a piece of the SupportData area's documents type class management bulk action imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.DataContracts.Interfaces
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

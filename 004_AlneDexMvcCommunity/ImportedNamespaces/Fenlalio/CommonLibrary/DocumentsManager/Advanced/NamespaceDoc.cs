@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.DocumentsManager.Advanced, which the Administration, Administrativedocuments or Help area's screens import and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.DocumentsManager.Advanced
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.RefData, which a piece of the Credits area imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.RefData
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcBase.MVCEntityModels, which part 004's Users screens import; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcBase.MVCEntityModels
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

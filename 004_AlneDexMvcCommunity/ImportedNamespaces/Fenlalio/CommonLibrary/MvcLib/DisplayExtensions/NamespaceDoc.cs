@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcLib.DisplayExtensions, which part 004's password policy edit imports; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcLib.DisplayExtensions
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

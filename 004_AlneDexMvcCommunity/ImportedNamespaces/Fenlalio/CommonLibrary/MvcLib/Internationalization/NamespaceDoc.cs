@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.MvcLib.Internationalization, which the procedure profile names' model of the Tendering area imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcLib.Internationalization
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

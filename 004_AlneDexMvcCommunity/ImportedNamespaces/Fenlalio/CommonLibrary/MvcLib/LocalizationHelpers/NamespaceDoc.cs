@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.MvcLib.LocalizationHelpers, which the Tendering area's holiday quick preview imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcLib.LocalizationHelpers
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

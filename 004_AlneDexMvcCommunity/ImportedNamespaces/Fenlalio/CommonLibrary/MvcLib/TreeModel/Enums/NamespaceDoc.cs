@@ -1,8 +1,0 @@
-// The namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums, which part 004's SupportData models import and no project declares; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

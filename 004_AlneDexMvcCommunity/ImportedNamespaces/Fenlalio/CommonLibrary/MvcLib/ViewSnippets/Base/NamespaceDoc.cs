@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MvcLib.ViewSnippets.Base, which the parts import; its types are added as the parts use them.
-namespace Fenlalio.CommonLibrary.MvcLib.ViewSnippets.Base
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The namespace Fenlalio.Orienteer.Services.Client, which a piece of the SupportData area's documents type class management bulk action imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.Orienteer.Services.Client
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

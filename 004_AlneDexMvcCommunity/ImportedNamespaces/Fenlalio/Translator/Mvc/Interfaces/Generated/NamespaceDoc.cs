@@ -1,8 +1,0 @@
-// The namespace Fenlalio.Translator.Mvc.Interfaces.Generated, which a piece of the SupportData area's documents type class management imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.Translator.Mvc.Interfaces.Generated
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

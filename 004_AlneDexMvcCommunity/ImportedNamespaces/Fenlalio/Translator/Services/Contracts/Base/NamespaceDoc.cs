@@ -1,8 +1,0 @@
-// The namespace Fenlalio.Translator.Services.Contracts.Base, which a piece of the SupportData area's support data edit imports and no project declares; it hides no name the part reads.
-namespace Fenlalio.Translator.Services.Contracts.Base
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

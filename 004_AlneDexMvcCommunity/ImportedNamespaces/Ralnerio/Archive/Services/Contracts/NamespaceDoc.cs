@@ -1,8 +1,0 @@
-// The namespace Ralnerio.Archive.Services.Contracts, which a piece of the App area's plan screens imports and no project declares; it hides no name the part reads.
-namespace Ralnerio.Archive.Services.Contracts
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

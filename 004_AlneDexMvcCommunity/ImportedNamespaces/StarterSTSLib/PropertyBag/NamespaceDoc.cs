@@ -1,8 +1,0 @@
-// Stand-in for the sign-in library: the namespace StarterSTSLib.PropertyBag, which part 004's screens import; it hides no name the part reads.
-namespace StarterSTSLib.PropertyBag
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

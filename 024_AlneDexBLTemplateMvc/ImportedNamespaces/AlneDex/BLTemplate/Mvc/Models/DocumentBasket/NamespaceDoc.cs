@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.BLTemplate.Mvc.Models.DocumentBasket, which part 024's files import; it hides no name the part reads.
-namespace AlneDex.BLTemplate.Mvc.Models.DocumentBasket
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Data.Connections, which part 024's files import; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.Data.Connections
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeElements, which part 024's files import; it hides no name the part reads.
-namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeElements
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Common.DocumentStore, which part 027's object context management bulk action imports; it hides no name the part reads. Its types are added as the parts use them.
-namespace Fenlalio.CommonLibrary.Common.DocumentStore
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.AlriTo.Mvc.ViewCode, which the first commit imports; none of its types is called yet.
-namespace AlneDex.AlriTo.Mvc.ViewCode
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

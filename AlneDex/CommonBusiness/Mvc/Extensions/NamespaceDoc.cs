@@ -1,8 +1,0 @@
-// Product stand-in: the namespace AlneDex.CommonBusiness.Mvc.Extensions, which the parts import; its types are added as the parts use them.
-namespace AlneDex.CommonBusiness.Mvc.Extensions
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own namespaces: the namespace AlneDex.CommonBusiness.Services.Contracts.Events.DataContract, which part 027's screens import; none of its types is used yet.
-namespace AlneDex.CommonBusiness.Services.Contracts.Events.DataContract
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

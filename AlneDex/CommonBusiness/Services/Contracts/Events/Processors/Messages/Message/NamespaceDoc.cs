@@ -1,8 +1,0 @@
-// Stand-in for the product's own namespace AlneDex.CommonBusiness.Services.Contracts.Events.Processors.Messages.Message, which an alias of part 027 names; nothing reads the alias.
-namespace AlneDex.CommonBusiness.Services.Contracts.Events.Processors.Messages.Message
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

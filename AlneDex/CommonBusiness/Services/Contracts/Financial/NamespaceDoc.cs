@@ -1,7 +1,0 @@
-// Stand-in for the product's own code: the namespace AlneDex.CommonBusiness.Services.Contracts.Financial, which the first commit imports; none of its types is called yet.
-namespace AlneDex.CommonBusiness.Services.Contracts.Financial
-{
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// The product's own: the namespace AlneDex.CommonBusiness.ToolBox.DelegatesLibrary, which the first commit imports (part 026) while no caller
-// uses a type of it; this marker alone makes the import resolve. Add the namespace's types here as callers need them.
-namespace AlneDex.CommonBusiness.ToolBox.DelegatesLibrary
-{
-    internal static class NamespaceDoc
-    {
-    }
-}

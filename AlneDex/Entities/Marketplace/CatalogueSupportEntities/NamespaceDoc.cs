@@ -1,8 +1,0 @@
-// Stand-in for the product's own namespaces: the namespace AlneDex.Entities.Marketplace.CatalogueSupportEntities, which part 014's tests import; none of its types is used yet.
-namespace AlneDex.Entities.Marketplace.CatalogueSupportEntities
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the product's own namespace AlneDex.Services.Partner.Finder.Contracts.Complex, which the parts import; its types are added as the parts use them.
-namespace AlneDex.Services.Partner.Finder.Contracts.Complex
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

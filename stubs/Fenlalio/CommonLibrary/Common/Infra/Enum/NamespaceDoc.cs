@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Common.Infra.Enum, which the first commit imports (parts 011, 026) while no caller
-// uses a type of it; this marker alone makes the import resolve. Add the namespace's types here as callers need them.
-namespace Fenlalio.CommonLibrary.Common.Infra.Enum
-{
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcLib.ControlHelpers, which the parts import; its types are added as the parts use them.
-namespace Fenlalio.CommonLibrary.MvcLib.ControlHelpers
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.Services.Implementation.DataContracts, which the first commit imports; none of its types is called yet.
-namespace Fenlalio.CommonLibrary.Services.Implementation.DataContracts
-{
-    internal static class NamespaceDoc
-    {
-    }
-}

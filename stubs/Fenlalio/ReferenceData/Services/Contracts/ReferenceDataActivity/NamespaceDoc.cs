@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the namespace Fenlalio.ReferenceData.Services.Contracts.ReferenceDataActivity, which part 027's files import; its types are added as the parts use them.
-namespace Fenlalio.ReferenceData.Services.Contracts.ReferenceDataActivity
-{
-    /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
-    internal static class NamespaceDoc
-    {
-    }
-}
