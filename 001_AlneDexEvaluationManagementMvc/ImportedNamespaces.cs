@@ -1804,6 +1804,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.MultiLingualSupport { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Mvc.Advanced { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Navigation { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.ObjectRegistryService { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Objects { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.OnlineHelp { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.OrderByClauses { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Parameterization { }

@@ -2016,6 +2016,7 @@ namespace Fenlalio.CommonLibrary.ModelBindings { }
 namespace Fenlalio.CommonLibrary.ModelInterfaces { }
 namespace Fenlalio.CommonLibrary.ModelLib.Helpers { }
 namespace Fenlalio.CommonLibrary.ModelMetaData { }
+namespace Fenlalio.CommonLibrary.ModelMetadata { }
 namespace Fenlalio.CommonLibrary.Modeling.Tree { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Models.Common { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Models.MVC { }
@@ -2867,6 +2868,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.HtmlTable.SortableCalendar { }
 namespace Fenlalio.CommonLibrary.MvcLib.Http { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.HttpClient { }
 namespace Fenlalio.CommonLibrary.MvcLib.HubEventHandler { }
+namespace Fenlalio.CommonLibrary.MvcLib.I18N { }
 namespace Fenlalio.CommonLibrary.MvcLib.I18n { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ITemplateEngineBridge { }
 namespace Fenlalio.CommonLibrary.MvcLib.IbmWidgets { }
@@ -4297,6 +4299,7 @@ namespace Fenlalio.CommonLibrary.SOA.Sorting { }
 namespace Fenlalio.CommonLibrary.SOA.UserContext { }
 namespace Fenlalio.CommonLibrary.SOA.Users { }
 namespace Fenlalio.CommonLibrary.SOA.WCF { }
+namespace Fenlalio.CommonLibrary.SOA.Wcf { }
 namespace Fenlalio.CommonLibrary.SSO.STS.Mvc { }
 namespace Fenlalio.CommonLibrary.STS { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.SearchCriteria.DataContracts { }
@@ -4801,6 +4804,7 @@ namespace Fenlalio.CommonLibrary.Web.Controller { }
 namespace Fenlalio.CommonLibrary.Web.Cookies { }
 namespace Fenlalio.CommonLibrary.Web.Filters { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Web.FormHelpers { }
+namespace Fenlalio.CommonLibrary.Web.HTML { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Web.Html { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Web.Http.Filter { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Web.Url { }

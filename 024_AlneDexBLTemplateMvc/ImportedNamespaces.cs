@@ -383,6 +383,7 @@ namespace AlneDex.BusinessItemLibrary.Mvc.Client_Code { }
 namespace AlneDex.BusinessItemLibrary.Mvc.Common.Widgets { }
 namespace AlneDex.BusinessItemLibrary.Mvc.ExternalAccess.Widgets { }
 namespace AlneDex.BusinessItemLibrary.Mvc.Plugins.RelationshipPlugin { }
+namespace AlneDex.BusinessItemLibrary.Mvc.Services { }
 namespace AlneDex.BusinessItemLibrary.Mvc.TreeWidget { }
 namespace AlneDex.BusinessItemLibrary.MvcLib.Helpers { }
 namespace AlneDex.BusinessItemLibrary.ProcurementProcedure { }
