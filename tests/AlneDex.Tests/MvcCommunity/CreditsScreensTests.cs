@@ -58,6 +58,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(body, Does.Contain("the operation was successful"));
         }
 
+        // A credits count that is no number leaves the credits without a value: the save answers the model's message for them.
+        [Test]
+        public void TheCreditPackEditRefusesACreditsCountThatIsNoNumber()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackEdit/Create", out status);
+
+            string body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName=Gold&txaDescription=Credits for ten tenders&nbxNumberCredits=abc", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Fix this node.Credits"));
+        }
+
         // A stored pack opens on the display screen by its id; its Delete removes it and goes to the packs' management screen.
         [Test]
         public void TheCreditPackDisplayShowsAStoredPackAndDeletesIt()

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: puts posted form values into the value nodes of a model
-// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field clears the value; a list of ids takes the ids chosen,
+// tree that are linked to a field (MVCViewElementNodeIdentifier); an empty field, or a text that is no value of its node's type (a
+// number or date typed wrong), clears the value; a list of ids takes the ids chosen,
 // a list of texts the values chosen. A text in several languages
 // takes the posted text in the language its field shows (DesiredLanguage). A node is found under the name its identifier gives, or
 // else under the name its field was last rendered with (a field may be named otherwise than its node's identifier, or its node may
@@ -113,7 +114,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 Type target = Nullable.GetUnderlyingType(type) ?? type;
                 if (target == typeof(bool) && text.Contains(","))
                     text = text.Split(',')[0];
-                converted = target.IsEnum ? Enum.Parse(target, text) : TypeDescriptor.GetConverter(target).ConvertFromString(null, CultureInfo.InvariantCulture, text);
+                try
+                {
+                    converted = target.IsEnum ? Enum.Parse(target, text) : TypeDescriptor.GetConverter(target).ConvertFromString(null, CultureInfo.InvariantCulture, text);
+                }
+                catch (Exception)
+                {
+                    SetValue(node, null);
+                    return;
+                }
             }
             value.SetValue(node, converted);
         }
