@@ -1,6 +1,6 @@
 // Product stand-in: the web application's cache of the category reference data (catalogue
-// codes by category type and catalogue version). The reference data service that fills it is
-// not rebuilt, so it holds no entries and the screens show their empty state.
+// codes by category type and catalogue version). The reference data service's stand-in keeps no
+// categories, so it holds no entries and the screens show their empty state.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Product stand-in: the web application's cache of the category types (the norms of category
-// codes). The reference data service that fills it is not rebuilt, so it holds no entries.
+// codes). The reference data service's stand-in keeps no category types, so it holds no entries.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;

@@ -1,14 +1,17 @@
-// Product stand-in: the web application's cache of the culture reference data. The reference data service that fills it is not
-// rebuilt, so it holds no entries and a screen that lists the cultures lists none; the query is the cache's own.
+// Product stand-in: the web application's cache of the culture reference data: the active cultures that the reference data core
+// service keeps (those the reference data edit saves and activates), by code; the query is the cache's own.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
-    using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
 
-    public class CultureRefDataCache
+    public class CultureRefDataCache : CoreRefDataCache<CultureRefDataModel>
     {
-        private readonly List<CultureRefDataModel> entries = new List<CultureRefDataModel>();
+        private CultureRefDataCache()
+            : base(ReferenceDataTypeDataContract.Culture)
+        {
+        }
 
         public static CultureRefDataCache Instance { get; } = new CultureRefDataCache();
 
@@ -16,7 +19,7 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         public NodeBase<CultureRefDataModelValueNode> GetAllAsNodeList()
         {
             var list = new NodeBase<CultureRefDataModelValueNode>();
-            foreach (var entry in entries)
+            foreach (var entry in Entries)
             {
                 list.AddChildNode(new CultureRefDataModelValueNode(entry));
             }

@@ -1,6 +1,6 @@
 // Product stand-in: the current catalogue version of a category type for the signed-in user.
-// The versions come with the reference data, whose service is not rebuilt: with none known, the
-// version is 0.
+// The versions come with the reference data, whose service's stand-in keeps none: with none known,
+// the version is 0.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Concurrent;

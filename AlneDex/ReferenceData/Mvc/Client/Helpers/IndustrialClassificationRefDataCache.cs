@@ -1,6 +1,6 @@
 // Product stand-in: the web application's cache of the industrial classification reference
-// data. The reference data service that fills it is not rebuilt, so it holds no entries and the
-// screens show their empty state; the queries are the cache's own.
+// data. The reference data service's stand-in keeps no industrial classifications, so it holds
+// no entries and the screens show their empty state; the queries are the cache's own.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System;

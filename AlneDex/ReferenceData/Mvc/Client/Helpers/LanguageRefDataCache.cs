@@ -1,5 +1,5 @@
-// Product stand-in: the web application's cache of the language reference data. The reference data service that fills it is not
-// rebuilt, so it holds no entries and a screen that lists the languages lists none; the query is the cache's own.
+// Product stand-in: the web application's cache of the language reference data. The reference data service's stand-in keeps no
+// languages, so it holds no entries and a screen that lists the languages lists none; the query is the cache's own.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Product stand-in: the web application's cache of the location reference data. The reference
-// data service that fills it is not rebuilt: the cache holds the countries the platform knows
+// data service's stand-in keeps no locations: the cache holds the countries the platform knows
 // (its regions: code, English and native names), at the top of the tree, with no regions or
 // towns below them; the queries are the cache's own.
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
