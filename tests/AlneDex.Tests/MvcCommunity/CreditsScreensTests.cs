@@ -43,6 +43,7 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void TheCreditPackEditCreatesAndRefusesAPackWithoutName()
         {
+            ReferenceDataScreensTests.StoreActive("Currency", "EUR", "Euro");
             HttpStatusCode status;
             string page = WebApplication.Get("Credits/CreditPackEdit/Create", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
@@ -56,6 +57,25 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName=Gold&txaDescription=Credits for ten tenders&nbxNumberCredits=10&selCreditType=0&selCurrencyType=EUR&nbxPrice=100&rdbgExpirationPeriod=0", out status);
 
             Assert.That(body, Does.Contain("the operation was successful"));
+        }
+
+        // A currency added and activated through the reference data edit is offered by the credit pack edit, and a pack saved in it
+        // is kept: the packs' management screen lists it, and its display shows it in that currency.
+        [Test]
+        public void TheCreditPackEditOffersACurrencyAddedInTheReferenceDataEditAndKeepsAPackInIt()
+        {
+            ReferenceDataScreensTests.StoreActive("Currency", "XTP", "Test+currency+XTP");
+            HttpStatusCode status;
+            string page = WebApplication.Get("Credits/CreditPackEdit/Create", out status);
+            Assert.That(Regex.Match(page, "<select[^>]*id=\"selCurrencyType\".*?</select>", RegexOptions.Singleline).Value, Does.Match("<option value=\"XTP\">\\s*Test currency XTP\\s*</option>"));
+
+            string body = WebApplication.Post("Credits/CreditPackEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName=Platinum pack&txaDescription=Credits in XTP&nbxNumberCredits=10&selCreditType=0&selCurrencyType=XTP&nbxPrice=100&rdbgExpirationPeriod=0", out status);
+            Assert.That(body, Does.Contain("the operation was successful"));
+
+            page = WebApplication.Get("Credits/CreditPackManagement/Index?perspective=AllCreditPacks", out status);
+            string id = Regex.Match(page, ">Platinum pack<.*?CreditPackDisplay/Index&#39;\\+&#39;\\?objectId=&#39;\\+&#39;(\\d+)", RegexOptions.Singleline).Groups[1].Value;
+            page = WebApplication.Get("Credits/CreditPackDisplay/Index?objectId=" + id, out status);
+            Assert.That(page, Does.Contain("value=\"Platinum pack\"").And.Contain("<option value=\"XTP\" selected=\"selected\">"));
         }
 
         // A stored pack opens on the display screen by its id; its Delete removes it and goes to the packs' management screen.

@@ -109,6 +109,7 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void TheFeedbackReviewRefusesToSaveWithoutADocument()
         {
+            ReferenceDataScreensTests.StoreActive("Currency", "EUR", "Euro");
             long id = StoreFeedback("ACT-H33R-2", "Penalty unpaid", CompanyFeedbackStateDataContract.NegativeFeedback);
             HttpStatusCode status;
             string page = WebApplication.Get("Directory/CompanyFeedbackReview/Review?id=" + id, out status);

@@ -187,6 +187,20 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"chkIsActive_" + row + "\" value=\"true\" checked", shown);
         }
 
+        // Stores an entry of the kind through the reference data edit (the kind's edit dialog, as the page posts it; a code stored
+        // before is refused there) and activates it, as a user does before the screens that read the kind offer it.
+        internal static void StoreActive(string kind, string code, string description)
+        {
+            HttpStatusCode status;
+            string key = EditScreenKey(kind);
+            WebApplication.Get("ReferenceData/Edit" + kind + "RefDataSupport/Add?refenceDataType=" + kind + "&" + key, out status);
+            string numbers = kind == "Currency" ? "&nbxNumericCode=963&nbxNumberDecimalDigits=2" : string.Empty;
+            WebApplication.Post("ReferenceData/Edit" + kind + "RefDataSupport/Save", key + "&txtCodeElement=" + code + numbers + "&txaDescription=" + description + "&txaHtmlCode=" + code, out status);
+            WebApplication.Get("ReferenceData/ReferenceDataEdit/ReferenceDataSaved?" + key, out status);
+            WebApplication.Get("ReferenceData/ReferenceDataEdit/OnClickSelectCode?code=" + code + "&" + key, out status);
+            WebApplication.Get("ReferenceData/ReferenceDataEdit/Activate?" + key, out status);
+        }
+
         private static string EditScreenKey(string kind)
         {
             HttpStatusCode status;

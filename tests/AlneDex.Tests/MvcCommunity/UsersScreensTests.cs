@@ -858,6 +858,7 @@ namespace AlneDex.Tests.MvcCommunity
         [Test]
         public void UserEditShowsTheChosenCulturesNumberFormat()
         {
+            ReferenceDataScreensTests.StoreActive("Culture", "es-ES", "Spanish+(Spain)");
             HttpStatusCode status;
             string key = ModelKey(WebApplication.Get("Users/UserEdit/Create", out status));
             string examples = WebApplication.Get("Users/UserEdit/ChangedCulture?defaultCultureSelected=es-ES&" + key, out status);
@@ -985,6 +986,7 @@ namespace AlneDex.Tests.MvcCommunity
         [TestCase("UserSpanishRegister")]
         public void AValidRegistrationIsSentToTheUsersService(string screen)
         {
+            ReferenceDataScreensTests.StoreActive("TimeZone", "UTC", "Coordinated+Universal+Time");
             using (var client = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
             {
                 var versions = new AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCUDListDataContract { NewEntities = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract>() };
