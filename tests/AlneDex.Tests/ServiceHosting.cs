@@ -7,7 +7,8 @@ namespace AlneDex.Tests
     using NUnit.Framework;
 
     // Starts stubs/ServiceHost (the WCF services on 127.0.0.1:18090, as App.config's client endpoints say) for the tests,
-    // after making the tables of the services that keep data (part 007's CommonBusinessSchema.sql) in the tests' database.
+    // after making the tables of the services that keep data (part 007's CommonBusinessSchema.sql, part 006's Guaranting.sql with the
+    // documents' tables, where the web application's document upload stores what goes up) in the tests' database.
     [SetUpFixture]
     public class ServiceHosting
     {
@@ -20,8 +21,9 @@ namespace AlneDex.Tests
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
             {
                 connection.Open();
-                using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, "007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql")), connection))
-                    command.ExecuteNonQuery();
+                foreach (string schema in new[] { "007_AlneDexCommonBusinessServicesImp/CommonBusinessSchema.sql", "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql" })
+                    using (var command = new NpgsqlCommand(File.ReadAllText(Path.Combine(WebApplication.Root, schema)), connection))
+                        command.ExecuteNonQuery();
             }
             host = Process.Start(new ProcessStartInfo("mono")
             {

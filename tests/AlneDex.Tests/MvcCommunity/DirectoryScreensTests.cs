@@ -118,6 +118,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("It is mandatory to upload the document (.PDF)", body);
         }
 
+        // The review's document button opens the document upload of several files (Documents/DocumentAlternateUpload/MultiInclude):
+        // the file posted to its Upload is kept in the archive folder of its storage type (File), and the review, called back, lists it
+        // in its documents grid.
+        [Test]
+        public void TheFeedbackReviewListsTheDocumentUploadedThroughTheUploadOfSeveralFiles()
+        {
+            long id = StoreFeedback("ACT-H33R-3", "Fine unpaid", CompanyFeedbackStateDataContract.NegativeFeedback);
+            HttpStatusCode status;
+            string page = WebApplication.Get("Directory/CompanyFeedbackReview/Review?id=" + id, out status);
+            string upload = WebApplication.Get(Regex.Match(WebUtility.HtmlDecode(page).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/MultiInclude[^']*)").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), upload);
+            StringAssert.Contains("multiple=\"multiple\"", upload);
+
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 " + System.Guid.NewGuid());
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + Regex.Match(upload, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value, "fine.pdf", pdf, out status);
+            string grid = WebApplication.Get(Regex.Match(uploaded, "'/(Directory/CompanyFeedbackReview/OnDocumentsUploaded[^']*)'").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("fine.pdf", grid);
+            Assert.That(System.IO.Directory.GetFiles("/tmp/alnedex-archive/File").Any(f => System.IO.File.ReadAllBytes(f).SequenceEqual(pdf)), uploaded);
+        }
+
         private static long StoreFeedback(string act, string motive, CompanyFeedbackStateDataContract state)
         {
             var feedback = new CompanyFeedbackCreateDataContract { ActNumber = act, Motive = motive, State = state, Type = CompanyFeedbackTypeDataContract.Sanction, SelectedCompany = "C1", IssueDate = System.DateTime.Today, EndDate = System.DateTime.Today.AddDays(30), SanctionType = CompanyFeedbackSanctionTypeDataContract.Fine, IsConsideredForCalculation = true };

@@ -18,5 +18,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 
         // The archive's storage location the upload keeps the file in (the storageType its opener names).
         public StringValueNode StorageType { get; set; } = new StringValueNode();
+
+        // Whether its opener keeps the documents among the company's documents too (saveToCompanyDocs), and whether the screen takes
+        // several files (MultiInclude).
+        public BooleanValueNode SaveToCompanyDocs { get; set; } = new BooleanValueNode();
+
+        public BooleanValueNode MultipleFiles { get; set; } = new BooleanValueNode();
     }
 }
