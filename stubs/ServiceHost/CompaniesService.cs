@@ -7,7 +7,10 @@
 // the stored type, a delete removes it; the company type display's init (InitCompanyTypeDisplayModel) answers the stored type
 // of its id (none for an id not stored). The company type edit's create (CreateCompanyType) stores a type under the next id, its
 // update (UpdateCompanyType) replaces the stored type of its id (an id not stored is answered without success), and its init
-// (InitCompanyTypeEditModel) answers the stored type of the id updated or copied. Companies (CUDCompany) are kept in memory the
+// (InitCompanyTypeEditModel) answers the stored type of the id updated or copied, whether it fills its allowed countries (a new
+// type: not), and the profiles a type can have: those the company type profile edit's create (CreateCompanyTypeProfile) stored, each
+// under the next id. The company type search answers the stored types whose reference, name, description and profile's name match the
+// patterns given (SQL LIKE) and hold every word typed, of the state asked, the newest first or in the order asked, in the window asked. Companies (CUDCompany) are kept in memory the
 // same way (a created company gets the next id, and that id as its code, which the create contract does not carry), and the company display's init (InitCompanyDisplayModel) answers the stored
 // company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). Company registration
 // confirmations are kept the same way: the edit's save (CompanyRegistrationConfirmationSave) stores a new one under the next id or
@@ -78,7 +81,30 @@ namespace ServiceHost
             lock (companyTypes)
                 if (request.CompanyTypeId.HasValue)
                     companyTypes.TryGetValue(request.CompanyTypeId.Value, out stored);
-            return new InitCompanyTypeEditModelResponseMessage { CompanyType = stored };
+            return new InitCompanyTypeEditModelResponseMessage { CompanyType = stored, FillAllowedCountries = stored?.FillAllowedCompanies ?? false, CompanyTypeProfiles = new CustomListDataContract<CompanyTypeProfileSearchQueryResultSetDataContract>(StoredProfiles().Select(p => new CompanyTypeProfileSearchQueryResultSetDataContract
+            {
+                InternalUID = System.Guid.NewGuid(), Id = p.Id, Reference = p.Reference, Name = p.Name, Description = p.Description, State = p.ActivationState,
+            })) };
+        }
+
+        private static readonly Dictionary<long, CompanyTypeProfileDataContract> companyTypeProfiles = new Dictionary<long, CompanyTypeProfileDataContract>();
+
+        public CreateCompanyTypeProfileResponseMessage CreateCompanyTypeProfile(CreateCompanyTypeProfileRequestMessage request)
+        {
+            CompanyTypeProfileDataContract profile = request.CompanyTypeProfile;
+            lock (companyTypeProfiles)
+            {
+                if (profile.Id == 0)
+                    profile.Id = companyTypeProfiles.Count == 0 ? 1 : companyTypeProfiles.Keys.Max() + 1;
+                companyTypeProfiles[profile.Id] = profile;
+            }
+            return new CreateCompanyTypeProfileResponseMessage { Success = true, CompanyTypeProfileUpdated = profile };
+        }
+
+        private static List<CompanyTypeProfileDataContract> StoredProfiles()
+        {
+            lock (companyTypeProfiles)
+                return companyTypeProfiles.Values.OrderBy(p => p.Id).ToList();
         }
 
         public CreateCompanyTypeResponseMessage CreateCompanyType(CreateCompanyTypeRequestMessage request)
@@ -103,6 +129,38 @@ namespace ServiceHost
                 companyTypes[stored.Id.Value] = stored;
             }
             return new UpdateCompanyTypeResponseMessage { Success = true, CompanyTypeUpdated = stored };
+        }
+
+        public CompanyTypeSearchResponseMessage CompanyTypeSearch(CompanyTypeSearchRequestMessage request)
+        {
+            CompanyTypeSearchQueryParametersDataContract q = request.QueryParameters ?? new CompanyTypeSearchQueryParametersDataContract();
+            Dictionary<long, string> profiles = StoredProfiles().ToDictionary(p => p.Id, p => p.Name);
+            System.Func<CompanyTypeDataContract, string> profile = t => t.CompanyTypeProfileId.HasValue && profiles.ContainsKey(t.CompanyTypeProfileId.Value) ? profiles[t.CompanyTypeProfileId.Value] : null;
+            lock (companyTypes)
+            {
+                IEnumerable<CompanyTypeDataContract> found = companyTypes.Values.Where(t => Search.HasWords(q.AllWords2Search, t.Reference, t.Name, t.Description)
+                    && Search.Like(t.Reference, q.Reference) && Search.Like(t.Name, q.Name) && Search.Like(t.Description, q.Description)
+                    && Search.Like(profile(t), q.CompanyTypeProfile)
+                    && (q.State == null || t.ActivationState == q.State)).OrderByDescending(t => t.Id);
+                switch (q.OrderParam)
+                {
+                    case CompanyTypeSearchOrderParamDataContract.ReferenceAsc:
+                    case CompanyTypeSearchOrderParamDataContract.ReferenceColAsc: found = found.OrderBy(t => t.Reference); break;
+                    case CompanyTypeSearchOrderParamDataContract.ReferenceDesc:
+                    case CompanyTypeSearchOrderParamDataContract.ReferenceColDesc: found = found.OrderByDescending(t => t.Reference); break;
+                    case CompanyTypeSearchOrderParamDataContract.NameAsc:
+                    case CompanyTypeSearchOrderParamDataContract.NameColAsc: found = found.OrderBy(t => (string)t.Name); break;
+                    case CompanyTypeSearchOrderParamDataContract.NameDesc:
+                    case CompanyTypeSearchOrderParamDataContract.NameColDesc: found = found.OrderByDescending(t => (string)t.Name); break;
+                }
+                return new CompanyTypeSearchResponseMessage
+                {
+                    QueryResult = Search.Window(found.Select(t => new CompanyTypeSearchQueryResultSetDataContract
+                    {
+                        InternalUID = Search.Uid(typeof(CompanyTypeDataContract), t.Id ?? 0), Id = t.Id ?? 0, Reference = t.Reference, Name = t.Name, CompanyTypeProfile = profile(t), State = t.ActivationState ?? default(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract),
+                    }), q.StartIdx, q.EndIdx)
+                };
+            }
         }
 
         private static readonly Dictionary<long, CompanyDataContract> companies = new Dictionary<long, CompanyDataContract>();

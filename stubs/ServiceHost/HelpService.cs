@@ -12,7 +12,6 @@ namespace ServiceHost.Community
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
-    using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Help;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -31,12 +30,11 @@ namespace ServiceHost.Community
         public HelpManagerSearchResponseMessage HelpManagerSearch(HelpManagerSearchRequestMessage request)
         {
             HelpManagerSearchQueryParametersDataContract q = request.QueryParameters ?? new HelpManagerSearchQueryParametersDataContract();
-            string[] words = (q.AllWords2Search ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             lock (entries)
             {
-                IEnumerable<HelpManagerDataContract> found = entries.Where(e => Like(e.PageId, q.PageId) && Like(e.PageTitle, q.PageTitle)
-                    && (q.UrlForWiki == null || Like(e.CustomerWikiUrl, q.UrlForWiki) || Like(e.SupplierWikiUrl, q.UrlForWiki) || Like(e.PublicWikiUrl, q.UrlForWiki))
-                    && words.All(w => new[] { e.PageId, e.PageTitle, e.CustomerWikiUrl, e.SupplierWikiUrl, e.PublicWikiUrl }.Any(f => f != null && f.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0)));
+                IEnumerable<HelpManagerDataContract> found = entries.Where(e => Search.Like(e.PageId, q.PageId) && Search.Like(e.PageTitle, q.PageTitle)
+                    && (q.UrlForWiki == null || Search.Like(e.CustomerWikiUrl, q.UrlForWiki) || Search.Like(e.SupplierWikiUrl, q.UrlForWiki) || Search.Like(e.PublicWikiUrl, q.UrlForWiki))
+                    && Search.HasWords(q.AllWords2Search, e.PageId, e.PageTitle, e.CustomerWikiUrl, e.SupplierWikiUrl, e.PublicWikiUrl));
                 switch (q.OrderParam)
                 {
                     case HelpManagerSearchOrderParamDataContract.PageIdASC: found = found.OrderBy(e => e.PageId); break;
@@ -46,14 +44,12 @@ namespace ServiceHost.Community
                     case HelpManagerSearchOrderParamDataContract.IdAsc: found = found.OrderBy(e => e.Id); break;
                     case HelpManagerSearchOrderParamDataContract.LastModificationDateDesc: found = found.Reverse(); break;
                 }
-                if (q.StartIdx != null && q.EndIdx != null)
-                    found = found.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1));
                 return new HelpManagerSearchResponseMessage
                 {
-                    QueryResult = new CustomListDataContract<HelpManagerSearchQueryResultSetDataContract>(found.Select(e => new HelpManagerSearchQueryResultSetDataContract
+                    QueryResult = Search.Window(found.Select(e => new HelpManagerSearchQueryResultSetDataContract
                     {
                         InternalUID = e.InternalUID, Id = e.Id, PageId = e.PageId, PageTitle = e.PageTitle, CustomerWikiUrl = e.CustomerWikiUrl, SupplierWikiUrl = e.SupplierWikiUrl, PublicWikiUrl = e.PublicWikiUrl,
-                    }).ToList())
+                    }), q.StartIdx, q.EndIdx)
                 };
             }
         }
@@ -86,15 +82,6 @@ namespace ServiceHost.Community
             }
 
             return response;
-        }
-
-        // A field against a SQL LIKE pattern (no pattern: any field).
-        private static bool Like(string field, string pattern)
-        {
-            if (pattern == null)
-                return true;
-            string regex = "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
-            return field != null && Regex.IsMatch(field, regex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
         private static HelpManagerDataContract Find(long id)

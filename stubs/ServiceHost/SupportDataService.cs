@@ -8,8 +8,11 @@
 // same unique identifier, and answers them as stored; the init of Update or View answers the list stored under the unique identifier
 // asked for with its items (one it does not hold is refused with a fault). The save of one item replaces the stored item of its id,
 // or adds a new one (under a new id) to the stored list that one of its parent ids (a number named "...Id") names, and answers it.
-// The item dialog's init answers the kind of item of the list asked and, on an id, the stored item of that id. The backend's other
-// operations answer empty.
+// The item dialog's init answers the kind of item of the list asked and, on an id, the stored item of that id. The search (and the
+// management's init, on its opening search) answers the lists whose unique identifier and description match the patterns given
+// (SQL LIKE) and hold every word typed, of the kind and access type asked, the last saved first or in the order asked, in the window
+// asked. The document type classes are kept by no stand-in (their edit's save reaches no backend): their search answers none. The
+// backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -172,6 +175,49 @@ namespace ServiceHost.Community
                     response.CurrentDataItemInEditionId = request.Id;
             }
             return response;
+        }
+
+        public SupportDataSearchResponseMessage SupportDataSearch(SupportDataSearchRequestMessage request)
+        {
+            return new SupportDataSearchResponseMessage { QueryResult = Found(request.QueryParameters) };
+        }
+
+        // The management's first page lists what its opening search finds.
+        public InitSupportDataManagementModelResponseMessage InitSupportDataManagementModel(InitSupportDataManagementModelRequestMessage request)
+        {
+            return new InitSupportDataManagementModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters) };
+        }
+
+        // The lists stored that match the search, as its rows (the last saved first, or in the order asked).
+        private static CustomListDataContract<SupportDataSearchQueryResultSetDataContract> Found(SupportDataSearchQueryParametersDataContract q)
+        {
+            q = q ?? new SupportDataSearchQueryParametersDataContract();
+            IEnumerable<SupportDataSearchQueryResultSetDataContract> found;
+            lock (lists)
+                found = lists.Values.Select(l => new SupportDataSearchQueryResultSetDataContract
+                {
+                    InternalUID = Search.Uid(l.GetType(), Id(l)), Id = Id(l), UniqueIdentifier = (string)Member(l, "UniqueIdentifier"), Description = (MultiLanguageDataContractValueCollection<string>)Member(l, "Description"),
+                    Type = (SupportDataTypeDataContract)Member(l, "Type"), AccessType = (SupportDataAccessTypeDataContract)(Member(l, "AccessType") ?? default(SupportDataAccessTypeDataContract)),
+                }).Where(r => Search.HasWords(q.AllWords2Search, r.UniqueIdentifier, r.Description) && Search.Like(r.UniqueIdentifier, q.UniqueIdentifier) && Search.Like(r.Description, q.Description)
+                    && (q.Type == null || r.Type == q.Type) && (q.AccessType == null || r.AccessType == q.AccessType)).OrderByDescending(r => r.Id).ToList();
+            switch (q.OrderParam)
+            {
+                case SupportDataSearchOrderParamDataContract.UniqueIdentifierAsc: found = found.OrderBy(r => r.UniqueIdentifier); break;
+                case SupportDataSearchOrderParamDataContract.UniqueIdentifierDesc: found = found.OrderByDescending(r => r.UniqueIdentifier); break;
+                case SupportDataSearchOrderParamDataContract.DescriptionAsc: found = found.OrderBy(r => r.Description); break;
+                case SupportDataSearchOrderParamDataContract.DescriptionDesc: found = found.OrderByDescending(r => r.Description); break;
+                case SupportDataSearchOrderParamDataContract.TypeAsc: found = found.OrderBy(r => r.Type); break;
+                case SupportDataSearchOrderParamDataContract.TypeDesc: found = found.OrderByDescending(r => r.Type); break;
+                case SupportDataSearchOrderParamDataContract.AccessTypeAsc: found = found.OrderBy(r => r.AccessType); break;
+                case SupportDataSearchOrderParamDataContract.AccessTypeDesc: found = found.OrderByDescending(r => r.AccessType); break;
+            }
+            return Search.Window(found, q.StartIdx, q.EndIdx);
+        }
+
+        // A member of a list of any kind (none where its kind has no such member).
+        private static object Member(object entity, string name)
+        {
+            return entity.GetType().GetProperty(name)?.GetValue(entity);
         }
 
         // A list's or an item's id (a number, optional in one kind of item; none: 0).

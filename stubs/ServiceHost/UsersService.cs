@@ -34,7 +34,10 @@
 // accepts), with no certificate card inserted. Registering a user stores it (a new id and code) with its new accesses (a new id each, their user's), answering
 // SUCCESS with the id and its first access's confirmation GUID; USERNAME_ALREADY_EXISTS when a stored access has one of its user
 // names, EMAIL_ALREADY_EXISTS when a stored user has its e-mail. The users of a user name are those of the stored accesses with
-// that name. The backend's other operations answer empty.
+// that name. The searches of the blocking policies, the password policies and the administrative users (the memberships, by their
+// user's name and company's name, with the date each was last saved) answer the stored ones whose names match the patterns given
+// (SQL LIKE) and hold every word typed, of the state, company, portal, administrative mode and dates asked, the newest first or in
+// the order asked, in the window asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -51,6 +54,8 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
+        // The date each membership was last saved (its administrative user search's date).
+        private static readonly Dictionary<long, DateTime> membershipDates = new Dictionary<long, DateTime>();
         private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
         private static readonly Dictionary<long, UserAccessDataContract> userAccesses = new Dictionary<long, UserAccessDataContract>();
         private static readonly Dictionary<long, PasswordDataContract> passwords = new Dictionary<long, PasswordDataContract>();
@@ -182,6 +187,60 @@ namespace ServiceHost.Community
             return response;
         }
 
+        public BlockingPolicySearchResponseMessage BlockingPolicySearch(BlockingPolicySearchRequestMessage request)
+        {
+            BlockingPolicySearchQueryParametersDataContract q = request.QueryParameters ?? new BlockingPolicySearchQueryParametersDataContract();
+            lock (gate)
+            {
+                IEnumerable<BlockingPolicyDataContract> found = blockingPolicies.Values.Where(p => Search.HasWords(q.AllWords2Search, p.Name, p.EmailToUnblockUser) && Search.Like(p.Name, q.PolicyName)
+                    && (q.Company == null || p.CompaniesIds?.Items?.Contains(q.Company.Value) == true) && (q.State == null || p.ActivationState == q.State)).OrderByDescending(p => p.Id);
+                switch (q.OrderParam)
+                {
+                    case BlockingPolicySearchOrderParamDataContract.OrderByNameAsc:
+                    case BlockingPolicySearchOrderParamDataContract.SortByNameAsc: found = found.OrderBy(p => p.Name); break;
+                    case BlockingPolicySearchOrderParamDataContract.SortByNameDesc: found = found.OrderByDescending(p => p.Name); break;
+                    case BlockingPolicySearchOrderParamDataContract.SortByStateAsc: found = found.OrderBy(p => p.ActivationState); break;
+                    case BlockingPolicySearchOrderParamDataContract.SortByStateDesc: found = found.OrderByDescending(p => p.ActivationState); break;
+                }
+                return new BlockingPolicySearchResponseMessage
+                {
+                    QueryResult = Search.Window(found.Select(p => new BlockingPolicySearchQueryResultSetDataContract
+                    {
+                        InternalUID = Search.Uid(typeof(BlockingPolicyDataContract), p.Id), Id = p.Id, Name = p.Name, Companies = CompanyNames(p.CompaniesIds), State = p.ActivationState, BlockingPeriodType = p.BlockingPeriodType,
+                        BlockingPeriod = p.BlockingPeriod, EmailToUnblockUser = p.EmailToUnblockUser, ActivationDate = p.ActivationDate ?? default(DateTime),
+                    }), q.StartIdx, q.EndIdx)
+                };
+            }
+        }
+
+        public PasswordPolicySearchResponseMessage PasswordPolicySearch(PasswordPolicySearchRequestMessage request)
+        {
+            PasswordPolicySearchQueryParametersDataContract q = request.QueryParameters ?? new PasswordPolicySearchQueryParametersDataContract();
+            lock (gate)
+            {
+                IEnumerable<PasswordPolicyDataContract> found = passwordPolicies.Values.Where(p => Search.HasWords(q.AllWords2Search, p.Name, p.Code) && Search.Like(p.Name, q.PolicyName)
+                    && (q.Company == null || p.CompaniesIds?.Items?.Contains(q.Company.Value) == true) && (q.State == null || p.ActivationState == q.State)
+                    && (q.DefaultPolicy == null || p.DefaultPolicy == q.DefaultPolicy) && (q.Portal == null || p.PortalsIds?.Items?.Any(i => i.ToString() == q.Portal) == true)
+                    && (q.Marketplace == null || p.MarketplacesIds?.Items?.Any(i => i.ToString() == q.Marketplace) == true)).OrderByDescending(p => p.Id);
+                switch (q.OrderParam)
+                {
+                    case PasswordPolicySearchOrderParamDataContract.NameAscending:
+                    case PasswordPolicySearchOrderParamDataContract.NameASC: found = found.OrderBy(p => p.Name); break;
+                    case PasswordPolicySearchOrderParamDataContract.NameDESC: found = found.OrderByDescending(p => p.Name); break;
+                    case PasswordPolicySearchOrderParamDataContract.StateASC: found = found.OrderBy(p => p.ActivationState); break;
+                    case PasswordPolicySearchOrderParamDataContract.StateDESC: found = found.OrderByDescending(p => p.ActivationState); break;
+                }
+                return new PasswordPolicySearchResponseMessage
+                {
+                    QueryResult = Search.Window(found.Select(p => new PasswordPolicySearchQueryResultSetDataContract
+                    {
+                        InternalUID = Search.Uid(typeof(PasswordPolicyDataContract), p.Id), Id = p.Id, Name = p.Name, Companies = CompanyNames(p.CompaniesIds), State = p.ActivationState,
+                        Portals = string.Join(", ", p.PortalsIds?.Items ?? Enumerable.Empty<long>()), Marketplaces = string.Join(", ", p.MarketplacesIds?.Items ?? Enumerable.Empty<long>()),
+                    }), q.StartIdx, q.EndIdx)
+                };
+            }
+        }
+
         public InitPasswordPolicyDisplayModelResponseMessage InitPasswordPolicyDisplayModel(InitPasswordPolicyDisplayModelRequestMessage request)
         {
             PasswordPolicyDataContract policy = null;
@@ -249,15 +308,40 @@ namespace ServiceHost.Community
                 {
                     membership.Id = memberships.Count == 0 ? 1 : memberships.Keys.Max() + 1;
                     memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    membershipDates[membership.Id] = DateTime.Now;
                     response.CreatedEntities.Add(membership);
                 }
                 foreach (MembershipUpdateDataContract membership in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<MembershipUpdateDataContract>())
                 {
                     memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    membershipDates[membership.Id] = DateTime.Now;
                     response.UpdatedEntities.Add(membership);
                 }
             }
             return response;
+        }
+
+        public MembershipAdministrativeUserSearchResponseMessage MembershipAdministrativeUserSearch(MembershipAdministrativeUserSearchRequestMessage request)
+        {
+            MembershipAdministrativeUserSearchQueryParametersDataContract q = request.QueryParameters ?? new MembershipAdministrativeUserSearchQueryParametersDataContract();
+            var companies = CompaniesService.StoredCompanies();
+            lock (gate)
+            {
+                IEnumerable<MembershipAdministrativeUserSearchQueryResultSetDataContract> found = memberships.Values.Select(m => new MembershipAdministrativeUserSearchQueryResultSetDataContract
+                {
+                    InternalUID = Search.Uid(typeof(MembershipDataContract), m.Id), Id = m.Id, Name = m.UserId.HasValue && users.ContainsKey(m.UserId.Value) ? users[m.UserId.Value].DisplayName : null,
+                    CompanyName = companies.FirstOrDefault(c => c.Id == m.CompanyId)?.Name, Portals = string.Join(", ", m.PortalsIds?.Items ?? Enumerable.Empty<long>()),
+                    AdministrativeUser = m.AdministrativeUser != Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No && m.AdministrativeUser != Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.None, Date = membershipDates[m.Id],
+                }).Where(r => Search.HasWords(q.AllWords2Search, r.Name, r.CompanyName) && Search.Like(r.Name, q.Name) && Search.Like(r.CompanyName, q.CompanyName)
+                    && (q.AdministrativeUser == null || r.AdministrativeUser == q.AdministrativeUser) && (q.DateFrom == null || r.Date >= q.DateFrom) && (q.DateTo == null || r.Date < q.DateTo.Value.Date.AddDays(1)))
+                    .OrderByDescending(r => r.Date);
+                switch (q.OrderParam)
+                {
+                    case MembershipAdministrativeUserSearchOrderParamDataContract.ByFirstAndLastName: found = found.OrderBy(r => r.Name); break;
+                    case MembershipAdministrativeUserSearchOrderParamDataContract.ByAdministrativeUser: found = found.OrderByDescending(r => r.AdministrativeUser); break;
+                }
+                return new MembershipAdministrativeUserSearchResponseMessage { QueryResult = Search.Window(found, q.StartIdx, q.EndIdx) };
+            }
         }
 
         public MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request)
@@ -470,6 +554,12 @@ namespace ServiceHost.Community
                 if (id.HasValue)
                     blockingPolicies.TryGetValue(id.Value, out policy);
             return policy;
+        }
+
+        // The names of the companies stand-in's companies of the ids given, comma-separated.
+        private static string CompanyNames(CustomListDataContract<long> ids)
+        {
+            return string.Join(", ", CompaniesService.StoredCompanies().Where(c => ids?.Items?.Contains(c.Id) == true).Select(c => c.Name));
         }
 
         private static CustomListDataContract<BlockingPeriodDataContract> BlockingPeriodTypes()

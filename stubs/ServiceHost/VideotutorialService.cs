@@ -4,13 +4,17 @@
 // language is refused (Success false, the code of the sentence that says so). The init of the edit model answers, for Update and
 // Detail, the tutorial of the id asked for (an id it does not hold is refused with a fault), with no portals or languages to choose
 // from (the Administration backend's portals and the translator's vertical languages are not kept here); the read by id answers
-// the stored tutorial (none for an id it does not hold). The other operations answer empty.
+// the stored tutorial (none for an id it does not hold). The search (and the management's init, on its opening search) answers the
+// tutorials whose page id, message, description and language match the patterns given (SQL LIKE) and that hold every word typed,
+// of the state and portal asked, the last saved first or in the order asked, in the window asked. The other operations answer empty.
 namespace ServiceHost.Community
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Videotutorial;
+    using Fenlalio.CommonLibrary.SOA;
 
     public class VideotutorialService
     {
@@ -46,6 +50,39 @@ namespace ServiceHost.Community
         {
             lock (tutorials)
                 return new VideoTutorialGetByIdResponseMessage { QueryResult = tutorials.FirstOrDefault(t => t.Id == request.Id) };
+        }
+
+        public VideoTutorialSearchResponseMessage VideoTutorialSearch(VideoTutorialSearchRequestMessage request)
+        {
+            return new VideoTutorialSearchResponseMessage { QueryResult = Found(request.QueryParameters) };
+        }
+
+        // The management's first page lists what its opening search finds.
+        public InitVideoTutorialManagementModelResponseMessage InitVideoTutorialManagementModel(InitVideoTutorialManagementModelRequestMessage request)
+        {
+            return new InitVideoTutorialManagementModelResponseMessage { MatchingResult = Found(request.InitialSearchParameters) };
+        }
+
+        private static CustomListDataContract<VideoTutorialSearchQueryResultSetDataContract> Found(VideoTutorialSearchQueryParametersDataContract q)
+        {
+            q = q ?? new VideoTutorialSearchQueryParametersDataContract();
+            lock (tutorials)
+            {
+                IEnumerable<VideoTutorialDataContract> found = tutorials.Where(t => Search.HasWords(q.AllWords2Search, t.PageId, t.Message, t.Description) && Search.Like(t.PageId, q.PageId)
+                    && Search.Like(t.Message, q.Message) && Search.Like(t.Description, q.Description) && Search.Like(t.LanguageCode, q.Language) && (q.State == null || t.ActivationState == q.State)
+                    && (q.Portal == null || t.PortalsIds?.ExistingAggregationIds?.Contains(q.Portal.Value) == true)).Reverse();
+                switch (q.OrderParam)
+                {
+                    case VideoTutorialSearchOrderParamDataContract.PageIdAsc: found = found.OrderBy(t => t.PageId); break;
+                    case VideoTutorialSearchOrderParamDataContract.PageIdDesc: found = found.OrderByDescending(t => t.PageId); break;
+                    case VideoTutorialSearchOrderParamDataContract.ActivationStateAsc: found = found.OrderBy(t => t.ActivationState); break;
+                    case VideoTutorialSearchOrderParamDataContract.ActivationStateDesc: found = found.OrderByDescending(t => t.ActivationState); break;
+                }
+                return Search.Window(found.Select(t => new VideoTutorialSearchQueryResultSetDataContract
+                {
+                    InternalUID = Search.Uid(typeof(VideoTutorialDataContract), t.Id), Id = t.Id, Message = t.Message, PageId = t.PageId, Description = t.Description, State = t.ActivationState, Language = t.LanguageCode,
+                }), q.StartIdx, q.EndIdx);
+            }
         }
 
         private static VideoTutorialDataContract Find(long id)

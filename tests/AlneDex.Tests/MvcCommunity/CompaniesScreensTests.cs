@@ -140,21 +140,26 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(folder, Does.Contain("Active Company Type Profiles"));
         }
 
+        // A profile saved through its edit is offered by the company type edit, whose save (its countries box left unposted) stores a
+        // type of that profile: the type management's quick search lists it by a word of its name, with its profile, and a quick search
+        // for a word it does not hold does not.
         [Test]
-        public void TheCompanyTypeManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        public void TheCompanyTypeManagementListsATypeSavedThroughItsEditWithAProfile()
         {
             HttpStatusCode status;
-            string page = WebApplication.Get("Companies/CompanyTypeManagement/Index", out status);
-            Assert.That(page, Does.Contain("LAST MODIFIED COMPANY TYPES"));
-            string key = ModelKeyOf(page);
+            string profile = WebApplication.Get("Companies/CompanyTypeProfileEdit/Create", out status);
+            WebApplication.Post("Companies/CompanyTypeProfileEdit/Save", "__ModelKey=" + ModelKeyOf(profile) + "&txtTxtReference=CTP-HAUL&txtName1Gen=Hauliers&txtDescription1Gen=Road+hauliers", out status);
+            string page = WebApplication.Get("Companies/CompanyTypeEdit/Create", out status);
+            string option = Regex.Match(page, "<option value=\"(\\d+)\">\\s*Hauliers").Groups[1].Value;
+            Assert.That(option, Is.Not.Empty, page);
+            string saved = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtCompanyTypeReference=CT-HAUL&txtCompanyTypeName=Carriers&txtCompanyTypeDescription=Road+carriers&selCompanyTypeProfile=" + option, out status);
+            Assert.That(saved, Does.Contain("Company Type Saved Successfuly"));
 
-            string search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=supplier&displayAdvancedParams=false", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
-            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;supplier&#39;"));
-
-            string folder = WebApplication.Get("Companies/CompanyTypeManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
-            Assert.That(folder, Does.Contain("ACTIVE COMPANY TYPES"));
+            string key = ModelKeyOf(WebApplication.Get("Companies/CompanyTypeManagement/Index", out status));
+            string search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=carriers&displayAdvancedParams=false", out status);
+            Assert.That(search, Does.Contain(">Carriers<").And.Contain(">Hauliers<"));
+            search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=supplier&displayAdvancedParams=false", out status);
+            Assert.That(search, Does.Not.Contain("Carriers"));
         }
 
         [Test]

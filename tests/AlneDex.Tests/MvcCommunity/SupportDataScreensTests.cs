@@ -105,21 +105,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("the operation was successful", done);
         }
 
-        // The support data management searches the words typed and opens its folder of all lists; the stand-in backend answers no
-        // list, so the results grid has no row.
+        // A list of clarification question types saved through the edit (its item confirmed in the item dialog) is listed on the
+        // management's first page and folder of all lists (its row opening it in its edit) and by a quick search for a word of its
+        // description, and not by a quick search for a word it does not hold.
         [Test]
-        public void TheSupportDataManagementSearchesTheWordsTypedAndOpensItsFolder()
+        public void TheSupportDataManagementListsAListSavedThroughItsEdit()
         {
             HttpStatusCode status;
-            string found = WebApplication.Get("SupportData/SupportDataManagement/QuickSearchAjax?perspective=Default&allWords2Search=units", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
-            StringAssert.Contains("Search for Support Data Lists", found);
-            StringAssert.Contains("value=\"units\" id=\"txtAllWords2Search\"", found);
+            string list = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=ClarificationQuestionType", out status);
+            string callBack = Regex.Match(list, "SupportDataItemEdit/Create.*?CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            string form = WebApplication.Get("SupportData/SupportDataItemEdit/Create?pmkey=" + ModelKeyOf(list) + "&supportDataType=ClarificationQuestionType&selectedLanguage=en&CallBackUrl=" + callBack, out status);
+            string taken = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=Scope", out status);
+            WebApplication.Get(Regex.Unescape(Regex.Match(taken, "'/(SupportData/SupportDataEdit/OnSupportDataItemConfirm[^']*)'").Groups[1].Value), out status);
+            string saved = WebApplication.Post("SupportData/SupportDataEdit/Save", "__ModelKey=" + ModelKeyOf(list) + "&txaDescription=Question+kinds&selOwnerPortalCode=PT", out status);
+            StringAssert.Contains("The support data was successfully created.", saved);
 
+            string page = WebApplication.Get("SupportData/SupportDataManagement/Index", out status);
+            Assert.That(Regex.Matches(page, ">Question kinds<").Count, Is.EqualTo(1), page);
             string folder = WebApplication.Get("SupportData/SupportDataManagement/Folder?folderName=All&folderCode=Folder", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
-            StringAssert.Contains("_spnGridTitle\">ALL SUPPORT DATA LISTS</span>", folder);
-            StringAssert.Contains("_grdResultList_thUniqueIdentifierCol\">Reference", folder);
+            Assert.That(folder, Does.Contain(">Question kinds<").And.Match("/SupportData/SupportDataEdit/Update\\?[^\"]*uniqueIdentifier=SD\\d+"));
+            StringAssert.Contains(">Question kinds<", WebApplication.Get("SupportData/SupportDataManagement/QuickSearchAjax?perspective=Default&allWords2Search=question", out status));
+            StringAssert.DoesNotContain("Question kinds", WebApplication.Get("SupportData/SupportDataManagement/QuickSearchAjax?perspective=Default&allWords2Search=units", out status));
         }
 
         // Its folder opened under a credits rule, by a company with fewer credits than the rule asks, is refused with the

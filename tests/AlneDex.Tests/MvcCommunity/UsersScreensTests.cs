@@ -243,77 +243,73 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdminIp: select at least one to delete.", none);
         }
 
-        // No blocking policy is stored (the service host answers the users contract's search empty): the management opens on its
-        // last modified folder, its active folder and its quick search show their titles over an empty grid.
+        // A blocking policy saved through its edit is listed by the management's folder of all policies (its row opening it in its
+        // edit) and by a quick search for a word of its name, and not by a quick search for a word it does not hold.
         [Test]
-        public void BlockingPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        public void BlockingPolicyManagementListsAPolicySavedThroughItsEdit()
         {
             HttpStatusCode status;
+            string edit = WebApplication.Get("Users/BlockingPolicyEdit/Create", out status);
+            StringAssert.Contains("operation was successful", WebApplication.Post("Users/BlockingPolicyEdit/Save", ModelKey(edit) + "&PolicyName=Dawn+lock&BlockingPeriod=2&selBlockingPeriodType=Days&EmailToUnblockUser=dawn%40example.com", out status));
+
             string page = WebApplication.Get("Users/BlockingPolicyManagement/Index", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains(">LAST MODIFIED Blocking POLICIES</span>", page);
-            StringAssert.Contains("href=\"/Users/BlockingPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
-
-            string active = WebApplication.Post("Users/BlockingPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
-            StringAssert.Contains(">ACTIVE Blocking POLICIES</span>", active);
-
-            string quick = WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
-            StringAssert.Contains("SEARCH RESULTS FOR &#39;lockout&#39; (", quick);
-            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+            string all = WebApplication.Post("Users/BlockingPolicyManagement/Folder?folderName=All&folderCode=Folder", ModelKey(page), out status);
+            Assert.That(Regex.IsMatch(all, "spnMatchingResultName_\\d+\">Dawn lock<.*?href=\"/Users/BlockingPolicyEdit/Update\\?id=\\d+", RegexOptions.Singleline), all);
+            StringAssert.Contains(">Dawn lock<", WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=dawn", out status));
+            StringAssert.DoesNotContain("Dawn lock", WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status));
         }
 
-        // No password policy is stored (the service host answers the users contract's init and search empty): the management opens on
-        // its last modified folder, its active folder shows its title, the quick search its words and the advanced search keeps the
-        // policy name asked in its grid's links, each over an empty grid.
+        // The password policy edit can't save one here (the units of its required recovery blocking time, which the users contract
+        // names, are declared by no file, so its select offers none): a policy stored in the users service is listed by the
+        // management's active folder and its advanced search on a part of its name, and not by a quick search for another word.
         [Test]
-        public void PasswordPolicyManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        public void PasswordPolicyManagementListsAStoredPolicy()
         {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Vault rules", PasswordLength = 16, ActivationState = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active });
+            users.CreateChannel().CUDPasswordPolicy(request);
+            users.Close();
+
             HttpStatusCode status;
             string page = WebApplication.Get("Users/PasswordPolicyManagement/Index", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains(">LAST MODIFIED PASSWORD POLICIES</span>", page);
-            StringAssert.Contains("href=\"/Users/PasswordPolicyManagement/Folder?folderName=Active&amp;folderCode=Folder\"", page);
-
-            string active = WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
-            StringAssert.Contains(">ACTIVE PASSWORD POLICIES</span>", active);
-
-            string quick = WebApplication.Post("Users/PasswordPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=strong", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), quick);
-            StringAssert.Contains("SEARCH RESULTS FOR &#39;strong&#39; (", quick);
-            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
-
-            string advanced = WebApplication.Post("Users/PasswordPolicyManagement/AdvancedSearchAjax", ModelKey(page) + "&policyName=strong", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
-            StringAssert.Contains("&amp;PolicyName=&#39;+&#39;strong&#39;", advanced);
-            StringAssert.DoesNotContain("<td", Regex.Match(advanced, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
+            StringAssert.Contains(">Vault rules<", WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status));
+            StringAssert.Contains(">Vault rules<", WebApplication.Post("Users/PasswordPolicyManagement/AdvancedSearchAjax", ModelKey(page) + "&policyName=ault", out status));
+            StringAssert.DoesNotContain("Vault rules", WebApplication.Post("Users/PasswordPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=strong", out status));
         }
 
-        // No administrative user is stored (the service host answers the users contract's init and search empty): the management
-        // opens on its last modified folder with its grid's columns, its administrators folder shows its title, the quick search its
-        // words and the advanced search keeps the name asked in its field, each over an empty grid.
+        // A membership made an administrator through the administrative user edit is listed, by its user's name, in the management's
+        // administrators folder and by a quick search for that name, and not by a quick search for another name.
         [Test]
-        public void MembershipAdministrativeUserManagementOpensItsFoldersAndSearchesOverAnEmptyList()
+        public void MembershipAdministrativeUserManagementListsAnAdministratorSavedThroughItsEdit()
         {
+            long id = StoredMembership("Bruno Keeper", "Keeper Freight");
             HttpStatusCode status;
+            string edit = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Update?id=" + id, out status);
+            WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(edit) + "&rdbgIsAdministrator=true", out status);
+
             string page = WebApplication.Get("Users/MembershipAdministrativeUserManagement/Index", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains(">LAST MODIFIED ADMINISTRATIVE USERS</span>", page);
-            StringAssert.Contains("_thAdministrativeUserCol\" style=\"width:10%;\">Administrative User", page);
+            StringAssert.Contains(">Bruno Keeper<", WebApplication.Post("Users/MembershipAdministrativeUserManagement/Folder?folderName=IsAdministrator&folderCode=Folder", ModelKey(page), out status));
+            StringAssert.Contains(">Bruno Keeper<", WebApplication.Post("Users/MembershipAdministrativeUserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=keeper", out status));
+            StringAssert.DoesNotContain("Bruno Keeper", WebApplication.Post("Users/MembershipAdministrativeUserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status));
+        }
 
-            string admins = WebApplication.Post("Users/MembershipAdministrativeUserManagement/Folder?folderName=IsAdministrator&folderCode=Folder", ModelKey(page), out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), admins);
-            StringAssert.Contains(">ADMINISTRATIVE USERS</span>", admins);
-
-            string quick = WebApplication.Post("Users/MembershipAdministrativeUserManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=smith", out status);
-            StringAssert.Contains("SEARCH RESULTS FOR &#39;smith&#39; (", quick);
-            StringAssert.DoesNotContain("<td", Regex.Match(quick, "<table class=\"FenlalioGrid\">.*?</table>", RegexOptions.Singleline).Value);
-
-            string advanced = WebApplication.Post("Users/MembershipAdministrativeUserManagement/AdvancedSearchAjax", ModelKey(page) + "&name=smith&administrativeUser=true", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
-            StringAssert.Contains("name=\"txtName\" maxlength=\"100\" value=\"smith\"", advanced);
+        // A membership stored in the users service (not an administrator) of a new user and a new company of the names given: its id.
+        private static long StoredMembership(string userName, string companyName)
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDMembershipRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract>() };
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { DisplayName = userName });
+            var companies = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Companies.ICompaniesService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            var company = new AlneDex.Services.Community.Contracts.Companies.CUDCompanyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract>() };
+            company.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract { Name = companyName });
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract { AdministrativeUser = Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No, UserId = service.CUDUser(user).CreatedEntities.Items.Single().Id, CompanyId = companies.CreateChannel().CUDCompany(company).CreatedEntities.Items.Single().Id });
+            companies.Close();
+            long id = service.CUDMembership(request).CreatedEntities.Items.Single().Id;
+            users.Close();
+            return id;
         }
 
         // No certificate request is stored (the service host answers the users contract's search empty): the management opens on its
@@ -462,24 +458,15 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Create Administrative User", page);
             StringAssert.Contains("Adminstrative User: the operation was successful.", WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(page), out status));
 
-            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
-            var service = users.CreateChannel();
-            var request = new AlneDex.Services.Community.Contracts.Users.CUDMembershipRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract>() };
-            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
-            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { DisplayName = "Ana Admin" });
-            var companies = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Companies.ICompaniesService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
-            var company = new AlneDex.Services.Community.Contracts.Companies.CUDCompanyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract>() };
-            company.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract { Name = "Acme Admins" });
-            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract { AdministrativeUser = Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.No, UserId = service.CUDUser(user).CreatedEntities.Items.Single().Id, CompanyId = companies.CreateChannel().CUDCompany(company).CreatedEntities.Items.Single().Id });
-            companies.Close();
-            long id = service.CUDMembership(request).CreatedEntities.Items.Single().Id;
+            long id = StoredMembership("Ana Admin", "Acme Admins");
             page = WebApplication.Get("Users/MembershipAdministrativeUserEdit/Update?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"false\" checked=\"checked\"", page);
             StringAssert.Contains("name=\"rdbgIsAdministrator\" value=\"false\" checked=\"checked\"", WebApplication.Post("Users/MembershipAdministrativeUserDisplay/Index?id=" + id, "", out status));
             string saved = WebApplication.Post("Users/MembershipAdministrativeUserEdit/Save", ModelKey(page) + "&rdbgIsAdministrator=true", out status);
             StringAssert.Contains("Adminstrative User: the operation was successful.", saved);
-            var stored = service.MembershipGetById(new AlneDex.Services.Community.Contracts.Users.MembershipGetByIdRequestMessage { Id = id }).QueryResult;
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var stored = users.CreateChannel().MembershipGetById(new AlneDex.Services.Community.Contracts.Users.MembershipGetByIdRequestMessage { Id = id }).QueryResult;
             users.Close();
             Assert.That(stored.AdministrativeUser, Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.Full));
 

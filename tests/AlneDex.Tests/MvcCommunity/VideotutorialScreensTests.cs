@@ -52,25 +52,22 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Please select a file to upload", body);
         }
 
-        // The management opens on its last modified folder with its folders and an empty grid (the Community Videotutorial service's
-        // plain stand-in holds no tutorial); its quick search and its Active folder answer their own result lists.
+        // A tutorial saved through its edit is listed once on the management's first page (its last modified folder, its row opening
+        // it in its edit) and by a quick search for a word of its message, and not by a quick search for a word it does not hold.
         [Test]
-        public void TheManagementSearchesAndOpensItsFolders()
+        public void TheManagementListsATutorialSavedThroughItsEdit()
         {
             HttpStatusCode status;
+            string edit = WebApplication.Get("Videotutorial/VideoTutorialEdit/Create", out status);
+            string fields = "&txtMessage1Gen=Onboarding+walk&txtPageId1Gen=PAGE-MGMT&rtxaPublishingCode1Gen=embed&nbxWidth1Gen=640&nbxHeight1Gen=360&txaDescription1Gen=Steps&selLanguage=en";
+            StringAssert.Contains("Video Tutorial Saved Successfuly", WebApplication.Post("Videotutorial/VideoTutorialEdit/Save", "__ModelKey=" + Regex.Match(edit, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + fields, out status));
+
             string page = WebApplication.Get("Videotutorial/VideoTutorialManagement/Index", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains("LAST MODIFIED VIDEO TUTORIALS", page);
-            StringAssert.Contains("Folder?folderName=Active", page);
+            Assert.That(Regex.Matches(page, ">PAGE-MGMT<").Count, Is.EqualTo(1), page);
+            StringAssert.IsMatch("/Videotutorial/VideoTutorialEdit/Update\\?id=\\d+", page);
             string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-
-            string search = WebApplication.Post("Videotutorial/VideoTutorialManagement/QuickSearchAjax", key + "&allWords2Search=intro", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
-            StringAssert.Contains("SEARCH RESULTS FOR &#39;intro&#39;", search);
-
-            string folder = WebApplication.Get("Videotutorial/VideoTutorialManagement/Folder?folderName=Active&folderCode=Folder&" + key, out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
-            StringAssert.Contains("ACTIVE VIDEO TUTORIALS", folder);
+            StringAssert.Contains(">Onboarding walk<", WebApplication.Post("Videotutorial/VideoTutorialManagement/QuickSearchAjax", key + "&allWords2Search=onboarding", out status));
+            StringAssert.DoesNotContain("Onboarding walk", WebApplication.Post("Videotutorial/VideoTutorialManagement/QuickSearchAjax", key + "&allWords2Search=intro", out status));
         }
 
         // The bulk action opens on Delete with the tutorials that can be deleted; it deletes two selected rows and, with none

@@ -22,7 +22,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string DefaultLanguage { get; set; }
 
         [DataMember]
-        public CustomList<MultiLanguageDataContractValue<string>> Description { get; set; }
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
 
         [DataMember]
         public bool Disabled { get; set; }
