@@ -141,7 +141,7 @@ namespace ServiceHost
                 IEnumerable<CompanyTypeDataContract> found = companyTypes.Values.Where(t => Search.HasWords(q.AllWords2Search, t.Reference, t.Name, t.Description)
                     && Search.Like(t.Reference, q.Reference) && Search.Like(t.Name, q.Name) && Search.Like(t.Description, q.Description)
                     && Search.Like(profile(t), q.CompanyTypeProfile)
-                    && (q.State == null || t.ActivationState == q.State)).OrderByDescending(t => t.Id);
+                    && (q.State == null || (t.ActivationState ?? default(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract)) == q.State)).OrderByDescending(t => t.Id);
                 switch (q.OrderParam)
                 {
                     case CompanyTypeSearchOrderParamDataContract.ReferenceAsc:

@@ -142,7 +142,7 @@ namespace AlneDex.Tests.MvcCommunity
 
         // A profile saved through its edit is offered by the company type edit, whose save (its countries box left unposted) stores a
         // type of that profile: the type management's quick search lists it by a word of its name, with its profile, and a quick search
-        // for a word it does not hold does not.
+        // for a word it does not hold does not; the row's edit link opens the type.
         [Test]
         public void TheCompanyTypeManagementListsATypeSavedThroughItsEditWithAProfile()
         {
@@ -158,6 +158,8 @@ namespace AlneDex.Tests.MvcCommunity
             string key = ModelKeyOf(WebApplication.Get("Companies/CompanyTypeManagement/Index", out status));
             string search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=carriers&displayAdvancedParams=false", out status);
             Assert.That(search, Does.Contain(">Carriers<").And.Contain(">Hauliers<"));
+            string edit = Regex.Match(search, "href=\"/(Companies/CompanyTypeEdit/Update\\?id=\\d+)").Groups[1].Value;
+            Assert.That(WebApplication.Get(edit, out status), Does.Contain("value=\"CT-HAUL\""));
             search = WebApplication.Get("Companies/CompanyTypeManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=supplier&displayAdvancedParams=false", out status);
             Assert.That(search, Does.Not.Contain("Carriers"));
         }

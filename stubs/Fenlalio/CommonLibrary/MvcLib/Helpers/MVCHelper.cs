@@ -184,9 +184,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(AreaName as string, AreaNameArgument, ControllerNameArgument, ActionNameArgument, ArgumentCollection);
         }
 
-        // The same under the parameter names the ad campaign management screen passes; the stand-in keeps no URL cache, so
-        // useCache changes nothing.
-        public static string CreateUrl(string modelKey, string controller, string action, string area, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool useCache)
+        // The same under the parameter names the ad campaign management screen passes (in the order of the positional callers, e.g. the
+        // company type management's edit link); the stand-in keeps no URL cache, so useCache changes nothing.
+        public static string CreateUrl(string modelKey, string area, string controller, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool useCache)
         {
             return CreateUrl(modelKey, area, controller, action, arguments);
         }
