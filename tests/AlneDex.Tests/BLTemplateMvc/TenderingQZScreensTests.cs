@@ -1013,6 +1013,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("<th id=\"grdProcessList_thStartDateCol\".*?</th>\\s*</tr>\\s*</table>", body);
         }
 
+        // The tendering management's task list order button, posted as the page's script posts it, reaches its action.
+        [Test]
+        public void TheTenderingManagementTaskOrderButtonRuns()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/TenderingManagement/Index", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Tendering/TenderingManagement/TaskListOrderBy", "__ModelKey=" + key + "&columnId=TaskCodeCol", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+        }
+
         // Under a credits rule on opening the tendering management, a company without the credits is refused with the
         // insufficient-credits message (an ajax open answers nothing else).
         [Test]

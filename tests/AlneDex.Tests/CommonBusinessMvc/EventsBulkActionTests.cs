@@ -53,6 +53,31 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.DoesNotContain(word + " reminder", done);
         }
 
+        // The grid's name order button, posted as the page's script posts it (its column, no sort) to its GET action, answers the grid
+        // searched again.
+        [Test]
+        public void TheNameOrderButtonPostedAnswersTheGrid()
+        {
+            string word = "Order" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                foreach (string name in new[] { " alpha", " beta" })
+                    create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = word + name, Description = "Orders", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Inactive });
+                client.CUDEventSubscription(create);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionManagementBulkAction/Activate?perspective=Activate", out status);
+            string form = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&perspective=Activate&currentInitAction=Activate&columnId=NameCol&AllWords2Search=" + word;
+            WebApplication.Get("Events/EventSubscriptionManagementBulkAction/QuickSearchAjax?" + form.Replace("AllWords2Search", "allWords2Search"), out status);
+
+            string grid = WebApplication.Post("Events/EventSubscriptionManagementBulkAction/ResultListOrderBy", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains(word + " alpha", grid);
+            StringAssert.Contains(word + " beta", grid);
+        }
+
         private static object StateOf(long id)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))

@@ -91,6 +91,17 @@ namespace AlneDex.Tests.MvcCommunity
                 Assert.That(client.OperationTypeGetById(new OperationTypeGetByIdRequestMessage { Id = created.Items[1].Id }).QueryResult.ActivationState, Is.EqualTo(BaseStateDataContract.Active));
         }
 
+        // The bulk action's link (a GET) opens its POST-only Activate.
+        [Test]
+        public void TheOperationTypeBulkActionOpensFromItsLink()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Operations/OperationTypeManagementBulkAction/Activate?perspective=Activate", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"__ModelKey\"", page);
+        }
+
         // The operation type management opens on its folders and searches; its quick search lists the stored types that hold the
         // words, and in the Active folder only the active ones.
         [Test]
