@@ -6,7 +6,9 @@
 // the choices of a variable's data type and value assignment (every value of their contracts: the variable dialog offers them),
 // and an empty print template, currency and matrix in edition as plain data contracts (the screen's print template step, currency
 // field and matrix definition dialog need a value to render, and this backend keeps none). The init of the math function edit model
-// answers a new function for Create. The backend's other operations answer empty.
+// answers a new function for Create. The edit's Save stores the system sent (its name, description, sharing and state with it) and
+// answers it; the search answers the stored systems that hold the words and match the name, description, sharing and state asked for,
+// the latest first, in the paging window asked for (StandInSearchFilter). The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System;
@@ -46,6 +48,36 @@ namespace ServiceHost
                 }
                 Stored(system.Id.Value).System = system;
                 return system;
+            }
+        }
+
+        /// <summary>The edit's Save: stores the system sent (a new one gets its id and identifier) and answers it as stored.</summary>
+        public SaveEvaluationSystemResponseMessage SaveEvaluationSystem(SaveEvaluationSystemRequestMessage request)
+        {
+            return new SaveEvaluationSystemResponseMessage { SavedEvaluationSystem = Save(request.EvaluationSystem) };
+        }
+
+        /// <summary>
+        /// The stored templates (the management asks for templates only) of the company asked for that hold the words in their name,
+        /// identifier or description, match the name, description, sharing and state given, the latest first, in the window asked for.
+        /// </summary>
+        public EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
+        {
+            return new EvaluationSystemSearchResponseMessage { QueryResult = Search(request.QueryParameters ?? new EvaluationSystemSearchQueryParametersDataContract()) };
+        }
+
+        public static CustomListDataContract<EvaluationSystemSearchQueryResultSetDataContract> Search(EvaluationSystemSearchQueryParametersDataContract q)
+        {
+            lock (systems)
+            {
+                IEnumerable<EvaluationSystemDataContract> found = systems.Values.Select(s => s.System).Where(s => StandInSearchFilter.HoldsWords(q.AllWords2Search, s.TemplateName, s.TemplateIdentifier, s.Description)
+                    && StandInSearchFilter.Like(s.TemplateName, q.TemplateName) && StandInSearchFilter.Like(s.Description, q.Description)
+                    && (q.TemplateSharingType == null || s.TemplateSharingType == q.TemplateSharingType) && (q.State == null || s.ActivationState == q.State));
+                return StandInSearchFilter.Window(found.OrderByDescending(s => s.Id), q.StartIdx, q.EndIdx, s => new EvaluationSystemSearchQueryResultSetDataContract
+                {
+                    Id = s.Id, TemplateName = s.TemplateName, TemplateIdentifier = s.TemplateIdentifier, Description = s.Description,
+                    TemplateSharingType = s.TemplateSharingType?.ToString(), ActivationState = s.ActivationState?.ToString(),
+                });
             }
         }
 

@@ -4,13 +4,15 @@
 // refused with a fault. It also stands in for the business-line tendering support backend (the contract of part 025, of the same
 // name) for the comparative analysis configuration: a buyer's configuration is stored in memory (one a buyer; a new one gets an id)
 // and the configuration screen's init answers the buyer's stored configuration, or a new one of that buyer. A configuration with an
-// id it does not hold is refused with a fault. The backends' other operations answer empty.
+// id it does not hold is refused with a fault. The evaluation system searches (the pickers') answer the systems that the evaluation
+// backend's stand-in stores. The backends' other operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+    using Fenlalio.CommonLibrary.SOA;
     using BusinessLine = AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
 
     public class TenderingSupportService
@@ -19,6 +21,23 @@ namespace ServiceHost
         public EvaluationSystemSaveResponseMessage EvaluationSystemSave(EvaluationSystemSaveRequestMessage request)
         {
             return new EvaluationSystemSaveResponseMessage { SavedEvaluationSystem = EvaluationService.Save(request.EvaluationSystem) };
+        }
+
+        /// <summary>The evaluation system picker's search: the evaluation backend's search of the systems stored.</summary>
+        public EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
+        {
+            return new EvaluationSystemSearchResponseMessage { QueryResult = EvaluationService.Search(request.QueryParameters ?? new EvaluationSystemSearchQueryParametersDataContract()) };
+        }
+
+        /// <summary>The business-line picker's search: the stored systems that hold the words and are in the state asked for, in the window asked for.</summary>
+        public EvaluationSystemSearchAlternativeResponseMessage EvaluationSystemSearchAlternative(EvaluationSystemSearchAlternativeRequestMessage request)
+        {
+            EvaluationSystemSearchAlternativeQueryParametersDataContract q = request.QueryParameters ?? new EvaluationSystemSearchAlternativeQueryParametersDataContract();
+            var found = EvaluationService.Search(new EvaluationSystemSearchQueryParametersDataContract { AllWords2Search = q.AllWords2Search, State = q.State, StartIdx = q.StartIdx, EndIdx = q.EndIdx });
+            return new EvaluationSystemSearchAlternativeResponseMessage
+            {
+                QueryResult = new CustomListDataContract<EvaluationSystemSearchAlternativeQueryResultSetDataContract>(found.Select(s => new EvaluationSystemSearchAlternativeQueryResultSetDataContract { TemplateName = s.TemplateName, TemplateIdentifier = s.TemplateIdentifier }).ToList()) { HasMoreEntities = found.HasMoreEntities },
+            };
         }
 
         private static readonly Dictionary<string, ComparativeAnalysisConfigDataContract> configs = new Dictionary<string, ComparativeAnalysisConfigDataContract>();

@@ -6,11 +6,13 @@
 // keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
 // plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
 // plan's team and workflows); a plan saved or created is kept (a new one with an id of its own) and answered, on its step,
-// with no error. The backend's other operations answer empty.
+// with no error. Their search answers the plans kept that hold the words and match the year, state and budget asked for. The
+// backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using AlneDex.BLTemplate.Services.Contracts.App;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using Fenlalio.CommonLibrary.SOA;
@@ -70,6 +72,25 @@ namespace ServiceHost.BLTemplate
         public CreateAnnualPurchasingPlanResponseMessage CreateAnnualPurchasingPlan(CreateAnnualPurchasingPlanRequestMessage request)
         {
             return new CreateAnnualPurchasingPlanResponseMessage { SavedSaveAnnualPurchasingPlan = Keep(request.AnnualPurchasingPlan), DorviFen = request.CurrentStep };
+        }
+
+        /// <summary>The plans kept that hold the words and match the year, state and budget given, in the window asked for (the plans keep
+        /// no company, dates, authors or location: those are not filtered).</summary>
+        public AnnualPurchasingPlanSearchResponseMessage AnnualPurchasingPlanSearch(AnnualPurchasingPlanSearchRequestMessage request)
+        {
+            AnnualPurchasingPlanSearchQueryParametersDataContract q = request.QueryParameters ?? new AnnualPurchasingPlanSearchQueryParametersDataContract();
+            lock (Plans)
+                return new AnnualPurchasingPlanSearchResponseMessage
+                {
+                    QueryResult = StandInSearchFilter.Window(Plans.Values.Where(p => StandInSearchFilter.HoldsWords(q.AllWords2Search, p.MissionVision, p.UniqueIdentifier, p.PPI, p.Year?.ToString())
+                        && (string.IsNullOrEmpty(q.Year) || p.Year?.ToString() == q.Year) && (q.BaseState == null || p.BaseState == q.BaseState)
+                        && (q.BudgetGlobalValueFrom == null || p.BudgetGlobalValue >= q.BudgetGlobalValueFrom) && (q.BudgetGlobalValueTo == null || p.BudgetGlobalValue <= q.BudgetGlobalValueTo)).OrderByDescending(p => p.Id).ToList(),
+                        q.StartIdx, q.EndIdx, p => new AnnualPurchasingPlanSearchQueryResultSetDataContract
+                        {
+                            Id = p.Id, Year = p.Year, Description = p.MissionVision, State = p.State, BaseState = p.BaseState, VersionNumber = p.APPVersionNumber,
+                            BudgetGlobalValue = p.BudgetGlobalValue, CurrencyCode = p.CurrencyCode, DecimalPlaces = p.DecimalPlaces,
+                        }),
+                };
         }
 
         private static AnnualPurchasingPlanDataContract Keep(AnnualPurchasingPlanDataContract plan)

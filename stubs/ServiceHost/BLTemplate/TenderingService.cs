@@ -1,5 +1,6 @@
 // Stand-in for the business-line Tendering backend (AlneDex.BLTemplate.Services.Contracts.Tendering.ITenderingService), which no part
-// ships: the init of the bidders replies list items screen. The replies lists are kept by the Community tendering backend, which no
+// ships: the init of the bidders replies list items screen. The searches of the supplier evaluation questionnaires, buyer catalogues and
+// procedure replies answer those kept here that hold the words and match the fields asked for, in the paging window asked for. The replies lists are kept by the Community tendering backend, which no
 // part ships either, so no list holds replies here: the list asked for answers none, so none replied to a lot and the user is not in it.
 // It keeps the document groups' details in memory: adding documents to a group stores a detail of the group (the next id) for each document, adding
 // a place to a detail stores the place with it; the init of a detail's preview answers the detail of the id with its places and its
@@ -1791,6 +1792,39 @@ namespace ServiceHost.BLTemplate
             else
                 response.CurrentOpportunityDossier = new OpportunityDossierDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active };
             return response;
+        }
+        /// <summary>The questionnaires kept that hold the words and match the identifier, reference and description given, in the window
+        /// asked for (the questionnaires keep no state or date: those are not filtered).</summary>
+        public SupplierEvaluationQuestIndexedSearchResponseMessage SupplierEvaluationQuestIndexedSearch(SupplierEvaluationQuestIndexedSearchRequestMessage request)
+        {
+            SupplierEvaluationQuestIndexedSearchQueryParametersDataContract q = request.QueryParameters ?? new SupplierEvaluationQuestIndexedSearchQueryParametersDataContract();
+            lock (quests)
+                return new SupplierEvaluationQuestIndexedSearchResponseMessage { QueryResult = StandInSearchFilter.Window(quests.Values.Where(e => StandInSearchFilter.HoldsWords(q.AllWords2Search, e.UniqueIdentifier, e.Reference, e.Description)
+                    && StandInSearchFilter.Like(e.UniqueIdentifier, q.UniqueIdentifier) && StandInSearchFilter.Like(e.Reference, q.Reference) && StandInSearchFilter.Like(e.Description, q.Description)).OrderByDescending(e => e.Id).ToList(),
+                    q.StartIdx, q.EndIdx, e => new SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract { Id = e.Id, UniqueIdentifier = e.UniqueIdentifier, Reference = e.Reference, EvaluationLocation = e.EvaluationLocation }) };
+        }
+
+        /// <summary>The catalogues kept that hold the words and match the title, reference, type and state given, in the window asked for.</summary>
+        public BuyerCatalogIndexedSearchResponseMessage BuyerCatalogIndexedSearch(BuyerCatalogIndexedSearchRequestMessage request)
+        {
+            BuyerCatalogIndexedSearchQueryParametersDataContract q = request.QueryParameters ?? new BuyerCatalogIndexedSearchQueryParametersDataContract();
+            lock (catalogs)
+                return new BuyerCatalogIndexedSearchResponseMessage { QueryResult = StandInSearchFilter.Window(catalogs.Values.Where(e => StandInSearchFilter.HoldsWords(q.AllWords2Search, e.CatalogTitle, e.Reference)
+                    && StandInSearchFilter.Like(e.CatalogTitle, q.CatalogTitle) && StandInSearchFilter.Like(e.Reference, q.CatalogReference)
+                    && (q.CatalogType == null || e.CatalogType == q.CatalogType) && (q.State == null || (int?)e.BaseState == (int?)q.State)).OrderByDescending(e => e.Id).ToList(),
+                    q.StartIdx, q.EndIdx, e => new BuyerCatalogIndexedSearchQueryResultSetDataContract { Id = e.Id, CatalogReference = e.Reference, CatalogTitle = e.CatalogTitle, CatalogType = e.CatalogType, State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(int?)e.BaseState, MainCategoryCode = e.SelectedMainCategory, IsOwner = true }) };
+        }
+
+        /// <summary>The replies kept that hold the words and match the identifier, reference, name, type, state and submission dates given,
+        /// in the window asked for.</summary>
+        public ProcedureReplyIndexedSearchResponseMessage ProcedureReplyIndexedSearch(ProcedureReplyIndexedSearchRequestMessage request)
+        {
+            ProcedureReplyIndexedSearchQueryParametersDataContract q = request.QueryParameters ?? new ProcedureReplyIndexedSearchQueryParametersDataContract();
+            lock (replies)
+                return new ProcedureReplyIndexedSearchResponseMessage { QueryResult = StandInSearchFilter.Window(replies.Values.Where(e => StandInSearchFilter.HoldsWords(q.AllWords2Search, e.UniqueIdentifier, e.Reference, e.Name)
+                    && StandInSearchFilter.Like(e.UniqueIdentifier, q.UniqueIdentifier) && StandInSearchFilter.Like(e.Reference, q.ReplyReference) && StandInSearchFilter.Like(e.Name, q.Name)
+                    && (q.ReplyType == null || e.ReplyType == q.ReplyType) && (q.BaseState == null || e.BaseState == q.BaseState) && StandInSearchFilter.Within(e.SubmissionDateTime, q.SubmissionDateFrom, q.SubmissionDateTo)).OrderByDescending(e => e.Id).ToList(),
+                    q.StartIdx, q.EndIdx, e => new ProcedureReplyIndexedSearchQueryResultSetDataContract { Id = e.Id, UniqueIdentifier = e.UniqueIdentifier, Reference = e.Reference, BaseState = e.BaseState, SubmissionDateTime = e.SubmissionDateTime, PPI = e.PPI }) };
         }
     }
 }

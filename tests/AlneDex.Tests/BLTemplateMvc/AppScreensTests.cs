@@ -312,6 +312,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("State=OK", confirmed.Content);
         }
 
+        // A plan saved through its edit is listed by the management's quick search for a word of its mission; a search for another word
+        // lists none (the grid shows no mission: a row shows its year cell).
+        [Test]
+        public void TheManagementFindsASavedPlanByAWordOfItsMission()
+        {
+            string page;
+            SavePlan(NewPlan(out page), "Lighthouse renewal plan");
+            HttpStatusCode status;
+            const string search = "App/AnnualPurchasingPlanManagement/QuickSearchAjax?perspective=All&initAction=Index&displayAdvancedParams=false&allWords2Search=";
+
+            StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(search + "lighthouse", out status));
+            StringAssert.DoesNotContain("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(search + "zeppelin", out status));
+        }
+
         private static string NewPlan(out string page)
         {
             HttpStatusCode status;

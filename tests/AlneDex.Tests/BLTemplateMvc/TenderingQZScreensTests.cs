@@ -3844,5 +3844,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.CurrentEnvelope.Value.Items.Value.First().Value.Documents.Value, Is.Empty);
             Assert.That(global::ServiceHost.LoggingServiceStandIn.Kept.Last().Name, Is.EqualTo("RemoveDocuments.IndividualDocumentRemove"));
         }
+        // An evaluation system saved through the evaluation edit is found by the business-line picker's search for its name.
+        [Test]
+        public void TheEvaluationSystemPickerFindsASavedSystemByItsName()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemEdit/Create", out status);
+            WebApplication.Post("Evaluation/EvaluationSystemEdit/Save", "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value + "&txtNameGen=Canal+works+system&selTemplateSharingType=0", out status);
+            string key = Regex.Match(WebApplication.Get("Tendering/SelectEvaluationSystem/Select", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            StringAssert.Contains("Canal works system", WebApplication.Get("Tendering/SelectEvaluationSystem/Search?inputText=canal&__ModelKey=" + key, out status));
+            StringAssert.DoesNotContain("Canal works system", WebApplication.Get("Tendering/SelectEvaluationSystem/Search?inputText=tunnel&__ModelKey=" + key, out status));
+        }
+
+        // A supplier evaluation questionnaire saved through its edit is listed by the management's quick search for its reference,
+        // its row opening it in its edit; a search for another word lists none.
+        [Test]
+        public void TheSupplierEvaluationQuestManagementFindsASavedQuestionnaire()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationQuestEdit/Create", out status);
+            WebApplication.Post("Tendering/SupplierEvaluationQuestEdit/Save", "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReferenceGen=Q-DOCKS&rdbgSupplierEvaluationQuestLocation=Marketplace", out status);
+            const string search = "Tendering/SupplierEvaluationQuestManagement/QuickSearchAjax?perspective=LastModifiedSupplierEvaluationQuests&initAction=Index&displayAdvancedParams=false&allWords2Search=";
+
+            string found = WebApplication.Get(search + "docks", out status);
+            StringAssert.Contains("Q-DOCKS", found);
+            StringAssert.Contains("SupplierEvaluationQuestEdit/Update?", found);
+            StringAssert.DoesNotContain("Q-DOCKS", WebApplication.Get(search + "pricing", out status));
+        }
 }
 }

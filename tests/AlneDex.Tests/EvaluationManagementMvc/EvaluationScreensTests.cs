@@ -16,7 +16,7 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
-        public void EvaluationSystemSelectionScreenSearchesOnOpeningAndShowsNoSystem()
+        public void EvaluationSystemSelectionScreenOpensOnItsSearch()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Evaluation/SelectEvaluationSystem/Select", out status);
@@ -24,7 +24,6 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Search for Evaluation Systems", body);
             StringAssert.Contains("<th id=\"grdFoundEvaluationSystems_thNameCol\">Name</th>", body);
-            StringAssert.DoesNotContain("grdFoundEvaluationSystemstd_thNameCol", body);
         }
 
         [Test]

@@ -57,5 +57,38 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
             StringAssert.Contains("Evaluation system -42 does not exist.", page);
         }
+        // Saves a new system of the name given through the edit; the save sends the page on to the system's Update.
+        private static string SaveSystem(string name)
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/EvaluationSystemEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string saved = WebApplication.Post("Evaluation/EvaluationSystemEdit/Save", "__ModelKey=" + key + "&txtNameGen=" + name + "&selTemplateSharingType=0", out status);
+            return Regex.Match(saved, "EvaluationSystemEdit/Update\\?EvaluationSystem=(\\w+)").Groups[1].Value;
+        }
+
+        [Test]
+        public void SavedSystemOpensForUpdateAndTheManagementFindsItByItsName()
+        {
+            HttpStatusCode status;
+            string id = SaveSystem("Harbour+works+system");
+            StringAssert.Contains("value=\"Harbour works system\"", WebApplication.Get("Evaluation/EvaluationSystemEdit/Update?evaluationSystem=" + id, out status));
+
+            string found = WebApplication.Get("Evaluation/EvaluationSystemManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=harbour&displayAdvancedParams=false", out status);
+            StringAssert.Contains("Harbour works system", found);
+            StringAssert.Contains("EvaluationSystemEdit/View?prevCtxLbl=&amp;prevCtxUrl=&amp;evaluationSystem=" + id, found);
+            StringAssert.DoesNotContain("Harbour works system", WebApplication.Get("Evaluation/EvaluationSystemManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=railway&displayAdvancedParams=false", out status));
+        }
+
+        [Test]
+        public void ThePickerFindsASavedSystemByItsName()
+        {
+            HttpStatusCode status;
+            SaveSystem("Bridge+works+system");
+            string key = Regex.Match(WebApplication.Get("Evaluation/SelectEvaluationSystem/Select", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            StringAssert.Contains("Bridge works system", WebApplication.Get("Evaluation/SelectEvaluationSystem/Search?inputText=bridge&__ModelKey=" + key, out status));
+            StringAssert.DoesNotContain("Bridge works system", WebApplication.Get("Evaluation/SelectEvaluationSystem/Search?inputText=tunnel&__ModelKey=" + key, out status));
+        }
     }
 }

@@ -243,6 +243,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return model;
             model.Id.Value = dc.Id;
             model.TemplateIdentifier.Value = dc.TemplateIdentifier;
+            // A stored system's name, description, sharing and state (a new one keeps the model's defaults).
+            if (dc.Id != null)
+            {
+                model.TemplateName.Value = dc.TemplateName;
+                model.Description.Value = dc.Description;
+                model.TemplateSharingType.Value = dc.TemplateSharingType;
+                model.ActivationState.Value = dc.ActivationState;
+            }
             // A system the service answers without an id is not stored yet.
             if (dc.Id == null)
                 model.MarkNew();
@@ -357,7 +365,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             if (model == null)
                 return null;
-            return new EvaluationSystemDataContract { Id = model.Id.Value, TemplateIdentifier = model.TemplateIdentifier.Value };
+            return new EvaluationSystemDataContract
+            {
+                Id = model.Id.Value, TemplateIdentifier = model.TemplateIdentifier.Value, TemplateName = model.TemplateName.Value, Description = model.Description.Value,
+                TemplateSharingType = model.TemplateSharingType.Value, ActivationState = model.ActivationState.Value,
+            };
         }
 
         // The scales, criteria, matrices, weighting models and tie-breaking rules of an evaluation system, one by one and as lists, from

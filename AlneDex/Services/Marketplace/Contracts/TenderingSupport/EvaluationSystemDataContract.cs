@@ -18,5 +18,15 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The template's name, one text per language (the evaluation configuration edit shows it for the configuration's template).
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> TemplateName { get; set; }
+
+        // The template's description, sharing and state as its edit gives them (the evaluation system management lists and filters them).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.TemplateSharingTypeDataContract? TemplateSharingType { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? ActivationState { get; set; }
     }
 }
