@@ -1,4 +1,4 @@
-// Part of the service host stand-in: what the stand-ins' searches share (the words typed, a SQL LIKE pattern, the paging window),
+// Part of the service host stand-in: what the stand-ins' searches share (the words typed, a SQL LIKE pattern, a span of dates, the paging window),
 // for the searches of the backends that no part ships.
 namespace ServiceHost
 {
@@ -31,6 +31,18 @@ namespace ServiceHost
         public static Guid Uid(Type kind, long id)
         {
             return new Guid(BitConverter.GetBytes(id).Concat(BitConverter.GetBytes(kind.FullName.GetHashCode())).Concat(new byte[4]).ToArray());
+        }
+
+        // Whether the date falls from the first date to the end of the last (either left out: no bound).
+        public static bool Within(DateTime? date, DateTime? from, DateTime? to)
+        {
+            return (from == null || date >= from) && (to == null || date < to.Value.Date.AddDays(1));
+        }
+
+        // The rows found, made by row, StartIdx to EndIdx (from 1) when both are given, saying whether more follow.
+        public static CustomListDataContract<TRow> Window<T, TRow>(IEnumerable<T> found, long? startIdx, long? endIdx, Func<T, TRow> row)
+        {
+            return Window(found.Select(row), startIdx, endIdx);
         }
 
         // The rows found, StartIdx to EndIdx (from 1) when both are given, saying whether more follow.
