@@ -19,11 +19,10 @@ namespace ServiceHost
             return field != null && Regex.IsMatch(field, regex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
-        // Whether each word of the words typed (none: any fields) stands in one of the fields, ignoring case.
+        // Whether each word of the words typed (none: any fields; a word may hold LIKE's % and _) stands in one of the fields, ignoring case.
         public static bool HasWords(string words, params string[] fields)
         {
-            return (words ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                .All(w => fields.Any(f => f != null && f.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
+            return (words ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).All(w => fields.Any(f => Like(f, "%" + w + "%")));
         }
 
         // A row's InternalUID, the same on every search for the entry of that kind and id (the screens' adapters refresh the row

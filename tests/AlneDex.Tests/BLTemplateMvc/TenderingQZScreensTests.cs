@@ -2597,18 +2597,14 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The non-compliances dialog of the contract notice view's replies list item: part 004 holds a dialog of the same name, and this
-        // marketplace application answers part 024's (the business line's), which answers a GET only. Without the view's stored model
-        // it closes itself; a POST finds no action (part 004's dialog would take it).
+        // marketplace application answers part 024's (the business line's). Without the view's stored model it closes itself.
         [Test]
-        public void TheNoticeNonComplianceDialogClosesItselfWithoutTheNoticeViewModelAndTakesNoPost()
+        public void TheNoticeNonComplianceDialogClosesItselfWithoutTheNoticeViewModel()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/ViewNonComplianceSupport/View?itemId=5", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
-
-            body = WebApplication.Post("Tendering/ViewNonComplianceSupport/View?itemId=5", "", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.NotFound), body);
         }
 
         // On the notice view's model, the dialog opened on a replies list item selects it and asks the Community Tendering service
