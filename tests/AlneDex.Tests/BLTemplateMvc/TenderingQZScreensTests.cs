@@ -3171,6 +3171,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultListtd_thReferenceCol", found);
         }
 
+        // A folder link of the supplier evaluation management (an Ajax GET to its Folder action, as the page's script makes it) opens
+        // that folder: the grid is drawn again, with the folders' widget on the folder chosen.
+        [Test]
+        public void TheSupplierEvaluationManagementOpensTheFolderOfItsLink()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string folder = WebApplication.Get("Tendering/SupplierEvaluationManagement/Folder?perspective=LastModifiedSupplierEvaluations&initAction=Index&folderName=AllSupplierEvaluations", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("grdResultList_thSupplierCompanyCol", folder);
+        }
+
         // Under a credits rule on opening the supplier evaluation management, a company without the credits is refused with the
         // insufficient-credits message, and no page is drawn.
         [Test]

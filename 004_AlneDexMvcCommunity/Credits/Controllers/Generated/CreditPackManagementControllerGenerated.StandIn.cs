@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the piece of the generated credit pack management controller that holds the search, paging,
-// ordering and filter actions, which the first commit's pieces call (their links' triggers) and the screen's controller overrides
+// ordering, filter and print actions, which the first commit's pieces call (their links' triggers) and the screen's controller overrides
 // (the ...Internal methods) but do not hold, and the init of its model, which calls the pieces' request and fill methods. Each action runs as the generated pieces' actions do: under the screen's credits check,
 // between the before and after meta actions, and is charged when it succeeds.
 namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
@@ -86,6 +86,21 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
         public ActionResult MatchingResultsOrderBy(string columnId, string sort)
         {
             return MatchingResultsOrderByInternal(columnId, sort);
+        }
+
+        // The print button's action (as the other management screens' generated pieces hold it): the screen with the posted values.
+        public ActionResult PrintPDF(FormCollection frmData)
+        {
+            if (!ModelStorageEnabled && Model == null)
+                InitializeModel();
+            UpdateValueNodes(frmData);
+            return RunAction("PrintPDF", () => PrintPDFInternal(frmData));
+        }
+
+        protected virtual ActionResult PrintPDFInternal(FormCollection frmData)
+        {
+            InitializeElements();
+            return View(ViewName, Model);
         }
 
         // The search's arguments go to the search criteria (the screen's controller first empties them for an advanced search).

@@ -1,6 +1,7 @@
 // Stand-in for the product's own generated code: the piece of the procedure reply edit's generated controller that declares its
 // area, its tool bar's items, the element fields its other pieces initialize, and the Save, SaveAndReturn, DoCreateExternalReply,
-// DoCreateCounterReply and step manager actions its buttons post to, which its other pieces read and no piece of the first commit holds.
+// DoCreateCounterReply and step manager actions its buttons post to (and the step manager's validate link calls), which its other
+// pieces read and no piece of the first commit holds.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;
@@ -423,6 +424,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             AvoidValidationSummary = true;
             Model.StepManager.GoToDorviFen();
             return RenderStepManager();
+        }
+
+        // Validates a step and renders the step manager again (as the procedure edit's generated piece 275 does).
+        public virtual ActionResult StepManagerValidate(string stepId)
+        {
+            AvoidValidationSummary = true;
+            Model.StepManager.Validate(stepId);
+            InitializeStepManagerElement();
+            using (HtmlTextWriter writer = CreateHtmlTextWriter())
+            {
+                _stpmStepManager.Render(writer);
+            }
+            return new EmptyResult();
         }
 
         // As StepManagerGoToStep renders the steps after a move.

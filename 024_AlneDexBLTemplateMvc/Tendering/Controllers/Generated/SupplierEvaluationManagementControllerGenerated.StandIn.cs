@@ -3,7 +3,7 @@
 // perspective folders' tool bar, none selected, the fields of its elements and of its actions' arguments, its screen codes list),
 // as the procedure reply management's piece holds them; and the members of its generated base that no piece holds: the bodies of
 // its Index, QuickSearchAjax, AdvancedSearchAjax, ResetSearchAjax and ChangePagingStyle and the advanced search's arguments'
-// processing, in the form the same generator gives its sibling (the supplier evaluation questionnaire management's pieces 20, 21
+// processing, the Folder action that its perspective box links call (the buyer catalog management's piece 30 holds its like), in the form the same generator gives its sibling (the supplier evaluation questionnaire management's pieces 20, 21
 // and 25), and the members that render its grids, fields and search widget, in the generator's form (the evaluation matrix
 // management's piece 19).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -273,6 +273,49 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Model.SearchCriteria.Value.DocumentUniqueIdentifier.Value = _advancedSearchAjaxDocumentUniqueIdentifier;
             Model.SearchCriteria.Value.CreateDateFrom.Value = _advancedSearchAjaxCreateDateFrom;
             Model.SearchCriteria.Value.CreateDateTo.Value = _advancedSearchAjaxCreateDateTo;
+        }
+
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
+        public ActionResult Folder(SupplierEvaluationManagementPerspectiveEnum? perspective, string folderName, string folderCode)
+        {
+            _currentPerspective = perspective;
+            _folderFolderName = folderName;
+            _folderFolderCode = folderCode;
+            if (ModelStorageEnabled)
+            {
+                UpdateCurrentContextUrl();
+            }
+            if (!ModelStorageEnabled && Model == null)
+            {
+                InitializeModel(false);
+                Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Management"));
+            }
+
+            ActionResult result = new EmptyResult();
+            if (HasCreditsToPerformAction("SupplierEvaluationManagement.Folder"))
+            {
+                if (ExecuteBeforeActionMetaAction("Folder"))
+                {
+                    result = FolderInternal();
+                    ExecuteAfterActionMetaAction("Folder");
+                    if (IsActionSuccesful())
+                    {
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".SupplierEvaluationManagement.Folder", "SupplierEvaluationManagement", "BusinessLine");
+                    }
+                    return result;
+                }
+                AddExecuteBeforeActionFailedMessage("Folder");
+            }
+            else
+            {
+                AddCreditsInsufficientMessage();
+            }
+            if (!Request.IsAjaxRequest())
+            {
+                InitializeElements();
+                result = View(ViewName, Model);
+            }
+            return result;
         }
 
         protected virtual ActionResult ChangePagingStyleInternal()
