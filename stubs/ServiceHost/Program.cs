@@ -45,7 +45,10 @@ namespace ServiceHost
                     continue;
                 }
                 Type implementation = types.FirstOrDefault(t => Safe(() => Implements(t, contract)));
-                Type named = implementation == null ? types.FirstOrDefault(t => Safe(() => IsNamedImplementation(t, contract))) : null;
+                // Of the classes of that name (ServiceHost.Marketplace.TenderingService, ServiceHost.BLTemplate.TenderingService ...), the one whose
+                // folder the contract's namespace names first: two backends' contracts share message types.
+                Type named = implementation == null ? types.Where(t => Safe(() => IsNamedImplementation(t, contract)))
+                    .OrderByDescending(t => contract.Namespace.Split('.').Contains(t.Namespace.Split('.').Last())).FirstOrDefault() : null;
                 string kind = implementation != null ? implementation.FullName : named != null ? named.FullName + " (by name)" : "stand-in";
                 try
                 {
