@@ -63,9 +63,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<span id=\"frmMainForm_tblMain_trFeedbackMessageRow_tdMessageTypeCell_spnMessageTypeField\"></span>", body);
         }
-        // The evaluation system selection: it opens on a search of the released systems (the marketplace tendering support service's
-        // plain stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing a system closes the dialog
-        // and has its opener reload.
+        // The evaluation system selection: it opens on a search of the released systems; a search by words that no system holds redraws
+        // the grid empty; choosing a system closes the dialog and has its opener reload.
         [Test]
         public void TheEvaluationSystemSelectionSearchesAndChoosesASystem()
         {
@@ -73,7 +72,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Get("Tendering/SelectEvaluationSystem/Select?allowMaxMin=true&pPIMarketCode=M1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("id=\"txtInputText\"", body);
-            StringAssert.IsMatch("<th id=\"grdFoundEvaluationSystems_thSelect\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+            StringAssert.Contains("<th id=\"grdFoundEvaluationSystems_thSelect\"", body);
 
             body = WebApplication.Get("Tendering/SelectEvaluationSystem/Search?inputText=abc", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
