@@ -1448,15 +1448,13 @@ namespace ServiceHost.BLTemplate
             return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = KeptCatalog(request.CatalogId.Value) };
         }
 
-        /// <summary>Keeps the catalogue sent under an id of its own (inactive when it has no state) and answers it.</summary>
+        /// <summary>Keeps the catalogue sent under an id of its own and answers it.</summary>
         public CreateBuyerCatalogResponseMessage CreateBuyerCatalog(CreateBuyerCatalogRequestMessage request)
         {
             BuyerCatalogDataContract catalog = request.BuyerCatalogToCreate;
             lock (catalogs)
             {
                 catalog.Id = ++lastCatalogId;
-                // A new catalogue is inactive until its edit activates it.
-                catalog.BaseState = catalog.BaseState ?? BuyerCatalogBaseStateDataContract.INACTIVE;
                 catalogs[catalog.Id.Value] = catalog;
             }
             return new CreateBuyerCatalogResponseMessage { CatalogToRefresh = catalog };
@@ -1813,16 +1811,8 @@ namespace ServiceHost.BLTemplate
             lock (catalogs)
                 return new BuyerCatalogIndexedSearchResponseMessage { QueryResult = Search.Window(catalogs.Values.Where(e => Search.HasWords(q.AllWords2Search, e.CatalogTitle, e.Reference)
                     && Search.Like(e.CatalogTitle, q.CatalogTitle) && Search.Like(e.Reference, q.CatalogReference)
-                    && (q.CatalogType == null || e.CatalogType == q.CatalogType) && (q.State == null || CatalogState(e) == q.State)).OrderByDescending(e => e.Id).ToList(),
-                    q.StartIdx, q.EndIdx, e => new BuyerCatalogIndexedSearchQueryResultSetDataContract { Id = e.Id, CatalogReference = e.Reference, CatalogTitle = e.CatalogTitle, CatalogType = e.CatalogType, State = CatalogState(e), MainCategoryCode = e.SelectedMainCategory, IsOwner = true }) };
-        }
-
-        // A catalogue's state under the name the management's folders search it: an active one valid, an inactive one invalid.
-        private static Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? CatalogState(BuyerCatalogDataContract catalog)
-        {
-            if (catalog.BaseState == null)
-                return null;
-            return catalog.BaseState == BuyerCatalogBaseStateDataContract.ACTIVE ? Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.VALID : Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.INVALID;
+                    && (q.CatalogType == null || e.CatalogType == q.CatalogType) && (q.State == null || (int?)e.BaseState == (int?)q.State)).OrderByDescending(e => e.Id).ToList(),
+                    q.StartIdx, q.EndIdx, e => new BuyerCatalogIndexedSearchQueryResultSetDataContract { Id = e.Id, CatalogReference = e.Reference, CatalogTitle = e.CatalogTitle, CatalogType = e.CatalogType, State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(int?)e.BaseState, MainCategoryCode = e.SelectedMainCategory, IsOwner = true }) };
         }
 
         /// <summary>The replies kept that hold the words and match the identifier, reference, name, type, state and submission dates given,
