@@ -194,6 +194,24 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("window.opener", body);
         }
 
+        // The market search grid's paging style link, posted as its script posts it (ChangePagingStyle), draws the markets found
+        // again.
+        [Test]
+        public void TheMarketSearchPagingStyleLinkDrawsTheGridAgain()
+        {
+            string word = "P" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddMarkets(word, BaseStateDataContract.Active);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/MarketSearchView/Single", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Get("Administration/MarketSearchView/Search?__ModelKey=" + key + "&searchInputText=" + word, out status);
+
+            string grid = WebApplication.Post("Administration/MarketSearchView/ChangePagingStyle", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains(">" + word + " market 0<", grid);
+        }
+
         // The market search opened from an event subscription edit adds the chosen active markets to the subscription's
         // conditions by their code, once each; a market that is not active is not added.
         [Test]
