@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// BuyerCatalogBoQItemListControllerGenerated
     /// </summary>
-    public abstract class BuyerCatalogBoQItemListControllerGenerated : BusinessLineControllerBase<BuyerCatalogBoQItemListModel>
+    public abstract partial class BuyerCatalogBoQItemListControllerGenerated : BusinessLineControllerBase<BuyerCatalogBoQItemListModel>
     {
         
         #region Constants
