@@ -124,7 +124,7 @@
 // it keeps (else its identifier only), each attachment with what the document store holds of it (its id only when it holds none);
 // the contract's supplier is not known here.
 // The buyer catalogue edit: the catalogues are kept by the marketplace backend, which no part ships, so the stand-in keeps those
-// created through it: a creation keeps the catalogue sent under an id of its own and answers it, an update replaces the one kept (one
+// created through it: a creation keeps the catalogue sent under an id of its own (inactive until the edit activates it) and answers it, an update replaces the one kept (one
 // it does not keep is refused with a fault); the init of a new catalogue answers one with nothing filled (its category with no system), that of an update or view
 // the catalogue kept under the id asked for (one it does not keep is refused with a fault); no division, categorization system,
 // currency or qualified entity (the marketplace backend's).
@@ -1448,13 +1448,15 @@ namespace ServiceHost.BLTemplate
             return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = KeptCatalog(request.CatalogId.Value) };
         }
 
-        /// <summary>Keeps the catalogue sent under an id of its own and answers it.</summary>
+        /// <summary>Keeps the catalogue sent under an id of its own (inactive when it has no state) and answers it.</summary>
         public CreateBuyerCatalogResponseMessage CreateBuyerCatalog(CreateBuyerCatalogRequestMessage request)
         {
             BuyerCatalogDataContract catalog = request.BuyerCatalogToCreate;
             lock (catalogs)
             {
                 catalog.Id = ++lastCatalogId;
+                // A new catalogue is inactive until its edit activates it.
+                catalog.BaseState = catalog.BaseState ?? BuyerCatalogBaseStateDataContract.INACTIVE;
                 catalogs[catalog.Id.Value] = catalog;
             }
             return new CreateBuyerCatalogResponseMessage { CatalogToRefresh = catalog };
@@ -1811,8 +1813,16 @@ namespace ServiceHost.BLTemplate
             lock (catalogs)
                 return new BuyerCatalogIndexedSearchResponseMessage { QueryResult = Search.Window(catalogs.Values.Where(e => Search.HasWords(q.AllWords2Search, e.CatalogTitle, e.Reference)
                     && Search.Like(e.CatalogTitle, q.CatalogTitle) && Search.Like(e.Reference, q.CatalogReference)
-                    && (q.CatalogType == null || e.CatalogType == q.CatalogType) && (q.State == null || (int?)e.BaseState == (int?)q.State)).OrderByDescending(e => e.Id).ToList(),
-                    q.StartIdx, q.EndIdx, e => new BuyerCatalogIndexedSearchQueryResultSetDataContract { Id = e.Id, CatalogReference = e.Reference, CatalogTitle = e.CatalogTitle, CatalogType = e.CatalogType, State = (Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(int?)e.BaseState, MainCategoryCode = e.SelectedMainCategory, IsOwner = true }) };
+                    && (q.CatalogType == null || e.CatalogType == q.CatalogType) && (q.State == null || CatalogState(e) == q.State)).OrderByDescending(e => e.Id).ToList(),
+                    q.StartIdx, q.EndIdx, e => new BuyerCatalogIndexedSearchQueryResultSetDataContract { Id = e.Id, CatalogReference = e.Reference, CatalogTitle = e.CatalogTitle, CatalogType = e.CatalogType, State = CatalogState(e), MainCategoryCode = e.SelectedMainCategory, IsOwner = true }) };
+        }
+
+        // A catalogue's state under the name the management's folders search it: an active one valid, an inactive one invalid.
+        private static Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? CatalogState(BuyerCatalogDataContract catalog)
+        {
+            if (catalog.BaseState == null)
+                return null;
+            return catalog.BaseState == BuyerCatalogBaseStateDataContract.ACTIVE ? Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.VALID : Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.INVALID;
         }
 
         /// <summary>The replies kept that hold the words and match the identifier, reference, name, type, state and submission dates given,

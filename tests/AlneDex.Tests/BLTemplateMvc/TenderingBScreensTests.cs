@@ -213,7 +213,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The buyer catalogue management opens on its last modified folder; its quick search asks the marketplace Tendering service,
-        // whose plain stand-in finds no catalogue, so the grid shows its columns and no row; another folder opens selected.
+        // whose stand-in finds no catalogue holding the word, so the grid shows its columns and no row; another folder opens selected.
         [Test]
         public void TheBuyerCatalogManagementSearchesAndOpensItsFolders()
         {
@@ -231,6 +231,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/BuyerCatalogManagement/Folder?folderName=InactiveBuyerCatalogs&folderCode=Folder", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerCatalogManagement/Folder?folderName=InactiveBuyerCatalogs", body);
+        }
+
+        // A catalogue saved through its edit (inactive until activated) is listed by the management's All and Inactive folders and
+        // quick search for a word of its title, and not by a quick search for a word it does not hold.
+        [Test]
+        public void ABuyerCatalogueSavedThroughItsEditIsFoundThroughItsManagement()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogEdit/Create", out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Tendering/BuyerCatalogEdit/Save?jSONStringBusinessItemValues=%5B%5D&jSONPricelistLineValues=%5B%5D&jSONEvaluationData=%5B%5D", "__ModelKey=" + key
+                + "&txtCatalogReferenceTextBoxGen=R-92&txtCatalogTitleTextBoxGen=Gravel+quarries&selCategorizationSystemSelect=CPV&chkIsRenewableCheckboxP3Gen=false&rdbgLimitedQuantitiesRadioButtonGrP2Gen=false&dtmbCatalogStartDateBoxGen=2027-01-01&dtmbCatalogEndDateBoxGen=2027-12-31", out status);
+            Assert.That(body, Does.Match("/Tendering/BuyerCatalogEdit/Update\\?bCatId=[0-9]+"), body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/Folder?folderName=AllBuyerCatalogs&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Gravel quarries", body);
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/Folder?folderName=InactiveBuyerCatalogs&folderCode=Folder", out status);
+            StringAssert.Contains("Gravel quarries", body);
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/QuickSearchAjax?perspective=Default&allWords2Search=quarries&displayAdvancedParams=false", out status);
+            StringAssert.Contains("R-92", body);
+            body = WebApplication.Get("Tendering/BuyerCatalogManagement/QuickSearchAjax?perspective=Default&allWords2Search=marble&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("R-92", body);
         }
 
         // The catalogue search asks for the folder's state (valid catalogues in the active folder, invalid ones in the inactive), whatever

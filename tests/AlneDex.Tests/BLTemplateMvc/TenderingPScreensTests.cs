@@ -1270,6 +1270,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultList_tdReferenceCol_spnMatchingResultReference_0", found);
         }
 
+        // A reply saved through its edit is listed by the management's All folder and quick search for its reference, and not by a
+        // quick search for a word it does not hold.
+        [Test]
+        public void AReplySavedThroughItsEditIsFoundThroughItsManagement()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureReplyEdit/Create?docUniqueName=RequestDoc&requestUniqueIdentifier=REQ92&pPI=PPI92", out status);
+            body = WebApplication.Post("Tendering/ProcedureReplyEdit/Save", "__ModelKey=" + Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value + "&txtReplyRefGen=Quarry-92", out status);
+            StringAssert.Contains("<li>Reply: the operation was successful.</li>", body);
+
+            body = WebApplication.Get("Tendering/ProcedureReplyManagement/Folder?folderName=AllProcedureReplies&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Quarry-92", body);
+            body = WebApplication.Get("Tendering/ProcedureReplyManagement/QuickSearchAjax?perspective=AllProcedureReplies&initAction=Index&allWords2Search=quarry&displayAdvancedParams=false", out status);
+            StringAssert.Contains("Quarry-92", body);
+            body = WebApplication.Get("Tendering/ProcedureReplyManagement/QuickSearchAjax?perspective=AllProcedureReplies&initAction=Index&allWords2Search=marble&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("Quarry-92", body);
+        }
+
         // Under a credits rule on opening the procedure reply management, a company without the credits is refused with the
         // insufficient-credits message, and no view credit is taken.
         [Test]
