@@ -78,6 +78,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("id=\"grdBiddersInterestedInvitedGrid\"[\\s\\S]*id=\"cmBiddersFilterContextMenu\"[\\s\\S]*id=\"allLink\"[^>]*f.action=&#39;/Tendering/ProcedureEdit/BiddersFilterAll&#39;", WebApplication.Post("Tendering/ProcedureEdit/BiddersFilterAll", "__ModelKey=" + viewKey + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status));
         }
 
+        // The procedure edit's invitations include (the invitation configuration edit): its geographical area choice posts the edit's
+        // form to the include's own controller, which works on the include's model and answers the area's selection row.
+        [Test]
+        public void TheProcedureEditInvitationsAreaChoiceShowsTheAreaSelection()
+        {
+            LoadTheCompanyReference();
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("f.action=&#39;/Tendering/InvitationConfigurationEdit/SelectRegionSuppliersChanged&#39;", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/InvitationConfigurationEdit/SelectRegionSuppliersChanged", "__ModelKey=" + key + "&rdbgRegionInvitationRadioButton=true", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("id=\"trRegionInvitationTableRow\"[\\s\\S]*id=\"lnkAddRegion\"", body);
+        }
+
         // The procedure edit's Save, past its authorization rule, in the tests' process: the edit of DOS-1 opened as its Update opens it
         // (through the business-line Tendering service's stand-in; the company's defaults through the service host's Community companies
         // stand-in, served here at the address the tests' configuration gives that service), the step's save action enabled by the test

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the piece of the generated invitation configuration edit controller that holds what the
-// first commit's pieces name but do not hold (its area, view and release names, the internal step of its invited suppliers'
+// first commit's pieces name but do not hold (its area, controller, view and release names, the internal step of its invited suppliers'
 // paging, which the generated action calls and its controller overrides, and the initializers of its form, which its elements'
 // initializer calls, and of the form's invitation table, whose rows are the pieces' Row1, RowSeparator, Row2, Row3Separator and
 // Row3 (their order in the pieces' element reset); the view reads both).
@@ -12,6 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class InvitationConfigurationEditControllerGenerated
     {
         private const string AREA_NAME = "Tendering";
+
+        // Its own, also where the procedure edit includes it: its elements' triggers post to it by this name.
+        public override string ControllerName { get { return "InvitationConfigurationEdit"; } }
 
         public override string ReleaseName { get { return "BusinessLine"; } }
 

@@ -466,13 +466,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // The model of an include under its key: a child of a kept screen's model (an include's model creator adds it so; the
-        // evaluation simulation's child evaluation dialog opens on it); none when no kept model has it.
+        // evaluation simulation's child evaluation dialog opens on it), or, posted by the including screen's form (under that screen's
+        // key: the procedure edit's invitations include), the include's model among that screen's children; none when no kept model has it.
         private T IncludedModel(string modelKey)
         {
             foreach (System.Collections.DictionaryEntry entry in HttpContext.Cache)
             {
                 var kept = entry.Value as MVCInstanceModelBase;
-                T child = kept == null ? null : kept.ChildModels.FirstOrDefault(m => m.ModelKey?.Value == modelKey) as T;
+                T child = kept == null ? null : kept.ChildModels.FirstOrDefault(m => m.ModelKey?.Value == modelKey) as T
+                    ?? (kept.ModelKey?.Value == modelKey ? kept.ChildModels.OfType<T>().FirstOrDefault() : null);
                 if (child != null)
                     return child;
             }
