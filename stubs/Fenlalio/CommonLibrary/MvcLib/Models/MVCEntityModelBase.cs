@@ -19,8 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // Whether the entity is to be removed from the store (Delete) rather than stored (Persist) when its screen saves.
         public bool IsDeleted { get; private set; }
 
-        // Marks the entity to be stored when its screen saves (a deleted one is kept again).
-        public void Persist()
+        // Marks the entity to be stored when its screen saves (a deleted one is kept again); a model with a store of its own stores
+        // itself here (a document).
+        public virtual void Persist()
         {
             IsDeleted = false;
             toStore = true;

@@ -119,10 +119,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return clone;
         }
 
+        // Stores a document not stored yet (DocHelper.PersistDocument), which gives it the id its callers read next (part 024's award
+        // edit adds an uploaded file's copy to the award's attachments by it); a stored one is marked as any entity.
+        public override void Persist()
+        {
+            if (IsNew)
+                Helpers.DocHelper.PersistDocument(this);
+            else
+                base.Persist();
+        }
+
         // The stored document with the id (its name, file and whether it is signed), or null when none has it.
         public static DocumentModel GetById(long id)
         {
-            Fenlalio.CommonLibrary.Entities.Documents.Document document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
+            Fenlalio.CommonLibrary.Entities.Documents.Document document;
+            using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
+                document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
             if (document == null)
                 return null;
             DocumentModel model = new DocumentModel();
