@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.SOA
             this.Items = new CustomList<T>();
         }
 
-        /// <summary>A list holding the given items (none given: no items, as part 024's award save sends no lots).</summary>
+        /// <summary>A list holding the given items (none given: no list, as part 024's award save sends no lots).</summary>
         public CustomListDataContract(IEnumerable<T> items)
         {
             this.Items = items == null ? null : new CustomList<T>(items);
