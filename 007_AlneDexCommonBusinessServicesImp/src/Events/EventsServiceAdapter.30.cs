@@ -446,6 +446,11 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
                 {
                     return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
                 }
+// The management's All, Active and Inactive folders search in no order.
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.None)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.None;
+                }
 if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.Name_Event_ASC)
                 {
                     return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.Name_Event_ASC;
@@ -567,6 +572,10 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
 	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.LastModified)
 	                {
 	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.None)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.None;
 	                }
 	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.Name_Event_ASC)
 	                {

@@ -242,7 +242,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
         #endregion
         #region EmailContentIndexedSearchOrderParam
         /// <summary>
-        /// Contract-to-business for the indexed email search order. This set has ten members and no
+        /// Contract-to-business for the indexed email search order. This set has fifteen members and no
         /// related-event or dispatch-date choices, so those values from the event search order
         /// cannot be used here.
         /// </summary>
@@ -270,6 +270,18 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 return EmailContentIndexedSearchOrderParamEnum.CreationDateDesc;
                 case EmailContentIndexedSearchOrderParamDataContract.CreationDateAsc:
                 return EmailContentIndexedSearchOrderParamEnum.CreationDateAsc;
+                // The orders the content management and its bulk action send (part 028's other members): the modification date
+                // is the one the commits keep; no order is the repository's own.
+                case EmailContentIndexedSearchOrderParamDataContract.DescriptionASC:
+                return EmailContentIndexedSearchOrderParamEnum.DescriptionASC;
+                case EmailContentIndexedSearchOrderParamDataContract.DescriptionDESC:
+                return EmailContentIndexedSearchOrderParamEnum.DescriptionDESC;
+                case EmailContentIndexedSearchOrderParamDataContract.VersionDateASC:
+                return EmailContentIndexedSearchOrderParamEnum.CommitedDateAscending;
+                case EmailContentIndexedSearchOrderParamDataContract.VersionDateDESC:
+                return EmailContentIndexedSearchOrderParamEnum.CommitedDateDescending;
+                case EmailContentIndexedSearchOrderParamDataContract.NoOrder:
+                return EmailContentIndexedSearchOrderParamEnum.NoOrder;
                 default:
                 throw new NotSupportedException();
             }
@@ -303,6 +315,17 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                     return EmailContentIndexedSearchOrderParamEnum.CreationDateDesc;
                     case EmailContentIndexedSearchOrderParamDataContract.CreationDateAsc:
                     return EmailContentIndexedSearchOrderParamEnum.CreationDateAsc;
+                    // The orders the screens send, as above.
+                    case EmailContentIndexedSearchOrderParamDataContract.DescriptionASC:
+                    return EmailContentIndexedSearchOrderParamEnum.DescriptionASC;
+                    case EmailContentIndexedSearchOrderParamDataContract.DescriptionDESC:
+                    return EmailContentIndexedSearchOrderParamEnum.DescriptionDESC;
+                    case EmailContentIndexedSearchOrderParamDataContract.VersionDateASC:
+                    return EmailContentIndexedSearchOrderParamEnum.CommitedDateAscending;
+                    case EmailContentIndexedSearchOrderParamDataContract.VersionDateDESC:
+                    return EmailContentIndexedSearchOrderParamEnum.CommitedDateDescending;
+                    case EmailContentIndexedSearchOrderParamDataContract.NoOrder:
+                    return EmailContentIndexedSearchOrderParamEnum.NoOrder;
                     default:
                     throw new NotSupportedException();
                 }
@@ -321,7 +344,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach(ServiceDC.EmailContentIndexedSearchOrderParamDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    // Any order value outside the ten mapped members throws here and stops the
+                    // Any order value outside the fifteen mapped members throws here and stops the
                     // whole list.
                     enumList.Add(Transform(enumDcValue));
                 }

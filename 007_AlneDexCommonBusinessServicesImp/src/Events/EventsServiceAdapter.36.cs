@@ -243,6 +243,20 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 return EmailTemplateIndexedSearchOrderParamEnum.SubscriptionCount;
             if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.LastUpdated)
                 return EmailTemplateIndexedSearchOrderParamEnum.LastUpdated;
+            // The orders the template management and its bulk action send (part 028's other members): the ids are given in
+            // creation order, and the last change first is LastUpdated.
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.NameASC)
+                return EmailTemplateIndexedSearchOrderParamEnum.NAME_ASC;
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.NameDESC)
+                return EmailTemplateIndexedSearchOrderParamEnum.NAME_DESC;
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.CreateDateASC)
+                return EmailTemplateIndexedSearchOrderParamEnum.ID_ASC;
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.CreateDateDESC)
+                return EmailTemplateIndexedSearchOrderParamEnum.ID_DESC;
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.VersionDateASC)
+                return EmailTemplateIndexedSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == EmailTemplateIndexedSearchOrderParamDataContract.VersionDateDESC)
+                return EmailTemplateIndexedSearchOrderParamEnum.LastUpdated;
             throw new NotSupportedException();
         }
 
@@ -274,6 +288,19 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
                 if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.SubscriptionCount)
                     return EmailTemplateIndexedSearchOrderParamEnum.SubscriptionCount;
                 if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.LastUpdated)
+                    return EmailTemplateIndexedSearchOrderParamEnum.LastUpdated;
+                // The orders the screens send, as above.
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.NameASC)
+                    return EmailTemplateIndexedSearchOrderParamEnum.NAME_ASC;
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.NameDESC)
+                    return EmailTemplateIndexedSearchOrderParamEnum.NAME_DESC;
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.CreateDateASC)
+                    return EmailTemplateIndexedSearchOrderParamEnum.ID_ASC;
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.CreateDateDESC)
+                    return EmailTemplateIndexedSearchOrderParamEnum.ID_DESC;
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.VersionDateASC)
+                    return EmailTemplateIndexedSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == EmailTemplateIndexedSearchOrderParamDataContract.VersionDateDESC)
                     return EmailTemplateIndexedSearchOrderParamEnum.LastUpdated;
                 throw new NotSupportedException();
             }

@@ -23,5 +23,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
         SearchRelevanceDescending = 17,
         Source = 18,
         Tracking = 19,
+        // The content management's description header and its bulk action's reset (part 028's DescriptionASC, DescriptionDESC, NoOrder).
+        DescriptionASC = 20,
+        DescriptionDESC = 21,
+        NoOrder = 22,
     }
 }

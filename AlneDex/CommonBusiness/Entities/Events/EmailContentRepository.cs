@@ -138,6 +138,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 case EmailContentIndexedSearchOrderParamEnum.CreationDateDesc: return "e.create_date DESC, e.id";
                 case EmailContentIndexedSearchOrderParamEnum.CommitedDateAscending: return "coalesce(e.version_date, e.create_date), e.id";
                 case EmailContentIndexedSearchOrderParamEnum.CommitedDateDescending: return "coalesce(e.version_date, e.create_date) DESC, e.id";
+                case EmailContentIndexedSearchOrderParamEnum.DescriptionASC: return "e.description, e.id";
+                case EmailContentIndexedSearchOrderParamEnum.DescriptionDESC: return "e.description DESC, e.id";
                 default: return "e.id";
             }
         }

@@ -23,5 +23,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         TYPE_ASC = 17,
         TYPE_DESC = 18,
         TestRecipients = 19,
+        // The template management's modification date header, oldest change first (part 028's VersionDateASC).
+        VersionDateASC = 20,
     }
 }

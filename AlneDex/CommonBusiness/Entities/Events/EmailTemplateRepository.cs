@@ -108,6 +108,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 case EmailTemplateIndexedSearchOrderParamEnum.LANGUAGE_ASC: return "t.default_language, t.id";
                 case EmailTemplateIndexedSearchOrderParamEnum.LANGUAGE_DESC: return "t.default_language DESC, t.id";
                 case EmailTemplateIndexedSearchOrderParamEnum.LastUpdated: return "coalesce(t.version_date, t.create_date) DESC, t.id";
+                case EmailTemplateIndexedSearchOrderParamEnum.VersionDateASC: return "coalesce(t.version_date, t.create_date), t.id";
                 default: return "t.id";
             }
         }
