@@ -197,6 +197,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain(other, page);
         }
 
+        // The template management's Last Created folder lists the templates newest first, and its name header (as the page posts
+        // it, with the words searched) re-sorts them by name; the community subscription management's Active folder answers too.
+        [Test]
+        public void TheEmailTemplateManagementListsInTheOrderAsked()
+        {
+            string word = "Sorted" + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(word + " a", "<html><body>A</body></html>", out status);
+            CreateAndSave(word + " b", "<html><body>B</body></html>", out status);
+            string key = "__ModelKey=" + ModelKeyOf(WebApplication.Get("Events/EmailTemplateManagement/Index", out status));
+
+            string folder = WebApplication.Post("Events/EmailTemplateManagement/Folder?perspective=LastModified&initAction=Index&folderName=LastCreated", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder.IndexOf(">" + word + " b</span>"), Is.GreaterThan(-1).And.LessThan(folder.IndexOf(">" + word + " a</span>")));
+            string sorted = WebApplication.Post("Events/EmailTemplateManagement/ResultListOrderBy?columnId=NameCol&AllWords2Search=" + word + "&sort=NameASC", key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), sorted);
+            Assert.That(sorted.IndexOf(">" + word + " a</span>"), Is.GreaterThan(-1).And.LessThan(sorted.IndexOf(">" + word + " b</span>")));
+            WebApplication.Get("Events/EventSubscriptionCommunityManagement/Folder?folderName=Active&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+        }
+
         // The content management, opened, lists by its quick search the contents saved through the content edit whose name holds the words typed, and no other.
         [Test]
         public void TheEmailContentManagementQuickSearchFindsASavedContent()
