@@ -11,8 +11,12 @@
 // The item dialog's init answers the kind of item of the list asked and, on an id, the stored item of that id. The search (and the
 // management's init, on its opening search) answers the lists whose unique identifier and description match the patterns given
 // (SQL LIKE) and hold every word typed, of the kind and access type asked, the last saved first or in the order asked, in the window
-// asked. The document type classes are kept by no stand-in (their edit's save reaches no backend): their search answers none. The
-// backend's other operations answer empty.
+// asked. It keeps the document type classes too: their CUD stores, replaces and removes them (a new one under a new id) and answers
+// them as stored; the list of them (their edit's check of a name used) answers them all, the get by id the class of the id (or
+// none); their edit's init of Update or View the class of the id asked for, with the stored procedure catalogs (the tendering
+// stand-in's) of its ids (one it does not hold is refused with a fault); their search (their management's, and its init's opening
+// search) the classes whose name matches the name given (SQL LIKE) and holds every word typed, the last saved first or by name as
+// asked, in the window asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -65,6 +69,9 @@ namespace ServiceHost.Community
         private static readonly Dictionary<string, ISupportDataDataContract> lists = new Dictionary<string, ISupportDataDataContract>();
         private static readonly Dictionary<string, List<ISupportDataItemDataContract>> items = new Dictionary<string, List<ISupportDataItemDataContract>>();
         private static long lastId;
+
+        // The document type classes saved, by their id.
+        private static readonly Dictionary<long, DocumentsTypeClassDataContract> classes = new Dictionary<long, DocumentsTypeClassDataContract>();
 
         public InitSupportDataEditModelResponseMessage InitSupportDataEditModel(InitSupportDataEditModelRequestMessage request)
         {
@@ -212,6 +219,82 @@ namespace ServiceHost.Community
                 case SupportDataSearchOrderParamDataContract.AccessTypeDesc: found = found.OrderByDescending(r => r.AccessType); break;
             }
             return Search.Window(found, q.StartIdx, q.EndIdx);
+        }
+
+        public CUDDocumentsTypeClassResponseMessage CUDDocumentsTypeClass(CUDDocumentsTypeClassRequestMessage request)
+        {
+            var response = new CUDDocumentsTypeClassResponseMessage { CreatedEntities = new CustomListDataContract<DocumentsTypeClassCreateDataContract>(), UpdatedEntities = new CustomListDataContract<DocumentsTypeClassUpdateDataContract>() };
+            lock (lists)
+            {
+                foreach (long id in request.EntitiesToDelete ?? Enumerable.Empty<long>())
+                    classes.Remove(id);
+                foreach (DocumentsTypeClassUpdateDataContract c in request.EntitiesToUpdate ?? Enumerable.Empty<DocumentsTypeClassUpdateDataContract>())
+                {
+                    classes[c.Id] = new DocumentsTypeClassDataContract { InternalUID = c.InternalUID, Id = c.Id, Name = c.Name, PPCatalogsIds = c.PPCatalogsIds };
+                    response.UpdatedEntities.Add(c);
+                }
+                foreach (DocumentsTypeClassCreateDataContract c in request.EntitiesToCreate ?? Enumerable.Empty<DocumentsTypeClassCreateDataContract>())
+                {
+                    c.Id = ++lastId;
+                    classes[c.Id] = new DocumentsTypeClassDataContract { InternalUID = c.InternalUID, Id = c.Id, Name = c.Name, PPCatalogsIds = c.PPCatalogsIds };
+                    response.CreatedEntities.Add(c);
+                }
+            }
+            return response;
+        }
+
+        public GetDocumentsTypeClassResponseMessage GetDocumentsTypeClass(GetDocumentsTypeClassRequestMessage request)
+        {
+            lock (lists)
+                return new GetDocumentsTypeClassResponseMessage { DocsTypeClass = new CustomListDataContract<DocumentsTypeClassDataContract>(classes.Values.ToList()) };
+        }
+
+        public DocumentsTypeClassGetByIdResponseMessage DocumentsTypeClassGetById(DocumentsTypeClassGetByIdRequestMessage request)
+        {
+            DocumentsTypeClassDataContract stored;
+            lock (lists)
+                classes.TryGetValue(request.Id, out stored);
+            return new DocumentsTypeClassGetByIdResponseMessage { QueryResult = stored };
+        }
+
+        public InitDocumentsTypeClassEditModelResponseMessage InitDocumentsTypeClassEditModel(InitDocumentsTypeClassEditModelRequestMessage request)
+        {
+            var response = new InitDocumentsTypeClassEditModelResponseMessage();
+            if (request.ControllerInitActionName == "Update" || request.ControllerInitActionName == "View")
+            {
+                DocumentsTypeClassDataContract stored;
+                lock (lists)
+                    if (request.Id == null || !classes.TryGetValue(request.Id.Value, out stored))
+                        throw new FaultException("DocumentsTypeClass " + request.Id + " does not exist.");
+                response.CurrentDocTypeClass = stored;
+                response.Conditions = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract>(TenderingService.Catalogs(stored.PPCatalogsIds ?? Enumerable.Empty<long>()));
+            }
+            return response;
+        }
+
+        public DocumentsTypeClassSearchResponseMessage DocumentsTypeClassSearch(DocumentsTypeClassSearchRequestMessage request)
+        {
+            return new DocumentsTypeClassSearchResponseMessage { QueryResult = FoundClasses(request.QueryParameters) };
+        }
+
+        // Their management's first page lists what its opening search finds.
+        public InitDocumentsTypeClassManagementModelResponseMessage InitDocumentsTypeClassManagementModel(InitDocumentsTypeClassManagementModelRequestMessage request)
+        {
+            return new InitDocumentsTypeClassManagementModelResponseMessage { MatchingResult = FoundClasses(request.InitialSearchParameters) };
+        }
+
+        // The classes stored whose name matches and holds the words typed, as the search's rows (the last saved first, or by name).
+        private static CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract> FoundClasses(DocumentsTypeClassSearchQueryParametersDataContract q)
+        {
+            q = q ?? new DocumentsTypeClassSearchQueryParametersDataContract();
+            IEnumerable<DocumentsTypeClassDataContract> found;
+            lock (lists)
+                found = classes.Values.Where(c => Search.HasWords(q.AllWords2Search, c.Name) && Search.Like(c.Name, q.Name)).OrderByDescending(c => c.Id).ToList();
+            if (q.OrderParam == DocumentsTypeClassSearchOrderParamDataContract.SortByNameAsc)
+                found = found.OrderBy(c => c.Name);
+            else if (q.OrderParam == DocumentsTypeClassSearchOrderParamDataContract.SortByNameDesc)
+                found = found.OrderByDescending(c => c.Name);
+            return Search.Window(found, q.StartIdx, q.EndIdx, c => new DocumentsTypeClassSearchQueryResultSetDataContract { InternalUID = Search.Uid(c.GetType(), c.Id), Id = c.Id, Name = c.Name });
         }
 
         // A member of a list of any kind (none where its kind has no such member).

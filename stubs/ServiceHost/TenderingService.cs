@@ -24,7 +24,8 @@
 // found with its dates and observations and, as the item lines it receives, the stored item lines of that plan (their CUD stores
 // them as the plans'), each with the plan's dates and observations. The opportunities widget configuration's init answers a new
 // widget for Create (the backend keeps no widget: an id is refused with a fault). It keeps the procedure profile catalogs (their CUD
-// stores them as the amendments'), which the catalogs search dialog's search finds by label. It keeps the contract detail modifications
+// stores them as the amendments'), which the catalogs search dialog's search finds by label (and the support data stand-in reads by
+// id). It keeps the contract detail modifications
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
 // of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
@@ -631,6 +632,13 @@ namespace ServiceHost.Community
             int count = Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             var rows = found.Skip(first - 1).Take(count).Select(p => new PPCatalogsSearchQueryQueryResultSetDataContract { InternalUID = Guid.NewGuid(), PPCatalogId = p.Id, Label = p.Label });
             return new PPCatalogsSearchQueryResponseMessage { QueryResult = new CustomListDataContract<PPCatalogsSearchQueryQueryResultSetDataContract>(rows) { HasMoreEntities = found.Count > first - 1 + count } };
+        }
+
+        // The stored catalogs of the ids given (the support data stand-in's document type classes name theirs so).
+        internal static List<PPCatalogDataContract> Catalogs(IEnumerable<long> ids)
+        {
+            lock (catalogs)
+                return catalogs.Where(c => ids.Contains(c.Id)).ToList();
         }
 
         public CUDContractDetailModificationResponseMessage CUDContractDetailModification(CUDContractDetailModificationRequestMessage request)

@@ -16,7 +16,7 @@ namespace AlneDex.Tests.MvcCommunity
     using NUnit.Framework;
 
     // Part 004's SupportData area: its screens in the web application (the Community SupportData service behind them is the
-    // service host's plain stand-in: it answers no documents type class), its models and models adapter.
+    // service host's stand-in, keeping the lists and documents type classes saved), its models and models adapter.
     [TestFixture]
     public class SupportDataScreensTests
     {
@@ -43,8 +43,7 @@ namespace AlneDex.Tests.MvcCommunity
             return controller;
         }
 
-        // The documents type class management searches the words typed and opens its folder of all classes; the stand-in backend
-        // answers no class, so the results grid has no row.
+        // The documents type class management searches the words typed and opens its folder of all classes.
         [Test]
         public void TheDocumentsTypeClassManagementSearchesTheWordsTypedAndOpensItsFolder()
         {
@@ -159,6 +158,40 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Fix this node.Name", body);
             StringAssert.DoesNotContain("Documents class type saved.", body);
+        }
+
+        // A documents type class saved with a procedure catalog chosen in the edit's Add dialog is listed by the management, its row
+        // opening it again by its id with that catalog; a second class of the same name is refused with the edit's own message.
+        [Test]
+        public void TheDocumentsTypeClassEditSavesAClassListedByTheManagementAndRefusesItsNameAgain()
+        {
+            using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
+                client.CUDPPCatalog(new AlneDex.Services.Community.Contracts.Tendering.CUDPPCatalogRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.PPCatalogCreateDataContract>(new[] { new AlneDex.Services.Community.Contracts.Tendering.PPCatalogCreateDataContract { InternalUID = System.Guid.NewGuid(), Name = "Annex drawings", Label = "Annex drawings" } }) });
+            StringAssert.Contains("Documents class type saved.", SaveDocumentsTypeClass("Technical annexes"));
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("SupportData/DocumentsTypeClassManagement/Index", out status);
+            string update = Regex.Match(page, ">Technical annexes</span></td><td[^>]*><a href=\"/(SupportData/DocumentsTypeClassEdit/Update\\?id=[0-9]+)").Groups[1].Value;
+            Assert.That(update, Is.Not.Empty, page);
+            Assert.That(WebApplication.Get(update, out status), Does.Contain("value=\"Technical annexes\"").And.Contain(">Annex drawings<"));
+
+            string refused = SaveDocumentsTypeClass("Technical annexes");
+            StringAssert.Contains("The name of the documents type class already exists.", refused);
+            StringAssert.DoesNotContain("Documents class type saved.", refused);
+        }
+
+        // A new class of the edit saved under the name given with the catalog "Annex drawings" chosen in its Add dialog (opened with the
+        // edit's call-back URL, which the dialog's Select calls back).
+        private static string SaveDocumentsTypeClass(string name)
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/DocumentsTypeClassEdit/Create", out status);
+            string callBack = Regex.Match(form, "PPCatalogsSearchView/MultipleFiltered.*?CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            string dialog = WebApplication.Get("Tendering/PPCatalogsSearchView/MultipleFiltered?parentModelKey=" + ModelKeyOf(form) + "&CallBackUrl=" + callBack, out status);
+            WebApplication.Get("Tendering/PPCatalogsSearchView/Search?searchInputText=annex&__ModelKey=" + ModelKeyOf(dialog), out status);
+            string chosen = WebApplication.Post("Tendering/PPCatalogsSearchView/SelectMultiple", "__ModelKey=" + ModelKeyOf(dialog) + "&grdMultipleSelectResultsSelection=Annex+drawings", out status);
+            WebApplication.Get(Regex.Match(chosen, "'/(SupportData/DocumentsTypeClassEdit/AddPPCatalogs[^']*)'").Groups[1].Value, out status);
+            return WebApplication.Post("SupportData/DocumentsTypeClassEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtName1Gen=" + System.Uri.EscapeDataString(name), out status);
         }
 
         // The support data edit opens on Create of a kind of list (the stand-in backend answers a new, empty list of that kind); a
