@@ -259,23 +259,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Dawn lock", WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status));
         }
 
-        // The password policy edit can't save one here (the units of its required recovery blocking time, which the users contract
-        // names, are declared by no file, so its select offers none): a policy stored in the users service is listed by the
-        // management's active folder and its advanced search on a part of its name, and not by a quick search for another word.
+        // A password policy filled in its edit (its blocking period in Weeks) is refused while no policy is stored as default and it
+        // is not set as default; set as the platform default, it is saved, listed by the management's active folder and its
+        // advanced search on a part of its name, not by a quick search for another word, and its row opens it in the display.
         [Test]
-        public void PasswordPolicyManagementListsAStoredPolicy()
+        public void PasswordPolicyManagementListsAPolicySavedThroughItsEdit()
         {
-            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
-            var request = new AlneDex.Services.Community.Contracts.Users.CUDPasswordPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>() };
-            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract { Name = "Vault rules", PasswordLength = 16, ActivationState = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active });
-            users.CreateChannel().CUDPasswordPolicy(request);
-            users.Close();
-
             HttpStatusCode status;
+            string edit = WebApplication.Get("Users/PasswordPolicyEdit/Create", out status);
+            string form = ModelKey(edit) + "&PolicyName=Vault+rules&PasswordLength=10&PasswordValidationPeriod=90&selPasswordValidationPeriodType=Days&RecoveryAttemptsLimit=3"
+                + "&RecoveryTimeBlocked=2&selRecoveryTimeBlockedType=Weeks&chkContainLetters=true&chkContainLetters=false&chkContainNumbers=true&chkContainNumbers=false";
+            StringAssert.Contains("Please set this password policy as Default.", WebApplication.Post("Users/PasswordPolicyEdit/Save", form + "&chkSetAsDefault=false", out status));
+            StringAssert.Contains("Password Policy: the operation was successful.", WebApplication.Post("Users/PasswordPolicyEdit/Save", form + "&chkSetAsDefault=true&chkSetAsDefault=false", out status));
+
             string page = WebApplication.Get("Users/PasswordPolicyManagement/Index", out status);
-            StringAssert.Contains(">Vault rules<", WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status));
+            string active = WebApplication.Post("Users/PasswordPolicyManagement/Folder?folderName=Active&folderCode=Folder", ModelKey(page), out status);
+            StringAssert.Contains(">Vault rules<", active);
             StringAssert.Contains(">Vault rules<", WebApplication.Post("Users/PasswordPolicyManagement/AdvancedSearchAjax", ModelKey(page) + "&policyName=ault", out status));
             StringAssert.DoesNotContain("Vault rules", WebApplication.Post("Users/PasswordPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=strong", out status));
+            string display = WebApplication.Get(Regex.Match(active, ">Vault rules<.*?href=\"/(Users/PasswordPolicyDisplay/Index\\?id=\\d+)", RegexOptions.Singleline).Groups[1].Value, out status);
+            StringAssert.Contains("value=\"Vault rules\"", display);
+            StringAssert.Contains("<option value=\"Weeks\" selected=\"selected\">", display);
         }
 
         // A membership made an administrator through the administrative user edit is listed, by its user's name, in the management's
@@ -429,8 +433,8 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>Password configuartion must contain at least one type of characters</li>", refused);
 
-            // Filled, the validation period's unit (Days) is bound from its select; the recovery blocking unit, which has no value to
-            // choose, is still refused.
+            // Filled, the validation period's unit (Days) is bound from its select; the recovery blocking unit, left unchosen, is
+            // still refused.
             string filled = WebApplication.Post("Users/PasswordPolicyEdit/Save", ModelKey(page) + "&PolicyName=Strict&PasswordLength=12&PasswordValidationPeriod=90&selPasswordValidationPeriodType=Days&RecoveryAttemptsLimit=3&RecoveryTimeBlocked=2&chkContainLetters=true", out status);
             StringAssert.Contains("<option value=\"Days\" selected=\"selected\">", filled);
             StringAssert.Contains("<li>node.RecoveryTimeBlockedType</li>", filled);

@@ -65,8 +65,8 @@ namespace AlneDex.Mvc.Community.Users.Models
 				ValidationHelper.AddValidationErrorMessage(node.RecoveryTimeBlockedType, ValidationMessagesTypeEnum.Required, "node.RecoveryTimeBlockedType");
 			}
 
-			// Asks the service for the policy total and fails when it is zero, which is reported
-			// as no default policy.
+			// Asks the service for the default policy total and fails when it is zero and this policy
+			// is not set as default, which is reported as no default policy.
 			using (UsersServiceClient client = new UsersServiceClient())
 			{
 				var request = new PasswordPolicyGetTotalRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
@@ -75,7 +75,7 @@ namespace AlneDex.Mvc.Community.Users.Models
 				// validation.
 				if (response != null && response.QueryResult != null && response.QueryResult.Items.Count > 0)
 				{
-					if(response.QueryResult.Items[0].Total == 0)
+					if(response.QueryResult.Items[0].Total == 0 && !node.DefaultPolicy.Value.GetValueOrDefault())
 					{
 						isValid = false;
 						ValidationHelper.AddValidationErrorMessage(node.DefaultPolicy, ValidationMessagesTypeEnum.Error, "node.DefaultPolicy", CommunitySentences.PasswordPolicyMessages.PSDOneDefaultValidationMessage.Value);

@@ -1,5 +1,5 @@
-// Stand-in for the product's own code: the units of the time a user's password recovery stays blocked of the community users service, which no part ships; no file names a value
-// (adapter piece 101 transforms lists of it), so it declares none.
+// Stand-in for the product's own code: the units of the time a user's password recovery stays blocked of the community users service, which no part ships; its
+// members are the units of a blocking period that the blocking policy's BlockingPeriodDataContract names (the password policy display labels it "Blocking period").
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System.Runtime.Serialization;
@@ -7,5 +7,16 @@ namespace AlneDex.Services.Community.Contracts.Users
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Users")]
     public enum RecoveryTimeBlockedTypeDataContract
     {
+        [EnumMember]
+        Days,
+
+        [EnumMember]
+        Weeks,
+
+        [EnumMember]
+        Months,
+
+        [EnumMember]
+        Years
     }
 }
