@@ -138,6 +138,18 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Wavecrest retired", active);
         }
 
+        // The type management's Inactive folder link (in its perspective box) opens the management's Inactive folder.
+        [Test]
+        public void TheAdTypeManagementsInactiveLinkOpensItsFolder()
+        {
+            HttpStatusCode status;
+            string page = WebUtility.HtmlDecode(WebApplication.Get("Advertising/AdTypeManagement/Index", out status)).Replace("'+'", "");
+            string folder = WebApplication.Get(Regex.Match(page, "id=\"[^\"]*lnkInactivePerspectiveBoxLink\"[^>]*?location.href='/([^']*)'").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("<li class=\"Selected\"><a href=\"/Advertising/AdTypeManagement/Folder?folderName=Inactive&amp;folderCode=Folder\">", folder);
+        }
+
         // The zone management's quick search finds the stored zones with the word typed; its Active folder lists the active ones only;
         // the advanced search keeps the zones within the width bounds that allow a type of the name typed.
         [Test]

@@ -391,7 +391,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
                     {
                         Controller = this,
                         ActionName = "Index",
-                        AreaName = "Evaluation",
+                        AreaName = "Teams",
                         ControllerName = "EvaluationTeamManagement",
                         ReleaseName = "EvaluationManagement"
                     });

@@ -81,7 +81,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// while the request runs.
 				var _lnkInactivePerspectiveBoxLinkOnClickTrigger1 = new MVCViewElementCallActionTrigger()
 				{
-					AreaName = @"Community",
+					AreaName = AREA_NAME,
 					ControllerName = @"AdTypeManagement",
 					ActionName = @"Folder",
 					HttpResultType = MVCActionHttpResultType.HttpResult,

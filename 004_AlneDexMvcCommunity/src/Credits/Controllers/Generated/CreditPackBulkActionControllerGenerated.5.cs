@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 			detailElement.OnClick.Add(
 				new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementRedirectToActionTrigger() {
 					Controller = this, 
-					AreaName = @"Community", 
+					AreaName = AREA_NAME, 
 					ControllerName = @"CreditPackDisplay", 
 					ActionName = @"Index", 
 					Arguments = 
