@@ -326,6 +326,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(search + "zeppelin", out status));
         }
 
+        // A plan saved through its edit (a new plan is a draft) is listed by the management's Draft folder.
+        [Test]
+        public void TheDraftFolderListsAPlanJustSaved()
+        {
+            string page;
+            SavePlan(NewPlan(out page), "Draft harbour plan");
+            HttpStatusCode status;
+            StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get("App/AnnualPurchasingPlanManagement/Folder?folderName=Draft", out status));
+        }
+
         private static string NewPlan(out string page)
         {
             HttpStatusCode status;

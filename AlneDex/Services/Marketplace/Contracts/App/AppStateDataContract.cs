@@ -24,8 +24,6 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         [EnumMember]
         Developed,
         [EnumMember]
-        Draft,
-        [EnumMember]
         EXPIRED,
         [EnumMember]
         Edit,
@@ -44,6 +42,7 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         [EnumMember]
         STATE0,
         [EnumMember]
-        UnderApproval
+        UnderApproval,
+        Draft = DRAFT
     }
 }
