@@ -9,10 +9,14 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers;
     using AlneDex.BLTemplate.Mvc.OpportunityBudget.Models;
+    using AlneDex.BLTemplate.Services.Contracts.OpportunityBudget;
     using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
+    using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
     using Moq;
     using NUnit.Framework;
 
@@ -118,6 +122,24 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
             Assert.That(() => controller.Edit("B-8", "D-8"), Throws.InstanceOf<System.NullReferenceException>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // A commercial discount applied to a budget of one line (kept by its backend, the service host's stand-in) answers the page's
+        // script that sets the budget's margin, and the line shows the discount when the budget is opened again.
+        [Test]
+        public void TheCommercialDiscountAppliedIsSetOnTheBudgetsLines()
+        {
+            var line = new BusinessItemLineDataContract { Identifier = "I-77" };
+            using (var client = new OpportunityBudgetServiceClient())
+                client.SaveOpportunityBudget(new SaveOpportunityBudgetRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" })
+                    { OpportunityBudget = new BudgetDataContract { UniqueIdentifier = "B-77", Lines = new CustomListDataContract<BusinessItemLineDataContract> { line } } });
+            HttpStatusCode status;
+            const string edit = "OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-77&opportunityDossierUniqueIdentifier=D-77";
+            string key = Regex.Match(WebApplication.Get(edit, out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string applied = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/ApplyComercialDiscount?__ModelKey=" + key + "&comercialDiscount=7.5", out status);
+            StringAssert.Contains("setBudgetMargin('ComercialDiscount', '7.5');", applied);
+            StringAssert.Contains("ComercialRebateValue: 7.5", WebApplication.Get(edit, out status));
         }
 
         // The dialog in a request, on a budget edit's model holding a budget.

@@ -4,7 +4,8 @@
 // It is also the controller of the questionnaire include that a screen shows (an include's model creator makes it, gives it its
 // parent's context and its model's key, opens it with View and builds its main form's data sheet element): its model is kept under
 // its key for the parent's later requests. The engine's questionnaire editor is not rebuilt: its element shows the sheet's rows
-// (part 024's budget edit's items) with the values the page posted and SaveDataSheetViewModel stored, one line a row.
+// (part 024's budget edit's items, as the budget service answered their lines) with the values the page posted and
+// SaveDataSheetViewModel stored, one line a row.
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System;

@@ -116,8 +116,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(BudgetGroups = new AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModelValueNodeCollectionValueNode());
         }
 
-        // The sheet's rows with their values, as saved from the page (SaveDataSheetViewModel).
-        public System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel> Rows { get; } = new System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel>();
+        // The sheet's rows with their values, as saved from the page (SaveDataSheetViewModel); a budget's data (part 024's budget edit)
+        // holds its own, the lines the budget service answered.
+        public System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel> Rows => (CurrentSheet.Value as AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetDataModel)?.Rows ?? rows;
+
+        private readonly System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel> rows = new System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel>();
 
         // The groups of the budget whose items the sheet holds (part 024's budget edit gives them).
         public AlneDex.Mvc.Marketplace.OpportunityBudget.Models.BudgetGroupModelValueNodeCollectionValueNode BudgetGroups { get; set; }

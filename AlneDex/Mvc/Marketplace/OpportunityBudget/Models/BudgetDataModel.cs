@@ -15,5 +15,8 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
+
+        // The lines of the budget's items as the budget service answered them, a row each (the data sheet manager shows them).
+        public System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel> Rows { get; } = new System.Collections.Generic.List<AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.DataSheetFlatTreeRowModel>();
     }
 }

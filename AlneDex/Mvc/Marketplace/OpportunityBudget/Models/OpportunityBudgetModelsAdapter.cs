@@ -2,7 +2,9 @@
 // budget edit and its create-budget-group dialog).
 namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
 {
+    using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
     using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -57,7 +59,7 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
             return model;
         }
 
-        // The data of the budget's items, into the given model (a new one when none is given).
+        // The data of the budget's items, into the given model (a new one when none is given): its lines replace the model's rows.
         public static BudgetDataModel Transform(BudgetDataModel model, BudgetDataDataContract dc)
         {
             if (dc == null)
@@ -66,6 +68,14 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
                 model = new BudgetDataModel();
             model.Id.Value = dc.Id;
             model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Rows.Clear();
+            foreach (BusinessItemLineDataContract line in dc.Lines ?? new CustomListDataContract<BusinessItemLineDataContract>())
+            {
+                var row = new DataSheetFlatTreeRowModel { Identifier = line.Identifier };
+                foreach (BusinessItemLineValueDataContract value in line.Values ?? new CustomListDataContract<BusinessItemLineValueDataContract>())
+                    row.Values[value.Key] = value.Value;
+                model.Rows.Add(row);
+            }
             return model;
         }
 

@@ -42,5 +42,9 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
 
         [DataMember]
         public CustomListDataContract<BudgetGroupDataContract> BudgetGroups { get; set; }
+
+        // The lines of its items, as its backend keeps them (each its identifier and its values by key).
+        [DataMember]
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> Lines { get; set; }
     }
 }

@@ -15,5 +15,9 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
 
         [DataMember]
         public string UniqueIdentifier { get; set; }
+
+        // The lines of the budget's items (each its identifier and its values by key).
+        [DataMember]
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> Lines { get; set; }
     }
 }
