@@ -8,7 +8,9 @@
 // field and matrix definition dialog need a value to render, and this backend keeps none). The init of the math function edit model
 // answers a new function for Create. The edit's Save stores the system sent (its name, description, sharing and state with it) and
 // answers it; the search answers the stored systems that hold the words and match the name, description, sharing and state asked for,
-// the latest first, in the paging window asked for (Search). The backend's other operations answer empty.
+// the latest first, in the paging window asked for (Search). It keeps the weighting models saved to a stored system (ids given here,
+// to the model and to its new items) and the weighting model edit's init answers the stored model for Update (none for Create); a
+// weighting model it does not hold is refused with a fault. The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System;
@@ -148,6 +150,58 @@ namespace ServiceHost
                 stored.Variables.RemoveAll(removed.Contains);
             }
             return new RemoveVariableFromEvaluationSystemResponseMessage { Success = true };
+        }
+
+        private static readonly Dictionary<long, WeightingModelDataContract> weightingModels = new Dictionary<long, WeightingModelDataContract>();
+
+        /// <summary>
+        /// Stores a weighting model of a stored evaluation system: a new one (no id) gets an id, one with an id replaces the model
+        /// stored under it; its new items (no id, or the screen's temporary one below zero) get ids. Answers the model as stored.
+        /// </summary>
+        public SaveWeightingModelToEvaluationSystemResponseMessage SaveWeightingModelToEvaluationSystem(SaveWeightingModelToEvaluationSystemRequestMessage request)
+        {
+            WeightingModelDataContract model = request.WeightingModel;
+            lock (systems)
+            {
+                Stored(model.EvaluationSystemId);
+                if (model.Id == null)
+                    model.Id = ++lastId;
+                else
+                    WeightingModel(model.Id);
+                GiveIds(model.Items);
+                weightingModels[model.Id.Value] = model;
+            }
+            return new SaveWeightingModelToEvaluationSystemResponseMessage { Success = true, WeightingModel = model };
+        }
+
+        private static void GiveIds(IEnumerable<WeightingItemDataContract> items)
+        {
+            foreach (WeightingItemDataContract item in items ?? Enumerable.Empty<WeightingItemDataContract>())
+            {
+                if (item.Id == null || item.Id <= 0)
+                    item.Id = ++lastId;
+                GiveIds(item.SubItems);
+            }
+        }
+
+        /// <summary>The init of the weighting model edit model: the stored model for Update, none for Create.</summary>
+        public InitWeightingModelEditModelResponseMessage InitWeightingModelEditModel(InitWeightingModelEditModelRequestMessage request)
+        {
+            var response = new InitWeightingModelEditModelResponseMessage();
+            if (request.ControllerInitActionName == "Update")
+            {
+                lock (systems)
+                    response.WeightingModel = WeightingModel(request.WeightingModel);
+            }
+            return response;
+        }
+
+        private static WeightingModelDataContract WeightingModel(long? id)
+        {
+            WeightingModelDataContract model;
+            if (id == null || !weightingModels.TryGetValue(id.Value, out model))
+                throw new KeyNotFoundException("Weighting model " + id + " does not exist.");
+            return model;
         }
 
         private static StoredSystem Stored(long? id)

@@ -378,7 +378,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             model = model ?? new WeightingModelModel();
             if (dc != null)
+            {
                 model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+                model.DefaultLanguage.Value = dc.DefaultLanguage;
+                model.EvaluationSystemWeightingModelsId.Value = dc.EvaluationSystemId;
+                model.IsMainModel.Value = dc.IsMainModel;
+                model.Items.Value = Transform((NodeBase<WeightingItemModelValueNode>)null, dc.Items);
+            }
             return model;
         }
 
@@ -450,7 +457,13 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         public static WeightingModelDataContract Transform(this WeightingModelModel model)
         {
-            return model == null ? null : new WeightingModelDataContract { Id = model.Id.Value };
+            if (model == null)
+                return null;
+            return new WeightingModelDataContract
+            {
+                Id = model.Id.Value, Name = model.Name.Value, DefaultLanguage = model.DefaultLanguage.Value, EvaluationSystemId = model.EvaluationSystemWeightingModelsId.Value,
+                IsMainModel = model.IsMainModel.Value, Items = Transform(model.Items.Value),
+            };
         }
 
         public static TieBreakingRuleDataContract Transform(this TieBreakingRuleModel model)

@@ -12,7 +12,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     {
         public WeightingItemModel()
         {
-            AddChildNode(UniqueIdentifier = new StringValueNode());
+            // An item made on the screen is not stored yet: it gets a temporary id (its row's buttons send it) and a new code, so its
+            // row and the row's controls have their own ids.
+            Id = GenerateRandomId();
+            AddChildNode(UniqueIdentifier = new StringValueNode(Guid.NewGuid().ToString("N")));
             AddChildNode(Level = new StringValueNode());
             AddChildNode(Depth = new Int32ValueNode());
             AddChildNode(WeightPercentage = new DecimalValueNode());
@@ -22,7 +25,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             AddChildNode(SubItems = new WeightingItemModelValueNodeCollectionValueNode());
         }
 
-        // The item's code in the tree (its row's key) and its path, e.g. "2.3." for the third item under the second.
+        // The item's code in the tree (its row's key).
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode Level { get; set; }

@@ -3,6 +3,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.TenderingSupport")]
@@ -10,5 +11,20 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     {
         [DataMember]
         public long? Id { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Name { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public long? EvaluationSystemId { get; set; }
+
+        [DataMember]
+        public bool? IsMainModel { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<WeightingItemDataContract> Items { get; set; }
     }
 }
