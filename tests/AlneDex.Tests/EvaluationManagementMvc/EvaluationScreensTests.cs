@@ -108,6 +108,33 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.DoesNotContain("txtWeight_", body);
         }
 
+        // A model of a new system gets a top item and a sub-item (posted with the screen's form, as their buttons post it), is weighted
+        // and saved, and its Update shows both; the evaluation backend's stand-in gives the model the id after the system's.
+        [Test]
+        public void WeightingModelSavedWithATopItemAndASubItemOpensAgainWithBoth()
+        {
+            HttpStatusCode status;
+            string systemKey = Regex.Match(WebApplication.Get("Evaluation/EvaluationSystemEdit/Create", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string system = WebApplication.Post("Evaluation/EvaluationSystemEdit/Save", "__ModelKey=" + systemKey + "&txtNameGen=Weighted+system&selTemplateSharingType=0", out status);
+            long systemId = long.Parse(Regex.Match(system, "EvaluationSystemEdit/Update\\?EvaluationSystem=(\\d+)").Groups[1].Value);
+            string page = WebApplication.Get("Evaluation/WeightingModelEdit/Create", out status);
+            string form = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value + "&txtNameWMGen=Harbour+weights&selMultiLanguageSelect=en&hdnEvalSystemHidden=" + systemId;
+
+            string top = WebApplication.Post("Evaluation/WeightingModelEdit/AddTopWeightingItem", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), top);
+            string topCode = Regex.Match(top, "name=\"txtWeight_(\\w+)\"").Groups[1].Value;
+            form += "&txtWeight_" + topCode + "=100";
+            string sub = WebApplication.Post("Evaluation/WeightingModelEdit/AddItemUnder", form + "&Post_Back_Arguments_Hidden=" + Regex.Match(top, "h.value=&#39;(-?\\d+)&#39;").Groups[1].Value, out status);
+            string subCode = Regex.Matches(sub, "name=\"txtWeight_(\\w+)\"")[1].Groups[1].Value;
+            WebApplication.Post("Evaluation/WeightingModelEdit/Save", form + "&txtDescriptor_" + topCode + "=Quality&txtWeight_" + subCode + "=100", out status);
+
+            string saved = WebApplication.Get("Evaluation/WeightingModelEdit/Update?weightingModel=" + (systemId + 1), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("value=\"Harbour weights\"", saved);
+            StringAssert.Contains("name=\"txtDescriptor_" + topCode + "\" maxlength=\"200\" value=\"Quality\"", saved);
+            StringAssert.Contains("name=\"txtWeight_" + subCode + "\" value=\"100\"", saved);
+        }
+
         [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
