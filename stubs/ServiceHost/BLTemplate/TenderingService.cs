@@ -18,8 +18,10 @@
 // encrypt or timestamp).
 // The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
 // include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
-// The init of the award edit: the awards are kept by the marketplace backend, which no part ships, so it answers an award with none
-// of its members, the request asked for (its unique name only, in draft), the step of the document asked for, and no lot, supplier or report.
+// The init of the award edit: the awards are kept by the marketplace backend, which no part ships, so the stand-in keeps those saved
+// to it (a save keeps the award sent under its unique identifier and answers it saved); the init answers the award kept under the
+// identifier asked for, with its attachments, else an award with none of its members; and the request asked for (its unique name
+// only, in draft), the step of the document asked for, and no lot, supplier or report.
 // The init of the company creation without responsible: a new company with its contact, for the user to fill in.
 // The init of the procedure inbox of a document: the inboxes are kept by the marketplace backend, which no part ships, so the
 // stand-in keeps the inbox of each document it is asked for, made at its first ask: an inbox with one opening phase, the phase
@@ -197,6 +199,7 @@ namespace ServiceHost.BLTemplate
         private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
         private static long lastReplyEvaluationId;
         private static readonly Dictionary<string, ProcurementContractDataContract> procurementContracts = new Dictionary<string, ProcurementContractDataContract>();
+        private static readonly Dictionary<string, AwardDataContract> awards = new Dictionary<string, AwardDataContract>();
         private static readonly Dictionary<long, BuyerCatalogDataContract> catalogs = new Dictionary<long, BuyerCatalogDataContract>();
         private static long lastCatalogId;
         private static readonly Dictionary<string, ComparativeAnalysisDataContract> analyses = new Dictionary<string, ComparativeAnalysisDataContract>();
@@ -465,16 +468,23 @@ namespace ServiceHost.BLTemplate
                 contract.InternalCommentDate = kept.InternalCommentDate;
                 contract.InternalCommentsOwnerDispalyName = kept.InternalCommentsOwnerDispalyName;
                 contract.AttachmentsIds = kept.AttachmentsIds;
-                contract.ContractAttachments = new CustomListDataContract<DocumentDataContract>();
-                using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
-                    foreach (long id in kept.AttachmentsIds)
-                    {
-                        var document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
-                        contract.ContractAttachments.Add(document == null ? new DocumentDataContract { Id = id }
-                            : new DocumentDataContract { Id = id, Name = document.Name, Description = document.Description, Type = document.Type, FileId = document.FileId, KeyLocation = document.KeyLocation });
-                    }
+                contract.ContractAttachments = StoredDocuments(kept.AttachmentsIds);
             }
             return new InitProcurementContractAttachmentsAndObservationsPopUpModelResponseMessage { CurrentProcurementContract = contract };
+        }
+
+        // The documents of the ids as the document store holds them (one it does not hold, its id only).
+        private static CustomListDataContract<DocumentDataContract> StoredDocuments(IEnumerable<long> ids)
+        {
+            var documents = new CustomListDataContract<DocumentDataContract>();
+            using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
+                foreach (long id in ids)
+                {
+                    var document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
+                    documents.Add(document == null ? new DocumentDataContract { Id = id }
+                        : new DocumentDataContract { Id = id, Name = document.Name, Description = document.Description, Type = document.Type, FileId = document.FileId, KeyLocation = document.KeyLocation });
+                }
+            return documents;
         }
 
         /// <summary>Keeps the contract's comment sent (with its date and author; a save sending none keeps the comment kept before) and
@@ -1131,7 +1141,8 @@ namespace ServiceHost.BLTemplate
         }
 
         /// <summary>Answers the step of the document asked for (with the award step's actions, none enabled), an award (the awards, their reports,
-        /// suppliers and objections are the marketplace backend's, which no part ships: the award of the identifier asked for (id 1), a
+        /// suppliers and objections are the marketplace backend's, which no part ships: the award a save kept under the identifier asked for,
+        /// with its attachments read from the document store, else the award of that identifier (id 1), a
         /// classic award in draft in edition, with its SIIF integration (no item) and no to its settings, no lot, supplier, report or objection is listed), the request asked for (its unique name only, in its first state, Draft),
         /// the procedure profile instance asked for (id 1), its buyer dossier (whose contracting authority is the managing authority), the
         /// managing authority (a name) with its contact (no address given), its currency (the euro, also the map's), no preliminary
@@ -1147,7 +1158,7 @@ namespace ServiceHost.BLTemplate
                     Id = 1, UniqueIdentifier = request.DocUniqueIdentifier, AwardType = AwardTypeDataContract.Classic, BaseState = AwardStateDataContract.Draft, State = "InEdition",
                     SIIFIntegration = new AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationDataContract(),
                     UnderCreationProcess = false, UnderConfirmProcess = false, CreatedFromComparativeMap = false,
-                    PreliminarReportGeneratedFromTemplate = false, FinalReportGeneratedFromTemplate = false
+                    PreliminarReportGeneratedFromTemplate = false, FinalReportGeneratedFromTemplate = false, AllowToEditProcurementContract = false
                 },
                 CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.RequestUniqueName, State = "Draft" },
                 CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract { UniqueIdentifier = request.PPI },
@@ -1167,7 +1178,24 @@ namespace ServiceHost.BLTemplate
             foreach (var property in typeof(InitAwardEditModelResponseMessage).GetProperties())
                 if (property.PropertyType == typeof(bool?) && property.CanWrite)
                     property.SetValue(response, false);
+            AwardDataContract kept = null;
+            lock (awards)
+                if (request.DocUniqueIdentifier != null)
+                    awards.TryGetValue(request.DocUniqueIdentifier, out kept);
+            if (kept != null)
+            {
+                response.CurrentAward = kept;
+                response.Attachments = StoredDocuments(kept.AttachmentsIds);
+            }
             return response;
+        }
+
+        /// <summary>Keeps the award sent under its unique identifier (in place of the one kept before) and answers it saved.</summary>
+        public SaveAwardResponseMessage SaveAward(SaveAwardRequestMessage request)
+        {
+            lock (awards)
+                awards[request.Award.UniqueIdentifier] = request.Award;
+            return new SaveAwardResponseMessage { SavedAward = request.Award };
         }
 
         /// <summary>The actions of an award's step the award edit reads (save, invitations, objections, signatures), none enabled: the

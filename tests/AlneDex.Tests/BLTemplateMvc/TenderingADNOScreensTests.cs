@@ -2337,6 +2337,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
 
+        // The award edit's upload button opens the document upload of several files (Documents/DocumentAlternateUpload/MultiInclude):
+        // the file posted to its Upload is added to the award by the call-back the upload's page calls, which saves the award (the
+        // business-line Tendering stand-in keeps it) and draws the award's attachments grid with it; the award opened again lists it.
+        [Test]
+        public void TheAwardEditKeepsAnAttachmentAddedThroughTheUploadOfSeveralFiles()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/AwardEdit/Update?docUniqueIdentifier=AW-ATTACHED-1", out status);
+            string upload = WebApplication.Get(Regex.Match(WebUtility.HtmlDecode(page).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/MultiInclude[^']*)").Groups[1].Value, out status);
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 " + System.Guid.NewGuid());
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + Regex.Match(upload, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value, "award.pdf", pdf, out status);
+            string grid = WebApplication.Get(Regex.Match(uploaded, "'/(Tendering/AwardEdit/OnAwardAttachmentUploaded[^']*)'").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.IsMatch("id=\"lnkDownloadAwardAttachmentLnk_0\"[^>]*>award.pdf<", grid);
+            StringAssert.IsMatch("id=\"lnkDownloadAwardAttachmentLnk_0\"[^>]*>award.pdf<", WebApplication.Get("Tendering/AwardEdit/Update?docUniqueIdentifier=AW-ATTACHED-1", out status));
+        }
+
         // The data sheet test page, opened by its own actions (no screen links to it): the business-line Tendering service's init
         // answers no sheet, so its form holds the data sheet manager's include with its empty data sheet element; a post of its data
         // and the questionnaire's lock answer the same page on the stored model.

@@ -2,8 +2,9 @@
 // grids' paging and ordering actions and the preliminary reports' objections check, which the first commit's generated pieces call
 // and its controller overrides but no piece holds; the screens its links lead to (filled by piece 2 on the first read) and the css
 // class its context menus are given (as the class named); its model's fill from the init answer (which makes the award the screen's
-// procedure document and the answered step its current step); the name of its model's root (the entity its success messages name) and
-// the step that gives an element's text its sentence values (the texts these pieces give are plain: they stay as they are).
+// procedure document and the answered step its current step, taken again from the kept model on each request); the name of its
+// model's root (the entity its success messages name) and the step that gives an element's text its sentence values (the texts these
+// pieces give are plain: they stay as they are).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;
@@ -63,7 +64,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
 
         // The model from the answer of the business-line Tendering service's init of the award edit: its flags, names and numbers, its
-        // step, award, request, awarded suppliers and received objections; a list the answer leaves empty stays as it is.
+        // step, award, request, awarded suppliers, received objections and the award's attachments; a list the answer leaves empty stays
+        // as it is.
         protected virtual void FillModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitAwardEditModelResponseMessage resp)
         {
             if (resp == null)
@@ -199,10 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Model.CurrentStep.Value = resp.CurrentStep.Transform();
             if (resp.CurrentAward != null)
                 Model.CurrentAward.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.AwardModel(), resp.CurrentAward);
-            // The award is the screen's procedure document, and the step answered its current step (the award records it).
-            _currentAward = Model.CurrentAward.Value;
-            if (Model.CurrentStep.Value != null)
-                CurrentStep = Model.CurrentStep.Value;
+            TakeDocumentAndStep();
             if (resp.CurrentRequest != null)
                 Model.CurrentRequest.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel(), resp.CurrentRequest);
             if (resp.CurrentAwardedSuppliers != null)
@@ -236,6 +235,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Model.CurrentLots.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.CurrentLots);
             if (resp.AvailableRequestLots != null)
                 Model.AvailableRequestLots.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.AvailableRequestLots);
+            if (resp.Attachments != null)
+                Model.Attachments.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(null, resp.Attachments);
+        }
+
+        // The award is the screen's procedure document, and the model's step its current step (the award records it).
+        private void TakeDocumentAndStep()
+        {
+            _currentAward = Model.CurrentAward.Value;
+            if (Model.CurrentStep.Value != null)
+                CurrentStep = Model.CurrentStep.Value;
+        }
+
+        // The controller holds them for one request: a request on the kept model (the page's call-backs) takes them from it again.
+        protected override void OnActionExecuting(ActionExecutingContext filterContext)
+        {
+            base.OnActionExecuting(filterContext);
+            if (Model != null)
+                TakeDocumentAndStep();
         }
 
         // A preliminary report has no objections unless the controller finds some.

@@ -4,16 +4,28 @@
 // one.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
+    using System.Linq;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
     public static partial class TenderingModelsAdapter
     {
-        // The award of a model (null for none).
+        // The award of a model (null for none): its identifiers, type, states, SIIF integration, yes-or-no settings and the ids of its
+        // attachments.
         public static AwardDataContract Transform(this AwardModel model)
         {
-            return model == null ? null : new AwardDataContract();
+            if (model == null)
+                return null;
+            return new AwardDataContract
+            {
+                UniqueIdentifier = model.UniqueIdentifier.Value, AwardType = model.AwardType.Value, BaseState = model.BaseState.Value, State = model.State.Value,
+                Id = model.Id.Value, SIIFIntegration = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ExternalIntegrationModelsAdapter.Transform(model.SIIFIntegration.Value),
+                UnderCreationProcess = model.UnderCreationProcess.Value, UnderConfirmProcess = model.UnderConfirmProcess.Value,
+                CreatedFromComparativeMap = model.CreatedFromComparativeMap.Value, PreliminarReportGeneratedFromTemplate = model.PreliminarReportGeneratedFromTemplate.Value,
+                FinalReportGeneratedFromTemplate = model.FinalReportGeneratedFromTemplate.Value, AllowToEditProcurementContract = model.AllowToEditProcurementContract.Value,
+                AttachmentsIds = new CustomListDataContract<long>((model.AttachmentsIds.Value ?? new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>()).Select(id => id.Value.Value))
+            };
         }
 
         // The award of a contract, into the given model (a new one when none is given): its identifiers, type, states, SIIF integration,
@@ -35,14 +47,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.CreatedFromComparativeMap.Value = dc.CreatedFromComparativeMap;
             model.PreliminarReportGeneratedFromTemplate.Value = dc.PreliminarReportGeneratedFromTemplate;
             model.FinalReportGeneratedFromTemplate.Value = dc.FinalReportGeneratedFromTemplate;
-            // Its lists (reports, suppliers' reports, qualified, lottery-excluded and attached ids), which the contract read does not
-            // carry (its reports' lists are the changes a save sends): empty.
+            model.AllowToEditProcurementContract.Value = dc.AllowToEditProcurementContract;
+            // Its lists (reports, suppliers' reports, qualified and lottery-excluded ids), which the contract read does not carry (its
+            // reports' lists are the changes a save sends): empty; the ids of its attachments, those the contract carries.
             model.PreliminaryReports.Value = new NodeBase<PreliminaryReportModelValueNode>();
             model.FinalReports.Value = new NodeBase<FinalReportModelValueNode>();
             model.SupplierReports.Value = new NodeBase<AwardSupplierReportModelValueNode>();
             model.QualifiedPartiesIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
             model.ExcludedLotteryPartiesIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
             model.AttachmentsIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            foreach (long id in dc.AttachmentsIds ?? new CustomListDataContract<long>())
+                model.AttachmentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(id));
             return model;
         }
 

@@ -50,5 +50,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? FinalReportGeneratedFromTemplate { get; set; }
+
+        // Whether its procurement contract may be edited (part 024's award edit reads it after a save).
+        [DataMember]
+        public bool? AllowToEditProcurementContract { get; set; }
+
+        // The ids of the award's attachments (part 024's award edit adds an uploaded file's copy by its id).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> AttachmentsIds { get; set; }
     }
 }
