@@ -21,6 +21,8 @@ namespace ServiceHost
     {
         public static void Main(string[] args)
         {
+            // It runs in its folder, as IIS runs a service in its own: the settings' relative paths (part 021's ArchiveResources.xml) are its folder's.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             string baseAddress = ConfigurationManager.AppSettings["BaseAddress"] ?? "http://127.0.0.1:18090/";
             if (args.Length > 0)
                 baseAddress = new UriBuilder(baseAddress) { Port = int.Parse(args[0]) }.Uri.ToString();

@@ -33,9 +33,10 @@ namespace AlneDex.Tests
             config = Regex.Replace(config, "\\s*<add key=\"TimeStampAuthorityAddress\"[^>]*/>", "");
             File.WriteAllText(configFile, config);
 
-            this.host = Process.Start(new ProcessStartInfo("mono", "ServiceHost.exe")
+            // Started from the repository's root, as the README starts the host: not from its own folder.
+            this.host = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(this.folder, "ServiceHost.exe") + "\"")
             {
-                WorkingDirectory = this.folder,
+                WorkingDirectory = dir,
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });

@@ -3,7 +3,9 @@ namespace AlneDex.Tests
     using System;
     using System.Diagnostics;
     using System.IO;
+    using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Threading;
     using NUnit.Framework;
 
@@ -86,6 +88,18 @@ namespace AlneDex.Tests
                 status = response.StatusCode;
                 return response.Headers["Location"];
             }
+        }
+
+        // The path that the page's link of the text given (a paginator's "&gt;") posts the page's form to, as its script builds it in
+        // the browser: its quoted parts joined, a field's value as the page gives it (none: empty), a test of what is shown as false.
+        public static string PostBackOf(string page, string text)
+        {
+            string script = WebUtility.HtmlDecode(Regex.Match(page, "onclick=\"([^\"]*)\" href=\"#\">" + Regex.Escape(text) + "</a>").Groups[1].Value);
+            string action = Regex.Match(script, "f\\.action=(.*?); f\\.submit\\(\\)").Groups[1].Value;
+            return string.Concat(Regex.Matches(action, "'((?:[^'\\\\]|\\\\.)*)'|document\\.getElementById\\('([^']*)'\\)\\.value|\\$\\([^)]*\\)\\.is\\([^)]*\\)")
+                .Cast<Match>().Select(part => part.Groups[1].Success ? Regex.Unescape(part.Groups[1].Value)
+                    : part.Groups[2].Success ? Regex.Match(Regex.Match(page, "<[^>]* id=\"" + part.Groups[2].Value + "\"[^>]*>").Value, " value=\"([^\"]*)\"").Groups[1].Value
+                    : "false")).TrimStart('/');
         }
 
         private static string Send(string path, string form, out HttpStatusCode status, CookieContainer cookies = null, string contentType = "application/x-www-form-urlencoded", byte[] raw = null)

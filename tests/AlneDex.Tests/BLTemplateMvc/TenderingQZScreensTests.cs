@@ -741,7 +741,7 @@ namespace AlneDex.Tests.BLTemplateMvc
                 controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
             }
 
-            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 1, null, ""), Is.InstanceOf<EmptyResult>());
             string grid = output.ToString();
             StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
             StringAssert.DoesNotContain("Supplier 001", grid);
@@ -2545,7 +2545,7 @@ namespace AlneDex.Tests.BLTemplateMvc
                 controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
             }
 
-            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 1, null, ""), Is.InstanceOf<EmptyResult>());
             string grid = output.ToString();
             StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
             StringAssert.DoesNotContain("Supplier 001", grid);

@@ -72,7 +72,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("ZoneType20", page);
             StringAssert.DoesNotContain("ZoneType21", page);
 
-            string second = WebApplication.Post("Advertising/AdZoneDetail/AllowedTypesGridGoToPage", ModelKey(page) + "&startIdx=20&endIdx=39&pageNumber=2", out status);
+            string second = WebApplication.Post("Advertising/AdZoneDetail/AllowedTypesGridGoToPage", ModelKey(page) + "&startIdx=20&endIdx=39&pageNumber=1", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), second);
             StringAssert.Contains("ZoneType21", second);

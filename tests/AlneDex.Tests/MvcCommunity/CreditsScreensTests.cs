@@ -191,6 +191,29 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(generic, Does.Contain(">Amber pack<").And.Not.Contain(">Cobalt pack<"));
         }
 
+        // With more packs than a page, the management's paginator's ">" link, posted as its script posts it, shows the next packs, and
+        // that page's "<" the first ones again.
+        [Test]
+        public void TheCreditPackManagementPagesThroughItsPaginatorsLinks()
+        {
+            for (int i = 1; i <= 21; i++)
+                StorePack("Paged pack " + i, CreditPackTypeDataContract.GenericCreditPack);
+            HttpStatusCode status;
+            string first = WebApplication.Get("Credits/CreditPackManagement/Index?perspective=AllCreditPacks", out status);
+
+            string second = WebApplication.Post(WebApplication.PostBackOf(first, "&gt;"), "__ModelKey=" + ModelKeyOf(first), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), second);
+            Assert.That(PackNames(second), Is.Not.Empty.And.None.AnyOf(PackNames(first).ToArray()));
+            string back = WebApplication.Post(WebApplication.PostBackOf(second, "&lt;"), "__ModelKey=" + ModelKeyOf(first), out status);
+            Assert.That(PackNames(back), Is.EqualTo(PackNames(first)));
+        }
+
+        private static string[] PackNames(string grid)
+        {
+            return Regex.Matches(grid, "grdMatchingResults_tdName_spnName_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
         // The rule management screen lists the stored rules, the newest change first; its views of the active and inactive rules show
         // only the rules in that state.
         [Test]

@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System;
     using System.Collections.Specialized;
     using System.Linq;
     using System.Net;
@@ -257,6 +258,26 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Regex.IsMatch(all, "spnMatchingResultName_\\d+\">Dawn lock<.*?href=\"/Users/BlockingPolicyEdit/Update\\?id=\\d+", RegexOptions.Singleline), all);
             StringAssert.Contains(">Dawn lock<", WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=dawn", out status));
             StringAssert.DoesNotContain("Dawn lock", WebApplication.Post("Users/BlockingPolicyManagement/QuickSearchAjax", ModelKey(page) + "&allWords2Search=lockout", out status));
+        }
+
+        // With more policies than a page, the all folder's paginator's ">" link (its grid's trigger carrying the window of the page
+        // shown), posted as its script posts it, shows the next policies.
+        [Test]
+        public void BlockingPolicyManagementShowsItsNextPageThroughItsPaginator()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            users.CreateChannel().CUDBlockingPolicy(new AlneDex.Services.Community.Contracts.Users.CUDBlockingPolicyRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.BlockingPolicyCreateDataContract>(
+                Enumerable.Range(1, 21).Select(i => new AlneDex.Services.Community.Contracts.Users.BlockingPolicyCreateDataContract { Name = "Paged policy " + i, BlockingPeriod = 1, EmailToUnblockUser = "paged@example.com" })) });
+            users.Close();
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/BlockingPolicyManagement/Index", out status);
+            string all = WebApplication.Post("Users/BlockingPolicyManagement/Folder?folderName=All&folderCode=Folder", ModelKey(page), out status);
+
+            string next = WebApplication.Post(WebApplication.PostBackOf(all, "&gt;"), ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), next);
+            Func<string, string[]> names = grid => Regex.Matches(grid, "spnMatchingResultName_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.That(names(next), Is.Not.Empty.And.None.AnyOf(names(all).ToArray()));
         }
 
         // The password policy edit can't save one here (the units of its required recovery blocking time, which the users contract

@@ -164,6 +164,21 @@ namespace AlneDex.Tests.ServicesArchive
             Assert.That(body, Is.EqualTo("served by RetrieveFile"));
         }
 
+        // A host started from another folder than its own (the README starts it from the repository's root) finds the archive's
+        // storage locations: a file stored through it is kept and read back.
+        [Test]
+        public void TheArchiveOfAHostStartedFromAnotherFolderKeepsAndReadsBackAFile()
+        {
+            string fileId = this.PutOnFtp(Encoding.UTF8.GetBytes("kept from the root"));
+            using (new ServiceHostCopy(18093))
+            {
+                var copy = new ChannelFactory<IArchiveService>(new BasicHttpBinding(), "http://127.0.0.1:18093/AlneDex.Services.Archive.IArchiveService").CreateChannel();
+
+                Assert.That(copy.StoreFile(0, fileId, this.ftp.Url, null, false), Is.True);
+                Assert.That(copy.RetrieveFileDataWithoutValidation(fileId), Is.EqualTo(Encoding.UTF8.GetBytes("kept from the root")));
+            }
+        }
+
         private string PutOnFtp(byte[] data)
         {
             string fileId = Guid.NewGuid().ToString("N");

@@ -109,7 +109,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             {
                 List<MVCViewGridRow> rows = new List<MVCViewGridRow>(RowCreator.CreateRows());
                 int size = ActivePaginator != null && ActivePaginator.PageSize > 0 ? ActivePaginator.PageSize : rows.Count;
-                int first = ActivePaginator == null ? 0 : (ActivePaginator.CurrentPage - 1) * size;
+                int first = ActivePaginator == null ? 0 : ActivePaginator.CurrentPage * size;
                 if (first >= rows.Count || first < 0)
                     first = 0;
                 int count = Math.Min(size, rows.Count - first);

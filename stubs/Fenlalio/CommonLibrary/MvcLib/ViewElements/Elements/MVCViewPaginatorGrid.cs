@@ -1,7 +1,10 @@
 // Stand-in for the maker's framework: the paginator of a grid: links that post the page to
-// show (argument pageNumber) to the grid's paging action.
+// show to the grid's paging action, as the generated paging actions read it: pageNumber, from 0,
+// and the page's rows startIdx to endIdx, from 0 (page 1 of 20 rows: 20 to 39).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -13,7 +16,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowCount = rowCount;
             HasMoreRows = hasMoreRows;
             Grid = grid;
-            CurrentPage = 1;
         }
 
         public int RowCount { get; }
@@ -22,6 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewGrid Grid { get; }
 
+        // The page shown, from 0 (the generated screens show their first page as page 0).
         public int CurrentPage { get; set; }
 
         public PaginatorStyleType Style { get; set; }
@@ -35,10 +38,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Class, "Paginator");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
-            if (CurrentPage > 1 && Style != PaginatorStyleType.OnlyGoToNextPageActive)
+            if (CurrentPage > 0 && Style != PaginatorStyleType.OnlyGoToNextPageActive)
                 RenderLink(writer, CurrentPage - 1, "<");
-            writer.WriteEncodedText(CurrentPage.ToString());
-            if (HasMoreRows || (PageSize > 0 && RowCount > CurrentPage * PageSize))
+            writer.WriteEncodedText((CurrentPage + 1).ToString());
+            if (HasMoreRows || (PageSize > 0 && RowCount > (CurrentPage + 1) * PageSize))
                 RenderLink(writer, CurrentPage + 1, ">");
             writer.RenderEndTag();
         }
@@ -47,14 +50,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (PostBackTrigger != null)
             {
+                // The page's window, each once, in place of the page shown's that the trigger's own arguments carry; startIndex and
+                // endIndex only where the trigger names them.
+                int first = page * PageSize, last = first + PageSize - 1;
+                MVCViewArgumentCollection own = PostBackTrigger.Arguments ?? new MVCViewArgumentCollection();
+                var window = new Dictionary<string, int> { { "pageNumber", page }, { "startIdx", first }, { "endIdx", last } };
+                if (own.Any(a => a.Name == "startIndex"))
+                    window["startIndex"] = first;
+                if (own.Any(a => a.Name == "endIndex"))
+                    window["endIndex"] = last;
                 var trigger = new MVCViewElementPostBackTrigger
                 {
                     AreaName = PostBackTrigger.AreaName,
                     ControllerName = PostBackTrigger.ControllerName,
                     ActionName = PostBackTrigger.ActionName,
-                    Arguments = new MVCViewArgumentCollection(PostBackTrigger.Arguments ?? new MVCViewArgumentCollection())
+                    Arguments = new MVCViewArgumentCollection(own.Where(a => !window.ContainsKey(a.Name)))
                 };
-                trigger.Arguments.Add(new MVCViewArgument { Name = "pageNumber", Value = page.ToString() });
+                foreach (KeyValuePair<string, int> value in window)
+                    trigger.Arguments.Add(new MVCViewArgument { Name = value.Key, Value = value.Value.ToString() });
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, trigger.GetScript(Grid));
             }
             writer.AddAttribute(HtmlTextWriterAttribute.Href, "#");
