@@ -211,7 +211,7 @@ namespace AlneDex.Tests.MvcCommunity
 
         private static string[] PackNames(string grid)
         {
-            return Regex.Matches(grid, "grdMatchingResults_tdName_spnName_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            return Regex.Matches(grid, "grdMatchingResults_tdName_spnName_\\d+\">([^<]*)<").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
         }
 
         // The rule management screen lists the stored rules, the newest change first; its views of the active and inactive rules show

@@ -276,7 +276,7 @@ namespace AlneDex.Tests.MvcCommunity
             string next = WebApplication.Post(WebApplication.PostBackOf(all, "&gt;"), ModelKey(page), out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), next);
-            Func<string, string[]> names = grid => Regex.Matches(grid, "spnMatchingResultName_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            Func<string, string[]> names = grid => Regex.Matches(grid, "spnMatchingResultName_\\d+\">([^<]*)<").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
             Assert.That(names(next), Is.Not.Empty.And.None.AnyOf(names(all).ToArray()));
         }
 
