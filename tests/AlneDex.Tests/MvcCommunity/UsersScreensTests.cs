@@ -261,7 +261,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // With more policies than a page, the all folder's paginator's ">" link (its grid's trigger carrying the window of the page
-        // shown), posted as its script posts it, shows the next policies.
+        // shown), posted as its script posts it, shows the next policies, and "<" the first ones again.
         [Test]
         public void BlockingPolicyManagementShowsItsNextPageThroughItsPaginator()
         {
@@ -278,6 +278,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), next);
             Func<string, string[]> names = grid => Regex.Matches(grid, "spnMatchingResultName_\\d+\">([^<]*)<").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
             Assert.That(names(next), Is.Not.Empty.And.None.AnyOf(names(all).ToArray()));
+            Assert.That(names(WebApplication.Post(WebApplication.PostBackOf(next, "&lt;"), ModelKey(page), out status)), Is.EqualTo(names(all)));
         }
 
         // A password policy filled in its edit (its blocking period in Weeks) is refused while no policy is stored as default and it

@@ -132,8 +132,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // A model made with its init transaction skipped (a grid's page asked of a screen that keeps no model) has loaded none of
+        // its lists of models: they hold no list yet, so the page's action searches for its rows.
         protected virtual void AfterModelInstanciation()
         {
+            if (AvoidCallingInitTransaction && Model != null)
+                foreach (INode node in Model.ChildNodes)
+                    for (Type type = node.GetType(); type != null; type = type.BaseType)
+                        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(MVCModelValueNodeCollectionBase<,>) && ((IValueNode)node).Value is INode list && !list.HasChildNodes)
+                            type.GetMethod("ResetValue").Invoke(node, null);
         }
 
         protected new virtual void InitializeModelAttributes()
