@@ -1,6 +1,6 @@
 // Stand-in for the Community App backend (AlneDex.Services.Community.Contracts.App.IAppService), which no part ships: the annual
-// purchasing plans of part 004's App screens, kept in memory. The plan CUD stores a new plan (with the next id), replaces the
-// plan an update names and removes those asked; the plan edit's init answers the plan of the id asked (its author's name with it)
+// purchasing plans of part 004's App screens and their planned acquisitions and needs, kept in memory. Each CUD stores a new
+// entity (with the next id), replaces the one an update names and removes those asked; the plan edit's init answers the plan of the id asked (its author's name with it)
 // and nothing for an id it does not hold. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -12,6 +12,9 @@ namespace ServiceHost.Community
     public class AppService
     {
         private static readonly Dictionary<long, AnnualPurchasingPlanSupplierDataContract> plans = new Dictionary<long, AnnualPurchasingPlanSupplierDataContract>();
+
+        // The planned acquisitions and needs, each under its plan's id (AnnualPurchasingPlanSupplierAPPIdId).
+        private static readonly Dictionary<long, AnnualPurchasingPlanNASupplierDataContract> needsAndAcquisitions = new Dictionary<long, AnnualPurchasingPlanNASupplierDataContract>();
 
         public CUDAnnualPurchasingPlanSupplierResponseMessage CUDAnnualPurchasingPlanSupplier(CUDAnnualPurchasingPlanSupplierRequestMessage request)
         {
@@ -35,6 +38,32 @@ namespace ServiceHost.Community
                 }
                 foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
                     plans.Remove(id);
+            }
+            return response;
+        }
+
+        public CUDAnnualPurchasingPlanNASupplierResponseMessage CUDAnnualPurchasingPlanNASupplier(CUDAnnualPurchasingPlanNASupplierRequestMessage request)
+        {
+            var response = new CUDAnnualPurchasingPlanNASupplierResponseMessage
+            {
+                CreatedEntities = new CustomListDataContract<AnnualPurchasingPlanNASupplierDataContract>(),
+                UpdatedEntities = new CustomListDataContract<AnnualPurchasingPlanNASupplierDataContract>()
+            };
+            lock (plans)
+            {
+                foreach (AnnualPurchasingPlanNASupplierCreateDataContract item in request.EntitiesToCreate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanNASupplierCreateDataContract>())
+                {
+                    item.Id = needsAndAcquisitions.Count == 0 ? 1 : needsAndAcquisitions.Keys.Max() + 1;
+                    needsAndAcquisitions[item.Id] = Copy<AnnualPurchasingPlanNASupplierDataContract>(item);
+                    response.CreatedEntities.Add(item);
+                }
+                foreach (AnnualPurchasingPlanNASupplierUpdateDataContract item in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanNASupplierUpdateDataContract>())
+                {
+                    needsAndAcquisitions[item.Id] = Copy<AnnualPurchasingPlanNASupplierDataContract>(item);
+                    response.UpdatedEntities.Add(item);
+                }
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    needsAndAcquisitions.Remove(id);
             }
             return response;
         }
