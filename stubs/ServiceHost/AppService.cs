@@ -9,7 +9,7 @@ namespace ServiceHost.Community
     using AlneDex.Services.Community.Contracts.App;
     using Fenlalio.CommonLibrary.SOA;
 
-    public class AppService
+    public partial class AppService
     {
         private static readonly Dictionary<long, AnnualPurchasingPlanSupplierDataContract> plans = new Dictionary<long, AnnualPurchasingPlanSupplierDataContract>();
 
