@@ -488,7 +488,7 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             xml.AppendLine("\t\t</Contrato>\n\t</Body>\n</Operation>");
             string name = "dornefen-" + Guid.NewGuid().ToString("N") + ".xml";
             System.IO.File.WriteAllText(Path.Combine(FtpOnTheWorkingFolder.Folder, name), xml.ToString());
-            Assert.That(Archive(a => a.StoreTempFile(name, "ftp://127.0.0.1:" + FtpServer.Port, Info.UserCode, Info.CompanyCode, null, false)), Is.True);
+            Assert.That(Archive(a => a.StoreTempFile(name, "ftp://127.0.0.1:" + FtpServer.Port + "/MagicBucket", Info.UserCode, Info.CompanyCode, null, false)), Is.True);
             return name;
         }
 
@@ -570,12 +570,12 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             }
         }
 
-        // The FTP server that serves the service host's working folder (MagicBucket) to the archive, as its ArchiveFtpUrl says.
+        // The FTP server that serves the service host's working folder (MagicBucket, in its parent) to the archive, as its ArchiveFtpUrl says.
         private sealed class FtpOnTheWorkingFolder : IDisposable
         {
             public const string Folder = "/tmp/alnedex-archive/MagicBucket";
 
-            private readonly FtpServer server = new FtpServer(Folder);
+            private readonly FtpServer server = new FtpServer("/tmp/alnedex-archive");
 
             public FtpOnTheWorkingFolder()
             {
