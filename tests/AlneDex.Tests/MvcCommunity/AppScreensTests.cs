@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.App;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using NUnit.Framework;
 
     // Part 004's App area in the web application: its test page (the ping of the Community App service) and the acquisition's
@@ -119,6 +120,30 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Please select at least one type.", refused);
+        }
+
+        // "Export all" on the plan's View, as its script goes: the job is created, polled until finished and its file's link opened: a CSV
+        // file of the archive, served by RetrieveFile.aspx, holding the plan's acquisition.
+        [Test]
+        public void ThePlanViewsExportAllAnswersAFileHoldingItsAcquisition()
+        {
+            long plan = StorePlan();
+            var acquisition = new AnnualPurchasingPlanNASupplierCreateDataContract { AnnualPurchasingPlanSupplierAPPIdId = plan, Type = TypeLOVDataContract.Acquisition, Description = "Hospital beds " + plan };
+            using (var client = new AppServiceClient())
+                client.CUDAnnualPurchasingPlanNASupplier(new CUDAnnualPurchasingPlanNASupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanNASupplierCreateDataContract> { acquisition } });
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + plan, out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string job = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/ExportAll?__ModelKey=" + key, out status);
+            string poll = Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value;
+            string finished = WebApplication.Get(poll, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), finished);
+            string link = Regex.Match(finished, "window.location.replace\\('([^']*)'\\)").Groups[1].Value;
+            StringAssert.Contains("RetrieveFile.aspx", link);
+            using (var client = new WebClient())
+                StringAssert.Contains("Acquisition,Hospital beds " + plan + ",", client.DownloadString(link));
         }
 
         // A plan stored in the stand-in App backend; its id.
