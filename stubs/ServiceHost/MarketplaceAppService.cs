@@ -2,8 +2,11 @@
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
 // plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
 // nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
-// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. The acquisitions search
-// for a procedure and its count, like the backend's other operations, answer empty.
+// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. It publishes a plan
+// (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
+// App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
+// id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
+// search for a procedure and its count, like the backend's other operations, answer empty.
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -11,6 +14,7 @@ namespace ServiceHost.Marketplace
     using AlneDex.Services.Marketplace.Contracts.App;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     public class AppService
     {
@@ -76,6 +80,29 @@ namespace ServiceHost.Marketplace
         {
             lock (Acquisitions)
                 return new GetAcquisitionNeedByIdResponseMessage { AcquisitionNeed = Acquisitions.FirstOrDefault(kept => kept.Id == request.Id) };
+        }
+
+        private static readonly Dictionary<long, AsyncRequestDataContract> publishings = new Dictionary<long, AsyncRequestDataContract>();
+
+        /// <summary>Publishes the plan (to the Community App stand-in, with its acquisitions and needs) and answers the id of its
+        /// asynchronous request, kept finished with the plan's id.</summary>
+        internal static long PublishApp(AnnualPurchasingPlanDataContract plan, RequestMessageInfo info)
+        {
+            ServiceHost.Community.AppService.PublishPlan(plan, PlanAcquisitions(plan.Id), info);
+            lock (publishings)
+            {
+                var publishing = new AsyncRequestDataContract { Id = publishings.Count + 1, State = AsyncRequestStateDataContract.Finished, EntityIdentifier = plan.Id };
+                publishings[publishing.Id] = publishing;
+                return publishing.Id;
+            }
+        }
+
+        public CheckIfPublishAppHasFinishedResponseMessage CheckIfPublishAppHasFinished(CheckIfPublishAppHasFinishedRequestMessage request)
+        {
+            AsyncRequestDataContract publishing;
+            lock (publishings)
+                publishings.TryGetValue(request.AsyncRequestId, out publishing);
+            return new CheckIfPublishAppHasFinishedResponseMessage { hasFinished = publishing != null && publishing.State == AsyncRequestStateDataContract.Finished, AsyncRequest = publishing };
         }
 
         private static List<AnnualPurchasingPlanNADataContract> PlanAcquisitions(long? planId)

@@ -5,9 +5,11 @@
 // alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
 // keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
 // plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
-// plan's team and workflows); a plan saved or created is kept (a new one with an id of its own) and answered, on its step,
-// with no error. Their search answers the plans kept that hold the words and match the year, state and budget asked for. The
-// backend's other operations answer empty.
+// plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
+// with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
+// asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
+// search answers the plans kept that hold the words and match the year, state and budget asked for. The backend's other operations
+// answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System;
@@ -66,7 +68,22 @@ namespace ServiceHost.BLTemplate
 
         public SaveAnnualPurchasingPlanResponseMessage SaveAnnualPurchasingPlan(SaveAnnualPurchasingPlanRequestMessage request)
         {
-            return new SaveAnnualPurchasingPlanResponseMessage { SavedSaveAnnualPurchasingPlan = Keep(request.SaveAnnualPurchasingPlan), DorviFen = request.CurrentStep };
+            AnnualPurchasingPlanDataContract plan = Keep(request.SaveAnnualPurchasingPlan);
+            long? publishing = null;
+            if (request.IsActionPublishPAA && plan != null)
+            {
+                plan.BaseState = AppStateDataContract.Published;
+                plan.State = "PUBLISHED";
+                publishing = ServiceHost.Marketplace.AppService.PublishApp(plan, request.Info);
+            }
+            return new SaveAnnualPurchasingPlanResponseMessage { SavedSaveAnnualPurchasingPlan = plan, DorviFen = request.CurrentStep, AsyncRequestId = publishing };
+        }
+
+        /// <summary>The plan kept under the PPI given (none for a PPI of no plan kept).</summary>
+        internal static AnnualPurchasingPlanDataContract PlanOfPPI(string ppi)
+        {
+            lock (Plans)
+                return Plans.Values.FirstOrDefault(p => ppi != null && p.PPI == ppi);
         }
 
         public CreateAnnualPurchasingPlanResponseMessage CreateAnnualPurchasingPlan(CreateAnnualPurchasingPlanRequestMessage request)
@@ -103,6 +120,7 @@ namespace ServiceHost.BLTemplate
                     plan.Id = ++lastPlanId;
                 lastPlanId = Math.Max(lastPlanId, plan.Id);
                 plan.UniqueIdentifier = plan.UniqueIdentifier ?? Guid.NewGuid().ToString();
+                plan.PPI = plan.PPI ?? Guid.NewGuid().ToString();
                 Plans[plan.Id] = plan;
             }
             return plan;

@@ -173,6 +173,10 @@
 // (ProcedureCancelations): canceling a request, after its publication (with the buyer's internal comments) or before it, keeps under
 // the request's unique identifier when and by which user (the request message's user code) it was canceled, and answers it canceled, with no error and no step to go to; no receipt is made. The init of the cancelation
 // reason dialog answers the cancelation kept for the request asked for; a request never canceled is refused with a fault.
+// The access to a procedure document of an annual purchasing plan (ValidateAccessToProcedureDocument, which part 024's plan edit asks
+// before publishing): the plan is the one the business-line App stand-in keeps under the PPI asked for; one with no team grants
+// reading, writing and creating to every user (as the plan helper reads a plan with none); the teams and their members are kept by
+// the marketplace backend, which no part ships, so a plan's team grants none of them to any user, nor does a PPI of no plan kept.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -1863,6 +1867,13 @@ namespace ServiceHost.BLTemplate
                     && Search.Like(e.UniqueIdentifier, q.UniqueIdentifier) && Search.Like(e.Reference, q.ReplyReference) && Search.Like(e.Name, q.Name)
                     && (q.ReplyType == null || e.ReplyType == q.ReplyType) && (q.BaseState == null || e.BaseState == q.BaseState) && Search.Within(e.SubmissionDateTime, q.SubmissionDateFrom, q.SubmissionDateTo)).OrderByDescending(e => e.Id).ToList(),
                     q.StartIdx, q.EndIdx, e => new ProcedureReplyIndexedSearchQueryResultSetDataContract { Id = e.Id, UniqueIdentifier = e.UniqueIdentifier, Reference = e.Reference, BaseState = e.BaseState, SubmissionDateTime = e.SubmissionDateTime, PPI = e.PPI }) };
+        }
+
+        public AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages.ValidateAccessToProcedureDocumentResponseMessage ValidateAccessToProcedureDocument(AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages.ValidateAccessToProcedureDocumentRequestMessage request)
+        {
+            AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanDataContract plan = AppService.PlanOfPPI(request.PPI);
+            bool granted = plan != null && plan.Team == null;
+            return new AlneDex.CommonBusiness.Services.Contracts.ProcurementPackages.ValidateAccessToProcedureDocumentResponseMessage { HasReadAccess = granted, HasWriteAccess = granted, HasCreateAccess = granted };
         }
     }
 }

@@ -336,6 +336,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get("App/AnnualPurchasingPlanManagement/Folder?folderName=Draft", out status));
         }
 
+        // A plan saved through its edit is published: the publishing progress shows, its poll (as the page polls it) opens the plan in
+        // View, published, and the plan is kept where the Community App backend keeps the supplier plans: part 004's public View shows it.
+        [Test]
+        public void APlanPublishedOpensPublishedAndShowsInThePublicView()
+        {
+            HttpStatusCode status;
+            string page, key = NewPlan(out page), mission = "Public harbour plan " + System.Guid.NewGuid().ToString("N");
+            long id = SavePlan(key, mission);
+
+            string published = WebApplication.Post("App/AnnualPurchasingPlanEdit/PublishPurchasingPlan", "__ModelKey=" + key, out status);
+            StringAssert.Contains("BlockMessageWithImage('BusinessLine.App.AnnualPurchasingPlanMessages.Publishing'", published);
+            string poll = Regex.Match(published, "/(App/AnnualPurchasingPlanEdit/CheckIfPublishAppHasFinished[^']*)").Groups[1].Value;
+            StringAssert.Contains("window.location.href = '/App/AnnualPurchasingPlanEdit/View?Id=" + id + "'", WebApplication.Get(poll, out status));
+            StringAssert.Contains(">PUBLISHED</span>", WebApplication.Get("App/AnnualPurchasingPlanEdit/View?Id=" + id, out status));
+
+            string publicView = "";
+            for (long supplierId = 1; supplierId <= 200 && !publicView.Contains(mission); supplierId++)
+                publicView = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + supplierId, out status);
+            StringAssert.Contains(mission, publicView);
+            StringAssert.Contains(">PUBLISHED</span>", publicView);
+        }
+
         private static string NewPlan(out string page)
         {
             HttpStatusCode status;
