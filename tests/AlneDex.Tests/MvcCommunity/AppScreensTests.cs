@@ -4,12 +4,13 @@ namespace AlneDex.Tests.MvcCommunity
     using System.Net;
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.App;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
 
     // Part 004's App area in the web application: its test page (the ping of the Community App service) and the acquisition's
-    // related notices screen and the plan management screen (the Community App and Tendering backends are the service host's plain
-    // stand-ins).
+    // related notices screen, the plan management screen and the plan edit screen (the Community App backend is the service host's
+    // stand-in that keeps plans, the Tendering backend its plain stand-in).
     [TestFixture]
     public class AppScreensTests
     {
@@ -56,30 +57,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("OpportunityDetail", body);
         }
 
-        // The plan management screen opens with its search form; a search for all entries of an entity (words typed) answers the
-        // acquisitions and needs grid, empty since the stand-in App backend finds none.
+        // The plan management screen opens with its search form, its year and "search for" selects filled; a search by plan
+        // ("Purchased") of the year and entity of a plan stored in the App backend answers the plans' grid with its row, whose link
+        // opens the plan's view.
         [Test]
-        public void ThePlanSearchAnswersTheEmptyAcquisitionsAndNeedsGrid()
+        public void ThePlanSearchFindsAStoredPlan()
         {
+            long id = StorePlan();
             HttpStatusCode status;
             string page = WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains("Search for Annual Purchasing Plan", page);
-            StringAssert.Contains("name=\"txtEntityBox\"", page);
+            StringAssert.Contains("<option value=\"" + DateTime.Now.Year + "\"", page);
+            StringAssert.IsMatch(">\\s*NotPurchased\\s*</option>", page);
             string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
 
             string grid = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search",
-                "__ModelKey=" + key + "&selYearSelect=2026&selSearchForSelect=All&txtEntityBox=Hospital", out status);
+                "__ModelKey=" + key + "&selYearSelect=2026&selSearchForSelect=" + (int)SupplierSearchForDataContract.Purchased + "&txtEntityBox=Hospital", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
-            StringAssert.Contains("<div id=\"grdGridAcquisitionsNeeds\">", grid);
-            StringAssert.Contains("Estimated begin date", grid);
-            Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
+            StringAssert.Contains("<div id=\"grdGridAPP\">", grid);
+            StringAssert.Contains("Hospital Sao Joao", grid);
+            StringAssert.Contains("/App/AnnualPurchasingPlanEditPublic/View&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", grid);
         }
 
         // The plan edit screen, opened on a plan the App backend holds, shows the plan in its steps; a search of its acquisitions
-        // with words typed answers the acquisitions grid, empty since the stand-in backend holds no acquisition.
+        // with words typed answers the acquisitions grid with the plan's acquisition that holds them.
         [Test]
         public void ThePlanEditScreenShowsAStoredPlanAndSearchesItsAcquisitions()
         {
@@ -96,8 +99,8 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
             StringAssert.Contains("<div id=\"grdTempAcqGrid\"", grid);
-            StringAssert.Contains("Planned acquisitions (0)", grid);
-            Assert.That(Regex.Matches(grid, "<tr").Count, Is.EqualTo(1), grid);
+            StringAssert.Contains("Planned acquisitions (1)", grid);
+            StringAssert.Contains("Cleaning of hospital wards", grid);
         }
 
         // The procedure type filter dialog opens on the plan edit's model (its key), with its search box; confirming it with no type
@@ -121,12 +124,17 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Please select at least one type.", refused);
         }
 
-        // A plan stored in the stand-in App backend; its id.
+        // A plan stored in the stand-in App backend, with a planned acquisition; its id.
         private static long StorePlan()
         {
-            var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Cleaner hospitals", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima" };
+            var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Cleaner hospitals", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima", APPCreateCompanyCode = "Hospital Sao Joao" };
             using (var client = new AppServiceClient())
-                return client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
+            {
+                long id = client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
+                var acquisition = new AnnualPurchasingPlanNASupplierCreateDataContract { InternalUID = Guid.NewGuid(), AnnualPurchasingPlanSupplierAPPIdId = id, Type = TypeLOVDataContract.Acquisition, Description = "Cleaning of hospital wards" };
+                client.CUDAnnualPurchasingPlanNASupplier(new CUDAnnualPurchasingPlanNASupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanNASupplierCreateDataContract> { acquisition } });
+                return id;
+            }
         }
     }
 }

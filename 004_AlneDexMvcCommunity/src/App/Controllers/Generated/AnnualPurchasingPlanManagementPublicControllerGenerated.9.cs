@@ -37,13 +37,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 				// One shared empty wrapper serves as both HelpText and Title.
 				var placeHolder = new StringValueWrapper("");
 				// IsVisible is a delegate, so it is evaluated whenever it is read. The grid shows
-				// only while SelectedSearchFor is AnnualPurchasingPlan.
+				// only while SelectedSearchFor is Purchased.
 				_grdGridAPP = new MVCViewGrid("Community.App.AnnualPurchasingPlanManagementPublic.grdGridAPP")
 				{
 					Controller=this,				
 					Id="grdGridAPP",
 					ValueNode= () => Model.ResultsAPP,
-					IsVisible= new DelegateValueWrapper<bool?>(() => Model.SelectedSearchFor != null && Model.SelectedSearchFor.HasValue && Model.SelectedSearchFor.Value.Equals(SupplierSearchForDataContract.AnnualPurchasingPlan)),
+					IsVisible= new DelegateValueWrapper<bool?>(() => Model.SelectedSearchFor != null && Model.SelectedSearchFor.HasValue && Model.SelectedSearchFor.Value.Equals(SupplierSearchForDataContract.Purchased)),
 					ParentElement=_frmMainFormTblMainTableTrRowResultsTdCellResultsDivGridDiv,
 					HelpText=placeHolder,
 					Title=placeHolder,

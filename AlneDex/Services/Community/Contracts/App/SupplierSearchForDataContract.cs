@@ -9,8 +9,11 @@ namespace AlneDex.Services.Community.Contracts.App
     {
         [EnumMember]
         APP,
+        // The values part 004's plan management names by number: 1 (all acquisitions and needs) and 2 (needs not purchased).
         [EnumMember]
         All,
+        [EnumMember]
+        NotPurchased,
         [EnumMember]
         AnnualPlanning,
         [EnumMember]
@@ -35,8 +38,6 @@ namespace AlneDex.Services.Community.Contracts.App
         MonitorAnnualPurchasingPlanMPP,
         [EnumMember]
         MonitorAnnualPurchasingPlanMarketplace,
-        [EnumMember]
-        NotPurchased,
         [EnumMember]
         Offer,
         [EnumMember]
