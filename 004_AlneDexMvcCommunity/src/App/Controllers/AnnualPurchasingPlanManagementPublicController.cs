@@ -438,7 +438,7 @@ namespace AlneDex.Mvc.Community.App.Controllers
             // A new search always restarts from the first batch and the first page.
             Model.AppStartIndex.Value = 1;
             Model.AppEndIndex.Value = maximumDataSourceSize;
-            Model.ResultsAPP.Value.ClearChildNodes();
+            Model.ResultsAPP.Value?.ClearChildNodes();
 
             Model.ResultsAPP.Value = ApplySearchForAPP(false, Model.ResultsAPP.Value, Model.AppStartIndex.Value, Model.AppEndIndex.Value);
 
@@ -572,7 +572,7 @@ namespace AlneDex.Mvc.Community.App.Controllers
         {
             Model.AcqNeedsStartIndex.Value = 1;
             Model.AcqNeedsEndIndex.Value = maximumDataSourceSize;
-            Model.ResultsAcquisitionsNeeds.Value.ClearChildNodes();
+            Model.ResultsAcquisitionsNeeds.Value?.ClearChildNodes();
             Model.ResultsAcquisitionsNeeds.Value = ApplySearchForAcquisitionsNeeds(false, Model.ResultsAcquisitionsNeeds.Value, Model.AcqNeedsStartIndex.Value, Model.AcqNeedsEndIndex.Value);
             // Reset the page-load marker so a new search starts paging again from the first page.
             Model.LoadedAcquisitionPage.Value = 0;
