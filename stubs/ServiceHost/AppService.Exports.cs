@@ -1,5 +1,5 @@
-// Part of the stand-in for the Community App backend (AppService.cs): the export jobs of part 004's plan View (its "Export all" and
-// Excel templates). A job is done when it is created: the plan's acquisitions and/or needs kept in memory, as the export asks, are
+// Part of the stand-in for the Community App backend (AppService.cs): the exports of part 004's plan management (of the plans or
+// the acquisitions and needs its search finds) and the export jobs of its plan View (its "Export all" and Excel templates). A job is done when it is created: the plan's acquisitions and/or needs kept in memory, as the export asks, are
 // written as CSV and stored in the archive (part 021, hosted in this process) as a file of its "Public" location, which the screen
 // turns into its address (RetrievePublicFileURI) and RetrieveFile.aspx serves; the job's check answers it finished, with the file's id
 // and name. StoreCsvInArchive stores any rows so (the plan management's exports too).
@@ -32,13 +32,12 @@ namespace ServiceHost.Community
             // "All" exports the plan's acquisitions and needs, "Needs" its needs, "Acquisitions" (and "AcquisitionsCSV") its acquisitions.
             var kinds = request.EntityType == "All" ? new[] { TypeLOVDataContract.Acquisition, TypeLOVDataContract.Need }
                 : new[] { request.EntityType == "Needs" ? TypeLOVDataContract.Need : TypeLOVDataContract.Acquisition };
-            var rows = new List<string[]> { exportedColumns };
+            List<AnnualPurchasingPlanNASupplierDataContract> items;
             lock (plans)
-                rows.AddRange(needsAndAcquisitions.Values.Where(item => item.AnnualPurchasingPlanSupplierAPPIdId == request.AppId && item.Type.HasValue && kinds.Contains(item.Type.Value))
-                    .OrderBy(item => kinds.ToList().IndexOf(item.Type.Value)).ThenBy(item => item.Id)
-                    .Select(item => exportedColumns.Select(column => Convert.ToString(typeof(AnnualPurchasingPlanNASupplierDataContract).GetProperty(column).GetValue(item), CultureInfo.InvariantCulture)).ToArray()));
+                items = needsAndAcquisitions.Values.Where(item => item.AnnualPurchasingPlanSupplierAPPIdId == request.AppId && item.Type.HasValue && kinds.Contains(item.Type.Value))
+                    .OrderBy(item => kinds.ToList().IndexOf(item.Type.Value)).ThenBy(item => item.Id).ToList();
             string fileName = "AnnualPurchasingPlan" + request.AppId + "_" + request.EntityType + ".csv";
-            string fileId = StoreCsvInArchive(fileName, rows);
+            string fileId = StoreCsvInArchive(fileName, Rows(items, exportedColumns));
 
             var job = new AsyncRequestDataContract
             {
@@ -51,6 +50,29 @@ namespace ServiceHost.Community
                 exportJobs[id] = job;
                 return new CreateImportExportAppJobSupplierResponseMessage { AsyncRequestId = id };
             }
+        }
+
+        // The plan management's "Export" of its plans found (all of them, as its search finds them).
+        public SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAppSearchToExcel(SupplierAnnualPurchasingPlanExportAppSearchToExcelRequestMessage request)
+        {
+            const string fileName = "AnnualPurchasingPlans.csv";
+            var rows = Rows(PlansFound(request.AppSearchQueryParameters), new[] { "Entity", "Year", "PublishingDate", "GlobalValue", "CurrencyCode", "Version", "PPI" });
+            return new SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage { FileId = StoreCsvInArchive(fileName, rows), FileName = fileName };
+        }
+
+        // The plan management's "Export" of its acquisitions and needs found (all of them, as its search finds them).
+        public SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel(SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelRequestMessage request)
+        {
+            const string fileName = "AnnualPurchasingPlansAcquisitionsNeeds.csv";
+            var rows = Rows(AcquisitionsNeedsFound(request.AcquisitionsNeedsSearchQueryParameters), new[] { "Entity", "Year", "Description", "Categories", "BeginDate", "ExpectedDuration",
+                "ExpectedDurationUnit", "ProcedureTypeName", "TotalValue", "CurrencyCode", "LocationCode", "ContactName", "ContactPhone", "ContactEmail" });
+            return new SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage { FileId = StoreCsvInArchive(fileName, rows), FileName = fileName };
+        }
+
+        // The header row of the columns (the items' members) and a row of each item's values.
+        private static IEnumerable<string[]> Rows<T>(IEnumerable<T> items, string[] columns)
+        {
+            return new[] { columns }.Concat(items.Select(item => columns.Select(column => Convert.ToString(typeof(T).GetProperty(column).GetValue(item), CultureInfo.InvariantCulture)).ToArray()));
         }
 
         public CheckIfImportExportAPPHasFinishedSupplierResponseMessage CheckIfImportExportAPPHasFinishedSupplier(CheckIfImportExportAPPHasFinishedSupplierRequestMessage request)

@@ -337,7 +337,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // A plan saved through its edit is published: the publishing progress shows, its poll (as the page polls it) opens the plan in
-        // View, published, and the plan is kept where the Community App backend keeps the supplier plans: part 004's public View shows it.
+        // View, published, and the plan is kept where the Community App backend keeps the supplier plans: part 004's public search of
+        // the year and entity finds it, and its row opens it in the public View.
         [Test]
         public void APlanPublishedOpensPublishedAndShowsInThePublicView()
         {
@@ -351,9 +352,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.location.href = '/App/AnnualPurchasingPlanEdit/View?Id=" + id + "'", WebApplication.Get(poll, out status));
             StringAssert.Contains(">PUBLISHED</span>", WebApplication.Get("App/AnnualPurchasingPlanEdit/View?Id=" + id, out status));
 
+            string search = WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status);
+            string grid = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search", "__ModelKey=" + ModelKey(search) + "&selYearSelect=" + (System.DateTime.Now.Year + 1) +
+                "&selSearchForSelect=" + (int)AlneDex.Services.Community.Contracts.App.SupplierSearchForDataContract.Purchased + "&txtEntityBox=company1", out status);
             string publicView = "";
-            for (long supplierId = 1; supplierId <= 200 && !publicView.Contains(mission); supplierId++)
-                publicView = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + supplierId, out status);
+            foreach (System.Text.RegularExpressions.Match row in Regex.Matches(grid, "AnnualPurchasingPlanEditPublic/View&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)"))
+                if (!publicView.Contains(mission))
+                    publicView = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + row.Groups[1].Value, out status);
             StringAssert.Contains(mission, publicView);
             StringAssert.Contains(">PUBLISHED</span>", publicView);
         }
@@ -370,7 +375,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         private static long SavePlan(string key, string mission)
         {
             HttpStatusCode status;
-            string answer = WebApplication.Post("App/AnnualPurchasingPlanEdit/SavePurchasingPlan", "__ModelKey=" + key + "&txaMissionVision=" + System.Uri.EscapeDataString(mission), out status);
+            string answer = WebApplication.Post("App/AnnualPurchasingPlanEdit/SavePurchasingPlan", "__ModelKey=" + key + "&selYearCombo=" + (System.DateTime.Now.Year + 1) + "&txaMissionVision=" + System.Uri.EscapeDataString(mission), out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), answer);
             for (long id = 1; id <= 200; id++)
                 if (WebApplication.Get("App/AnnualPurchasingPlanEdit/View?id=" + id, out status).Contains(mission))

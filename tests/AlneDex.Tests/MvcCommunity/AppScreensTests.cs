@@ -60,7 +60,7 @@ namespace AlneDex.Tests.MvcCommunity
 
         // The plan management screen opens with its search form, its year and "search for" selects filled; a search by plan
         // ("Purchased") of the year and entity of a plan stored in the App backend answers the plans' grid with its row, whose link
-        // opens the plan's view.
+        // opens the plan's view; "Export" answers a file of the archive with the plans found.
         [Test]
         public void ThePlanSearchFindsAStoredPlan()
         {
@@ -80,6 +80,10 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<div id=\"grdGridAPP\">", grid);
             StringAssert.Contains("Hospital Sao Joao", grid);
             StringAssert.Contains("/App/AnnualPurchasingPlanEditPublic/View&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", grid);
+
+            string export = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/ExportSearch", "__ModelKey=" + key, out status);
+            using (var client = new WebClient())
+                StringAssert.Contains("Hospital Sao Joao,2026,", client.DownloadString(Regex.Match(export, "http://[^'\"]*RetrieveFile.aspx[^'\"]*").Value));
         }
 
         // The plan edit screen, opened on a plan the App backend holds, shows the plan in its steps; a search of its acquisitions
