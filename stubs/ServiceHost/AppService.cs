@@ -5,6 +5,7 @@
 // (AppService.Search.cs) and exports (AppService.Exports.cs) are in the other pieces; the backend's other operations answer empty.
 namespace ServiceHost.Community
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using AlneDex.Services.Community.Contracts.App;
@@ -24,22 +25,7 @@ namespace ServiceHost.Community
                 CreatedEntities = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract>(),
                 UpdatedEntities = new CustomListDataContract<AnnualPurchasingPlanSupplierUpdateDataContract>()
             };
-            lock (plans)
-            {
-                foreach (AnnualPurchasingPlanSupplierCreateDataContract plan in request.EntitiesToCreate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanSupplierCreateDataContract>())
-                {
-                    plan.Id = plans.Count == 0 ? 1 : plans.Keys.Max() + 1;
-                    plans[plan.Id] = Copy<AnnualPurchasingPlanSupplierDataContract>(plan);
-                    response.CreatedEntities.Add(plan);
-                }
-                foreach (AnnualPurchasingPlanSupplierUpdateDataContract plan in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanSupplierUpdateDataContract>())
-                {
-                    plans[plan.Id] = Copy<AnnualPurchasingPlanSupplierDataContract>(plan);
-                    response.UpdatedEntities.Add(plan);
-                }
-                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
-                    plans.Remove(id);
-            }
+            Store(plans, request.EntitiesToCreate?.Items, request.EntitiesToUpdate?.Items, request.EntitiesToDelete?.Items, response.CreatedEntities.Add, response.UpdatedEntities.Add);
             return response;
         }
 
@@ -50,22 +36,7 @@ namespace ServiceHost.Community
                 CreatedEntities = new CustomListDataContract<AnnualPurchasingPlanNASupplierDataContract>(),
                 UpdatedEntities = new CustomListDataContract<AnnualPurchasingPlanNASupplierDataContract>()
             };
-            lock (plans)
-            {
-                foreach (AnnualPurchasingPlanNASupplierCreateDataContract item in request.EntitiesToCreate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanNASupplierCreateDataContract>())
-                {
-                    item.Id = needsAndAcquisitions.Count == 0 ? 1 : needsAndAcquisitions.Keys.Max() + 1;
-                    needsAndAcquisitions[item.Id] = Copy<AnnualPurchasingPlanNASupplierDataContract>(item);
-                    response.CreatedEntities.Add(item);
-                }
-                foreach (AnnualPurchasingPlanNASupplierUpdateDataContract item in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<AnnualPurchasingPlanNASupplierUpdateDataContract>())
-                {
-                    needsAndAcquisitions[item.Id] = Copy<AnnualPurchasingPlanNASupplierDataContract>(item);
-                    response.UpdatedEntities.Add(item);
-                }
-                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
-                    needsAndAcquisitions.Remove(id);
-            }
+            Store(needsAndAcquisitions, request.EntitiesToCreate?.Items, request.EntitiesToUpdate?.Items, request.EntitiesToDelete?.Items, response.CreatedEntities.Add, response.UpdatedEntities.Add);
             return response;
         }
 
@@ -80,6 +51,30 @@ namespace ServiceHost.Community
                     response.APPCreateAuthorName = plan.APPCreateAuthorName;
                 }
             return response;
+        }
+
+        // Keeps each entity created under the next id of the store, each updated under its id, and removes those asked; the created
+        // and updated are answered.
+        private static void Store<T, TCreate, TUpdate>(Dictionary<long, T> store, IEnumerable<TCreate> toCreate, IEnumerable<TUpdate> toUpdate, IEnumerable<long> toDelete,
+            Action<TCreate> created, Action<TUpdate> updated) where T : new()
+        {
+            System.Reflection.PropertyInfo createdId = typeof(TCreate).GetProperty("Id"), updatedId = typeof(TUpdate).GetProperty("Id");
+            lock (plans)
+            {
+                foreach (TCreate entity in toCreate ?? Enumerable.Empty<TCreate>())
+                {
+                    createdId.SetValue(entity, store.Count == 0 ? 1 : store.Keys.Max() + 1);
+                    store[(long)createdId.GetValue(entity)] = Copy<T>(entity);
+                    created(entity);
+                }
+                foreach (TUpdate entity in toUpdate ?? Enumerable.Empty<TUpdate>())
+                {
+                    store[(long)updatedId.GetValue(entity)] = Copy<T>(entity);
+                    updated(entity);
+                }
+                foreach (long key in toDelete ?? Enumerable.Empty<long>())
+                    store.Remove(key);
+            }
         }
 
         // The plan under the data contract of another kind (the create and update kinds carry the same members).
