@@ -13,8 +13,9 @@ namespace ServiceHost.Community
     public partial class AppService
     {
         /// <summary>Keeps the plan given as a supplier plan (its members of the same name and kind, its year, version and decimals,
-        /// its state's name as its state's label (the labels are the translator's), published now, created by the request's user and company: the user's code as the creator's name, the users being the
-        /// Community backend's, which no part ships) and each of its acquisitions and needs under it; answers the supplier plan's id.</summary>
+        /// its state's name as its state's label (the labels are the translator's), published now, created by the request's user and
+        /// company: the user's code as the creator's name, the users being the Community backend's, which no part ships) and each of
+        /// its acquisitions and needs under it; answers the supplier plan's id.</summary>
         internal static long PublishPlan(Marketplace.AnnualPurchasingPlanDataContract plan, IEnumerable<Marketplace.AnnualPurchasingPlanNADataContract> plannedItems, RequestMessageInfo info)
         {
             var supplierPlan = Copy<AnnualPurchasingPlanSupplierCreateDataContract>(plan);

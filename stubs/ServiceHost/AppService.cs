@@ -1,8 +1,9 @@
 // Stand-in for the Community App backend (AlneDex.Services.Community.Contracts.App.IAppService), which no part ships: the annual
 // purchasing plans of part 004's App screens and their planned acquisitions and needs, kept in memory. Each CUD stores a new
-// entity (with the next id), replaces the one an update names and removes those asked; the plan edit's init answers the plan of the id asked (its author's name with it)
-// and nothing for an id it does not hold. The plans published (AppService.Publish.cs), the public screens' searches
-// (AppService.Search.cs) and exports (AppService.Exports.cs) are in the other pieces; the backend's other operations answer empty.
+// entity (with the next id), replaces the one an update names and removes those asked; the plan edit's init answers the plan of
+// the id asked (its author's name with it) and nothing for an id it does not hold. The plans published (AppService.Publish.cs),
+// the public screens' searches (AppService.Search.cs) and exports (AppService.Exports.cs) are in the other pieces; the backend's
+// other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
