@@ -3,7 +3,8 @@
 // is done when it is created: the plan's acquisitions and/or needs kept in memory, as the export asks, are written as CSV and
 // stored in the archive (part 021, hosted in this process) as a file of its "Public" location, which the screen turns into its
 // address (RetrievePublicFileURI) and RetrieveFile.aspx serves; the job's check answers it finished, with the file's id and name.
-// StoreCsvInArchive stores any rows so (the plan management's exports too).
+// StoreCsvInArchive stores any rows so (the plan management's exports too); ExportPlanItems does a job's work on the items given (the
+// marketplace App stand-in's export jobs of part 024's plan edit too).
 namespace ServiceHost.Community
 {
     using System;
@@ -30,27 +31,34 @@ namespace ServiceHost.Community
 
         public CreateImportExportAppJobSupplierResponseMessage CreateImportExportAppJobSupplier(CreateImportExportAppJobSupplierRequestMessage request)
         {
-            // "All" exports the plan's acquisitions and needs, "Needs" its needs, "Acquisitions" (and "AcquisitionsCSV") its acquisitions.
-            var kinds = request.EntityType == "All" ? new[] { TypeLOVDataContract.Acquisition, TypeLOVDataContract.Need }
-                : new[] { request.EntityType == "Needs" ? TypeLOVDataContract.Need : TypeLOVDataContract.Acquisition };
             List<AnnualPurchasingPlanNASupplierDataContract> items;
             lock (plans)
-                items = needsAndAcquisitions.Values.Where(item => item.AnnualPurchasingPlanSupplierAPPIdId == request.AppId && item.Type.HasValue && kinds.Contains(item.Type.Value))
-                    .OrderBy(item => kinds.ToList().IndexOf(item.Type.Value)).ThenBy(item => item.Id).ToList();
-            string fileName = "AnnualPurchasingPlan" + request.AppId + "_" + request.EntityType + ".csv";
-            string fileId = StoreCsvInArchive(fileName, Rows(items, exportedColumns));
-
-            var job = new AsyncRequestDataContract
-            {
-                FeedbackData = new XElement("FeedbackData", new XElement("ErrorMessages", string.Empty)).ToString(),
-                ContentData = new XElement("ContentData", new XElement("ExportedFileId", fileId), new XElement("ExportedFileName", fileName)).ToString()
-            };
+                items = needsAndAcquisitions.Values.Where(item => item.AnnualPurchasingPlanSupplierAPPIdId == request.AppId).ToList();
+            string feedbackData, contentData;
+            ExportPlanItems(request.AppId, request.EntityType, items, out feedbackData, out contentData);
+            var job = new AsyncRequestDataContract { FeedbackData = feedbackData, ContentData = contentData };
             lock (exportJobs)
             {
                 long id = exportJobs.Count + 1;
                 exportJobs[id] = job;
                 return new CreateImportExportAppJobSupplierResponseMessage { AsyncRequestId = id };
             }
+        }
+
+        /// <summary>
+        /// The work of an export job on a plan's acquisitions and needs given: those its entity type asks for ("All" the acquisitions and
+        /// needs, "Needs" the needs, "Acquisitions" (and "AcquisitionsCSV") the acquisitions), acquisitions first, written as CSV and
+        /// stored in the archive; the job's feedback (no error) and content (the file's id and name), as the screens read them.
+        /// </summary>
+        internal static void ExportPlanItems(long appId, string entityType, IEnumerable<AnnualPurchasingPlanNASupplierDataContract> planItems, out string feedbackData, out string contentData)
+        {
+            var kinds = entityType == "All" ? new[] { TypeLOVDataContract.Acquisition, TypeLOVDataContract.Need }
+                : new[] { entityType == "Needs" ? TypeLOVDataContract.Need : TypeLOVDataContract.Acquisition };
+            var items = planItems.Where(item => item.Type.HasValue && kinds.Contains(item.Type.Value)).OrderBy(item => Array.IndexOf(kinds, item.Type.Value)).ThenBy(item => item.Id);
+            string fileName = "AnnualPurchasingPlan" + appId + "_" + entityType + ".csv";
+            string fileId = StoreCsvInArchive(fileName, Rows(items, exportedColumns));
+            feedbackData = new XElement("FeedbackData", new XElement("ErrorMessages", string.Empty)).ToString();
+            contentData = new XElement("ContentData", new XElement("ExportedFileId", fileId), new XElement("ExportedFileName", fileName)).ToString();
         }
 
         // The plan management's "Export" of its plans found (all of them, as its search finds them).

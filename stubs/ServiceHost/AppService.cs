@@ -78,8 +78,9 @@ namespace ServiceHost.Community
             }
         }
 
-        // The plan under the data contract of another kind (the create and update kinds carry the same members).
-        private static T Copy<T>(object source) where T : new()
+        // The entity under the data contract of another kind (the create and update kinds carry the same members; the marketplace App
+        // stand-in's plans and items carry those of the same name and kind).
+        internal static T Copy<T>(object source) where T : new()
         {
             var copy = new T();
             foreach (var property in typeof(T).GetProperties().Where(p => p.CanWrite))

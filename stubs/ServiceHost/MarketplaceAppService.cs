@@ -1,12 +1,14 @@
 // Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: adding
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
-// plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
-// nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
-// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. It publishes a plan
-// (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
-// App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
-// id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
-// search for a procedure and its count, like the backend's other operations, answer empty.
+// plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so, its plan edit reads its
+// state) answers the plan the business-line App stand-in keeps (its id alone for one it does not keep). It keeps the acquisitions
+// saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an id, one of no kind (the dialog sends
+// none) is an acquisition, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id.
+// It publishes a plan (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put
+// where the Community App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept,
+// finished with the plan's id; the publishing's check answers the request kept of the id asked (not finished for one it does not
+// keep). The acquisitions search for a procedure and its count, like the backend's other operations, answer empty. The plan edit's
+// jobs (export) and the delete of plans are in the other pieces (MarketplaceAppService.*.cs).
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -16,7 +18,7 @@ namespace ServiceHost.Marketplace
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    public class AppService
+    public partial class AppService
     {
         public AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request)
         {
@@ -27,7 +29,7 @@ namespace ServiceHost.Marketplace
 
         public AnnualPurchasingPlanGetByIdResponseMessage AnnualPurchasingPlanGetById(AnnualPurchasingPlanGetByIdRequestMessage request)
         {
-            return new AnnualPurchasingPlanGetByIdResponseMessage { QueryResult = new AnnualPurchasingPlanDataContract { Id = request.Id } };
+            return new AnnualPurchasingPlanGetByIdResponseMessage { QueryResult = ServiceHost.BLTemplate.AppService.KeptPlan(request.Id) ?? new AnnualPurchasingPlanDataContract { Id = request.Id } };
         }
 
         private static readonly List<AnnualPurchasingPlanNADataContract> Acquisitions = new List<AnnualPurchasingPlanNADataContract>();
@@ -39,6 +41,8 @@ namespace ServiceHost.Marketplace
             if (acquisition == null)
                 return new SaveAcquisitionNeedResponseMessage();
             acquisition.AnnualPurchasingPlanRelationAPPIdId = request.AppId;
+            if (acquisition.Type == null || acquisition.Type == TypeLOVDataContract.NONE)
+                acquisition.Type = TypeLOVDataContract.Acquisition;
             lock (Acquisitions)
             {
                 if (acquisition.Id <= 0)
@@ -105,7 +109,7 @@ namespace ServiceHost.Marketplace
             return new CheckIfPublishAppHasFinishedResponseMessage { hasFinished = publishing != null && publishing.State == AsyncRequestStateDataContract.Finished, AsyncRequest = publishing };
         }
 
-        private static List<AnnualPurchasingPlanNADataContract> PlanAcquisitions(long? planId)
+        internal static List<AnnualPurchasingPlanNADataContract> PlanAcquisitions(long? planId)
         {
             lock (Acquisitions)
                 return Acquisitions.Where(kept => kept.AnnualPurchasingPlanRelationAPPIdId == planId).ToList();

@@ -2,14 +2,14 @@
 // the planned acquisition view answers the planned acquisition asked for (its id, nothing else) in a plan of no data, and the init of
 // the supplier's plan edit the plan asked for (its id, nothing else; none when none is asked for). It keeps the buyer's plans in memory
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
-// alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
-// keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
+// alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version and
+// its previous versions with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
 // plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
 // plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
 // with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
 // asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
-// search answers the plans kept that hold the words and match the year, state and budget asked for. The backend's other operations
-// answer empty.
+// search answers the plans kept that hold the words and match the year, state and budget asked for. A plan's new version and its
+// previous versions are in the other piece (AppService.Versions.cs); the backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System;
@@ -20,7 +20,7 @@ namespace ServiceHost.BLTemplate
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.App;
 
-    public class AppService
+    public partial class AppService
     {
         public InitAnnualPurchasingPlanEditSupplierModelResponseMessage InitAnnualPurchasingPlanEditSupplierModel(InitAnnualPurchasingPlanEditSupplierModelRequestMessage request)
         {
@@ -56,6 +56,7 @@ namespace ServiceHost.BLTemplate
                 CurrentAnnualPurchasingPlanN = new AnnualPurchasingPlanNADataContract(),
                 CurrentStep = new StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
                 YearsList = new CustomListDataContract<int> { year, year + 1 },
+                PreviousVersionsList = PreviousVersions(plan.Id),
                 LockSteps = false,
                 hasImportErrors = false,
                 UsingTeams = true,

@@ -320,10 +320,9 @@ namespace AlneDex.Tests.BLTemplateMvc
             string page;
             SavePlan(NewPlan(out page), "Lighthouse renewal plan");
             HttpStatusCode status;
-            const string search = "App/AnnualPurchasingPlanManagement/QuickSearchAjax?perspective=All&initAction=Index&displayAdvancedParams=false&allWords2Search=";
 
-            StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(search + "lighthouse", out status));
-            StringAssert.DoesNotContain("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(search + "zeppelin", out status));
+            StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(QuickSearch + "lighthouse", out status));
+            StringAssert.DoesNotContain("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(QuickSearch + "zeppelin", out status));
         }
 
         // A plan saved through its edit (a new plan is a draft) is listed by the management's Draft folder.
@@ -387,5 +386,66 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
+
+        // "Export all" on a plan with an acquisition, as its script goes: the exporting block shows, its poll (the marketplace App
+        // stand-in's job, finished) sends the browser to the file's link: a CSV file of the archive holding the plan's acquisition.
+        [Test]
+        public void ThePlanEditsExportAllAnswersAFileHoldingItsAcquisition()
+        {
+            HttpStatusCode status;
+            string page, key = NewPlan(out page);
+            SavePlan(key, "Mission " + System.Guid.NewGuid().ToString("N"));
+            WebApplication.Get("App/AddAcquisitionSupport/CreateACQ?__ModelKey=" + key, out status);
+            WebApplication.Post("App/AddAcquisitionSupport/SaveAcquisition", "__ModelKey=" + key + "&txaDescription=Harbour+cranes", out status);
+
+            string job = WebApplication.Get("App/AnnualPurchasingPlanEdit/ExportAll?__ModelKey=" + key, out status);
+            StringAssert.Contains("BlockMessageWithImage('BusinessLine.App.AnnualPurchasingPlanMessages.Exporting'", job);
+            string finished = WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status);
+            string link = Regex.Match(finished, "window.location.replace\\('([^']*)'\\)").Groups[1].Value;
+            StringAssert.Contains("RetrieveFile.aspx", link);
+            using (var client = new WebClient())
+                StringAssert.Contains("Acquisition,Harbour cranes,", client.DownloadString(link));
+        }
+
+        // "Delete", then "Confirm", on a draft plan: the edit goes to the management, which no longer lists the plan, and the plan no
+        // longer opens by its id.
+        [Test]
+        public void ADraftPlanDeletedIsNoLongerListedNorOpened()
+        {
+            HttpStatusCode status;
+            string page, mission = "Doomed" + System.Guid.NewGuid().ToString("N");
+            long id = SavePlan(NewPlan(out page), mission + " plan");
+            string key = ModelKey(WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?Id=" + id, out status));
+
+            StringAssert.Contains("mdboxDeletePAAConfirmDialog", WebApplication.Post("App/AnnualPurchasingPlanEdit/DeletePurchasingPlan", "__ModelKey=" + key, out status));
+            string deleted = WebApplication.Post("App/AnnualPurchasingPlanEdit/ConfirmDeletePAA", "__ModelKey=" + key, out status);
+
+            StringAssert.Contains("/App/AnnualPurchasingPlanManagement/Index?Messages=BusinessLine.App.AnnualPurchasingPlanMessages.DeletedSuccessfully", deleted);
+            StringAssert.DoesNotContain("grdResultList_tdYearCol_spnSpanYear_0", WebApplication.Get(QuickSearch + mission, out status));
+            StringAssert.DoesNotContain(mission, WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?Id=" + id, out status));
+        }
+
+        // "Modify" on a published plan: the edit goes to a new version of it (the same mission), whose "Previous versions" lists the
+        // published plan; the management lists both.
+        [Test]
+        public void APublishedPlanModifiedOpensItsNewVersionWhichListsThePublishedOne()
+        {
+            HttpStatusCode status;
+            string page, key = NewPlan(out page), mission = "Versioned" + System.Guid.NewGuid().ToString("N");
+            long id = SavePlan(key, mission + " plan");
+            string published = WebApplication.Post("App/AnnualPurchasingPlanEdit/PublishPurchasingPlan", "__ModelKey=" + key, out status);
+            WebApplication.Get(Regex.Match(published, "/(App/AnnualPurchasingPlanEdit/CheckIfPublishAppHasFinished[^']*)").Groups[1].Value, out status);
+            key = ModelKey(WebApplication.Get("App/AnnualPurchasingPlanEdit/View?Id=" + id, out status));
+
+            string modified = WebApplication.Post("App/AnnualPurchasingPlanEdit/ModifyPurchasingPlan", "__ModelKey=" + key, out status);
+            string version = Regex.Match(modified, "/App/AnnualPurchasingPlanEdit/Update\\?Id=(\\d+)").Groups[1].Value;
+            Assert.That(version, Is.Not.Empty.And.Not.EqualTo(id.ToString()), modified);
+
+            page = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?Id=" + version, out status);
+            StringAssert.Contains("id=\"spnMissionandVisionDate_0\" style=\"text-overflow:ellipsis;overflow:hidden;white-space:nowrap;\">" + mission, page);
+            StringAssert.Contains("grdResultList_tdYearCol_spnSpanYear_1", WebApplication.Get(QuickSearch + mission, out status));
+        }
+
+        private const string QuickSearch = "App/AnnualPurchasingPlanManagement/QuickSearchAjax?perspective=All&initAction=Index&displayAdvancedParams=false&allWords2Search=";
     }
 }
