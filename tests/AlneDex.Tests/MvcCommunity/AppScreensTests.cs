@@ -149,6 +149,27 @@ namespace AlneDex.Tests.MvcCommunity
                 StringAssert.Contains("Acquisition,Cleaning of hospital wards,", client.DownloadString(link));
         }
 
+        // A plans grid row's "Download", posted as its script posts the form (the row's id and PPI in the action's URL): the page blocks
+        // exporting and polls until the job is finished; its link answers the CSV file of the plan's acquisitions and needs.
+        [Test]
+        public void APlanRowsDownloadAnswersAFileOfItsAcquisitionsAndNeeds()
+        {
+            long id = StorePlan();
+            HttpStatusCode status;
+            string key = Regex.Match(WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string grid = WebUtility.HtmlDecode(WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search",
+                "__ModelKey=" + key + "&selYearSelect=2026&selSearchForSelect=" + (int)SupplierSearchForDataContract.Purchased + "&txtEntityBox=Hospital", out status));
+            Match download = Regex.Match(grid, "f\\.action='/([^']*/ExportAll)'\\+'\\?id='\\+'" + id + "'\\+'&pPI='\\+'([^']*)'; f\\.submit\\(\\)");
+
+            string job = WebApplication.Post(download.Groups[1].Value + "?id=" + id + "&pPI=" + download.Groups[2].Value, "__ModelKey=" + key, out status);
+            StringAssert.Contains("BlockMessageWithImage(", job);
+            string finished = WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), finished);
+            using (var client = new WebClient())
+                StringAssert.Contains("Acquisition,Cleaning of hospital wards,", client.DownloadString(Regex.Match(finished, "http://[^']*RetrieveFile.aspx[^']*").Value));
+        }
+
         // A plan stored in the stand-in App backend, with a planned acquisition; its id.
         private static long StorePlan()
         {

@@ -526,8 +526,8 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
       // These values are read before the credit check, so ExportAllInternal can use them. A
       // missing "id" converts to 0, but a non-numeric "id" throws a FormatException before any
       // check runs. A missing "pPI" stays null.
-      this._exportAllid = Convert.ToInt64(Request.Form["id"]);
-      this._exportAllPPI = Convert.ToString(Request.Form["pPI"]);
+      this._exportAllId = Convert.ToInt64(Request["id"]);
+      this._exportAllPPI = Convert.ToString(Request["pPI"]);
       this.MainFormUpdateReferenceDataVersionNorm() ;
       ActionResult result = new EmptyResult();
 
@@ -536,7 +536,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         
         if (this.ExecuteBeforeActionMetaAction("ExportAll"))
         {
-          result = this.ExportAllInternal(frmData);
+          result = this.ExportAllInternal();
 
           this.ExecuteAfterActionMetaAction("ExportAll");
 
