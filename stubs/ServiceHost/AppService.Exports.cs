@@ -1,8 +1,9 @@
 // Part of the stand-in for the Community App backend (AppService.cs): the exports of part 004's plan management (of the plans or
 // the acquisitions and needs its search finds) and the export jobs of its plan View (its "Export all" and Excel templates) and of
 // its plans grid's rows (a row's "Download": all of the plan's acquisitions and needs). A job is done when it is created: the
-// plan's acquisitions and/or needs kept in memory, as the export asks, are written as CSV and stored in the archive (part 021, hosted in this process) as a file of its "Public" location, which the screen turns into its
-// address (RetrievePublicFileURI) and RetrieveFile.aspx serves; the job's check answers it finished, with the file's id and name.
+// plan's acquisitions and/or needs kept in memory, as the export asks, are written as CSV and stored in the archive (part 021,
+// hosted in this process) as a file of its "Public" location, which the screen turns into its address (RetrievePublicFileURI) and
+// RetrieveFile.aspx serves; the job's check answers it finished, with the file's id and name.
 // StoreCsvInArchive stores any rows so (the plan management's exports too).
 namespace ServiceHost.Community
 {
