@@ -25,7 +25,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, AsyncRequestDataContract> exportJobs = new Dictionary<long, AsyncRequestDataContract>();
 
         // The columns of an exported acquisition or need (members of AnnualPurchasingPlanNASupplierDataContract), its header row.
-        private static readonly string[] exportedColumns = { "Type", "Description", "ExpectedBeginDate", "ExpectedDueDateReceivingReplies", "ExpectedDuration",
+        internal static readonly string[] exportedColumns = { "Type", "Description", "ExpectedBeginDate", "ExpectedDueDateReceivingReplies", "ExpectedDuration",
             "ExpectedDurationUnit", "BudgetOrigin", "ExpectedTotalValue", "ExpectedValueActualBudget", "PPCName", "Categories", "ContactName", "ContactPhone", "ContactEmail", "LocationCode" };
 
         public CreateImportExportAppJobSupplierResponseMessage CreateImportExportAppJobSupplier(CreateImportExportAppJobSupplierRequestMessage request)

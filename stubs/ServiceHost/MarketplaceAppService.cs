@@ -2,7 +2,8 @@
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
 // plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
 // nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
-// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. It publishes a plan
+// id, the plan's acquisitions search answers them (by page) with their count (each marked with import errors when imported so:
+// MarketplaceAppService.Import.cs), and one is answered by its id. It publishes a plan
 // (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
 // App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
 // id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
@@ -16,7 +17,7 @@ namespace ServiceHost.Marketplace
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    public class AppService
+    public partial class AppService
     {
         public AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request)
         {
@@ -64,6 +65,7 @@ namespace ServiceHost.Marketplace
                     ContactEmail = acquisition.ContactEmail,
                     ExpectedTotalValue = acquisition.ExpectedTotalValue,
                     PPCUniqueName = acquisition.PPCUniqueName,
+                    HasImportErrors = ImportedWithErrors(acquisition.Id),
                 });
             return new AcquisitionsSearchResponseMessage { QueryResult = found };
         }

@@ -3,7 +3,8 @@
 // the supplier's plan edit the plan asked for (its id, nothing else; none when none is asked for). It keeps the buyer's plans in memory
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
 // alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
-// keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
+// keeps one version a plan) with the errors and success of its last import not reported yet (the marketplace App stand-in's import
+// job; none: no import errors), its acquisitions' and needs' import offered, the plan's flags of access (no team: full access, as the
 // plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
 // plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
 // with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
@@ -49,6 +50,7 @@ namespace ServiceHost.BLTemplate
                 if (request.Id == null || !Plans.TryGetValue(request.Id.Value, out plan))
                     plan = new AnnualPurchasingPlanDataContract { Id = request.Id ?? 0, BaseState = AppStateDataContract.DRAFT };
             int year = DateTime.UtcNow.Year;
+            KeyValuePair<string, string>? import = ServiceHost.Marketplace.AppService.TakeImportFeedback(plan.Id);
             return new InitAnnualPurchasingPlanEditModelResponseMessage
             {
                 CurrentAnnualPurchasingPlan = plan,
@@ -57,7 +59,11 @@ namespace ServiceHost.BLTemplate
                 CurrentStep = new StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
                 YearsList = new CustomListDataContract<int> { year, year + 1 },
                 LockSteps = false,
-                hasImportErrors = false,
+                hasImportErrors = !string.IsNullOrEmpty(import?.Key),
+                ImportErrorMessages = import?.Key,
+                ImportSuccessMessage = import?.Value,
+                PPCActionImportAcquisitionsAvailable = true,
+                PPCActionImportNeedsAvailable = true,
                 UsingTeams = true,
                 LatestAPP = true,
                 HasAccessToViewAPP = true,

@@ -2,9 +2,10 @@
 // SingleInclude?storageType=.. shows a file box, as do Index and SingleFileUploader (with saveToCompanyDocs); MultiInclude shows one
 // that takes several files. Upload (the form's post, with the files) keeps each file in the archive's storage location of that type
 // (default File: the locations of the setting ArchiveResourcesConfiguration, as the archive of the web application reads them), under
-// a new id, stores a document of it (DocHelper.PersistDocument) in the model's Documents, where the openers read them, puts the name
-// and id of the last in the model (FileUploading, FileId) and calls the opener back with the model's key (popupModelKey), as a dialog
-// closes. Upload with no file shows the page again with its message.
+// a new id (a Temp file in the user's and company's folder of that location, where the archive keeps a user's temporary files),
+// stores a document of it (DocHelper.PersistDocument) in the model's Documents, where the openers read them, puts the name and id of
+// the last in the model (FileUploading, FileId) and calls the opener back with the model's key (popupModelKey), as a dialog closes.
+// Upload with no file shows the page again with its message.
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
 {
     using System;
@@ -94,7 +95,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Controllers
                     data = memory.ToArray();
                 }
                 string fileId = Guid.NewGuid().ToString("N");
-                location.Store(fileId, string.Empty, data);
+                location.Store(fileId, Model.StorageType.Value == "Temp" ? CurrentUserContext.GetUserCode() + CurrentUserContext.GetCompanyCode() + Path.DirectorySeparatorChar : string.Empty, data);
                 Model.FileUploading.Value = Path.GetFileName(file.FileName);
                 Model.FileId.Value = fileId;
                 DocumentModel document = DocHelper.CreateDocument(Model.FileUploading.Value, null, CurrentUserContext.CurrentAppUserId, CurrentUserContext.UserCode, null, null, data.Length, Model.StorageType.Value);
