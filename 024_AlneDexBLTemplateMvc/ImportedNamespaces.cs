@@ -8,14 +8,17 @@ namespace AlneDex.Archive.BlobStorage { }
 namespace AlneDex.Archive.BlobStorage.Luxtrust { }
 namespace AlneDex.Archive.Client.ClientServices { internal static class NamespaceDoc { } }
 namespace AlneDex.Archive.Client.ContractAwardNotice { }
+namespace AlneDex.Archive.Client.Core { }
 namespace AlneDex.Archive.Client.Download { }
 namespace AlneDex.Archive.Client.File { }
+namespace AlneDex.Archive.Client.Flow { }
 namespace AlneDex.Archive.Client.GenericClasses { }
 namespace AlneDex.Archive.Client.Interaction { }
 namespace AlneDex.Archive.Client.KeyValueStore { }
 namespace AlneDex.Archive.Client.MVC { }
 namespace AlneDex.Archive.Client.MVC.Models { }
 namespace AlneDex.Archive.Client.MetaModels { }
+namespace AlneDex.Archive.Client.Models.Internal { }
 namespace AlneDex.Archive.Client.MvcControllers { }
 namespace AlneDex.Archive.Client.Security { }
 namespace AlneDex.Archive.Client.TenderingContractNotice { }
@@ -30,6 +33,7 @@ namespace AlneDex.Archive.Services.Contracts.Records { internal static class Nam
 namespace AlneDex.Archive.Services.Contracts.ServiceContracts.Messages { }
 namespace AlneDex.Archive.Utils.Common.MetaModel { }
 namespace AlneDex.Archive.Utils.Common.Mvc { }
+namespace AlneDex.ArchiveServices { }
 namespace AlneDex.Assignments.Client { }
 namespace AlneDex.Assignments.Services.Contracts { }
 namespace AlneDex.AzureStorage { }
@@ -52,6 +56,7 @@ namespace AlneDex.BLTemplate.Entities.FenlalioDocuments { }
 namespace AlneDex.BLTemplate.Entities.FenlalioDocuments.Library.ProcurementProcedureOpener { }
 namespace AlneDex.BLTemplate.Entities.Foundation { }
 namespace AlneDex.BLTemplate.Entities.TenderingManagement { }
+namespace AlneDex.BLTemplate.Infrastructure.Enums { }
 namespace AlneDex.BLTemplate.MVC.Helpers { }
 namespace AlneDex.BLTemplate.MVC.ViewModel { }
 namespace AlneDex.BLTemplate.Managers { }
@@ -62,6 +67,20 @@ namespace AlneDex.BLTemplate.MetaModel.Generated { }
 namespace AlneDex.BLTemplate.MetaModel.ProcedureProfile { }
 namespace AlneDex.BLTemplate.MetaModels { }
 namespace AlneDex.BLTemplate.MetaModels.Tendering.ViewsMetaModel { }
+namespace AlneDex.BLTemplate.Mvc.App.Actions { }
+namespace AlneDex.BLTemplate.Mvc.App.Adapters { }
+namespace AlneDex.BLTemplate.Mvc.App.Apis { }
+namespace AlneDex.BLTemplate.Mvc.App.Common { }
+namespace AlneDex.BLTemplate.Mvc.App.Controllers.Mappers { }
+namespace AlneDex.BLTemplate.Mvc.App.Controls { }
+namespace AlneDex.BLTemplate.Mvc.App.Controls.Senders { }
+namespace AlneDex.BLTemplate.Mvc.App.DataSheetSheetImplementations { }
+namespace AlneDex.BLTemplate.Mvc.App.Filters { }
+namespace AlneDex.BLTemplate.Mvc.App.Models.Core { }
+namespace AlneDex.BLTemplate.Mvc.App.Project { }
+namespace AlneDex.BLTemplate.Mvc.App.Resources.Elements { }
+namespace AlneDex.BLTemplate.Mvc.App.Resources.PackageTranslations { }
+namespace AlneDex.BLTemplate.Mvc.App.ViewCompositeConfigurations { }
 namespace AlneDex.BLTemplate.Mvc.Archive { }
 namespace AlneDex.BLTemplate.Mvc.Authorization.Buyer { }
 namespace AlneDex.BLTemplate.Mvc.Authorization.Supplier { }
@@ -293,6 +312,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.ServiceImplementation.Initialize
 namespace AlneDex.BLTemplate.Services.Contracts.ServiceInterfaces { }
 namespace AlneDex.BLTemplate.Services.Contracts.ServiceRequests { }
 namespace AlneDex.BLTemplate.Services.Contracts.ServiceResponses { }
+namespace AlneDex.BLTemplate.Services.Contracts.Services { }
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Articles { internal static class NamespaceDoc { } }
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.CommunicationObjects { }
 namespace AlneDex.BLTemplate.Services.Contracts.Tendering.CommunicationObjects.Erp { }
@@ -320,6 +340,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Work { }
 namespace AlneDex.BLTemplate.Services.Core.Managers { }
 namespace AlneDex.BLTemplate.Services.Datatypes { }
 namespace AlneDex.BLTemplate.Services.Datatypes.Common { }
+namespace AlneDex.BLTemplate.Services.FluentInterface { }
 namespace AlneDex.BLTemplate.Services.Helpers { }
 namespace AlneDex.BLTemplate.Services.Managers { }
 namespace AlneDex.BLTemplate.Services.MetaModel { }
@@ -373,6 +394,7 @@ namespace AlneDex.BusinessItemLibrary.MVC.Partners.Models { }
 namespace AlneDex.BusinessItemLibrary.MVC.Popups { }
 namespace AlneDex.BusinessItemLibrary.MVC.SearchCondition { }
 namespace AlneDex.BusinessItemLibrary.MVC.Services { }
+namespace AlneDex.BusinessItemLibrary.MVC.ViewCompositeConfigurations { }
 namespace AlneDex.BusinessItemLibrary.MVC.ViewElements { }
 namespace AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements { }
 namespace AlneDex.BusinessItemLibrary.MVC.Wizard { }
@@ -479,10 +501,13 @@ namespace AlneDex.CommonBusiness.Mvc.Services.Contracts { }
 namespace AlneDex.CommonBusiness.Mvc.Services.Tendering { }
 namespace AlneDex.CommonBusiness.Mvc.Services.Tendering.Implementation { }
 namespace AlneDex.CommonBusiness.Mvc.Sessions { }
+namespace AlneDex.CommonBusiness.Mvc.StateManagement.Archive { }
+namespace AlneDex.CommonBusiness.Mvc.StateManagement.ProcurementProcedureProfile { }
 namespace AlneDex.CommonBusiness.Mvc.Translation.Common { }
 namespace AlneDex.CommonBusiness.Mvc.Translator.Helpers { }
 namespace AlneDex.CommonBusiness.Mvc.Util { }
 namespace AlneDex.CommonBusiness.Mvc.Validations.Generator { }
+namespace AlneDex.CommonBusiness.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.CommonBusiness.Mvc.ViewElements.Controls.Generated { internal static class NamespaceDoc { } }
 namespace AlneDex.CommonBusiness.Mvc.ViewElements.Controls.PopupControls { }
 namespace AlneDex.CommonBusiness.Mvc.ViewResults.structure { }
@@ -521,6 +546,10 @@ namespace AlneDex.CommonBusiness.Services.Contracts.BusinessItems { }
 namespace AlneDex.CommonBusiness.Services.Contracts.BusinessProcessControl { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Client { }
 namespace AlneDex.CommonBusiness.Services.Contracts.CommunityMembership.Impl.MetaModels { }
+namespace AlneDex.CommonBusiness.Services.Contracts.DataModel { }
+namespace AlneDex.CommonBusiness.Services.Contracts.DataModel.Outcomes.Items { }
+namespace AlneDex.CommonBusiness.Services.Contracts.DataModel.Outcomes.ViewModels { }
+namespace AlneDex.CommonBusiness.Services.Contracts.DataModel.Outcomes.ViewModels.DividedWidgets { }
 namespace AlneDex.CommonBusiness.Services.Contracts.DataTransferObjects { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Emails { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Entities.Enums { internal static class NamespaceDoc { } }
@@ -534,6 +563,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.MvcExtensions.ExcelGeneratio
 namespace AlneDex.CommonBusiness.Services.Contracts.Property { }
 namespace AlneDex.CommonBusiness.Services.Contracts.PublicFunctions { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Renderers { }
+namespace AlneDex.CommonBusiness.Services.Contracts.Responses.Retrieve { }
+namespace AlneDex.CommonBusiness.Services.Contracts.ScreenModels.Inputs.Shares { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Security.Person { internal static class NamespaceDoc { } }
 namespace AlneDex.CommonBusiness.Services.Contracts.Security.UserGroup { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Services { }
@@ -560,6 +591,13 @@ namespace AlneDex.CommonBusinessManager.Services.Contracts.Collaboration.Communi
 namespace AlneDex.CommonBusinessManager.WebService.Client { }
 namespace AlneDex.CommonBusinessModule.Mvc { }
 namespace AlneDex.CommonBusinessStructs.Mvc { }
+namespace AlneDex.Commons.Controls { }
+namespace AlneDex.Commons.Controls.Base { }
+namespace AlneDex.Commons.Controls.Grid { }
+namespace AlneDex.Commons.Controls.Helpers { }
+namespace AlneDex.Commons.Controls.Komponents { }
+namespace AlneDex.Commons.Controls.MetaData { }
+namespace AlneDex.Commons.Controls.MetaData.Repositories { }
 namespace AlneDex.Community.MetaModel { internal static class NamespaceDoc { } }
 namespace AlneDex.Community.Mvc.Models { }
 namespace AlneDex.Community.Mvc.Settings.Security { }
@@ -594,6 +632,7 @@ namespace AlneDex.DataSheetManager.Manager { }
 namespace AlneDex.DataSheetManager.Maps { }
 namespace AlneDex.DataSheetManager.MetaModel { }
 namespace AlneDex.DataSheetManager.MetaModels { }
+namespace AlneDex.DataSheetManager.MetaModels.DataSheets { }
 namespace AlneDex.DataSheetManager.MetaModels.GenericFieldTypes { }
 namespace AlneDex.DataSheetManager.Model { }
 namespace AlneDex.DataSheetManager.Models { }
@@ -601,6 +640,7 @@ namespace AlneDex.DataSheetManager.Mvc { }
 namespace AlneDex.DataSheetManager.Mvc.Client_Code { }
 namespace AlneDex.DataSheetManager.Mvc.Common { }
 namespace AlneDex.DataSheetManager.Mvc.DataSheetTemplates { }
+namespace AlneDex.DataSheetManager.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.DataSheetManager.MvcLib.Controllers { }
 namespace AlneDex.DataSheetManager.MvcLib.Controllers.Shared { }
 namespace AlneDex.DataSheetManager.MvcLib.ModelsPresentation { }
@@ -618,6 +658,7 @@ namespace AlneDex.Document.Manager.Library.BusinessModels.MetaModels { }
 namespace AlneDex.Document.Manager.Library.PresentationModels { }
 namespace AlneDex.Documents.Mvc.Models { }
 namespace AlneDex.Documents.Mvc.Services { }
+namespace AlneDex.EngageSuppliers.Commons.MVC.ViewCompositeConfigurations { }
 namespace AlneDex.EntitiesManagement.Entities.Classes { }
 namespace AlneDex.ExceptionHandling.Common { }
 namespace AlneDex.ExceptionHandling.Common.Enums { }
@@ -789,6 +830,7 @@ namespace AlneDex.Mvc.Community.Search.Generated { }
 namespace AlneDex.Mvc.Community.ServiceLinks { }
 namespace AlneDex.Mvc.Community.Services { }
 namespace AlneDex.Mvc.Community.Solicitation.Models { }
+namespace AlneDex.Mvc.Community.Stakeholders { }
 namespace AlneDex.Mvc.Community.Tendering.BusinessModels { internal static class NamespaceDoc { } }
 namespace AlneDex.Mvc.Community.Tendering.Client.ViewModels { }
 namespace AlneDex.Mvc.Community.Tendering.Client.ViewModels.Actions { }
@@ -1065,6 +1107,7 @@ namespace AlneDex.Mvc.Marketplace.Util.Tendering { }
 namespace AlneDex.Mvc.Marketplace.Utils { internal static class NamespaceDoc { } }
 namespace AlneDex.Mvc.Marketplace.Validators.Controllers { }
 namespace AlneDex.Mvc.Marketplace.Versions.Versions.CurrentVersion { }
+namespace AlneDex.Mvc.Marketplace.ViewCompositeConfigurations { }
 namespace AlneDex.Mvc.Marketplace.ViewContextModels { }
 namespace AlneDex.Mvc.Marketplace.ViewData { }
 namespace AlneDex.Mvc.Marketplace.ViewElements { internal static class NamespaceDoc { } }
@@ -1111,6 +1154,9 @@ namespace AlneDex.MvcAux.Helpers { }
 namespace AlneDex.NotifieriModule.Mvc { }
 namespace AlneDex.OCDSForum.ESPD { }
 namespace AlneDex.ProcedureProfileMvcLibrary.Controllers { }
+namespace AlneDex.ProcedureResults.Commons.MetaModel.BusinessLogicLayer { }
+namespace AlneDex.ProcedureResults.Commons.MetaModel.TableContexts { }
+namespace AlneDex.ProcedureResults.Commons.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.Procurement.DataSheetManager.Model { }
 namespace AlneDex.Procurement.DataSheetModel.Enums { }
 namespace AlneDex.Procurement.DataStructures { }
@@ -1132,6 +1178,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.En
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.Entities.BLElementsStructure { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.ExportImport { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.Helpers { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Contexts { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts.MetaModelInformation { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.DataService { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.DataZone { }
@@ -1181,10 +1228,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Common { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Common.ConversationLog { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Constants { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Contracts { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Controllers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Export.MetaModels { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Helpers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Helpers.Integration { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.InternalMetamodel { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.MVC.Helpers.Integration { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.MVC.Validation.Templates { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Marketplace.Client { }
@@ -1203,6 +1252,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Models { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.Widgets.ProcessStep { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Components { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Configuration { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Constants { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Core { }
@@ -1220,6 +1270,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers.ReferenceDataHe
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.CriterionsGeneration { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.Tendering.ProcurementProcedure { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.AnnualPurchasingPlan { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Commands.TabRelated { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.PPP { }
@@ -1235,6 +1286,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedureLis
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procurements { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procurements.Configuration { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procurements.Models { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Providers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Client { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Submission { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Controllers { internal static class NamespaceDoc { } }
@@ -1256,6 +1308,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Services.Helpers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Services.WebAPI.V1.Models { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.TabbedPages { }
 namespace AlneDex.ProcurementProcedureProfile.Entities { }
+namespace AlneDex.ProcurementProcedureProfile.MetaModel.Concrete.Contexts { }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel.Tendering.Model { internal static class NamespaceDoc { } }
 namespace AlneDex.ProcurementProcedureProfile.Mvc { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.Controllers { }
@@ -1264,6 +1317,7 @@ namespace AlneDex.ProcurementProcedureProfile.Mvc.Intouch { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.Models.PhaseTypes { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.MvcbLib { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.TenderDossier { }
+namespace AlneDex.ProcurementProcedureProfile.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Containers.Generated { }
 namespace AlneDex.ProcurementProcedureProfile.Service.Contracts { }
 namespace AlneDex.ProcurementProcedureProfile.Service.Contracts.ViewObjects { }
@@ -1275,6 +1329,9 @@ namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Item { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.LotTitle { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.ProcurementProcedureProfileProcurementSchedule { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.ProcurementProcedureProfileRole { }
+namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Requests { }
+namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses { }
+namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses.Project { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Marketplace { }
 namespace AlneDex.ProcurementProcedureProfileEngine.Mvc { }
 namespace AlneDex.ProcurementProfile.Engine { }
@@ -1370,6 +1427,7 @@ namespace AlneDex.Services.Community.Contracts.Oos.Entity { }
 namespace AlneDex.Services.Community.Contracts.Org { }
 namespace AlneDex.Services.Community.Contracts.Procurement { }
 namespace AlneDex.Services.Community.Contracts.Projects { }
+namespace AlneDex.Services.Community.Contracts.Requests.Open { }
 namespace AlneDex.Services.Community.Contracts.Responses.Dashboard { internal static class NamespaceDoc { } }
 namespace AlneDex.Services.Community.Contracts.Responses.Dialog { }
 namespace AlneDex.Services.Community.Contracts.Responses.Document { }
@@ -1467,6 +1525,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Indexed.Js { }
 namespace AlneDex.Services.Marketplace.Contracts.InitProcess { }
 namespace AlneDex.Services.Marketplace.Contracts.Itm { }
 namespace AlneDex.Services.Marketplace.Contracts.KeyDates { }
+namespace AlneDex.Services.Marketplace.Contracts.Links.Requests { }
 namespace AlneDex.Services.Marketplace.Contracts.Lists { }
 namespace AlneDex.Services.Marketplace.Contracts.LookupConstants { }
 namespace AlneDex.Services.Marketplace.Contracts.Marketplace.MessageObjects { internal static class NamespaceDoc { } }
@@ -1490,7 +1549,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Enum { interna
 namespace AlneDex.Services.Marketplace.Contracts.Procedures { }
 namespace AlneDex.Services.Marketplace.Contracts.Procurement { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcurementProcedure { }
+namespace AlneDex.Services.Marketplace.Contracts.ProcurementProcedure.Requests { }
 namespace AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfileService { }
+namespace AlneDex.Services.Marketplace.Contracts.Procurements.Requests { }
 namespace AlneDex.Services.Marketplace.Contracts.ProfileMembership { }
 namespace AlneDex.Services.Marketplace.Contracts.ProfileMembership.Messages { }
 namespace AlneDex.Services.Marketplace.Contracts.ProfileRoleRequests.Messages { }
@@ -1606,6 +1667,7 @@ namespace Fenlalio.BI.Model.Template { internal static class NamespaceDoc { } }
 namespace Fenlalio.BI.Mvc.Lib.Providers { }
 namespace Fenlalio.BI.Mvc.ViewElements.Elements { internal static class NamespaceDoc { } }
 namespace Fenlalio.BI.MvcLib.BasicClient.Reports { }
+namespace Fenlalio.BI.MvcLib.ChartBuilders { }
 namespace Fenlalio.BI.MvcLib.Charts { }
 namespace Fenlalio.BI.MvcLib.Charts.Triggers { }
 namespace Fenlalio.BI.MvcLib.Client { internal static class NamespaceDoc { } }
@@ -1642,7 +1704,10 @@ namespace Fenlalio.BI.MvcLib.Solid.AnalyticalDataSource.MetaModels.Queries { }
 namespace Fenlalio.BI.MvcLib.Statistics { }
 namespace Fenlalio.BI.MvcLib.TableControl { }
 namespace Fenlalio.BI.MvcLib.TableControl.Elements { }
+namespace Fenlalio.BI.MvcLib.Tools { }
 namespace Fenlalio.BI.MvcLib.UniqueIds { }
+namespace Fenlalio.BI.MvcLib.ViewElements.Elements.Gauge { }
+namespace Fenlalio.BI.MvcLib.ViewElements.Elements.Highcharts { }
 namespace Fenlalio.BI.MvcLib.ViewElements.Elements.ViewDefinition { internal static class NamespaceDoc { } }
 namespace Fenlalio.BI.MvcLib.ViewElements.Widgets { internal static class NamespaceDoc { } }
 namespace Fenlalio.BI.MvcLib.Views.Grid { }
@@ -1696,6 +1761,7 @@ namespace Fenlalio.CommonLibrary.Archive.Client.FileSystem { }
 namespace Fenlalio.CommonLibrary.AsyncProcessor { }
 namespace Fenlalio.CommonLibrary.Attachments { }
 namespace Fenlalio.CommonLibrary.Attachments.Enums { }
+namespace Fenlalio.CommonLibrary.Attributes.BI { }
 namespace Fenlalio.CommonLibrary.Authorize { }
 namespace Fenlalio.CommonLibrary.Authorize.Client { }
 namespace Fenlalio.CommonLibrary.AutocompleteBox { }
@@ -1749,6 +1815,7 @@ namespace Fenlalio.CommonLibrary.Common.Archive.Client { }
 namespace Fenlalio.CommonLibrary.Common.AttributeLibrary { }
 namespace Fenlalio.CommonLibrary.Common.Auth { }
 namespace Fenlalio.CommonLibrary.Common.Behaviours { }
+namespace Fenlalio.CommonLibrary.Common.Builders { }
 namespace Fenlalio.CommonLibrary.Common.Bundles { }
 namespace Fenlalio.CommonLibrary.Common.CASQuery { }
 namespace Fenlalio.CommonLibrary.Common.CASQuery.Query { }
@@ -1784,6 +1851,7 @@ namespace Fenlalio.CommonLibrary.Common.DelegateValues.Common { }
 namespace Fenlalio.CommonLibrary.Common.DelegateValues.Common.Pages { }
 namespace Fenlalio.CommonLibrary.Common.Diagnostic { }
 namespace Fenlalio.CommonLibrary.Common.Documents.DataTransfer { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.Common.DynamicModelMapper { }
 namespace Fenlalio.CommonLibrary.Common.EntityInstanceResolver { }
 namespace Fenlalio.CommonLibrary.Common.EnumDeclarations { }
 namespace Fenlalio.CommonLibrary.Common.Enumerations.Attributes { internal static class NamespaceDoc { } }
@@ -1857,6 +1925,7 @@ namespace Fenlalio.CommonLibrary.Common.Serialization.Exceptions { internal stat
 namespace Fenlalio.CommonLibrary.Common.SerializationMessages { }
 namespace Fenlalio.CommonLibrary.Common.SerializationSupport { }
 namespace Fenlalio.CommonLibrary.Common.SerializationUtilities { }
+namespace Fenlalio.CommonLibrary.Common.ServiceAPI { }
 namespace Fenlalio.CommonLibrary.Common.ServiceProtocol { }
 namespace Fenlalio.CommonLibrary.Common.ServiceProvider { }
 namespace Fenlalio.CommonLibrary.Common.Services.Authorization { internal static class NamespaceDoc { } }
@@ -2004,8 +2073,11 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Attributes { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.ClientCenter { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Constants { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Controllers.Generated { }
+namespace Fenlalio.CommonLibrary.DocumentsManager.DataContext { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.DataObjects { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Document { }
+namespace Fenlalio.CommonLibrary.DocumentsManager.DocumentRender.Mappings { }
+namespace Fenlalio.CommonLibrary.DocumentsManager.DocumentStorage.Local { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Documents.File { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Documents.Metamodel.Att { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Documents.Model { }
@@ -2023,6 +2095,7 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Macros { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Mvc { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Model.Configuration { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Models.Metadata { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.DocumentsManager.Mvc.ControlFlow { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Mvc.Controllers.Generated { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Mvc.ViewElements.Containers.Generated { }
 namespace Fenlalio.CommonLibrary.DocumentsManager.Mvc.ViewElements.Generated { }
@@ -2055,6 +2128,7 @@ namespace Fenlalio.CommonLibrary.DynamicTypes.Proxies { }
 namespace Fenlalio.CommonLibrary.DynamicTypes.Proxies.FlowNode.Values { }
 namespace Fenlalio.CommonLibrary.DynamicTypes.Wrappers { }
 namespace Fenlalio.CommonLibrary.ElementMapper { }
+namespace Fenlalio.CommonLibrary.Elements { }
 namespace Fenlalio.CommonLibrary.EmailQueue.BusinessLayer.Facade { }
 namespace Fenlalio.CommonLibrary.EmailQueue.DataStructures.Transfer.DataContracts { }
 namespace Fenlalio.CommonLibrary.EmailQueue.DataStructures.Transfer.DataContracts.EmailTracking { }
@@ -2174,6 +2248,7 @@ namespace Fenlalio.CommonLibrary.Expressions.ElementQuery { }
 namespace Fenlalio.CommonLibrary.Expressions.Generated { }
 namespace Fenlalio.CommonLibrary.Expressions.Macros { }
 namespace Fenlalio.CommonLibrary.Expressions.Operators { }
+namespace Fenlalio.CommonLibrary.Expressions.Operators.Logical { }
 namespace Fenlalio.CommonLibrary.Extensions.TypeConversion { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Extensions.UrlParameters { }
 namespace Fenlalio.CommonLibrary.Factories { }
@@ -2274,6 +2349,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Attributes { internal static class N
 namespace Fenlalio.CommonLibrary.MetaModels.Authentication { }
 namespace Fenlalio.CommonLibrary.MetaModels.BaseClasses { }
 namespace Fenlalio.CommonLibrary.MetaModels.Blocks { }
+namespace Fenlalio.CommonLibrary.MetaModels.Builders { }
 namespace Fenlalio.CommonLibrary.MetaModels.BusinessModel { }
 namespace Fenlalio.CommonLibrary.MetaModels.BusinessModel.Activity { }
 namespace Fenlalio.CommonLibrary.MetaModels.BusinessModel.MasterFlow { }
@@ -2310,6 +2386,8 @@ namespace Fenlalio.CommonLibrary.MetaModels.DataPerspective { }
 namespace Fenlalio.CommonLibrary.MetaModels.DataTypes { }
 namespace Fenlalio.CommonLibrary.MetaModels.DataTypesMetaModel { }
 namespace Fenlalio.CommonLibrary.MetaModels.Definitions { }
+namespace Fenlalio.CommonLibrary.MetaModels.Definitions.Primitives { }
+namespace Fenlalio.CommonLibrary.MetaModels.Definitions.Primitives.UserContext { }
 namespace Fenlalio.CommonLibrary.MetaModels.Definitions.Repositories { }
 namespace Fenlalio.CommonLibrary.MetaModels.Definitions.Resources { }
 namespace Fenlalio.CommonLibrary.MetaModels.Display { }
@@ -2320,6 +2398,8 @@ namespace Fenlalio.CommonLibrary.MetaModels.Elements.SpecificAppraisals { }
 namespace Fenlalio.CommonLibrary.MetaModels.Elements.SpecificAppraisals.SpecificAppraisalInputs { }
 namespace Fenlalio.CommonLibrary.MetaModels.Engine { }
 namespace Fenlalio.CommonLibrary.MetaModels.Entities.Transitions { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MetaModels.EntityMetaModel { }
+namespace Fenlalio.CommonLibrary.MetaModels.EntitySchemaMetaModel { }
 namespace Fenlalio.CommonLibrary.MetaModels.Enum { }
 namespace Fenlalio.CommonLibrary.MetaModels.Enums.Data { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MetaModels.Enums.Models { }
@@ -2328,6 +2408,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Excel { }
 namespace Fenlalio.CommonLibrary.MetaModels.ExceptionHandling { }
 namespace Fenlalio.CommonLibrary.MetaModels.Exceptions { }
 namespace Fenlalio.CommonLibrary.MetaModels.Extensions { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MetaModels.Filters { }
 namespace Fenlalio.CommonLibrary.MetaModels.Hublets { }
 namespace Fenlalio.CommonLibrary.MetaModels.Impl { }
 namespace Fenlalio.CommonLibrary.MetaModels.Impl.Attributes { }
@@ -2360,6 +2441,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.MetaQueries.Filters { }
 namespace Fenlalio.CommonLibrary.MetaModels.MetaQueries.Filters.Enums { }
 namespace Fenlalio.CommonLibrary.MetaModels.MetaViews { }
 namespace Fenlalio.CommonLibrary.MetaModels.MetaViews.Enum { }
+namespace Fenlalio.CommonLibrary.MetaModels.Parsers { }
 namespace Fenlalio.CommonLibrary.MetaModels.Permissions { }
 namespace Fenlalio.CommonLibrary.MetaModels.ProcessPerspective { }
 namespace Fenlalio.CommonLibrary.MetaModels.ProcurementProcedure { }
@@ -2369,6 +2451,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.Querying { }
 namespace Fenlalio.CommonLibrary.MetaModels.Relationships { }
 namespace Fenlalio.CommonLibrary.MetaModels.Rules { }
 namespace Fenlalio.CommonLibrary.MetaModels.Schema { }
+namespace Fenlalio.CommonLibrary.MetaModels.SchemaMetaModel { }
 namespace Fenlalio.CommonLibrary.MetaModels.Selectors { }
 namespace Fenlalio.CommonLibrary.MetaModels.Serializers.CRUD { }
 namespace Fenlalio.CommonLibrary.MetaModels.Serializers.Classification { }
@@ -2395,6 +2478,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.UIPerspective { }
 namespace Fenlalio.CommonLibrary.MetaModels.Validators { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MetaModels.ValueConstraints { }
 namespace Fenlalio.CommonLibrary.MetaModels.Values { }
+namespace Fenlalio.CommonLibrary.MetaModels.ViewMetaModels { }
 namespace Fenlalio.CommonLibrary.MetaModels.WebModelBase { }
 namespace Fenlalio.CommonLibrary.MetaModels.Works { }
 namespace Fenlalio.CommonLibrary.MetaModelsLib.Extensions { }
@@ -2430,6 +2514,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Adapters { }
 namespace Fenlalio.CommonLibrary.MvcBase.Adapters.TreeModelAdapters { }
 namespace Fenlalio.CommonLibrary.MvcBase.Administration.Model.ModalContext { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcBase.Annotations.Actions { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcBase.App { }
 namespace Fenlalio.CommonLibrary.MvcBase.AppLib.Jobs { }
 namespace Fenlalio.CommonLibrary.MvcBase.AppLib.Reports { }
 namespace Fenlalio.CommonLibrary.MvcBase.Application { }
@@ -2675,8 +2760,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.AgricultureFormulaElement { }
 namespace Fenlalio.CommonLibrary.MvcLib.AjaxRequests { }
 namespace Fenlalio.CommonLibrary.MvcLib.Allocations { }
 namespace Fenlalio.CommonLibrary.MvcLib.AppFeatureFormatters { }
+namespace Fenlalio.CommonLibrary.MvcLib.Application.Navigation { }
 namespace Fenlalio.CommonLibrary.MvcLib.ApplicationInfrastructure { }
 namespace Fenlalio.CommonLibrary.MvcLib.AreaResources { }
+namespace Fenlalio.CommonLibrary.MvcLib.Args { }
 namespace Fenlalio.CommonLibrary.MvcLib.AssetUsages { }
 namespace Fenlalio.CommonLibrary.MvcLib.Assets.RenderingLayoutElements { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Assets.RenderingLayoutElements.Factories { }
@@ -2705,6 +2792,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Cache { internal static class NamespaceD
 namespace Fenlalio.CommonLibrary.MvcLib.Caches { }
 namespace Fenlalio.CommonLibrary.MvcLib.Cas { }
 namespace Fenlalio.CommonLibrary.MvcLib.ClientProxies { }
+namespace Fenlalio.CommonLibrary.MvcLib.ClientServices { }
 namespace Fenlalio.CommonLibrary.MvcLib.ClientValidation { }
 namespace Fenlalio.CommonLibrary.MvcLib.Cms { }
 namespace Fenlalio.CommonLibrary.MvcLib.Combos { }
@@ -2777,6 +2865,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers.Archive { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Internal { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Items { }
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Localizers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Management { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Management.Actions { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Management.Models { }
@@ -2863,6 +2952,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.DynamicQuery { }
 namespace Fenlalio.CommonLibrary.MvcLib.ECORows { }
 namespace Fenlalio.CommonLibrary.MvcLib.EditorHelpers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Encoding { }
+namespace Fenlalio.CommonLibrary.MvcLib.Engine { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntitiesBase { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntitiesBase.Sequences { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntityActions { }
@@ -2906,6 +2996,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions.TranslationOriginWrappers { 
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions.Validators { }
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions.ViewExpressions { }
 namespace Fenlalio.CommonLibrary.MvcLib.Ext { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExtendedTables.Aggregation { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExtendedTables.Filters { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExtendedTables.Grid { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExtendedTables.Pivot { }
 namespace Fenlalio.CommonLibrary.MvcLib.Extension { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.Helpers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.External { internal static class NamespaceDoc { } }
@@ -2920,6 +3014,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ExternalLibraries { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExternalWebServices { }
 namespace Fenlalio.CommonLibrary.MvcLib.Facade { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Faults { }
+namespace Fenlalio.CommonLibrary.MvcLib.FenlalioApp.ViewElements.Elements { }
 namespace Fenlalio.CommonLibrary.MvcLib.FenlalioFacade { }
 namespace Fenlalio.CommonLibrary.MvcLib.FenlalioFacade.Attributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.FenlalioFacade.Fluents { }
@@ -2930,6 +3025,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Fetching { }
 namespace Fenlalio.CommonLibrary.MvcLib.Fields.Exceptions { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.FileBrowsing.Operations { }
 namespace Fenlalio.CommonLibrary.MvcLib.FileStorage { }
+namespace Fenlalio.CommonLibrary.MvcLib.Filtering.FilterCollections { }
+namespace Fenlalio.CommonLibrary.MvcLib.Filtering.FilterProviders { }
+namespace Fenlalio.CommonLibrary.MvcLib.Filtering.FilterProviders.MetaModelDefinitions { }
 namespace Fenlalio.CommonLibrary.MvcLib.Filters.Authentication { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Filters.Core { }
 namespace Fenlalio.CommonLibrary.MvcLib.FinalModelBuilding { }
@@ -2979,6 +3077,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.Base { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.DragAndDrop { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.Impl { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.RadControls { }
+namespace Fenlalio.CommonLibrary.MvcLib.IO { }
+namespace Fenlalio.CommonLibrary.MvcLib.IO.Validation { }
 namespace Fenlalio.CommonLibrary.MvcLib.Identification { }
 namespace Fenlalio.CommonLibrary.MvcLib.Identities { }
 namespace Fenlalio.CommonLibrary.MvcLib.Imaging { }
@@ -3050,9 +3150,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.MetaData { internal static class Namespa
 namespace Fenlalio.CommonLibrary.MvcLib.MetaModel.Hierarchy.Struct.Action { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.MetaModels.Client { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.MetaRepository { }
+namespace Fenlalio.CommonLibrary.MvcLib.Metadata.FieldAttributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.Metadata.Models { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Metadata.Services { }
 namespace Fenlalio.CommonLibrary.MvcLib.Metamodels.Objects { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.Methods { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModalWindowsManager { }
 namespace Fenlalio.CommonLibrary.MvcLib.Model.FormExtenders { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelBindings { internal static class NamespaceDoc { } }
@@ -3062,6 +3164,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ModelElements.Models { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelFieldTypes { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelFilter { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelInterfaces.ModelInterfaces { }
+namespace Fenlalio.CommonLibrary.MvcLib.ModelKeys { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelMetadata.Filters { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelStateHandling { }
 namespace Fenlalio.CommonLibrary.MvcLib.ModelTemplates { }
@@ -3152,6 +3255,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Processors { }
 namespace Fenlalio.CommonLibrary.MvcLib.PropertyComposers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Proxy { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Proxy.Attributes { }
+namespace Fenlalio.CommonLibrary.MvcLib.Query { }
 namespace Fenlalio.CommonLibrary.MvcLib.Querybuilder.ResultSetProcessing.Formatters { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.RazorMarkup.Models { }
 namespace Fenlalio.CommonLibrary.MvcLib.RazorMarkup.Processors { }
@@ -3285,6 +3389,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Enum { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensibleAttributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Form { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.FormModel { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Internal { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewTree { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.MapModel { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Mapper { }
@@ -3297,6 +3402,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Relations { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Reports { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Schema { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Select { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.SelectFields { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.TableHeaderModel { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Tables { }
@@ -3365,6 +3471,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.AttributeValidations { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessItems { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessLine { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Button { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Caching { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Caching.Configuration { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Catalog { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElement { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElement.DrillDownVariables { }
@@ -3421,6 +3529,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chain { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartRendererParts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charting { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CollectionTree { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Columns { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Combos { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CommonMethods { }
@@ -3442,6 +3551,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GroupElements.Inte
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Headers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helpers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helpers.ViewResult { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlEditor { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Integrated { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interface { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Internal { }
@@ -3460,6 +3571,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RichEditorModel { 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SeparatorRow { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SimpleElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Specialized { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Stateful { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tile { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueFormatters { }
@@ -3537,6 +3649,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Locale { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Login { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Macros { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Management.PageActions { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MasterPage { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Media { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.Generated { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuObjects { }
@@ -3558,6 +3672,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination.Elements.Generated { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paginators.Grid { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paginators.Sort { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Parsing { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Persistency { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives { }
@@ -3576,6 +3691,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Sequences { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Sitemap { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins.Attributes { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.SourceMenu { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Stateful { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Stateful.Generated { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Structs { }
@@ -3687,10 +3803,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewProcessing.ValidationProcessing { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewResources { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewResources.ReferenceData { }
 namespace Fenlalio.CommonLibrary.MvcLib.Views.Internal { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.Views.RendererContext { }
+namespace Fenlalio.CommonLibrary.MvcLib.Views.RendererDecoratorHtml { }
+namespace Fenlalio.CommonLibrary.MvcLib.Views.RendererDecoratorHtml.Client.UIInterfaces { }
 namespace Fenlalio.CommonLibrary.MvcLib.Views.ViewImplementation { }
+namespace Fenlalio.CommonLibrary.MvcLib.Web.ComboData { }
+namespace Fenlalio.CommonLibrary.MvcLib.Web.DynamicContent { }
 namespace Fenlalio.CommonLibrary.MvcLib.Web.Models { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Web.Navigation { }
 namespace Fenlalio.CommonLibrary.MvcLib.Web.Routing { }
+namespace Fenlalio.CommonLibrary.MvcLib.Web.TreeViewData { }
+namespace Fenlalio.CommonLibrary.MvcLib.Web.TreeViewGrid { }
 namespace Fenlalio.CommonLibrary.MvcLib.Web.UI.Menubar.Elements { }
 namespace Fenlalio.CommonLibrary.MvcLib.WebComponents { }
 namespace Fenlalio.CommonLibrary.MvcLib.WebControllers { }
@@ -3787,6 +3910,7 @@ namespace Fenlalio.CommonLibrary.Server.Sorting { }
 namespace Fenlalio.CommonLibrary.ServiceBase.Interfaces { }
 namespace Fenlalio.CommonLibrary.ServiceBase.Models { }
 namespace Fenlalio.CommonLibrary.ServiceClientProxy { }
+namespace Fenlalio.CommonLibrary.ServiceClientWrappers.Common { }
 namespace Fenlalio.CommonLibrary.ServiceContainerModule { }
 namespace Fenlalio.CommonLibrary.ServiceContainerModule.Contracts { }
 namespace Fenlalio.CommonLibrary.ServiceContainerModule.Contracts.Constants { }
@@ -3876,6 +4000,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Data.Page { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Filters { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Shared { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataFilter { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.DataModel { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager.Fields { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.DataSheetManagertPublic { }
@@ -3893,6 +4018,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Entities.Exceptions { intern
 namespace Fenlalio.CommonLibrary.Services.Contracts.Entities.QueryResultSet { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Entities.Requests { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.EntitiesBase { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Enums.Criteria { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.ExportClients { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.ExportFields { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.ExpressGenerics { }
@@ -3941,6 +4067,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.ReportingProperties { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.BasicReport { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.DataContracts { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.ExcelReports { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Requests.ProcessManagement { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Requests.StandardLibrary { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Responses.ProcessManagement { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Responses.StandardLibrary { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Searching { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Security.Entities { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Service.Request { internal static class NamespaceDoc { } }
@@ -3961,6 +4091,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Surveys { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.System.Advisory { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Threading { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.TranslatorPublic.Reports { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Validations { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Work { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.WorkflowContracts { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Workflows { }
@@ -4047,6 +4178,7 @@ namespace Fenlalio.CommonLibrary.ViewElements { internal static class NamespaceD
 namespace Fenlalio.CommonLibrary.ViewElements.Constants { }
 namespace Fenlalio.CommonLibrary.Web.Attributes.ActionResult { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Web.MVC { }
+namespace Fenlalio.CommonLibrary.Web.ReferenceData { }
 namespace Fenlalio.CommonLibrary.Web.Utils { }
 namespace Fenlalio.CommonLibrary.WebException { }
 namespace Fenlalio.CommonLibrary.WebException.ExceptionBlock.Mapping.MVCExceptionBlock { }
@@ -4082,6 +4214,7 @@ namespace Fenlalio.Pires.MetaModels.JsonObjects { }
 namespace Fenlalio.ProcessManagement.Common { }
 namespace Fenlalio.ReferenceData.Api.Client.Services { }
 namespace Fenlalio.ReferenceData.Business.BO { internal static class NamespaceDoc { } }
+namespace Fenlalio.ReferenceData.BusinessLogicLayer.Localization { }
 namespace Fenlalio.ReferenceData.Client.DataHandling { internal static class NamespaceDoc { } }
 namespace Fenlalio.ReferenceData.Client.Managers { }
 namespace Fenlalio.ReferenceData.Client.Models { }
@@ -4089,8 +4222,11 @@ namespace Fenlalio.ReferenceData.Client.Mvc { }
 namespace Fenlalio.ReferenceData.Common.Contracts { internal static class NamespaceDoc { } }
 namespace Fenlalio.ReferenceData.ContractPublicationTypes { }
 namespace Fenlalio.ReferenceData.Core.Models { internal static class NamespaceDoc { } }
+namespace Fenlalio.ReferenceData.Extensions { }
 namespace Fenlalio.ReferenceData.Framework.EntityFramework.Entities { }
 namespace Fenlalio.ReferenceData.Items { }
+namespace Fenlalio.ReferenceData.MetaModel.Concrete { }
+namespace Fenlalio.ReferenceData.MetaModel.Concrete.Contexts { }
 namespace Fenlalio.ReferenceData.MetaModel.Providers { internal static class NamespaceDoc { } }
 namespace Fenlalio.ReferenceData.MetaModel.Services.Contracts.Values { }
 namespace Fenlalio.ReferenceData.MetaModels { }
@@ -4131,6 +4267,8 @@ namespace Fenlalio.ReferenceData.Mvc.ReferenceTableReference { }
 namespace Fenlalio.ReferenceData.Mvc.ReferenceTableReference.Filter { }
 namespace Fenlalio.ReferenceData.Mvc.Search.Generated { }
 namespace Fenlalio.ReferenceData.Mvc.Shared { }
+namespace Fenlalio.ReferenceData.Mvc.UI { }
+namespace Fenlalio.ReferenceData.Mvc.ViewCompositeConfigurations { }
 namespace Fenlalio.ReferenceData.Mvc.ViewElements.Chooser { }
 namespace Fenlalio.ReferenceData.Mvc.ViewElements.Elements { internal static class NamespaceDoc { } }
 namespace Fenlalio.ReferenceData.Mvc.ViewEntityData.Models { }
@@ -4247,6 +4385,7 @@ namespace Microsoft.Web.WebContentOptimization { internal static class Namespace
 namespace Newtonsoft.Json.Linq { internal static class NamespaceDoc { } }
 namespace ProcurementProcedureDocuments.MetaModel { }
 namespace StiCommonService.ServiceModel.Dtos { }
+namespace System.Web.Mvc.Controllers { }
 namespace System.Web.Mvc.Expressions { internal static class NamespaceDoc { } }
 namespace System.Web.Optimization { internal static class NamespaceDoc { } }
 namespace System.Web.Tracing { }

@@ -1,13 +1,15 @@
 // Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: adding
-// planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
-// plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
-// nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
-// id, the plan's acquisitions search answers them (by page) with their count (each marked with import errors when imported so:
-// MarketplaceAppService.Import.cs), and one is answered by its id. It publishes a plan
-// (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
-// App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
-// id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
-// search for a procedure and its count, like the backend's other operations, answer empty.
+// planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog and its plan edit's dialog relating an
+// acquisition with procedures) answers the dossier sent, related to the plan (its id), with no error, and keeps it among the related
+// procedures of the acquisitions added (MarketplaceAppService.Relations.cs); a plan asked for by its id (part 024's plan management
+// opens a plan so) answers that plan (its id, nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog
+// saves them) in memory: a new one gets an id, the plan's acquisitions search answers them (by page, each with its unique identifier
+// and marked with import errors when imported so) with their count, and one is answered by its id. Its import jobs and their check:
+// MarketplaceAppService.Jobs.cs and .Import.cs. It publishes a plan (the business-line App stand-in's save to publish calls it): the
+// plan and its acquisitions and needs are put where the Community App backend keeps the supplier plans (the Community App stand-in),
+// under an asynchronous request, kept, finished with the plan's id; the publishing's check answers the request kept of the id asked
+// (not finished for one it does not keep). The acquisitions search for a procedure and its count, like the backend's other
+// operations, answer empty.
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -23,6 +25,7 @@ namespace ServiceHost.Marketplace
         {
             BuyerDossierDataContract dossier = request.CurrentDossierToUpdate ?? new BuyerDossierDataContract();
             dossier.APPIdId = request.APPId;
+            RelateWithDossier(request, dossier);
             return new AddPlannedAcquisitionToBuyerDossierResponseMessage { Error = string.Empty, CurrentDossierUpdated = dossier };
         }
 
@@ -65,6 +68,7 @@ namespace ServiceHost.Marketplace
                     ContactEmail = acquisition.ContactEmail,
                     ExpectedTotalValue = acquisition.ExpectedTotalValue,
                     PPCUniqueName = acquisition.PPCUniqueName,
+                    UniqueIdentifier = AcquisitionUniqueIdentifier(acquisition.Id),
                     HasImportErrors = ImportedWithErrors(acquisition.Id),
                 });
             return new AcquisitionsSearchResponseMessage { QueryResult = found };

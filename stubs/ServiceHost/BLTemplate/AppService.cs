@@ -4,8 +4,9 @@
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
 // alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
 // keeps one version a plan) with the errors and success of its last import not reported yet (the marketplace App stand-in's import
-// job; none: no import errors), its acquisitions' and needs' import offered, the plan's flags of access (no team: full access, as the
-// plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
+// job; none: no import errors), its acquisitions' and needs' import and their relating with procedures offered, the procedures its
+// acquisitions are related with (the marketplace App stand-in's), the plan's flags of access (no team: full access, as the plan helper
+// reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
 // plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
 // with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
 // asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
@@ -64,6 +65,8 @@ namespace ServiceHost.BLTemplate
                 ImportSuccessMessage = import?.Value,
                 PPCActionImportAcquisitionsAvailable = true,
                 PPCActionImportNeedsAvailable = true,
+                PPCActionRelateWithProcedures = true,
+                ListRelatedProcedures = ServiceHost.Marketplace.AppService.RelatedProcedures(plan.Id),
                 UsingTeams = true,
                 LatestAPP = true,
                 HasAccessToViewAPP = true,

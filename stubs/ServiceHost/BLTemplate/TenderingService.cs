@@ -155,7 +155,9 @@
 // no part ships, so it answers a new dossier (nothing filled), the lead asked for (its id only, none when none is), no list and no to
 // each yes-or-no state.
 // The save of a procedure (SaveProcedure, which part 024's buyer dossier edits send): the dossiers are kept by the marketplace backend,
-// which no part ships, so nothing is kept; it answers the dossier sent as saved, with no other step to go to.
+// which no part ships, so the stand-in keeps the dossiers saved to it (a new one under the next id and an identifier of its own) and
+// answers the dossier saved, with no other step to go to; the buyer dossier search (part 024's plan edit's dialog relating an
+// acquisition with procedures) answers those kept that hold the words asked for.
 // The init of the invitation configuration edit: the requests and their invitations are kept by the marketplace backend, which no
 // part ships, so it answers a step of no region, an empty request and its invitation configuration (id 1, no company invited) and
 // the plain business card.
@@ -192,6 +194,8 @@ namespace ServiceHost.BLTemplate
     public class TenderingService
     {
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
+        // The buyer dossiers saved, by id.
+        private static readonly Dictionary<long, BuyerDossierDataContract> dossiers = new Dictionary<long, BuyerDossierDataContract>();
         private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
         private static readonly Dictionary<string, ProcedureReplyDataContract> replies = new Dictionary<string, ProcedureReplyDataContract>();
@@ -739,10 +743,31 @@ namespace ServiceHost.BLTemplate
             return new SaveProcedureReplyResponseMessage { SavedReply = reply };
         }
 
-        /// <summary>Answers the dossier sent as saved (the dossiers are kept by the marketplace backend, which no part ships).</summary>
+        /// <summary>Keeps the dossier sent (a new one under the next id and an identifier of its own) and answers it saved.</summary>
         public SaveProcedureResponseMessage SaveProcedure(SaveProcedureRequestMessage request)
         {
-            return new SaveProcedureResponseMessage { SavedDossier = request.Dossier };
+            BuyerDossierDataContract dossier = request.Dossier;
+            if (dossier != null)
+                lock (dossiers)
+                {
+                    if (dossier.Id == null || dossier.Id <= 0)
+                        dossier.Id = dossiers.Count == 0 ? 1 : dossiers.Keys.Max() + 1;
+                    dossier.UniqueIdentifier = dossier.UniqueIdentifier ?? System.Guid.NewGuid().ToString();
+                    dossiers[dossier.Id.Value] = dossier;
+                }
+            return new SaveProcedureResponseMessage { SavedDossier = dossier };
+        }
+
+        /// <summary>The dossiers kept that hold the words asked for (in their reference, name or identifier), in the window asked for.</summary>
+        public BuyerDossierSearchResponseMessage BuyerDossierSearch(BuyerDossierSearchRequestMessage request)
+        {
+            BuyerDossierSearchQueryParametersDataContract q = request.QueryParameters ?? new BuyerDossierSearchQueryParametersDataContract();
+            lock (dossiers)
+                return new BuyerDossierSearchResponseMessage
+                {
+                    QueryResult = Search.Window(dossiers.Values.Where(d => Search.HasWords(q.AllWords2Search, d.Reference, d.Name, d.UniqueIdentifier)).OrderBy(d => d.Id).ToList(),
+                        q.StartIdx, q.EndIdx, d => new BuyerDossierSearchQueryResultSetDataContract { BuyerDossierId = d.Id, UniqueIdentifier = d.UniqueIdentifier, Reference = d.Reference, Name = d.Name }),
+                };
         }
 
         /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its

@@ -363,6 +363,77 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains(">PUBLISHED</span>", publicView);
         }
 
+        // The acquisitions' import (its option in the plan edit's Excel menu) takes a file in the form the plan's exports give (CSV, the
+        // header row of the exported columns) through the framework's upload, which keeps it in the archive as a temporary file of the
+        // user; the edit checks it is there and creates the marketplace App service's import job, which reads it: one acquisition a row
+        // is added to the plan and listed when the edit opens it again, and the row whose total value is no number is marked with
+        // import errors and reported in the edit's import errors dialog.
+        [Test]
+        public void AnImportedFileAddsAnAcquisitionARowAndReportsTheRowItCannotRead()
+        {
+            HttpStatusCode status;
+            long id = SavePlan(NewPlan(out string page), "Mission " + System.Guid.NewGuid().ToString("N"));
+            page = System.Net.WebUtility.HtmlDecode(WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + id, out status)).Replace("'+'", "");
+            string upload = WebApplication.Get(Regex.Match(page, "/(Documents/DocumentAlternateUpload/MultiInclude[^']*EntityType%3dAcquisitions)").Groups[1].Value, out status);
+            byte[] csv = System.Text.Encoding.UTF8.GetBytes("Type,Description,ExpectedBeginDate,ExpectedDueDateReceivingReplies,ExpectedDuration,ExpectedDurationUnit," +
+                "BudgetOrigin,ExpectedTotalValue,ExpectedValueActualBudget,PPCName,Categories,ContactName,ContactPhone,ContactEmail,LocationCode\r\n" +
+                "Acquisition,Road salt,,,3,,,1500.50,,,,Ann,,,\r\nAcquisition,\"Snow ploughs, two\",,,,,,lots,,,,,,,\r\n");
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + ModelKey(upload), "Acquisitions.xlsx", csv, out status);
+            string check = WebApplication.Get(Regex.Match(uploaded, "'/(App/AnnualPurchasingPlanEdit/ImportExcelFile[^']*)'").Groups[1].Value, out status);
+            string import = WebApplication.Get(Regex.Match(check, "'/(App/AnnualPurchasingPlanEdit/CheckImportExcel[^']*)'").Groups[1].Value, out status);
+            string started = WebApplication.Get(Regex.Match(import, "/(App/AnnualPurchasingPlanEdit/ImportNAExcel[^)]*)").Groups[1].Value, out status);
+            StringAssert.Contains("window.location.href = '/App/AnnualPurchasingPlanEdit/Update?Id=" + id + "'", started);
+
+            string reopened = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?Id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), reopened);
+            StringAssert.Contains("Planned acquisitions (2)", reopened);
+            StringAssert.Contains("Road salt", reopened);
+            StringAssert.Contains("Snow ploughs, two", reopened);
+            StringAssert.Contains("id=\"imgGridAcqSemaphoreRed_1\"", reopened);
+            StringAssert.Contains("mdboxImportingValidationDialog", reopened);
+            StringAssert.Contains("Row 3: the value &quot;lots&quot; of ExpectedTotalValue cannot be read.", reopened);
+        }
+
+        // "Relate with procedure" on an acquisition of the plan opened in View opens its dialog on the edit's model
+        // (App/RelateWithProcedureSupport/Relate), whose search lists the procedures the business-line Tendering service keeps (a buyer
+        // dossier saved through it) holding the words typed; the dossier's row selected and confirmed, the acquisition is related with it
+        // through the marketplace App service and the dialog calls the edit back: its acquisitions list the dossier as the acquisition's
+        // related procedure, as the plan opened again does.
+        [Test]
+        public void AnAcquisitionRelatedWithAProcedureThroughItsDialogShowsItAsItsRelatedProcedure()
+        {
+            HttpStatusCode status;
+            string reference = "WR-" + System.Guid.NewGuid().ToString("N");
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+                client.SaveProcedure(new AlneDex.BLTemplate.Services.Contracts.Tendering.SaveProcedureRequestMessage(new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" })
+                {
+                    Dossier = new AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract { Reference = reference, Name = "Winter roads" },
+                });
+            string key = NewPlan(out string page);
+            long id = SavePlan(key, "Mission " + System.Guid.NewGuid().ToString("N"));
+            WebApplication.Get("App/AddAcquisitionSupport/CreateACQ?__ModelKey=" + key, out status);
+            WebApplication.Post("App/AddAcquisitionSupport/SaveAcquisition", "__ModelKey=" + key + "&txaDescription=Road+salt", out status);
+            page = System.Net.WebUtility.HtmlDecode(WebApplication.Get("App/AnnualPurchasingPlanEdit/View?id=" + id, out status)).Replace("'+'", "");
+            key = ModelKey(page);
+            string opened = WebApplication.Post("App/AnnualPurchasingPlanEdit/OpenRelateWithAcquisition", "__ModelKey=" + key + "&acquisitionId=" +
+                Regex.Match(page, "OpenRelateWithAcquisition\\?acquisitionId=(\\d+)").Groups[1].Value, out status);
+            string dialog = WebApplication.Get(Regex.Match(opened.Replace("'+'", ""), "/(App/RelateWithProcedureSupport/Relate[^']*)").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("txtRelateWithProcedureSearchTextBox", dialog);
+
+            string found = WebApplication.Post("App/RelateWithProcedureSupport/SearchRelatedProcedures", "__ModelKey=" + key + "&txtRelateWithProcedureSearchTextBox=" + reference, out status);
+            StringAssert.Contains("Procedures (1)", found);
+            StringAssert.Contains(reference, found);
+            WebApplication.Get("App/RelateWithProcedureSupport/UpdateSelectedRelatedProcedures?__ModelKey=" + key + "&id=" +
+                Regex.Match(System.Net.WebUtility.HtmlDecode(found).Replace("'+'", ""), "UpdateSelectedRelatedProcedures\\?id=(\\d+)").Groups[1].Value, out status);
+            string confirmed = WebApplication.Post("App/RelateWithProcedureSupport/ConfirmRelation", "__ModelKey=" + key, out status);
+            StringAssert.Contains("/App/AnnualPurchasingPlanEdit/AfterSaveAcquisition?mkey=" + key + "&UpdateApp=True", confirmed);
+
+            StringAssert.Contains(reference, WebApplication.Get("App/AnnualPurchasingPlanEdit/AfterSaveAcquisition?mkey=" + key + "&UpdateApp=True", out status));
+            StringAssert.Contains(reference, WebApplication.Get("App/AnnualPurchasingPlanEdit/View?id=" + id, out status));
+        }
+
         private static string NewPlan(out string page)
         {
             HttpStatusCode status;

@@ -415,8 +415,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         protected MVCViewTextBox _txttipAdditionalNeedsText;
 
         // Fills the model from the init answer: the plan, its acquisition and need being edited, the step, the years, months, budget
-        // origins and states and duration units offered, the plan's acquisitions, needs and previous versions found, and the answer's
-        // flags, texts and counts (the controller's override
+        // origins and states and duration units offered, the plan's acquisitions, needs and previous versions found, the procedures its
+        // acquisitions are related with, and the answer's flags, texts and counts (the controller's override
         // then resets the filters and reads the plan's state label).
         protected virtual void FillModel(InitAnnualPurchasingPlanEditModelResponseMessage resp)
         {
@@ -525,6 +525,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             Model.TaskOwnersValidation.Value = resp.TaskOwnersValidation;
             Model.UsingTeams.Value = resp.UsingTeams;
             Model.hasImportErrors.Value = resp.hasImportErrors;
+            Model.PPCActionRelateWithProcedures.Value = resp.PPCActionRelateWithProcedures;
+            Model.ListRelatedProcedures.Value = AppModelsAdapter.Transform((NodeBase<AlneDex.Mvc.Marketplace.App.Models.AcquisitionRelatedProceduresModelValueNode>)null, resp.ListRelatedProcedures);
         }
 
         // The texts of a row's location and a need's categories columns, and whether an acquisition may be edited (the controller

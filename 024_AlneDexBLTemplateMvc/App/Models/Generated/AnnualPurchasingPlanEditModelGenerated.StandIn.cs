@@ -294,6 +294,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Models.Generated
             this.AddChildNode(YearsList);
             hasImportErrors = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode();
             this.AddChildNode(hasImportErrors);
+            InitializeRelateWithProcedureNodes();
             this.Validator = new AnnualPurchasingPlanEditModelValidator();
         }
 

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,7 +20,6 @@ using AlneDex.BLTemplate.Services.FluentInterface;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Controllers;
 using AlneDex.BLTemplate.Mvc.App.Models;
-using AlneDex.BLTemplate.Model;
 using Fenlalio.CommonLibrary.Attributes.BI;
 
 #endregion

@@ -53,7 +53,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
         // (none while the dossier has no team), whether it falls under a commercial agreement and the plan its acquisitions come from, and
-        // what the model reads back from a saved one (its identifiers, state and the first step's flags: the buyer dossier edits' save).
+        // what the model reads back from a saved one (its identifiers, state and the first step's flags: the buyer dossier edits' save),
+        // and its reference and name.
         public static BuyerDossierDataContract Transform(this BuyerDossierModel model)
         {
             if (model == null)
@@ -61,6 +62,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             var dataContract = new BuyerDossierDataContract { CommercialAgreement = model.CommercialAgreement.Value, APPIdId = model.APPIdId.Value };
             dataContract.UniqueIdentifier = model.UniqueIdentifier.Value;
             dataContract.PPI = model.PPI.Value;
+            dataContract.Reference = model.Reference.Value;
+            dataContract.Name = model.Name.Value;
             dataContract.BaseState = model.BaseState.Value;
             dataContract.Id = model.Id.Value;
             dataContract.GeneralMessageBoxId = model.GeneralMessageBoxId.Value;

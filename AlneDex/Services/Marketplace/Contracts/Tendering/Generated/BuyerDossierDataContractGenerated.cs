@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the generated base of the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract (a buyer dossier, a procedure document: the procedure team it was saved with, whether it falls under a commercial agreement), which no part ships.
+// Stand-in for the product's own code: the generated base of the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract (a buyer dossier, a procedure document: the procedure team it was saved with, whether it falls under a commercial agreement, its reference and name), which no part ships.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 {
     using System;
@@ -29,6 +29,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 
         [DataMember]
         public string PPI { get; set; }
+
+        // The dossier's reference and name (part 024's plan edit lists the dossiers to relate with an acquisition by them).
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
 
         // The dossier's id (the buyer work area asks for its related dossiers by it).
         [DataMember]
