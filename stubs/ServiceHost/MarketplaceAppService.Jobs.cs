@@ -1,7 +1,8 @@
 // Part of the stand-in for the Marketplace App backend (MarketplaceAppService.cs): the import and export jobs of part 024's plan edit
-// (CreateImportExportAppJob) and their check (CheckIfImportExportAPPHasFinished). A job is done when it is created: an export's work is
-// ExportJob's (MarketplaceAppService.Export.cs); the job is kept under the next id, which is answered; the check answers the job kept
-// of the id asked, finished (not finished for one it does not keep). An import job is answered empty (no job).
+// (CreateImportExportAppJob) and their check (CheckIfImportExportAPPHasFinished). A job is done when it is created: an import's work is
+// ImportJob's (MarketplaceAppService.Import.cs), an export's ExportJob's (MarketplaceAppService.Export.cs); the job is kept under the
+// next id, which is answered; the check answers the job kept of the id asked, finished (not finished for one it does not keep). A job
+// of another operation is answered empty (no job).
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -15,9 +16,9 @@ namespace ServiceHost.Marketplace
 
         public CreateImportExportAppJobResponseMessage CreateImportExportAppJob(CreateImportExportAppJobRequestMessage request)
         {
-            if (request.OperationType != "Export")
+            if (request.OperationType != "Import" && request.OperationType != "Export")
                 return new CreateImportExportAppJobResponseMessage();
-            AsyncRequestDataContract job = ExportJob(request);
+            AsyncRequestDataContract job = request.OperationType == "Import" ? ImportJob(request) : ExportJob(request);
             lock (jobs)
             {
                 job.Id = jobs.Count + 1;
