@@ -1,8 +1,9 @@
 // Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: adding
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
 // plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
-// nothing else). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an
-// id, the plan's acquisitions search answers them (by page) with their count, and one is answered by its id. It publishes a plan
+// nothing else). It keeps the acquisitions and needs saved for a plan (part 024's acquisition and need dialogs save them) in memory: a
+// new one gets an id, one saved again replaces the one of its id, the plan's acquisitions search answers its acquisitions (by page)
+// with their count, and one is answered by its id (the needs' search and the removal: MarketplaceAppService.Items.cs). It publishes a plan
 // (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
 // App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
 // id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
@@ -16,7 +17,7 @@ namespace ServiceHost.Marketplace
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    public class AppService
+    public partial class AppService
     {
         public AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request)
         {
@@ -53,7 +54,7 @@ namespace ServiceHost.Marketplace
         {
             var found = new CustomListDataContract<AcquisitionsSearchQueryResultSetDataContract>();
             int start = request.QueryParameters?.StartIdx ?? 1, end = request.QueryParameters?.EndIdx ?? int.MaxValue;
-            foreach (AnnualPurchasingPlanNADataContract acquisition in PlanAcquisitions(request.QueryParameters?.APPId).Skip(start - 1).Take(end - start + 1))
+            foreach (AnnualPurchasingPlanNADataContract acquisition in PlanItems(request.QueryParameters?.APPId, false).Skip(start - 1).Take(end - start + 1))
                 found.Add(new AcquisitionsSearchQueryResultSetDataContract
                 {
                     Id = acquisition.Id,
@@ -72,7 +73,7 @@ namespace ServiceHost.Marketplace
         {
             return new AcquisitionsSearchTotalRowsResponseMessage
             {
-                QueryResult = new CustomListDataContract<AcquisitionsSearchTotalRowsQueryResultSetDataContract> { new AcquisitionsSearchTotalRowsQueryResultSetDataContract { TotalRows = PlanAcquisitions(request.QueryParameters?.APPId).Count } },
+                QueryResult = new CustomListDataContract<AcquisitionsSearchTotalRowsQueryResultSetDataContract> { new AcquisitionsSearchTotalRowsQueryResultSetDataContract { TotalRows = PlanItems(request.QueryParameters?.APPId, false).Count } },
             };
         }
 

@@ -4,10 +4,12 @@
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
 // alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version (it
 // keeps one version a plan) with no import errors (it imports nothing), the plan's flags of access (no team: full access, as the
-// plan helper reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
-// plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
-// with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
-// asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
+// plan helper reads a plan with none), the actions of its acquisitions' and needs' steps (add, remove, save one) available where the
+// plan grants writing (a plan with no team; a plan's team, kept by the marketplace backend, grants it to none), its needs to be
+// searched, and the company as one that uses teams (it holds no company setting: the edit then shows the plan's team and workflows);
+// a plan saved or created is kept (a new one with an id, a PPI of its own and its relation, under its own id, where the marketplace
+// App stand-in keeps its acquisitions and needs) and answered, on its step, with no error; one saved to be published is published (its
+// state PUBLISHED) by the marketplace App stand-in's publishing, whose asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
 // search answers the plans kept that hold the words and match the year, state and budget asked for. The backend's other operations
 // answer empty.
 namespace ServiceHost.BLTemplate
@@ -49,6 +51,8 @@ namespace ServiceHost.BLTemplate
                 if (request.Id == null || !Plans.TryGetValue(request.Id.Value, out plan))
                     plan = new AnnualPurchasingPlanDataContract { Id = request.Id ?? 0, BaseState = AppStateDataContract.DRAFT };
             int year = DateTime.UtcNow.Year;
+            // The plan's team grants no writing to any user (the business-line Tendering stand-in's access to a plan's document).
+            bool writes = plan.Team == null;
             return new InitAnnualPurchasingPlanEditModelResponseMessage
             {
                 CurrentAnnualPurchasingPlan = plan,
@@ -63,6 +67,12 @@ namespace ServiceHost.BLTemplate
                 HasAccessToViewAPP = true,
                 HasAccessToWriteAPP = true,
                 HasAccessToCreateAPP = true,
+                PPCActionAddAcquisitionAvailable = writes,
+                PPCActionRemoveAcquisitionAvailable = writes,
+                PPCActionAddNeedAvailable = writes,
+                PPCActionRemoveNeedAvailable = writes,
+                PPCActionSaveAcquisitionNeedAvailable = writes,
+                ExecuteNeedsSearch = true,
             };
         }
 
@@ -121,6 +131,7 @@ namespace ServiceHost.BLTemplate
                 lastPlanId = Math.Max(lastPlanId, plan.Id);
                 plan.UniqueIdentifier = plan.UniqueIdentifier ?? Guid.NewGuid().ToString();
                 plan.PPI = plan.PPI ?? Guid.NewGuid().ToString();
+                plan.AnnualPurchasingPlanRelation = plan.AnnualPurchasingPlanRelation ?? new AnnualPurchasingPlanRelationDataContract { Id = plan.Id };
                 Plans[plan.Id] = plan;
             }
             return plan;

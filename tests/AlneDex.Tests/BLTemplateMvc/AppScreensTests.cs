@@ -352,13 +352,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.location.href = '/App/AnnualPurchasingPlanEdit/View?Id=" + id + "'", WebApplication.Get(poll, out status));
             StringAssert.Contains(">PUBLISHED</span>", WebApplication.Get("App/AnnualPurchasingPlanEdit/View?Id=" + id, out status));
 
-            string search = WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status);
-            string grid = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search", "__ModelKey=" + ModelKey(search) + "&selYearSelect=" + (System.DateTime.Now.Year + 1) +
-                "&selSearchForSelect=" + (int)AlneDex.Services.Community.Contracts.App.SupplierSearchForDataContract.Purchased + "&txtEntityBox=company1", out status);
-            string publicView = "";
-            foreach (System.Text.RegularExpressions.Match row in Regex.Matches(grid, "AnnualPurchasingPlanEditPublic/View&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)"))
-                if (!publicView.Contains(mission))
-                    publicView = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + row.Groups[1].Value, out status);
+            string publicView = PublicView(mission);
             StringAssert.Contains(mission, publicView);
             StringAssert.Contains(">PUBLISHED</span>", publicView);
         }
@@ -386,6 +380,145 @@ namespace AlneDex.Tests.BLTemplateMvc
         private static string ModelKey(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // Part 004's public View of the published plan of the mission given, found by the public search of the year and entity (none:
+        // an empty page).
+        private static string PublicView(string mission)
+        {
+            HttpStatusCode status;
+            string search = WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status);
+            string grid = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search", "__ModelKey=" + ModelKey(search) + "&selYearSelect=" + (System.DateTime.Now.Year + 1) +
+                "&selSearchForSelect=" + (int)AlneDex.Services.Community.Contracts.App.SupplierSearchForDataContract.Purchased + "&txtEntityBox=company1", out status);
+            string publicView = "";
+            foreach (System.Text.RegularExpressions.Match row in Regex.Matches(grid, "AnnualPurchasingPlanEditPublic/View&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)"))
+                if (!publicView.Contains(mission))
+                    publicView = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + row.Groups[1].Value, out status);
+            return publicView;
+        }
+
+        // A saved plan of the mission given opened in the edit (Update?id=, as the management's links open it): its page.
+        private static string SavedPlan(string mission, out long id)
+        {
+            string page;
+            id = SavePlan(NewPlan(out page), mission);
+            HttpStatusCode status;
+            page = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            return page;
+        }
+
+        // Opens the item's dialog from the edit's action given (AddAcquisition, AddNeed, EditAcquisition or EditNeed, as its menu or its
+        // row posts it), saves the description given in the dialog and calls the edit back as the dialog's closing script does: the
+        // grid the edit answers.
+        private static string SaveItem(string key, string action, string description, long? id = null)
+        {
+            HttpStatusCode status;
+            bool need = action.EndsWith("Need");
+            string dialog = need ? "AddNeedSupport" : "AddAcquisitionSupport";
+            string opened = WebApplication.Post("App/AnnualPurchasingPlanEdit/" + action, "__ModelKey=" + key + (id == null ? "" : "&id=" + id), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), opened);
+            StringAssert.Contains(dialog + "/" + (need ? "CreateNeed" : "CreateACQ"), opened);
+            string page = WebApplication.Get("App/" + dialog + "/" + (need ? "CreateNeed" : "CreateACQ") + "?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string saved = WebApplication.Post("App/" + dialog + "/" + (need ? "SaveNeed" : "SaveAcquisition"), "__ModelKey=" + key + "&txaDescription=" + System.Uri.EscapeDataString(description), out status);
+            string callBack = "App/AnnualPurchasingPlanEdit/" + (need ? "AfterSaveNeed" : "AfterSaveAcquisition") + "?mkey=" + key + "&UpdateApp=True";
+            StringAssert.Contains("/" + callBack, saved);
+            return WebApplication.Get(callBack, out status);
+        }
+
+        // Steps 2 and 3 of a plan with no team show their options menus with the add options; a plan whose team grants the user no
+        // writing (a plan kept with a team: the teams are kept by the marketplace backend, which no part ships, so it grants none)
+        // shows no add or remove option.
+        [Test]
+        public void TheStepsMenusOfferAddingWhereThePlanGrantsWritingAndNothingToAUserItsTeamGrantsNone()
+        {
+            long id;
+            string page = SavedPlan("Mission " + System.Guid.NewGuid().ToString("N"), out id);
+            StringAssert.Contains("id=\"AddAcquisitionLink\"", page);
+            StringAssert.Contains("id=\"AddNeedsLink\"", page);
+
+            long teamPlan;
+            using (var app = new AlneDex.BLTemplate.Services.Contracts.App.AppServiceClient())
+                teamPlan = app.SaveAnnualPurchasingPlan(new AlneDex.BLTemplate.Services.Contracts.App.SaveAnnualPurchasingPlanRequestMessage(new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" })
+                {
+                    SaveAnnualPurchasingPlan = new AlneDex.Services.Marketplace.Contracts.App.AnnualPurchasingPlanDataContract { MissionVision = "Team plan", Team = new AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract { Id = 7 } },
+                }).SavedSaveAnnualPurchasingPlan.Id;
+            HttpStatusCode status;
+            page = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + teamPlan, out status);
+            StringAssert.Contains("Team plan", page);
+            foreach (string option in new[] { "AddAcquisitionLink", "RemoveAcquisitionLink", "AddNeedsLink", "RemoveNeedsLink" })
+                StringAssert.DoesNotContain("id=\"" + option + "\"", page);
+        }
+
+        // The menus' AddAcquisition and AddNeed on a saved plan open the acquisition and need dialogs (the plan's relation, under which
+        // its items are kept, is given to the new item).
+        [Test]
+        public void AddAcquisitionAndAddNeedOpenTheirDialogsOnASavedPlan()
+        {
+            long id;
+            string key = ModelKey(SavedPlan("Mission " + System.Guid.NewGuid().ToString("N"), out id));
+            HttpStatusCode status;
+            foreach (string action in new[] { "AddAcquisition", "AddNeed" })
+            {
+                string opened = WebApplication.Post("App/AnnualPurchasingPlanEdit/" + action, "__ModelKey=" + key, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), opened);
+                StringAssert.Contains(action == "AddNeed" ? "AddNeedSupport/CreateNeed" : "AddAcquisitionSupport/CreateACQ", opened);
+            }
+        }
+
+        // Two acquisitions and two needs added to a saved plan through their dialogs are listed with their counts, the second of each
+        // beside the first; the plan reopened lists them, and published, part 004's public View of it lists them.
+        [Test]
+        public void TwoAcquisitionsAndTwoNeedsAddedAreListedOnReopenAndInThePublishedPlan()
+        {
+            long id;
+            string mission = "Mission " + System.Guid.NewGuid().ToString("N");
+            string key = ModelKey(SavedPlan(mission, out id));
+            SaveItem(key, "AddAcquisition", "Tractor tyres");
+            StringAssert.Contains("Planned acquisitions (2)", SaveItem(key, "AddAcquisition", "Road salt"));
+            SaveItem(key, "AddNeed", "Snow ploughs");
+            StringAssert.Contains("Additional needs (2)", SaveItem(key, "AddNeed", "Gritting lorries"));
+
+            HttpStatusCode status;
+            string reopened = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + id, out status);
+            StringAssert.Contains("Planned acquisitions (2)", reopened);
+            StringAssert.Contains("Additional needs (2)", reopened);
+            string published = WebApplication.Post("App/AnnualPurchasingPlanEdit/PublishPurchasingPlan", "__ModelKey=" + ModelKey(reopened), out status);
+            WebApplication.Get(Regex.Match(published, "/(App/AnnualPurchasingPlanEdit/CheckIfPublishAppHasFinished[^']*)").Groups[1].Value, out status);
+            string publicView = PublicView(mission);
+            foreach (string description in new[] { "Tractor tyres", "Road salt", "Snow ploughs", "Gritting lorries" })
+            {
+                StringAssert.Contains(description, reopened);
+                StringAssert.Contains(description, publicView);
+            }
+        }
+
+        // An acquisition and a need opened from their rows (EditAcquisition, EditNeed with the row's id) and saved with another
+        // description are listed with it; an acquisition selected and removed (Remove, then the dialog's confirmation) is gone, the
+        // other stays.
+        [Test]
+        public void AnAcquisitionAndANeedEditedShowTheirNewDescriptionAndOneRemovedIsGone()
+        {
+            long id;
+            string key = ModelKey(SavedPlan("Mission " + System.Guid.NewGuid().ToString("N"), out id));
+            SaveItem(key, "AddAcquisition", "Tractor tyres");
+            string grid = SaveItem(key, "AddAcquisition", "Road salt");
+            string need = SaveItem(key, "AddNeed", "Snow ploughs");
+            MatchCollection acquisitions = Regex.Matches(grid, "UpdateSelectedAcquisitions&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)");
+            long salt = long.Parse(acquisitions[1].Groups[1].Value);
+
+            StringAssert.Contains("Winter tractor tyres", SaveItem(key, "EditAcquisition", "Winter tractor tyres", long.Parse(acquisitions[0].Groups[1].Value)));
+            StringAssert.Contains("Gritting lorries", SaveItem(key, "EditNeed", "Gritting lorries", long.Parse(Regex.Match(need, "UpdateSelectedNeeds&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)").Groups[1].Value)));
+
+            HttpStatusCode status;
+            WebApplication.Post("App/AnnualPurchasingPlanEdit/UpdateSelectedAcquisitions", "__ModelKey=" + key + "&id=" + salt + "&value=true", out status);
+            StringAssert.Contains("mdboxConfirmDialog", WebApplication.Post("App/AnnualPurchasingPlanEdit/RemoveAcquisition", "__ModelKey=" + key, out status));
+            string removed = WebApplication.Post("App/AnnualPurchasingPlanEdit/ConfirmRemoveAquisionNeed", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), removed);
+            StringAssert.Contains("Planned acquisitions (1)", removed);
+            StringAssert.Contains("Winter tractor tyres", removed);
+            StringAssert.DoesNotContain("Road salt", removed);
         }
     }
 }

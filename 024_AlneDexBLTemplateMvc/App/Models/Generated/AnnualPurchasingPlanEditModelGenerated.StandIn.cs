@@ -15,6 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Models.Generated
         private AnnualPurchasingPlanEditInitActionEnum? _initAction;
         private AnnualPurchasingPlanEditPerspectiveEnum? _enumCurrentPerspective;
         private AnnualPurchasingPlanEditAddAcquisitionPerspectiveEnum? _enumCurrentPerspective_AddAcquisition;
+        private AnnualPurchasingPlanEditAddNeedPerspectiveEnum? _enumCurrentPerspective_AddNeed;
 
         public AnnualPurchasingPlanEditModelGenerated(AnnualPurchasingPlanEditInitActionEnum? initAction, AnnualPurchasingPlanEditPerspectiveEnum? initPerspective)
         {
@@ -315,6 +316,13 @@ namespace AlneDex.BLTemplate.Mvc.App.Models.Generated
         {
             get { return _enumCurrentPerspective_AddAcquisition ?? AnnualPurchasingPlanEditAddAcquisitionPerspectiveEnum.Default; }
             set { _enumCurrentPerspective_AddAcquisition = value; }
+        }
+
+        // The perspective of its need dialog (Default while none is set).
+        public AnnualPurchasingPlanEditAddNeedPerspectiveEnum CurrentPerspective_AddNeed
+        {
+            get { return _enumCurrentPerspective_AddNeed ?? AnnualPurchasingPlanEditAddNeedPerspectiveEnum.Default; }
+            set { _enumCurrentPerspective_AddNeed = value; }
         }
 
         public AnnualPurchasingPlanEditPerspectiveEnum CurrentPerspective

@@ -31,6 +31,7 @@ namespace AlneDex.Mvc.Marketplace.App.Models
                 BudgetMinimaQuantia = model.BudgetMinimaQuantia.Value,
                 BudgetGlobalValue = model.BudgetGlobalValue.Value,
                 APPVersionNumber = model.APPVersionNumber.Value,
+                AnnualPurchasingPlanRelation = model.AnnualPurchasingPlanRelation.Value == null ? null : new AnnualPurchasingPlanRelationDataContract { Id = model.AnnualPurchasingPlanRelation.Value.Id.Value ?? 0 },
             };
         }
 

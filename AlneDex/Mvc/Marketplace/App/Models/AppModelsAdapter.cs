@@ -107,6 +107,11 @@ namespace AlneDex.Mvc.Marketplace.App.Models
             model.ContactEmail.Value = dataContract.ContactEmail;
             model.APPVersionNumber.Value = dataContract.APPVersionNumber;
             model.BudgetGlobalValue.Value = dataContract.BudgetGlobalValue;
+            if (dataContract.AnnualPurchasingPlanRelation != null)
+            {
+                model.AnnualPurchasingPlanRelation.Value = new AnnualPurchasingPlanRelationModel();
+                model.AnnualPurchasingPlanRelation.Value.Id.Value = dataContract.AnnualPurchasingPlanRelation.Id;
+            }
             return model;
         }
 

@@ -69,5 +69,9 @@ namespace AlneDex.Services.Marketplace.Contracts.App
 
         [DataMember]
         public decimal? BudgetGlobalValue { get; set; }
+
+        // Its relation, under which its acquisitions and needs are kept (part 024's plan edit gives its id to a new one).
+        [DataMember]
+        public AnnualPurchasingPlanRelationDataContract AnnualPurchasingPlanRelation { get; set; }
     }
 }

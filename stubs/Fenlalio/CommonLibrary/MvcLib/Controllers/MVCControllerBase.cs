@@ -355,6 +355,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             viewElementInstances[name] = element;
         }
 
+        // The same, for the callers that name the element viewElement (part 024's need dialog); the optional form, which no call
+        // passes, keeps it apart from the form above (C# can't overload on names alone).
+        protected void AddViewElementInstance(string name, MVCViewElement viewElement, sbyte viewElementForm = 0)
+        {
+            AddViewElementInstance(name, viewElement);
+        }
+
         // The same, for an element named by its interface.
         protected void AddViewElementInstance(string name, IMVCViewElement element)
         {

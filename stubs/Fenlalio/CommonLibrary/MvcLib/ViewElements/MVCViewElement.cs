@@ -101,6 +101,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
 
+        // Adds the HTML attributes given (none: null) to the element's, as the constructors that take them do.
+        protected void AddGivenAttributes(IDictionary<string, string> given)
+        {
+            foreach (KeyValuePair<string, string> attribute in given ?? new Dictionary<string, string>())
+                Attributes[attribute.Key] = attribute.Value;
+        }
+
         // The context an ajax update of the element runs in (a flat tree row's or table's), the context above it, and the name of
         // the element's value within its context: written as the tag's data attributes, which the page's scripts read.
         public string ContextId

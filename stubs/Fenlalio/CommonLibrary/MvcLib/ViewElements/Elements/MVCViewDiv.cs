@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the HTML attributes given (none: null), for the callers that name them attributes (part 024's need dialog);
+        // the optional attributesForm, which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewDiv(System.Collections.Generic.IDictionary<string, string> attributes, sbyte attributesForm = 0)
+        {
+            AddGivenAttributes(attributes);
+        }
+
         // The same, for the callers that name the sentence code name (part 024's contract notice view); the optional nameForm,
         // which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
         public MVCViewDiv(string name, char nameForm = '\0')

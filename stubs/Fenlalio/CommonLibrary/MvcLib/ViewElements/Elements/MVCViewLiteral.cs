@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the HTML attributes given (none: null), for the callers that name them attributes (part 024's need dialog);
+        // the optional attributesForm, which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewLiteral(System.Collections.Generic.IDictionary<string, string> attributes, sbyte attributesForm = 0)
+        {
+            AddGivenAttributes(attributes);
+        }
+
         // The element of a sentence code and its controller (as another generator version builds it: part 024's buyer work area).
         public MVCViewLiteral(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
             : this(sentenceCode)

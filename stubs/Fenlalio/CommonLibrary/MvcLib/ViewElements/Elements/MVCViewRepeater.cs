@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the HTML attributes given (none: null), for the callers that name them attributes (part 024's need dialog);
+        // the optional attributesForm, which no call passes, keeps it apart from the other forms (C# can't overload on names alone).
+        public MVCViewRepeater(System.Collections.Generic.IDictionary<string, string> attributes, sbyte attributesForm = 0)
+        {
+            AddGivenAttributes(attributes);
+        }
+
         public IMVCViewRepeaterElementsCreator ElementCreator { get; set; }
 
         // The height the repeater is given (it has no tag of its own, so nothing shows it).

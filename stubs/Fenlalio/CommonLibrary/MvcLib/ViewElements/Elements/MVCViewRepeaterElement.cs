@@ -18,6 +18,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowIndex = rowIndex;
         }
 
+        // The same, for the callers that name the repeater container and give the element's HTML attributes (none: null); the optional
+        // attributesForm, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewRepeaterElement(MVCViewRepeater container, int rowIndex, System.Collections.Generic.IDictionary<string, string> attributes, sbyte attributesForm = 0)
+            : this(container, rowIndex)
+        {
+            AddGivenAttributes(attributes);
+        }
+
         public int RowIndex { get; }
 
         public List<MVCViewRepeaterElementItem> Items { get; } = new List<MVCViewRepeaterElementItem>();

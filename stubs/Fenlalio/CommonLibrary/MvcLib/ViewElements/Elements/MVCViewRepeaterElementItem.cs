@@ -16,6 +16,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ParentElement = element;
         }
 
+        // The same, for the callers that name the element parentElement and give the part's HTML attributes (none: null); the optional
+        // attributesForm, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewRepeaterElementItem(MVCViewRepeaterElement parentElement, System.Collections.Generic.IDictionary<string, string> attributes, sbyte attributesForm = 0)
+            : this(parentElement)
+        {
+            AddGivenAttributes(attributes);
+        }
+
         public MVCViewElementCollection<MVCViewElement> Elements { get; } = new MVCViewElementCollection<MVCViewElement>();
 
         protected override string TagName => null;

@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.creator = creator;
         }
 
+        // The same, for the callers that name the collection valueNode and the creator repeaterContentCreator; the optional form, which
+        // no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewRepeaterValueNodeElementsCreator(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T> valueNode, MVCViewRepeaterElementCreator<TNode> repeaterContentCreator, sbyte form = 0)
+            : this(valueNode, repeaterContentCreator)
+        {
+        }
+
         public IEnumerable<MVCViewRepeaterElement> CreateElements()
         {
             if (collection == null || collection.Value == null)
