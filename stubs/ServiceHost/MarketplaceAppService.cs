@@ -1,13 +1,14 @@
 // Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: adding
 // planned acquisitions to a buyer dossier (part 024's planned acquisitions search dialog) answers the dossier sent, related to the
 // plan (its id), with no error; a plan asked for by its id (part 024's plan management opens a plan so) answers that plan (its id,
-// nothing else). It keeps the acquisitions and needs saved for a plan (part 024's acquisition and need dialogs save them) in memory: a
-// new one gets an id, one saved again replaces the one of its id, the plan's acquisitions search answers its acquisitions (by page)
-// with their count, and one is answered by its id (the needs' search and the removal: MarketplaceAppService.Items.cs). It publishes a plan
-// (the business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community
-// App backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's
-// id; the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions
-// search for a procedure and its count, like the backend's other operations, answer empty.
+// nothing else). It keeps the acquisitions and needs saved for a plan (part 024's acquisition and need dialogs save them) in
+// memory: a new one gets an id, one of no type (the acquisition dialog sends its acquisitions so) is kept as an acquisition, one
+// saved again replaces the one of its id, the plan's acquisitions search answers its acquisitions (by page) with their count, and
+// one is answered by its id (the needs' search and the removal: MarketplaceAppService.Items.cs). It publishes a plan (the
+// business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community App
+// backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's id;
+// the publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions search
+// for a procedure and its count, like the backend's other operations, answer empty.
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -40,6 +41,8 @@ namespace ServiceHost.Marketplace
             if (acquisition == null)
                 return new SaveAcquisitionNeedResponseMessage();
             acquisition.AnnualPurchasingPlanRelationAPPIdId = request.AppId;
+            if (acquisition.Type != TypeLOVDataContract.Need)
+                acquisition.Type = TypeLOVDataContract.Acquisition;
             lock (Acquisitions)
             {
                 if (acquisition.Id <= 0)

@@ -408,15 +408,15 @@ namespace AlneDex.Tests.BLTemplateMvc
             return page;
         }
 
-        // Opens the item's dialog from the edit's action given (AddAcquisition, AddNeed, EditAcquisition or EditNeed, as its menu or its
-        // row posts it), saves the description given in the dialog and calls the edit back as the dialog's closing script does: the
+        // Opens the item's dialog from the edit's action given (AddAcquisition, AddNeed, or EditAcquisition or EditNeed with the row's id,
+        // as its menu or its row's edit link posts it), saves the description given in the dialog and calls the edit back as the dialog's closing script does: the
         // grid the edit answers.
         private static string SaveItem(string key, string action, string description, long? id = null)
         {
             HttpStatusCode status;
             bool need = action.EndsWith("Need");
             string dialog = need ? "AddNeedSupport" : "AddAcquisitionSupport";
-            string opened = WebApplication.Post("App/AnnualPurchasingPlanEdit/" + action, "__ModelKey=" + key + (id == null ? "" : "&id=" + id), out status);
+            string opened = WebApplication.Post("App/AnnualPurchasingPlanEdit/" + action + (id == null ? "" : "?id=" + id), "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), opened);
             StringAssert.Contains(dialog + "/" + (need ? "CreateNeed" : "CreateACQ"), opened);
             string page = WebApplication.Get("App/" + dialog + "/" + (need ? "CreateNeed" : "CreateACQ") + "?__ModelKey=" + key, out status);
@@ -494,7 +494,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
-        // An acquisition and a need opened from their rows (EditAcquisition, EditNeed with the row's id) and saved with another
+        // An acquisition and a need opened from their rows' edit links (shown for a plan being drafted) and saved with another
         // description are listed with it; an acquisition selected and removed (Remove, then the dialog's confirmation) is gone, the
         // other stays.
         [Test]
@@ -505,14 +505,14 @@ namespace AlneDex.Tests.BLTemplateMvc
             SaveItem(key, "AddAcquisition", "Tractor tyres");
             string grid = SaveItem(key, "AddAcquisition", "Road salt");
             string need = SaveItem(key, "AddNeed", "Snow ploughs");
-            MatchCollection acquisitions = Regex.Matches(grid, "UpdateSelectedAcquisitions&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)");
+            MatchCollection acquisitions = Regex.Matches(grid, "EditAcquisition&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)");
             long salt = long.Parse(acquisitions[1].Groups[1].Value);
 
             StringAssert.Contains("Winter tractor tyres", SaveItem(key, "EditAcquisition", "Winter tractor tyres", long.Parse(acquisitions[0].Groups[1].Value)));
-            StringAssert.Contains("Gritting lorries", SaveItem(key, "EditNeed", "Gritting lorries", long.Parse(Regex.Match(need, "UpdateSelectedNeeds&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)").Groups[1].Value)));
+            StringAssert.Contains("Gritting lorries", SaveItem(key, "EditNeed", "Gritting lorries", long.Parse(Regex.Match(need, "EditNeed&#39;\\+&#39;\\?id=&#39;\\+&#39;(\\d+)").Groups[1].Value)));
 
             HttpStatusCode status;
-            WebApplication.Post("App/AnnualPurchasingPlanEdit/UpdateSelectedAcquisitions", "__ModelKey=" + key + "&id=" + salt + "&value=true", out status);
+            WebApplication.Post("App/AnnualPurchasingPlanEdit/UpdateSelectedAcquisitions?id=" + salt + "&value=true", "__ModelKey=" + key, out status);
             StringAssert.Contains("mdboxConfirmDialog", WebApplication.Post("App/AnnualPurchasingPlanEdit/RemoveAcquisition", "__ModelKey=" + key, out status));
             string removed = WebApplication.Post("App/AnnualPurchasingPlanEdit/ConfirmRemoveAquisionNeed", "__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), removed);

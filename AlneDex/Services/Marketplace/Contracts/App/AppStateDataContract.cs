@@ -7,6 +7,10 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public enum AppStateDataContract
     {
+        // The first state of a plan, a draft (the default: part 024's plan edit shows what a plan being drafted shows, its items'
+        // edit links, for a plan in the default state or in STATE0, the name its generated pieces give the first state).
+        [EnumMember]
+        DRAFT,
         [EnumMember]
         ACTIVE,
         [EnumMember]
@@ -19,8 +23,6 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         Approved,
         [EnumMember]
         CANCELED,
-        [EnumMember]
-        DRAFT,
         [EnumMember]
         Developed,
         [EnumMember]
@@ -40,9 +42,8 @@ namespace AlneDex.Services.Marketplace.Contracts.App
         [EnumMember]
         RunningPurchasingPlan,
         [EnumMember]
-        STATE0,
-        [EnumMember]
         UnderApproval,
-        Draft = DRAFT
+        Draft = DRAFT,
+        STATE0 = DRAFT
     }
 }
