@@ -3,14 +3,15 @@
 // acquisition with procedures) answers the dossier sent, related to the plan (its id), with no error, and keeps it among the related
 // procedures of the acquisitions added (MarketplaceAppService.Relations.cs); a plan asked for by its id (part 024's plan management
 // opens a plan so, its plan edit reads its state) answers the plan the business-line App stand-in keeps (its id alone for one it does
-// not keep). It keeps the acquisitions saved for a plan (part 024's acquisition dialog saves them) in memory: a new one gets an id,
-// one of no kind (the dialog sends none) is an acquisition, the plan's acquisitions search answers them (by page, each with its unique
-// identifier and marked with import errors when imported so) with their count, and one is answered by its id. It publishes a plan (the
-// business-line App stand-in's save to publish calls it): the plan and its acquisitions and needs are put where the Community App
-// backend keeps the supplier plans (the Community App stand-in), under an asynchronous request, kept, finished with the plan's id; the
-// publishing's check answers the request kept of the id asked (not finished for one it does not keep). The acquisitions search for a
-// procedure and its count, like the backend's other operations, answer empty. The plan edit's import and export jobs and their check
-// and the delete of plans are in the other pieces (MarketplaceAppService.*.cs).
+// not keep). It keeps the acquisitions and needs saved for a plan (part 024's acquisition and need dialogs save them) in memory: a
+// new one gets an id, one of no kind (the acquisition dialog sends none) is an acquisition, one saved again replaces the one of its
+// id, the plan's acquisitions search answers its acquisitions (by page, each with its unique identifier and marked with import errors
+// when imported so) with their count, and one is answered by its id. It publishes a plan (the business-line App stand-in's save to
+// publish calls it): the plan and its acquisitions and needs are put where the Community App backend keeps the supplier plans (the
+// Community App stand-in), under an asynchronous request, kept, finished with the plan's id; the publishing's check answers the
+// request kept of the id asked (not finished for one it does not keep). The acquisitions search for a procedure and its count, like
+// the backend's other operations, answer empty. The needs' search and the removal, the plan edit's import and export jobs and their
+// check and the delete of plans are in the other pieces (MarketplaceAppService.*.cs).
 namespace ServiceHost.Marketplace
 {
     using System.Collections.Generic;
@@ -60,7 +61,7 @@ namespace ServiceHost.Marketplace
         {
             var found = new CustomListDataContract<AcquisitionsSearchQueryResultSetDataContract>();
             int start = request.QueryParameters?.StartIdx ?? 1, end = request.QueryParameters?.EndIdx ?? int.MaxValue;
-            foreach (AnnualPurchasingPlanNADataContract acquisition in PlanAcquisitions(request.QueryParameters?.APPId).Skip(start - 1).Take(end - start + 1))
+            foreach (AnnualPurchasingPlanNADataContract acquisition in PlanItems(request.QueryParameters?.APPId, false).Skip(start - 1).Take(end - start + 1))
                 found.Add(new AcquisitionsSearchQueryResultSetDataContract
                 {
                     Id = acquisition.Id,
@@ -81,7 +82,7 @@ namespace ServiceHost.Marketplace
         {
             return new AcquisitionsSearchTotalRowsResponseMessage
             {
-                QueryResult = new CustomListDataContract<AcquisitionsSearchTotalRowsQueryResultSetDataContract> { new AcquisitionsSearchTotalRowsQueryResultSetDataContract { TotalRows = PlanAcquisitions(request.QueryParameters?.APPId).Count } },
+                QueryResult = new CustomListDataContract<AcquisitionsSearchTotalRowsQueryResultSetDataContract> { new AcquisitionsSearchTotalRowsQueryResultSetDataContract { TotalRows = PlanItems(request.QueryParameters?.APPId, false).Count } },
             };
         }
 

@@ -4,14 +4,17 @@
 // by their id: the init of the plan edit answers the plan asked for (a new draft one when none is asked for, the one kept, or its id
 // alone), on the step asked for, its steps unlocked (it locks none), the years from this one on, the plan as its latest version and
 // its previous versions with the errors and success of its last import not reported yet (the marketplace App stand-in's import
-// job; none: no import errors), its acquisitions' and needs' import and their relating with procedures offered, the procedures its
-// acquisitions are related with (the marketplace App stand-in's), the plan's flags of access (no team: full access, as the plan helper
-// reads a plan with none) and the company as one that uses teams (it holds no company setting: the edit then shows the
-// plan's team and workflows); a plan saved or created is kept (a new one with an id and a PPI of its own) and answered, on its step,
-// with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App stand-in's publishing, whose
-// asynchronous request is answered with it. The plan kept under a PPI is read by the business-line Tendering stand-in. Their
-// search answers the plans kept that hold the words and match the year, state and budget asked for. A plan's new version and its
-// previous versions are in the other piece (AppService.Versions.cs); the backend's other operations answer empty.
+// job; none: no import errors), the plan's flags of access (no team: full access, as the plan helper reads a plan with none), the
+// actions of its acquisitions' and needs' steps (add, remove, save one, import, relate with procedures) available where the plan
+// grants writing (a plan with no team; a plan's team, kept by the marketplace backend, grants it to none), its needs to be searched,
+// the procedures its acquisitions are related with (the marketplace App stand-in's) and the company as one that uses teams (it holds
+// no company setting: the edit then shows the plan's team and workflows); a plan saved or created is kept (a new one with an id, a
+// PPI of its own and its relation, under its own id, where the marketplace App stand-in keeps its acquisitions and needs) and
+// answered, on its step, with no error; one saved to be published is published (its state PUBLISHED) by the marketplace App
+// stand-in's publishing, whose asynchronous request is answered with it. The plan kept under a PPI is read by the business-line
+// Tendering stand-in. Their search answers the plans kept that hold the words and match the year, state and budget asked for. A
+// plan's new version and its previous versions are in the other piece (AppService.Versions.cs); the backend's other operations
+// answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System;
@@ -52,6 +55,8 @@ namespace ServiceHost.BLTemplate
                     plan = new AnnualPurchasingPlanDataContract { Id = request.Id ?? 0, BaseState = AppStateDataContract.DRAFT };
             int year = DateTime.UtcNow.Year;
             KeyValuePair<string, string>? import = ServiceHost.Marketplace.AppService.TakeImportFeedback(plan.Id);
+            // The plan's team grants no writing to any user (the business-line Tendering stand-in's access to a plan's document).
+            bool writes = plan.Team == null;
             return new InitAnnualPurchasingPlanEditModelResponseMessage
             {
                 CurrentAnnualPurchasingPlan = plan,
@@ -64,15 +69,21 @@ namespace ServiceHost.BLTemplate
                 hasImportErrors = !string.IsNullOrEmpty(import?.Key),
                 ImportErrorMessages = import?.Key,
                 ImportSuccessMessage = import?.Value,
-                PPCActionImportAcquisitionsAvailable = true,
-                PPCActionImportNeedsAvailable = true,
-                PPCActionRelateWithProcedures = true,
+                PPCActionImportAcquisitionsAvailable = writes,
+                PPCActionImportNeedsAvailable = writes,
+                PPCActionRelateWithProcedures = writes,
                 ListRelatedProcedures = ServiceHost.Marketplace.AppService.RelatedProcedures(plan.Id),
                 UsingTeams = true,
                 LatestAPP = true,
                 HasAccessToViewAPP = true,
                 HasAccessToWriteAPP = true,
                 HasAccessToCreateAPP = true,
+                PPCActionAddAcquisitionAvailable = writes,
+                PPCActionRemoveAcquisitionAvailable = writes,
+                PPCActionAddNeedAvailable = writes,
+                PPCActionRemoveNeedAvailable = writes,
+                PPCActionSaveAcquisitionNeedAvailable = writes,
+                ExecuteNeedsSearch = true,
             };
         }
 
@@ -131,6 +142,7 @@ namespace ServiceHost.BLTemplate
                 lastPlanId = Math.Max(lastPlanId, plan.Id);
                 plan.UniqueIdentifier = plan.UniqueIdentifier ?? Guid.NewGuid().ToString();
                 plan.PPI = plan.PPI ?? Guid.NewGuid().ToString();
+                plan.AnnualPurchasingPlanRelation = plan.AnnualPurchasingPlanRelation ?? new AnnualPurchasingPlanRelationDataContract { Id = plan.Id };
                 Plans[plan.Id] = plan;
             }
             return plan;
