@@ -374,7 +374,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + ModelKey(upload), "Acquisitions.xlsx", csv, out status);
             string check = WebApplication.Get(Regex.Match(uploaded, "'/(App/AnnualPurchasingPlanEdit/ImportExcelFile[^']*)'").Groups[1].Value, out status);
             string import = WebApplication.Get(Regex.Match(check, "'/(App/AnnualPurchasingPlanEdit/CheckImportExcel[^']*)'").Groups[1].Value, out status);
-            string started = WebApplication.Get(Regex.Match(import, "/(App/AnnualPurchasingPlanEdit/ImportNAExcel[^)]*)").Groups[1].Value, out status);
+            string started = WebApplication.Get(Regex.Match(import, "'/(App/AnnualPurchasingPlanEdit/ImportNAExcel[^']*)'").Groups[1].Value, out status);
             StringAssert.Contains("window.location.href = '/App/AnnualPurchasingPlanEdit/Update?Id=" + id + "'", started);
 
             string reopened = WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?Id=" + id, out status);

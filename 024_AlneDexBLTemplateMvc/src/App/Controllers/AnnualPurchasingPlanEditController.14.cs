@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 				if (fileInArchive)
 				{
 					writer.Write("<script language=\"javascript\">" +
-						"UseArchiveFileWithParam(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportNAExcel", true, false, checkImportExcelParams) +
+						"UseArchiveFileWithParam(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "ImportNAExcel", false, true, checkImportExcelParams) +
 						");</script>");
 				}
 				else
@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 					validationScript.Append("<script language=\"javascript\">" +
 					"BlockMessageWithImage('" + DataSheetMessages.Importing.Value + "', true);");
 
-					validationScript.Append("setTimeout(\"WaitForFileInArchiveWithParams(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckImportExcel", true, false, checkImportExcelParams) +
+					validationScript.Append("setTimeout(\"WaitForFileInArchiveWithParams(" + MVCHelper.CreateUrl(Model.ModelKey.Value, "App", "AnnualPurchasingPlanEdit", "CheckImportExcel", false, true, checkImportExcelParams) +
 						")\", " + ConfigurationManager.AppSettings["UploadWaitTime"] + ");");
 					validationScript.Append("</script>");
 					writer.Write(validationScript.ToString());
