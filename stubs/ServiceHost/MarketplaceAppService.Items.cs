@@ -1,4 +1,4 @@
-// Stand-in for the Marketplace App backend (AlneDex.Services.Marketplace.Contracts.App.IAppService), which no part ships: the plan's
+// Part of the stand-in for the Marketplace App backend (MarketplaceAppService.cs): the plan's
 // additional needs and the removal of its items, from the items it keeps (MarketplaceAppService.cs). The needs search of a plan
 // (part 024's plan edit lists them) answers the needs kept under the plan (by page), the count of them; removing the items of a plan
 // (the edit's Remove, confirmed) drops those of the ids given that the plan holds, with no error.
