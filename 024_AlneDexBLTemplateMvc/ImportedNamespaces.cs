@@ -25,6 +25,7 @@ namespace AlneDex.Archive.Client.TenderingContractNotice { }
 namespace AlneDex.Archive.Common { }
 namespace AlneDex.Archive.Common.Helpers { }
 namespace AlneDex.Archive.Contracts.MetaModel.Attributes { }
+namespace AlneDex.Archive.DS.Client { }
 namespace AlneDex.Archive.DocumentService.DataContracts { }
 namespace AlneDex.Archive.Domain { }
 namespace AlneDex.Archive.Fenlalio.FileSystem { }
@@ -41,6 +42,14 @@ namespace AlneDex.BLBaseTemplate.Mvc.Controllers { }
 namespace AlneDex.BLCore.Services.Contracts { }
 namespace AlneDex.BLCore.Services.Contracts.BusinessSources.Tendering { }
 namespace AlneDex.BLCore.Services.Contracts.Members.Tendering { }
+namespace AlneDex.BLDataSheetManager.MetaModel { }
+namespace AlneDex.BLDataSheetManager.MetaModel.Controls_m { }
+namespace AlneDex.BLDataSheetManager.MetaModel.ReferenceData_m { }
+namespace AlneDex.BLDataSheetManager.Services.Contracts.AnnualPurchasingPlanItemService { }
+namespace AlneDex.BLDataSheetManager.Services.Contracts.AnnualPurchasingPlanService { }
+namespace AlneDex.BLDataSheetManager.Services.Contracts.BLDocumentContextService { }
+namespace AlneDex.BLDataSheetManager.Services.Contracts.CPV_ReferenceData_DataClient { }
+namespace AlneDex.BLDataSheetManager.Services.Contracts.ExternalEntityLinkService { }
 namespace AlneDex.BLTemplate.Business.Tendering.Dictionaries { }
 namespace AlneDex.BLTemplate.Common.Authorization { internal static class NamespaceDoc { } }
 namespace AlneDex.BLTemplate.Common.Constants { }
@@ -67,20 +76,28 @@ namespace AlneDex.BLTemplate.MetaModel.Generated { }
 namespace AlneDex.BLTemplate.MetaModel.ProcedureProfile { }
 namespace AlneDex.BLTemplate.MetaModels { }
 namespace AlneDex.BLTemplate.MetaModels.Tendering.ViewsMetaModel { }
+namespace AlneDex.BLTemplate.Metamodel.enums { }
 namespace AlneDex.BLTemplate.Mvc.App.Actions { }
 namespace AlneDex.BLTemplate.Mvc.App.Adapters { }
 namespace AlneDex.BLTemplate.Mvc.App.Apis { }
 namespace AlneDex.BLTemplate.Mvc.App.Common { }
+namespace AlneDex.BLTemplate.Mvc.App.Controllers.Editors { }
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Mappers { }
 namespace AlneDex.BLTemplate.Mvc.App.Controls { }
 namespace AlneDex.BLTemplate.Mvc.App.Controls.Senders { }
 namespace AlneDex.BLTemplate.Mvc.App.DataSheetSheetImplementations { }
+namespace AlneDex.BLTemplate.Mvc.App.DataSources { }
 namespace AlneDex.BLTemplate.Mvc.App.Filters { }
 namespace AlneDex.BLTemplate.Mvc.App.Models.Core { }
+namespace AlneDex.BLTemplate.Mvc.App.Models.GenericOperations { }
 namespace AlneDex.BLTemplate.Mvc.App.Project { }
 namespace AlneDex.BLTemplate.Mvc.App.Resources.Elements { }
 namespace AlneDex.BLTemplate.Mvc.App.Resources.PackageTranslations { }
+namespace AlneDex.BLTemplate.Mvc.App.Routing { }
 namespace AlneDex.BLTemplate.Mvc.App.ViewCompositeConfigurations { }
+namespace AlneDex.BLTemplate.Mvc.App.ViewModels { }
+namespace AlneDex.BLTemplate.Mvc.App.ViewModels.Generated { }
+namespace AlneDex.BLTemplate.Mvc.App.WorkFlowIntegration { }
 namespace AlneDex.BLTemplate.Mvc.Archive { }
 namespace AlneDex.BLTemplate.Mvc.Authorization.Buyer { }
 namespace AlneDex.BLTemplate.Mvc.Authorization.Supplier { }
@@ -106,6 +123,8 @@ namespace AlneDex.BLTemplate.Mvc.Core.ViewElements { }
 namespace AlneDex.BLTemplate.Mvc.Core.ViewElements.Components { }
 namespace AlneDex.BLTemplate.Mvc.Core.ViewElements.Components.Core { }
 namespace AlneDex.BLTemplate.Mvc.Core.ViewElements.Components.Helpdesk { }
+namespace AlneDex.BLTemplate.Mvc.DataContext { }
+namespace AlneDex.BLTemplate.Mvc.DataMediator { }
 namespace AlneDex.BLTemplate.Mvc.Engagement { }
 namespace AlneDex.BLTemplate.Mvc.Extensions { }
 namespace AlneDex.BLTemplate.Mvc.Global.Models { }
@@ -270,6 +289,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Dto { }
 namespace AlneDex.BLTemplate.Services.Contracts.Entities.Enums { }
 namespace AlneDex.BLTemplate.Services.Contracts.Entities.Implementations { }
 namespace AlneDex.BLTemplate.Services.Contracts.Enum { }
+namespace AlneDex.BLTemplate.Services.Contracts.Exceptions { }
 namespace AlneDex.BLTemplate.Services.Contracts.ExchangeData { }
 namespace AlneDex.BLTemplate.Services.Contracts.FormPatterns.BL103 { }
 namespace AlneDex.BLTemplate.Services.Contracts.Generated { internal static class NamespaceDoc { } }
@@ -359,6 +379,7 @@ namespace AlneDex.BLTemplate.Tendering.Services.Contracts { }
 namespace AlneDex.BLTemplate.Upload.Contracts.Tendering { }
 namespace AlneDex.BLTemplate.Util.Mvc.Screens { }
 namespace AlneDex.BLTemplate.Utils { }
+namespace AlneDex.BLTemplateService.Contracts { }
 namespace AlneDex.BawSample.Tendering.Mvc { }
 namespace AlneDex.BusinessItem.MetaModel { }
 namespace AlneDex.BusinessItemLibrary.BusinessModels { }
@@ -370,6 +391,7 @@ namespace AlneDex.BusinessItemLibrary.BusinessModels.MVC.Helpers { }
 namespace AlneDex.BusinessItemLibrary.BusinessModels.MetaModels { }
 namespace AlneDex.BusinessItemLibrary.BusinessModels.MetaModels.Generated { }
 namespace AlneDex.BusinessItemLibrary.Common { }
+namespace AlneDex.BusinessItemLibrary.Excel { }
 namespace AlneDex.BusinessItemLibrary.MVC.BLControls.Controllers { }
 namespace AlneDex.BusinessItemLibrary.MVC.BLControls.Models { }
 namespace AlneDex.BusinessItemLibrary.MVC.BLControls.Service { }
@@ -399,6 +421,8 @@ namespace AlneDex.BusinessItemLibrary.MVC.ViewElements { }
 namespace AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements { }
 namespace AlneDex.BusinessItemLibrary.MVC.Wizard { }
 namespace AlneDex.BusinessItemLibrary.MetaModel { }
+namespace AlneDex.BusinessItemLibrary.Mvc.App.Controllers { }
+namespace AlneDex.BusinessItemLibrary.Mvc.App.Models { }
 namespace AlneDex.BusinessItemLibrary.Mvc.BackOffice.Widgets { }
 namespace AlneDex.BusinessItemLibrary.Mvc.CefAppLayer.Administration { }
 namespace AlneDex.BusinessItemLibrary.Mvc.Client_Code { }
@@ -414,6 +438,7 @@ namespace AlneDex.BusinessItemLibrary.Services.Configuration { }
 namespace AlneDex.BusinessItemLibrary.Services.Contracts.DataContracts { }
 namespace AlneDex.BusinessItemLibrary.Services.Contracts.ProductCategories { }
 namespace AlneDex.BusinessItemLibrary.Services.Contracts.Units { }
+namespace AlneDex.BusinessItemLibrary.Shared { }
 namespace AlneDex.BusinessItemLibrary.ValueProviders { }
 namespace AlneDex.BusinessItemLibrary.ValueProviders.Security { }
 namespace AlneDex.BusinessLine.Tendering.Models { }
@@ -457,7 +482,12 @@ namespace AlneDex.CommonBusiness.Models.DataContracts { internal static class Na
 namespace AlneDex.CommonBusiness.Mvc.Access { }
 namespace AlneDex.CommonBusiness.Mvc.AdvancedSearch.ValueFilters.ServiceContracts { }
 namespace AlneDex.CommonBusiness.Mvc.AdvancedSearch.ValueFilters.ServiceParams { }
+namespace AlneDex.CommonBusiness.Mvc.App.Conditions { }
 namespace AlneDex.CommonBusiness.Mvc.App.Converters { }
+namespace AlneDex.CommonBusiness.Mvc.App.Enumerations { }
+namespace AlneDex.CommonBusiness.Mvc.App.Models { }
+namespace AlneDex.CommonBusiness.Mvc.App.Models.Generated { }
+namespace AlneDex.CommonBusiness.Mvc.App.Models.Generated.Grid { }
 namespace AlneDex.CommonBusiness.Mvc.Areas.BusinessLine.Areas.Common.Models.Common { internal static class NamespaceDoc { } }
 namespace AlneDex.CommonBusiness.Mvc.BusinessItem { }
 namespace AlneDex.CommonBusiness.Mvc.BusinessModels.MetaModels { }
@@ -510,6 +540,8 @@ namespace AlneDex.CommonBusiness.Mvc.Validations.Generator { }
 namespace AlneDex.CommonBusiness.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.CommonBusiness.Mvc.ViewElements.Controls.Generated { internal static class NamespaceDoc { } }
 namespace AlneDex.CommonBusiness.Mvc.ViewElements.Controls.PopupControls { }
+namespace AlneDex.CommonBusiness.Mvc.ViewMediator { }
+namespace AlneDex.CommonBusiness.Mvc.ViewModels.Wizard { }
 namespace AlneDex.CommonBusiness.Mvc.ViewResults.structure { }
 namespace AlneDex.CommonBusiness.Mvc.Web { }
 namespace AlneDex.CommonBusiness.Mvc.Web.Service { }
@@ -556,10 +588,13 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Entities.Enums { internal st
 namespace AlneDex.CommonBusiness.Services.Contracts.Entities.Implementations { }
 namespace AlneDex.CommonBusiness.Services.Contracts.ExtendedAttributes { }
 namespace AlneDex.CommonBusiness.Services.Contracts.ExternalIds { }
+namespace AlneDex.CommonBusiness.Services.Contracts.FaultContracts { }
 namespace AlneDex.CommonBusiness.Services.Contracts.GenericSearch { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Message_Objects { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Model.Common { internal static class NamespaceDoc { } }
 namespace AlneDex.CommonBusiness.Services.Contracts.MvcExtensions.ExcelGeneration { }
+namespace AlneDex.CommonBusiness.Services.Contracts.OperationContracts { }
+namespace AlneDex.CommonBusiness.Services.Contracts.OperationResults { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Property { }
 namespace AlneDex.CommonBusiness.Services.Contracts.PublicFunctions { }
 namespace AlneDex.CommonBusiness.Services.Contracts.Renderers { }
@@ -634,6 +669,7 @@ namespace AlneDex.DataSheetManager.MetaModel { }
 namespace AlneDex.DataSheetManager.MetaModels { }
 namespace AlneDex.DataSheetManager.MetaModels.DataSheets { }
 namespace AlneDex.DataSheetManager.MetaModels.GenericFieldTypes { }
+namespace AlneDex.DataSheetManager.Metadata { }
 namespace AlneDex.DataSheetManager.Model { }
 namespace AlneDex.DataSheetManager.Models { }
 namespace AlneDex.DataSheetManager.Mvc { }
@@ -722,6 +758,8 @@ namespace AlneDex.Mvc.Common.Utilities { }
 namespace AlneDex.Mvc.CommonBusiness { }
 namespace AlneDex.Mvc.CommonBusiness.Models { }
 namespace AlneDex.Mvc.Community.Analyzer.Models { internal static class NamespaceDoc { } }
+namespace AlneDex.Mvc.Community.App.Managers { }
+namespace AlneDex.Mvc.Community.App_Code.Helpers { }
 namespace AlneDex.Mvc.Community.BaseModels.CategoryTreeModels.ConcreteTypeModels { }
 namespace AlneDex.Mvc.Community.Collaboration.Utils { }
 namespace AlneDex.Mvc.Community.Common.Models.Charts { internal static class NamespaceDoc { } }
@@ -885,7 +923,11 @@ namespace AlneDex.Mvc.ListManager.Helpers { }
 namespace AlneDex.Mvc.ListManager.Models { }
 namespace AlneDex.Mvc.ListManager.Providers { }
 namespace AlneDex.Mvc.Marketplace.AdvancedSearches { }
+namespace AlneDex.Mvc.Marketplace.App.Classes { }
+namespace AlneDex.Mvc.Marketplace.App.Controllers { }
 namespace AlneDex.Mvc.Marketplace.App.Converters { internal static class NamespaceDoc { } }
+namespace AlneDex.Mvc.Marketplace.App.Elements { }
+namespace AlneDex.Mvc.Marketplace.App.Managers { }
 namespace AlneDex.Mvc.Marketplace.App.Models.Enums { internal static class NamespaceDoc { } }
 namespace AlneDex.Mvc.Marketplace.App.Views { }
 namespace AlneDex.Mvc.Marketplace.AuctionSupport.Models { }
@@ -1173,6 +1215,7 @@ namespace AlneDex.ProcurementProcedureDocuments.Contracts { }
 namespace AlneDex.ProcurementProcedureDocuments.DataStructures { }
 namespace AlneDex.ProcurementProcedureDocuments.DocumentMetaModel.ProcedureDocumentMetaModel { }
 namespace AlneDex.ProcurementProcedureDocuments.Entity.EnumDeclarations { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.AdHocForm.P4P.Entities.AdHocForms { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.Entities { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.BLTemplateBLLibrary.Entities.BLElementsStructure { }
@@ -1186,6 +1229,13 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentElements { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentWrappers { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentWrappers.Collections { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Documents.Generated { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Entity { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Forms { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Forms.ContractNoticeForm { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Forms.FinancialOfferForm { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Forms.NegotiatedSection { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.EformsEntity.Entities.Forms.OpenProcedure { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Entities { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Entities.DocsManager { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Enums { }
@@ -1194,8 +1244,11 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModel { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModel.Requests { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.MetaModels { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Models { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Models.MERN { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.ProcedureInbox { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocuments { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.StaticFields { }
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel.StepProcess { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.TransferObjects { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Types { }
 namespace AlneDex.ProcurementProcedureDocuments.MetaModel.Updater { }
@@ -1211,6 +1264,7 @@ namespace AlneDex.ProcurementProcedureDocuments.ReferenceData { }
 namespace AlneDex.ProcurementProcedureDocuments.ReferenceData.CustomCatalogFactories { }
 namespace AlneDex.ProcurementProcedureDocuments.Services.Contracts.ClientProxies { }
 namespace AlneDex.ProcurementProcedureDocuments.Services.Contracts.ProcedureDocumentCatalog { }
+namespace AlneDex.ProcurementProcedureDocuments.Services.Cpc { }
 namespace AlneDex.ProcurementProcedureDocumentsModule.Mvc { }
 namespace AlneDex.ProcurementProcedureLifeCycle.Enumerations { }
 namespace AlneDex.ProcurementProcedureLifeCycle.MetaModel { }
@@ -1218,6 +1272,7 @@ namespace AlneDex.ProcurementProcedureLotProfile.Services.Client { }
 namespace AlneDex.ProcurementProcedureModel.Enumerations { }
 namespace AlneDex.ProcurementProcedureModel.MetaModel { }
 namespace AlneDex.ProcurementProcedureModule.Mvc { }
+namespace AlneDex.ProcurementProcedureProfile.App.Controllers.Generated { }
 namespace AlneDex.ProcurementProcedureProfile.Checklist.MetaModel { }
 namespace AlneDex.ProcurementProcedureProfile.CommonMetaModel { }
 namespace AlneDex.ProcurementProcedureProfile.Constants { }
@@ -1246,6 +1301,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Model { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Model.Tender.Runtime.Enums { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Models.ViewModels { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc { internal static class NamespaceDoc { } }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Attributes { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.BackCompatibility { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.BusinessItemGroups.Controllers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Models { }
@@ -1272,6 +1328,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.Tendering.Procure
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.AnnualPurchasingPlan { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Commands.TabRelated { }
+namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.DataSheetManager { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.PPP { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Private { }
@@ -1308,6 +1365,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Services.Helpers { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.Services.WebAPI.V1.Models { }
 namespace AlneDex.ProcurementProcedureProfile.Engine.TabbedPages { }
 namespace AlneDex.ProcurementProcedureProfile.Entities { }
+namespace AlneDex.ProcurementProcedureProfile.Generated { }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel.Concrete.Contexts { }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel.Tendering.Model { internal static class NamespaceDoc { } }
 namespace AlneDex.ProcurementProcedureProfile.Mvc { }
@@ -1319,11 +1377,13 @@ namespace AlneDex.ProcurementProcedureProfile.Mvc.MvcbLib { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.TenderDossier { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.ViewCompositeConfigurations { }
 namespace AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Containers.Generated { }
+namespace AlneDex.ProcurementProcedureProfile.Resources { }
 namespace AlneDex.ProcurementProcedureProfile.Service.Contracts { }
 namespace AlneDex.ProcurementProcedureProfile.Service.Contracts.ViewObjects { }
 namespace AlneDex.ProcurementProcedureProfile.Service.Tendering { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Conditions { }
+namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Data { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.InCollaboration.TenderingLot { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Item { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.LotTitle { }
@@ -1334,9 +1394,12 @@ namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Contracts.Responses.Project { }
 namespace AlneDex.ProcurementProcedureProfile.Services.Marketplace { }
 namespace AlneDex.ProcurementProcedureProfileEngine.Mvc { }
+namespace AlneDex.ProcurementProcedureProfileInitiationService.Contracts { }
+namespace AlneDex.ProcurementProcedureProfileService.Contracts { }
 namespace AlneDex.ProcurementProfile.Engine { }
 namespace AlneDex.Profile.Helpers.Enums { }
 namespace AlneDex.ReferenceData.Entities { }
+namespace AlneDex.ReferenceData.Mvc.Client.App.MVCModels.Generated { }
 namespace AlneDex.ReferenceData.Mvc.Client.Bindings { }
 namespace AlneDex.ReferenceData.Mvc.Client.Common.Criteria { internal static class NamespaceDoc { } }
 namespace AlneDex.ReferenceData.Mvc.Client.DataModel.Widgets { }
@@ -1664,6 +1727,8 @@ namespace Fenlalio.BI.MVC.Helper { }
 namespace Fenlalio.BI.MVC.Helpers { }
 namespace Fenlalio.BI.MVC.Models { }
 namespace Fenlalio.BI.Model.Template { internal static class NamespaceDoc { } }
+namespace Fenlalio.BI.Mvc.App.Controllers.Editors { }
+namespace Fenlalio.BI.Mvc.App.Models { }
 namespace Fenlalio.BI.Mvc.Lib.Providers { }
 namespace Fenlalio.BI.Mvc.ViewElements.Elements { internal static class NamespaceDoc { } }
 namespace Fenlalio.BI.MvcLib.BasicClient.Reports { }
@@ -1762,6 +1827,7 @@ namespace Fenlalio.CommonLibrary.AsyncProcessor { }
 namespace Fenlalio.CommonLibrary.Attachments { }
 namespace Fenlalio.CommonLibrary.Attachments.Enums { }
 namespace Fenlalio.CommonLibrary.Attributes.BI { }
+namespace Fenlalio.CommonLibrary.Authentication.MvcLib { }
 namespace Fenlalio.CommonLibrary.Authorize { }
 namespace Fenlalio.CommonLibrary.Authorize.Client { }
 namespace Fenlalio.CommonLibrary.AutocompleteBox { }
@@ -1967,12 +2033,17 @@ namespace Fenlalio.CommonLibrary.Common.UserSearch { }
 namespace Fenlalio.CommonLibrary.Common.Util { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Common.Util.Result { }
 namespace Fenlalio.CommonLibrary.Common.UtilTypes { }
+namespace Fenlalio.CommonLibrary.Common.WebControls { }
+namespace Fenlalio.CommonLibrary.Common.WebControls.Util { }
 namespace Fenlalio.CommonLibrary.Common.Wrappers { }
+namespace Fenlalio.CommonLibrary.Common.Xml.Export { }
+namespace Fenlalio.CommonLibrary.Common.Xml.Export.Binding { }
 namespace Fenlalio.CommonLibrary.Common.XmlEncoders { }
 namespace Fenlalio.CommonLibrary.Common.XmlModel { }
 namespace Fenlalio.CommonLibrary.CommonBase.Collections { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.CommonBase.Contracts { }
 namespace Fenlalio.CommonLibrary.CommonEnhancer.Expressions { }
+namespace Fenlalio.CommonLibrary.CommonPluginTypes.Plugin { }
 namespace Fenlalio.CommonLibrary.Communication.Email.Bodies { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Communication.Email.Contracts.Params { }
 namespace Fenlalio.CommonLibrary.CommunicationProtocol { }
@@ -1996,6 +2067,7 @@ namespace Fenlalio.CommonLibrary.Controllers.Mvc.Controllers { internal static c
 namespace Fenlalio.CommonLibrary.Controllers.Mvc.Controllers.Search { }
 namespace Fenlalio.CommonLibrary.Controllers.Mvc.Models { }
 namespace Fenlalio.CommonLibrary.Controllers.Mvc.Models.Search { }
+namespace Fenlalio.CommonLibrary.Coordinates { }
 namespace Fenlalio.CommonLibrary.Core.ApplicationEvents { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Core.Controllers { }
 namespace Fenlalio.CommonLibrary.Core.Helpers { }
@@ -2004,6 +2076,7 @@ namespace Fenlalio.CommonLibrary.CoreLib.Infrastructure.Services { internal stat
 namespace Fenlalio.CommonLibrary.CoreObjects.Elements.Forms.Controls { }
 namespace Fenlalio.CommonLibrary.CrossCutConcerns.Auditing { }
 namespace Fenlalio.CommonLibrary.CrossCutConcerns.Logging { }
+namespace Fenlalio.CommonLibrary.CultureInfo { }
 namespace Fenlalio.CommonLibrary.CustomFramework { }
 namespace Fenlalio.CommonLibrary.CustomizationSupport.Utilities { }
 namespace Fenlalio.CommonLibrary.DB.Filters { internal static class NamespaceDoc { } }
@@ -2159,6 +2232,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.BEntityBases.Generic { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Base { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Client { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Collections { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.Collections.Paging { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Common { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Common.Json { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Constants { }
@@ -2191,6 +2265,9 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Macros { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.ManageableObjectService { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Master { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Messaging { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.MetaDataTypes { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.MetaDataTypes.Messaging { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.MetaDataTypes.Workflow { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.MetaModel { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.MetaModels.Base { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.ModelEntities { }
@@ -2199,6 +2276,8 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.MultiLanguage { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Pages { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Paging { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.PersistanceLayer { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.QueryModels { }
+namespace Fenlalio.CommonLibrary.EntitiesBase.QueryModels.Paging { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.QueryToolkit { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.Querybuilder.Utils { }
 namespace Fenlalio.CommonLibrary.EntitiesBase.References { }
@@ -2275,8 +2354,10 @@ namespace Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes { }
 namespace Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore { }
 namespace Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore.Entities { }
 namespace Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore.Entities.Procurement { }
+namespace Fenlalio.CommonLibrary.Helpers.Content { }
 namespace Fenlalio.CommonLibrary.Helpers.Exceptions { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Helpers.Extension { }
+namespace Fenlalio.CommonLibrary.Helpers.MvcCustomHtml { }
 namespace Fenlalio.CommonLibrary.Helpers.PaginationHelpers { }
 namespace Fenlalio.CommonLibrary.Helpers.Rss { }
 namespace Fenlalio.CommonLibrary.Helpers.Translations { }
@@ -2333,6 +2414,7 @@ namespace Fenlalio.CommonLibrary.Mail.DataContracts.Core { }
 namespace Fenlalio.CommonLibrary.MailKit { }
 namespace Fenlalio.CommonLibrary.MailMessageBuilding { }
 namespace Fenlalio.CommonLibrary.Main { }
+namespace Fenlalio.CommonLibrary.Manageable.Localization.Mvc { }
 namespace Fenlalio.CommonLibrary.Managers.Entities { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Managers.Entities.Options { }
 namespace Fenlalio.CommonLibrary.Mappers { }
@@ -2397,8 +2479,14 @@ namespace Fenlalio.CommonLibrary.MetaModels.Elements { }
 namespace Fenlalio.CommonLibrary.MetaModels.Elements.SpecificAppraisals { }
 namespace Fenlalio.CommonLibrary.MetaModels.Elements.SpecificAppraisals.SpecificAppraisalInputs { }
 namespace Fenlalio.CommonLibrary.MetaModels.Engine { }
+namespace Fenlalio.CommonLibrary.MetaModels.Entities.Contracts { }
+namespace Fenlalio.CommonLibrary.MetaModels.Entities.Contracts.Base { }
+namespace Fenlalio.CommonLibrary.MetaModels.Entities.Contracts.Collections { }
+namespace Fenlalio.CommonLibrary.MetaModels.Entities.Contracts.Localization { }
+namespace Fenlalio.CommonLibrary.MetaModels.Entities.Contracts.Search { }
 namespace Fenlalio.CommonLibrary.MetaModels.Entities.Transitions { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MetaModels.EntityMetaModel { }
+namespace Fenlalio.CommonLibrary.MetaModels.EntityModel.Contracts { }
 namespace Fenlalio.CommonLibrary.MetaModels.EntitySchemaMetaModel { }
 namespace Fenlalio.CommonLibrary.MetaModels.Enum { }
 namespace Fenlalio.CommonLibrary.MetaModels.Enums.Data { internal static class NamespaceDoc { } }
@@ -2425,6 +2513,7 @@ namespace Fenlalio.CommonLibrary.MetaModels.InputItems.TextItem.TextItemValues {
 namespace Fenlalio.CommonLibrary.MetaModels.Instances { }
 namespace Fenlalio.CommonLibrary.MetaModels.Internal { }
 namespace Fenlalio.CommonLibrary.MetaModels.LabelMetaModel { }
+namespace Fenlalio.CommonLibrary.MetaModels.Localization.Contracts { }
 namespace Fenlalio.CommonLibrary.MetaModels.MVC.ViewsMetaModel { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MetaModels.Macros { }
 namespace Fenlalio.CommonLibrary.MetaModels.Mapper { }
@@ -2519,6 +2608,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.AppLib.Jobs { }
 namespace Fenlalio.CommonLibrary.MvcBase.AppLib.Reports { }
 namespace Fenlalio.CommonLibrary.MvcBase.Application { }
 namespace Fenlalio.CommonLibrary.MvcBase.Archive { }
+namespace Fenlalio.CommonLibrary.MvcBase.Authentication.Interface { }
 namespace Fenlalio.CommonLibrary.MvcBase.Authorization { }
 namespace Fenlalio.CommonLibrary.MvcBase.Authorization.Models { }
 namespace Fenlalio.CommonLibrary.MvcBase.BIREV { }
@@ -2603,6 +2693,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.HelperClasses { }
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers.AccessControl { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcBase.InformationLog { }
 namespace Fenlalio.CommonLibrary.MvcBase.Infrastructure.ValidationProviders { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcBase.Interface { }
 namespace Fenlalio.CommonLibrary.MvcBase.Internationalization { }
 namespace Fenlalio.CommonLibrary.MvcBase.Language { }
 namespace Fenlalio.CommonLibrary.MvcBase.Log { }
@@ -2677,6 +2768,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Search.Models { internal static class N
 namespace Fenlalio.CommonLibrary.MvcBase.SearchForm { }
 namespace Fenlalio.CommonLibrary.MvcBase.SearchModels { }
 namespace Fenlalio.CommonLibrary.MvcBase.SearchResults { }
+namespace Fenlalio.CommonLibrary.MvcBase.Security.Interfaces { }
 namespace Fenlalio.CommonLibrary.MvcBase.Serialize { }
 namespace Fenlalio.CommonLibrary.MvcBase.ServiceInvoker { }
 namespace Fenlalio.CommonLibrary.MvcBase.ServiceUtilities { }
@@ -2872,11 +2964,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Management.Models { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.MasterDetailView { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Messages { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Meta.MetaActions { }
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Mock { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Profile { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Providers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Rest { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Routes { }
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers.Shared { }
+namespace Fenlalio.CommonLibrary.MvcLib.ControllersBase { }
+namespace Fenlalio.CommonLibrary.MvcLib.ControllersBase.Attributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.ControllersSmartBuilder { }
 namespace Fenlalio.CommonLibrary.MvcLib.ControllersSupport { }
 namespace Fenlalio.CommonLibrary.MvcLib.ControllersSupport.Validators { }
@@ -2950,9 +3045,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.DynamicForms.ReadOnlyFields { }
 namespace Fenlalio.CommonLibrary.MvcLib.DynamicForms.Validators.Input { }
 namespace Fenlalio.CommonLibrary.MvcLib.DynamicQuery { }
 namespace Fenlalio.CommonLibrary.MvcLib.ECORows { }
+namespace Fenlalio.CommonLibrary.MvcLib.Editing { }
 namespace Fenlalio.CommonLibrary.MvcLib.EditorHelpers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Encoding { }
 namespace Fenlalio.CommonLibrary.MvcLib.Engine { }
+namespace Fenlalio.CommonLibrary.MvcLib.Entities.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntitiesBase { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntitiesBase.Sequences { }
 namespace Fenlalio.CommonLibrary.MvcLib.EntityActions { }
@@ -2966,6 +3063,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.EventHandling.EventArguments { internal 
 namespace Fenlalio.CommonLibrary.MvcLib.EventManagement { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExcelTables { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExceptionFilter { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExceptionHandling.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExceptionHandling.Exceptions { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ExceptionModels { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExecutionState { }
@@ -2973,6 +3071,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Executions { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExportFile { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExportImpl { }
 namespace Fenlalio.CommonLibrary.MvcLib.ExportProcessing { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExpressionParsing.ExpressionProviders.ReferenceDataExpressions { }
+namespace Fenlalio.CommonLibrary.MvcLib.ExpressionParsing.ExpressionProviders.ReferenceDataExpressions.Context { }
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions.AST { }
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions.Actions { }
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions.Binary { }
@@ -3077,6 +3177,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.Base { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.DragAndDrop { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.Impl { }
 namespace Fenlalio.CommonLibrary.MvcLib.HtmlWrappers.RadControls { }
+namespace Fenlalio.CommonLibrary.MvcLib.HyperLinks { }
 namespace Fenlalio.CommonLibrary.MvcLib.IO { }
 namespace Fenlalio.CommonLibrary.MvcLib.IO.Validation { }
 namespace Fenlalio.CommonLibrary.MvcLib.Identification { }
@@ -3143,6 +3244,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Menu.Generated { internal static class N
 namespace Fenlalio.CommonLibrary.MvcLib.MenuManager { }
 namespace Fenlalio.CommonLibrary.MvcLib.MenuSystem { }
 namespace Fenlalio.CommonLibrary.MvcLib.MessageBox.Message { }
+namespace Fenlalio.CommonLibrary.MvcLib.MessageBoxes.Factories { }
+namespace Fenlalio.CommonLibrary.MvcLib.MessageBoxes.Messages { }
+namespace Fenlalio.CommonLibrary.MvcLib.MessageBoxes.Messages.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.MessageResultItems { }
 namespace Fenlalio.CommonLibrary.MvcLib.Messages.RequestMessages { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Messages.ResponseMessages { }
@@ -3215,6 +3319,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.MultiLanguage.Images { internal static c
 namespace Fenlalio.CommonLibrary.MvcLib.MultiLanguage.MultilanguageTexts { }
 namespace Fenlalio.CommonLibrary.MvcLib.MultiLanguage.View { }
 namespace Fenlalio.CommonLibrary.MvcLib.MultiModelManagement { }
+namespace Fenlalio.CommonLibrary.MvcLib.MultiThread { }
+namespace Fenlalio.CommonLibrary.MvcLib.MultiThread.ViewElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.Mvc.Models { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Mvc.ProcessManager { }
 namespace Fenlalio.CommonLibrary.MvcLib.Mvc.Routing { }
@@ -3228,6 +3334,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ObjectSerializer { }
 namespace Fenlalio.CommonLibrary.MvcLib.ObjectSerializersDeserializers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Observers { }
 namespace Fenlalio.CommonLibrary.MvcLib.Ontology { }
+namespace Fenlalio.CommonLibrary.MvcLib.Operation { }
 namespace Fenlalio.CommonLibrary.MvcLib.OperationLog { }
 namespace Fenlalio.CommonLibrary.MvcLib.PageActions { }
 namespace Fenlalio.CommonLibrary.MvcLib.PageElements { }
@@ -3244,6 +3351,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Pagination.Query.Sortings { }
 namespace Fenlalio.CommonLibrary.MvcLib.ParameterMappings { }
 namespace Fenlalio.CommonLibrary.MvcLib.Parameters.StringParsers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Path { }
+namespace Fenlalio.CommonLibrary.MvcLib.Persistance { }
 namespace Fenlalio.CommonLibrary.MvcLib.Players { }
 namespace Fenlalio.CommonLibrary.MvcLib.PlugIn { }
 namespace Fenlalio.CommonLibrary.MvcLib.Plugins { internal static class NamespaceDoc { } }
@@ -3263,6 +3371,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.RedirectActions { }
 namespace Fenlalio.CommonLibrary.MvcLib.RefenceModels { }
 namespace Fenlalio.CommonLibrary.MvcLib.Reflectors { }
 namespace Fenlalio.CommonLibrary.MvcLib.RemoteState { }
+namespace Fenlalio.CommonLibrary.MvcLib.Render.Display.RenderElements { }
+namespace Fenlalio.CommonLibrary.MvcLib.Render.Display.RenderElements.Elements { }
 namespace Fenlalio.CommonLibrary.MvcLib.RenderSupport { }
 namespace Fenlalio.CommonLibrary.MvcLib.Renderer.Common.DTO { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Renderer.DTO { }
@@ -3313,6 +3423,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Schema { }
 namespace Fenlalio.CommonLibrary.MvcLib.Schema.Data { }
 namespace Fenlalio.CommonLibrary.MvcLib.Schema.DmlCommands { }
 namespace Fenlalio.CommonLibrary.MvcLib.Scripts.ViewElementsGenerationImpl { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.Security.Attributes.Authorization.Access { }
+namespace Fenlalio.CommonLibrary.MvcLib.Security.Attributes.Base { }
+namespace Fenlalio.CommonLibrary.MvcLib.Security.Attributes.Engine { }
 namespace Fenlalio.CommonLibrary.MvcLib.Security.Binder { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Security.Binder.Model { }
 namespace Fenlalio.CommonLibrary.MvcLib.Security.Handlers { }
@@ -3379,6 +3492,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ChartManipulation.Pie { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Charts { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ComponentAPITreeModel { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Configuration { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Controllers.ServerCallback { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Creators { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.DataClasses { }
@@ -3407,13 +3521,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.TableHeaderModel { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Tables { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Track { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.TypeConverters { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Validations { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollectionConfigurations { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeFormatters { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Additional { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Attributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Interfaces { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.RequestValidation { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueSelectors { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.Values { }
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewModels { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ViewState { }
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.VirtualPaths.Identifiers { }
@@ -3437,6 +3555,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Util.Screens.Panel { }
 namespace Fenlalio.CommonLibrary.MvcLib.Util.Screens.Table { }
 namespace Fenlalio.CommonLibrary.MvcLib.Utils.Log { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.Utils.Meta { }
+namespace Fenlalio.CommonLibrary.MvcLib.Utils.Serialization { }
 namespace Fenlalio.CommonLibrary.MvcLib.Utils.Serializer { }
 namespace Fenlalio.CommonLibrary.MvcLib.Utils.Tables { }
 namespace Fenlalio.CommonLibrary.MvcLib.Utils.Validations { }
@@ -3460,6 +3579,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewData.GridData { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewData.ViewElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElement { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElementHelpers { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.AXControls { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.AbstractElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionTypes { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.AggregatedElements { }
@@ -3477,6 +3597,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Catalog { internal static c
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElement { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElement.DrillDownVariables { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElement.SelectableSeries { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartElementContracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientMessage { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientValidation { }
@@ -3502,6 +3623,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Modals { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Modals.Desktop { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Modals.Mobile { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Pages.Desktop { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters.TextExtractors { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters.Uploaders { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters.UserGrids { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters.Utils { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Css { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Css.Class { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.CultureStateSwitches { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.CultureTriggerStateSwitches { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomViews { }
@@ -3511,9 +3638,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.Lists { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.OrderTransformer { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGridViewLayouts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPages { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DataQueryExplorer { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.DataSourceSettings { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DataTable { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.DateTimeView { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators.JStreeDecorator { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Defaults { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Designers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Display { }
@@ -3534,13 +3663,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Columns { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Combos { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CommonMethods { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composites { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Coordination { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Coordination.Scheduler { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataGrid { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataQueryExplorer { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataQueryExplorer.Chrono { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataQueryExplorer.Chrono.Contracts { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataQueryExplorer.DataTransformations { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataQueryExplorer.Exceptions { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DatePickers { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DateTime { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicDetailsGrids.BaseClasses { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicDetailsGrids.Models { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EditElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Editor { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementWrappers { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventHandlerElements { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.Base { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.Excel { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.HTML { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.HTML.CharActivity { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.HTML.CharActivity.Series { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.Interface { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.Pdf { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExportOutputs.RTF { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Filter { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormsElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GenericElements { }
@@ -3564,6 +3711,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ModalView { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Model { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ObjectInterfaces { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PagedGridView { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ProcedureDocument.Tree { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PropertyInterfaces { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RY.ShortCalendar { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Render { }
@@ -3572,6 +3720,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SeparatorRow { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SimpleElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Specialized { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Stateful { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Columns { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Enums { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Exporting { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Exporting.Base { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Exporting.Excel { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Filters.Columns { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.GroupHeader { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Subgrids { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabularData.Subgrids.Contracts { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Text { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Text.BaseControls { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tile { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueFormatters { }
@@ -3580,6 +3740,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Workflow { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Engines { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Commands { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Executors { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Export.Contracts { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ExportData { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ExportData.Outputs.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.Fields.Types { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.Generic { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.Relationship { }
@@ -3621,7 +3784,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Interactions.Actions { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterators { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.JQueryGrid { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouting { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Core { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Generic { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Netting { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Legacy { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ListElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ListInformation { }
@@ -3655,10 +3820,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.Generated { internal s
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuElements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuObjects { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuViewElements { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.Contracts { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.Splitbutton { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBox { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Misc { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Mixed { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Modal { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalWindows { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Names { }
@@ -3681,6 +3848,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers.Options { interna
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryBuilderV2 { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Refresh { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Reporting { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Responsiveness.Core { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Responsiveness.Elements { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts.Ajax { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts.Ajax.Extensions { }
@@ -3694,13 +3863,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins.Attributes { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.SourceMenu { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Stateful { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Stateful.Generated { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Stencils { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Structs { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.SubGridTotalsOperators { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Submitting { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.SummaryRowDefinition { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.SupportObjects { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TableElements { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Base { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.EditTables { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularData.Adapters { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularData.Filters { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularData.SubGrids { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateLibrary { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateLibrary.Enumerations { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateParameters { }
@@ -3728,12 +3902,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformations.Span { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformations.TemplateField { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformations.TextBox { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView.Node { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Trigger { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Authorization { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ButtonsAndLinks { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ButtonsAndLinks.Hypertext { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Canvas { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Collections { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.CustomTriggers { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Downloading { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IO { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Notifications { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Reporting { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Validation { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Workflow { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Types.Toolset { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Updates { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.UserDefinedGrid { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.UserDefinedGrid.UserGridExtensions { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.UserDefinedGrid.UserGridExtensions.Buttons { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.ValueValidations.ValueValidationClasses { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Valuation { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Valuation.Popups { }
@@ -3784,6 +3970,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewLogic { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewMenus { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.Common { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.Extensions { }
+namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.Gui { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.NavigationTree { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.Pagination { }
 namespace Fenlalio.CommonLibrary.MvcLib.ViewModels.Proxies { }
@@ -3833,7 +4020,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.XmlForms { }
 namespace Fenlalio.CommonLibrary.MvcLib.Z.EntityFramework.Plus { }
 namespace Fenlalio.CommonLibrary.MvcLib.Z.ExtensionMethods { }
 namespace Fenlalio.CommonLibrary.MvcMessageHandler { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions.Concurrency { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions.DataPrivacy { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions.Locking { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions.Reset { }
+namespace Fenlalio.CommonLibrary.MvcSecurity.Exceptions.Security { }
 namespace Fenlalio.CommonLibrary.NewWeb.MVC { }
+namespace Fenlalio.CommonLibrary.NodeAdapter.Plugin { }
 namespace Fenlalio.CommonLibrary.Notifications.Server { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.OfflineData { }
 namespace Fenlalio.CommonLibrary.OutputFormatters { }
@@ -3870,6 +4064,7 @@ namespace Fenlalio.CommonLibrary.ReferenceData.Mvc.Client.MvcControllers { inter
 namespace Fenlalio.CommonLibrary.ReferenceData.Services.Contracts { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.DataTransferObjects { }
 namespace Fenlalio.CommonLibrary.ReferenceDataInterfaces { }
+namespace Fenlalio.CommonLibrary.ReferenceDataServices.Contracts { }
 namespace Fenlalio.CommonLibrary.Reflection.ExpressionsHelpers { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.ReflectionWise { }
 namespace Fenlalio.CommonLibrary.Renderers { }
@@ -3881,8 +4076,10 @@ namespace Fenlalio.CommonLibrary.Reporting.Views.DataContracts { }
 namespace Fenlalio.CommonLibrary.Reports.Contracts { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.ReportsManager { }
 namespace Fenlalio.CommonLibrary.ReportsViewer { }
+namespace Fenlalio.CommonLibrary.RequestData { }
 namespace Fenlalio.CommonLibrary.ResourceIdentifierProvider { }
 namespace Fenlalio.CommonLibrary.Resources.Interfaces { internal static class NamespaceDoc { } }
+namespace Fenlalio.CommonLibrary.Routing { }
 namespace Fenlalio.CommonLibrary.Rules.BO { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.SOA.Context.Enums { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.SOA.RuleEngine { }
@@ -4067,6 +4264,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.ReportingProperties { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.BasicReport { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.DataContracts { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Reports.ExcelReports { }
+namespace Fenlalio.CommonLibrary.Services.Contracts.Repositories { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Requests.ProcessManagement { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Requests.StandardLibrary { }
 namespace Fenlalio.CommonLibrary.Services.Contracts.Responses.ProcessManagement { }
@@ -4142,6 +4340,7 @@ namespace Fenlalio.CommonLibrary.ServicesCommon.ServiceClientService.Services { 
 namespace Fenlalio.CommonLibrary.ServicesExtensions { }
 namespace Fenlalio.CommonLibrary.ServicesLib { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.ServicesProxies { }
+namespace Fenlalio.CommonLibrary.ServicesReporting.Services.Reporting { }
 namespace Fenlalio.CommonLibrary.SessionCache { }
 namespace Fenlalio.CommonLibrary.SmartBLXmlItemModel { }
 namespace Fenlalio.CommonLibrary.Sorting { internal static class NamespaceDoc { } }
@@ -4166,6 +4365,7 @@ namespace Fenlalio.CommonLibrary.TranslatorOrm { }
 namespace Fenlalio.CommonLibrary.TreeModel.Nodes { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Ui.Contracts.Messages { }
 namespace Fenlalio.CommonLibrary.UserControls { }
+namespace Fenlalio.CommonLibrary.Utils.Attributes.PluginTypeInfo { }
 namespace Fenlalio.CommonLibrary.Utils.JSON { internal static class NamespaceDoc { } }
 namespace Fenlalio.CommonLibrary.Utils.Serialization { }
 namespace Fenlalio.CommonLibrary.ValidateManager { }
@@ -4190,6 +4390,47 @@ namespace Fenlalio.CommonLibrary.WorkflowHelpers.Services.Contracts { }
 namespace Fenlalio.CommonLibrary.Workspace { }
 namespace Fenlalio.CommonLibrary.XslTransformations { }
 namespace Fenlalio.CommonLibrary.languages { }
+namespace Fenlalio.CommonLibraryClientIntegration.ApplicationContainer { }
+namespace Fenlalio.CommonLibraryClientIntegration.ControllerSupport { }
+namespace Fenlalio.CommonLibraryClientIntegration.ControllerSupport.RegionSupportMvc.Attributes { }
+namespace Fenlalio.CommonLibraryClientIntegration.UiControlsRendering.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewDefinition { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewDefinition.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewDefinition.Contracts.PdfResources { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewDefinition.Contracts.UserInterface { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewDefinition.Utils { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Adapters.MvcLib { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Bundles { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Bundles.ClientAccess { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Converters { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Converters.ExportData { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Core { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.DataQueryExplorer.DataProvider { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.DataQueryExplorer.Ui { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.DynamicDetailsGrids.BaseClasses { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Exceptions { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Exceptions.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.FenlalioUserTaskQueueManager.UI { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.FenlalioUserTaskQueueManager.Utils { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Forms.Builder { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Forms.Mapper { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Managers { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Managers.ViewModelLifeCicle { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Menus.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Models { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.ProcedureDocuments.Tree { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.TabularData { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.TabularData.Outputs { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Base { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Elements { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Elements.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Enums { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Enums.Containers { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Toolbars.Templates.Contracts { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.Triggers.Conditions.Specific { }
+namespace Fenlalio.CommonLibraryClientIntegration.ViewElements.UserGridExtensions { }
 namespace Fenlalio.ContentManagement.MetaModels { }
 namespace Fenlalio.Context.Infrastructure.Instance { }
 namespace Fenlalio.Context.Infrastructure.Modules.Metadata { }
@@ -4233,7 +4474,9 @@ namespace Fenlalio.ReferenceData.MetaModels { }
 namespace Fenlalio.ReferenceData.MetaModelsLib { }
 namespace Fenlalio.ReferenceData.Model.Sets { internal static class NamespaceDoc { } }
 namespace Fenlalio.ReferenceData.Mvc.Adapters { }
+namespace Fenlalio.ReferenceData.Mvc.App.Managers { }
 namespace Fenlalio.ReferenceData.Mvc.App.Models { }
+namespace Fenlalio.ReferenceData.Mvc.App.Models.Generated { }
 namespace Fenlalio.ReferenceData.Mvc.AttributeDescriptors { }
 namespace Fenlalio.ReferenceData.Mvc.Binders.DS { }
 namespace Fenlalio.ReferenceData.Mvc.BusinessObjectsWrappers { }
@@ -4349,6 +4592,7 @@ namespace Fenlalio.Translator.Services.Contracts.DataContracts.Filters { interna
 namespace Fenlalio.Translator.Services.Contracts.DataContracts.Requests { }
 namespace Fenlalio.Translator.Services.Contracts.DataContracts.Responses { }
 namespace Fenlalio.Translator.Services.Contracts.DataContracts.SearchFilters { }
+namespace Fenlalio.Translator.Services.Contracts.DataTransferContracts.DataContracts { }
 namespace Fenlalio.Translator.Services.Contracts.Descriptors { }
 namespace Fenlalio.Translator.Services.Contracts.DomainDto.Basic { }
 namespace Fenlalio.Translator.Services.Contracts.Dto.Logical { internal static class NamespaceDoc { } }

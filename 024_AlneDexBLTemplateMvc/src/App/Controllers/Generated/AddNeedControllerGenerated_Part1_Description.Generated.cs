@@ -1,8 +1,11 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.Coordinates;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ControllersBase;
+using Fenlalio.CommonLibrary.MvcLib.ControllersBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -8,6 +8,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.RequestData;
 using Fenlalio.CommonLibrary.MetaData;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -20,12 +21,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModalDialog;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Services.Contracts.Data;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.App;
+using AlneDex.Mvc.Marketplace.App.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
+using AlneDex.BLTemplate.Services.Contracts.Exceptions;
+using AlneDex.BusinessItemLibrary.Excel;
+using AlneDex.BusinessItemLibrary.Mvc.App.Controllers;
+using AlneDex.BusinessItemLibrary.Mvc.App.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Data;
@@ -34,7 +41,9 @@ using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Mvc;
+using AlneDex.BusinessItemLibrary.Shared;
 using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.App;
 
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
     public abstract partial class AddNeedSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.App.Models.AnnualPurchasingPlanEditModel> {

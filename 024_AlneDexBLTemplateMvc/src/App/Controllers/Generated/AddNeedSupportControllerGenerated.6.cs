@@ -7,10 +7,13 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common.WebControls;
+    using Fenlalio.CommonLibrary.Common.WebControls.Util;
     using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Security;
+    using Fenlalio.CommonLibrary.MvcBase.Security.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,14 +1,26 @@
 using AlneDex.BLTemplate.Mvc.App.Models;
 using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.CommonBusiness.Mvc.App.Enumerations;
+using AlneDex.CommonBusiness.Mvc.App.Models;
+using AlneDex.CommonBusiness.Mvc.App.Models.Generated;
+using AlneDex.CommonBusiness.Mvc.App.Models.Generated.Grid;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
+using AlneDex.CommonBusiness.Services.Contracts.FaultContracts;
+using AlneDex.CommonBusiness.Services.Contracts.OperationContracts;
+using AlneDex.CommonBusiness.Services.Contracts.OperationResults;
+using AlneDex.Mvc.Community.App.Managers;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Models.Generated;
+using AlneDex.Mvc.Marketplace.App.Classes;
+using AlneDex.Mvc.Marketplace.App.Controllers;
+using AlneDex.Mvc.Marketplace.App.Managers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.App.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.DataSheetManager;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Logging;
@@ -20,7 +32,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Tracing;
+using Fenlalio.ReferenceData.Mvc.App.Managers;
 using Fenlalio.ReferenceData.Mvc.App.Models;
+using Fenlalio.ReferenceData.Mvc.App.Models.Generated;
+using Fenlalio.Translator.Services.Contracts.DataTransferContracts.DataContracts;
 using System.Collections.Generic;
 namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 {
