@@ -1,24 +1,25 @@
 // Part of the stand-in for the Community App backend (AppService.cs): the exports of part 004's plan management (of the plans or
 // the acquisitions and needs its search finds) and the export jobs of its plan View (its "Export all" and Excel templates) and of
 // its plans grid's rows (a row's "Download": all of the plan's acquisitions and needs). A job is done when it is created: the
-// plan's acquisitions and/or needs kept in memory, as the export asks, are written as CSV and stored in the archive (part 021,
-// hosted in this process) as a file of its "Public" location, which the screen turns into its address (RetrievePublicFileURI) and
-// RetrieveFile.aspx serves; the job's check answers it finished, with the file's id and name.
-// StoreCsvInArchive stores any rows so (the plan management's exports too); ExportPlanItems does a job's work on the items given (the
-// marketplace App stand-in's export jobs of part 024's plan edit too).
+// plan's acquisitions and/or needs kept in memory, as the export asks, are written as an Excel workbook (.xlsx; CSV for the exports
+// named CSV) and stored in the archive (part 021, hosted in this process) as a file of its "Public" location, which the screen turns
+// into its address (RetrievePublicFileURI) and RetrieveFile.aspx serves; the job's check answers it finished, with the file's id and name.
+// StoreInArchive writes and stores any rows so, through the MiniExcel package (the plan management's exports too); ExportPlanItems
+// does a job's work on the items given (the marketplace App stand-in's export jobs of part 024's plan edit too).
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
     using System.Globalization;
     using System.Linq;
+    using System.IO;
     using System.Security.Cryptography;
-    using System.Text;
     using System.Xml.Linq;
     using AlneDex.Services.Archive;
     using AlneDex.Services.Archive.Cache;
     using AlneDex.Services.Community.Contracts.App;
     using Fenlalio.Archive.Entities.Base;
+    using MiniExcelLibs;
     using TypeLOVDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract;
 
     public partial class AppService
@@ -48,16 +49,17 @@ namespace ServiceHost.Community
 
         /// <summary>
         /// The work of an export job on a plan's acquisitions and needs given: those its entity type asks for ("All" the acquisitions and
-        /// needs, "Needs" the needs, "Acquisitions" (and "AcquisitionsCSV") the acquisitions), acquisitions first, written as CSV and
-        /// stored in the archive; the job's feedback (no error) and content (the file's id and name), as the screens read them.
+        /// needs, "Needs" the needs, "Acquisitions" (and "AcquisitionsCSV", "Acquisitions_CSV") the acquisitions; "Acquisitions_Header"
+        /// none, the header row alone), acquisitions first, written as a workbook (as CSV for the kinds named CSV) and stored in the
+        /// archive; the job's feedback (no error) and content (the file's id and name), as the screens read them.
         /// </summary>
         internal static void ExportPlanItems(long appId, string entityType, IEnumerable<AnnualPurchasingPlanNASupplierDataContract> planItems, out string feedbackData, out string contentData)
         {
             var kinds = entityType == "All" ? new[] { TypeLOVDataContract.Acquisition, TypeLOVDataContract.Need }
                 : new[] { entityType == "Needs" ? TypeLOVDataContract.Need : TypeLOVDataContract.Acquisition };
-            var items = planItems.Where(item => item.Type.HasValue && kinds.Contains(item.Type.Value)).OrderBy(item => Array.IndexOf(kinds, item.Type.Value)).ThenBy(item => item.Id);
-            string fileName = "AnnualPurchasingPlan" + appId + "_" + entityType + ".csv";
-            string fileId = StoreCsvInArchive(fileName, Rows(items, exportedColumns));
+            var items = planItems.Where(item => !entityType.EndsWith("_Header") && item.Type.HasValue && kinds.Contains(item.Type.Value)).OrderBy(item => Array.IndexOf(kinds, item.Type.Value)).ThenBy(item => item.Id);
+            string fileName = "AnnualPurchasingPlan" + appId + "_" + entityType + (entityType.EndsWith("CSV") ? ".csv" : ".xlsx");
+            string fileId = StoreInArchive(fileName, Rows(items, exportedColumns));
             feedbackData = new XElement("FeedbackData", new XElement("ErrorMessages", string.Empty)).ToString();
             contentData = new XElement("ContentData", new XElement("ExportedFileId", fileId), new XElement("ExportedFileName", fileName)).ToString();
         }
@@ -65,18 +67,18 @@ namespace ServiceHost.Community
         // The plan management's "Export" of its plans found (all of them, as its search finds them).
         public SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAppSearchToExcel(SupplierAnnualPurchasingPlanExportAppSearchToExcelRequestMessage request)
         {
-            const string fileName = "AnnualPurchasingPlans.csv";
+            const string fileName = "AnnualPurchasingPlans.xlsx";
             var rows = Rows(PlansFound(request.AppSearchQueryParameters), new[] { "Entity", "Year", "PublishingDate", "GlobalValue", "CurrencyCode", "Version", "PPI" });
-            return new SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage { FileId = StoreCsvInArchive(fileName, rows), FileName = fileName };
+            return new SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage { FileId = StoreInArchive(fileName, rows), FileName = fileName };
         }
 
         // The plan management's "Export" of its acquisitions and needs found (all of them, as its search finds them).
         public SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcel(SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelRequestMessage request)
         {
-            const string fileName = "AnnualPurchasingPlansAcquisitionsNeeds.csv";
+            const string fileName = "AnnualPurchasingPlansAcquisitionsNeeds.xlsx";
             var rows = Rows(AcquisitionsNeedsFound(request.AcquisitionsNeedsSearchQueryParameters), new[] { "Entity", "Year", "Description", "Categories", "BeginDate", "ExpectedDuration",
                 "ExpectedDurationUnit", "ProcedureTypeName", "TotalValue", "CurrencyCode", "LocationCode", "ContactName", "ContactPhone", "ContactEmail" });
-            return new SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage { FileId = StoreCsvInArchive(fileName, rows), FileName = fileName };
+            return new SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage { FileId = StoreInArchive(fileName, rows), FileName = fileName };
         }
 
         // The header row of the columns (the items' members) and a row of each item's values.
@@ -94,14 +96,15 @@ namespace ServiceHost.Community
         }
 
         /// <summary>
-        /// Writes the rows as CSV (comma separated, a field holding a comma, quote or line break quoted; UTF-8) and stores it in the
-        /// archive's "Public" location under the id the archive names files by (its content's hash followed by its name's); the id.
+        /// Writes the rows as an Excel workbook of one sheet (as CSV, UTF-8, for a name ending ".csv") and stores it in the archive's
+        /// "Public" location under the id the archive names files by (its content's hash followed by its name's); the id.
         /// </summary>
-        internal static string StoreCsvInArchive(string fileName, IEnumerable<IEnumerable<string>> rows)
+        internal static string StoreInArchive(string fileName, IEnumerable<string[]> rows)
         {
-            string csv = string.Join("\r\n", rows.Select(row => string.Join(",", row.Select(field => field == null ? string.Empty
-                : field.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? field : "\"" + field.Replace("\"", "\"\"") + "\"")))) + "\r\n";
-            byte[] data = Encoding.UTF8.GetBytes(csv);
+            var stream = new MemoryStream();
+            stream.SaveAs(rows.Select(row => Enumerable.Range(0, row.Length).ToDictionary(column => column.ToString(CultureInfo.InvariantCulture), column => (object)row[column])).ToList(),
+                printHeader: false, excelType: fileName.EndsWith(".csv") ? ExcelType.CSV : ExcelType.XLSX);
+            byte[] data = stream.ToArray();
             string fileId;
             using (var sha1 = SHA1.Create())
                 fileId = FileArchive.GetFileHashName(fileName, BitConverter.ToString(sha1.ComputeHash(data)));

@@ -1,7 +1,8 @@
 // Part of the stand-in for the Marketplace App backend (MarketplaceAppService.cs): the import job of part 024's plan edit. It reads each
 // file the job names from the archive (part 021, hosted in this process), where the plan edit's upload keeps it as a temporary file of
-// the user and company, as CSV in the form the plan's exports give (the Community App stand-in's: a header row naming the exported
-// columns, then a row an item); each row is added to the plan as an acquisition or a need (as the job's entity type says), with the
+// the user and company, as an Excel workbook (.xlsx, through the MiniExcel package) in the form the plan's exports give (the Community
+// App stand-in's: a header row naming the exported columns, then a row an item); a file it cannot read so (an .xls) is reported in the
+// job's feedback; each row is added to the plan as an acquisition or a need (as the job's entity type says), with the
 // plan's contact the job is sent and the values of the exported columns the item has, and kept as the acquisitions saved are. A value
 // it cannot read as its member's type (a total value that is no number) is left out, the row's item is kept marked with import errors
 // and the job's feedback names the row and column; else the feedback says how many were imported. The plan edit's next init answers
@@ -12,14 +13,15 @@ namespace ServiceHost.Marketplace
     using System.Collections.Generic;
     using System.Globalization;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
-    using System.Text;
     using System.Xml.Linq;
     using AlneDex.Services.Archive;
     using AlneDex.Services.Archive.Cache;
     using AlneDex.Services.Marketplace.Contracts.App;
     using Fenlalio.Archive.Entities.Base;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using MiniExcelLibs;
 
     public partial class AppService
     {
@@ -43,9 +45,21 @@ namespace ServiceHost.Marketplace
                     errors.Add("The file " + fileId + " is not in the archive.");
                     continue;
                 }
-                List<string[]> rows = CsvRows(Encoding.UTF8.GetString(data).TrimStart('\uFEFF'));
+                List<string[]> rows;
+                try
+                {
+                    rows = new MemoryStream(data).Query(excelType: ExcelType.XLSX).Cast<IDictionary<string, object>>()
+                        .Select(cells => cells.Values.Select(value => Convert.ToString(value, CultureInfo.InvariantCulture)).ToArray()).ToList();
+                }
+                catch (Exception ex)
+                {
+                    errors.Add("The file " + fileId + " cannot be read as an Excel workbook (.xlsx): " + ex.Message);
+                    continue;
+                }
                 for (int row = 1; row < rows.Count; row++)
                 {
+                    if (rows[row].All(text => text.Length == 0))
+                        continue;
                     var item = new AnnualPurchasingPlanNADataContract
                     {
                         Type = request.EntityType == "Needs" ? TypeLOVDataContract.Need : TypeLOVDataContract.Acquisition,
@@ -109,37 +123,6 @@ namespace ServiceHost.Marketplace
                 importFeedback.Remove(planId);
                 return feedback;
             }
-        }
-
-        // The rows of a CSV text (comma separated, a field in quotes may hold commas, quotes doubled and line breaks), its empty lines left out.
-        private static List<string[]> CsvRows(string csv)
-        {
-            var rows = new List<string[]>();
-            var fields = new List<string>();
-            var field = new StringBuilder();
-            bool quoted = false;
-            for (int i = 0; i <= csv.Length; i++)
-            {
-                char c = i < csv.Length ? csv[i] : '\n';
-                if (quoted && c == '"' && i + 1 < csv.Length && csv[i + 1] == '"')
-                    field.Append(csv[++i]);
-                else if (c == '"' && (quoted || field.Length == 0))
-                    quoted = !quoted;
-                else if (!quoted && (c == ',' || c == '\n'))
-                {
-                    fields.Add(field.ToString().TrimEnd('\r'));
-                    field.Clear();
-                    if (c == '\n')
-                    {
-                        if (fields.Count > 1 || fields[0].Length > 0)
-                            rows.Add(fields.ToArray());
-                        fields.Clear();
-                    }
-                }
-                else
-                    field.Append(c);
-            }
-            return rows;
         }
     }
 }

@@ -1,12 +1,14 @@
 namespace AlneDex.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Diagnostics;
     using System.IO;
     using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Threading;
+    using MiniExcelLibs;
     using NUnit.Framework;
 
     // Starts the web application of part 009 under stubs/WebHost on 127.0.0.1 for the tests.
@@ -64,6 +66,14 @@ namespace AlneDex.Tests
             text.Write("\r\n--" + boundary + "--\r\n");
             text.Flush();
             return Send(path, string.Empty, out status, null, "multipart/form-data; boundary=" + boundary, body.ToArray());
+        }
+
+        // The rows of the workbook (.xlsx) at the address, read through the package the exports write it with: a line a row, its cells
+        // joined by commas.
+        public static string Workbook(string address)
+        {
+            using (var client = new WebClient())
+                return string.Join("\r\n", new MemoryStream(client.DownloadData(address)).Query().Cast<IDictionary<string, object>>().Select(row => string.Join(",", row.Values)));
         }
 
         // Gets the path without following a redirect: the address the page sends the browser to (null when it sends it nowhere).

@@ -1,6 +1,8 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -14,6 +16,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using MiniExcelLibs;
     using Moq;
     using NUnit.Framework;
 
@@ -356,22 +359,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains(">PUBLISHED</span>", publicView);
         }
 
-        // The acquisitions' import (its option in the plan edit's Excel menu) takes a file in the form the plan's exports give (CSV, the
-        // header row of the exported columns) through the framework's upload, which keeps it in the archive as a temporary file of the
-        // user; the edit checks it is there and creates the marketplace App service's import job, which reads it: one acquisition a row
-        // is added to the plan and listed when the edit opens it again, and the row whose total value is no number is marked with
-        // import errors and reported in the edit's import errors dialog.
+        // The acquisitions' Excel "Export" of a plan with none gives the workbook of the exported columns' header; filled in with a row
+        // an acquisition and uploaded through the same menu's "Import" (the framework's upload keeps it in the archive as a temporary
+        // file of the user), the edit checks it is there and creates the marketplace App service's import job, which reads it: one
+        // acquisition a row is added to the plan and listed when the edit opens it again, and the row whose total value is no number
+        // is marked with import errors and reported in the edit's import errors dialog. A file not named as a workbook is refused
+        // with the screen's message.
         [Test]
-        public void AnImportedFileAddsAnAcquisitionARowAndReportsTheRowItCannotRead()
+        public void AnExportedWorkbookFilledInAndImportedAddsAnAcquisitionARowAndReportsTheRowItCannotRead()
         {
             HttpStatusCode status;
             long id = SavePlan(NewPlan(out string page), "Mission " + System.Guid.NewGuid().ToString("N"));
             page = System.Net.WebUtility.HtmlDecode(WebApplication.Get("App/AnnualPurchasingPlanEdit/Update?id=" + id, out status)).Replace("'+'", "");
+            string job = WebApplication.Post(Regex.Match(page, "id=\"exportAcquistionsLink\" onclick=\"[^\"]*f\\.action='/([^']*)'").Groups[1].Value, "__ModelKey=" + ModelKey(page), out status);
+            string link = Regex.Match(WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status), "window.location.replace\\('([^']*)'\\)").Groups[1].Value;
+            string[] header = WebApplication.Workbook(link).Split(',');
+            var salt = header.ToDictionary(column => column, column => (object)null);
+            var ploughs = new Dictionary<string, object>(salt);
+            salt["Type"] = "Acquisition";
+            salt["Description"] = "Road salt";
+            salt["ExpectedDuration"] = 3;
+            salt["ExpectedTotalValue"] = 1500.50;
+            ploughs["Description"] = "Snow ploughs, two";
+            ploughs["ExpectedTotalValue"] = "lots";
+            var filled = new System.IO.MemoryStream();
+            filled.SaveAs(new[] { salt, ploughs });
+
             string upload = WebApplication.Get(Regex.Match(page, "/(Documents/DocumentAlternateUpload/MultiInclude[^']*EntityType%3dAcquisitions)").Groups[1].Value, out status);
-            byte[] csv = System.Text.Encoding.UTF8.GetBytes("Type,Description,ExpectedBeginDate,ExpectedDueDateReceivingReplies,ExpectedDuration,ExpectedDurationUnit," +
-                "BudgetOrigin,ExpectedTotalValue,ExpectedValueActualBudget,PPCName,Categories,ContactName,ContactPhone,ContactEmail,LocationCode\r\n" +
-                "Acquisition,Road salt,,,3,,,1500.50,,,,Ann,,,\r\nAcquisition,\"Snow ploughs, two\",,,,,,lots,,,,,,,\r\n");
-            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + ModelKey(upload), "Acquisitions.xlsx", csv, out status);
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + ModelKey(upload), "Acquisitions.xlsx", filled.ToArray(), out status);
             string check = WebApplication.Get(Regex.Match(uploaded, "'/(App/AnnualPurchasingPlanEdit/ImportExcelFile[^']*)'").Groups[1].Value, out status);
             string import = WebApplication.Get(Regex.Match(check, "'/(App/AnnualPurchasingPlanEdit/CheckImportExcel[^']*)'").Groups[1].Value, out status);
             string started = WebApplication.Get(Regex.Match(import, "'/(App/AnnualPurchasingPlanEdit/ImportNAExcel[^']*)'").Groups[1].Value, out status);
@@ -386,6 +401,12 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"imgGridAcqSemaphoreRed_1\"", reopened);
             StringAssert.Contains("mdboxImportingValidationDialog", reopened);
             StringAssert.Contains("Row 3: the value &quot;lots&quot; of ExpectedTotalValue cannot be read.", reopened);
+
+            upload = WebApplication.Get(Regex.Match(page, "/(Documents/DocumentAlternateUpload/MultiInclude[^']*EntityType%3dAcquisitions)").Groups[1].Value, out status);
+            uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + ModelKey(upload), "Acquisitions.csv", filled.ToArray(), out status);
+            string refused = WebApplication.Get(Regex.Match(uploaded, "'/(App/AnnualPurchasingPlanEdit/ImportExcelFile[^']*)'").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("OnlyExcelSupported", refused);
         }
 
         // "Relate with procedure" on an acquisition of the plan opened in View opens its dialog on the edit's model
@@ -453,7 +474,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // "Export all" on a plan with an acquisition, as its script goes: the exporting block shows, its poll (the marketplace App
-        // stand-in's job, finished) sends the browser to the file's link: a CSV file of the archive holding the plan's acquisition.
+        // stand-in's job, finished) sends the browser to the file's link: a workbook of the archive holding the plan's acquisition.
         [Test]
         public void ThePlanEditsExportAllAnswersAFileHoldingItsAcquisition()
         {
@@ -468,8 +489,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string finished = WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status);
             string link = Regex.Match(finished, "window.location.replace\\('([^']*)'\\)").Groups[1].Value;
             StringAssert.Contains("RetrieveFile.aspx", link);
-            using (var client = new WebClient())
-                StringAssert.Contains("Acquisition,Harbour cranes,", client.DownloadString(link));
+            StringAssert.Contains("Acquisition,Harbour cranes,", WebApplication.Workbook(link));
         }
 
         // "Delete", then "Confirm", on a draft plan: the edit goes to the management, which no longer lists the plan, and the plan no

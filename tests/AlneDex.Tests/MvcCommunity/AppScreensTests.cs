@@ -82,8 +82,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/App/AnnualPurchasingPlanEditPublic/View&#39;+&#39;?id=&#39;+&#39;" + id + "&#39;", grid);
 
             string export = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/ExportSearch", "__ModelKey=" + key, out status);
-            using (var client = new WebClient())
-                StringAssert.Contains("Hospital Sao Joao,2026,", client.DownloadString(Regex.Match(export, "http://[^'\"]*RetrieveFile.aspx[^'\"]*").Value));
+            StringAssert.Contains("Hospital Sao Joao,2026,", WebApplication.Workbook(Regex.Match(export, "http://[^'\"]*RetrieveFile.aspx[^'\"]*").Value));
         }
 
         // The plan edit screen, opened on a plan the App backend holds, shows the plan in its steps; a search of its acquisitions
@@ -129,8 +128,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Please select at least one type.", refused);
         }
 
-        // "Export all" on the plan's View, as its script goes: the job is created, polled until finished and its file's link opened: a CSV
-        // file of the archive, served by RetrieveFile.aspx, holding the plan's acquisition.
+        // "Export all" on the plan's View, as its script goes: the job is created, polled until finished and its file's link opened: a
+        // workbook of the archive, served by RetrieveFile.aspx, holding the plan's acquisition.
         [Test]
         public void ThePlanViewsExportAllAnswersAFileHoldingItsAcquisition()
         {
@@ -145,12 +144,11 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), finished);
             string link = Regex.Match(finished, "window.location.replace\\('([^']*)'\\)").Groups[1].Value;
             StringAssert.Contains("RetrieveFile.aspx", link);
-            using (var client = new WebClient())
-                StringAssert.Contains("Acquisition,Cleaning of hospital wards,", client.DownloadString(link));
+            StringAssert.Contains("Acquisition,Cleaning of hospital wards,", WebApplication.Workbook(link));
         }
 
         // A plans grid row's "Download", posted as its script posts the form (the row's id and PPI in the action's URL): the page blocks
-        // exporting and polls until the job is finished; its link answers the CSV file of the plan's acquisitions and needs.
+        // exporting and polls until the job is finished; its link answers the workbook of the plan's acquisitions and needs.
         [Test]
         public void APlanRowsDownloadAnswersAFileOfItsAcquisitionsAndNeeds()
         {
@@ -166,8 +164,7 @@ namespace AlneDex.Tests.MvcCommunity
             string finished = WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), finished);
-            using (var client = new WebClient())
-                StringAssert.Contains("Acquisition,Cleaning of hospital wards,", client.DownloadString(Regex.Match(finished, "http://[^']*RetrieveFile.aspx[^']*").Value));
+            StringAssert.Contains("Acquisition,Cleaning of hospital wards,", WebApplication.Workbook(Regex.Match(finished, "http://[^']*RetrieveFile.aspx[^']*").Value));
         }
 
         // A plan stored in the stand-in App backend, with a planned acquisition; its id.

@@ -310,6 +310,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             {
                 //AddCustomCheckIfFileIsValidIfFalse
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, BusinessLineSentences.AnnualPurchasingPlanMessages.OnlyExcelSupported.Value);
+                InitializeMessagesPanel();
                 // On rejection only the message panel is re-rendered; the grid and tags are left
                 // as they were.
                 using (HtmlTextWriter writer = CreateHtmlTextWriter())
