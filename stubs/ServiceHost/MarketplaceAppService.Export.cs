@@ -1,5 +1,6 @@
 // Part of the stand-in for the Marketplace App backend (MarketplaceAppService.cs): the "Export" job of part 024's plan edit ("Export
-// all"): the plan's acquisitions and needs kept (those its entity type asks for) are written as CSV and stored in the archive by the
+// all" and the Excel menus' exports): the plan's acquisitions and needs kept (those its entity type asks for) are written as a
+// workbook (CSV for the kinds named CSV) and stored in the archive by the
 // Community App stand-in's export (AppService.Exports.cs, the same file as its plan View's export), their members under the
 // Community App's item contract; the job is finished, with the file's id and name.
 namespace ServiceHost.Marketplace
@@ -12,7 +13,7 @@ namespace ServiceHost.Marketplace
     public partial class AppService
     {
         /// <summary>The export job of the plan asked for, done: its acquisitions and needs kept, as the job's entity type asks, stored as
-        /// CSV in the archive.</summary>
+        /// the Community App stand-in's exports are.</summary>
         private static AsyncRequestDataContract ExportJob(CreateImportExportAppJobRequestMessage request)
         {
             string feedbackData, contentData;
