@@ -1,8 +1,8 @@
 // Part of the stand-in for the Marketplace App backend (MarketplaceAppService.cs): the "Export" job of part 024's plan edit ("Export
 // all" and the Excel menus' exports): the plan's acquisitions and needs kept (those its entity type asks for) are written as a
-// workbook (CSV for the kinds named CSV) and stored in the archive by the
-// Community App stand-in's export (AppService.Exports.cs, the same file as its plan View's export), their members under the
-// Community App's item contract; the job is finished, with the file's id and name.
+// workbook (CSV for the kinds named CSV) and stored in the archive by the Community App stand-in's export (AppService.Exports.cs,
+// the same file as its plan View's export), their members under the Community App's item contract; the job is finished, with the
+// file's id and name.
 namespace ServiceHost.Marketplace
 {
     using System.Linq;

@@ -6,8 +6,8 @@
 // its previous versions with the errors and success of its last import not reported yet (the marketplace App stand-in's import
 // job; none: no import errors), the plan's flags of access (no team: full access, as the plan helper reads a plan with none), the
 // actions of its acquisitions' and needs' steps (export, available to all; add, remove, save one, import, relate with procedures)
-// available where the plan
-// grants writing (a plan with no team; a plan's team, kept by the marketplace backend, grants it to none), its needs to be searched,
+// available where the plan grants writing (a plan with no team; a plan's team, kept by the marketplace backend, grants it to none),
+// its needs to be searched,
 // the procedures its acquisitions are related with (the marketplace App stand-in's) and the company as one that uses teams (it holds
 // no company setting: the edit then shows the plan's team and workflows); a plan saved or created is kept (a new one with an id, a
 // PPI of its own and its relation, under its own id, where the marketplace App stand-in keeps its acquisitions and needs) and
