@@ -17,7 +17,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
     /// Adds flat-tree parenting on top of the generated controller, placing weighting-model and
     /// tie-breaking-rule nodes under their evaluation row.
     /// </summary>
-    public class EvaluationSystemEditController : EvaluationSystemEditControllerGenerated,
+    public partial class EvaluationSystemEditController : EvaluationSystemEditControllerGenerated,
                                                   IMVCViewFlatTreeController
     {
 
