@@ -107,9 +107,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers {
                     }
                 }
             }
-            // This runs even when the outer check failed. With no selection value set, it depends
-            // on SelectedScales.Value being non-null.
-            this.Model.SelectedScales.Value.ClearChildNodes();
+            // This runs even when the outer check failed. With no selection value set, there is
+            // nothing to clear.
+            if (this.Model.SelectedScales.HasValue) {
+                this.Model.SelectedScales.Value.ClearChildNodes();
+            }
             return new EmptyResult();
         }
         /// <summary>
