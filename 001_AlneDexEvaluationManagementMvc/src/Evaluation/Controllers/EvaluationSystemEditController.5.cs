@@ -56,10 +56,13 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                     GetDocumentsByIdRequestMessage getDocRequest = new GetDocumentsByIdRequestMessage(CurrentUserContext);
                     getDocRequest.IdList = new EntityIdListDataRecord(docList);
                     GetDocumentsByIdResponseMessage getDocResponse = srv.GetDocumentsById(getDocRequest);
-                    if (getDocResponse != null && getDocResponse.QueryResult != null && getDocResponse.QueryResult.Items != null)
+                    if (getDocResponse != null && getDocResponse.QueryResult != null && getDocResponse.QueryResult.Items != null && getDocResponse.QueryResult.Items.Any())
                     {
                         result = popupModel.DocumentList.Value.FirstOrDefault();
-                        result.Value = DocumentsModelsAdapter.Transform(result.Value, getDocResponse.QueryResult.Items[0]);
+                        if (result != null)
+                        {
+                            result.Value = DocumentsModelsAdapter.Transform(result.Value, getDocResponse.QueryResult.Items[0]);
+                        }
                     }
                 }
             }
