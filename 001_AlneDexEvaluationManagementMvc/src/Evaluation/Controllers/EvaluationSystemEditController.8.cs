@@ -126,10 +126,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                 }
 
                 // The success message is added before the error and warning lists are processed,
-                // so it is shown even when the service reports validation messages.
-                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success,
-                                  BuildEntitiesSuccessMessages(
-                                      "Marketplace.TenderingSupport.EvaluationSystem", "Evaluation System", 5));
+                // and only when the service reports no errors.
+                if (saveResponse.ErrorList == null || !saveResponse.ErrorList.Any())
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success,
+                                      BuildEntitiesSuccessMessages(
+                                          "Marketplace.TenderingSupport.EvaluationSystem", "Evaluation System", 5));
 
                 // Transform receives the current model value as well as the saved system.
                 Model.CurrentEvalSystem.Value = TenderingSupportModelsAdapter.Transform(
