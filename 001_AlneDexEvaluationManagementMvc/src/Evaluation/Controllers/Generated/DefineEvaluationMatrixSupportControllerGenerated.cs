@@ -562,6 +562,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 InitializeModel();
             }
 
+            if (Model == null)
+            {
+                return CloseModal();
+            }
+
             // Form values must be copied into the value nodes before any validation, otherwise the
             // checks below would run against the previous state of the model.
             UpdateValueNodes(frmData);
