@@ -514,6 +514,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
         {
             // Clearing these fields makes the next InitializeElements build new elements.
             _frmMainForm = null;
+			_frmMainFormIncWeightingModelEdit = null;
 			_divButtonsBottom = null;
 			_divButtonsBottomTblButtonsTable = null;
 			_divButtonsBottomTblButtonsTableTrRow1 = null;
@@ -610,10 +611,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
         {
             // Without model storage there is no stored model to restore between requests, so a
             // null Model is rebuilt here before any posted values are applied. With storage
-            // enabled, a null Model is left as it is.
+            // enabled, a null Model closes the pop-up like the other actions.
             if (!ModelStorageEnabled && Model == null)
             {
                 InitializeModel(false, null, null, null);
+            }
+            if (Model == null)
+            {
+                return CloseModal();
             }
 		
 			// Posted form values must be copied into the model's value nodes before validation
