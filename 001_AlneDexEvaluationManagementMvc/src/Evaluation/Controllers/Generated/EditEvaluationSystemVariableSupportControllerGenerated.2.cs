@@ -155,7 +155,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                             // present when the text box was built.
                             return base.Model.VariableInEdition.Value.MultiLanguageCode;
                         }
-                        ,       ParentElement = this._fdsMainRegionP2GenTblContentTrRow1TdCell2            ,        HelpText = returnValue            ,        Title = returnValue            ,        Value = new StringValueWrapper(base.Model.VariableInEdition.Value.MultiLanguageCode.GetValueFromCulture(true))        ,        MaxLength = 100    };    this._txtMultiLanguageCode.AssociatedLabel = this._lblVariableNameLabel;	
+                        ,       ParentElement = this._fdsMainRegionP2GenTblContentTrRow1TdCell2            ,        HelpText = returnValue            ,        Title = returnValue            ,        Value = new StringValueWrapper((base.Model.VariableInEdition.HasValue && (base.Model.VariableInEdition.Value.MultiLanguageCode != null)) ? base.Model.VariableInEdition.Value.MultiLanguageCode.GetValueFromCulture(true) : string.Empty)        ,        MaxLength = 100    };    this._txtMultiLanguageCode.AssociatedLabel = this._lblVariableNameLabel;	
                     // The node identifier is attached only when a variable is in edition, its
                     // MultiLanguageCode is non-null and IsEnabled; in every other case the text
                     // box is built without one.
