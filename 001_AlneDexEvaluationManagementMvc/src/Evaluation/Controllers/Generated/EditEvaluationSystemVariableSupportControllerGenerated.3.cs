@@ -126,7 +126,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 						ParentElement = this._fdsMainRegionP2GenTblContentTrRow11TdCell2,
 						HelpText = sentenceValWrapper2,
 						Title = sentenceValWrapper2,
-						Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.VariableInEdition.Value.MultiLanguageLabel.GetValueFromCulture(true)),
+						Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((this.Model.VariableInEdition.HasValue && !(object.ReferenceEquals(this.Model.VariableInEdition.Value.MultiLanguageLabel, null))) ? this.Model.VariableInEdition.Value.MultiLanguageLabel.GetValueFromCulture(true) : string.Empty)),
 						MaxLength = 100,
 				};
 				// This copies whatever the label field holds right now. If
