@@ -332,8 +332,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         public ActionResult Create()
         {
             // The create perspective is set only when the model is stored, and before the null
-            // check. A stored model is expected to be present here.
-            if (this.ModelStorageEnabled)
+            // check. It is skipped when no stored model is present.
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 // The perspective decides which mode the shared dialog opens in for this variable.
                 this.Model.CurrentPerspective_EditEvaluationSystemVariable = EvaluationSystemEditEditEvaluationSystemVariablePerspectiveEnum.CreateVariable;
@@ -409,7 +409,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             // It may be null.
             _updateVariableId = variableId;            
 
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {            
                 this.Model.CurrentPerspective_EditEvaluationSystemVariable = EvaluationSystemEditEditEvaluationSystemVariablePerspectiveEnum.UpdateVariable;
 
