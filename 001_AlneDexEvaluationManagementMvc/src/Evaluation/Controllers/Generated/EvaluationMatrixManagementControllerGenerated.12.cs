@@ -276,7 +276,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 urlBuilder.Append(isFilled ? '?' : '&');
-                urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 
                 isFilled = false;
             }
@@ -340,7 +340,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 urlBuilder.Append(isFilled ? '?' : '&');
-                urlBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                urlBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
 
                 isFilled = false;
             }
@@ -447,7 +447,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 if (!_currentPerspective.HasValue)
                 {
-                    _currentPerspective = perspective;
+                    _currentPerspective = EvaluationMatrixManagementPerspectiveEnum.LastModified;
                 }
 
                 // The model is created without the flag that Index passes as true, and it is
