@@ -111,7 +111,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // The stored indexes are shifted up by one before searching. For example, criteria
                 // StartIdx 0 and EndIdx 19 become StartIndex 1 and EndIndex 20.
                 Model.StartIndex.Value = ((int)Model.SearchCriteria.Value.StartIdx.Value + 1);
-                Model.EndIndex.Value = (int)endIdx.Value + 1;
+                Model.EndIndex.Value = (int?)endIdx + 1;
                 
                 PerformSearch(ModelStorageEnabled);
             }
