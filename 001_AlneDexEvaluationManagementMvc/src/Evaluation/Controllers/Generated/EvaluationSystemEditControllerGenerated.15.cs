@@ -67,10 +67,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             // in general, don't rely on generating these methods, they are optimized for viewmodels which are not contained inside collections (list/grid elements)
             IncludedScreenCodes.AddIfNew( "Marketplace.TenderingSupport.ScaleInputType" );
 
-            // The screen code is the enum value appended to the input-type prefix, so this line
-            // reads InputType.Value with no HasValue check, unlike the Text assignment below; the
-            // code shown does not guard against a row without an input type.
-            MVCViewSpan element = new MVCViewSpan( "Marketplace.TenderingSupport.ScaleInputType." + item.Value.InputType.Value.ToString() ) {
+            // The screen code is the enum value appended to the input-type prefix; like the Text
+            // assignment below, a row without a value or an input type appends nothing.
+            MVCViewSpan element = new MVCViewSpan( "Marketplace.TenderingSupport.ScaleInputType." + ( item.HasValue && item.Value.InputType.HasValue ? item.Value.InputType.Value.ToString() : string.Empty ) ) {
                 Controller = this,
                 Id = "tdLabelCol1P2Gen_spnInputType2_" + rowIdxScalesGrid.ToString(),
                 ValueNode = () => item.Value.InputType,
