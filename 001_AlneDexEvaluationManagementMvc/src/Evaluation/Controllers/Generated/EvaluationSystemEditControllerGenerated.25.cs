@@ -154,7 +154,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			var element = new MVCViewSpan()
 			{
 				Controller = this,
-				Id = string.Format("lkpReportTemplate_acplAutoComplete_spnItemReportTemplateName", rowIdxAutoComplete),
+				Id = string.Format("lkpReportTemplate_acplAutoComplete_{0}_spnItemReportTemplateName", rowIdxAutoComplete),
 				ParentElement = parent,
 				ValueNode = () => item.Value.Name,
 				Text = 
@@ -174,7 +174,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 					{
 						var identifier67 = new MVCViewElementNodeIdentifier(item.Value.Name)
 						{
-							Name = string.Format("lkpReportTemplate_acplAutoComplete_spnItemReportTemplateName", rowIdxAutoComplete)
+							Name = string.Format("lkpReportTemplate_acplAutoComplete_{0}_spnItemReportTemplateName", rowIdxAutoComplete)
 						};
 						item.Value.Name.NodeId = identifier67;
 					}
