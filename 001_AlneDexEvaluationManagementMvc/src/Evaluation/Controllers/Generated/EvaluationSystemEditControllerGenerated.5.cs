@@ -125,9 +125,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 this._txaEvalSysDescription.ParentElement = this._tblHeaderTableTrRow2TdCell2;
                 this._txaEvalSysDescription.HelpText = _txaEvalSysDescriptionWrapper;
                 this._txaEvalSysDescription.Title = _txaEvalSysDescriptionWrapper;
-                // This line reads CurrentEvalSystem.Value.Description without checking HasValue or
-                // null. The guarded block below therefore cannot protect this assignment.
-                this._txaEvalSysDescription.Value = new StringValueWrapper(this.Model.CurrentEvalSystem.Value.Description.GetValueFromCulture(true));
+                // This line reads CurrentEvalSystem.Value.Description only when HasValue is set and
+                // the Description is not null; otherwise the box starts empty.
+                this._txaEvalSysDescription.Value = new StringValueWrapper((this.Model.CurrentEvalSystem.HasValue && (this.Model.CurrentEvalSystem.Value.Description != null)) ? this.Model.CurrentEvalSystem.Value.Description.GetValueFromCulture(true) : "");
                 // The box accepts at most 1000 characters.
                 this._txaEvalSysDescription.MaxLength = 1000;
                 // This links back to the description label only if
