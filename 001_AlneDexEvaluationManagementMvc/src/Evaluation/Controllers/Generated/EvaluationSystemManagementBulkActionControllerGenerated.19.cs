@@ -43,7 +43,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
             // criteria block just drops those parameters.
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search.HasValue) {
                 result.Append((isFirstParam ? '?' : '&'));
-                result.AppendFormat("AllWords2Search={0}", ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search.Value)));
                 isFirstParam = false;
             }
             if (this.Model.PageNumber.HasValue) {
@@ -83,12 +83,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).TemplateName.HasValue) {
                 result.Append((isFirstParam ? '?' : '&'));
-                result.AppendFormat("TemplateName={0}", ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).TemplateName);
+                result.AppendFormat("TemplateName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).TemplateName.Value)));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description.HasValue) {
                 result.Append((isFirstParam ? '?' : '&'));
-                result.AppendFormat("Description={0}", ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description);
+                result.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description.Value)));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).TemplateSharingType.HasValue) {
@@ -98,7 +98,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AssociatedMarketCode.HasValue) {
                 result.Append((isFirstParam ? '?' : '&'));
-                result.AppendFormat("AssociatedMarketCode={0}", ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AssociatedMarketCode);
+                result.AppendFormat("AssociatedMarketCode={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AssociatedMarketCode.Value)));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((EvaluationSystemSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).State.HasValue) {
