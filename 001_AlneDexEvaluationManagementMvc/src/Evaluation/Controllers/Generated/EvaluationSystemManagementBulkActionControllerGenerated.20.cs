@@ -69,7 +69,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 uri.Append(hasArgsBeenSet ? '?' : '&');
 
-                uri.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                uri.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 
                 hasArgsBeenSet = false;
             }
@@ -141,7 +141,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 uri.Append(hasArgsBeenSet ? '?' : '&');
 
-                uri.AppendFormat("TemplateName={0}", Model.SearchCriteria.Value.TemplateName);
+                uri.AppendFormat("TemplateName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.TemplateName.Value));
                 
                 hasArgsBeenSet = false;
             }
@@ -150,7 +150,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             {
                 uri.Append(hasArgsBeenSet ? '?' : '&');
 
-                uri.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                uri.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.Value));
                 
                 hasArgsBeenSet = false;
             }
