@@ -40,8 +40,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
             // Append all parameters
             var urlParamsExist = false;
-            // Values are appended as they are, without URL encoding. Text such as AllWords2Search
-            // or TemplateName that contains '&' or '=' changes how the query string splits.
+            // Free-text values such as AllWords2Search, TemplateName and Description are URL
+            // encoded, so '&' or '=' in them does not change how the query string splits.
             url.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
             // Each search-criteria parameter is added only when SearchCriteria and that field both
             // have a value. A missing field is left out of the query rather than sent as an empty
@@ -54,7 +54,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // The cast assumes SearchCriteria.Value is the
                 // EvaluationSystemSearchQueryParametersModelGenerated type; any other runtime type
                 // throws InvalidCastException here.
-                url.AppendFormat("{0}={1}", "AllWords2Search", ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).AllWords2Search);
+                url.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).AllWords2Search)));
                 urlParamsExist = false; 
             }
             if (Model.PageNumber.HasValue) {
@@ -94,12 +94,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).TemplateName.HasValue) {
                 url.Append(urlParamsExist ? '?' : '&');
-                url.AppendFormat("{0}={1}", "TemplateName", ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).TemplateName);
+                url.AppendFormat("{0}={1}", "TemplateName", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).TemplateName)));
                 urlParamsExist = false; 
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Description.HasValue) {
                 url.Append(urlParamsExist ? '?' : '&');
-                url.AppendFormat("{0}={1}", "Description", ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Description);
+                url.AppendFormat("{0}={1}", "Description", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Description)));
                 urlParamsExist = false; 
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.EvaluationSystemSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).TemplateSharingType.HasValue) {
