@@ -450,6 +450,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
             // Only the quick-search title is cleared here; the advanced title keeps its current
             // text.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
 
