@@ -57,7 +57,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
                 this._grdCustomQueryResultGrid.Title = emptyValue;
                 this._grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(from vn in this.Model.CustomQueryColumns.Value
                                     select vn.Value);
-                this._grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(from vn in this.Model.CustomQueryResult.Value
+                this._grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>((this.Model.CustomQueryResult.Value == null) ? Enumerable.Empty<QueryResultRowModel>() : from vn in this.Model.CustomQueryResult.Value
                                     select vn.Value);
                 // Paginators are added only when there is a result, sized from its child count and
                 // its more-children flag.
