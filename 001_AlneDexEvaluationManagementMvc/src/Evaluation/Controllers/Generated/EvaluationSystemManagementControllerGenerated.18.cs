@@ -4,6 +4,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
 	using System;
 	using System.Text;
+	using System.Web;
 	using System.Web.Mvc;
 	
 	using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
@@ -35,7 +36,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLinkBuilder.Append(firstParameter ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				hyperLinkBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				firstParameter = false;
 			} // if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 
@@ -91,14 +92,14 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TemplateName.HasValue)
 			{
 				hyperLinkBuilder.Append(firstParameter ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("TemplateName={0}", Model.SearchCriteria.Value.TemplateName);
+				hyperLinkBuilder.AppendFormat("TemplateName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.TemplateName.Value));
 				firstParameter = false;
 			} // if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TemplateName.HasValue)
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				hyperLinkBuilder.Append(firstParameter ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				hyperLinkBuilder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.Value));
 				firstParameter = false;
 			} // if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 
@@ -112,7 +113,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AssociatedMarketCode.HasValue)
 			{
 				hyperLinkBuilder.Append(firstParameter ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("AssociatedMarketCode={0}", Model.SearchCriteria.Value.AssociatedMarketCode);
+				hyperLinkBuilder.AppendFormat("AssociatedMarketCode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AssociatedMarketCode.Value));
 				firstParameter = false;
 			} // if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AssociatedMarketCode.HasValue)
 
