@@ -253,25 +253,24 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         /// <returns></returns>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-            // Same range check as the matching-results paging, but it still reads MatchingResult
-            // rather than CustomQueryResult.
+            // Same range check as the matching-results paging, applied to CustomQueryResult.
             long? endIdxMax = Model.SearchCriteria.Value.EndIdx.Value;
             int endIdxMin = (Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]));
             
             // Searches again only when nothing is loaded, or when the requested end lies past both
             // the loaded rows and the current end index.
-            if (Model.MatchingResult.Value == null ||
-                (endIdxMax > Model.MatchingResult.Value.ChildNodesCount &&
+            if (Model.CustomQueryResult.Value == null ||
+                (endIdxMax > Model.CustomQueryResult.Value.ChildNodesCount &&
                 endIdxMax > endIdxMin))
             {
                 // Shifts the criteria range up by one, so start 0 becomes StartIndex 1.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdxMax + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
             
             // Throws if PageNumber has no value.
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             
             return new EmptyResult();
         }
