@@ -82,6 +82,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         {
             // Applies the model's mode before writing, so the rendered widget reflects the current
             // simple or advanced setting.
+            this.InitializeFieldsPartial();
             this.UpdateSearchWidget();
             this.WriteSearchWidget();
         }
