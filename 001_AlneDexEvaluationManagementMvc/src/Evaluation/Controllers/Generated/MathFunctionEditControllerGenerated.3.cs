@@ -143,13 +143,12 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 					ParentElement = _lkpFunctionSelect, 
 					Value = Model.SelectedFunction.Value.Id
 				};
-				// The hidden Id node is given the text box's name, not "hdnFunctionSelectHidden",
-				// so any lookup by node name finds the id and the label under the same name
-				// "txtFunctionSelectText".
+				// The hidden Id node is named after the hidden field, "hdnFunctionSelectHidden",
+				// so a lookup by node name finds the id and the label under their own names.
 				if (Model.SelectedFunction.HasValue && !object.ReferenceEquals(Model.SelectedFunction.Value.Id, null) && Model.SelectedFunction.Value.Id.IsEnabled)
 					Model.SelectedFunction.Value.Id.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SelectedFunction.Value.Id)
 					{
-						Name = "txtFunctionSelectText"
+						Name = "hdnFunctionSelectHidden"
 					};
 			}
 		}
