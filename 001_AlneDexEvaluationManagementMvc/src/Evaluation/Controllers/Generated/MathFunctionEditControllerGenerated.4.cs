@@ -109,9 +109,9 @@ onClickFunctionSelectButtonTrigger.Add(onClickFunctionSelectButtonTriggerFunctio
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
 			newElement.Controller = this;
 			#line 1 "Evaluation/Controllers/MathFunctionEditController.json.cs"
-	// The format string has no placeholder, so rowIdxAutocompleteFunctionSelect does not change
-	// the resulting Id.
-	newElement.Id = string.Format("lkpFunctionSelect_acplAutocompleteFunctionSelect_spnitem", rowIdxAutocompleteFunctionSelect);
+	// The format string places rowIdxAutocompleteFunctionSelect in the Id, so each row span gets
+	// its own Id.
+	newElement.Id = string.Format("lkpFunctionSelect_acplAutocompleteFunctionSelect_spnitem_{0}", rowIdxAutocompleteFunctionSelect);
 #line 1 "<eof>"
 			#line 1 "Evaluation/Controllers/MathFunctionEditController.json.cs"
 	// This delegate is stored and read later, so it sees the item's label as it is when evaluated,
@@ -145,7 +145,7 @@ onClickFunctionSelectButtonTrigger.Add(onClickFunctionSelectButtonTriggerFunctio
 	{
 	var spnitemAutocompleteFunctionSelectLookupFunctionSelectNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Label)
 	{
-	Name = string.Format("lkpFunctionSelect_acplAutocompleteFunctionSelect_spnitem", rowIdxAutocompleteFunctionSelect)
+	Name = string.Format("lkpFunctionSelect_acplAutocompleteFunctionSelect_spnitem_{0}", rowIdxAutocompleteFunctionSelect)
 	};
 	// This writes onto the model node, so the label carries the span's name back to whatever reads
 	// NodeId.
