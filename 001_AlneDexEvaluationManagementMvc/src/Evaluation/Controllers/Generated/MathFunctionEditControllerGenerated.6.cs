@@ -179,9 +179,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			// every row.
 			IncludedScreenCodes.AddIfNew("Marketplace.TenderingSupport.VariableDataType");
 			// The element key is formed from the data type value. For example, a value of Number
-			// gives "Marketplace.TenderingSupport.VariableDataType.Number". This expression reads
-			// DataType.Value before the HasValue check that is applied to Text.
-			var dataTypeColumnP2GenDataType = new MVCViewSpan("Marketplace.TenderingSupport.VariableDataType.{DataType}".Replace("{DataType}", item.Value.DataType.Value.ToString())) { 
+			// gives "Marketplace.TenderingSupport.VariableDataType.Number". This expression uses
+			// the same HasValue check that is applied to Text.
+			var dataTypeColumnP2GenDataType = new MVCViewSpan((item.HasValue && item.Value.DataType.HasValue) ? "Marketplace.TenderingSupport.VariableDataType.{DataType}".Replace("{DataType}", item.Value.DataType.Value.ToString()) : null) { 
 				Controller = this,
 				Id = string.Format("tdDataTypeColumnP2Gen_spnDataType_{0}",rowIdxVariablesGrid),
 				ParentElement = dataTypeColumnColumn,
