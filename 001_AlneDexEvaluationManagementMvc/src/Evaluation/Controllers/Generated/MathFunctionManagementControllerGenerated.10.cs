@@ -173,7 +173,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                     IsVisible = new DelegateValueWrapper<bool?>(() => base.Model.CustomSearchMode.Value.Value),
                     ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
             		HelpText=helpText,
-            		Title=helpText,ColumnDefinitions=new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),RowData=new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value))};
+            		Title=helpText,ColumnDefinitions=new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),RowData=new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value == null ? Enumerable.Empty<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>() : base.Model.CustomQueryResult.Value.Select(vn => vn.Value))};
                 // Paginators and the paging-style switch are attached only when there is a result
                 // node. Without one, the grid has no paging controls.
                 if (base.Model.CustomQueryResult.Value != null)
