@@ -84,7 +84,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // to true, so every later parameter is joined with '&'. For example,
                 // "...Index?Perspective=All&PageNumber=2&OrderParam=...".
                 hyperLink.Append(mustAppendQueryChar ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 mustAppendQueryChar = false;
             }
             if (Model.PageNumber.HasValue)
@@ -132,7 +132,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Label.HasValue)
             {
                 hyperLink.Append(mustAppendQueryChar ? '?' : '&');
-                hyperLink.AppendFormat("Label={0}", Model.SearchCriteria.Value.Label);
+                hyperLink.AppendFormat("Label={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Label.ToString()));
                 mustAppendQueryChar = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TemplateSharingType.HasValue)
