@@ -875,6 +875,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated {
             this._btnSearch = null;
             this._frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrRow2 = null;
             this._frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrRow2TdCell1 = null;
+            this._grdTemplates = null;
         }
         
         /// <summary>
