@@ -1125,8 +1125,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         /// </summary>
         protected virtual void CleanElements()
         {
-            // The grid, its name span and the select links are not cleared here; only the fields
-            // listed are reset to null.
+            // The name span and the select links are created per row and are not cleared here;
+            // only the fields listed are reset to null.
             this._frmMainForm = null;
             this._tblRenderElement = null;
             this._tblRenderElementTrRow1 = null;
@@ -1155,6 +1155,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             this._spnResultsGen = null;
             this._tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
             this._tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+            this._grdFoundEvaluationSystems = null;
         }
         
         /// <summary>
