@@ -1334,8 +1334,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         /// </summary>
         protected virtual void CleanElements()
         {
-            // The grid field is not reset here, so after cleanup InitializeFoundFunctionsElement
-            // keeps the old grid and does not rebuild it against the current model.
+            // The grid field is reset here too, so after cleanup InitializeFoundFunctionsElement
+            // rebuilds the grid against the current model.
             this._frmMainForm = null;
             this._tblRenderElement = null;
             this._tblRenderElementTrRow1 = null;
@@ -1364,6 +1364,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             this._spnResultsGen = null;
             this._tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
             this._tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+            this._grdFoundFunctions = null;
         }
 
         #endregion
