@@ -90,7 +90,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             var element = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem", rowIdxAutoComplete1),
+                Id = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem_{0}", rowIdxAutoComplete1),
                 ValueNode = () => item.Value.TemplateName,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.TemplateName.HasValue ? item.Value.TemplateName : null
@@ -115,7 +115,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 if(item.HasValue && item.Value.TemplateName != null && item.Value.TemplateName.IsEnabled)
 {
 var nodeIdentifierTemplateName= new MVCViewElementNodeIdentifier(item.Value.TemplateName);
-nodeIdentifierTemplateName.Name = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem", rowIdxAutoComplete1);
+nodeIdentifierTemplateName.Name = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem_{0}", rowIdxAutoComplete1);
     item.Value.TemplateName.NodeId =  nodeIdentifierTemplateName;
 }
             return element;
