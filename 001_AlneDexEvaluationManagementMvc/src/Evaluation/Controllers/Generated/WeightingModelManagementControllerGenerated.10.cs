@@ -133,7 +133,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 // Column definitions and rows are copied into new lists when the grid is
                 // initialized. They hold the wrapped values, not the nodes.
                 element.ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                element.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                element.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value != null ? this.Model.CustomQueryResult.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultRowModel>());
 
 
                 _x._grdCustomQueryResultGrid = element;
