@@ -55,8 +55,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLink.Append(isFirstParam ? '?' : '&');
-				// The value is appended as it stands, with no URL encoding.
-				hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// The value is URL encoded before it is appended.
+				hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				isFirstParam = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -104,7 +104,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				hyperLink.Append(isFirstParam ? '?' : '&');
-				hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IsMainModel.HasValue)
