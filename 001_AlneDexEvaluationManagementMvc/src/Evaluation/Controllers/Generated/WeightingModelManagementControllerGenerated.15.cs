@@ -281,9 +281,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			// A null flag stays null; otherwise it is inverted, so true becomes false and false
-			// becomes true.
-			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? null : (Nullable<bool>)(!Model.DisplayAdvancedParams.Value.Value);
+			// A null flag is treated as false; the flag is then inverted, so true becomes false and
+			// false becomes true.
+			Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
 			WriteSearchWidget();
