@@ -93,6 +93,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers {
         }
 
         protected override ActionResult SearchInternal() {
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             PerformSearch(false);
             RefreshResults(0);
 
