@@ -53,10 +53,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                 if (Model.WeightingModel.Value.Items.HasValue && Model.WeightingModel.Value.Items.Value.ChildNodesCount > 0)
                 {
                     // Rows are added ordered by their Level path so that the flat tree shows
-                    // parents before their children.
+                    // parents before their children; each position is compared as a number.
                     var weightingItemModelValueNodes = 
                         from o in Model.WeightingModel.Value.Items.Value.ChildNodes
-                        orderby o.Value.Level.Value
+                        orderby GetLevelSortKey(o.Value.Level.Value)
                         select o;
 
                     foreach (var weightingItemModel in weightingItemModelValueNodes)
@@ -114,7 +114,8 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 
                     //Actualizar a descrição do item se previamente estava associado a um critério e foi alterada a selecção para eval system
                     parentNode.Value.Descriptor.DesiredLanguage = Model.MultiLanguageSelected;
-                    parentNode.Value.Descriptor.Value = criteria.Value.Descriptor.Value;
+                    if (criteria != null)
+                        parentNode.Value.Descriptor.Value = criteria.Value.Descriptor.Value;
                     parentNode.Value.CriterionId.Value = null;
                 }
 
@@ -122,10 +123,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                 node.Value = new WeightingItemModel();
                 node.Value.Depth.Value = parentNode.Value.Depth.Value + 1;
                 // Level is the parent's path plus this child's 1-based position and a trailing
-                // dot, e.g. parent "2." with two existing children gives "2.3.". Removing a child
-                // leaves the other Level strings unchanged, so the next child can reuse a position
-                // that is still taken.
-                node.Value.Level.Value = parentNode.Value.Level.Value + (parentNode.Value.SubItems.Value.ChildNodesCount + 1).ToString() + ".";
+                // dot, e.g. parent "2." with children "2.1." and "2.2." gives "2.3.". The position
+                // follows the highest one in use, so it is never one that is still taken.
+                node.Value.Level.Value = parentNode.Value.Level.Value + GetNextLevelPosition(parentNode.Value.SubItems.Value.ChildNodes).ToString() + ".";
 
                 //Nos itens filhos do nó raiz colocar a percentagem a 100%
                 if (parentNode.Value.SubItems.Value.ChildNodesCount == 0)
@@ -204,10 +204,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 
                 parentNode.Value.SubItems.Value.AddChildNode(node);
 
-                // Children are kept ordered by their Level string. The ordering is text-based, so
-                // "10." sorts before "2.".
+                // Children are kept ordered by their Level string. Each position is compared as a
+                // number, so "2." sorts before "10.".
                 if (Model.WeightingModel.Value.Items.Value.HasChildNodes)
-                    Model.WeightingModel.Value.Items.Value.OrderChildNodesBy(o => o.Value.Level.Value);
+                    Model.WeightingModel.Value.Items.Value.OrderChildNodesBy(o => GetLevelSortKey(o.Value.Level.Value));
                 RefreshFlatTree(parentNode);
             }
 
@@ -231,7 +231,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
                 return new EmptyResult();
             }
 
-            int numberSameDepth = (Model.WeightingModel.Value.Items.Value.ChildNodesCount + 1);
+            int numberSameDepth = GetNextLevelPosition(Model.WeightingModel.Value.Items.Value.ChildNodes);
             node.Value.Level.Value = string.Format("{0}.",numberSameDepth);
 
             node.Value.DefaultLanguage.Value = Model.MultiLanguageSelected;
@@ -441,6 +441,24 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 
         #region Private methods
 
+        private static int GetNextLevelPosition(IEnumerable<WeightingItemModelValueNode> nodes)
+        {
+            int max = 0;
+            foreach (var n in nodes)
+            {
+                var parts = (n.Value.Level.Value ?? string.Empty).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                int pos;
+                if (parts.Length > 0 && int.TryParse(parts[parts.Length - 1], out pos) && pos > max)
+                    max = pos;
+            }
+            return max + 1;
+        }
+
+        private static string GetLevelSortKey(string level)
+        {
+            return string.Join(".", (level ?? string.Empty).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.PadLeft(10, '0')));
+        }
+
         private void RefreshChecksumButton()
         {
             InitializeCheckSumGenElement();
@@ -602,6 +620,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
             }
 
             ActionResult result = base.MultiLanguageChangeInternal(frmData);
+
+            if (Model.HasElementData(WEIGHTING_CRITERIA_FLAT_TREE_DATA_KEY))
+                Model.RemoveElementData(WEIGHTING_CRITERIA_FLAT_TREE_DATA_KEY);
 
             // The tree data is rebuilt in the same request because its cells carry the translated
             // texts.
