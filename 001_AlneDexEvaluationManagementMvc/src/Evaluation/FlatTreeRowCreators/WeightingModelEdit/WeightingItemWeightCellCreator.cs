@@ -50,9 +50,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.FlatTreeRowCreators.Weight
 				textbox.ValueNode = () => { return row.Tag.WeightPercentage; };
 				textbox.Value = row.Tag.WeightPercentage;                
 				textbox.CssClass += " Bold";
-				// Three characters limit the typed weight to at most three characters, together
+				// Five characters allow a typed weight up to "100.0", together
 				// with one decimal digit below.
-				textbox.MaxLength = 3;
+				textbox.MaxLength = 5;
 				textbox.Width = Unit.Pixel(50);
 				// The text colour depends only on depth, so items at the same tree level share a
 				// colour.
