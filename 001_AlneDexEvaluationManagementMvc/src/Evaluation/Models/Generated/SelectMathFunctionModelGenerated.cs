@@ -245,9 +245,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Models.Generated
 			if (string.IsNullOrEmpty(path)) return this;
 			string[] arr = path.Split(new char[] { '/' }, 2, StringSplitOptions.RemoveEmptyEntries);
 			// This is a substring match tried in a fixed order, so the first key contained
-			// anywhere in the path wins. Only the FoundFunctions key carries a leading slash, both
-			// here and in the mapping table.
-			if(path.Contains("/1zL33M1z0GIvwa6HdfIJER")) return _foundFunctions.GetByNodePath(path);
+			// anywhere in the path wins. Only the FoundFunctions key carries a leading slash in the
+			// mapping table; here it is matched without it, like the other keys.
+			if(path.Contains("1zL33M1z0GIvwa6HdfIJER")) return _foundFunctions.GetByNodePath(path);
 			if(path.Contains("VtFzClby42VzFFjuvcd4D")) return _startIndex.GetByNodePath(path);
 			if(path.Contains("7tk3hDTxFEEcnNVvrSt14M")) return _endIndex.GetByNodePath(path);
 			if(path.Contains("2uoEbt4BZ0nh85qVNIGo4I")) return _currentModalDialog.GetByNodePath(path);
