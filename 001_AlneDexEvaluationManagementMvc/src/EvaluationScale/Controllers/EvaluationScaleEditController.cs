@@ -57,8 +57,13 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers
 
                 SaveScaleToEvaluationSystemResponseMessage response = c.SaveScaleToEvaluationSystem(request);
                 // When the service reports failure, the model keeps the scale as the user edited
-                // it and no error is shown. The reply is an empty result either way.
-                if (response.Success)
+                // it and the service's error is shown in the messages panel. The reply is an empty
+                // result either way.
+                if (!response.Success)
+                {
+                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, response.ErrorMessage);
+                }
+                else
                 {
                     // The returned scale is merged into the edited model. The model is not
                     // replaced, so later edits work on the values the service saved.
