@@ -39,7 +39,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                 
                 
                 Width = new System.Web.UI.WebControls.Unit("100px"), 
-                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return (item.Value.LeftBoundary.Value.DefinitionType.HasValue && item.Value.LeftBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.Fixed && (base.Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.RelativeComplex)); }),
+                IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return (item.Value.LeftBoundary.Value.DefinitionType.HasValue && item.Value.LeftBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.FixedValue && (base.Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.RelativeComplex)); }),
                 
                 ParentElement = parent, HelpText = dynamicControlText, Title = dynamicControlText,
                 
