@@ -352,9 +352,10 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
             _btnRemoveSelectedGen = null;
             _btnAddIntervalGen = null;
             _btnRefreshButton = null;
-            // Only the fieldset is cleared, not the formula include inside it; the include field
-            // keeps its old instance, and with it the model creator bound to the earlier Model.
+            // The fieldset and the formula include inside it are both cleared, so the include is
+            // rebuilt with a model creator bound to the current Model.
             _fdsFormulaRegion = null;
+            _fdsFormulaRegionIncFormulaEdition = null;
 
         }
 
