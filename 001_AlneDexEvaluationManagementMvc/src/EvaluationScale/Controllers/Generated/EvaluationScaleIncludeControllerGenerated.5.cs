@@ -94,13 +94,12 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
         /// <param name="rowIdxAutoComplete1"> </param>
         public virtual MVCViewSpan InitializeEvalSystemAutoComplete1itemElement(MVCViewElement parent, EvaluationSystemSearchQueryResultSetModelValueNode item, int rowIdxAutoComplete1)
         {
-            // Id and nodeIdentifier.Name pass rowIdxAutoComplete1 to string.Format, but the format
-            // string has no placeholder, so every item row gets the same Id whatever its index.
-            // Code that expects per-row ids cannot rely on this value.
+            // Id and nodeIdentifier.Name append rowIdxAutoComplete1 to the base id through
+            // string.Format, so each item row gets its own Id.
             MVCViewSpan itemVar = new MVCViewSpan()
             {
                 Controller = this, 
-                Id = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem", rowIdxAutoComplete1), 
+                Id = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem_{0}", rowIdxAutoComplete1), 
                 ValueNode = () => item.Value.TemplateName, 
                 ParentElement = parent
             }
@@ -138,7 +137,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
             if (item.HasValue && (item.Value.TemplateName != null) && item.Value.TemplateName.IsEnabled)
             {
                 MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.TemplateName);
-                nodeIdentifier.Name = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem", rowIdxAutoComplete1);
+                nodeIdentifier.Name = string.Format("lkpEvalSystem_acplAutoComplete1_spnitem_{0}", rowIdxAutoComplete1);
                 item.Value.TemplateName.NodeId = nodeIdentifier;
             }
             return itemVar;
