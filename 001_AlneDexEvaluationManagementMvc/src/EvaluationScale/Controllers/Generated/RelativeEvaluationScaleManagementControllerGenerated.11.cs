@@ -221,7 +221,8 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                 // Each column is unwrapped from its wrapper node, which makes the column order
                 // follow the model's collection.
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                if (Model.CustomQueryResult.Value != null)
+                    _grdCustomQueryResultGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 //perform specific initial configurations on created component
                 if (this.Model.CustomQueryResult.Value != null)
