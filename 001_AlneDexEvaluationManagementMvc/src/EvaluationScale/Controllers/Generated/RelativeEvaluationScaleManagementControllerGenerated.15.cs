@@ -74,7 +74,7 @@ protected virtual string GetIndexHyperLink()
     if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
     {
         lUrl.Append(lIsFirst ? '?' : '&');
-        lUrl.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+        lUrl.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
         lIsFirst = false;
     }
     if (Model.PageNumber.HasValue)
@@ -124,13 +124,13 @@ protected virtual string GetIndexHyperLink()
     if (Model.SearchCriteria.HasValue && ((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
     {
         lUrl.Append(lIsFirst ? '?' : '&');
-        lUrl.AppendFormat("Name={0}", ((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name);
+        lUrl.AppendFormat("Name={0}", HttpUtility.UrlEncode(((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.Value));
         lIsFirst = false;
     }
     if (Model.SearchCriteria.HasValue && ((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
     {
         lUrl.Append(lIsFirst ? '?' : '&');
-        lUrl.AppendFormat("Description={0}", ((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+        lUrl.AppendFormat("Description={0}", HttpUtility.UrlEncode(((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.Value));
         lIsFirst = false;
     }
     if (Model.SearchCriteria.HasValue && ((RelativeEvaluationScaleSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).InputType.HasValue)
