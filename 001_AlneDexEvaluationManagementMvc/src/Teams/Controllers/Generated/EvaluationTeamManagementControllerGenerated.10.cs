@@ -185,11 +185,11 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
                     HelpText = theTitle, 
                     Title = theTitle,
                     ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),  
-                    RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
                }; 
                 
-                // RowData above is built from Model.CustomQueryResult.Value before this null
-                // check, so the check only guards the paginator setup. When Value is null the grid
+                // RowData above is empty when Model.CustomQueryResult.Value is null, and this
+                // check guards the paginator setup. When Value is null the grid
                 // gets no paginators, no active paginator and no paging-style link.
                 if(Model.CustomQueryResult.Value != null)
                 {
