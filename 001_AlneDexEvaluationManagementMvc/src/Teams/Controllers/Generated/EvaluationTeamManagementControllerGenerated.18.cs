@@ -195,16 +195,16 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
             var totalIndex = this.Model.SearchCriteria.Value.EndIdx.Value;
             var pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (this.Model.MatchingResult.Value == null
-                || (totalIndex > this.Model.MatchingResult.Value.ChildNodesCount
+            if (this.Model.CustomQueryResult.Value == null
+                || (totalIndex > this.Model.CustomQueryResult.Value.ChildNodesCount
                     && totalIndex > pageSize))
             {
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int)totalIndex + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 
             return new global::System.Web.Mvc.EmptyResult();
         }
