@@ -987,6 +987,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 			_spnResultsGen = null;
 			_tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
 			_tblRenderElementTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+			_grdFoundEvalTeams = null;
 		}
 
 		/// <summary>
