@@ -83,7 +83,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers
             this.Model.SelectedTeam.Value.Id.Value = this.SelectEvalTeamEvalTeamId;
             
             //Call the super for this calling opener
-            this.Model.CallBackUrl.Value = Model.CallBackUrl.Value + "&criteria=" + this.Model.Criteria.Value;
+            this.Model.CallBackUrl.Value = Model.CallBackUrl.Value + "&criteria=" + HttpUtility.UrlEncode(this.Model.Criteria.Value);
 
             return CloseModalAndCallOpenerCallBackAction();
         }
