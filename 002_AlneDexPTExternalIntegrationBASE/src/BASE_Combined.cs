@@ -334,6 +334,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="membro-agrupamento", Namespace="http://base.gov.pt/base2ws/types")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://base.gov.pt/base2ws/types")]
     public class entidadeType : object {
         
         private string nifField;
@@ -363,6 +364,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="id-pais")]
+        [System.Xml.Serialization.XmlElementAttribute("id-pais")]
         public string idpais {
             get {
                 return this.idpaisField;
@@ -375,6 +377,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="entidades-adjudicantes", Namespace="http://base.gov.pt/base2ws/types")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://base.gov.pt/base2ws/types")]
     public class membroagrupamentoType : object {
         
         private entidadeType membroagrupamentoField;
@@ -384,6 +387,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         private bool principalFieldSpecified;
 
         [System.Runtime.Serialization.DataMemberAttribute(Name="membro-agrupamento", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("membro-agrupamento")]
         public entidadeType membroagrupamento {
             get {
                 return this.membroagrupamentoField;
@@ -416,6 +420,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="cpv-contratoType", Namespace="http://base.gov.pt/base2ws/types")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="cpv-contratoType", Namespace="http://base.gov.pt/base2ws/types")]
     public class cpvcontratoType : object {
         
         private bool objectoprincipalField;
@@ -433,6 +438,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         private bool valorbaseFieldSpecified;
 
         [System.Runtime.Serialization.DataMemberAttribute(Name="objecto-principal", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("objecto-principal")]
         public bool objectoprincipal {
             get {
                 return this.objectoprincipalField;
@@ -443,6 +449,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="vocabulario-principal", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("vocabulario-principal")]
         public string vocabularioprincipal {
             get {
                 return this.vocabularioprincipalField;
@@ -453,6 +460,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="vocabulario-suplementar", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("vocabulario-suplementar")]
         public string vocabulariosuplementar {
             get {
                 return this.vocabulariosuplementarField;
@@ -483,6 +491,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="valor-base", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("valor-base")]
         public double valorbase {
             get {
                 return this.valorbaseField;
@@ -505,6 +514,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="locais-execucao", Namespace="http://base.gov.pt/base2ws/types")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://base.gov.pt/base2ws/types")]
     public class localexecucaoType : object {
         
         private string idpaisField;
@@ -514,6 +524,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         private string idconcelhoField;
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="id-pais", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("id-pais")]
         public string idpais {
             get {
                 return this.idpaisField;
@@ -524,6 +535,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="id-distrito", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("id-distrito")]
         public string iddistrito {
             get {
                 return this.iddistritoField;
@@ -534,6 +546,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="id-concelho", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("id-concelho")]
         public string idconcelho {
             get {
                 return this.idconcelhoField;
