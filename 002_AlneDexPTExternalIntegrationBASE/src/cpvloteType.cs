@@ -4,6 +4,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
 
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute(Name="cpv-loteType", Namespace="http://base.gov.pt/base2ws/types")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="cpv-loteType", Namespace="http://base.gov.pt/base2ws/types")]
 public class cpvloteType : object {
     
     private bool objectoprincipalField;
@@ -17,6 +18,7 @@ public class cpvloteType : object {
     private bool quantidadeFieldSpecified;
     
     [System.Runtime.Serialization.DataMemberAttribute(Name="objecto-principal", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("objecto-principal", Order=0)]
     public bool objectoprincipal {
         get {
             return this.objectoprincipalField;
@@ -27,6 +29,7 @@ public class cpvloteType : object {
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(Name="vocabulario-principal", Order=1)]
+    [System.Xml.Serialization.XmlElementAttribute("vocabulario-principal", Order=1)]
     public string vocabularioprincipal {
         get {
             return this.vocabularioprincipalField;
@@ -37,6 +40,7 @@ public class cpvloteType : object {
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(Name="vocabulario-suplementar", Order=2)]
+    [System.Xml.Serialization.XmlElementAttribute("vocabulario-suplementar", Order=2)]
     public string vocabulariosuplementar {
         get {
             return this.vocabulariosuplementarField;
@@ -47,9 +51,11 @@ public class cpvloteType : object {
     }
 
     /// <summary>
-    /// Written on every serialization, so an unset quantity goes out as 0.
+    /// DataContractSerializer writes it on every serialization, so an unset quantity goes out as 0;
+    /// XmlSerializer writes it only when quantidadeSpecified is true.
     /// </summary>
     [System.Runtime.Serialization.DataMemberAttribute(Name="quantidade", Order=3)]
+    [System.Xml.Serialization.XmlElementAttribute("quantidade", Order=3)]
     public int quantidade {
         get {
             return this.quantidadeField;
