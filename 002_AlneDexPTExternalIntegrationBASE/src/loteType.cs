@@ -4,6 +4,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE {
 
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute(Namespace="http://base.gov.pt/base2ws/types")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://base.gov.pt/base2ws/types")]
 public class loteType : object {
     
     private string ordemField;
@@ -23,6 +24,7 @@ public class loteType : object {
     /// as numbers.
     /// </summary>
     [System.Runtime.Serialization.DataMemberAttribute(Name="ordem", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("ordem", Order=0)]
     public string ordem {
         get {
             return this.ordemField;
@@ -33,6 +35,7 @@ public class loteType : object {
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(Name="designacao", Order=1)]
+    [System.Xml.Serialization.XmlElementAttribute("designacao", Order=1)]
     public string designacao {
         get {
             return this.designacaoField;
@@ -43,6 +46,7 @@ public class loteType : object {
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(Name="descricao-sucinta", Order=2)]
+    [System.Xml.Serialization.XmlElementAttribute("descricao-sucinta", Order=2)]
     public string descricaosucinta {
         get {
             return this.descricaosucintaField;
@@ -53,6 +57,7 @@ public class loteType : object {
     }
 
     [System.Runtime.Serialization.DataMemberAttribute(Name="cpvs-lote", Order=3)]
+    [System.Xml.Serialization.XmlArrayAttribute("cpvs-lote", Order=3)]
     public cpvloteType[] cpvslote {
         get {
             return this.cpvsloteField;
@@ -63,9 +68,11 @@ public class loteType : object {
     }
 
     /// <summary>
-    /// Always serialized; a lot with no base price goes out as 0.
+    /// DataContractSerializer always writes it, so a lot with no base price goes out as 0;
+    /// XmlSerializer writes it only when precobaseSpecified is true.
     /// </summary>
     [System.Runtime.Serialization.DataMemberAttribute(Name="preco-base", Order=4)]
+    [System.Xml.Serialization.XmlElementAttribute("preco-base", Order=4)]
     public double precobase {
         get {
             return this.precobaseField;
@@ -76,8 +83,8 @@ public class loteType : object {
     }
 
     /// <summary>
-    /// Without a DataMember this flag is never exchanged, so it cannot tell a 0 price from a
-    /// missing one.
+    /// Tells XmlSerializer whether precobase is present, so a 0 price can be told from a missing
+    /// one; without a DataMember, DataContractSerializer never exchanges it.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool precobaseSpecified {
