@@ -1261,7 +1261,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			_btnCancel = null;
 			_btnSearch = null;
 			_frmMainFormDivSingleSelectResultsSection = null;
+			_grdSingleSelectResults = null;
+			_grdSingleSelectResultsLnkLinkChangePagingStyle = null;
 			_frmMainFormDivMultipleSelectResultsSection = null;
+			_grdMultipleSelectResults = null;
+			_grdMultipleSelectResultsLnkLinkChangePagingStyle = null;
 			_frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
 			_btnSelectGen = null;
         }
@@ -2008,12 +2012,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		[AcceptVerbs(System.Web.Mvc.HttpVerbs.Post)]
 		public ActionResult MultipleSelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, AlneDex.Mvc.Community.Administration.Models.MarketSearchViewPerspectiveEnum? currentPerspective, AlneDex.Mvc.Community.Administration.Models.MarketSearchViewInitActionEnum? currentInitAction, string grdMultipleSelectResultsSelection)
 		{
-									// The selection posted with the page request is written into
-									// SelectedItems before the model check and before paging. This
-									// keeps rows ticked on other pages when the grid is rebuilt,
-									// because each checkbox reads SelectedItems to set its checked
-									// state.
-									Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
 					    // The model is rebuilt only when no stored model exists. The perspective
 					    // and init action come back from the client because there is nothing else
 					    // to recover them from. AvoidCallingInitTransaction stops
@@ -2026,6 +2024,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
             }
+									// The selection posted with the page request is written into
+									// SelectedItems after the model check and before paging. This
+									// keeps rows ticked on other pages when the grid is rebuilt,
+									// because each checkbox reads SelectedItems to set its checked
+									// state.
+									Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
 						return MultipleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
