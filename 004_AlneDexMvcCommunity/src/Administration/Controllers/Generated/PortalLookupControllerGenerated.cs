@@ -737,11 +737,15 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         }
 
         /// <summary>
-        /// The grids and their change-paging-style links are not reset here, so a rebuild reuses
-        /// them together with paginators built from the earlier results.
+        /// The grids and their change-paging-style links are reset here too, so a rebuild creates
+        /// them again with paginators built from the current results.
         /// </summary>
         protected virtual void CleanElements()
         {
+            _grdSingleSelectResults = null;
+            _grdSingleSelectResultsLnkLinkChangePagingStyle = null;
+            _grdMultipleSelectResults = null;
+            _grdMultipleSelectResultsLnkLinkChangePagingStyle = null;
             _frmMainForm = null;               
             _frmMainFormFdsSearchSectionFieldSet = null;               
             _frmMainFormFdsSearchSectionFieldSetTblSearchSectionTable = null;               
@@ -1277,10 +1281,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult MultipleSelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, PortalLookupPerspectiveEnum? currentPerspective, PortalLookupInitActionEnum? currentInitAction, String grdMultipleSelectResultsSelection)
         {
-        // The selection posted from the client is written into Model.SelectedItems before the null
-        // check on Model below, so Model is dereferenced here while it may still be null when
-        // model storage is off.
-        Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
             // The model is rebuilt only when storage is disabled and no model exists. The
             // perspective and init action are taken from the request so that CreateModel builds
             // the same screen. The init transaction is skipped so that paging does not reload data
@@ -1292,6 +1292,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+        // The selection posted from the client is written into Model.SelectedItems once the
+        // model exists.
+        Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
             return MultipleSelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
         
