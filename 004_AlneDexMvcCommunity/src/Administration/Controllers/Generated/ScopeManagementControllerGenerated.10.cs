@@ -159,7 +159,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					HelpText = emptyDescription,
 					Title = emptyDescription,
                     ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value)),
                 };
                 // Paginators and the paging-style link are attached only when there is a result
                 // node. Without one, the grid has no paging.
