@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
                 // Because 'added' stays false, every parameter from here on is joined with '&',
                 // which follows the '?' already written for Perspective.
                 sb.Append(added ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 added = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -82,12 +82,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
                 sb.Append(added ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
                 added = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue) {
                 sb.Append(added ? '?' : '&');
-                sb.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+                sb.AppendFormat("Code={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Code.Value));
                 added = false;
             }
             return sb.ToString();
