@@ -223,14 +223,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			long? actualEndIndex = Model.SearchCriteria.Value.EndIdx.Value;
 			int newEndIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			//Perform the search again only if resulset is null or new endNumber is bigger than resultset size
-			if (Model.MatchingResult.Value == null ||
-				(actualEndIndex > Model.MatchingResult.Value.ChildNodesCount && actualEndIndex > newEndIndex))
+			if (Model.CustomQueryResult.Value == null ||
+				(actualEndIndex > Model.CustomQueryResult.Value.ChildNodesCount && actualEndIndex > newEndIndex))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)actualEndIndex + 1;
-				PerformSearch(this.ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		#endregion
