@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		var fieldIdHeaderBackgroundColor = new MVCViewElementNodeIdentifier(Model.CurrentSkin.Value.HeaderBackgroundColor);
 		fieldIdHeaderBackgroundColor.Name = "colorSkinHeaderColor_Field";
 			Model.CurrentSkin.Value.HeaderBackgroundColor.NodeId = fieldIdHeaderBackgroundColor;
-			fieldIdHeaderBackgroundColor.Label = new StringValueWrapper("Style of the header");
+			fieldIdHeaderBackgroundColor.Label = new StringValueWrapper("Color of the header:");
 			
 			// This label reuses the field's sentence code and carries the node identifier's label
 			// text rather than the visible label created in
