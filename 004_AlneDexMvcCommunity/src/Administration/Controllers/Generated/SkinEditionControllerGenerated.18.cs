@@ -64,9 +64,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated{
                         // the condition below.
                         bool? isVisible = (this.Model.CurrentSkin).Value.StandardMenu.Value.HasValue;
                         // The link shows only when the skin's menu is custom (StandardMenu is
-                        // false) and the perspective is not View. Because Value is read directly,
-                        // StandardMenu is expected to hold a value whenever this delegate runs.
-                        if (object.Equals((this.Model.CurrentSkin).Value.StandardMenu.Value.Value, false) && !object.Equals(this.Model.CurrentPerspective, Models.SkinEditionPerspectiveEnum.View))
+                        // false) and the perspective is not View. When StandardMenu holds no
+                        // value, the link is hidden.
+                        if ((this.Model.CurrentSkin).Value.StandardMenu.Value.HasValue && object.Equals((this.Model.CurrentSkin).Value.StandardMenu.Value.Value, false) && !object.Equals(this.Model.CurrentPerspective, Models.SkinEditionPerspectiveEnum.View))
                             return true;
                         else
                             return false;
@@ -229,13 +229,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated{
                 Id = String.Format("lnkMenuItemDetail_{0}", rowIdxSkinMenuDefinitionGrid), 
                 IsVisible = new DelegateValueWrapper<bool?>(
                     delegate() { //lambda-104988
-                        // This local is assigned but never read. It still dereferences
-                        // StandardMenu's value, so StandardMenu must hold a value before the
-                        // condition below is reached.
-                        bool? isVisible = (this.Model.CurrentSkin).Value.StandardMenu.Value.Value;
+                        // This local is assigned but never read. The condition below checks that
+                        // StandardMenu holds a value before reading it.
+                        bool? isVisible = (this.Model.CurrentSkin).Value.StandardMenu.Value.HasValue;
                         // Editing is offered only for items with no StandardOptionScreenCode, on a
                         // custom menu, outside the View perspective.
-                        if (item.Value.StandardOptionScreenCode.Value == null && object.Equals((this.Model.CurrentSkin).Value.StandardMenu.Value.Value, false) && !object.Equals(this.Model.CurrentPerspective, Models.SkinEditionPerspectiveEnum.View))
+                        if (item.Value.StandardOptionScreenCode.Value == null && (this.Model.CurrentSkin).Value.StandardMenu.Value.HasValue && object.Equals((this.Model.CurrentSkin).Value.StandardMenu.Value.Value, false) && !object.Equals(this.Model.CurrentPerspective, Models.SkinEditionPerspectiveEnum.View))
                             return true;
                         else
                             return false;
