@@ -39,9 +39,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 				elem.ParentElement = this._lkpSkinPortal_Field;
 				elem.HelpText = helpText;
 				elem.Title = helpText;
-				// Value is read here without checking Portal.HasValue, while the check only guards
-				// the node identifier below.
-				elem.Value = base.Model.Portal.Value.Name;
+				// Value is read here only when Portal.HasValue, as is the node identifier below.
+				elem.Value = base.Model.Portal.HasValue ? base.Model.Portal.Value.Name : null;
 				elem.MaxLength = 100;
 				// The node identifier is attached only when a portal is set and its name node
 				// exists and is enabled; a disabled or absent name gets no identifier.
