@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 useAmpAppend = false;
             }
 
@@ -159,21 +159,21 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+                sb.AppendFormat("Code={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Code.ToString()));
                 useAmpAppend = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
                 useAmpAppend = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
                 useAmpAppend = false;
             }
 
@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.CompanyIdText.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("CompanyIdText={0}", Model.CompanyIdText);
+                sb.AppendFormat("CompanyIdText={0}", HttpUtility.UrlEncode(Model.CompanyIdText.ToString()));
                 useAmpAppend = false;
             }
 
@@ -210,14 +210,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.MarketIdText.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("MarketIdText={0}", Model.MarketIdText);
+                sb.AppendFormat("MarketIdText={0}", HttpUtility.UrlEncode(Model.MarketIdText.ToString()));
                 useAmpAppend = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PortalName.HasValue)
             {
                 sb.Append(useAmpAppend ? '?' : '&');
-                sb.AppendFormat("PortalName={0}", Model.SearchCriteria.Value.PortalName);
+                sb.AppendFormat("PortalName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PortalName.ToString()));
                 useAmpAppend = false;
             }
             return sb.ToString();
