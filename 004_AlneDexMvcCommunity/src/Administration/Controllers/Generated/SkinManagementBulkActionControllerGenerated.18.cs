@@ -76,9 +76,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 link.Append(isFirst ? '?' : '&');
-			    // Values are inserted with their default string form, as the bound arguments will
-			    // read them back. For example, a page number of 3 gives "&PageNumber=3".
-			    link.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			    // Values are inserted with their default string form, URL-encoded where they are text,
+			    // as the bound arguments will read them back. For example, a page number of 3 gives "&PageNumber=3".
+			    link.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
 			    isFirst = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -122,19 +122,19 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 link.Append(isFirst ? '?' : '&');
-			    link.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+			    link.AppendFormat("Code={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Code.ToString()));
 			    isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 link.Append(isFirst ? '?' : '&');
-			    link.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+			    link.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
 			    isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 link.Append(isFirst ? '?' : '&');
-			    link.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+			    link.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.ToString()));
 			    isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
@@ -153,7 +153,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             // view restore the lookup label without resolving the id again.
             if (Model.CompanyIdText.HasValue) {
                 link.Append(isFirst ? '?' : '&');
-                link.AppendFormat("CompanyIdText={0}", Model.CompanyIdText);
+                link.AppendFormat("CompanyIdText={0}", HttpUtility.UrlEncode(Model.CompanyIdText.ToString()));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MarketId.HasValue)
@@ -165,13 +165,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             // MarketIdText is sent alongside MarketId for the same reason as CompanyIdText.
             if (Model.MarketIdText.HasValue) {
                 link.Append(isFirst ? '?' : '&');
-                link.AppendFormat("MarketIdText={0}", Model.MarketIdText);
+                link.AppendFormat("MarketIdText={0}", HttpUtility.UrlEncode(Model.MarketIdText.ToString()));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PortalName.HasValue)
             {
                 link.Append(isFirst ? '?' : '&');
-			    link.AppendFormat("PortalName={0}", Model.SearchCriteria.Value.PortalName);
+			    link.AppendFormat("PortalName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PortalName.ToString()));
 			    isFirst = false;
             }
 			return link.ToString();
