@@ -287,7 +287,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             MVCViewSpan lkpCompanyId_acplAutoComplete1_spnItemCompanyName = new MVCViewSpan(null)
                                                                                 {
                                                                                     Controller = this,
-                                                                                    Id = String.Format("lkpCompanyId_acplAutoComplete1_spnItemCompanyName", rowIdxAutoComplete1),
+                                                                                    Id = String.Format("lkpCompanyId_acplAutoComplete1_spnItemCompanyName_{0}", rowIdxAutoComplete1),
                                                                                     ValueNode = () => item.Value.Value,
                                                                                     ParentElement = parent,
                                                                                     Text = item.HasValue && item.Value.Value.HasValue ? item.Value.Value : null
@@ -313,7 +313,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             {
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifierArgument = null;
                 identifierArgument = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Value);
-                identifierArgument.Name = String.Format("lkpCompanyId_acplAutoComplete1_spnItemCompanyName", rowIdxAutoComplete1);
+                identifierArgument.Name = String.Format("lkpCompanyId_acplAutoComplete1_spnItemCompanyName_{0}", rowIdxAutoComplete1);
                  
                 item.Value.Value.NodeId = identifierArgument;
             }
