@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
         public virtual MVCViewSpan InitializeMarketIdAutoComplete1ItemMarketNameElement(MVCViewElement parent, KeyValuePairModelValueNode item, int rowIdxAutoComplete1) {
             var result = new MVCViewSpan(null) {
                     Controller = this, 
-                    Id = string.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName", rowIdxAutoComplete1), 
+                    Id = string.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName_{0}", rowIdxAutoComplete1), 
                     ValueNode = () => item.Value.Value, 
                     ParentElement = parent
                 };
@@ -224,7 +224,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
             if (((item.HasValue && (item.Value.Value != null)) 
                         && item.Value.Value.IsEnabled)) {
                 var node = new MVCViewElementNodeIdentifier(item.Value.Value);
-                node.Name = string.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName", rowIdxAutoComplete1);
+                node.Name = string.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName_{0}", rowIdxAutoComplete1);
                 item.Value.Value.NodeId = node;
             }
             return result;
