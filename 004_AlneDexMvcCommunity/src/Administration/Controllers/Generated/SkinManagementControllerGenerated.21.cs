@@ -85,7 +85,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					hyperLink.Append(shouldAddAmpersand ? '?' : '&');
 					// The node itself is formatted here, so the text written is whatever that node
 					// produces when turned into a string.
-					hyperLink.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+					hyperLink.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 					shouldAddAmpersand = false;
 				}
 			}
@@ -145,7 +145,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				if (this.Model.SearchCriteria.Value.Code.HasValue)
 				{
 					hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-					hyperLink.AppendFormat("{0}={1}", "Code", this.Model.SearchCriteria.Value.Code);
+					hyperLink.AppendFormat("{0}={1}", "Code", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Code)));
 					shouldAddAmpersand = false;
 				}
 			}
@@ -154,7 +154,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				if (this.Model.SearchCriteria.Value.Name.HasValue)
 				{
 					hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-					hyperLink.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name);
+					hyperLink.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
 					shouldAddAmpersand = false;
 				}
 			}
@@ -163,7 +163,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				if (this.Model.SearchCriteria.Value.Description.HasValue)
 				{
 					hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-					hyperLink.AppendFormat("{0}={1}", "Description", this.Model.SearchCriteria.Value.Description);
+					hyperLink.AppendFormat("{0}={1}", "Description", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
 					shouldAddAmpersand = false;
 				}
 			}
@@ -190,7 +190,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			if (this.Model.CompanyIdText.HasValue)
 			{
 				hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "CompanyIdText", this.Model.CompanyIdText);
+				hyperLink.AppendFormat("{0}={1}", "CompanyIdText", Uri.EscapeDataString(Convert.ToString(this.Model.CompanyIdText)));
 				shouldAddAmpersand = false;
 			}
 			if (this.Model.SearchCriteria.HasValue)
@@ -206,7 +206,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			if (this.Model.MarketIdText.HasValue)
 			{
 				hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "MarketIdText", this.Model.MarketIdText);
+				hyperLink.AppendFormat("{0}={1}", "MarketIdText", Uri.EscapeDataString(Convert.ToString(this.Model.MarketIdText)));
 				shouldAddAmpersand = false;
 			}
 			if (this.Model.SearchCriteria.HasValue)
@@ -214,7 +214,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				if (this.Model.SearchCriteria.Value.PortalName.HasValue)
 				{
 					hyperLink.Append(shouldAddAmpersand ? '?' : '&');
-					hyperLink.AppendFormat("{0}={1}", "PortalName", this.Model.SearchCriteria.Value.PortalName);
+					hyperLink.AppendFormat("{0}={1}", "PortalName", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.PortalName)));
 					shouldAddAmpersand = false;
 				}
 			}
