@@ -227,16 +227,15 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             long? lastIdx = (this.Model.SearchCriteria.Value.EndIdx.Value);
             Int32 pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (this.Model.MatchingResult.Value == null || (lastIdx > this.Model.MatchingResult.Value.ChildNodesCount && lastIdx > pageSize))
+            if (this.Model.CustomQueryResult.Value == null || (lastIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && lastIdx > pageSize))
             {
-                // Same paging rule as ResultListGoToPageInternal: it reads MatchingResult and
-                // reruns PerformSearch, and it refreshes the matching results grid, not the custom
-                // query grid.
+                // Same paging rule as ResultListGoToPageInternal, applied to the custom query
+                // result: it reruns PerformCustomSearch and refreshes the custom query grid.
                 this.Model.StartIndex.Value = (Int32)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (Int32)lastIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
 
