@@ -195,9 +195,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				request.StartIndex = this.Model.StartIndex.Value.Value;
 				request.EndIndex =this.Model.EndIndex.Value.Value;
 				Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage response = client.ExecuteQuery(request);
-				// The adapter fills the existing CustomQueryResult object in place, and its return
-				// value is not used.
-				Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+				// The adapter fills the existing CustomQueryResult object, or creates one when it is
+				// unset, and its return value is stored back on the model.
+				this.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
 			}
 
 		}
