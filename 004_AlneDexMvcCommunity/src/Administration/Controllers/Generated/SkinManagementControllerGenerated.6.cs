@@ -238,11 +238,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// <param name="parent">The parent element.</param>
         public virtual MVCViewSpan InitializeCompanyIdAutoComplete1ItemCompanyNameElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode item, int rowIdxAutoComplete1)
         {
-            // Every suggestion row's span gets the same Id, since the row index is not part of it.
+            // Each suggestion row's span gets its own Id, since the row index is part of it.
             var lkpCompanyIdAutoComplete1ItemCompanyNameElement = new MVCViewSpan()
             {
                 Controller = this,
-                Id = $"lkpCompanyId_acplAutoComplete1_spnItemCompanyName",
+                Id = $"lkpCompanyId_acplAutoComplete1_spnItemCompanyName_{rowIdxAutoComplete1}",
                 ValueNode = () => item.Value.Value,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.Value.HasValue ? item.Value.Value : null
@@ -267,7 +267,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (item.HasValue && (item.Value.Value != null) && item.Value.Value.IsEnabled)
             {
                 var lkpCompanyIdAutoComplete1ItemCompanyNameElementNodeId = new MVCViewElementNodeIdentifier(item.Value.Value);
-                lkpCompanyIdAutoComplete1ItemCompanyNameElementNodeId.Name = $"lkpCompanyId_acplAutoComplete1_spnItemCompanyName";
+                lkpCompanyIdAutoComplete1ItemCompanyNameElementNodeId.Name = $"lkpCompanyId_acplAutoComplete1_spnItemCompanyName_{rowIdxAutoComplete1}";
                 item.Value.Value.NodeId = lkpCompanyIdAutoComplete1ItemCompanyNameElementNodeId;
             }
             return lkpCompanyIdAutoComplete1ItemCompanyNameElement;
