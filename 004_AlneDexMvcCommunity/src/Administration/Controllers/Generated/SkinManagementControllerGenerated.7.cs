@@ -184,7 +184,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         {
             // Text is null when the item or its display value is absent, so such a row shows no
             // name.
-            MVCViewSpan loSpnItemMarketName = new MVCViewSpan(){Controller = this, Id = String.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName", rowIdxAutoComplete1), ValueNode =() => item.Value.Value,Text = item.HasValue  && item.Value.Value.HasValue? item.Value.Value: null, ParentElement = parent};
+            MVCViewSpan loSpnItemMarketName = new MVCViewSpan(){Controller = this, Id = String.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName_{0}", rowIdxAutoComplete1), ValueNode =() => item.Value.Value,Text = item.HasValue  && item.Value.Value.HasValue? item.Value.Value: null, ParentElement = parent};
             // This follows the same sentence-values rule as the popup button.
             if (loSpnItemMarketName.Text is StringFormatValueWrapper)
             {
@@ -202,7 +202,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             }
             // Only enabled, present display values receive a node id.
             if (item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled){
-                item.Value.Value.NodeId = new MVCViewElementNodeIdentifier(item.Value.Value) {Name = String.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName", rowIdxAutoComplete1)};
+                item.Value.Value.NodeId = new MVCViewElementNodeIdentifier(item.Value.Value) {Name = String.Format("lkpMarketId_acplAutoComplete1_spnItemMarketName_{0}", rowIdxAutoComplete1)};
             } 
             return loSpnItemMarketName;
         }
