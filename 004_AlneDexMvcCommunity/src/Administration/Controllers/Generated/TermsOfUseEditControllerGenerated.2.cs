@@ -226,7 +226,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsGeneralSectionFieldSetTblGeneralSectionTableTrRow0TdCell2,
 					HelpText = stringEmpty,
 					Title = stringEmpty,
-					Value = new StringValueWrapper(base.Model.TermsOfUse.Value.Name.GetValueFromCulture(true)),
+					Value = new StringValueWrapper(base.Model.TermsOfUse.HasValue && !ReferenceEquals(base.Model.TermsOfUse.Value.Name, null) ? base.Model.TermsOfUse.Value.Name.GetValueFromCulture(true) : string.Empty),
 					MaxLength = 100,
 				};
 				// This reads the label field as it is at this moment. It is only non-null because
