@@ -34,7 +34,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 this._txtTermsUniqueIdentifier.ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsGeneralSectionFieldSetTblGeneralSectionTableTrRow2TdCell2;
                 this._txtTermsUniqueIdentifier.HelpText = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(wrapper));
                 this._txtTermsUniqueIdentifier.Title = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(wrapper));
-                this._txtTermsUniqueIdentifier.Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(this.Model.TermsOfUse.Value.UniqueIdentifier));
+                this._txtTermsUniqueIdentifier.Value = (this.Model.TermsOfUse.HasValue ? ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(this.Model.TermsOfUse.Value.UniqueIdentifier)) : null);
                 // Caps input at 50 characters; any storage limit for the identifier has to stay in
                 // step with this value.
                 this._txtTermsUniqueIdentifier.MaxLength = 50;
