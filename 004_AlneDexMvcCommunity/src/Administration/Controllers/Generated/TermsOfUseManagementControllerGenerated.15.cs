@@ -202,7 +202,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // true, so every optional parameter below is joined with '&'. Parameters whose
                 // wrapper has no value are left out of the link entirely.
                 url.Append(isFirstParameterAdded ? '?' : '&');
-                url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                url.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 isFirstParameterAdded = false;
             }
             if (Model.PageNumber.HasValue)
@@ -250,7 +250,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 url.Append(isFirstParameterAdded ? '?' : '&');
-                url.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                url.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
                 isFirstParameterAdded = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Target.HasValue)
