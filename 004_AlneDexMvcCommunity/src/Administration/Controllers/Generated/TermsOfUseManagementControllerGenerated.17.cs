@@ -501,13 +501,12 @@ using System;
          }
          
          /// <summary>
-         /// Flips the advanced-parameters flag. If the flag is null it stays null, and the
-         /// .Value.Value read below then throws InvalidOperationException.
+         /// Flips the advanced-parameters flag. A null flag counts as false, so it becomes true.
          /// </summary>
          protected virtual ActionResult ToggleAdvancedSearchInternal()
          {
              
-             Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null? (bool?)null : !Model.DisplayAdvancedParams.Value.Value;
+             Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
              InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
              _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
              WriteSearchWidget();
