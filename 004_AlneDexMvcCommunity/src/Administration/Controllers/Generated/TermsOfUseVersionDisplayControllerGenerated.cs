@@ -2002,15 +2002,18 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// <param name="req">Service request message.</param>
         protected virtual void FillInitModelRequestMessage(InitTermsOfUseVersionDisplayModelRequestMessage req)
         {
-            // The flag and the action name come from the action that opened the screen. A model
-            // with another InitAction sends neither.
+            // The identifiers, the flag and the action name come from the action that opened the
+            // screen. A model with another InitAction sends none of them.
             if (Model.InitAction == TermsOfUseVersionDisplayInitActionEnum.Index)
             {
+                req.TermsId = this._indexTermsId;
+                req.VersionId = this._indexVersionId;
                 req.LatestUserTermsOfUse = this._indexLatestUserTermsOfUse;
                 req.ControllerInitActionName = TermsOfUseVersionDisplayInitActionEnum.Index.ToString();
             }
             if (Model.InitAction == TermsOfUseVersionDisplayInitActionEnum.Public)
             {
+                req.VersionId = this._publicVersionId;
                 req.LatestUserTermsOfUse = this._publicLatestUserTermsOfUse;
                 req.ControllerInitActionName = TermsOfUseVersionDisplayInitActionEnum.Public.ToString();
             }
