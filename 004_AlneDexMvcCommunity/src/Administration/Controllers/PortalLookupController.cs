@@ -161,6 +161,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
                 _grdSingleSelectResults.ActivePaginator.CurrentPage = pageNumber;
             }
 
+            // The page asked for is written from the portals the last search left in the model.
+            using (var writer = CreateHtmlTextWriter())
+            {
+                _grdSingleSelectResults.Render(writer);
+            }
+
             return new EmptyResult();
         }
 
