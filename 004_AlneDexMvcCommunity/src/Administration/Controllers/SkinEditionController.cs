@@ -1587,7 +1587,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
                 return WebUtility.HtmlEncode(u.ToString());
             }
 
-            return WebUtility.HtmlEncode(url);
+            return WebUtility.HtmlEncode(WebUtility.HtmlDecode(url));
         }
 
         private static string GetUrlWithoutCurrentLanguage(string url)
