@@ -138,9 +138,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
                 // The temporary path is an absolute URL produced by WritePhoto, so the image is
                 // fetched over the web rather than read from disk.
                 WebRequest request = WebRequest.Create(this.Model.SkinLogoPathTemp.Value);
-                WebResponse response = request.GetResponse();
-
-                using (Image original = Image.FromStream(response.GetResponseStream()))
+                using (WebResponse response = request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (Image original = Image.FromStream(responseStream))
                 {
                     width = original.Width;
                     height = original.Height;
