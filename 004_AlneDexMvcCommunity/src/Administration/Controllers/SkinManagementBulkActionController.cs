@@ -52,7 +52,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
 				{
 					// The cache type is identified by its assembly-qualified name, so renaming or
 					// moving that class would stop this call from finding it.
-					CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcBase.Caching.SkinDecisionCache, Fenlalio.CommonLibrary.MvcBase");
+					try
+					{
+						CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcBase.Caching.SkinDecisionCache, Fenlalio.CommonLibrary.MvcBase");
+					}
+					catch (System.Exception)
+					{
+						// Clearing is best effort; an error here must not end the worker process.
+					}
 				});
 			}
 
@@ -71,7 +78,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
 			{
 				ThreadPool.QueueUserWorkItem(p =>
 				{
-					CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcBase.Caching.SkinDecisionCache, Fenlalio.CommonLibrary.MvcBase");
+					try
+					{
+						CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcBase.Caching.SkinDecisionCache, Fenlalio.CommonLibrary.MvcBase");
+					}
+					catch (System.Exception)
+					{
+						// Clearing is best effort; an error here must not end the worker process.
+					}
 				});
 			}
 
