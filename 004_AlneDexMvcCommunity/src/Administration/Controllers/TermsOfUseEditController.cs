@@ -94,10 +94,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
 
                 req.EntitiesToDelete.Add(removeDraftRow.Value.Id.Value.Value);
 
-                // The row is removed from the model before the service call. If the call fails,
-                // the model no longer matches what is stored.
-                Model.TermsOfUse.Value.Versions.Value.RemoveChildNode(removeDraftRow);
+                // The row is removed from the model only after the service call, so a call that
+                // throws leaves the model matching what is stored.
                 client.CUDTermsOfUseVersion(req);
+                Model.TermsOfUse.Value.Versions.Value.RemoveChildNode(removeDraftRow);
                 AddMessageToPanel(MessageType.SuccessMessage, CommunitySentences.AdministrationMessages.TermsOfUseEditRemoveDraftSuccess.Value);
             }
             // The return value is ignored here. The grid markup is written straight to the
@@ -113,9 +113,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
             // Widens the loaded window only when the requested page ends past the loaded nodes.
             // For example, with a source size of 50 and EndIndex 49, a start index of 49 or more
             // moves the window to 50 through 100.
-            if (endIdx > Model.TermsOfUse.Value.ChildNodesCount)
+            if (Model.TermsOfUse.Value == null || endIdx > Model.TermsOfUse.Value.ChildNodesCount)
             {
-                if (Model.TermsOfUse.Value == null)
+                if (Model.TermsOfUse.Value == null || !Model.EndIndex.HasValue)
                 {
                     // AppSettings must contain an integer "DefaultGridDatasourceSize". Otherwise
                     // int.Parse throws.
@@ -342,9 +342,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
                 }
             }
 
-            // Also reached when the service returns no terms at all, so saving is refused while
+            // Also reached when the service returns no terms at all, so saving is allowed while
             // nothing is stored.
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -354,6 +354,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
         public bool AlreadyExists()
         {
             // It is allowed to enter terms of use with the same title, but different target
+            if (!Model.TermsOfUse.Value.Target.HasValue)
+                return false;
+
             using (AdministrationServiceClient client = new AdministrationServiceClient())
             {
                 ValidateTermsOfUseRequestMessage req = new ValidateTermsOfUseRequestMessage(CurrentUserContext)
