@@ -51,12 +51,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
             // Init Name if it's create perspective
             if (Model.CurrentPerspective == TermsOfUseVersionEditPerspectiveEnum.Create)
             {
-                // New versions are numbered by count, so with 3 existing versions the new one is
-                // named 4. Deleting a version would make the next number repeat an existing name.
+                // New versions are numbered one above the highest existing name, so with versions
+                // 1, 2 and 4 the new one is named 5; a deleted version never causes a repeat.
                 if (Model.TermsOfUse.Value.Versions.Value == null || Model.TermsOfUse.Value.Versions.Value.ChildNodesCount == 0)
                     Model.TermsOfUseVersion.Value.Name.Value = 1;
                 else
-                    Model.TermsOfUseVersion.Value.Name.Value = 1 + Model.TermsOfUse.Value.Versions.Value.ChildNodesCount;
+                    Model.TermsOfUseVersion.Value.Name.Value = 1 + Model.TermsOfUse.Value.Versions.Value.ChildNodes.Max(x => x.Value.Name.Value);
             }
         }
 
@@ -64,7 +64,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
         public override void InitializeVersionNameElement()
         {
             base.InitializeVersionNameElement();
-            // The name is derived from the version count, so it is shown but not editable.
+            // The name is derived from the existing versions, so it is shown but not editable.
             _txtVersionName.IsEnabled = false;
         }
 
