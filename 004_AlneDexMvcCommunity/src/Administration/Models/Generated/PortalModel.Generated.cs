@@ -336,9 +336,11 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
                 clonedNode.MarketsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach(var child in MarketsIds.Value)
                 {
-                   // The existing id child nodes are attached to the clone as they are. Only the
-                   // marketplace entries below are cloned one by one.
-                   clonedNode.MarketsIds.Value.AddChildNode(child);
+                   // Each id child node is copied into a new node, so the clone owns its own
+                   // nodes. The marketplace entries below are cloned one by one as well.
+                   var clonedIdNode = new Int64ValueNode();
+                   clonedIdNode.Value = child.Value;
+                   clonedNode.MarketsIds.Value.AddChildNode(clonedIdNode);
                 }
             }
             if(Marketplaces.HasValue && Marketplaces.Value.ChildNodesCount > 0)
@@ -362,11 +364,18 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
             clonedNode.Code.Value = Code.Value;
 
             // A new record is marked new and given a generated Id, which replaces the one copied
-            // above. The marketplace entries were already cloned under the source Id.
+            // above. The marketplace entries are then pointed at the clone's final Id.
             if(markAsNew)
             {
                 clonedNode.MarkNew();
                 clonedNode.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+            if(clonedNode.Marketplaces.HasValue)
+            {
+                foreach(var child in clonedNode.Marketplaces.Value)
+                {
+                    child.Value.PortalMarketplacesId.Value = clonedNode.Id.Value;
+                }
             }
 
             return clonedNode;
