@@ -256,6 +256,13 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated {
 				clone.MarkNew();
 				clone.Id = MVCEntityModelBase.GenerateRandomId();
 			}
+			if (clone.Versions.HasValue)
+			{
+				foreach (var item in clone.Versions.Value)
+				{
+					item.Value.TermsOfUseVersionsId.Value = clone.Id.Value;
+				}
+			}
 			return clone;
 		}
 	}
