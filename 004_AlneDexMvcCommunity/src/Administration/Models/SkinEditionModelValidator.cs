@@ -198,7 +198,7 @@ namespace AlneDex.Mvc.Community.Administration.Models
                     if (valid)
                         valid = false;
             }
-            else if (!node.CurrentContacts.Value.PhoneNumber.HasValue)
+            else
             {
                 ValidationHelper.AddValidationErrorMessage(node.CurrentContacts, ValidationMessagesTypeEnum.Error, "node.CurrentContacts", CommunitySentences.CommonMessages.MissingPhoneNumber.Value);
                 valid = false;
@@ -302,12 +302,11 @@ namespace AlneDex.Mvc.Community.Administration.Models
                 int startIndex = item.Value.IndexOf(BodyTag);
                 int endIndex = item.Value.IndexOf(CloseBodyTag);
 
-                // With no body tags, the flag takes the emptiness of the whole text. The flag is
-                // overwritten on each language, so the last language matching one of these
-                // branches decides it.
+                // With no body tags, the flag takes the emptiness of the whole text. Once any
+                // language has cleared the flag, it stays cleared.
                 if (startIndex == -1 && endIndex == -1)
                 {
-                    atLeastOneNotEmpty = string.IsNullOrEmpty(item.Value);
+                    atLeastOneNotEmpty = atLeastOneNotEmpty && string.IsNullOrEmpty(item.Value);
                 }
                 else if (!string.IsNullOrEmpty(item.Value) && startIndex != -1 && endIndex >= startIndex + BodyTag.Length && !string.IsNullOrEmpty(item.Value.Substring(startIndex + BodyTag.Length, (endIndex - startIndex) - BodyTag.Length)))
                 {
