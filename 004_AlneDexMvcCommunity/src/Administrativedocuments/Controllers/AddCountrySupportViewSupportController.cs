@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
             {
                 Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value = new NodeBase<AdministrativeDocumentTemplateCountryModelValueNode>();
             }
-            else if (Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value.FirstOrDefault(childNode => childNode.Value.Equals(Model.CurrentCountry.Value.Id.Value)) != null)
+            else if (Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.Value.FirstOrDefault(childNode => object.Equals(childNode.Value.CountryCode.Value, Model.CurrentCountry.Value.Code.Value)) != null)
             {
                 toAdd = false;
             }
