@@ -32,14 +32,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
             Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.IsVisible = !Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.HasValue || Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.Value.Value;
             // Foreign countries show only when AllCountries is false, so exactly one of this and
             // the "all countries" flag is visible.
-            Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.IsVisible = !Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.Value.Value;
+            Model.CurrentAdministrativeDocumentTemplate.Value.ForeignCountries.IsVisible = Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.Value.Value;
             // Same rule as AllCountries: a missing value still shows the "all markets and portals"
             // flag, and only false hides it.
             Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.IsVisible = !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.HasValue || Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value;
             // Markets and portals lists show only when the template is not for all markets and
             // portals.
-            Model.CurrentAdministrativeDocumentTemplate.Value.MarketsIds.IsVisible = !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value;
-            Model.CurrentAdministrativeDocumentTemplate.Value.PortalsIds.IsVisible = !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value;
+            Model.CurrentAdministrativeDocumentTemplate.Value.MarketsIds.IsVisible = Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value;
+            Model.CurrentAdministrativeDocumentTemplate.Value.PortalsIds.IsVisible = Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value;
 
             // The time measurement list is locked only when a value is already set. With no value,
             // its enabled state is left as the base set it.
@@ -155,10 +155,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
             _lblUseInAllForeignLabel.IsVisible = new BooleanValueWrapper(Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.IsVisible);
             // Market and portal labels use the raw flag instead, matching the MarketsIds and
             // PortalsIds visibility.
-            _lblMarketsGen.IsVisible = new BooleanValueWrapper(!Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value);
-            _lblPortalsGen.IsVisible = new BooleanValueWrapper(!Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value);
-            // The country grid is hidden whenever the template applies to all countries.
-            _grdCountryGrid.IsVisible = new BooleanValueWrapper(!Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.Value.Value);
+            _lblMarketsGen.IsVisible = new BooleanValueWrapper(Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value);
+            _lblPortalsGen.IsVisible = new BooleanValueWrapper(Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllMarketsAndPortals.Value.Value);
+            // The country grid is hidden whenever the template applies to all countries or the flag is unset.
+            _grdCountryGrid.IsVisible = new BooleanValueWrapper(Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.HasValue && !Model.CurrentAdministrativeDocumentTemplate.Value.AllCountries.Value.Value);
         }
     }
 }
