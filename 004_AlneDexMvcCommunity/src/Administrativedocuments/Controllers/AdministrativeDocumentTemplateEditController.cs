@@ -71,10 +71,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
                 _divFCD1TblFCT1TrFCT1R1TdFCT1C1FdsForeignCountriesFieldSet.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false);
             }
 
-            // Related documents are always visible on first render, but
-            // TargetCompaniesSetupInternal later hides them unless both company and document type
-            // are national.
-            _divFCD1TblFCT1TrFCT1R1TdFCT1C1FdsDocumentRelateFieldSet.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true);
+            // Related documents are visible on first render only when both company and document
+            // type are national, the same rule TargetCompaniesSetupInternal applies later.
+            _divFCD1TblFCT1TrFCT1R1TdFCT1C1FdsDocumentRelateFieldSet.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(Model.CurrentAdministrativeDocumentTemplate.Value.CompanyType.Value.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.NationalityDataContract.National && Model.CurrentAdministrativeDocumentTemplate.Value.DocumentType.Value.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.NationalityDataContract.National);
             
             // Keeps the label in step with the time-measurement select, whose visibility is
             // decided elsewhere.
