@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers
     /// base methods marked protected virtual, such as GetSelectedAdministrativeDossierTemplates,
     /// are the hooks meant to be overridden in this class.
     /// </summary>
-    public class AdministrativeDossierTemplateManagementBulkActionController : AdministrativeDossierTemplateManagementBulkActionControllerGenerated
+    public partial class AdministrativeDossierTemplateManagementBulkActionController : AdministrativeDossierTemplateManagementBulkActionControllerGenerated
     {
     }
 }
