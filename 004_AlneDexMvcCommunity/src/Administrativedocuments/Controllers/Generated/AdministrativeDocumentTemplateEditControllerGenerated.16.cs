@@ -124,7 +124,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         {
             if (_btnAddParameter == null)
             {
-                StringValueWrapper resourceValueText = new StringValueWrapper("Add");
+                MVCViewStringResourceValueWrapper resourceValueText = new MVCViewStringResourceValueWrapper("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.btnAddParameter");
                 _btnAddParameter = new MVCViewButton("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.btnAddParameter") // Add
                 {
                     Controller = this,
@@ -134,8 +134,8 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                     Title = resourceValueText,
                     Text = resourceValueText,
                 };
-                // The text here is a StringValueWrapper, so this branch only runs if the wrapper
-                // type is a StringFormatValueWrapper; it then exports the format values as a JSON
+                // This branch only runs if the text wrapper is a StringFormatValueWrapper; it
+                // then exports the format values as a JSON
                 // attribute, writing an empty string for any value that has none.
                 if (_btnAddParameter.Text is StringFormatValueWrapper)
                 {
@@ -176,8 +176,8 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         {
             if (_btnRemoveParameter == null)
             {
-                // Unlike the Add button, whose text is the fixed string "Add", this text comes
-                // from the resource key, so it can be translated.
+                // Like the Add button, this text comes from the resource key, so it can be
+                // translated.
                 MVCViewStringResourceValueWrapper resourceValueText = new MVCViewStringResourceValueWrapper("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.btnRemoveParameter");
                 _btnRemoveParameter = new MVCViewButton("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.btnRemoveParameter") // Remove
                 {
