@@ -93,10 +93,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // The parameter type screen-code family is registered once per controller, even though
             // this runs for every grid row. AddIfNew keeps the list free of duplicates.
             this.IncludedScreenCodes.AddIfNew("Community.Administrativedocuments.ParameterType");
-            // The screen code is built from ParameterType before the HasValue checks on the Text
-            // line, so item and ParameterType must both hold values here or this line throws. The
-            // Text line cannot protect it.
-            var node = new MVCViewSpan(String.Format("Community.Administrativedocuments.ParameterType.{0}", item.Value.ParameterType.Value.ToString()))
+            // The screen code is built from ParameterType only when item and ParameterType both
+            // hold values; otherwise the span gets no screen code, as the Text line gets no text.
+            var node = new MVCViewSpan(item.HasValue && item.Value.ParameterType.HasValue ? String.Format("Community.Administrativedocuments.ParameterType.{0}", item.Value.ParameterType.Value.ToString()) : null)
             {
                 Controller = this,
                 Id = String.Format("tdParameterTypeColP2Gen_spnMatchingResultParameterType_{0}", rowIdxParametersGrid),
