@@ -233,7 +233,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // that point. Model.DisplayViewAsPopup and its inner value are dereferenced
                 // directly, so both must be set whenever IsSupportController is false or rendering
                 // throws.
-                _tdMTC1TbToolBarBtnClosePopUp = new MVCViewButton("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.tdMTC1_tbToolBar_btnClosePopUp") { Controller = this, Id = "tdMTC1_tbToolBar_btnClosePopUp", IsVisible = new DelegateValueWrapper<bool?>(() => Model.DisplayViewAsPopup.Value.Value || IsSupportController), ParentElement = _tdMTC1TbToolBar, HelpText = c1Perspective, Title = c1Perspective, Text = c1Perspective };
+                _tdMTC1TbToolBarBtnClosePopUp = new MVCViewButton("Community.Administrativedocuments.AdministrativeDocumentTemplateEdit.tdMTC1_tbToolBar_btnClosePopUp") { Controller = this, Id = "tdMTC1_tbToolBar_btnClosePopUp", IsVisible = new DelegateValueWrapper<bool?>(() => IsSupportController || Model.DisplayViewAsPopup.Value.Value), ParentElement = _tdMTC1TbToolBar, HelpText = c1Perspective, Title = c1Perspective, Text = c1Perspective };
                 // The text here is a plain StringValueWrapper, so this branch runs only if a
                 // derived class or the constructor turns it into a StringFormatValueWrapper. Each
                 // format value becomes a {name, value} entry with an empty name; a value without
