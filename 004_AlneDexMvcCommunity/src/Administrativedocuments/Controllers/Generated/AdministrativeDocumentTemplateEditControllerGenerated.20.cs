@@ -576,9 +576,12 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             var sb = new StringBuilder();
 
             sb.Append("Administrativedocuments/AdministrativeDocumentTemplateEdit/Update");
-            // Carries only the perspective and not the template id, so the link does not identify
-            // a record.
+            // Carries the perspective and, when known, the template id that identifies the record.
             sb.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
+            if (_updateAdministrativeDocumentTemplateID.HasValue)
+            {
+                sb.AppendFormat("&{0}={1}", "administrativeDocumentTemplateID", _updateAdministrativeDocumentTemplateID.Value);
+            }
 
             return sb.ToString();
         }
