@@ -59,7 +59,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 _builder.Append(isFirstIteration ? '?' : '&');
-                _builder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                _builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 isFirstIteration = false;
             }
             
@@ -115,14 +115,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DocumentTemplateName.HasValue)
             {
                 _builder.Append(isFirstIteration ? '?' : '&');
-                _builder.AppendFormat("DocumentTemplateName={0}", this.Model.SearchCriteria.Value.DocumentTemplateName);
+                _builder.AppendFormat("DocumentTemplateName={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.DocumentTemplateName.ToString()));
                 isFirstIteration = false;
             }
             
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DossierTemplateName.HasValue)
             {
                 _builder.Append(isFirstIteration ? '?' : '&');
-                _builder.AppendFormat("DossierTemplateName={0}", this.Model.SearchCriteria.Value.DossierTemplateName);
+                _builder.AppendFormat("DossierTemplateName={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.DossierTemplateName.ToString()));
                 isFirstIteration = false;
             }
             
