@@ -54,9 +54,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				_deactivateHyperLink.Append(insertIntoSession ? '?' : '&');
-				// Values are formatted as they stand without URL encoding, so search words
-				// containing '&', '=' or spaces reach the query string raw.
-				_deactivateHyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				// Text values are URL encoded, so search words containing '&', '=' or spaces
+				// stay within their own parameter.
+				_deactivateHyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				insertIntoSession = false;
 			}
 			// A filter without a value is left out of the link rather than written as empty.
@@ -105,13 +105,13 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DocumentTemplateName.HasValue)
 			{
 				_deactivateHyperLink.Append(insertIntoSession ? '?' : '&');
-				_deactivateHyperLink.AppendFormat("DocumentTemplateName={0}", this.Model.SearchCriteria.Value.DocumentTemplateName);
+				_deactivateHyperLink.AppendFormat("DocumentTemplateName={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.DocumentTemplateName)));
 				insertIntoSession = false;
 			}
 			if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DossierTemplateName.HasValue)
 			{
 				_deactivateHyperLink.Append(insertIntoSession ? '?' : '&');
-				_deactivateHyperLink.AppendFormat("DossierTemplateName={0}", this.Model.SearchCriteria.Value.DossierTemplateName);
+				_deactivateHyperLink.AppendFormat("DossierTemplateName={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.DossierTemplateName)));
 				insertIntoSession = false;
 			}
 			if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ValidationTime.HasValue)
