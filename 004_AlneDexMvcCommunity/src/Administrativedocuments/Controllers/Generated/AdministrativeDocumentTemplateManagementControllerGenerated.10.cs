@@ -158,10 +158,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // a key under that prefix. AddIfNew keeps the list free of duplicates when this runs
             // once per row.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // The resource key is built from the state value before any HasValue check runs, so
-            // this line needs item.Value and State.Value to be readable. The text and NodeId steps
-            // below test HasValue only after the key is formed.
-            var element = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString()) 
+            // The resource key gets the state value only when the row and its state have a value;
+            // otherwise only the prefix is used. The text and NodeId steps below test HasValue
+            // again.
+            var element = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : String.Empty)) 
             {
                 Controller = this,
                 Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
