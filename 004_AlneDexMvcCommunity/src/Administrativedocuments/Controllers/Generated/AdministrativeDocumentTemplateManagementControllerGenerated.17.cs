@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // already opened it with '?'. A parameter placed before Perspective would need the
                 // '?' handling.
                 urlBuilder.Append(hasArgument ? '?' : '&');
-                urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 hasArgument = false;
             }
 
@@ -120,14 +120,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentTemplateName.HasValue)
             {
                 urlBuilder.Append(hasArgument ? '?' : '&');
-                urlBuilder.AppendFormat("DocumentTemplateName={0}", Model.SearchCriteria.Value.DocumentTemplateName);
+                urlBuilder.AppendFormat("DocumentTemplateName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.DocumentTemplateName.Value));
                 hasArgument = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DossierTemplateName.HasValue)
             {
                 urlBuilder.Append(hasArgument ? '?' : '&');
-                urlBuilder.AppendFormat("DossierTemplateName={0}", Model.SearchCriteria.Value.DossierTemplateName);
+                urlBuilder.AppendFormat("DossierTemplateName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.DossierTemplateName.Value));
                 hasArgument = false;
             }
 
