@@ -560,10 +560,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // A null flag stays null rather than becoming true or false, so the .Value read
-            // further down throws InvalidOperationException whenever DisplayAdvancedParams was
-            // never set; only a stored true or false toggles cleanly.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? (bool?)null : !Model.DisplayAdvancedParams.Value.Value;
+            // A flag that was never set counts as false, so the first toggle shows the advanced
+            // search and DisplayAdvancedParams always holds true or false afterwards.
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 
