@@ -257,15 +257,15 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         {
             long? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int newEndIndex = (Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // Same refetch rule as ResultListGoToPageInternal, applied to MatchingResult and its
+            // Same refetch rule as ResultListGoToPageInternal, applied to CustomQueryResult and its
             // grid.
-            if ((Model.MatchingResult.Value == null) || ((endIdx > Model.MatchingResult.Value.ChildNodesCount) && (endIdx > newEndIndex)))
+            if ((Model.CustomQueryResult.Value == null) || ((endIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (endIdx > newEndIndex)))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
