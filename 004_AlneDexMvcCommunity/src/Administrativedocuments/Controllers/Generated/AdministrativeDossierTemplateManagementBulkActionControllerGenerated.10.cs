@@ -116,10 +116,10 @@ public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1Resu
 	// Registers the BaseState screen code once per controller so the state resource keys built
 	// below can be resolved; AddIfNew keeps repeated rows from adding duplicates.
 	this.IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
-	// State is read before the HasValue guard on the next statements, so a row whose item or State
-	// has no value fails here rather than rendering an empty cell. The label is the resource key
+	// State is read only when the row and its State have values, so a row without them renders
+	// an empty cell. The label is the resource key
 	// "CommonLibrary.Common.BaseState." followed by the state value.
-	var matchingResultState = new MVCViewSpan(@"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+	var matchingResultState = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? @"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
 	{
 		Controller = this,
 		Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{rowIdxResultList}",
