@@ -54,9 +54,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 actualHyperLink.Append(firstCharacter ? '?' : '&');
-                // Values are appended through their default string formatting, with no further
-                // conversion. A null-free page number of 3 becomes "PageNumber=3".
-                actualHyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Values are appended through their default string formatting, and text values
+                // are also escaped for the query string. A null-free page number of 3 becomes
+                // "PageNumber=3".
+                actualHyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(string.Format("{0}", this.Model.SearchCriteria.Value.AllWords2Search)));
                 firstCharacter = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -104,19 +105,19 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 actualHyperLink.Append(firstCharacter ? '?' : '&');
-                actualHyperLink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                actualHyperLink.AppendFormat("Name={0}", Uri.EscapeDataString(string.Format("{0}", this.Model.SearchCriteria.Value.Name)));
                 firstCharacter = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 actualHyperLink.Append(firstCharacter ? '?' : '&');
-                actualHyperLink.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                actualHyperLink.AppendFormat("Description={0}", Uri.EscapeDataString(string.Format("{0}", this.Model.SearchCriteria.Value.Description)));
                 firstCharacter = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Country.HasValue)
             {
                 actualHyperLink.Append(firstCharacter ? '?' : '&');
-                actualHyperLink.AppendFormat("Country={0}", this.Model.SearchCriteria.Value.Country);
+                actualHyperLink.AppendFormat("Country={0}", Uri.EscapeDataString(string.Format("{0}", this.Model.SearchCriteria.Value.Country)));
                 firstCharacter = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
