@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Expressions;
@@ -41,7 +42,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if((Model.SearchCriteria.HasValue) && (Model.SearchCriteria.Value.AllWords2Search.HasValue))
 			{
 				url.Append(containsQParameter ? '?' : '&');
-				url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				url.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				containsQParameter = false;
 			}
 			if((Model.PageNumber.HasValue))
@@ -89,19 +90,19 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if((Model.SearchCriteria.HasValue) && (Model.SearchCriteria.Value.Name.HasValue))
 			{
 				url.Append(containsQParameter ? '?' : '&');
-				url.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				url.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				containsQParameter = false;
 			}
 			if((Model.SearchCriteria.HasValue) && (Model.SearchCriteria.Value.Description.HasValue))
 			{
 				url.Append(containsQParameter ? '?' : '&');
-				url.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				url.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				containsQParameter = false;
 			}
 			if((Model.SearchCriteria.HasValue) && (Model.SearchCriteria.Value.Country.HasValue))
 			{
 				url.Append(containsQParameter ? '?' : '&');
-				url.AppendFormat("Country={0}", Model.SearchCriteria.Value.Country);
+				url.AppendFormat("Country={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Country)));
 				containsQParameter = false;
 			}
 			if((Model.SearchCriteria.HasValue) && (Model.SearchCriteria.Value.State.HasValue))
