@@ -112,7 +112,8 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // Columns and rows are copied from the model once, when the grid is created. Later
                 // model changes do not reach these lists unless the grid is created again.
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                if( base.Model.CustomQueryResult.Value != null )
+                    _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 
 
