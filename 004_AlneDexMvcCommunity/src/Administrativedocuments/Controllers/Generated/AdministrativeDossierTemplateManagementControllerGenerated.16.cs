@@ -256,9 +256,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hlb.Append((isFirstParameterInOrder) ? '?' : '&');
-				// Values are appended as they format, with no URL encoding, so a name or search
-				// text containing '&' or '=' lands in the link unchanged.
-				hlb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// Free-text values are URL encoded, so a name or search text containing '&' or '='
+				// does not split the query string.
+				hlb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstParameterInOrder = false;
 			}
 
@@ -314,21 +314,21 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				hlb.Append((isFirstParameterInOrder) ? '?' : '&');
-				hlb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				hlb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirstParameterInOrder = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				hlb.Append((isFirstParameterInOrder) ? '?' : '&');
-				hlb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				hlb.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				isFirstParameterInOrder = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Country.HasValue)
 			{
 				hlb.Append((isFirstParameterInOrder) ? '?' : '&');
-				hlb.AppendFormat("Country={0}", Model.SearchCriteria.Value.Country);
+				hlb.AppendFormat("Country={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Country)));
 				isFirstParameterInOrder = false;
 			}
 
