@@ -254,7 +254,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             
             // The same page rule as the result list: search again only with no held result, or an
             // end index beyond both the loaded rows and the page size.
-            if (Model.MatchingResult.Value != null && !(__pageBreakVar > Model.MatchingResult.Value.ChildNodesCount && __pageBreakVar > __pageSizeToUse))
+            if (Model.CustomQueryResult.Value != null && !(__pageBreakVar > Model.CustomQueryResult.Value.ChildNodesCount && __pageBreakVar > __pageSizeToUse))
             {
                 
             }
@@ -265,10 +265,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                 // StartIndex 1 and EndIndex 10.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)__pageBreakVar + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
