@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
             // Only level-1 locations are kept, so lower-level entries never reach the list.
             LocRefD.Value.AddRange(LocationRefDataCache.Instance.GetAllAsNodeList().Where(loc => loc.Value.Level.Value == 1).ToList());
             LocationRefDataModelValueNode p_countryRefData = null;
-            List<LocationRefDataModelValueNode> lista = null;
+            List<LocationRefDataModelValueNode> lista = LocRefD.Value.ToList();
             if (CountryCode != null)
             {
                 // The match is an exact, case-sensitive comparison of the code with CountryCode.
