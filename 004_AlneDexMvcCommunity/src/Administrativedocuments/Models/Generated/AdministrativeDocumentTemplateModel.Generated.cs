@@ -567,9 +567,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
                 model.MarketsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode node in MarketsIds.Value)
                 {
-                    // The same Int64ValueNode instances are added to the copy's list; no new nodes
-                    // are created for the Ids.
-                    model.MarketsIds.Value.AddChildNode(node);
+                    // A new Int64ValueNode is created for each Id, so the copy's list shares no
+                    // nodes with the source.
+                    model.MarketsIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
 
@@ -586,6 +586,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
             model.CompanyType.Value = CompanyType.Value;           
             model.AllCountries.Value = AllCountries.Value;
 
+            // The source Id is copied before any child rows are added, so the add handlers stamp
+            // them with it.
+            model.Id.Value = Id.Value;
+
             // Country rows are cloned one by one with the same markAsNew flag, so nested rows
             // become new along with the template.
             if (ForeignCountries.HasValue && ForeignCountries.Value.ChildNodesCount > 0)
@@ -594,13 +598,13 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
                 foreach (AdministrativeDocumentTemplateCountryModelValueNode node in ForeignCountries.Value)
                 {
                     // Adding to the copy goes through the copy's collection, whose handler stamps
-                    // each row with the copy's Id as it is at this point, before the Id is copied
-                    // further down.
+                    // each row with the copy's Id as it is at this point, already copied from the
+                    // source.
                     model.ForeignCountries.Value.AddChildNode(new AdministrativeDocumentTemplateCountryModelValueNode(node.Value.Clone(markAsNew)));
                 }
             }
 
-            // Document relation Ids are handled like the market and portal lists: skipped when
+            // Document relation Ids are handled like the portal list: skipped when
             // absent or empty, otherwise the same node instances are added.
             if (DocumentRelationIds.HasValue && DocumentRelationIds.Value.ChildNodesCount > 0)
             {
@@ -618,7 +622,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
                 foreach (ParameterTemplateModelValueNode node in ParameterTemplates.Value)
                 {
                     // The copy's add handler stamps each cloned row with the copy's Id at this
-                    // moment, which has not yet been set from the source.
+                    // moment, which has already been set from the source.
                     model.ParameterTemplates.Value.AddChildNode(new ParameterTemplateModelValueNode(node.Value.Clone(markAsNew)));
                 }
             }
