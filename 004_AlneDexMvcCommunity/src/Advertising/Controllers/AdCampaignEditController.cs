@@ -28,10 +28,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
         protected override ActionResult SaveInternal(
             FormCollection frmData)
         {
-            SaveAdCampaign();
-            // The perspective is set to Update before the toolbars are rebuilt, so they render in
-            // update mode. This happens even when the save was rejected by validation.
-            this.Model.CurrentPerspective = AdCampaignEditPerspectiveEnum.Update;
+            if (SaveAdCampaign())
+            {
+                // The perspective is set to Update before the toolbars are rebuilt, so they render in
+                // update mode. A save rejected by validation keeps the current perspective.
+                this.Model.CurrentPerspective = AdCampaignEditPerspectiveEnum.Update;
+            }
             this.InitializeTopButtonRowCell1ToolBarElement();
             this.InitializeButtonRowButtonCellToolBarPlaceHolderElement();
             using (var writer = this.CreateHtmlTextWriter())
