@@ -35,8 +35,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
 		{
 			// Get id from request
 			AdCampaignGetByIdRequestMessage adCampaignGetByIdRequestMessage = new AdCampaignGetByIdRequestMessage(CurrentUserContext);
-			// Unwraps three levels; a missing campaign id throws here rather than giving a
-			// warning.
+			// A missing campaign id gives the same warning as an unknown campaign.
+			if (!Model.SearchCriteria.Value.CampaignId.HasValue || !Model.SearchCriteria.Value.CampaignId.Value.HasValue)
+			{
+				AddMessageToPanel(MessageType.Warning, CommunitySentences.AdvertisingMessages.AdCampaignInvalidId.Value);
+				return RedirectToAction("Advertising",
+													"AdCampaignManagement",
+													"Index",
+													null);
+			}
 			adCampaignGetByIdRequestMessage.Id = Model.SearchCriteria.Value.CampaignId.Value.Value;
 
 			AdCampaignGetByIdResponseMessage adCampaignGetByIdResponseMessage = null;
