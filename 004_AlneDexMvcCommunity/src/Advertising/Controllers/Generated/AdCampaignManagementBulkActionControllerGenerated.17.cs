@@ -46,7 +46,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 stringBuilder.Append(seperator ? '?' : '&');
-                stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+                stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 seperator = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -96,13 +96,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue))
             {
                 stringBuilder.Append(seperator ? '?' : '&');
-                stringBuilder.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name);
+                stringBuilder.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 seperator = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OwnerName.HasValue))
             {
                 stringBuilder.Append(seperator ? '?' : '&');
-                stringBuilder.AppendFormat("{0}={1}", "OwnerName", this.Model.SearchCriteria.Value.OwnerName);
+                stringBuilder.AppendFormat("{0}={1}", "OwnerName", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.OwnerName)));
                 seperator = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Target.HasValue))
