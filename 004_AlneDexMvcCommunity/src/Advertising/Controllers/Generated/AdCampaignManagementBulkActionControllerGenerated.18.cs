@@ -62,7 +62,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 // after Perspective is joined with '&'. The '?' has already been written together
                 // with Perspective.
                 hyperLink.Append((hasQueryParam ? '?' : '&'));
-                hyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                 hasQueryParam = false;
             }
             if (this.Model.PageNumber.HasValue) {
@@ -102,12 +102,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) {
                 hyperLink.Append((hasQueryParam ? '?' : '&'));
-                hyperLink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Name.Value));
                 hasQueryParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OwnerName.HasValue) {
                 hyperLink.Append((hasQueryParam ? '?' : '&'));
-                hyperLink.AppendFormat("OwnerName={0}", this.Model.SearchCriteria.Value.OwnerName);
+                hyperLink.AppendFormat("OwnerName={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.OwnerName.Value));
                 hasQueryParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Target.HasValue) {
