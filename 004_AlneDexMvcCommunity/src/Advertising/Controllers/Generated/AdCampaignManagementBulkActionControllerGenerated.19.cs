@@ -70,9 +70,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                   // Each block adds its parameter only when the value is present, so an unset
                   // field leaves no empty "Name=" pair in the link.
                   retHelpInfo.Append(isFirst ? '?' : '&');  
-                  // Values are written through AppendFormat without URL encoding, so the text of a
-                  // search field appears in the link as it stands.
-                  retHelpInfo.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                  // Free-text search fields are URL encoded before being written, so their text
+                  // stays within a single query parameter.
+                  retHelpInfo.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                   isFirst = false;
                 }
             
@@ -133,14 +133,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) 
                 {
                   retHelpInfo.Append(isFirst ? '?' : '&');  
-                  retHelpInfo.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                  retHelpInfo.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                   isFirst = false;
                 }
             
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerName.HasValue) 
                 {
                   retHelpInfo.Append(isFirst ? '?' : '&');  
-                  retHelpInfo.AppendFormat("OwnerName={0}", Model.SearchCriteria.Value.OwnerName);
+                  retHelpInfo.AppendFormat("OwnerName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OwnerName)));
                   isFirst = false;
                 }
             
