@@ -366,9 +366,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             PerformSearch(false);
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
-            // Clears the quick-search title so that only the advanced-search title shows. Unlike
-            // the quick search, no fields partial is written back here.
+            // Clears the quick-search title so that only the advanced-search title shows. As in
+            // the quick search, the fields partial is then written back.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
         #endregion
