@@ -281,10 +281,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			                    	: Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 			// A new search runs only when there is no result tree yet, when the requested end
-			// index does not pass the nodes already loaded, or when it does not pass one page
+			// index passes both the nodes already loaded and one page
 			// size. Otherwise the grid is redrawn from the rows already held in MatchingResult
 			// without calling the service.
-			if (this.Model.MatchingResult.Value == null || !(endIdx > this.Model.MatchingResult.Value.ChildNodesCount) || !(endIdx > modelPageSize))
+			if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > modelPageSize))
 			{
 				this.Model.StartIndex.Value = ((int)this.Model.SearchCriteria.Value.StartIdx.Value + 1);
 				this.Model.EndIndex.Value = ((int) endIdx + 1);
