@@ -115,10 +115,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// Registers the target-type screen code once per controller, so that the key built on
 			// the next line can be translated when the view renders.
 			this.IncludedScreenCodes.AddIfNew("Community.Advertising.AdCampaignTargetType");
-            // Unlike the other cells, item.Value.Target.Value is read before any HasValue check,
-            // so a row without a value or without a target fails here; the later guard in Text
-            // does not protect this line.
-            MVCViewSpan retVal = new MVCViewSpan("Community.Advertising.AdCampaignTargetType." + item.Value.Target.Value.ToString())
+            // item.Value.Target.Value is read only when the row has a value; otherwise the key
+            // suffix is empty.
+            MVCViewSpan retVal = new MVCViewSpan("Community.Advertising.AdCampaignTargetType." + (item.HasValue ? item.Value.Target.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTargetCol_spnMatchingResultTarget_{0}", rowIdxResultList),
