@@ -38,8 +38,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 };
                 // The column and row models are taken out of their value nodes to fill the grid
                 // lists.
-                grid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select((vn) => vn.Value));
-                grid.RowData =  new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select((vn) => vn.Value));
+                if (Model.CustomQueryColumns.Value != null)
+                    grid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select((vn) => vn.Value));
+                if (Model.CustomQueryResult.Value != null)
+                    grid.RowData =  new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select((vn) => vn.Value));
                 _grdCustomQueryResultGrid = grid;
                 if (Model.CustomQueryResult.Value != null)
                 {
