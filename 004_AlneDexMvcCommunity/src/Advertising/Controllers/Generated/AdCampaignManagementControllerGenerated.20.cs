@@ -91,7 +91,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // needsAmp is false here and is never set to true, so this always appends '&'.
                 sb.Append(needsAmp ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 needsAmp = false;
             }
             if (Model.PageNumber.HasValue)
@@ -139,13 +139,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(needsAmp ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 needsAmp = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerName.HasValue)
             {
                 sb.Append(needsAmp ? '?' : '&');
-                sb.AppendFormat("OwnerName={0}", Model.SearchCriteria.Value.OwnerName);
+                sb.AppendFormat("OwnerName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OwnerName)));
                 needsAmp = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Target.HasValue)
