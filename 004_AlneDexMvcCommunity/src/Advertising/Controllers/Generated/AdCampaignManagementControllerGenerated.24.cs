@@ -255,10 +255,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             SetSelectedFolderAdvancedSearchParameters();
             
             // initialize states for new selected perspective tab.
-            if(!Model.SelectedFolder.HasValue || (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value != Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Folder))
+            if(!Model.SelectedFolder.HasValue || (Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value != Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Folder && Model.SelectedFolder.Value.FolderType.Value != Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Customized))
             {
-                // Runs when no folder is selected or the folder is not a plain Folder, so the
-                // management state starts fresh.
+                // Runs when no folder is selected or the folder is neither a plain nor a customized
+                // Folder, so the management state starts fresh.
                 ResetManagement(true);
             }
             else if(Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.FolderType.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract.Customized)
