@@ -247,14 +247,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			int _endIdx = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings ["DefaultGridPageSize"]);
 			// updates queryResult only if matching results are missing or if the current page was reached
 			// because the search arguments were modified
-			if ( Model.MatchingResult.Value == null || ( _startIdx > Model.MatchingResult.Value.ChildNodesCount && _startIdx > _endIdx ) )
+			if ( Model.CustomQueryResult.Value == null || ( _startIdx > Model.CustomQueryResult.Value.ChildNodesCount && _startIdx > _endIdx ) )
 			{
 				Model.StartIndex.Value = ( int ) Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = ( int ) _startIdx + 1;
 				// perform a new search
-				PerformSearch ( ModelStorageEnabled );
+				PerformCustomSearch ();
 			}
-			RefreshMatchingResultsGrid ( Model.PageNumber.Value.Value );
+			RefreshCustomSearchGrid ( Model.PageNumber.Value.Value );
 			return new EmptyResult();
 		}
 
