@@ -131,7 +131,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 msg.StartIndex = this.Model.StartIndex.Value.Value;
                 msg.EndIndex = this.Model.EndIndex.Value.Value;
                 ExecuteQueryResponseMessage response = client.ExecuteQuery(msg);
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+                this.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
         #endregion
