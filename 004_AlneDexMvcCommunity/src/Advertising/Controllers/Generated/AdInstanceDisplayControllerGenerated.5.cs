@@ -131,7 +131,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 },
                     HelpText = vtfText, 
                     Title = vtfText, 
-                    Value = Model.CurrentInstance.Value.TargetURL,
+                    Value = Model.CurrentInstance.HasValue ? Model.CurrentInstance.Value.TargetURL : null,
                     MaxLength = 200,
                     Controller = this,
                     Id = "txtTargetURLGen", Name = "txtTargetURLGen"
