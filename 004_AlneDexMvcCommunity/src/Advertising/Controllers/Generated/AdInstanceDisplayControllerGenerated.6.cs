@@ -272,7 +272,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan autoComplete1ItemCode1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1", (object)rowIdxAutoComplete1),
+                Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1_{0}", (object)rowIdxAutoComplete1),
                 ValueNode = (() => item.Value.Code),
                 ParentElement = parent,
                 Text = ((item.HasValue 
@@ -300,7 +300,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         && item.Value.Code.IsEnabled))
             {
                 MVCViewElementNodeIdentifier autoComplete1ItemCode1NodeId = new MVCViewElementNodeIdentifier(item.Value.Code);
-                autoComplete1ItemCode1NodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1", (object)rowIdxAutoComplete1);
+                autoComplete1ItemCode1NodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1_{0}", (object)rowIdxAutoComplete1);
                 item.Value.Code.NodeId = autoComplete1ItemCode1NodeId;
             }
             return autoComplete1ItemCode1;
