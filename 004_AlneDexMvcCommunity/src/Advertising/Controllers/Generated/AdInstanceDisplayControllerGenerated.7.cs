@@ -78,7 +78,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         public virtual MVCViewSpan InitializeCategorySelectionAutoComplete1ItemName1Element(MVCViewElement parent, CategoryRefDataModelValueNode item, int rowIdxAutoComplete1) {
             MVCViewSpan result = new MVCViewSpan((string)null){
                     Controller = this, 
-                    Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1", rowIdxAutoComplete1), 
+                    Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1_{0}", rowIdxAutoComplete1), 
                     ValueNode = (() => {
                         return ((Fenlalio.ReferenceData.Mvc.Core.Models.CategoryRefDataModel)(item.Value)).Description;
                     }), 
@@ -109,11 +109,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 
                 if (((Fenlalio.ReferenceData.Mvc.Core.Models.CategoryRefDataModel)(item.Value)).Description.IsEnabled) {
                     currentNodeId = new MVCViewElementNodeIdentifier(((Fenlalio.ReferenceData.Mvc.Core.Models.CategoryRefDataModel)(item.Value)).Description);
-                    // The format string has no placeholder, so rowIdxAutoComplete1 is ignored and
-                    // every row gets the same name
-                    // "lkpCategorySelection_acplAutoComplete1_spnItemName1". The span Id above
-                    // works the same way.
-                    currentNodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1", rowIdxAutoComplete1);;
+                    // The format string appends rowIdxAutoComplete1, so each row gets its own
+                    // name. The span Id above works the same way.
+                    currentNodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1_{0}", rowIdxAutoComplete1);;
                     ((Fenlalio.ReferenceData.Mvc.Core.Models.CategoryRefDataModel)(item.Value)).Description.NodeId = currentNodeId;
                 }
             }
