@@ -87,10 +87,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The resource key is the BaseState prefix plus the activation state value, for
             // example "CommonLibrary.Common.BaseState." followed by the value's string form. The
-            // constructor reads item.Value.ActivationState.Value without the HasValue checks used
-            // for Text below, so a row with no value or no activation state fails here first.
+            // constructor applies the same HasValue checks used for Text below, so a row with no
+            // value or no activation state gets the bare prefix.
             var matchingResultActivationStateElement =
-                new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.ActivationState.Value.ToString())
+                new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue && item.Value.ActivationState.HasValue ? item.Value.ActivationState.Value.ToString() : string.Empty))
                 {
                     Controller = this,
                     Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_{0}", rowIdxResultList),
