@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hrefBuilder.Append(needsReplacement ? '?' : '&');
-				hrefBuilder.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+				hrefBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.AllWords2Search.Value));
 				needsReplacement = false;
 			}
 			if (base.Model.PageNumber.HasValue)
@@ -99,25 +99,25 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				hrefBuilder.Append(needsReplacement ? '?' : '&');
-				hrefBuilder.AppendFormat("Name={0}", base.Model.SearchCriteria.Value.Name);
+				hrefBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.Name.Value));
 				needsReplacement = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Content.HasValue)
 			{
 				hrefBuilder.Append(needsReplacement ? '?' : '&');
-				hrefBuilder.AppendFormat("Content={0}", base.Model.SearchCriteria.Value.Content);
+				hrefBuilder.AppendFormat("Content={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.Content.Value));
 				needsReplacement = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.TargetURL.HasValue)
 			{
 				hrefBuilder.Append(needsReplacement ? '?' : '&');
-				hrefBuilder.AppendFormat("TargetURL={0}", base.Model.SearchCriteria.Value.TargetURL);
+				hrefBuilder.AppendFormat("TargetURL={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.TargetURL.Value));
 				needsReplacement = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.OwnerCompany.HasValue)
 			{
 				hrefBuilder.Append(needsReplacement ? '?' : '&');
-				hrefBuilder.AppendFormat("OwnerCompany={0}", base.Model.SearchCriteria.Value.OwnerCompany);
+				hrefBuilder.AppendFormat("OwnerCompany={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.OwnerCompany.Value));
 				needsReplacement = false;
 			}
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.State.HasValue)
