@@ -448,9 +448,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         /// <summary> Clean Elements. </summary>
         protected virtual void CleanElements()
         {
-            // The matrix-edit include is not reset here, so it and its included controller survive
-            // a clean while the form and buttons are rebuilt on the next InitializeElements call.
+            // Clearing these fields makes the next InitializeElements build new elements.
             _frmMainForm = null;
+            _frmMainFormIncEvaluationMatrixEdit = null;
             _divButtonsBottom = null;
             _divButtonsBottomTblButtonsTable = null;
             _divButtonsBottomTblButtonsTableTrRow1 = null;
