@@ -59,5 +59,25 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("f.action=&#39;/Evaluation/DefineEvaluationMatrixSupport/Confirm&#39;", body);
             StringAssert.DoesNotContain("lblEvaluationSystemGen", body);
         }
+
+        [Test]
+        public void VariableDialogOpenedWithNoStoredModelClosesItself()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Evaluation/EditEvaluationSystemVariableSupport/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body.Trim(), Is.EqualTo("<script>window.close();</script>"));
+        }
+
+        [Test]
+        public void MatrixDefinitionConfirmedWithNoStoredModelClosesTheDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Evaluation/DefineEvaluationMatrixSupport/Confirm", "txtNameGen=Matrix", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body.Trim(), Is.EqualTo("<script>window.close();</script>"));
+        }
     }
 }

@@ -96,6 +96,19 @@ namespace AlneDex.Tests.EvaluationManagementMvc
         }
 
         [Test]
+        public void EvaluationSystemBulkActivationAdvancedSearchAnswersItsSearchFieldsWithTheGrid()
+        {
+            HttpStatusCode status;
+            string key = Regex.Match(WebApplication.Get("Evaluation/EvaluationSystemManagementBulkAction/Activate", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string fields = WebApplication.Get("Evaluation/EvaluationSystemManagementBulkAction/AdvancedSearchAjax?perspective=Activate&templateName=harbour&displayAdvancedParams=true&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), fields);
+            StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget\"", fields);
+            StringAssert.DoesNotContain("<html", fields);
+        }
+
+        [Test]
         public void WeightingModelCreationShowsItsFormAndAnEmptyWeightingTree()
         {
             HttpStatusCode status;

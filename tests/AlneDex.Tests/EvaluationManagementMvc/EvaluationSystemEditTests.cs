@@ -90,5 +90,16 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("Bridge works system", WebApplication.Get("Evaluation/SelectEvaluationSystem/Search?inputText=bridge&__ModelKey=" + key, out status));
             StringAssert.DoesNotContain("Bridge works system", WebApplication.Get("Evaluation/SelectEvaluationSystem/Search?inputText=tunnel&__ModelKey=" + key, out status));
         }
+
+        [Test]
+        public void ThePickerSearchedAgainAfterPagingOnFindsTheSystemOnItsFirstPage()
+        {
+            HttpStatusCode status;
+            SaveSystem("Quay+works+system");
+            string key = Regex.Match(WebApplication.Get("Evaluation/SelectEvaluationSystem/Select", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            WebApplication.Post("Evaluation/SelectEvaluationSystem/FoundEvaluationSystemsGoToPage", "startIdx=21&endIdx=40&pageNumber=1&__ModelKey=" + key, out status);
+
+            StringAssert.Contains("Quay works system", WebApplication.Get("Evaluation/SelectEvaluationSystem/Search?inputText=quay&__ModelKey=" + key, out status));
+        }
     }
 }
