@@ -345,9 +345,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Value.Value below throws if DisplayAdvancedParams was null, so the flag must hold a
-            // value before the toggle.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // A null flag is treated as false; the flag is then inverted, so the Value.Value read
+            // below always finds a value.
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
             // The search widget is built again before the flag is copied into it, so only the
             // widget part is written back, not the whole form.
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
