@@ -453,9 +453,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Flips the flag. A null value stays null under the lifted negation, and the
-            // .Value.Value read below would then throw.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            // Flips the flag. A null value is treated as false, so the .Value.Value read below
+            // always finds a value.
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
             // The search widget is rebuilt before its ShowAdvancedSearch flag is set, so that the
             // new state is written out by WriteSearchWidget.
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
