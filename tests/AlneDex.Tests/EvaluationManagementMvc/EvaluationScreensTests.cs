@@ -148,6 +148,32 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             StringAssert.Contains("name=\"txtWeight_" + subCode + "\" value=\"100\"", saved);
         }
 
+        // Ten top items are added one after the other; the weighting tree keeps them in that order, the tenth ("10.") after the
+        // ninth ("9.") and not after the first.
+        [Test]
+        public void WeightingModelTreeKeepsTheTenthTopItemAfterTheNinth()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Evaluation/WeightingModelEdit/Create", out status);
+            string form = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value + "&txtNameWMGen=Ten+items&selMultiLanguageSelect=en";
+            var added = new System.Collections.Generic.List<string>();
+            string tree = null;
+            for (int i = 0; i < 10; i++)
+            {
+                tree = WebApplication.Post("Evaluation/WeightingModelEdit/AddTopWeightingItem", form, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), tree);
+                foreach (Match code in Regex.Matches(tree, "name=\"txtWeight_(\\w+)\""))
+                    if (!added.Contains(code.Groups[1].Value))
+                        added.Add(code.Groups[1].Value);
+            }
+
+            var shown = new System.Collections.Generic.List<string>();
+            foreach (Match code in Regex.Matches(tree, "name=\"txtWeight_(\\w+)\""))
+                shown.Add(code.Groups[1].Value);
+            Assert.That(added.Count, Is.EqualTo(10), tree);
+            Assert.That(shown, Is.EqualTo(added), tree);
+        }
+
         [Test]
         public void TeamSelectionScreenShowsItsSearchAndAGridWithNoTeam()
         {
