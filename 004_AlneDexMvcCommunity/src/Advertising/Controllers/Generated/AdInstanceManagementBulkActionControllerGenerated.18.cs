@@ -69,7 +69,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CampaignId.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            // Values are formatted through their own ToString and are not URL-encoded. The order
+            // Values are formatted through their own ToString, the search texts URL-encoded. The order
             // of the pairs here follows the parameter order of ChangePagingStyle.
             stringBuilder.AppendFormat("CampaignId={0}", Model.SearchCriteria.Value.CampaignId);
             firstParam = false;
@@ -79,7 +79,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            stringBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+            stringBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
             firstParam = false;
 
         }
@@ -143,7 +143,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            stringBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+            stringBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
             firstParam = false;
 
         }
@@ -151,7 +151,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Content.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            stringBuilder.AppendFormat("Content={0}", Model.SearchCriteria.Value.Content);
+            stringBuilder.AppendFormat("Content={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Content)));
             firstParam = false;
 
         }
@@ -159,7 +159,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TargetURL.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            stringBuilder.AppendFormat("TargetURL={0}", Model.SearchCriteria.Value.TargetURL);
+            stringBuilder.AppendFormat("TargetURL={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TargetURL)));
             firstParam = false;
 
         }
@@ -167,7 +167,7 @@ public abstract partial class AdInstanceManagementBulkActionControllerGenerated 
         if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCompany.HasValue)
         {
             stringBuilder.Append(firstParam ? '?' : '&');
-            stringBuilder.AppendFormat("OwnerCompany={0}", Model.SearchCriteria.Value.OwnerCompany);
+            stringBuilder.AppendFormat("OwnerCompany={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OwnerCompany)));
             firstParam = false;
 
         }
