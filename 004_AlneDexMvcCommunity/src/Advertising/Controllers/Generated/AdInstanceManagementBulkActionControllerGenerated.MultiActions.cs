@@ -55,7 +55,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 urlBuilder.Append(isFirstNode ? '?' : '&');
-                urlBuilder.AppendFormat(@"AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat(@"AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstNode = false;
             }
             
@@ -111,28 +111,28 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue))
             {
                 urlBuilder.Append(isFirstNode ? '?' : '&');
-                urlBuilder.AppendFormat(@"Name={0}", Model.SearchCriteria.Value.Name);
+                urlBuilder.AppendFormat(@"Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirstNode = false;
             }
             
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Content.HasValue))
             {
                 urlBuilder.Append(isFirstNode ? '?' : '&');
-                urlBuilder.AppendFormat(@"Content={0}", Model.SearchCriteria.Value.Content);
+                urlBuilder.AppendFormat(@"Content={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Content)));
                 isFirstNode = false;
             }
             
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TargetURL.HasValue))
             {
                 urlBuilder.Append(isFirstNode ? '?' : '&');
-                urlBuilder.AppendFormat(@"TargetURL={0}", Model.SearchCriteria.Value.TargetURL);
+                urlBuilder.AppendFormat(@"TargetURL={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TargetURL)));
                 isFirstNode = false;
             }
             
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCompany.HasValue))
             {
                 urlBuilder.Append(isFirstNode ? '?' : '&');
-                urlBuilder.AppendFormat(@"OwnerCompany={0}", Model.SearchCriteria.Value.OwnerCompany);
+                urlBuilder.AppendFormat(@"OwnerCompany={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OwnerCompany)));
                 isFirstNode = false;
             }
             
