@@ -100,7 +100,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && model.AllWords2Search.HasValue)
 			{
 				url.Append(firstHasBeenDone ? '?' : '&');
-				url.AppendFormat("AllWords2Search={0}", model.AllWords2Search);
+				url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(model.AllWords2Search)));
 				firstHasBeenDone = false;
 			}
 
@@ -159,28 +159,28 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && model.Name.HasValue)
 			{
 				url.Append(firstHasBeenDone ? '?' : '&');
-				url.AppendFormat("Name={0}", model.Name);
+				url.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(model.Name)));
 				firstHasBeenDone = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && model.Content.HasValue)
 			{
 				url.Append(firstHasBeenDone ? '?' : '&');
-				url.AppendFormat("Content={0}", model.Content);
+				url.AppendFormat("Content={0}", Uri.EscapeDataString(Convert.ToString(model.Content)));
 				firstHasBeenDone = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && model.TargetURL.HasValue)
 			{
 				url.Append(firstHasBeenDone ? '?' : '&');
-				url.AppendFormat("TargetURL={0}", model.TargetURL);
+				url.AppendFormat("TargetURL={0}", Uri.EscapeDataString(Convert.ToString(model.TargetURL)));
 				firstHasBeenDone = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && model.OwnerCompany.HasValue)
 			{
 				url.Append(firstHasBeenDone ? '?' : '&');
-				url.AppendFormat("OwnerCompany={0}", model.OwnerCompany);
+				url.AppendFormat("OwnerCompany={0}", Uri.EscapeDataString(Convert.ToString(model.OwnerCompany)));
 				firstHasBeenDone = false;
 			}
 
