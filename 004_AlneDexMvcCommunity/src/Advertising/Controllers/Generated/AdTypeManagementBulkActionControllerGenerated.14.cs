@@ -269,12 +269,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             // with '&'.
             bool isFirst = false;
             // A parameter is appended only when it has a value, so an absent filter stays out of
-            // the link and binds as null on the next Activate request. Values are written without
-            // URL encoding.
+            // the link and binds as null on the next Activate request. The search texts are
+            // URL-encoded.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             if (Model.PageNumber.HasValue)
@@ -322,7 +322,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Format.HasValue)
