@@ -53,7 +53,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// value would leave no member to read.
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 				builder.Append(appendQuestionmark ? '?' : '&');
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				appendQuestionmark = false;
 			}
 			// Only values that are set are added. Unset values are left out of the link instead of
@@ -95,7 +95,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
 				builder.Append(appendQuestionmark ? '?' : '&');
-				builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				builder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				appendQuestionmark = false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Format.HasValue) {
