@@ -45,7 +45,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParam = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -93,7 +93,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Format.HasValue)
