@@ -218,9 +218,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             // "Advertising/AdTypeManagement/Index?Perspective=LastModified&PageNumber=2".
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)) {
                 _url.Append(((_firstParamWAppended == true) ? ('?') : ('&')));
-                // Values are written as formatted, without URL encoding, so search words
-                // containing '&' or '=' reach the query string as they are.
-                _url.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Values are URL-encoded, so search words containing '&' or '=' reach the query
+                // string as one value.
+                _url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 _firstParamWAppended = false;
             }
             if ((this.Model.PageNumber.HasValue)) {
@@ -260,7 +260,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)) {
                 _url.Append(((_firstParamWAppended == true) ? ('?') : ('&')));
-                _url.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                _url.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 _firstParamWAppended = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Format.HasValue)) {
