@@ -303,7 +303,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				url.Append(isFirstParam ? '?' : '&');
-				url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstParam = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -351,7 +351,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				url.Append(isFirstParam ? '?' : '&');
-				url.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				url.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MinimumWidth.HasValue)
@@ -381,7 +381,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllowedTypes.HasValue)
 			{
 				url.Append(isFirstParam ? '?' : '&');
-				url.AppendFormat("AllowedTypes={0}", Model.SearchCriteria.Value.AllowedTypes);
+				url.AppendFormat("AllowedTypes={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllowedTypes)));
 				isFirstParam = false;
 			}
 
