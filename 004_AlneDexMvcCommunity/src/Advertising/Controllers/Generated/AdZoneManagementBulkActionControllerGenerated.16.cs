@@ -194,9 +194,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             // need SearchCriteria itself to have a value.
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 url.Append(first? '?': '&');
-                // Values are written as they are, with no URL encoding, so search words or type
-                // lists containing '&', '=' or spaces go into the query string as they stand.
-                url.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Values are URL-encoded, so search words or type lists containing '&', '=' or
+                // spaces go into the query string as one value each.
+                url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
             if (this.Model.PageNumber.HasValue) {
@@ -236,7 +236,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) {
                 url.Append(first? '?': '&');
-                url.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                url.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 first = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.MinimumWidth.HasValue) {
@@ -261,7 +261,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllowedTypes.HasValue) {
                 url.Append(first? '?': '&');
-                url.AppendFormat("AllowedTypes={0}", this.Model.SearchCriteria.Value.AllowedTypes);
+                url.AppendFormat("AllowedTypes={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllowedTypes)));
                 first = false;
             }
             return url.ToString();
