@@ -153,7 +153,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// Builds the relative link that reproduces the current Delete request. Perspective is
 		/// always written first. Each other parameter is appended only when its node has a value,
 		/// and the search-criteria fields are also skipped when SearchCriteria itself is empty.
-		/// Values are written with their default string form and are not URL-encoded. For example,
+		/// Values are written with their default string form, the search texts URL-encoded. For example,
 		/// Perspective Delete with PageNumber 2 and no other values gives
 		/// "Advertising/AdZoneManagementBulkAction/Delete?Perspective=Delete&amp;PageNumber=2".
 		/// </summary>
@@ -171,7 +171,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				sb.Append(((first) 
 								? '?' 
 								: '&'));
-				sb.AppendFormat("AllWords2Search={0}", ((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.AllWords2Search)));
 				first = false;
 			}
 			if ((bool)(base.Model.PageNumber.HasValue))
@@ -239,7 +239,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				sb.Append(((first) 
 								? '?' 
 								: '&'));
-				sb.AppendFormat("Name={0}", ((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.Name);
+				sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.Name)));
 				first = false;
 			}
 			if (((bool)(((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).HasValue) 
@@ -284,7 +284,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				sb.Append(((first) 
 								? '?' 
 								: '&'));
-				sb.AppendFormat("AllowedTypes={0}", ((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.AllowedTypes);
+				sb.AppendFormat("AllowedTypes={0}", Uri.EscapeDataString(Convert.ToString(((ValueNodeBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneSearchQueryParametersModel, INode>)(base.Model.SearchCriteria)).Value.AllowedTypes)));
 				first = false;
 			}
 			return sb.ToString();
