@@ -79,7 +79,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 sb.Append((useQuestionMark) ? '?' : '&');
                 // The wrapper is formatted through its string form and appended as is, so the text
                 // that reaches the link is whatever that conversion produces.
-                sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 useQuestionMark = false;
             }
             if(this.Model.PageNumber.HasValue) {
@@ -119,7 +119,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
                 sb.Append((useQuestionMark) ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 useQuestionMark = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MinimumWidth.HasValue) {
@@ -144,7 +144,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllowedTypes.HasValue) {
                 sb.Append((useQuestionMark) ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "AllowedTypes", Model.SearchCriteria.Value.AllowedTypes);
+                sb.AppendFormat("{0}={1}", "AllowedTypes", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllowedTypes)));
                 useQuestionMark = false;
             }
 
