@@ -268,7 +268,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
     		{
     			sb.Append(isFirst ? '?' : '&');
-    			sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+    			sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
     			isFirst = false;
     		}
     		if (Model.PageNumber.HasValue)
@@ -316,13 +316,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Title.HasValue)
     		{
     			sb.Append(isFirst ? '?' : '&');
-    			sb.AppendFormat("{0}={1}", "Title", Model.SearchCriteria.Value.Title);
+    			sb.AppendFormat("{0}={1}", "Title", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Title)));
     			isFirst = false;
     		}
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TipDescription.HasValue)
     		{
     			sb.Append(isFirst ? '?' : '&');
-    			sb.AppendFormat("{0}={1}", "TipDescription", Model.SearchCriteria.Value.TipDescription);
+    			sb.AppendFormat("{0}={1}", "TipDescription", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TipDescription)));
     			isFirst = false;
     		}
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LanguageCode.HasValue)
