@@ -62,9 +62,9 @@
             if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue))
 				{
                     hyperLink.Append(isFirstParameter ? '?' : '&');
-						// Values go in as they are formatted, with no URL encoding, so text such
-						// as the search words appears in the link exactly as entered.
-						hyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search );
+						// Values go in URL-encoded, so text such as the search words comes back
+						// from the link exactly as entered.
+						hyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)) );
 						        isFirstParameter = false;
 					}
 			if(this.Model.PageNumber.HasValue)
@@ -112,13 +112,13 @@
 			if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Title.HasValue))
 				{
                     hyperLink.Append(isFirstParameter ? '?' : '&');
-						hyperLink.AppendFormat("Title={0}", this.Model.SearchCriteria.Value.Title );
+						hyperLink.AppendFormat("Title={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Title)) );
 						        isFirstParameter = false;
 					}
 			if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.TipDescription.HasValue))
 				{
                     hyperLink.Append(isFirstParameter ? '?' : '&');
-						hyperLink.AppendFormat("TipDescription={0}", this.Model.SearchCriteria.Value.TipDescription );
+						hyperLink.AppendFormat("TipDescription={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.TipDescription)) );
 						        isFirstParameter = false;
 					}
 			if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LanguageCode.HasValue))
