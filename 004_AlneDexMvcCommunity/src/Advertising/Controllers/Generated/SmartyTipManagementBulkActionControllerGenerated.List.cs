@@ -97,7 +97,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             var firstParameter = false;
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 				strBuilder.Append(firstParameter ? '?' : '&');
-				strBuilder.AppendFormat("AllWords2Search={0}",this.Model.SearchCriteria.Value.AllWords2Search);
+				strBuilder.AppendFormat("AllWords2Search={0}",Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 firstParameter = false;
 			}
 			
@@ -139,12 +139,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Title.HasValue) {
 				strBuilder.Append(firstParameter ? '?' : '&');
-				strBuilder.AppendFormat("Title={0}",this.Model.SearchCriteria.Value.Title);
+				strBuilder.AppendFormat("Title={0}",Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Title)));
                 firstParameter = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.TipDescription.HasValue) {
 				strBuilder.Append(firstParameter ? '?' : '&');
-				strBuilder.AppendFormat("TipDescription={0}",this.Model.SearchCriteria.Value.TipDescription);
+				strBuilder.AppendFormat("TipDescription={0}",Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.TipDescription)));
                 firstParameter = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LanguageCode.HasValue) {
