@@ -230,18 +230,17 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             long? currentEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int actualEndIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // This repeats the ResultList paging check. It also reads SearchCriteria and
-            // MatchingResult, not CustomQueryResult, so custom grid paging follows the main
+            // This repeats the ResultList paging check on CustomQueryResult, with the main
             // search's indexes.
-            if (Model.MatchingResult.Value == null || (currentEndIdx > Model.MatchingResult.Value.ChildNodesCount && currentEndIdx > actualEndIndex))
+            if (Model.CustomQueryResult.Value == null || (currentEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && currentEndIdx > actualEndIndex))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)currentEndIdx.Value + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
