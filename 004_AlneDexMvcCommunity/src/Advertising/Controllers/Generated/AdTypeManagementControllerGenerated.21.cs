@@ -181,15 +181,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             // and the example of 20 held rows, page size 10 and EndIdx 30 triggers a new search.
             var lastEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var defaultPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || ((lastEndIdx > Model.MatchingResult.Value.ChildNodesCount) && (lastEndIdx > defaultPageSize)))
+            if (Model.CustomQueryResult.Value == null || ((lastEndIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (lastEndIdx > defaultPageSize)))
             {
                 // This applies the same one-based shift, so StartIdx 10 and EndIdx 19 become 11
                 // and 20.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)lastEndIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         #endregion
