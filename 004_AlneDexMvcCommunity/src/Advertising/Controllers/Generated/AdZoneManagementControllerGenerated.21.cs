@@ -192,17 +192,17 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 Model.EndIndex.Value.Value :
                 int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (Model.MatchingResult.Value == null ||
-                (newEndIndex > Model.MatchingResult.Value.ChildNodesCount &&
+            if (Model.CustomQueryResult.Value == null ||
+                (newEndIndex > Model.CustomQueryResult.Value.ChildNodesCount &&
                 newEndIndex > redefinedEndIndex))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)newEndIndex + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
