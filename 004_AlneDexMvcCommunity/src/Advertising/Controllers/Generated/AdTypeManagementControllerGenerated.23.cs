@@ -110,9 +110,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 
                 var response = client.ExecuteQuery(message);
                 
-                // The return value is not kept; the result reaches the model only through the
-                // CustomQueryResult instance passed in.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
+                // The result is kept as the model's CustomQueryResult.
+                this.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
         /// <summary>
