@@ -97,10 +97,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                               request.EndIndex = Model.EndIndex.Value.Value;
                             var response = client.ExecuteQuery(request);
                             
-                            // The response is written into the existing CustomQueryResult value
-                            // instead of replacing it, so that value must already exist before
-                            // this call.
-                            Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                            // The response is added to the CustomQueryResult value, which is
+                            // set to the result.
+                            Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
               
                         }
                         
