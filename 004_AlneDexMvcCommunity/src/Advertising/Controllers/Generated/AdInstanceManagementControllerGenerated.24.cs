@@ -108,9 +108,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				
 				Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage respMessage = serviceClient.ExecuteQuery(reqMessage);
 				
-				// The response is merged into the existing CustomQueryResult value, which must
-				// already exist.
-				Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, respMessage.QueryResult);
+				// The response is merged into the CustomQueryResult value, which is set to the
+				// result.
+				Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, respMessage.QueryResult);
 			}
 		}
 		
