@@ -64,9 +64,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 serviceRequest.StartIndex = Model.StartIndex.Value.Value;
                 serviceRequest.EndIndex = Model.EndIndex.Value.Value;
                 Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage serviceResponse = serviceClient.ExecuteQuery(serviceRequest);
-                // The return value is not kept. CustomQueryResult.Value is passed in as the
-                // target.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, serviceResponse.QueryResult);
+                // The return value is kept as CustomQueryResult.Value.
+                Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, serviceResponse.QueryResult);
             }
         }
         
