@@ -37,8 +37,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				_grdCustomQueryResultGrid.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 				_grdCustomQueryResultGrid.HelpText = emptyString;
 				_grdCustomQueryResultGrid.Title = emptyString;
-				_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(from vn in Model.CustomQueryColumns.Value select vn.Value);
-				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(from vn in Model.CustomQueryResult.Value select vn.Value);
+				if (Model.CustomQueryColumns.Value != null)
+					_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(from vn in Model.CustomQueryColumns.Value select vn.Value);
+				if (Model.CustomQueryResult.Value != null)
+					_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(from vn in Model.CustomQueryResult.Value select vn.Value);
 				if (Model.CustomQueryResult.Value != null)
 				{
 					// Both paginators get the same child-node count and has-more flag from the
