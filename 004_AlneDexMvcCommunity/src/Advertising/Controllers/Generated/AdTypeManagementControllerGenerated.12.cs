@@ -87,9 +87,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     Title = titleAndHelpWrapper
                 };
 
-                mvcDynamicGrid.ColumnDefinitions = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+                if (Model.CustomQueryColumns.Value != null)
+                    mvcDynamicGrid.ColumnDefinitions = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
 
-                mvcDynamicGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                if (Model.CustomQueryResult.Value != null)
+                    mvcDynamicGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 // The field is set before the paginators and link are built because they reference
                 // _grdCustomQueryResultGrid rather than the local variable.
