@@ -43,8 +43,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                     HelpText = defaultValue,
                     Title = defaultValue
-                  , ColumnDefinitions = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value))  
+                  , ColumnDefinitions = base.Model.CustomQueryColumns.Value == null ? null : new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+                    RowData = base.Model.CustomQueryResult.Value == null ? null : new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select(vn => vn.Value))  
                 };  
 
                 // The field is set before the paginators are built because each paginator is given
