@@ -171,8 +171,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                     HelpText = haveValue,
                     Title = haveValue,
-                    ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+                    ColumnDefinitions = this.Model.CustomQueryColumns.Value == null ? null : new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+                    RowData = this.Model.CustomQueryResult.Value == null ? null : new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value)),
                 };
                 // Paginators and the paging-style link are attached only when a result node is
                 // present. Without one, the grid renders with no paginator.
