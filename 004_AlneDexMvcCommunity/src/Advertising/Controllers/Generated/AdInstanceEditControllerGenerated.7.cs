@@ -117,7 +117,7 @@ public virtual MVCViewSpan InitializeCategorySelectionAutoComplete1ItemCode1Elem
 var element = new MVCViewSpan()
 {
 Controller = this,
-Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1",rowIdxAutoComplete1),
+Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1_{0}",rowIdxAutoComplete1),
 ValueNode = () => item.Value.Code,ParentElement = parent,
 };
 // The text stays null when the item or its code has no value, so the span shows nothing.
@@ -141,7 +141,7 @@ element.Text = (item.HasValue && item.Value.Code.HasValue ? item.Value.Code : nu
 			if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
 			{
 				var nodeId = new MVCViewElementNodeIdentifier(item.Value.Code);
-				nodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1",rowIdxAutoComplete1);
+				nodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemCode1_{0}",rowIdxAutoComplete1);
 				item.Value.Code.NodeId = nodeId;
 			}
 
@@ -191,7 +191,7 @@ public virtual MVCViewSpan InitializeCategorySelectionAutoComplete1ItemName1Elem
 var element = new MVCViewSpan()
 {
 Controller = this,
-Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1",rowIdxAutoComplete1),
+Id = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1_{0}",rowIdxAutoComplete1),
 ValueNode = () => item.Value.Description,ParentElement = parent,
 };
 // The text is null when there is no item or no description.
@@ -215,7 +215,7 @@ element.Text = (item.HasValue && item.Value.Description.HasValue ? item.Value.De
 			if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
 			{
 				var nodeId = new MVCViewElementNodeIdentifier(item.Value.Description);
-				nodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1",rowIdxAutoComplete1);
+				nodeId.Name = string.Format("lkpCategorySelection_acplAutoComplete1_spnItemName1_{0}",rowIdxAutoComplete1);
 				item.Value.Description.NodeId = nodeId;
 			}
 
