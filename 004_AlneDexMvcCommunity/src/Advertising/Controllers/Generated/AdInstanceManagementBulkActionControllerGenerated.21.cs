@@ -66,6 +66,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid();
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
         protected virtual ActionResult ToggleAdvancedSearchInternal()
