@@ -271,6 +271,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// The quick-search title is cleared here, so only one of the two titles is ever filled
 			// after a search.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
