@@ -450,6 +450,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Instance Management", page);
         }
 
+        // A new campaign whose first Save is refused for its dates is still new: the Save that follows reports it created.
+        [Test]
+        public void ANewCampaignRefusedForItsDatesIsReportedCreatedOnTheNextSave()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdCampaignEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string start = System.DateTime.UtcNow.Date.AddDays(10).ToString("yyyy-MM-dd");
+            string form = ModelKey(page) + "&txtNameGen=Dune+banners&selTarget=2&cbxPlafondValueGen=100&selPlafondCurrencyP3Gen=EUR&dtbStartDate=" + start;
+
+            string refused = WebApplication.Post("Advertising/AdCampaignEdit/Save", form + "&dtbEndDate=" + System.DateTime.UtcNow.Date.AddDays(5).ToString("yyyy-MM-dd"), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("End date must not be before the beginning date.", refused);
+
+            string saved = WebApplication.Post("Advertising/AdCampaignEdit/Save", form + "&dtbEndDate=" + System.DateTime.UtcNow.Date.AddDays(40).ToString("yyyy-MM-dd"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("AdCampaign created with success.", saved);
+        }
+
         // The campaign edit's Create opens the empty form; Save with its required fields left empty is refused with the validator's
         // messages.
         [Test]
