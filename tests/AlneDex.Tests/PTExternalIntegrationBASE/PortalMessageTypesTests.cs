@@ -2,6 +2,7 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
 {
     using System;
     using System.IO;
+    using System.Linq;
     using System.Xml;
     using System.Xml.Linq;
     using System.Xml.Serialization;
@@ -16,7 +17,7 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
         private const string ProcedureXml =
             "<procedimento xmlns='http://base.gov.pt/base2ws/types'>" +
             "  <id-procedimento>4711</id-procedimento>" +
-            "  <entidades-adjudicantes><membroagrupamento><nif>500000000</nif><descricao>Municipio</descricao></membroagrupamento><principal>true</principal></entidades-adjudicantes>" +
+            "  <entidades-adjudicantes><membro-agrupamento><nif>500000000</nif><descricao>Municipio</descricao></membro-agrupamento><principal>true</principal></entidades-adjudicantes>" +
             "  <descricao>Reparacao da escola</descricao>" +
             "  <ids-tipo-contrato>7</ids-tipo-contrato><ids-tipo-contrato>8</ids-tipo-contrato>" +
             "  <preco-base>125000.5</preco-base>" +
@@ -81,6 +82,48 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
             Assert.That(writtenReport.Element(ns + "contrato-inicial").Element(ns + "preco-contratual").Value, Is.EqualTo("99000"));
             Assert.That(writtenReport.Element(ns + "dados-complementares-propostas-iniciais").Element(ns + "excluida").Value, Is.EqualTo("true"));
             Assert.That(writtenReport.Element(ns + "fundamentacao-prazo-vigencia").Value, Is.EqualTo("Prazo legal"));
+        }
+
+        [Test]
+        public void ContractsGroupMembersCodesAndExecutionPlacesAreReadFromThePortalXml()
+        {
+            const string xml =
+                "<relatorio-contrato xmlns='http://base.gov.pt/base2ws/types'>" +
+                "  <contrato-inicial><id-procedimento>4711</id-procedimento>" +
+                "    <adjudicatarios><agrupamento>true</agrupamento><adjudicatario><nif>510000000</nif><id-pais>PT</id-pais></adjudicatario>" +
+                "      <membros-agrupamento><membro-agrupamento><nif>520000000</nif></membro-agrupamento><principal>true</principal></membros-agrupamento></adjudicatarios>" +
+                "    <cpvs-contrato><objecto-principal>true</objecto-principal><vocabulario-principal>45214200-2</vocabulario-principal><valor-base>99000</valor-base></cpvs-contrato>" +
+                "    <locais-execucao><id-pais>PT</id-pais><id-distrito>11</id-distrito><id-concelho>1106</id-concelho></locais-execucao></contrato-inicial>" +
+                "</relatorio-contrato>";
+
+            var report = (relatoriocontratoType)Serializer<relatoriocontratoType>("relatorio-contrato").Deserialize(new StringReader(xml));
+
+            contratoType contract = report.contratoinicial;
+            Assert.That(contract.adjudicatarios[0].adjudicatario.idpais, Is.EqualTo("PT"));
+            Assert.That(contract.adjudicatarios[0].membrosagrupamento[0].membroagrupamento.nif, Is.EqualTo("520000000"));
+            Assert.That(contract.cpvscontrato[0].objectoprincipal, Is.True);
+            Assert.That(contract.cpvscontrato[0].vocabularioprincipal, Is.EqualTo("45214200-2"));
+            Assert.That(contract.cpvscontrato[0].valorbase, Is.EqualTo(99000));
+            Assert.That(contract.locaisexecucao[0].iddistrito, Is.EqualTo("11"));
+            Assert.That(contract.locaisexecucao[0].idconcelho, Is.EqualTo("1106"));
+        }
+
+        [Test]
+        public void ALotIsWrittenWithItsSummaryBasePriceAndCodes()
+        {
+            var lot = new loteType
+            {
+                ordem = "1", designacao = "Telhado", descricaosucinta = "Substituicao do telhado", precobase = 5000, precobaseSpecified = true,
+                cpvslote = new[] { new cpvloteType { objectoprincipal = true, vocabularioprincipal = "45261000-4" } }
+            };
+            var procedure = new procedimentoType { idprocedimento = 1, idprocedimentoSpecified = true, lotes = new[] { lot } };
+
+            XElement written = Write(Serializer<procedimentoType>("procedimento"), procedure).Element(XNamespace.Get(Ns) + "lotes");
+
+            XNamespace ns = Ns;
+            Assert.That(written.Element(ns + "descricao-sucinta").Value, Is.EqualTo("Substituicao do telhado"));
+            Assert.That(written.Element(ns + "preco-base").Value, Is.EqualTo("5000"));
+            Assert.That(written.Element(ns + "cpvs-lote").Descendants(ns + "vocabulario-principal").Single().Value, Is.EqualTo("45261000-4"));
         }
 
         [Test]
