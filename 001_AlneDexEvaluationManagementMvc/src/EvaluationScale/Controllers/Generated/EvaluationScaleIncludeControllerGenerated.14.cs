@@ -77,7 +77,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     Width = new Unit("100px"),
                     IsVisible = new DelegateValueWrapper<bool?>(() =>
                                         item.Value.LeftBoundary.Value.DefinitionType.HasValue &&
-                                             item.Value.LeftBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.Fixed &&
+                                             item.Value.LeftBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.FixedValue &&
                                              Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.Numeric
                                         ),
                     ParentElement = parent,
