@@ -102,7 +102,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                 // Fixed and the scale being edited takes price input; the price, date and variable
                 // siblings share this cell, so this condition keeps this box from showing
                 // alongside them.
-                return item.Value.RightBoundary.Value.DefinitionType.HasValue && item.Value.RightBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.Fixed && Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.Price;
+                return item.Value.RightBoundary.Value.DefinitionType.HasValue && item.Value.RightBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.FixedValue && Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.Price;
             });
             element.ParentElement = parent;
             // Help text and title share one empty wrapper, so the box starts with no tooltip.
