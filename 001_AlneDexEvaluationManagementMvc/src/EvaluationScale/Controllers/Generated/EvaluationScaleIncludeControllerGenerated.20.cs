@@ -31,7 +31,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                 Name = string.Format("cbxFixedValuePrice1Gen_{0}", rowIdxIntervals),
                 ValueNode = () => item.Value.RightBoundary.Value.FixedValueNumeric,
                 Width = new System.Web.UI.WebControls.Unit("100px"),
-                IsVisible = new DelegateValueWrapper<bool?>(() =>(item.Value.RightBoundary.Value.DefinitionType.HasValue && object.Equals(item.Value.RightBoundary.Value.DefinitionType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.BoundaryDefinitionTypeDataContract.FIXED_VALUE) && object.Equals(Model.ScaleInEdition.Value.InputType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.ScaleInputTypeDataContract.CURRENCY))),
+                IsVisible = new DelegateValueWrapper<bool?>(() =>(item.Value.RightBoundary.Value.DefinitionType.HasValue && object.Equals(item.Value.RightBoundary.Value.DefinitionType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.BoundaryDefinitionTypeDataContract.FixedValue) && object.Equals(Model.ScaleInEdition.Value.InputType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.ScaleInputTypeDataContract.CURRENCY))),
                 ParentElement = parent,
 HelpText = helpText,
 Title = helpText,
