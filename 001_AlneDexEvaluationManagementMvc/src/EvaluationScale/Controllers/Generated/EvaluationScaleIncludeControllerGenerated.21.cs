@@ -41,7 +41,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
                     Name = string.Format("dtmbFixedValueDateTime1Gen_{0}", rowIdxIntervals),
                     ValueNode = () => item.Value.RightBoundary.Value.FixedValueDateTime,
                     Width = new System.Web.UI.WebControls.Unit("100px"),
-                    IsVisible = new DelegateValueWrapper<bool?>(()=> item.Value.RightBoundary.Value.DefinitionType.HasValue && item.Value.RightBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.Fixed && Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.VariableOption),
+                    IsVisible = new DelegateValueWrapper<bool?>(()=> item.Value.RightBoundary.Value.DefinitionType.HasValue && item.Value.RightBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.FixedValue && Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.VariableOption),
                     ParentElement = parent,
                     HelpText = helpText,
                     Title = helpText,
