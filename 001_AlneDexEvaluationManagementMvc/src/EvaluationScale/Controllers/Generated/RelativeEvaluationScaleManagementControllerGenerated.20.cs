@@ -129,13 +129,13 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
             var endIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
             int newEndIdx = this.Model.EndIndex.Value.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             //Safeguard to avoid exceeds query indexes and refresh only correct sections of the screen
-            if (Model.MatchingResult.Value == null || !(endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > newEndIdx))
+            if (Model.CustomQueryResult.Value == null || !(endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > newEndIdx))
             {
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int)endIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             
             return new System.Web.Mvc.EmptyResult();
         }
