@@ -59,7 +59,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				uri.Append(argsStarted ? '?' : '&');
-				uri.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				uri.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				argsStarted = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -107,7 +107,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Teams.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				uri.Append(argsStarted ? '?' : '&');
-				uri.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+				uri.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
 				argsStarted = false;
 			}
 			return uri.ToString();
