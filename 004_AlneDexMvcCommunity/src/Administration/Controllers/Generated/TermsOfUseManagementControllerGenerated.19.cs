@@ -141,18 +141,18 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             // This has the same page-size fallback as the results grid, and the same parse failure
             // when the setting is missing.
             int endIndex = ((base.Model.EndIndex.HasValue) ? base.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
-            // This uses the same last-page check as ResultListGoToPageInternal, and the same
-            // MatchingResult data.
-            if (((base.Model.MatchingResult.Value == null) 
-                        || ((endIdx > base.Model.MatchingResult.Value.ChildNodesCount)
+            // This uses the same last-page check as ResultListGoToPageInternal, on the
+            // CustomQueryResult data.
+            if (((base.Model.CustomQueryResult.Value == null) 
+                        || ((endIdx > base.Model.CustomQueryResult.Value.ChildNodesCount)
                         && (endIdx > endIndex))))
             {
                 // The zero-based criteria range becomes one-based model indexes here.
                 base.Model.StartIndex.Value = (int)(base.Model.SearchCriteria.Value.StartIdx.Value + 1);
                 base.Model.EndIndex.Value = (int)endIdx.Value + 1;
-                this.PerformSearch(ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
         
