@@ -65,7 +65,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 				// Columns and rows are copied into new lists here, so they reflect the query
 				// result as it stood when the grid was built.
 				_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				if (Model.CustomQueryResult.Value != null) {
 					// Both paginators take the same child count and has-more flag and post back to
 					// the same action. This lets either style take over the same result set.
