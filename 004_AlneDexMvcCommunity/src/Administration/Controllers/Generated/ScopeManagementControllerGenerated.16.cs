@@ -164,9 +164,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
         }
         
                 protected virtual ActionResult ToggleAdvancedSearchInternal() {
-            // A null flag stays null rather than flipping, and then reading .Value.Value below
-            // throws.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value.HasValue?!this.Model.DisplayAdvancedParams.Value.Value:new Nullable<bool>());
+            // A null flag counts as false, so it becomes true.
+            this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
