@@ -63,8 +63,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
             // The page size is read from the DefaultGridDatasourceSize app setting, which must be
             // a valid integer or Int32.Parse throws. For example, with a setting of 50 and
             // EndIndex 49, a startIdx of 49 or more moves the window to 50..100.
-            if (endIdx > Model.TermsOfUse.Value.ChildNodesCount) {
-                if (Model.TermsOfUse.Value == null) {
+            if (Model.TermsOfUse.Value == null || endIdx > Model.TermsOfUse.Value.ChildNodesCount) {
+                if (Model.TermsOfUse.Value == null || !this.Model.EndIndex.HasValue) {
                     this.Model.EndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]) - 1;
                 }
                 if (this.Model.EndIndex.HasValue) {
