@@ -159,6 +159,33 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("window.close();", body);
         }
 
+        // The portal lookup's single-select grid, paged after a search (SingleSelectResultsGoToPage, as its paginator posts it), draws
+        // the page asked for of the portals found.
+        [Test]
+        public void ThePortalLookupPagesThePortalsFound()
+        {
+            string word = "PL" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDScopeCriteriaRequestMessage { EntitiesToCreate = new CustomListDataContract<ScopeCriteriaCreateDataContract>() };
+                for (int i = 0; i <= 20; i++)
+                    request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = "HLPAGES", Code = word + i.ToString("00"), Name = word + " portal " + i, ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = "HLPAGES", Code = "Q" + word, Name = "Other portal", ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                client.CUDScopeCriteria(request);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/PortalLookup/Single", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            WebApplication.Get("Administration/PortalLookup/Search?" + Key(page) + "&inputText=" + word, out status);
+
+            string grid = WebApplication.Post("Administration/PortalLookup/SingleSelectResultsGoToPage", Key(page) + "&startIdx=20&endIdx=39&pageNumber=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains(word + "20", grid);
+            StringAssert.DoesNotContain(word + "00", grid);
+            StringAssert.DoesNotContain("Q" + word, grid);
+        }
+
         // Markets stored through the market CUD (the stand-in keeps them), named after the word given; the market codes.
         private static string[] AddMarkets(string word, params BaseStateDataContract[] states)
         {
@@ -318,6 +345,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("name=\"txtVersionName\" value=\"1\"", page);
             StringAssert.Contains("Buyers pay within 30 days.", page);
+        }
+
+        // The terms of use version edit on terms of use whose version 2 was deleted (versions 1 and 3 kept) numbers the new version 4,
+        // not again 3.
+        [Test]
+        public void TheTermsOfUseVersionEditNumbersTheNewVersionAfterTheHighest()
+        {
+            long terms = StoreTermsOfUse("Gap terms " + System.Guid.NewGuid().ToString("N").Substring(0, 6), 1, 3);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/TermsOfUseVersionEdit/Create?termsId=" + terms, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtVersionName\" value=\"4\"", page);
         }
 
         // The version edit opened from stored terms of use calls the edit back by its model's key: its Save adds the new version to the
@@ -536,11 +576,12 @@ namespace AlneDex.Tests.MvcCommunity
                 Assert.That(client.InitSkinEditionModel(new InitSkinEditionModelRequestMessage { SkinId = id }).CurrentSkin.LogoFileId, Is.EqualTo("F" + word));
         }
 
-        // Terms of use of the target Entity, with one version, stored through the service.
-        private static long StoreTermsOfUse(string title)
+        // Terms of use of the target Entity, with one version (or the versions named), stored through the service.
+        private static long StoreTermsOfUse(string title, params int[] versionNames)
         {
             var versions = new TermsOfUseVersionCUDListDataContract { NewEntities = new CustomListDataContract<TermsOfUseVersionCreateDataContract>() };
-            versions.NewEntities.Add(new TermsOfUseVersionCreateDataContract { Name = 1, Content = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Buyers pay within 30 days." } }, DefaultLanguage = "en" });
+            foreach (int name in versionNames.Length == 0 ? new[] { 1 } : versionNames)
+                versions.NewEntities.Add(new TermsOfUseVersionCreateDataContract { Name = name, Content = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Buyers pay within 30 days." } }, DefaultLanguage = "en" });
             var request = new CUDTermsOfUseRequestMessage { EntitiesToCreate = new CustomListDataContract<TermsOfUseCreateDataContract>() };
             request.EntitiesToCreate.Add(new TermsOfUseCreateDataContract { Name = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = title } }, Target = TargetTypesDataContract.Entity, DefaultLanguage = "en", Versions = versions });
             using (var client = new AdministrationServiceClient())
