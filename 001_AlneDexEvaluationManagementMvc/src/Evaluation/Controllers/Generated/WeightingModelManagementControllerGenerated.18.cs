@@ -127,14 +127,14 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
         {
             Int64? modelEndIdx = ((WeightingModelSearchQueryParametersModelGenerated) base.Model.SearchCriteria.Value).EndIdx.Value;
             int pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (this.Model.MatchingResult.Value == null || (modelEndIdx > this.Model.MatchingResult.Value.ChildNodesCount && modelEndIdx > pageSize))
+            if (this.Model.CustomQueryResult.Value == null || (modelEndIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && modelEndIdx > pageSize))
             {
                 this.Model.StartIndex.Value = (Int32) ((WeightingModelSearchQueryParametersModelGenerated) this.Model.SearchCriteria.Value).StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (Int32) modelEndIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
