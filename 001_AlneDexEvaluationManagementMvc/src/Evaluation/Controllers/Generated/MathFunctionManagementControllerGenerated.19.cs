@@ -102,16 +102,16 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             var total = Model.SearchCriteria.Value.EndIdx.Value;
             var PageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             //Check if we can simply load next page from the datasource we already have loaded!
-            if (Model.MatchingResult.Value == null || (total > Model.MatchingResult.Value.ChildNodesCount && total > PageSize))
+            if (Model.CustomQueryResult.Value == null || (total > Model.CustomQueryResult.Value.ChildNodesCount && total > PageSize))
             {
                 //Can't simply load next page from our datasource, so we need to re-perform the search and get next page
                                                                                                                        Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int) total + 1;
                                 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
                       
-                                      RefreshMatchingResultsGrid((int) Model.PageNumber.Value.Value );
+                                      RefreshCustomSearchGrid((int) Model.PageNumber.Value.Value );
             return new EmptyResult();
         }
 
