@@ -105,7 +105,7 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
             // A search runs when no results are loaded yet, or when the requested end index is
             // past both the loaded node count and one page. With a null endIdx both comparisons
             // are false, so only a null result triggers the search.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
                 && endIdx > pageSize))
             {
                 // The stored indexes are shifted up by one before searching. For example, criteria
@@ -113,10 +113,10 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
                 Model.StartIndex.Value = ((int)Model.SearchCriteria.Value.StartIdx.Value + 1);
                 Model.EndIndex.Value = (int?)endIdx + 1;
                 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
