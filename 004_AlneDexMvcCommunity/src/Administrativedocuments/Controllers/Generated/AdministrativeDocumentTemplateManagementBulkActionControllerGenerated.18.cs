@@ -243,9 +243,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         /// <returns>The action result for the response</returns>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // DisplayAdvancedParams is read with .Value.Value, so it must hold a value before the
-            // toggle.
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            // A flag that was never set counts as false, so DisplayAdvancedParams holds true or
+            // false after the toggle.
+            this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             // In the Activate and Deactivate perspectives, the state filter is locked and forced
