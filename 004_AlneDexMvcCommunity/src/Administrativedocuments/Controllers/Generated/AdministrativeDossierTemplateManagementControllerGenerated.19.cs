@@ -100,7 +100,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
             // The flag is flipped before the widget is rebuilt, so the widget shows the new mode.
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
