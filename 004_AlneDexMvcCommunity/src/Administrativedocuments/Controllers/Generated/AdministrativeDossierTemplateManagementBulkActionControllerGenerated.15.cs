@@ -314,7 +314,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value);
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
 
             // Setup the advanced search tree.
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
