@@ -120,11 +120,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			// Registers the BaseState code list for the screen before the span that uses one of
 			// its keys is built; AddIfNew keeps repeated rows from adding it more than once.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-			// Unlike the other cells, this dereferences item.Value.State.Value before any HasValue
-			// check, so it requires a row whose State is present; the constructor argument is a
-			// translation key such as "CommonLibrary.Common.BaseState.Active" built from the
-			// state's ToString().
-			var rv = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+			// The constructor argument is a translation key such as
+			// "CommonLibrary.Common.BaseState.Active" built from the state's ToString(), only when
+			// the row and its State have values.
+			var rv = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
