@@ -281,7 +281,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
             // </summary>
             #endregion
             
-            MVCViewSpan matchingResultStateElement = new MVCViewSpan(("CommonLibrary.Common.BaseState." + item.Value.State.Value)) {
+            MVCViewSpan matchingResultStateElement = new MVCViewSpan((item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value : null)) {
                  Controller = this,
                  Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
                  ValueNode = ()=>
