@@ -383,6 +383,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		    sb.Append("Administrativedocuments/AdministrativeDossierTemplateEdit/Update");
 
             sb.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
+            if (_updateAdministrativeDossierTemplateID.HasValue)
+            {
+                sb.AppendFormat("&{0}={1}", "administrativeDossierTemplateID", _updateAdministrativeDossierTemplateID.Value);
+            }
 		    return sb.ToString();
         }
         
