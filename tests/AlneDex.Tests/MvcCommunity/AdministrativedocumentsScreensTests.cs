@@ -103,6 +103,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Valid until", page);
         }
 
+        // The document template display also opens a stored template whose all-countries and all-markets-and-portals flags were
+        // never set.
+        [Test]
+        public void TheDocumentTemplateDisplayShowsATemplateWithoutItsFlags()
+        {
+            long dossier = CreateDossierTemplate("DOSNF", "Dossier without flags", "Flags");
+            long id;
+            using (var client = new AdministrativedocumentsServiceClient())
+            {
+                var request = new CUDAdministrativeDocumentTemplateRequestMessage { EntitiesToCreate = new CustomListDataContract<AdministrativeDocumentTemplateCreateDataContract>() };
+                request.EntitiesToCreate.Add(new AdministrativeDocumentTemplateCreateDataContract { Code = "DOCNF", Name = "Tax registration", AdministrativeDossierTemplateId = dossier, DocumentType = NationalityDataContract.National, CompanyType = NationalityDataContract.National });
+                id = client.CUDAdministrativeDocumentTemplate(request).CreatedEntities.Single().Id.Value;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDocumentTemplateDisplay/Index?administrativeDocumentTemplateID=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Tax registration\"", page);
+        }
+
         // The document template edit's Create refuses a template without its name, code, dossier template and family with the
         // validator's messages, saves one with them (the stand-in then holds it, its Update opens it), and refuses another template of
         // the same code.
