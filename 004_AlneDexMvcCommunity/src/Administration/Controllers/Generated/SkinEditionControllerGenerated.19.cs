@@ -31,12 +31,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 {
                     // This value is read and discarded. The visibility result depends only on the
                     // expression that follows.
-                    _ = Model.CurrentSkin.Value.StandardMenu.Value.Value;
+                    _ = Model.CurrentSkin.Value.StandardMenu.Value;
                     // Evaluated each time the delegate runs. The link shows only when the row has
                     // no standard screen code, the skin's StandardMenu is exactly false, and the
                     // perspective is not View. A null StandardMenu value does not equal false, so
                     // the link is hidden.
-                    return item.Value.StandardOptionScreenCode.Value == null && Object.Equals((object)Model.CurrentSkin.Value.StandardMenu.Value.Value, (object)false) && !Object.Equals((object)Model.CurrentPerspective, (object)AlneDex.Mvc.Community.Administration.Models.SkinEditionPerspectiveEnum.View);
+                    return item.Value.StandardOptionScreenCode.Value == null && Object.Equals((object)Model.CurrentSkin.Value.StandardMenu.Value, (object)false) && !Object.Equals((object)Model.CurrentPerspective, (object)AlneDex.Mvc.Community.Administration.Models.SkinEditionPerspectiveEnum.View);
                 })),
                 ParentElement = menuDefinitionActionsColumn,
                 HelpText = (IValueWrapper<string>)__sentence,
@@ -131,7 +131,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             {
                 Controller = this,
                 Id = "btnCreateMenuOption",
-                IsEnabled = Object.Equals((object)this.Model.CurrentSkin.Value.StandardMenu.Value.Value, (object)false),
+                IsEnabled = Object.Equals((object)this.Model.CurrentSkin.Value.StandardMenu.Value, (object)false),
                 ParentElement = (MVCViewElement)this._divSkinMenuOptionsCreateButton_Container,
                 HelpText = (IValueWrapper<string>)__sentence,
                 Title = (IValueWrapper<string>)__sentence,
