@@ -249,7 +249,7 @@ _divSkinMenuDefinitionGrid_Container.ChildElements.Add(_divSkinMenuOptionsCreate
             {
                 Controller = this,
                 Id = string.Format("lnkMenuItemUp_{0}", rowIdxSkinMenuDefinitionGrid),
-                IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentSkin.Value.StandardMenu.Value.Value != false && !Object.Equals(Model.CurrentPerspective, AlneDex.Mvc.Community.Administration.Models.SkinEditionPerspectiveEnum.View)),
+                IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentSkin.Value.StandardMenu.Value == true && !Object.Equals(Model.CurrentPerspective, AlneDex.Mvc.Community.Administration.Models.SkinEditionPerspectiveEnum.View)),
                 ParentElement = menuDefinitionPositionColumn,
                 HelpText = linkDefaultHelpText,
                 Title = linkDefaultHelpText,
