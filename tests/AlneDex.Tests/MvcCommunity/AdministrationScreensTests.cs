@@ -576,6 +576,29 @@ namespace AlneDex.Tests.MvcCommunity
                 Assert.That(client.InitSkinEditionModel(new InitSkinEditionModelRequestMessage { SkinId = id }).CurrentSkin.LogoFileId, Is.EqualTo("F" + word));
         }
 
+        // The skin edition refuses to save a skin whose login content is written in one language, empty in a later one and missing in
+        // the master language (en): its Save (PreSaveSkin) answers the login content's message and the skin keeps its stored description.
+        [Test]
+        public void TheSkinEditionRefusesLoginContentMissingInTheMasterLanguage()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var login = new MultiLanguageDataContractValueCollection<string>();
+            login.Add(new MultiLanguageDataContractValue<string> { Language = "pt", Value = "Bem-vindo" });
+            login.Add(new MultiLanguageDataContractValue<string> { Language = "fr", Value = "" });
+            long id;
+            using (var client = new AdministrationServiceClient())
+                id = client.SkinSave(new SkinSaveRequestMessage { Skin = new SkinDataContract { Code = "LANG" + word, Name = "Lang " + word, Description = "Stored", ActivationState = BaseStateDataContract.Active, LogoImage = "logo.png", LogoFileId = "F" + word, HTMLLoginCode = login } }).SavedSkin.Id;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEdition/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Administration/SkinEdition/PreSaveSkin", Key(page) + "&txtSkinDescription_Field=Saved+" + word + "&colorSkinIWantToBackgroundColor_Field=%23123456&colorSkinIWantToTitleColor_Field=%23ABCDEF", out status);
+            StringAssert.Contains("<li>nodeHTMLLoginCode</li>", body);
+            StringAssert.DoesNotContain("Skin: the operation was successful", body);
+            using (var client = new AdministrationServiceClient())
+                Assert.That(client.SkinSearch(new SkinSearchRequestMessage()).QueryResult.Single(k => k.Id == id).Description, Is.EqualTo("Stored"));
+        }
+
         // Terms of use of the target Entity, with one version (or the versions named), stored through the service.
         private static long StoreTermsOfUse(string title, params int[] versionNames)
         {
