@@ -99,7 +99,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
             element.IsVisible = new DelegateValueWrapper<bool?>(() =>
             {
                 // The numeric box shows only when the boundary's definition type is set and is
-                // Fixed and the scale being edited takes price input; the price, date and variable
+                // FixedValue and the scale being edited takes price input; the price, date and variable
                 // siblings share this cell, so this condition keeps this box from showing
                 // alongside them.
                 return item.Value.RightBoundary.Value.DefinitionType.HasValue && item.Value.RightBoundary.Value.DefinitionType.Value == BoundaryDefinitionTypeDataContract.FixedValue && Model.ScaleInEdition.Value.InputType.Value == ScaleInputTypeDataContract.Price;

@@ -30,7 +30,7 @@ namespace AlneDex.EvaluationManagement.Mvc.EvaluationScale.Controllers.Generated
             StringValueWrapper helpText = new StringValueWrapper("");
             MVCViewDateTimeBox viewResult;
             MVCViewElementNodeIdentifier modelNodeIdentifier;
-            // The date box shows only when the right boundary is Fixed and the scale's input type
+            // The date box shows only when the right boundary is FixedValue and the scale's input type
             // is VariableOption; both conditions are read through a delegate, so visibility
             // follows the current model, not the state at construction.
             MVCViewDateTimeBox dtmbFixedValueDateTime1Gen =
