@@ -37,9 +37,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                // Values are written with AppendFormat and no URL encoding, so text containing
-                // '&', '=' or spaces reaches the query string unchanged.
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                // Text values are URL-encoded, so '&', '=' or spaces do not split the query string.
+                hyperLink.AppendFormat("AllWords2Search={0}", EncodeQueryValue(Model.SearchCriteria.Value.AllWords2Search));
                 isFirstParam = false;
             }
 
@@ -95,14 +94,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                hyperLink.AppendFormat("UniqueIdentifier={0}", EncodeQueryValue(Model.SearchCriteria.Value.UniqueIdentifier));
                 isFirstParam = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                hyperLink.AppendFormat("Reference={0}", EncodeQueryValue(Model.SearchCriteria.Value.Reference));
                 isFirstParam = false;
             }
 
@@ -116,21 +115,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestName.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("RequestName={0}", Model.SearchCriteria.Value.RequestName);
+                hyperLink.AppendFormat("RequestName={0}", EncodeQueryValue(Model.SearchCriteria.Value.RequestName));
                 isFirstParam = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.SupplierCompany.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("SupplierCompany={0}", Model.SearchCriteria.Value.SupplierCompany);
+                hyperLink.AppendFormat("SupplierCompany={0}", EncodeQueryValue(Model.SearchCriteria.Value.SupplierCompany));
                 isFirstParam = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentUniqueIdentifier.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("DocumentUniqueIdentifier={0}", Model.SearchCriteria.Value.DocumentUniqueIdentifier);
+                hyperLink.AppendFormat("DocumentUniqueIdentifier={0}", EncodeQueryValue(Model.SearchCriteria.Value.DocumentUniqueIdentifier));
                 isFirstParam = false;
             }
 
@@ -139,18 +138,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateFrom={0}", Model.SearchCriteria.Value.CreateDateFrom);
+                hyperLink.AppendFormat("CreateDateFrom={0}", EncodeQueryValue(Model.SearchCriteria.Value.CreateDateFrom));
                 isFirstParam = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateTo.HasValue)
             {
                 hyperLink.Append(isFirstParam ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateTo={0}", Model.SearchCriteria.Value.CreateDateTo);
+                hyperLink.AppendFormat("CreateDateTo={0}", EncodeQueryValue(Model.SearchCriteria.Value.CreateDateTo));
                 isFirstParam = false;
             }
 
             return hyperLink.ToString();
+        }
+
+        private static string EncodeQueryValue(object value)
+        {
+            return Uri.EscapeDataString(Convert.ToString(value) ?? string.Empty);
         }
         
         /// <summary>
