@@ -319,13 +319,13 @@ Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(Scree
 									: int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			// The same rule as the result list applies here: the search is repeated only when the
 			// requested window reaches beyond the rows already loaded.
-			if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > rSetPageSize))
+			if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > rSetPageSize))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)endIdx + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
