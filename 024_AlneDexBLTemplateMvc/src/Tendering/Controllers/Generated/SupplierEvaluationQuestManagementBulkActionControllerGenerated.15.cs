@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("AllWords2Search={0}",((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search);
+                deleteLink.AppendFormat("AllWords2Search={0}",Uri.EscapeDataString(Convert.ToString(((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search)));
                 hasParam = false;
             }
             if (Model.PageNumber.HasValue)
@@ -91,31 +91,31 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("UniqueIdentifier={0}",((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier);
+                deleteLink.AppendFormat("UniqueIdentifier={0}",Uri.EscapeDataString(Convert.ToString(((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier)));
                 hasParam = false;
             }
             if (Model.SearchCriteria.HasValue && ((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("Reference={0}",((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference);
+                deleteLink.AppendFormat("Reference={0}",Uri.EscapeDataString(Convert.ToString(((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
                 hasParam = false;
             }
             if (Model.SearchCriteria.HasValue && ((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("Description={0}",((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+                deleteLink.AppendFormat("Description={0}",Uri.EscapeDataString(Convert.ToString(((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
                 hasParam = false;
             }
             if (Model.SearchCriteria.HasValue && ((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("CreateDateFrom={0}",((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom);
+                deleteLink.AppendFormat("CreateDateFrom={0}",Uri.EscapeDataString(Convert.ToString(((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom)));
                 hasParam = false;
             }
             if (Model.SearchCriteria.HasValue && ((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo.HasValue)
             {
                 deleteLink.Append(hasParam?'?':'&');
-                deleteLink.AppendFormat("CreateDateTo={0}",((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo);
+                deleteLink.AppendFormat("CreateDateTo={0}",Uri.EscapeDataString(Convert.ToString(((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo)));
                 hasParam = false;
             }
     		// Example: with perspective Search, PageNumber 2 and nothing else set, the result is
