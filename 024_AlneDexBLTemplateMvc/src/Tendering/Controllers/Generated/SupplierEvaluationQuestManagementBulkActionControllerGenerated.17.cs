@@ -299,9 +299,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			// Toggles the advanced-parameter flag: true becomes false and false becomes true, but
-			// null stays null, so the widget below reads a value that was never set.
-			this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value == null ?  null :  !(this.Model.DisplayAdvancedParams.Value);
+			// Toggles the advanced-parameter flag: true becomes false, and false or null becomes
+			// true.
+			this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
 			this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 				_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
 				// In the Delete perspective the State criterion is disabled and cleared on every
