@@ -69,8 +69,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				// Columns and rows are copied into new lists here, once. Later changes to the
 				// model's collections are not reflected in the grid.
-				grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select<QueryResultColumnModelValueNode, QueryResultColumnModel>((QueryResultColumnModelValueNode vn) => vn.Value));
-                grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select<QueryResultRowModelValueNode, QueryResultRowModel>((QueryResultRowModelValueNode vn) => vn.Value));
+				if (Model.CustomQueryColumns.Value != null)
+				    grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select<QueryResultColumnModelValueNode, QueryResultColumnModel>((QueryResultColumnModelValueNode vn) => vn.Value));
+                if (Model.CustomQueryResult.Value != null)
+                    grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select<QueryResultRowModelValueNode, QueryResultRowModel>((QueryResultRowModelValueNode vn) => vn.Value));
 				// The field is set before paging is configured because the paginators and the
 				// Paginators.Add calls below work through _grdCustomQueryResultGrid.
 				_grdCustomQueryResultGrid = grdCustomQueryResultGrid;
