@@ -74,7 +74,7 @@ public abstract partial class SupplierEvaluationQuestManagementControllerGenerat
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 { 
                     builder.Append(isFirstParameter ? '?' : '&');
-                    builder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                    builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                     isFirstParameter = false;
                 }
                 if (this.Model.PageNumber.HasValue)
@@ -128,13 +128,13 @@ public abstract partial class SupplierEvaluationQuestManagementControllerGenerat
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
                 { 
                     builder.Append(isFirstParameter ? '?' : '&');
-                    builder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                    builder.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                     isFirstParameter = false;
                 }
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
                 { 
                     builder.Append(isFirstParameter ? '?' : '&');
-                    builder.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                    builder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                     isFirstParameter = false;
                 }
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreateDateFrom.HasValue)
