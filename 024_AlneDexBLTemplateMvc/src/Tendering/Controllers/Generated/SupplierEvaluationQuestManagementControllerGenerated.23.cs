@@ -171,8 +171,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		// Same rule as the result list: search again only when the requested window is not covered
 		// by the loaded rows or the current end index.
-		if (Model.MatchingResult.Value == null 
-				|| (searchedPageEndIdx > Model.MatchingResult.Value.ChildNodesCount 
+		if (Model.CustomQueryResult.Value == null 
+				|| (searchedPageEndIdx > Model.CustomQueryResult.Value.ChildNodesCount 
 				&& searchedPageEndIdx > endIndex))
 		{
 			// Same +1 shift as the result list. For example, StartIdx 0 and EndIdx 9 become
@@ -180,9 +180,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			Model.StartIndex.Value = (int)((((SupplierEvaluationQuestIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx).Value.Value + 1);
             Model.EndIndex.Value = (int)searchedPageEndIdx.Value + 1;
 
-			PerformSearch(ModelStorageEnabled);
+			PerformCustomSearch();
 		}
-		RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+		RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
 		return new EmptyResult();
 	}
