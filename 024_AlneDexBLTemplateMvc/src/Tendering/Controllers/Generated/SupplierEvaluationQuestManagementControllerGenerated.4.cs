@@ -64,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				InitializeCollapseFieldsElement();
 				InitializeAdvancedSearchElement();
 
-				_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TitleSentenceCode = "BusinessLine.Tendering.SupplierEvaluationQuestManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget";
+				_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TitleSentenceCode = "BusinessLine.Tendering.SupplierEvaluationQuestManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget";
 				_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitleSentenceCode = "BusinessLine.Tendering.SupplierEvaluationQuestManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection";
 				_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionSentenceCode = "BusinessLine.Tendering.SupplierEvaluationQuestManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetTopSection";
 				// This replaces the empty Title assigned earlier. The sentence codes above let the
@@ -209,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					nodeIdentifier.Name = "txtUniqueIdentifier";
 					Model.SearchCriteria.Value.UniqueIdentifier.NodeId = nodeIdentifier;
 					nodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Supplier Evaluation Quest Unique Identifier");
-					var viewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.SupplierEvaluationQuestManagementBulkAction.txtUniqueIdentifier")
+					var viewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.SupplierEvaluationQuestManagement.txtUniqueIdentifier")
 					{
 						Id = "UniqueIdentifierLabel",
 						Controller = this,
