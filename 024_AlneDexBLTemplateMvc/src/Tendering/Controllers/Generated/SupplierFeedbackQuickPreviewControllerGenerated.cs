@@ -907,7 +907,10 @@ Model.CurrentRelatedPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Mod
 		{
 			if(Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierFeedbackQuickPreviewInitActionEnum.Index)
 			{
-				req.RequestId = _indexRequestId.Value;
+				if (_indexRequestId.HasValue)
+				{
+					req.RequestId = _indexRequestId.Value;
+				}
 				req.PPI = _indexPPI;
 				req.CompanyCode = _indexCompanyCode;
 				req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierFeedbackQuickPreviewInitActionEnum.Index.ToString();
