@@ -1038,8 +1038,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected virtual void CleanElements()
         {
             // Only the fixed elements are cleared; per-row elements are rebuilt by the row creator
-            // each time and are not kept in fields. The grid field is not reset here, so the grid
-            // survives a clean and is not rebuilt with the rest.
+            // each time and are not kept in fields. The grid field is reset too, so the grid is
+            // rebuilt with the rest.
             _frmMainForm = null;
             _tblRenderElement = null;
             _tblRenderElementTrRow1 = null;
@@ -1051,6 +1051,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _tblRenderElementTrRow1TdCell1FdsCurrentListTblHeaderTable = null;
             _tblRenderElementTrRow1TdCell1FdsCurrentListTblHeaderTableTrRowGrid = null;
             _tblRenderElementTrRow1TdCell1FdsCurrentListTblHeaderTableTrRowGridTdCell1 = null;
+            _grdSuppliersInterestedList = null;
             _tblRenderElementTrRow1TdCell1DivButtonsBottom = null;
             _btnPrintSuppliersInterestedListBottom = null;
             _btnCancel2GenBottom = null;
