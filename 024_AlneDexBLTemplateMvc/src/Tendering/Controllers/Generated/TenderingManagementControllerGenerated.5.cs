@@ -131,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew(@"Marketplace.Tendering.ProcessInstanceState");
             // This runs once per row, so registering the state screen code must tolerate repeats.
             // Registering it makes that code's translations available to the page.
-            var element = new MVCViewSpan("Marketplace.Tendering.ProcessInstanceState." + item.Value.ProcessState.Value.ToString())
+            var element = new MVCViewSpan(item.HasValue && item.Value.ProcessState.HasValue ? "Marketplace.Tendering.ProcessInstanceState." + item.Value.ProcessState.Value.ToString() : (string)null)
             {
                 Controller = this,
                 Id = string.Format("grdProcessList_tdProcessStateCol_spnProcessState_{0}", rowIdxProcessList),
