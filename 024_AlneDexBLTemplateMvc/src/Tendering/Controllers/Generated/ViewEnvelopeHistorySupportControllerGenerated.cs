@@ -864,6 +864,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		  
             _divAllHistory = null;
 		  
+            _divAllHistoryRptHistory = null;
+		  
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2 = null;
 		  
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2TdCell2 = null;
@@ -955,7 +957,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _indexPhaseIndex = phaseIndex;
             // The arguments are copied into the model only when model storage is enabled.
             // Otherwise they are stored in the fields but never reach the model here.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessIndexBoundArguments();
                 UpdateCurrentContextUrl();
