@@ -846,6 +846,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this._spnJustificationGen = null;
             this._fdsTableAllNonCompliancesTblDetailsRegionTrHeaderTdUserCol = null;
             this._spnWhoAddedGen = null;
+            this._rptNonComplianceRepeater = null;
         }
         #endregion
         
