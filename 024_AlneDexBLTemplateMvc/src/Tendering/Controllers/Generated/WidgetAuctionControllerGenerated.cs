@@ -1090,6 +1090,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divWidgetAuctionsContainer = null;
             _sumWidgetAuctions = null;
             _divMyAuctionsGrid = null;
+            _grdEAuctionGrid = null;
             _divActionsContextMenuDiv = null;
             _cmActionsContextMenu = null;
             _btnCreateAuction = null;
