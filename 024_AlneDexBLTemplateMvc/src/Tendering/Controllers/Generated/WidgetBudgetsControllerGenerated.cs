@@ -533,8 +533,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if ((_grdMyBudgetsGrid == null))
             {
                 StringValueWrapper textGrdMyBudgetsGrid = new StringValueWrapper("");
-        // The grid renders only when create is available and it has one or more rows. With create
-        // unavailable it stays hidden even if rows exist, while the plain header still shows.
+        // The grid renders only when it has one or more rows, whether or not create is available.
         _grdMyBudgetsGrid = new MVCViewGrid("BusinessLine.Tendering.WidgetBudgets.grdMyBudgetsGrid") {
           Controller = this,
           Id = "grdMyBudgetsGrid",
@@ -542,8 +541,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Model.BudgetListGrid,
           CssClass = "GridContainer_2",
           IsVisible = new DelegateValueWrapper<bool?>(() =>
-            (Object.Equals(Model.IsCreateActionAvailable.Value.Value, true)
-                        && (Model.BudgetListGrid.HasValue && !(Model.BudgetListGrid.Value.ChildNodesCount < 1)))),
+            ((Model.BudgetListGrid.HasValue && !(Model.BudgetListGrid.Value.ChildNodesCount < 1)))),
           ParentElement = _divWidgetBudgetsContainer,
           HelpText = textGrdMyBudgetsGrid,
           Title = textGrdMyBudgetsGrid,
@@ -1008,6 +1006,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _spnWidgetBudgetsHeaderSpan = null;
             _divWidgetBudgetsNoResultsDiv = null;
             _spnWidgetBudgetsNoResultsSpan = null;
+            _grdMyBudgetsGrid = null;
             _lnkSeeMoreLink = null;
         }
 
