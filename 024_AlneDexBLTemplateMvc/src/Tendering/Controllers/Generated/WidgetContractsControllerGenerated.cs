@@ -1498,8 +1498,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // Clean elements
             _divWidgetContractsContainer = null;
-            // The grid field is not reset here, so a later InitializeSalesContractsGridElement
-            // call reuses the grid built against the earlier model node.
+            // The grid field is reset too, so a later InitializeSalesContractsGridElement
+            // call builds the grid against the current model node.
+            _grdSalesContractsGrid = null;
             _divWidgetContractsHeader = null;
             _divWidgetContractsHeaderDiv = null;
             _divActionsContextMenuDiv = null;
