@@ -716,7 +716,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _messageRowDetailCell.ParentElement = parent;
             _messageRowDetailCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             // Both subject links are added to the row, and visibility picks one of them. The
-            // subject link is tied to Subject being non-null, and the fallback link to Subject
+            // subject link is tied to Subject having a value, and the fallback link to Subject
             // having no value.
             MVCViewLink _detailLinkSubject = InitializeRowErrorsAndOmissionsConditionalElementsMessageRowDetailCellDetailLinkSubjectElement(_messageRowDetailCell, item, rowIdxErrorsAndOmissions);
             _messageRowDetailCell.ChildElements.Add(_detailLinkSubject);
@@ -747,7 +747,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _detailLinkSubject.Id = string.Concat("rpteRowErrorsAndOmissionsConditionalElements_trMessageRow_", rowIdxErrorsAndOmissions, "_tdDetailCell_lnkDetailLinkSubject");
             _detailLinkSubject.CssClass = "FenlalioBlueButton";
             // The link text is the subject wrapper itself, not a copy of its value.
-            _detailLinkSubject.IsVisible = new DelegateValueWrapper<bool?>(()=>{return item.Value.Subject != null;});
+            _detailLinkSubject.IsVisible = new DelegateValueWrapper<bool?>(()=>{return item.Value.Subject.HasValue;});
             _detailLinkSubject.ParentElement = parent;
             _detailLinkSubject.Text = item.Value.Subject;
             _detailLinkSubject.OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false;});
@@ -1324,6 +1324,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this._divWidgetErrorsAndOmissionsContainerSumErrorsAndOmissionsDivPadding = null;
             this._spnNoMessages3Gen = null;
             this._divWidgetErrorsAndOmissionsContainerSumErrorsAndOmissionsDivPaddingTblErrorsAndOmissionsList = null;
+            this._divWidgetErrorsAndOmissionsContainerSumErrorsAndOmissionsDivPaddingTblErrorsAndOmissionsListRptErrorsAndOmissions = null;
             this._btnNew3Gen = null;
         }
         #endregion
