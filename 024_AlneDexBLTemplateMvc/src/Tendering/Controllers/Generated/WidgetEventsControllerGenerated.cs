@@ -530,6 +530,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divWidgetEventsContainerSumEvents = null;
             _divWidgetEventsContainerSumEventsDivPadding = null;
             _spnNoEventsGen = null;
+            _divWidgetEventsContainerSumEventsDivPaddingRptEvents = null;
         }
 
         #endregion
