@@ -1128,6 +1128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			this._divWidgetBuyerMessagesContainerSumMessageWidgetDivPadding = null;
 			this._spnNoMessagesGen = null;
 			this._tblPaddingTable = null;
+			this._tblPaddingTableRptMessageRepeater = null;
 			this._btnNewGen = null;
 		}
 		
