@@ -1215,6 +1215,7 @@ public virtual MVCViewLiteral InitializeMessageConditionalElementsPendingActivit
             _divWidgetMessagesForSupplierContainerSumMessageWidgetDivPadding = null;
             _spnNoMessagesGen = null;
             _divWidgetMessagesForSupplierContainerSumMessageWidgetDivPaddingTblMessageTable = null;
+            _divWidgetMessagesForSupplierContainerSumMessageWidgetDivPaddingTblMessageTableRptMessageRepeater = null;
             _btnNewGen = null;
         }
         
