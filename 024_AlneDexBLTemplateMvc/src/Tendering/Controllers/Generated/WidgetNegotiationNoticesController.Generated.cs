@@ -423,6 +423,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divWidgetNegotiationNoticesContainerSumNegotiationNoticesDivPadding = null;
             _spnNoNegotiationReplies = null;
             _tblNegotiationNoticesList = null;
+            _tblNegotiationNoticesListRptNegotiationNoticesList = null;
         }
 
         protected override void SetModelDefaultValues() { }
