@@ -1219,7 +1219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         /// <summary>
         /// Clears the cached elements so the Initialize methods build them again, because each
-        /// builds only when its field is null. The repeater field is not cleared here.
+        /// builds only when its field is null. The repeater field is cleared here as well.
         /// </summary>
         protected virtual void CleanElements()
         {
@@ -1228,6 +1228,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divWidgetObjectionsContainerSumObjectionsDivPadding = null;
             _spnNoMessages4Gen = null;
             _divWidgetObjectionsContainerSumObjectionsDivPaddingTblObjectionsList = null;
+            _divWidgetObjectionsContainerSumObjectionsDivPaddingTblObjectionsListRptObjections = null;
         }
 
 
