@@ -1081,6 +1081,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			_divWidgetPaidDocumentsContainerSumPaidDocumentsWidgetDivPadding = null;
 			_spnNoPaidDocumentsGen = null;
 			_divWidgetPaidDocumentsContainerSumPaidDocumentsWidgetDivPaddingTblPaidDocumentsTable = null;
+			_divWidgetPaidDocumentsContainerSumPaidDocumentsWidgetDivPaddingTblPaidDocumentsTableRptPaidDocumentsRepeater = null;
 		}
 
 		/// <summary>
