@@ -720,7 +720,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected virtual void CleanElements()
 		{
 			// After these fields are cleared, the next InitializeElements builds the tree again.
-			// The repeater field is not cleared, so it keeps its earlier instance and element
+			// The repeater field is cleared too, so it is built again with a new element
 			// creator.
 			this._divWidgetRepliersListContainer = null;
 			this._divWidgetRepliersListContainerSumRepliersList = null;
@@ -728,6 +728,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			this._divNoReplies = null;
 			this._spnNoRepliesSpanGen = null;
 			this._divWidgetRepliersListContainerSumRepliersListDivPaddingTblBiddersList = null;
+			this._divWidgetRepliersListContainerSumRepliersListDivPaddingTblBiddersListRptBiddersList = null;
 		}
 		/// <summary>
 		/// Set Model Default Values.
