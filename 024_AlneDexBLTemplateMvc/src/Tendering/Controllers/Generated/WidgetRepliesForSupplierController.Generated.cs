@@ -170,7 +170,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Controller = this,
 					Id = "divWidgetRepliesDiv",
 					CssClass = "WidgetTableBottomBorder",
-					IsVisible = new DelegateValueWrapper<bool?>(() => { return (Equals(Model.ShouldShowReplies.Value.Value, true) && ((Model.Replies.HasValue == true) && (Model.Replies.Value.ChildNodesCount >= 0))); }),
+					IsVisible = new DelegateValueWrapper<bool?>(() => { return (Equals(Model.ShouldShowReplies.Value.Value, true) && ((Model.Replies.HasValue == true) && (Model.Replies.Value.ChildNodesCount > 0))); }),
 					ParentElement = this._divWidgetRepliesContent };
 				this._divWidgetRepliesDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				// The header is a separate table from the rows. Column widths, such as 25% for the
