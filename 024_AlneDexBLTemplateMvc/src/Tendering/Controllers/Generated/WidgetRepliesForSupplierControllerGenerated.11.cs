@@ -159,10 +159,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The state screen codes are registered before the span that uses them; AddIfNew keeps
             // one entry however many rows call this.
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcedureReplyState");
-            // The resource key is built from item.Value.BaseState.Value before any HasValue check,
-            // so a row without a state fails here, even though the Text guard below allows for a
-            // missing one.
-            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.ProcedureReplyState." + item.Value.BaseState.Value.ToString())
+            // The resource key is built from item.Value.BaseState.Value only when the row has a
+            // state, matching the Text guard below; a row without a state gets no resource key.
+            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(( item.HasValue && item.Value.BaseState.HasValue) ? "Marketplace.Tendering.ProcedureReplyState." + item.Value.BaseState.Value.ToString() : null)
             {
                 Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this,
                 Id = string.Format("spnNegotiationState_{0}", rowIdxRepliesRepeater),
