@@ -65,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			// True only outside print mode and in the ResumeView perspective; the print-mode flag
 			// is read first.
-			return (Object.Equals(Model.IsOnPrintMode.Value.Value, false) && Object.Equals(Model.CurrentPerspective, AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierPerspectiveEnum.ResumeView));
+			return (Model.IsOnPrintMode.HasValue && Object.Equals(Model.IsOnPrintMode.Value.Value, false) && Object.Equals(Model.CurrentPerspective, AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierPerspectiveEnum.ResumeView));
 		}
 		private static Boolean AlwaysTrueCondition()
 		{
