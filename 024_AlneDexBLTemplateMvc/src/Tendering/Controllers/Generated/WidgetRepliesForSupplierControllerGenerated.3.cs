@@ -30,14 +30,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // The visibility delegate is evaluated against the model each time it is read, not
                 // when the span is built. The span shows only when replies should be shown, there
-                // is no reply list (or the count test passes), and the dossier is neither
+                // is no reply list or it is empty, and the dossier is neither
                 // PendingArchive nor Archived.
                 var spnWidgetRepliesNoItemsDivTitleLabelSpan = new MVCViewSpan("BusinessLine.Tendering.WidgetRepliesForSupplier.spnWidgetRepliesNoItemsDivTitleLabelSpan")
                 {
                     Controller = this,
                     Id = "spnWidgetRepliesNoItemsDivTitleLabelSpan",
                     CssClass = "WidgetsHeaderSpan Grey_12",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount < 0) && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.PendingArchive && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Archived; }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount <= 0) && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.PendingArchive && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Archived; }),
 
                     ParentElement = _divWidgetRepliesDivTitleLabel,
                     HelpText = vWRLT = new StringValueWrapper("My Replies"),
@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "spnWidgetRepliesDivTitleLabelSpan",
                     CssClass = "WidgetsHeaderSpan",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && this.Model.Replies.HasValue && !(this.Model.Replies.Value.ChildNodesCount < 0); }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && this.Model.Replies.HasValue && !(this.Model.Replies.Value.ChildNodesCount <= 0); }),
 
                     ParentElement = _divWidgetRepliesDivTitleLabel,
                     HelpText = vWRLT = new StringValueWrapper("My Replies"),
@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "divWidgetRepliesNoAccess_Div",
                     CssClass = "WorkspaceDetailGridNoResults",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount < 0) && this.Model.IsCreateReplyActionAvailable.Value.Value == true; }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount <= 0) && this.Model.IsCreateReplyActionAvailable.Value.Value == true; }),
 
                     ParentElement = _divWidgetRepliesContent
                 };
