@@ -605,10 +605,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divdivSelectedRecipients = null;
             _fdsSelectedRecipientsFieldSet2P2Gen = null;
             _tblCompaniesMessageRecipientsTable = null;
+            _tblCompaniesMessageRecipientsTableRptCompaniesMessageRecipientsRepeater = null;
             _spnNoneSelected2Gen = null;
             _divdivSeparator3 = null;
             _spnspanDummyGen = null;
             _divdivGrid = null;
+            _grdCompaniesMatchingResults = null;
             _divdivButtons = null;
             _btnCancel1Gen = null;
             _btnAdd1Gen = null;
@@ -862,8 +864,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult CompaniesSearchMatchingResultsGoToPage(Int32 startIdx, Int32 endIdx, Int32 pageNumber, WidgetSupplierDocumentsInitActionEnum? currentInitAction, String grdCompaniesMatchingResultsSelection)
         {
-			//Transfer selection from grid multi selection to model's values.
-			Model.SelectedCompaniesMessageRecipients.SetValueFromSelectionList(ParseGridSelection(grdCompaniesMatchingResultsSelection));
 			// When nothing was bound and model storage is off, the model is built here. The flag
 			// is set first so that InitializeModel does not start the transaction a second time.
 			if (!ModelStorageEnabled && Model == null)
@@ -872,6 +872,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel(false);
 			}
+			//Transfer selection from grid multi selection to model's values.
+			Model.SelectedCompaniesMessageRecipients.SetValueFromSelectionList(ParseGridSelection(grdCompaniesMatchingResultsSelection));
         	// Paging ends in the internal method. The selection has already been transferred
         	// above, so the rebuilt rows can show their ticks.
         	return CompaniesSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
