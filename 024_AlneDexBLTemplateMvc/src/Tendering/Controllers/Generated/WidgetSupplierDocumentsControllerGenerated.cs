@@ -986,13 +986,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// Set elements to null
         /// </summary>
         protected virtual void CleanElements() {
-            // The repeater field is not reset here, so its Initialize method keeps the repeater
-            // from the first build.
+            // Every element field is reset here, so each Initialize method builds a new element.
             this._divWidgetSupplierDocumentsContainer = null;
             this._divWidgetSupplierDocumentsContainerSumSupplierDocumentsBuy = null;
             this._divWidgetSupplierDocumentsContainerSumSupplierDocumentsBuyDivPadding = null;
             this._spnNoDocumentsSentGen = null;
             this._tblSupplierDocumentTableTable = null;
+            this._tblSupplierDocumentTableTableRptMessageRepeater = null;
             this._btnbuttonOpenSuppliers = null;
             this._btnbuttonOpenInterestedSuppliers = null;
         }
