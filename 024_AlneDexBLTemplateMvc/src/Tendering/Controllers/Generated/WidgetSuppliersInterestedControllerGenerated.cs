@@ -771,6 +771,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divWidgetSuppliersInterestedContainerSumSuppliersInterestedDivPadding = null;
             _spnNoSuppliersInterestedListGen = null;
             _tblSuppliersInterestedList = null;
+            _tblSuppliersInterestedListRptSuppliersInterestedList = null;
         }
 
         protected override void SetModelDefaultValues()
