@@ -456,6 +456,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			_divWidgetTasksContainerSumTasksDivPadding= null;
 			_spnNoTasks4Gen= null;
 			_divWidgetTasksContainerSumTasksDivPaddingTblTasksList= null;
+			_divWidgetTasksContainerSumTasksDivPaddingTblTasksListRptTasksList= null;
 			_btnNew1Gen= null;
 		}
         
@@ -1143,7 +1144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Visibility is read through a delegate, so it is evaluated when the button
                 // renders, after FillModel has copied CanCreateTask from the service response, not
                 // when the element is built.
-                _btnNew1Gen.IsVisible = new DelegateValueWrapper<bool?>(delegate() { return new Nullable<bool>(Model.CanCreateTask.Value.Value); });
+                _btnNew1Gen.IsVisible = new DelegateValueWrapper<bool?>(delegate() { return new Nullable<bool>(Model.CanCreateTask.Value == true); });
                 // The Alt text differs from the visible "Create" label.
                 _btnNew1Gen.Alt = new StringValueWrapper("Create Task");
                 _btnNew1Gen.ParentElement = _divWidgetTasksContainerSumTasks;
