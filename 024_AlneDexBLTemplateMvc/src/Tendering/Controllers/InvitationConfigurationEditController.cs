@@ -859,9 +859,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private void SavePartial()
         {
             // Saves only a configuration that already has a positive id and only while the page is
-            // editable. Read-only views never write. The .Value.Value chain expects an id to be
-            // present.
-            if ((this.Model.CurrentRequestInvitations.Value.Id.Value.Value > 0) && this.Model.IsEnabled)
+            // editable. Read-only views never write. A configuration without an id is skipped.
+            if ((this.Model.CurrentRequestInvitations.Value.Id.Value.GetValueOrDefault() > 0) && this.Model.IsEnabled)
             {
                 using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
@@ -945,8 +944,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 response = client.GetVisibleInvitedPartiesByInvitationConfig(request);
             }
 
-            // An empty or missing result always clears the list, even when appending was asked
-            // for. A page fetch that returns nothing therefore drops the rows loaded before it.
+            // An empty or missing result clears the list only when no appending was asked for. A
+            // page fetch that returns nothing keeps the rows loaded before it.
             if (response != null && response.InvitedParties != null && response.InvitedParties.Count > 0)
             {
                 if (mantainPreviousValues)
@@ -958,7 +957,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     this.Model.InvitedParties.Value = TenderingModelsAdapter.Transform(null, response.InvitedParties);
                 }
             }
-            else
+            else if (!mantainPreviousValues)
             {
                 this.Model.InvitedParties.Value = new NodeBase<InvitedPartiesModelValueNode>();
             }
