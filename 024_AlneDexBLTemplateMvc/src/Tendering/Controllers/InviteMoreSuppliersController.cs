@@ -175,9 +175,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         Model.CompaniesToInviteSearchResult.Value = transform;
                     }
                 }
-                else
+                else if(!maintainPreviousValues)
                 {
-                    // A null response or an empty result set leaves an empty result list.
+                    // On a new search, a null response or an empty result set leaves an empty result list.
                     Model.CompaniesToInviteSearchResult.Value = new NodeBase<CompanySearchWithInterestsAfterPublishQueryResultSetModelValueNode>();
                 }      
             }
@@ -245,6 +245,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     {
                         Model.CurrentInvitation.Value.NumberDirectInvitedCompanies.Value = 0;
                     }
+                    var previousInvitedCompanies = Model.CurrentInvitation.Value.NumberInvitedCompanies.Value;
+                    var previousDirectInvitedCompanies = Model.CurrentInvitation.Value.NumberDirectInvitedCompanies.Value;
                     var newSelectedBidders = new NodeBase<InvitedPartiesModelValueNode>();
                     foreach(StringValueNode selectedBidder in Model.SelectedCompaniesToInvite.Value.ChildNodes)
                     {
@@ -324,6 +326,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         if (newRequestInvitationsRes == null || newRequestInvitationsRes.Success == false)
                         {
+                            Model.CurrentInvitation.Value.NumberInvitedCompanies.Value = previousInvitedCompanies;
+                            Model.CurrentInvitation.Value.NumberDirectInvitedCompanies.Value = previousDirectInvitedCompanies;
                             AddMessageToPanel(MessageType.Error, newRequestInvitationsRes != null ? newRequestInvitationsRes.ErrorMessage : Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.ErrorPageErrorCodeGeneral.Value);
                             return new EmptyResult();
                         }
@@ -379,6 +383,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         protected override ActionResult SearchCompaniesModalInternal()
         {
+            Model.CompaniesToInviteStartIndex.Value = 1;
+            Model.CompaniesToInviteEndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformSearch(false);
             RefreshCompaniesGrid(0);
             return new EmptyResult();
