@@ -87,9 +87,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             #endregion
 
             #region Store sign result message
+            bool isError = false;
             try
             {
-                bool isError = false;
+                isError = false;
                 // The stored text has the form "<message code>|<message type>", with the type set
                 // to Error or Info from the sign result.
                 var messageCode = DocHelper.GetDocumentSignErrorMessage(documentUploader, out isError);
@@ -122,9 +123,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             using(var writer = CreateHtmlTextWriter())
             {
                 _tblTblEnvelopesMain.Render(writer);
-                // The success notice is added no matter whether the stored sign result was an
+                // The success notice is added only when the stored sign result was not an
                 // error.
-                AddMessageToPanel(MessageType.Info, TenderingMessages.ReplyEnvelopeOnDocumentsSignedSuccess.Value);
+                if(!isError)
+                    AddMessageToPanel(MessageType.Info, TenderingMessages.ReplyEnvelopeOnDocumentsSignedSuccess.Value);
 
                 // The content goes out through the writer rather than a view, so the action
                 // returns an empty result.
@@ -160,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// <summary>
         /// Unlike InitializeToolBars, this always rebuilds the step manager, its placeholder and
         /// both toolbars before rendering them in order: step manager, main toolbar, then
-        /// placeholder. A writer it opens itself is not disposed here.
+        /// placeholder. A writer it opens itself is disposed once rendering ends.
         /// </summary>
         private void RefreshToolbars(HtmlTextWriter writer = null)
         {
@@ -169,12 +171,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             InitializeMainFormMainTableRow1Cell1ToolBarElement();
             InitializeToolBarPlaceHolderElement();
 
+            bool ownsWriter = writer == null;
             if(writer == null)
                 writer = CreateHtmlTextWriter();
 
-            _stpmStepManager.Render(writer);
-            _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Render(writer);
-            _tbToolBarPlaceHolder.Render(writer);
+            try
+            {
+                _stpmStepManager.Render(writer);
+                _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Render(writer);
+                _tbToolBarPlaceHolder.Render(writer);
+            }
+            finally
+            {
+                if(ownsWriter)
+                    writer.Dispose();
+            }
         }
     }
 }
