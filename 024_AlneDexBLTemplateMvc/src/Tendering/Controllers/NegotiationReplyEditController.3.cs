@@ -85,9 +85,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 return false;
             }
 
-            // Submission is allowed only while the reply's BaseState is REJECTED. An unset state
-            // counts as not matching, so the reply cannot be sent.
-            if (!Model.CurrentNegotiationReply.Value.BaseState.HasValue || Model.CurrentNegotiationReply.Value.BaseState.Value != ReplyStateDataContract.REJECTED)
+            // Submission is blocked while the reply's BaseState is REJECTED. An unset state
+            // counts as not matching, so it does not block the reply.
+            if (Model.CurrentNegotiationReply.Value.BaseState.HasValue && Model.CurrentNegotiationReply.Value.BaseState.Value == ReplyStateDataContract.REJECTED)
             {
                 return false;
             }
