@@ -266,7 +266,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // is added rather than replacing them.
                             element.CssClass += " btn-main";
 
-                            ((MVCViewElementPostBackTrigger)button.OnClick[0]).Arguments = new MVCViewArgumentCollection(new[]
+                            ((MVCViewElementPostBackTrigger)trigger).Arguments = new MVCViewArgumentCollection(new[]
                              {
                               new MVCViewArgument()
                               {
@@ -288,7 +288,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                           }
                               }
                             });
-                            ((MVCViewElementPostBackTrigger)button.OnClick[0]).BlockForm = true;
+                            ((MVCViewElementPostBackTrigger)trigger).BlockForm = true;
                         }
                     }
                 }
