@@ -83,15 +83,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 foreach (var replyNotesQuestion in reply.ReplyNotesQuestions.Items)
                 {
-                    // SingleOrDefault throws if two envelopes hold an item with the question's
-                    // target product id; if none do, the question is skipped. Items.Value is read
+                    // Every envelope holding an item with the question's target product id
+                    // receives the question; if none do, the question is skipped. Items.Value is read
                     // without a HasValue check here.
-                    envelope = Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value
-                        .Where(obj => (obj.Value.Items.Value.FirstOrDefault(itm => itm.Value.Value != null && itm.Value.Value.Value.ProductId != null && itm.Value.Value.Value.ProductId.Value == replyNotesQuestion.TargetItemId) != null))
-                        .SingleOrDefault();
-
-                    if (envelope != null)
+                    foreach (var matchingEnvelope in Model.CurrentNegotiationReply.Value.ReplyEnvelopes.Value
+                        .Where(obj => (obj.Value.Items.Value.FirstOrDefault(itm => itm.Value.Value != null && itm.Value.Value.Value.ProductId != null && itm.Value.Value.Value.ProductId.Value == replyNotesQuestion.TargetItemId) != null)))
                     {
+                        envelope = matchingEnvelope;
                         TenderingSupportModelsAdapter.Transform(envelope.Value.ReplyNotes.Value.Question.Value, replyNotesQuestion);
                     }
                 }
