@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // For an EAuction request, SavedAuction may be null. In that case the auction
                     // in the model keeps the values the user entered.
                     if (response.SavedAuction != null)
-                        base.Model.Auction.Value.Transform(response.SavedAuction);
+                        base.Model.Auction.Value = base.Model.Auction.Value.Transform(response.SavedAuction);
 
                     // If the workflow moves on, the page navigates to the next step instead of
                     // refreshing its elements. The success message is added in both cases.
@@ -228,7 +228,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.CurrentNegotiationRequest.Value = Model.CurrentNegotiationRequest.Value.Transform(response.SavedRequest);
 
                     if (response.SavedAuction != null)
-                        base.Model.Auction.Value.Transform(response.SavedAuction);
+                        base.Model.Auction.Value = base.Model.Auction.Value.Transform(response.SavedAuction);
 
                     if (response.NeedsRedirectToDorviFen)
                     {
