@@ -67,12 +67,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                       // The step comes from the service's view of the request, since an outside
                       // link has no edit model holding a current step.
                       currentStep = ProcedureProfileModelsAdapter.Transform(currentStep, negotiationRequest.CurrentStep);
+                      CancelNegotiationRequestResponseMessage cancelResult;
                       using (TenderingServiceClient serviceClient = new TenderingServiceClient())                  
-                          serviceClient.CancelNegotiationRequest(new CancelNegotiationRequestRequestMessage(CurrentUserContext)
+                          cancelResult = serviceClient.CancelNegotiationRequest(new CancelNegotiationRequestRequestMessage(CurrentUserContext)
                           {
                               NegotiationRequestUniqueIdentifier = docUniqueIdentifier,
                               CurrentStep= ProcedureProfileModelsAdapter.Transform(currentStep)
                           });
+                      if (!String.IsNullOrEmpty(cancelResult.ErrorMessage))
+                      {
+                          Messages.Add(new MVCViewMessage { Text = cancelResult.ErrorMessage, MessageType = MessageType.Error });
+                      }
                   }
               }
 
