@@ -150,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 
             // after the opportunity dossier is created we must add a follow up and update the lead status
-            if (Model.OpportunityDossierLeadId.HasValue)
+            if (Model.OpportunityDossierLeadId.HasValue && createOpportunityDossierFromScratchResponseMessage != null && !string.IsNullOrEmpty(createOpportunityDossierFromScratchResponseMessage.OpportunityDossierUniqueidentifier))
             {
                 if(Model.OpportunityLead != null)
                 {
@@ -200,8 +200,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.OpportunityLead.Value.Status.Value = LeadStatusDataContract.Assigned;
                 // The follow-up task and this status change travel in the same UpdateLead request
                 // below, so the lead is marked Assigned and linked to the new dossier's unique
-                // identifier in one call; if the creation call failed, this line dereferences the
-                // null response before any lead is updated.
+                // identifier in one call; this block is only reached when the creation call
+                // returned a dossier identifier.
                 Model.OpportunityLead.Value.DossierUniqueIdentifier.Value = createOpportunityDossierFromScratchResponseMessage.OpportunityDossierUniqueidentifier;                    
 
                 using (CrmServiceClient client = new AlneDex.Services.Marketplace.Contracts.Crm.CrmServiceClient())
@@ -273,9 +273,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     this.Model.ContractSubTypes.Value.ClearChildNodes();
                 }
 
-                // Erase the value of the chosen SubTypeOfContract
+                // Erase the value of the chosen TypeOfContract
                 this.Model.OpportunityDossier.Value.TypeOfContractCode.Value = null;
             }
+
+            // Erase the value of the chosen SubTypeOfContract, which belonged to the old type
+            this.Model.OpportunityDossier.Value.SubTypeOfContractCode.Value = null;
 
             // Initialize the elements for SubTypeOfContract
             this.InitializeSubTypeOfContractElement();
