@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 
                 if (Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.ChildNodesCount > 5)
                 {
-                    Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.RemoveRange(4,
+                    Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.RemoveRange(5,
                         Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.ChildNodesCount - 5);
                 }
             }
