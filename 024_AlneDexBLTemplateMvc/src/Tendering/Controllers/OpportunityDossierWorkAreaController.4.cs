@@ -92,9 +92,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         protected override System.Web.Mvc.ActionResult AcceptNegotiationInviteInternal()
         {
             GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModel negotiationOccurence = null;
-            // Only the first negotiation notice is checked. First() throws if the list is empty,
-            // so an empty list is not handled by these null checks.
-            if (this.Model.NegotiationNoticesList != null && this.Model.NegotiationNoticesList.Value != null && this.Model.NegotiationNoticesList.Value.First().Value != null)
+            // Only the first negotiation notice is checked. An empty list is treated as having
+            // no notice.
+            if (this.Model.NegotiationNoticesList != null && this.Model.NegotiationNoticesList.Value != null && this.Model.NegotiationNoticesList.Value.Any() && this.Model.NegotiationNoticesList.Value.First().Value != null)
             {
                 negotiationOccurence = this.Model.NegotiationNoticesList.Value.First().Value;
             }
@@ -103,10 +103,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 bool? limitRepliesToSCs = negotiationOccurence.LimitRepliesToSmallCompanies.Value;
                 if (limitRepliesToSCs.HasValue)
                 {
-                    // The small-company lock is read from this.Model.LimitRepliesToSmallCompanies,
-                    // not from the notice. The notice's value only decides, through HasValue,
-                    // whether the check runs at all. Calling .Value on a null bool? here throws.
-                    bool? isScValue = this.Model.LimitRepliesToSmallCompanies.Value;
+                    // The small-company lock is read from the notice's own value, which is known
+                    // to be set here.
+                    bool? isScValue = limitRepliesToSCs;
                     if (isScValue.Value && this.Model.IsSmallCompany != null)
                     {
                         bool? isSC = this.Model.IsSmallCompany.Value;
