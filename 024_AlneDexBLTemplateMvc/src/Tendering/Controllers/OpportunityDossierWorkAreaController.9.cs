@@ -88,13 +88,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 MessagesModelsAdapter.Transform(null,
                                                                 filterDossierMesagesResponse.MessageQueryResult);
 
-                            // The mailbox id is only updated when the result has an Items list. If
-                            // there is none, the previous id is kept. When Items is present it
-                            // must contain at least one element, because First throws
-                            // InvalidOperationException on an empty sequence. All messages in one
+                            // The mailbox id is only updated when the result has a non-empty Items
+                            // list. If there is none, the previous id is kept. All messages in one
                             // result are taken to share the mailbox id of the first item.
                             if (filterDossierMesagesResponse.MessageQueryResult != null
-                                && filterDossierMesagesResponse.MessageQueryResult.Items != null)
+                                && filterDossierMesagesResponse.MessageQueryResult.Items != null
+                                && filterDossierMesagesResponse.MessageQueryResult.Items.Any())
                             {
                                 this.Model.OpportunityDossierMsgBoxId.Value =
                                     filterDossierMesagesResponse.MessageQueryResult.Items.First().
@@ -125,7 +124,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                                                 filterDossierMesagesResponse.MessageQueryResult);
 
                             if (filterDossierMesagesResponse.MessageQueryResult != null
-                                && filterDossierMesagesResponse.MessageQueryResult.Items != null)
+                                && filterDossierMesagesResponse.MessageQueryResult.Items != null
+                                && filterDossierMesagesResponse.MessageQueryResult.Items.Any())
                             {
                                 this.Model.ClarificationsMsgBoxId.Value =
                                     filterDossierMesagesResponse.MessageQueryResult.Items.First().
@@ -153,7 +153,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                                                 filterDossierMesagesResponse.MessageQueryResult);
 
                             if (filterDossierMesagesResponse.MessageQueryResult != null
-                                && filterDossierMesagesResponse.MessageQueryResult.Items != null)
+                                && filterDossierMesagesResponse.MessageQueryResult.Items != null
+                                && filterDossierMesagesResponse.MessageQueryResult.Items.Any())
                             {
                                 this.Model.AnnouncementsMsgBoxId.Value =
                                     filterDossierMesagesResponse.MessageQueryResult.Items.First().
@@ -181,7 +182,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                                                 filterDossierMesagesResponse.MessageQueryResult);
 
                             if (filterDossierMesagesResponse.MessageQueryResult != null
-                                && filterDossierMesagesResponse.MessageQueryResult.Items != null)
+                                && filterDossierMesagesResponse.MessageQueryResult.Items != null
+                                && filterDossierMesagesResponse.MessageQueryResult.Items.Any())
                             {
                                 this.Model.ErrorsAndOmissionsMsgBoxId.Value =
                                     filterDossierMesagesResponse.MessageQueryResult.Items.First().
@@ -209,7 +211,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                                                 filterDossierMesagesResponse.MessageQueryResult);
 
                             if (filterDossierMesagesResponse.MessageQueryResult != null
-                                && filterDossierMesagesResponse.MessageQueryResult.Items != null)
+                                && filterDossierMesagesResponse.MessageQueryResult.Items != null
+                                && filterDossierMesagesResponse.MessageQueryResult.Items.Any())
                             {
                                 this.Model.ObjectionsMsgBoxId.Value =
                                     filterDossierMesagesResponse.MessageQueryResult.Items.First().
