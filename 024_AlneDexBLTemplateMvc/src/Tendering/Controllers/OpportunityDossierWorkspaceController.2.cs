@@ -105,12 +105,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 if (Model.CreateDateToToSearch.HasValue)
                                     argumentValue = Model.CreateDateToToSearch.Value.Value.ToString(CultureInfo.InvariantCulture.DateTimeFormat);
                                 break;
-                            case "replydeadlinefrom":
+                            case "replydeadlinefromtosearch":
                                 argumentValue = null;
                                 if (Model.ReplyDeadlineFromToSearch.HasValue)
                                     argumentValue = Model.ReplyDeadlineFromToSearch.Value.Value.ToString(CultureInfo.InvariantCulture.DateTimeFormat);
                                 break;
-                            case "replydeadlineto":
+                            case "replydeadlinetotosearch":
                                 argumentValue = null;
                                 if (Model.ReplyDeadlineToToSearch.HasValue)
                                     argumentValue = Model.ReplyDeadlineToToSearch.Value.Value.ToString(CultureInfo.InvariantCulture.DateTimeFormat);
