@@ -65,11 +65,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             else
             {
                 // The current selection is replaced only when it already carries a folder code. If
-                // no entry in FindingInSelectFolders matches, FirstOrDefault yields null and
-                // reading .Value throws.
+                // no entry in FindingInSelectFolders matches, the current selection is kept.
                 if (this.Model.FindingInSelectedFolder.Value.FolderCode != null && this.Model.FindingInSelectedFolder.Value.FolderCode.HasValue)
                 {
-                    this.Model.FindingInSelectedFolder.Value = this.Model.FindingInSelectFolders.Value.FirstOrDefault(f => f.Value.FolderCode.Value.Equals(SelectFindingInFolderFolderCode)).Value;
+                    var matchingFolder = this.Model.FindingInSelectFolders.Value.FirstOrDefault(f => f.Value.FolderCode.Value.Equals(SelectFindingInFolderFolderCode));
+                    if (matchingFolder != null)
+                    {
+                        this.Model.FindingInSelectedFolder.Value = matchingFolder.Value;
+                    }
                 }
                 // The code is passed on with a flag saying whether it parses as a Guid, so the
                 // callee can tell Guid-coded folders from named fixed views; the parsed value
