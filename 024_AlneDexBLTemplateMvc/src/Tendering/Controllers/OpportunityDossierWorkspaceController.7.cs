@@ -69,10 +69,13 @@ private void FillAdvancedSearchFieldsWithFolderArguments(FolderModelValueNode fo
             if (argument.Value.Name.Value.ToLower().Equals("findingin"))
             {
                 // Picks the folder option whose FolderCode equals the stored argument. If no
-                // option matches, FirstOrDefault returns null and reading .Value throws, so the
-                // stored code must be one of the options already loaded into
-                // FindingInSelectFolders.
-                base.Model.FindingInSelectedFolder.Value = ((base.Model.FindingInSelectFolders.Value.FirstOrDefault(f => f.Value.FolderCode.Value.Equals((string)argument.Value.Value)))).Value;
+                // option loaded into FindingInSelectFolders matches, the current selection is
+                // kept.
+                var matchingFolder = base.Model.FindingInSelectFolders.Value.FirstOrDefault(f => f.Value.FolderCode.Value.Equals((string)argument.Value.Value));
+                if (matchingFolder != null)
+                {
+                    base.Model.FindingInSelectedFolder.Value = matchingFolder.Value;
+                }
                 base.Model.FindingInSelectedFolder.IsEnabled = !lockElements;
                 // FolderViewState keeps the raw folder code even when the selector is locked, so
                 // the view can still tell which folder is being searched.
