@@ -143,7 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         Starred = opportunityDossier.Starred,
                         Interested = opportunityDossier.InterestState == 1,
                         ContractNoticeUniqueIdentifier = opportunityDossier.ContractNoticeUniqueIdentifier,
-                        ShowCheckBox = Model.ShowDeclineOptions.Value == true && (opportunityDossier.InterestState == 0 || (opportunityDossier.InterestState == 1 && opportunityDossier.CanUnConfirmInterest) ) && !Model.SelectedFolder.Value.FolderCode.Value.Equals(OpportunityDossierWorkspaceFixedViewsDataContract.MOST_POPULAR_WATCHING.ToString()) ,
+                        ShowCheckBox = Model.ShowDeclineOptions.Value == true && (opportunityDossier.InterestState == 0 || (opportunityDossier.InterestState == 1 && opportunityDossier.CanUnConfirmInterest) ) && (Model.SelectedFolder.Value == null || !Model.SelectedFolder.Value.FolderCode.Value.Equals(OpportunityDossierWorkspaceFixedViewsDataContract.MOST_POPULAR_WATCHING.ToString())) ,
                         HasAmendment = opportunityDossier.HasAmendment
                     };
                     OpportunityDossierRowCreator creator = new OpportunityDossierRowCreator
