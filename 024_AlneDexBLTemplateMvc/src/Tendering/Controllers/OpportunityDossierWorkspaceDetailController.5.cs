@@ -52,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         RequestUniqueIdentifier = contractNoticeRef.RequestUniqueIdentifier.Value,
                         SupplierPPI = Model.CurrentOpportunity.Value.PPI.Value,
                         BuyerPPI = contractNoticeRef.PPI.Value,
-                        MessageSide = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.Buyer,
+                        MessageSide = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.Supplier,
                         OpportunityUniqueIdentifier = Model.CurrentOpportunity.Value.UniqueIdentifier.Value,
                         MessageBoxUniqueName = CreateMessageMessageBoxName,
                         CompanyCode = CurrentUserContext.CurrentCompanyCode,
