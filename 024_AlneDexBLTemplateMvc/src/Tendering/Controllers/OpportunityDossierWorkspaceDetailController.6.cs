@@ -115,12 +115,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 StringValueNode text = arg0 as StringValueNode;
 
-                text = "<p title=\"" + (string)text + "\">" + (string)text;
+                string plainText = HttpUtility.HtmlDecode((string)text);
+                text = "<p title=\"" + HttpUtility.HtmlAttributeEncode(plainText) + "\">" + HttpUtility.HtmlEncode(plainText);
                 text = (string)text + "</p>";
 
                 if (text.HasValue)
                 {
-                    return new StringValueWrapper(HttpUtility.HtmlDecode(text.Value));
+                    return new StringValueWrapper(text.Value);
                 }
             }
             return null;
