@@ -474,8 +474,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Reloads the model from the service, then runs the same post-fill step as a normal
             // load. It must finish before the elements are rebuilt.
+            var contextUrl = Model.CurrentContextUrl.Value;
             CallInitTransactionToFillModel(Model.CurrentDossier.Value.UniqueIdentifier.Value, Model.CurrentContractNoticeByUniqueIdentifier.Value);
             OnAfterFillModel();
+            Model.CurrentContextUrl.Value = contextUrl;
             RefresPageElements();
             return new EmptyResult();
         }
@@ -1041,7 +1043,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     BuyerPPI = Model.CurrentContractNotice.Value.PPI.Value,
                     MessageSide = MessageOriginSideDataContract.BuyerDossier,
                     ProcedureDescrition = Model.CurrentDossier.Value.Name.Value,
-                    ProcedureLink = Request.RawUrl,
+                    ProcedureLink = Model.CurrentContextUrl.Value,
                     RequestUniqueIdentifier = Model.CurrentContractNotice.Value.RequestUniqueIdentifier.Value,
                     ProcedureReference = Model.CurrentContractNotice.Value.RequestReference.Value
                 });
@@ -1091,7 +1093,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         EnableAttachments = true,
                         ProcedureReference = Model.CurrentContractNotice.Value.RequestReference.Value,
                         ProcedureDescrition = Model.CurrentDossier.Value.Name.Value,
-                        ProcedureLink = Request.RawUrl
+                        ProcedureLink = Model.CurrentContextUrl.Value
                     });
                     messageId = response.MessageId;
                     messageUID = response.MessageUniqueIdentifier;
