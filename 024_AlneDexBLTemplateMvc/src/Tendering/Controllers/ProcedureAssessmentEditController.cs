@@ -281,6 +281,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.Model.CurrentBiddersRepliesList.Value = new ProcedureBiddersRepliesListToPublishModel();
                 this.Model.CurrentBiddersRepliesList.Value.RepliesListDetail.Value = new ProcedureBiddersRepliesListToPublishDetailModel();
                 this.Model.CurrentBiddersRepliesList.Value.RepliesListDetail.Value.State.Value = ListToPublishStateDataContract.Published;
+                this.Model.CurrentBiddersRepliesList.Value.BiddersListDetail.Value = new ProcedureBiddersRepliesListToPublishDetailModel();
+                this.Model.CurrentBiddersRepliesList.Value.BiddersListDetail.Value.State.Value = ListToPublishStateDataContract.NotPublished;
             }
             else
             {
