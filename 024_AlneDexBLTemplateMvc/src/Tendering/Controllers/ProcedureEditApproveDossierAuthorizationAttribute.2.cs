@@ -39,9 +39,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			if (!base.ValidateAuthorizationRulesInternal(filterContext)) return false;
 			ProcedureEditModel model = (filterContext.Controller as ProcedureEditController).Model;
 			
-				// Refuses only when the team has no value and the helper still reports unassigned
-				// tasks; a dossier whose team is set always passes this gate.
-				if (!model.CurrentDossier.Value.Team.HasValue && DossierHelper.ProcedureTeamHasMissAssignTasks(model.CurrentDossier.Value.Team)) return false;
+				// Refuses when the team has a value and the helper reports unassigned
+				// tasks for it.
+				if (model.CurrentDossier.Value.Team.HasValue && DossierHelper.ProcedureTeamHasMissAssignTasks(model.CurrentDossier.Value.Team)) return false;
 			 
 			// Actions are matched by the enum member's name string, so renaming the enum member
 			// changes which action node is found.
