@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				else
 				{
 					throw new System.Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", 
-						Model.CurrentRequestStep.Value.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+						Model.CurrentRequestStep.HasValue ? Model.CurrentRequestStep.Value.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
 				}
 
 				if (optionModel != null && optionModel.HasValue && optionModel.Value.WorkflowHook.HasValue)
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				// because it is assigned last.
 				if (Model.CurrentRequestStep.HasValue && Model.CurrentRequestStep.Value.Actions.HasValue)
 				{
-					currentStepActionModel = Model.CurrentRequestStep.Value.Actions.Value.FirstOrDefault(o => o.Value.NextDocStateName.Value == ActionTypeName.GenericNavigation.ToString());
+					currentStepActionModel = Model.CurrentRequestStep.Value.Actions.Value.FirstOrDefault(o => o.Value.Name.Value == ActionTypeName.GenericNavigation.ToString());
 
 					if (currentStepActionModel != null && currentStepActionModel.HasValue && currentStepActionModel.Value.WorkflowHook.HasValue)
 					{
