@@ -20,6 +20,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         public ActionResult RefreshAdditionalLocationsList(string popupModelKey)
         {
+            if (string.IsNullOrEmpty(popupModelKey))
+            {
+                return RefreshAdditionalLocationsList();
+            }
             var locationEditModel = GetModelInstance<LocationEditInMarketplaceModel>(popupModelKey);
             if (locationEditModel == null)
             {
@@ -58,6 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             return new EmptyResult();
         }
 
+        [NonAction]
         public ActionResult RefreshAdditionalLocationsList()
         {
             InitializeAdditionalLocationElement();
@@ -72,6 +77,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         public ActionResult AddAdditionalLocation(string popupModelKey)
         {
             var model = GetModelInstance<LocationSelectViewInMarketplaceModel>(popupModelKey);
+            if (model == null)
+            {
+                return new EmptyResult();
+            }
             StringValueNode selection = new StringValueNode();
             if (model.SelectedLocation.HasValue)
             {
