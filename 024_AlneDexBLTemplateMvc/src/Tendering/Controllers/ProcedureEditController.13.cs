@@ -31,8 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (!Model.CurrentRequest.HasValue || (frmData["Post_Back_Arguments_Hidden"] != null && frmData["Post_Back_Arguments_Hidden"].Contains("BuyerDossierInfo") && Model.CurrentPerspective != ProcedureEditPerspectiveEnum.ViewProcedure)) { 
                     this.executeAcquisitionsSearch = false;
                     // With no current request, the first operand above is true, but the Value
-                    // reads below are then reached only in the update perspective.
-                    if (Model.CurrentPerspective == ProcedureEditPerspectiveEnum.UpdateProcedure)
+                    // reads below are then skipped, as they need a request.
+                    if (Model.CurrentPerspective == ProcedureEditPerspectiveEnum.UpdateProcedure && Model.CurrentRequest.HasValue)
                     {
                         // Locking applies only while the request is still Draft or Request and the
                         // dossier step is "StepDossierApproved" shown in "VIEW" mode. Once
