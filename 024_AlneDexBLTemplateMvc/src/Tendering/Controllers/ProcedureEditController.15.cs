@@ -128,9 +128,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                // CurrentStep may be null here, in which case reading StepUniqueName raises a
-                // NullReferenceException before this exception is built.
-                throw new Exception(string.Format(CONFIGURATION_ERROR_MESSAGE, CurrentStep.StepUniqueName.Value, PostBackArguments));
+                // CurrentStep may be null here, in which case the step name is left empty in the
+                // message.
+                throw new Exception(string.Format(CONFIGURATION_ERROR_MESSAGE, CurrentStep != null ? CurrentStep.StepUniqueName.Value : null, PostBackArguments));
             }
 
             if (dorviFen != null && dorviFen.HasValue)
