@@ -145,11 +145,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var workDaysEnum = Model.CurrentRequestStep.Value.WorkdaysEnum.Value;
                 if (workDaysEnum == WorkingDaysDataContract.DefaultWorkingDays)
                 {
-                    // The weekend check reads the unconverted stored value, while the hour check
-                    // below uses the converted dueDate, so near midnight the day tested can differ
-                    // from the local day.
-                    if (dateNode.Value.Value.DayOfWeek == DayOfWeek.Sunday ||
-                        dateNode.Value.Value.DayOfWeek == DayOfWeek.Saturday)
+                    // The weekend check, like the hour check below, uses the converted dueDate,
+                    // so the day tested is the local day.
+                    if (dueDate.DayOfWeek == DayOfWeek.Sunday ||
+                        dueDate.DayOfWeek == DayOfWeek.Saturday)
                     {
                         isValid = false;
                     }
