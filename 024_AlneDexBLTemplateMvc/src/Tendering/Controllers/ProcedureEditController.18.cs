@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // procedure's. An unknown zone id makes FindSystemTimeZoneById throw.
                     DateTime date = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, TimeZoneInfo.FindSystemTimeZoneById(CurrentUserContext.UserTimeZoneCode));
                     // The step times must match "HH:mm" exactly, or ParseExact throws. Only the
-                    // hour part is used below.
+                    // time of day is used below.
                     DateTime startTime = DateTime.ParseExact(Model.CurrentRequestStep.Value.WorkdaysStartTime.Value,
                                                 "HH:mm",
                                                   System.Globalization.CultureInfo.CurrentCulture);
@@ -226,10 +226,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
                     }
 
-                    // The window starts at startTime's hour and ends just before endTime's hour,
-                    // and minutes are ignored. Example: with 09:30 to 17:45, any time from 09:00
-                    // to 16:59 passes, 09:10 passes, and 17:20 is refused.
-                    if (date.Hour < startTime.Hour || date.Hour >= endTime.Hour)
+                    // The window starts at startTime and ends just before endTime, minutes
+                    // included. Example: with 09:30 to 17:45, 09:10 is refused and 17:20 passes.
+                    if (date.TimeOfDay < startTime.TimeOfDay || date.TimeOfDay >= endTime.TimeOfDay)
                     {
                         errorMessage = string.Format(GetGlobalSentenceValue("Global.Messages.WorkingHours", "Due to the working hours boundaries, {0} must be between {1} and {2}."), GetGlobalSentenceValue("Global.Messages.DeadlineToMakeAmendments", "Deadline to make amendments"), startTime.TimeOfDay, endTime.TimeOfDay);
 
