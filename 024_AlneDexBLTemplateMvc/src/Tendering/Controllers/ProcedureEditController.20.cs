@@ -166,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			// The count is taken before the lot is added, so a value of 0 below means this call
 			// created the first lot.
-			int currentLotCount = Model.CurrentLots.Value.ChildNodesCount;
+			int currentLotCount = (Model.CurrentLots != null && Model.CurrentLots.HasValue) ? Model.CurrentLots.Value.ChildNodesCount : 0;
 
 			Model.LotInEditionId.Value = null;
 			Model.EditingLot.Value = new LotModel();
