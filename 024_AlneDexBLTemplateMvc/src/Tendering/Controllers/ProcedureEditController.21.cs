@@ -166,7 +166,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The new row goes at the position of the last child of CurrentLots, which after
                 // Model.AddLot is the lot just created; with one lot in the list the index is 0,
                 // with four it is 3.
-                lotsTreeData.AddRow(rowCreator, Model.CurrentLots.Value.ChildNodesCount - 1, this, true);
+                if (lotsTreeData != null)
+                {
+                    lotsTreeData.AddRow(rowCreator, Model.CurrentLots.Value.ChildNodesCount - 1, this, true);
+                }
 
                 if (addAction != null)
                 {
