@@ -206,7 +206,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Text = uploadResultMessage
                 });
             }
-            else
+            else if (succeded)
             {
                 this.Messages.Add(new MVCViewMessage
                 {
