@@ -56,9 +56,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             }
                             /* Assign the Dossier Location to the main dossier */
                             this.Model.CurrentDossier.Value.ContractLocationUniqueIdentifier.Value = response.QueryResult.LocationUniqueIdentifier;
-                            // This reads DossierMainLocation even when the lookup above returned
-                            // nothing, so it relies on that model value already being set.
-                            this.Model.DossierLocationStreetAddress.Value = this.Model.DossierMainLocation.Value.StreetAddress;
+                            // This reads DossierMainLocation only when it holds a value, whether
+                            // set by the lookup above or earlier.
+                            if (this.Model.DossierMainLocation.Value != null)
+                                this.Model.DossierLocationStreetAddress.Value = this.Model.DossierMainLocation.Value.StreetAddress;
                         }
                     }
                 }
