@@ -215,9 +215,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         public override ActionResult ToggleHighContrastMode()
         {
             // The referring URL is stored before the mode changes, so the page can be brought back
-            // afterwards. Request.UrlReferrer is null when the browser sends no referrer, so this
-            // line needs one to be present.
-            Model.CurrentUrl.Value = Request.UrlReferrer.OriginalString;
+            // afterwards. Request.UrlReferrer is null when the browser sends no referrer, so it is
+            // only stored when present.
+            if (Request.UrlReferrer != null)
+            {
+                Model.CurrentUrl.Value = Request.UrlReferrer.OriginalString;
+            }
 
             var ret = base.ToggleHighContrastMode();
             // The questionnaire is reset after the toggle so it renders again in the new mode.
