@@ -107,9 +107,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var defCurrencyCode = company.DefaultCurrencyCode;
             }
 
-            // This assumes CurrentDossier.Value is set. Unlike the document block above, nothing
-            // here checks it for null.
-            if (Model.CurrentDossier.Value.Languages.HasValue &&
+            // Like the document block above, this checks CurrentDossier.Value for null first.
+            if (Model.CurrentDossier.Value != null && Model.CurrentDossier.Value.Languages.HasValue &&
                 Model.CurrentDossier.Value.Languages.Value.ChildNodesCount > 0)
             {
                 // Options already on the model are kept, and the dossier languages are merged into
@@ -141,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                 }
             }
-            else if (defLangCode != null)
+            else if (defLangCode != null && Model.CurrentDossier.Value != null)
             {
                 var defLang = LanguageRefDataCache.Instance.Get(defLangCode);
                 if (defLang != null)
