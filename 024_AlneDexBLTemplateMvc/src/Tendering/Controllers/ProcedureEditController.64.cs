@@ -212,12 +212,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.CurrentRequest.Value.RequireSubmissionOfSamples != null &&
                 Model.CurrentRequest.Value.RequireSubmissionOfSamples.Value != null &&
                 Model.CurrentRequest.Value.RequireSubmissionOfSamples.Value.Value &&
+                Model.CurrentRequest.Value.SampleSubmissionNotes != null &&
                 Model.CurrentRequest.Value.SampleSubmissionNotes.Value != null &&
                 StringHelper.CheckSpecialCharactersCCE(Model.CurrentRequest.Value.SampleSubmissionNotes.Value))
             {
                 // Strips this field only when samples are required, so notes left over after the
                 // buyer unticks sample submission keep their text. SampleSubmissionNotes itself is
-                // not null-checked here, unlike the other fields.
+                // null-checked here, like the other fields.
                 Model.CurrentRequest.Value.SampleSubmissionNotes.Value = StringHelper.RemoveSpecialCharactersCCE(Model.CurrentRequest.Value.SampleSubmissionNotes.Value);
 
                 // force re-init of text area
