@@ -134,8 +134,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (Model.IsRegisterToReplyAvailable != null && Model.IsRegisterToReplyAvailable.HasValue && Model.IsRegisterToReplyAvailable.Value.HasValue && Model.IsRegisterToReplyAvailable.Value.Value)
             {
                 var enterpriseProfileEditContextMenu4 = new MVCViewLink(null);
-                // This entry reuses the Id of the Interested link.
-                enterpriseProfileEditContextMenu4.Id = "interestedLink";
+                // This entry has its own Id, distinct from the Interested link.
+                enterpriseProfileEditContextMenu4.Id = "registerToReplyLink";
                 enterpriseProfileEditContextMenu4.Text = BusinessLineSentences.TenderingMessages.RequestViewBuyerSideBiddersFilterRegisterToReply;
                 var onClick4 = enterpriseProfileEditContextMenu4.OnClick;
                 var refreshTrigger4 = new MVCViewElementCallActionTrigger();
