@@ -55,13 +55,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         currentOrderBy == "DESC")
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.CompanyNameAsc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.CompanyNameAsc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "ASC";
                     }
                     else
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.CompanyNameDesc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.CompanyNameDesc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "DESC";
                     }
 
@@ -74,13 +74,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         currentOrderBy == "DESC")
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.DirectlyInvitedAsc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.DirectlyInvitedAsc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "ASC";
                     }
                     else
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.DirectlyInvitedDesc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.DirectlyInvitedDesc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "DESC";
                     }
 
@@ -92,13 +92,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         currentOrderBy == "DESC")
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.ConfirmedInterestInReplyingAsc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.ConfirmedInterestInReplyingAsc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "ASC";
                     }
                     else
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.ConfirmedInterestInReplyingDesc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.ConfirmedInterestInReplyingDesc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "DESC";
                     }
 
@@ -110,13 +110,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         currentOrderBy == "DESC")
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.InterestedAsc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.InterestedAsc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "ASC";
                     }
                     else
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.InterestedDesc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.InterestedDesc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "DESC";
                     }
 
@@ -128,13 +128,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         currentOrderBy == "DESC")
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.RepliedAsc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.RepliedAsc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "ASC";
                     }
                     else
                     {
                         biddersList = GetBiddersList(currentGridStartIdx,
-                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.RepliedDesc);
+                            currentGridEndIdx, GetAllSuppliersByRequestOrderParamDataContract.RepliedDesc, Model.LastInvitedFilterText.Value);
                         ascDescSort = "DESC";
                     }
 
