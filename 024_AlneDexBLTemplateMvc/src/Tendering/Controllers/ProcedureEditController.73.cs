@@ -100,7 +100,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			// The redirect reloads the View action for the same document, so the page shows the
 			// state that was just persisted.
-			WriteRedirectToAction(CreateHtmlTextWriter(), "Tendering", "ProcedureEdit", "View", parameters, false);
+			using (var writer = CreateHtmlTextWriter())
+			{
+				WriteRedirectToAction(writer, "Tendering", "ProcedureEdit", "View", parameters, false);
+			}
 
 			return new EmptyResult();
 		}
