@@ -185,7 +185,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // The error code is translated as a global sentence, with the service's default
                 // text supplied for when no translation applies.
-                string errMsg = this.GetGlobalSentenceValue(response.ErrorMessageCode, response.ErrorMessageDefault);
+                string errMsg = response != null ? this.GetGlobalSentenceValue(response.ErrorMessageCode, response.ErrorMessageDefault) : string.Empty;
                 this.AddMessageToPanel(MessageType.Warning, errMsg);
             }
 
@@ -221,7 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                this.Messages.Add(new MVCViewMessage() { Text = response.ErrorMessage, MessageType = MessageType.Error });
+                this.Messages.Add(new MVCViewMessage() { Text = response != null ? response.ErrorMessage : null, MessageType = MessageType.Error });
             }
 
             return new EmptyResult();
@@ -268,7 +268,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
                 else
                 {
-                    this.Messages.Add(new MVCViewMessage() { Text = response.ErrorMessage, MessageType = MessageType.Error });
+                    this.Messages.Add(new MVCViewMessage() { Text = response != null ? response.ErrorMessage : null, MessageType = MessageType.Error });
                 }
             }
 
