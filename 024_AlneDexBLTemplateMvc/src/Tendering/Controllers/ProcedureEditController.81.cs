@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // An agreement already on the dossier with the same unique identifier is
                     // skipped, so picking it twice in the popup adds it only once.
-                    if (!Model.CurrentDossier.Value.CommercialAgreements.Value.Exists(o => string.Equals(o.Value.UniqueIdentifier, commercialAgreementsSelected.Value.UniqueIdentifier.Value)))
+                    if (!Model.CurrentDossier.Value.CommercialAgreements.Value.Exists(o => string.Equals(o.Value.UniqueIdentifier.Value, commercialAgreementsSelected.Value.UniqueIdentifier.Value)))
                     {
                         var addedCommercialAgreement = new CommercialAgreementModelValueNode();
 
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // with no match are ignored.
                 foreach (var uniqueIdentifier in Model.CommercialAgreementsSelected.Value)
                 {
-                    commercialAgreementToRemove = Model.CurrentDossier.Value.CommercialAgreements.Value.FirstOrDefault(o => string.Equals(o.Value.UniqueIdentifier, uniqueIdentifier.Value));
+                    commercialAgreementToRemove = Model.CurrentDossier.Value.CommercialAgreements.Value.FirstOrDefault(o => string.Equals(o.Value.UniqueIdentifier.Value, uniqueIdentifier.Value));
 
                     if (commercialAgreementToRemove != null)
                     {
