@@ -133,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         // The company-level PCI code is sent, not the code of the selected item;
                         // the item's code is only checked for null above.
-                        request.PCICode = Model.PCICode.Value;
+                        request.PCICode = Model.PCICode != null ? Model.PCICode.Value : null;
 
                         request.IsFromContract = false;
 
