@@ -61,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             CurrentUserContext)
                         {
                             SIIFIntegration = ExternalIntegrationModelsAdapter.Transform(Model.CurrentRequest.Value.SIIFIntegration.Value),
-                            PCICode = Model.PCICode.Value,
+                            PCICode = Model.PCICode != null ? Model.PCICode.Value : null,
                             RequestBasePrice = Model.CurrentRequest.Value.BasePrice ==
                                                null
                                 ? (decimal?)null
