@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // viewed" and yields an empty message.
             if (invitedEntity.Value != null && invitedEntity.Value.FirstViewerUserCode != null && !string.IsNullOrWhiteSpace(invitedEntity.Value.FirstViewerUserCode.Value))
             {
-                return GetInterestedSupplierViewerMessage(invitedEntity.Value.LastViewerUserDisplayName.Value, invitedEntity.Value.FirstViewerDate.Value);
+                return GetInterestedSupplierViewerMessage(invitedEntity.Value.FirstViewerUserDisplayName.Value, invitedEntity.Value.FirstViewerDate.Value);
             }
 
             return string.Empty;

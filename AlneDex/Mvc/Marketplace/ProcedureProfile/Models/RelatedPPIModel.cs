@@ -19,6 +19,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(LastViewerDate = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode());
             AddChildNode(LastViewerUserCode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(State = new RelatedPPIStateValueNode());
+            AddChildNode(FirstViewerUserDisplayName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(LastViewerUserDisplayName = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
@@ -40,6 +41,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public RelatedPPIStateValueNode State { get; set; }
 
         // Members part 024's procedure edit reads, typed as it uses them.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode FirstViewerUserDisplayName { get; set; }
+
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode LastViewerUserDisplayName { get; set; }
     }
 }
