@@ -139,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 // ProfileDocUniqueName decides the key's second part.
                 SentenceCode = string.Format("ProcedureProfile_{0}_{1}_Schedule_{2}", 
                     CurrentStep.ProfileName, 
-                    item.Value.RequestUniqueName.HasValue ? item.Value.RequestUniqueName : Model.CurrentRequest.Value.ProfileDocUniqueName, 
+                    Model.CurrentRequest.Value.ProfileDocUniqueName, 
                     item.Value.Type);
             }
 
