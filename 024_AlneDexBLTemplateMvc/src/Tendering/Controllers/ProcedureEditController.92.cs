@@ -89,10 +89,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 //only payment plan per amortiaztion will exist
                 if (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value == true)
                 {
-                    // With advance payments both totals must reach exactly 100 to block adding,
+                    // With advance payments both totals must reach at least 100 to block adding,
                     // e.g. 100 and 80 still allow more.
                     if (sumAmortizationValue < 100 || sumPaymentPlanValue < 100) return true;
-                    if (sumAmortizationValue == 100 && sumPaymentPlanValue == 100) return false;
+                    if (sumAmortizationValue >= 100 && sumPaymentPlanValue >= 100) return false;
 
                 }
                 else if (Model.CurrentRequest.Value.FinancialSettings.Value.AdvancePayments.Value == false)
@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
             }
 
-            // Totals above 100 with advance payments end up here and still allow adding.
+            // Any other combination ends up here and still allows adding.
             return true;   
         }
     }
