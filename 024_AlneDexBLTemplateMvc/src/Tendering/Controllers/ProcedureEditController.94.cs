@@ -47,11 +47,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 && Model.CurrentRequest.Value.FinancialSettings != null && Model.CurrentRequest.Value.FinancialSettings.Value != null
                 && Model.CurrentRequest.Value.FinancialSettings.Value.AmortizationPlan != null && Model.CurrentRequest.Value.FinancialSettings.Value.AmortizationPlan.Value != null)
             {
-                // The visibility check reads DefinePaymentPlan before its null test, so a null
-                // DefinePaymentPlan throws here rather than falling back. Payment values are
+                // DefinePaymentPlan is null-tested before its visibility is read, so a null
+                // DefinePaymentPlan falls back to the amortization values. Payment values are
                 // summed only when the flag is visible and set to true; in every other case the
                 // amortization values are summed.
-                var amortizationPlanSum = Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan.IsVisible &&
+                var amortizationPlanSum = Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan != null && Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan.IsVisible &&
                     (Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan != null && Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue &&
                       Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan.Value != null && Model.CurrentRequest.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value)?
                       Model.CurrentRequest.Value.FinancialSettings.Value.AmortizationPlan.Value.Sum(v => v.Value.PaymentPlanValue.Value.Value) :
