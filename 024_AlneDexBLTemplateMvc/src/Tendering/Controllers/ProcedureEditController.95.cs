@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Fails unless DefineBasePrice is explicitly true and a base price value is present. A
             // null flag counts the same as false.
-            if (!(this.Model.CurrentRequest.Value.DefineBasePrice != null && this.Model.CurrentRequest.Value.DefineBasePrice.Value.HasValue && this.Model.CurrentRequest.Value.DefineBasePrice.Value.Value && this.Model.CurrentRequest.Value.BasePrice != null && this.Model.CurrentRequest.Value.BasePrice.Value != null))
+            if (!(this.Model.CurrentRequest != null && this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.DefineBasePrice != null && this.Model.CurrentRequest.Value.DefineBasePrice.Value.HasValue && this.Model.CurrentRequest.Value.DefineBasePrice.Value.Value && this.Model.CurrentRequest.Value.BasePrice != null && this.Model.CurrentRequest.Value.BasePrice.Value != null))
             {
                 if (authorizationPossible == true)
                 {
@@ -52,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // A zero base price is rejected only when the field is visible. A hidden zero price
             // passes this check.
-            if (this.Model.CurrentRequest.Value.BasePrice != null && this.Model.CurrentRequest.Value.BasePrice.IsVisible && this.Model.CurrentRequest.Value.BasePrice.Value != null)
+            if (this.Model.CurrentRequest != null && this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.BasePrice != null && this.Model.CurrentRequest.Value.BasePrice.IsVisible && this.Model.CurrentRequest.Value.BasePrice.Value != null)
             {
                 if (this.Model.CurrentRequest.Value.BasePrice.Value.Value == 0)
                 {
@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The service is called only when the SIIF integration and a non-empty PCI code exist
             // and every check passed. Otherwise one of the two branches below reports an error to
             // the panel.
-            if (this.Model.CurrentRequest.Value.SIIFIntegration != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value != null && this.Model.PCICode != null && !string.IsNullOrEmpty(this.Model.PCICode.Value) && authorizationPossible != false)
+            if (this.Model.CurrentRequest != null && this.Model.CurrentRequest.HasValue && this.Model.CurrentRequest.Value.SIIFIntegration != null && this.Model.CurrentRequest.Value.SIIFIntegration.Value != null && this.Model.PCICode != null && !string.IsNullOrEmpty(this.Model.PCICode.Value) && authorizationPossible != false)
             {
                 using (ExternalIntegrationServiceClient externalIntegrationServiceClient = new ExternalIntegrationServiceClient())
                 {
@@ -125,7 +125,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                // This shows the message set by the first failed validation check above.
+                // This shows the message set by the first failed validation check above, or a
+                // general request error when no check failed.
+                if (authorizationPossible)
+                {
+                    this.Model.SIIFMessage.Value = AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRequestError.HasValue ? AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRequestError.Value : AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRequestError.DefaultValue.Value;
+                }
                 this.AddMessageToPanel(MessageType.Error, this.Model.SIIFMessage.Value);
             }
 
