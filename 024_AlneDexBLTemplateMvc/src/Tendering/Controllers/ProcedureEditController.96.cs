@@ -109,15 +109,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // Else, check response.
                 XDocument xDocument = XDocument.Parse(response.QueryResult.ContentData);
-                // A finished response missing either element returns without changing the waiting
-                // flag or clearing the identifier, so the same request is fetched again on the
-                // next poll.
+                // A finished response missing either element ends waiting, clears the identifier
+                // and switches off auto-refresh, so the same request is not fetched again.
                 if (xDocument.Root == null || xDocument.Root.Element("ResponseMessage") == null)
                 {
+                    Model.WaitingForSiifResponse.Value = false;
+                    Model.SiifAuthCodeAsyncRequestUniqueIdentifier.Value = string.Empty;
+                    _arfAuthCodeAutoRefresh.OnAutoRefresh = false;
+                    _arfAuthCodeAutoRefresh.ValueNode = null;
                     return new System.Web.Mvc.EmptyResult();
                 }
                 if (xDocument.Root == null || xDocument.Root.Element("ResponseState") == null)
                 {
+                    Model.WaitingForSiifResponse.Value = false;
+                    Model.SiifAuthCodeAsyncRequestUniqueIdentifier.Value = string.Empty;
+                    _arfAuthCodeAutoRefresh.OnAutoRefresh = false;
+                    _arfAuthCodeAutoRefresh.ValueNode = null;
                     return new System.Web.Mvc.EmptyResult();
                 }
 
@@ -148,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // The removed code is formatted into the messages before it is nulled
                             // below, so the user still sees which code was dropped.
                             Model.SIIFMessage.Value = MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRemovalSuccess.HasValue ? string.Format(MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRemovalSuccess.Value, Model.CurrentRequest.Value.SIIFIntegration.Value.AuthorizationCode.Value) : string.Format(MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRemovalSuccess.DefaultValue.Value, Model.CurrentRequest.Value.SIIFIntegration.Value.AuthorizationCode.Value);
-                            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, string.Format(MarketplaceSentences.ExternalIntegrationMessages.AuthorizationRemovalSuccess.Value, Model.CurrentRequest.Value.SIIFIntegration.Value.AuthorizationCode.Value));
+                            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, Model.SIIFMessage.Value);
                             // A removal sets the code to null, while the failure branch sets it to
                             // an empty string.
                             Model.CurrentRequest.Value.SIIFIntegration.Value.AuthorizationCode.Value = null;
@@ -196,7 +203,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             }
             // Auto-refresh is switched off on every path that reaches this point. The early
-            // returns above skip this and leave it as it was.
+            // returns above, other than those for missing elements, skip this and leave it as it was.
             _arfAuthCodeAutoRefresh.OnAutoRefresh = false;
             _arfAuthCodeAutoRefresh.ValueNode = null;
             return new System.Web.Mvc.EmptyResult();
