@@ -170,9 +170,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 outsideWorkingDays = true;
                             }
                         }
-                        // Whole hours are compared and minutes are ignored: with start "08:30" and
-                        // end "17:45", 08:10 passes and 17:05 fails.
-                        if (!outsideWorkingDays && (utcDate.Hour < startTime.Hour || utcDate.Hour >= endTime.Hour))
+                        // Times of day are compared including minutes: with start "08:30" and
+                        // end "17:45", 08:10 fails and 17:05 passes.
+                        if (!outsideWorkingDays && (utcDate.TimeOfDay < startTime.TimeOfDay || utcDate.TimeOfDay >= endTime.TimeOfDay))
                         {
                             validatationMessage = string.Format(GetGlobalSentenceValue("Global.Messages.WorkingHours", "Due to the working hours boundaries, {0} must be between {1} and {2}."), GetGlobalSentenceValue("Global.Messages.DeadlineToMakeAmendments", "Deadline to make amendments"), startTime.TimeOfDay, endTime.TimeOfDay);
                             canApplyAmedment = false;
