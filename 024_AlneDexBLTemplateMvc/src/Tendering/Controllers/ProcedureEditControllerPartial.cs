@@ -242,12 +242,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             _rdbgCompanyRegisteredInSIIFValue.IsEnabled = false;
 
             bool requiredFrameworkAgreement = false;
+            IValueWrapper<bool> originalFrameworkAgreementRequired = null;
             // The null check comes before reading IsRequiredAttribute. A request without a
             // framework agreement skips the relaxation, and the flag stays false.
             if (Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement != null
                 && Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement.IsRequiredAttribute.Value)
             {
                 requiredFrameworkAgreement = true;
+                originalFrameworkAgreementRequired = Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement.IsRequiredAttribute;
                 // The required check on the framework agreement is replaced by one that always
                 // answers false, so the printed section does not show it as missing. The flag
                 // records that the replacement happened, so the restore below runs only in that
@@ -487,13 +489,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             partialHtml = stringWriter.ToString();
 
             // Puts back a required delegate only when one was relaxed above, so a request whose
-            // framework agreement was not required is left as it was. The new delegate returns the
-            // captured local, which is true whenever this branch runs.
+            // framework agreement was not required is left as it was. The original delegate is put
+            // back, so the requirement keeps following the model's state.
             if (requiredFrameworkAgreement)
-                Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement.IsRequiredAttribute = new DelegateValueWrapper<bool>(() =>
-                {
-                    return requiredFrameworkAgreement;
-                });
+                Model.CurrentRequest.Value.SIIFIntegration.Value.FrameworkAgreement.IsRequiredAttribute = originalFrameworkAgreementRequired;
             #endregion
             // Print mode is switched off only on this path. If rendering throws, IsOnPrintMode
             // stays true and the required delegate is not put back.
