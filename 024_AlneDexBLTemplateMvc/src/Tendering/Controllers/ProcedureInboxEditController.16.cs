@@ -54,10 +54,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     TenderingModelsAdapter.Transform(buyerDossier.Value, response.QueryResult);
                 }
+                else
+                {
+                    buyerDossier.Value = null;
+                }
             }
-            // buyerDossier.Value is set to a new model before the service call, so this check does
-            // not catch a missing dossier; when QueryResult is null the commit below sends an
-            // empty dossier.
+            // buyerDossier.Value is cleared when QueryResult is null, so a missing dossier returns
+            // here and nothing is committed.
             if (buyerDossier.Value == null)
                 return new EmptyResult();
             // The executed action is recorded on the current step before the commit, so the
@@ -114,10 +117,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     TenderingModelsAdapter.Transform(buyerDossier.Value, response.QueryResult);
                 }
+                else
+                {
+                    buyerDossier.Value = null;
+                }
             }
-            // buyerDossier.Value is set to a new model before the service call, so this check does
-            // not catch a missing dossier; when QueryResult is null the commit below sends an
-            // empty dossier.
+            // buyerDossier.Value is cleared when QueryResult is null, so a missing dossier returns
+            // here and nothing is committed.
             if (buyerDossier.Value == null)
                 return new EmptyResult();
             // The executed action is recorded on the current step before the commit, so the
