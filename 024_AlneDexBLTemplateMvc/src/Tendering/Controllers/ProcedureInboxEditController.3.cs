@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // A flag wrapper that is absent or holds null is left as it is.
                             if (this.Model.CanRedirecToEvaluation.HasValue && this.Model.CanRedirecToEvaluation.Value.HasValue)
                             {
-                                if (this.Model.CanRedirecToEvaluation.Value == true)
+                                if (this.Model.CanRedirecToEvaluation.Value == false)
                                 {
                                     this.Model.CanRedirecToEvaluation.Value = true;
                                 }
@@ -154,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (this.Model.CanRedirectToComparativeAnalysis.HasValue &&
                                 this.Model.CanRedirectToComparativeAnalysis.Value.HasValue)
                             {
-                                if (this.Model.CanRedirectToComparativeAnalysis.Value == true)
+                                if (this.Model.CanRedirectToComparativeAnalysis.Value == false)
                                 {
                                     this.Model.CanRedirectToComparativeAnalysis.Value = true;
                                 }
@@ -172,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                             if (this.Model.CanRedirectToAward.HasValue && this.Model.CanRedirectToAward.Value.HasValue)
                             {
-                                if (this.Model.CanRedirectToAward.Value == true)
+                                if (this.Model.CanRedirectToAward.Value == false)
                                 {
                                     this.Model.CanRedirectToAward.Value = true;
                                 }
