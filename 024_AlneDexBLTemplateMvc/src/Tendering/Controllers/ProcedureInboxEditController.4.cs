@@ -126,10 +126,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     decimal v = 0;
 
-                    // The value goes through an invariant-culture string and back so it becomes a
+                    // The value goes through a current-culture string and back so it becomes a
                     // plain DecimalValueNode. If parsing fails, the value and DecimalDigits stay
                     // as the base set them.
-                    if(decimal.TryParse(al.Value.Value.ToString(), NumberStyles.Number, CommonCultureHelper.Invariant, out v))
+                    if(decimal.TryParse(al.Value.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out v))
                     {
                         // Applied together with the reparsed value, e.g. TotalDecimalPlaces 2
                         // shows 1234.5 as 1234.50.
