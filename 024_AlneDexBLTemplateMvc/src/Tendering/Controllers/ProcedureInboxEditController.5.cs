@@ -40,6 +40,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     UpdateAwardQualificationItemNotesAndNonCompliancesResponseMessage responseMessage = client.UpdateAwardQualificationItemNotesAndNonCompliances(requestMessage);
 
                     string errorMessage = responseMessage.ErrorMessage;
+                    if (!string.IsNullOrEmpty(errorMessage))
+                    {
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, errorMessage);
+                        return new EmptyResult();
+                    }
                 }
             }
             // The count is read before ClearChildNodes runs. Reading it after the clear would
