@@ -223,9 +223,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         EnvelopeId = Model.SelectedEnvelopeId.Value.Value
                     });
 
-                // A failure without an error text falls through to the else branch and still opens
-                // the dialog; only a failure with text shows the warning.
-                if (!response.Success && !string.IsNullOrEmpty(response.ErrorMessage))
+                // Any failure shows the warning and does not open the dialog.
+                if (!response.Success)
                 {
                     Messages.Add(new MVCViewMessage()
                     {
