@@ -101,9 +101,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     request.NoteRemovedId = base.Model.NoteInEdition.Value.Id.Value;
 
                     UpdateAwardQualificationItemNotesAndNonCompliancesResponseMessage response = serviceClient.UpdateAwardQualificationItemNotesAndNonCompliances(request);
-                    // The error message is read but not acted on, so a failed removal still
-                    // re-renders the counter as if it succeeded.
+                    // A failed removal shows the service's error and stops here, so the counter is not
+                    // re-rendered as if it succeeded.
                     string error = response.ErrorMessage;
+                    if (!string.IsNullOrEmpty(error)) {
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, error);
+                        return new EmptyResult();
+                    }
                 }
             }
 
@@ -158,6 +162,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     
                     UpdateAwardQualificationItemNotesAndNonCompliancesResponseMessage response = serviceClient.UpdateAwardQualificationItemNotesAndNonCompliances(request);
                     string error = response.ErrorMessage;
+                    if (!string.IsNullOrEmpty(error)) {
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, error);
+                        return new EmptyResult();
+                    }
                 }
             }
 
