@@ -191,12 +191,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     client.UpdateLotAssessmentStateAndAwardQualification(serviceRequestMsg);
 	            if (!serviceResponseMsg.Success)
 	            {
-	                // Only the finished-award error is shown to the user, as a warning; any other
-	                // failure adds no message.
+	                // The finished-award error is shown with its own text; any other failure shows
+	                // the service's error message. Both are shown as warnings.
 	                if (serviceResponseMsg.ErrorMessage ==
                         "UpdateLotAssessmentStateAndAwardQualification_ExistingFinishedAward")
 	                    AddMessageToPanel(MessageType.Warning,
 	                        TenderingMessages.UpdateLotAssessmentStateAndAwardQualification_ExistingFinishedAward.Value);
+	                else
+	                    AddMessageToPanel(MessageType.Warning, serviceResponseMsg.ErrorMessage);
                 }
 
                 // The map of other changed envelopes is taken from the response whether or not the
