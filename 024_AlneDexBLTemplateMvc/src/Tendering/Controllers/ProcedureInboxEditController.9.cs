@@ -88,6 +88,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     AddMessageToPanel(MessageType.Error, TenderingMessages.UpdateLotAssessmentStateAndAwardQualification_ExistingFinishedAward.Value);
                 }
+                else if (!changeLotAssessmentStateResponseMessage.Success)
+                {
+                    AddMessageToPanel(MessageType.Error, changeLotAssessmentStateResponseMessage.ErrorMessage);
+                }
             }
 
             if (refreshModel)
