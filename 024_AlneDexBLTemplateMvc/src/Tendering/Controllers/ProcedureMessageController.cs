@@ -143,12 +143,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		}
 
 		/// <summary>
-		/// Signed sending only checks the clarification deadlines, not whether the procedure is
+		/// Signed sending checks the clarification deadlines and whether the procedure is
 		/// cancelled.
 		/// </summary>
 		protected override System.Web.Mvc.ActionResult SignAndSendInternal(System.Web.Mvc.FormCollection frmData)
 		{
-			if (CheckClarificationDueDateFinish())
+			if (CheckClarificationDueDateFinish() && !IsProcedureCanceled())
 			{
 				return base.SignAndSendInternal(frmData);
 			}
