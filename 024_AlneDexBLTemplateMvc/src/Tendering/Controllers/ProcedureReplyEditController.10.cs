@@ -81,10 +81,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 			questionnaireController.Model.JSONPriceListLineValues.Value = JSONPriceListLineValues;
 			questionnaireController.SaveDataSheetViewModel();
 			// Operator precedence groups this as (has values AND no current step) OR (on the
-			// envelopes step with at least one envelope). When no step is set, the right side is
-			// still evaluated and dereferences CurrentStep.
+			// envelopes step with at least one envelope). When no step is set, the right side
+			// stops at its null check, so CurrentStep is never dereferenced.
 			if (!String.IsNullOrWhiteSpace(JSONBusinessItemValues) && Model.StepManager.CurrentStep == null ||
-				(Model.StepManager.CurrentStep.Id == "stpEnvelopes" && Model.CurrentReply.Value.ReplyEnvelopes != null && Model.CurrentReply.Value.ReplyEnvelopes.Value != null &&
+				(Model.StepManager.CurrentStep != null && Model.StepManager.CurrentStep.Id == "stpEnvelopes" && Model.CurrentReply.Value.ReplyEnvelopes != null && Model.CurrentReply.Value.ReplyEnvelopes.Value != null &&
 				Model.CurrentReply.Value.ReplyEnvelopes.Value.ChildNodesCount > 0)) {
 				RefreshReplyNotesQuestions();
 			}
