@@ -86,8 +86,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.Ride.Value.BaseState.Value = AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Draft;
                     Model.Ride.Value.ReplyUniqueIdentifier.Value = Model.CurrentReply.Value.UniqueIdentifier.Value;
                     // Authorization is required exactly when the ride's authorization type is
-                    // Automatic, as the comparison is written.
-                    Model.Ride.Value.RequiresAuthorization.Value = (Model.Ride.Value.RideAuthorizationType.Value.Value == RideAuthorizationTypeDataContract.Automatic);
+                    // not Automatic, as the comparison is written.
+                    Model.Ride.Value.RequiresAuthorization.Value = (Model.Ride.Value.RideAuthorizationType.Value.Value != RideAuthorizationTypeDataContract.Automatic);
                     Model.Ride.Value.PublishDate.Value = DateTime.UtcNow;
 
                     using (TenderingServiceClient client = new TenderingServiceClient())
