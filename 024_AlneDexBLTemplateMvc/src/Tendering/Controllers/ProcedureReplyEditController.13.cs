@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             DataSheetManagerController dataSheetController = GetQuestionnaireController();
             // PlanFill is used only when QuestionnaireLocked is set and its inner value is false;
             // a missing value or a true value gives Normal.
-            dataSheetController.Model.CurrentPerspective = (Model.CurrentReply.Value.Data.Value.QuestionnaireLocked.HasValue && !Model.CurrentReply.Value.Data.Value.QuestionnaireLocked.Value.Value)
+            dataSheetController.Model.CurrentPerspective = (Model.CurrentReply.Value.Data.Value.QuestionnaireLocked.HasValue && Model.CurrentReply.Value.Data.Value.QuestionnaireLocked.Value.HasValue && !Model.CurrentReply.Value.Data.Value.QuestionnaireLocked.Value.Value)
                                                                ? DataSheetManagerPerspectiveEnum.PlanFill
                                                                : DataSheetManagerPerspectiveEnum.Normal;
             // Clearing the initialized flag and both model keys makes the questionnaire controller
