@@ -140,13 +140,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         if (element is MVCViewButton btn)
                         {
                             // Only buttons whose click triggers include a ChangeDocState postback
-                            // are changed. The arguments and BlockForm are then set on the first
-                            // trigger, so that trigger is assumed to be the ChangeDocState
-                            // postback.
-                            if (btn.OnClick.Find(o => o is MVCViewElementPostBackTrigger trigger && trigger.ActionName == "ChangeDocState") != null)
+                            // are changed. The arguments and BlockForm are then set on that
+                            // ChangeDocState postback trigger, wherever it is in the list.
+                            if (btn.OnClick.Find(o => o is MVCViewElementPostBackTrigger trigger && trigger.ActionName == "ChangeDocState") is MVCViewElementPostBackTrigger changeDocStateTrigger)
                             {
                                 element.CssClass = "btn btn-sm btn-main";
-                                ((MVCViewElementPostBackTrigger)btn.OnClick[0]).Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
+                                changeDocStateTrigger.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
                                 {
                                     new MVCViewArgument()
                                     {
@@ -162,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     }
                                 });
 
-                                ((MVCViewElementPostBackTrigger)btn.OnClick[0]).BlockForm = true;
+                                changeDocStateTrigger.BlockForm = true;
                             }
                         }
                     }
