@@ -80,11 +80,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				// Two digests of the same bytes are kept: MD5 as uppercase hex without dashes,
 				// SHA-1 as Base64. Changing either format changes what is stored in Hash and
 				// HashSha1.
-				string fileHash = BitConverter.ToString(MD5.Create().ComputeHash(pdfAsByteArray)).Replace("-", "");
+				string fileHash;
+				using (MD5 md5 = MD5.Create())
+				{
+					fileHash = BitConverter.ToString(md5.ComputeHash(pdfAsByteArray)).Replace("-", "");
+				}
 
-				SHA1 sha1 = SHA1.Create();
-
-				string fileHashSHA1 = Convert.ToBase64String(sha1.ComputeHash(pdfAsByteArray));
+				string fileHashSHA1;
+				using (SHA1 sha1 = SHA1.Create())
+				{
+					fileHashSHA1 = Convert.ToBase64String(sha1.ComputeHash(pdfAsByteArray));
+				}
 
 				FileModel fileModel = new FileModel();
 
@@ -130,15 +136,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 							// bidder cannot see them.
 							if (docNode.Value.HideOnScreen.HasValue && docNode.Value.HideOnScreen.Value.Value) { continue; }
 
-							// firtItem is cleared by the first visible document even when it has
-							// no OriginalDocumentId. In that case the next id that gets appended
-							// starts with ";".
+							// firtItem is cleared by the first visible document that has an
+							// OriginalDocumentId, so only later ids are prefixed with ";".
 							if (firtItem)
 							{
-								firtItem = false;
-
 								if (docNode.Value.OriginalDocumentId.Value.HasValue)
 								{
+									firtItem = false;
 									sbDocumentIds.Append(docNode.Value.OriginalDocumentId.Value.Value.ToString());
 									documentIds.Add(docNode.Value.OriginalDocumentId.Value.Value);
 								}
