@@ -70,9 +70,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 return false;
             }
 
-            // Only replies flagged as external proposals may be created this way. Value.Value
-            // reads the flag directly, so a reply without that flag is not treated as false here.
-            if (!model.CurrentReply.Value.IsExternalProposal.Value.Value)
+            // Only replies flagged as external proposals may be created this way. A reply
+            // without that flag is treated as false here.
+            if (!(model.CurrentReply.Value.IsExternalProposal.Value ?? false))
             {
                 return false;
             }
