@@ -26,9 +26,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private bool ValidateIfCanSubmit()
         {
             bool isSignedEncrypted;
-            // EnvelopeFinshedEncryption is read without a null check here, unlike
-            // EditReplyInternal, which treats a missing value as finished.
-            if (!this.Model.EnvelopeFinshedEncryption.Value.Value)
+            // As in EditReplyInternal, a missing EnvelopeFinshedEncryption value counts as
+            // finished.
+            if (!this.Model.EnvelopeFinshedEncryption.Value.GetValueOrDefault(true))
             {
                 return false;
             }
@@ -217,7 +217,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     newUri.Append(key);
                     newUri.Append("=");
-                    newUri.Append(queryParameters[key]);
+                    newUri.Append(System.Web.HttpUtility.UrlEncode(queryParameters[key]));
                 }
 
                 finalUrl = newUri.ToString();
@@ -234,9 +234,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             base.InitializeElements();
 
             bool? hasUnappliedAmendmens = this.Model.HasUnappliedAmendments.Value;
-            // HasUnappliedAmendments is dereferenced here without a null check, although the block
-            // below checks HasValue.
-            if (!hasUnappliedAmendmens.Value)
+            // A null HasUnappliedAmendments value hides the step as well.
+            if (!hasUnappliedAmendmens.GetValueOrDefault())
             {
                 this.Model.StepManager.GetStep("stpAmendments").IsVisible = false;
             }
