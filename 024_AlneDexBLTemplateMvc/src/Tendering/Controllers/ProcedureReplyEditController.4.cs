@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // Rows are only added when lots are enabled; the context cells are still added, so
                 // the tree can be shown with no rows.
-                if (Model.LotsEnabled.HasValue && Model.LotsEnabled.Value.HasValue && Model.LotsEnabled.Value.Value && Model.CurrentLots.HasValue && Model.CurrentLots.Value.ChildNodesCount > 0)
+                if (Model.LotsEnabled.HasValue && Model.LotsEnabled.Value.HasValue && Model.LotsEnabled.Value.Value && Model.CurrentLots != null && Model.CurrentLots.HasValue && Model.CurrentLots.Value.ChildNodesCount > 0)
                 {
                     foreach (LotModelValueNode lot in Model.CurrentLots.Value.ChildNodes)
                     {
