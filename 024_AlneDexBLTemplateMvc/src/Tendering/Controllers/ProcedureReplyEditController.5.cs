@@ -223,7 +223,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // While a price list imports, the current step's option nodes are cleared
                         // before the elements are built, so no step options are offered until the
                         // import ends.
-                        this.CurrentStep.Options.Value.ClearChildNodes();
+                        if (this.CurrentStep != null)
+                        {
+                            this.CurrentStep.Options.Value.ClearChildNodes();
+                        }
                     }
                 }
             }
