@@ -50,9 +50,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         if (bomItemVersion != null)
                         {
-                            // First() throws when the bill-of-quantities item has no documents.
-                            // The null check below only covers a null first entry.
-                            ReplyEnvelopeItemDocModelValueNode doc = bomItemVersion.Value.Documents.Value.First();
+                            // FirstOrDefault() yields null when the bill-of-quantities item has no documents.
+                            // The null check below covers both a missing and a null first entry.
+                            ReplyEnvelopeItemDocModelValueNode doc = bomItemVersion.Value.Documents.Value.FirstOrDefault();
 
                             if (doc != null && doc.Value.OriginalDocumentId.HasValue)
                             {
