@@ -68,8 +68,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             string sentenceValue;
             // Feedback text is shown only when total feedback is active for the session and the
             // row was marked as having feedback. HasFeedback is filled per row by
-            // GetExtraDataToFillMatchingResult, and Value.Value throws if it was never set.
-            if (this.CurrentUserContext.SessionResourceProvider.TotalFeedbackIsActive && item.Value.HasFeedback.Value.Value)
+            // GetExtraDataToFillMatchingResult, and a row where it was never set counts as without feedback.
+            if (this.CurrentUserContext.SessionResourceProvider.TotalFeedbackIsActive && item.Value.HasFeedback.Value == true)
             {
                 if (item.Value.BuyerState.HasValue)
                 {
@@ -222,9 +222,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                     GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponseMessage getContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponse = client.GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval(getContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalRequest);
 
-                    // If the service returns no tenders, ContractNoticeUniqueIdentifiers is left
-                    // unset. The reply query is then not narrowed by deadline at all, instead of
-                    // returning no rows.
+                    // If the service returns no tenders, ContractNoticeUniqueIdentifiers is set to
+                    // an empty list, so no replies match the deadline range.
                     if (getContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponse.QueryResult != null && getContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponse.QueryResult.Items != null
                     && getContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponse.QueryResult.Items.Count > 0)
                     {
@@ -232,8 +231,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                             contractNoticeUniqueIdentifiers.Add(result.ContractNoticeUniqueIdentifier);
                         }
-                        queryPrms.ContractNoticeUniqueIdentifiers = contractNoticeUniqueIdentifiers;
                     }
+                    queryPrms.ContractNoticeUniqueIdentifiers = contractNoticeUniqueIdentifiers;
                 }
             }
 
