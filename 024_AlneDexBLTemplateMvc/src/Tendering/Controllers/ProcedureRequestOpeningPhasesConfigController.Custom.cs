@@ -167,15 +167,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         /// <summary>
         /// Same prefix#key#fallback#suffix rule as envelope titles, but the result is cached in
-        /// TranslatedLabel and only computed while it is empty. A label with fewer than three
-        /// fields yields an empty string, which is recomputed on every call.
+        /// TranslatedLabel and only computed while it is empty. A label without "#" is kept as is;
+        /// a label containing "#" with fewer than three fields yields an empty string, which is
+        /// recomputed on every call.
         /// </summary>
         protected override StringValueWrapper TranslatePhaseTitle(dynamic arg0)
         {
             OpeningPhaseConfigModelValueNode tag = arg0;
             if (string.IsNullOrEmpty(tag.Value.TranslatedLabel.Value))
             {
-                string str = String.Empty;
+                string str = tag.Value.Label.Value.Contains("#") ? String.Empty : tag.Value.Label.Value;
 
                 var fields = tag.Value.Label.Value.Split('#');
                 if (fields.Length > 2)
