@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         request.CommentEditDate = DateTime.UtcNow;
                         request.CommentUserCode = CurrentUserContext.UserCode;
                     }
-                    else if (Model.CurrentProcurementContract.Value.InternalComments.HasValue && !string.IsNullOrWhiteSpace(Model.CurrentProcurementContract.Value.InternalComments.Value) && Model.CurrentProcurementContract.Value.InternalComments.Value.Length > 5000)
+                    else if (Model.CurrentProcurementContract.Value.InternalComments.HasValue && !string.IsNullOrWhiteSpace(Model.CurrentProcurementContract.Value.InternalComments.Value) && Model.CurrentProcurementContract.Value.InternalComments.Value.Length >= 5000)
                     {
                         // Falls back to the sentence's default text when no localized value
                         // exists.
