@@ -781,7 +781,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Only the first selected category is used below. Extra selections are collected but
             // ignored, and no selection returns without rendering.
-            if (categoryTreeViewModel.SelectedCategories.HasValue)
+            if (categoryTreeViewModel != null && categoryTreeViewModel.SelectedCategories.HasValue)
             {
                 categoryTreeViewModel.SelectedCategories.Value.Each(item => selection.AddChildNode(item));
             }
