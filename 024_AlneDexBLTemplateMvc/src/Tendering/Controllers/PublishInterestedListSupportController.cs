@@ -66,10 +66,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult SaveInternal(FormCollection frmData)
         {
-            // The return value is ignored here, so the success message is added even when the
-            // service reports an error.
-            Save(false);
-            AddMessageToPanel(MessageType.Success, BusinessLineSentences.TenderingMessages.InterestedListSavedSucess.Value);
+            // The success message is added only when the service reports success.
+            if (Save(false))
+                AddMessageToPanel(MessageType.Success, BusinessLineSentences.TenderingMessages.InterestedListSavedSucess.Value);
             return new EmptyResult();
         }
 
