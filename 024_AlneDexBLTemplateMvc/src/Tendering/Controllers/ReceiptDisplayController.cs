@@ -334,16 +334,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     blDescr.Text = new StringValueWrapper(this.GetGlobalSentenceValue("BusinessLine.Tendering.TenderingMessages.ReceiptAllLots", "All Lots"));
                 }
-                else if (item.Value.Description.Value.Equals(".NoLots"))
+                else if (item.Value.Description.Value.Contains(".NoLots"))
                 {
                     blDescr.Text = new StringValueWrapper(this.GetGlobalSentenceValue("BusinessLine.Tendering.TenderingMessages.ReceiptNoLots", "No Lots"));
                 }
                 else
                 {
-                    // Only the text after the first '/' is shown. A description with no '/' makes
-                    // blName[1] throw an IndexOutOfRangeException.
+                    // Only the text after the first '/' is shown. A description with no '/' is
+                    // shown whole.
                     string[] blName = item.Value.Description.Value.Split('/');
-                    blDescr.Text = new StringValueWrapper(blName[1]);
+                    blDescr.Text = new StringValueWrapper(blName.Length > 1 ? blName[1] : item.Value.Description.Value);
                 }
             }
             return blDescr;
@@ -401,7 +401,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 failReason = e.Message;
                 // failReason keeps only the exception message for the event log.
-                throw e;
+                throw;
             }
             finally
             {
@@ -446,8 +446,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.Model.CurrentPerspective = ReceiptDisplayPerspectiveEnum.PrintPDF;
                 this._frmAttachmentsInformationForm.ViewMode = MVCViewElementViewMode.Print;
 
-                // The page is wrapped in a minimal HTML document. The base tag uses only the
-                // request scheme and host, so relative style and script links resolve against the
+                // The page is wrapped in a minimal HTML document. The base tag uses the request
+                // scheme, host and port, so relative style and script links resolve against the
                 // site root.
                 using (HtmlTextWriter htmlTextWriter = this.CreateHtmlTextWriter())
                 {
@@ -455,7 +455,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Fenlalio.CommonLibrary.MvcLib.Entities.MasterPageHelper.AppendCSS(htmlHead, ControllerContext, ViewData);
                     Fenlalio.CommonLibrary.MvcLib.Entities.MasterPageHelper.AppendJS(htmlHead, ControllerContext, ViewData, true);
                     htmlTextWriter.Write("<html><head>");
-                    htmlTextWriter.Write(string.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Host));
+                    htmlTextWriter.Write(string.Format("<base href=\"{0}://{1}/\"/>", Request.Url.Scheme, Request.Url.Authority));
                     htmlTextWriter.Write(htmlHead.InnerText);
                     htmlTextWriter.Write("</head><body style=\"height: 100px\">");
                     this._frmAttachmentsInformationForm.Render(htmlTextWriter);
