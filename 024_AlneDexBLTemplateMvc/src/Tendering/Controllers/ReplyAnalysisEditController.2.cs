@@ -341,8 +341,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             "File", 0);
 
             OwnerModel ownerModel = new OwnerModel();
-            // The owner type is "ProcedureRequest", while the code is the reply's identifier.
-            ownerModel.OwnerType.Value = "ProcedureRequest";
+            // The owner type is "ReplyAnalysis", and the code is the reply's identifier.
+            ownerModel.OwnerType.Value = "ReplyAnalysis";
             ownerModel.Code.Value = this.Model.CurrentReply.Value.UniqueIdentifier.Value;
             document.Owners.Value = new NodeBase<OwnerModelValueNode>();
             document.Owners.Value.AddChildNode(new OwnerModelValueNode(ownerModel));
