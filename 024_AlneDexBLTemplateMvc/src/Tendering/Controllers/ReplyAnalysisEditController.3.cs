@@ -72,6 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
                         else
                         {
+                            Model.ReplyAnalysisMergedWithSuccess.Value = true;
                             RefresPageElements();
                         }
                     }
