@@ -294,12 +294,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.ReplyAnalysis = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentReplyAnalysis.Value);
                 response = serviceClient.SaveReplyAssessment(request);
             }
-            // On failure the model keeps its local, unsaved changes. The dialog is still closed
-            // and the success message is still added.
+            // On failure the model keeps its local, unsaved changes. The dialog stays open and
+            // the failure is reported instead of the success message.
             if (response != null && string.IsNullOrEmpty(response.ErrorMessage) && response.Success == true)
             {
                 Model.CurrentReplyAnalysis.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentReplyAnalysis.Value, response.SavedReplyAnalysis);
                 Model.CurrentReplyAssessment.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentReplyAssessment.Value, response.CurrentReplyAssessment);
+            }
+            else
+            {
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, (response != null && !string.IsNullOrEmpty(response.ErrorMessage)) ? response.ErrorMessage : "Assessment could not be saved.");
+                return new EmptyResult();
             }
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             parameters.Add("PopupModelKey", this.Model.ModelKey.Value);
