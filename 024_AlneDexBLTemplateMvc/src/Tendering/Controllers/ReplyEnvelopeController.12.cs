@@ -93,9 +93,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // Try to find the Questionnaire for this PDF document.
                         if (item.Value.Documents.Value.Exists(d => d.Value.Description.Value == questionnairePdfNode.Value.Description.Value && d.Value.IsQuestionnaire.Value.Value))
                         {
-                            // This stores the questionnaire's own Id node, not a copy, so the same
-                            // node object is what gets added to or removed from the selection list
-                            // below.
+                            // This stores the questionnaire's own Id node; the selection list below
+                            // gets a copy of its value and is searched by value.
                             questionnairePdfDocumentOfReplyEnvelopeItem = item.Value.Documents.Value.FirstOrDefault(d => d.Value.Description.Value == questionnairePdfNode.Value.Description.Value && d.Value.IsQuestionnaire.Value.Value).Value.Id;
                         }
                     }
@@ -118,12 +117,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.SelectedDocumentsList.Value.RemoveChildNode(questionnairePdfNodeSelected);
 
                 // If the Questionnaire for this PDF document exists in the list, unselect also from list of documents to sign.
-                if (questionnairePdfDocumentOfReplyEnvelopeItem != null)
+                Int64ValueNode questionnaireNodeSelected = questionnairePdfDocumentOfReplyEnvelopeItem == null ? null : Model.SelectedDocumentsList.Value.FirstOrDefault(n => n.Value == questionnairePdfDocumentOfReplyEnvelopeItem.Value);
+                if (questionnaireNodeSelected != null)
                 {
-                    // Removal passes the questionnaire's Id node from the envelope item, not a
-                    // node found in the list; whether this matches a list entry by value or by
-                    // reference depends on RemoveChildNode.
-                    Model.SelectedDocumentsList.Value.RemoveChildNode(questionnairePdfDocumentOfReplyEnvelopeItem);
+                    // Removal passes the list entry whose value matches the questionnaire's Id.
+                    Model.SelectedDocumentsList.Value.RemoveChildNode(questionnaireNodeSelected);
                 }
             }
             else
@@ -132,11 +130,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.SelectedDocumentsList.Value.AddChildNode(new Int64ValueNode(DocumentCheckChangedDocumentId.Value));
 
                 // If the Questionnaire for this PDF document exists in the list, select it by default.
-                if (questionnairePdfDocumentOfReplyEnvelopeItem != null)
+                if (questionnairePdfDocumentOfReplyEnvelopeItem != null && !Model.SelectedDocumentsList.Value.Any(n => n.Value == questionnairePdfDocumentOfReplyEnvelopeItem.Value))
                 {
-                    // Adding the questionnaire alongside its PDF keeps the pair signed together;
-                    // if the questionnaire is already in the list, this may add it a second time.
-                    Model.SelectedDocumentsList.Value.AddChildNode(questionnairePdfDocumentOfReplyEnvelopeItem);
+                    // Adding the questionnaire alongside its PDF keeps the pair signed together.
+                    Model.SelectedDocumentsList.Value.AddChildNode(new Int64ValueNode(questionnairePdfDocumentOfReplyEnvelopeItem.Value));
                 }
             }
 
