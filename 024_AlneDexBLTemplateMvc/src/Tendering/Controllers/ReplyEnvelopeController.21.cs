@@ -58,10 +58,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             //Get files from questionnaires as well
             if (Model.SelectedDocumentsQuestionnaireList.HasValue && Model.SelectedDocumentsQuestionnaireList.Value.ChildNodesCount > 0)
             {
-                // Every questionnaire document of the envelope is fetched, not just the selected
-                // ones; the questionnaire selection only turns this loop on or off.
+                // Only the questionnaire documents whose Id is among the selected nodes are fetched.
                 foreach (var item in Model.CurrentEnvelope.Value.QuestionnaireDocuments.Value)
                 {
+                    if (Model.SelectedDocumentsQuestionnaireList.Value.FirstOrDefault((obj) => obj.Value.Value == item.Value.Id.Value) == null)
+                    {
+                        continue;
+                    }
+
                     GetDocumentByIdResponseMessage response = null;
                     using (DocumentsServiceClient client = new DocumentsServiceClient())
                     {
