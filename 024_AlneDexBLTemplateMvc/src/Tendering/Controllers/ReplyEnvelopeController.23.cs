@@ -135,8 +135,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                 }
 
-                // On failure or a null response, the envelope and counters keep their local state.
-                // The validation refresh, the save and the success result below still run.
+                // On failure or a null response, the envelope and counters keep their local state
+                // and an empty result is returned without the validation refresh or the save.
+                if (response == null || !response.Success)
+                {
+                    return new EmptyResult();
+                }
                 if (response != null && response.Success)
                 {
                     // The envelope is replaced by the one the service returns, which discards the
@@ -184,9 +188,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 parentContext = "SalesContract";
             }
-            else
+            else if (Model.ParentModel != null)
             {
-                // Fallback case: this path reads ParentModel without a null check. The label is
+                // Fallback case: this path runs only when ParentModel is present. The label is
                 // the last dot-separated part of the controller name with "Controller" removed, so
                 // "A.B.ReplyController" gives "Envelope - Reply".
                 string[] controllerNameParts = Model.ParentModel.CurrentControllerName.Split('.');
