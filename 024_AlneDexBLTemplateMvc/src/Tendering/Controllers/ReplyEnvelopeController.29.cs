@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (documentsItem.HasValue && (documentsItem.Value.IsConfidentialityAccepted != null && documentsItem.Value.IsConfidentialityAccepted.IsEnabled))
             {
                 var confIdentifier = new MVCViewElementNodeIdentifier(documentsItem.Value.IsConfidentialityAccepted);
-                confIdentifier.Name = $"chkIsConfidentialityAcceptedP3Gen_{rowIdxEnvelopeItemRepeater}_{rowIdxDocuments}";
+                confIdentifier.Name = $"chkIsConfidentialAcceptedP3Gen_{rowIdxEnvelopeItemRepeater}_{rowIdxDocuments}";
                 documentsItem.Value.IsConfidentialityAccepted.NodeId = confIdentifier;
             }
 
