@@ -229,10 +229,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     },
                     CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, "Tendering", "ReplyEnvelope", "OnUploadNewDocument"),
                 });
-                // Only this single action name is configured for the upload link.
+                // Applies the service action configuration for every action the upload link can reach.
                 GetServiceActionConfiguration(new List<string>
                 {
-                    "DocumentGroupEdit.SingleInclude"
+                    "ReplyEnvelope.UpdateDocumentToUpload",
+                    "DocumentAlternateUpload.SingleInclude"
                 }, tmpLink);
 
                 retVal.Links.Add(tmpLink);
