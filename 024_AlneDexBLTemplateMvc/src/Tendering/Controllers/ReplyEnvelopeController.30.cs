@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                             community.SaveReplyEnvelopeItemDoc(new SaveReplyEnvelopeItemDocRequestMessage(this.CurrentUserContext)
                             {
-                                ItemDocMarketplaceId = this.Model.DocumentForUpload.Value.Id.Value.Value
+                                ItemDocMarketplaceId = this.Model.DocumentForUpload.Value.Id.HasValue ? this.Model.DocumentForUpload.Value.Id.Value : null
                                 ,
                                 ContractDetailId = communityResult.QueryResult.Id
                                 ,

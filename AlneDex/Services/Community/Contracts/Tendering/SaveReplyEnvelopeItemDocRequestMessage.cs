@@ -17,7 +17,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         // The marketplace document, the community contract detail it goes to and the copy of its original document (none when not copied).
         [MessageBodyMember]
-        public long ItemDocMarketplaceId { get; set; }
+        public long? ItemDocMarketplaceId { get; set; }
 
         [MessageBodyMember]
         public long? ContractDetailId { get; set; }
