@@ -404,9 +404,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			}
 
 			// Each link's visibility delegate is run here, once, to count the visible options. The
-			// menu is shown only when more than one option is visible. With zero or one visible
+			// menu is shown only when at least one option is visible. With no visible
 			// option it stays hidden, whatever CanLockQuestionnaire would return.
-			if (contextMenu.Links.Count(x => x.IsVisible.Value.Value) > 1)
+			if (contextMenu.Links.Count(x => x.IsVisible.Value.Value) > 0)
 			{
 				// Past the count, the menu's visibility is deferred to CanLockQuestionnaire each
 				// time it is read. The per-link delegates are not rechecked here.
