@@ -22,10 +22,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                         environmentItem.Value.IsHiddenOnPrepareToSubmit() == false) {
                         foreach (ReplyEnvelopeItemDocModelValueNode sdItem in environmentItem.Value.Documents.Value) {
                             if (sdItem.Value.IsQuestionnaire.Value.GetValueOrDefault(false) &&
-                                sdItem.Value.QuestionnaireDivisionIdentifier.Value == documentsItem.Value.QuestionnaireDivisionIdentifier.Value) {
-                                // Appends semicolon-separated ids, e.g. "12" becomes "12;12;40";
-                                // the current document also matches itself, so its id can appear
-                                // twice.
+                                sdItem.Value.QuestionnaireDivisionIdentifier.Value == documentsItem.Value.QuestionnaireDivisionIdentifier.Value &&
+                                sdItem.Value.OriginalDocumentId.Value != documentsItem.Value.OriginalDocumentId.Value) {
+                                // Appends semicolon-separated ids, e.g. "12" becomes "12;40";
+                                // the current document's own id is not appended again.
                                 documentsItem.Value.DocumentIds.Value += ";" + sdItem.Value.OriginalDocumentId.Value.ToString();
                             }
                         }
