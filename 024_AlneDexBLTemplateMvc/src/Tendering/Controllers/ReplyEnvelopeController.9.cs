@@ -99,6 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
 
                     var documentForUpload = Model.DocumentForUpload.Value;
+                    bool fillsMissingSlot = !documentForUpload.OriginalDocumentId.Value.HasValue;
                     // No original document id means this place in the envelope was empty, so the
                     // upload fills a missing slot. Example: 2 submitted and 3 missing becomes 3
                     // submitted and 2 missing. Replacing a document leaves both counts unchanged.
@@ -146,17 +147,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         request.CustomOwnerCodes = Model.CustomOwnerCodes.Value;
                         request.CustomOwnerTypes = Model.CustomOwnerTypes.Value;
                         request.DocPlaceToRemove = docPlaceToRemove;
-                        // This line needs MainDocumentType to hold a value. The flag set just
-                        // above checks for that, but this read does not, so a missing value throws
-                        // here.
-                        request.MainDocumentType = Model.MainDocumentType.Value.Value;
+                        // MainDocumentType is sent only when it holds a value, as with the flag set
+                        // just above.
+                        if (Model.MainDocumentType.HasValue && Model.MainDocumentType.Value.HasValue)
+                            request.MainDocumentType = Model.MainDocumentType.Value.Value;
                         request.MainDocumentUniqueIdentifier = Model.MainDocumentUniqueIdentifier;
                         response = serviceClient.ReplyEnvelopeNewDocumentUploaded(request);
                     }
 
-                    // A response that is not a success falls through to CallParentAction with a
-                    // Success type and a null message. The counter changes made above are not
-                    // rolled back.
+                    // A response that is not a success is reported as an error, and the counter
+                    // changes made above are rolled back, leaving a filled slot empty again.
                     if (response.Success)
                     {
                         // The version number goes up only after the service confirms the upload.
@@ -182,6 +182,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }
 
                         Refresh(true);
+                    }
+                    else
+                    {
+                        if (fillsMissingSlot)
+                        {
+                            Model.SubmitedDocuments.Value -= 1;
+                            Model.MissingDocuments.Value += 1;
+                            documentForUpload.OriginalDocumentId.Value = null;
+                        }
+                        msgType = MessageType.Error;
+                        msg = TenderingMessages.ReplyEnvelopeOnDocumentsUploadedError.Value;
                     }
                 }
                 else
