@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     SaveReplyEvaluationResponseMessage oSaveReplyEvaluationResponseMessage = oTenderingServiceClient.SaveReplyEvaluation(oSaveReplyEvaluationRequestMessage);
                     // The model is refreshed only when the service returns the saved evaluation.
-                    // The service error message is shown only in that case too.
+                    // The service error message is shown whether or not it came back.
                     if (oSaveReplyEvaluationResponseMessage.SavedReplyEvaluation != null)
                     {
                         this.Model.ReplyEvaluation.Value = Markt.TenderingSupportModelsAdapter.Transform(this.Model.ReplyEvaluation.Value, oSaveReplyEvaluationResponseMessage.SavedReplyEvaluation);
@@ -102,8 +102,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             });
                         }
                     }
-                    // The modal is closed and the opener callback runs whether or not the saved
-                    // evaluation came back.
+                    else if (!string.IsNullOrEmpty(oSaveReplyEvaluationResponseMessage.ErrorMessage))
+                    {
+                        this.Messages.Add(new MVCViewMessage()
+                        {
+                            Text = oSaveReplyEvaluationResponseMessage.ErrorMessage,
+                            MessageType = MessageType.Error
+                        });
+                        // The modal stays open so the error message reaches the page.
+                        return new EmptyResult();
+                    }
+                    // The modal is closed and the opener callback runs unless the service
+                    // returned only an error message.
                     return CloseModalAndCallOpenerCallBackAction();
                 }
             }
