@@ -39,12 +39,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // Skips empty pieces from leading, trailing or doubled separators.
                     if (!string.IsNullOrWhiteSpace(id))
                     {
-                        // First throws if no document has this template id, and long.Parse throws
-                        // on a non-numeric piece; unlike the search above, this does not guard
-                        // against null values.
-                        var doc = Model.AllDocuments.Value.First(inList =>
+                        // An id with no matching document is skipped, and long.Parse throws
+                        // on a non-numeric piece; like the search above, null values are skipped.
+                        var doc = Model.AllDocuments.Value.FirstOrDefault(inList =>
+                            inList.Value != null &&
+                            inList.Value.DocumentTemplateId.HasValue &&
+                            inList.Value.DocumentTemplateId.Value.HasValue &&
                             inList.Value.DocumentTemplateId.Value == long.Parse(id));
-                        Model.RelatedDocuments.Value.AddChildNode(doc);
+                        if (doc != null)
+                        {
+                            Model.RelatedDocuments.Value.AddChildNode(doc);
+                        }
                     }
                 }
             }
