@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Web;
 using System.Web.Mvc;
 
@@ -166,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     // Only non-empty text that passes the decimal check is formatted. Empty, null
                     // or non-numeric text is shown exactly as stored, with no " %" suffix.
-                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, out valueNumNew))
+                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNumNew))
                     {
                         // The stored text is read with the invariant culture, so a stored "12.5"
                         // means twelve and a half whatever the user's culture is. The user's
@@ -191,7 +192,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     // The old value is checked and formatted separately from the new value. One
                     // side can be formatted while the other is shown raw.
-                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, out valueNum))
+                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNum))
                     {
                         valueDecimal = decimal.Parse(item.Value.OldValue.Value, CommonCultureHelper.Invariant);
 
@@ -233,7 +234,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // formatted like the percentage case.
                     numberFormatOption = NumberFormatOptions.GroupSeparator | NumberFormatOptions.DecimalSeparator;
 
-                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, out valueNumNew))
+                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNumNew))
                     {
                         valueDecimal = decimal.Parse(item.Value.NewValue.Value, CommonCultureHelper.Invariant);
 
@@ -257,7 +258,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     // A value that cannot be parsed is shown without the currency code, so the raw
                     // stored text is never passed off as an amount.
-                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, out valueNum))
+                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNum))
                     {
                         valueDecimal = decimal.Parse(item.Value.OldValue.Value, CommonCultureHelper.Invariant);
 
@@ -282,7 +283,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 case RequestAmendmentDetailFieldTypeDataContract.RequestsForQuotation__ReserveListMinimumTechnicalGradePercentage:
                 case RequestAmendmentDetailFieldTypeDataContract.RequestsForQuotation__ReserveListMinimumLegalAssetsGradePercentage:
                 {
-                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, out valueNumNew))
+                    if (!string.IsNullOrEmpty(item.Value.NewValue.Value) && decimal.TryParse(item.Value.NewValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNumNew))
                     {
                         valueDecimal = decimal.Parse(item.Value.NewValue.Value, CommonCultureHelper.Invariant);
 
@@ -301,7 +302,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         newValue = item.Value.NewValue.Value;
                     }
 
-                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, out valueNum))
+                    if (!string.IsNullOrEmpty(item.Value.OldValue.Value) && decimal.TryParse(item.Value.OldValue.Value, NumberStyles.Number, CommonCultureHelper.Invariant, out valueNum))
                     {
                         valueDecimal = decimal.Parse(item.Value.OldValue.Value, CommonCultureHelper.Invariant);
 
