@@ -17,9 +17,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The move runs only when the target phase's "select all" flag is currently false; if
             // it is already true, the grid is re-rendered without calling the service.
             bool updateDocuments =
-                (Model.IsAttestationPhaseOtherDocumentsSelectedAll.HasValue && Model.IsAttestationPhaseDocumentsSelectedAll.Value.HasValue &&
+                (Model.IsAttestationPhaseOtherDocumentsSelectedAll.HasValue && Model.IsAttestationPhaseOtherDocumentsSelectedAll.Value.HasValue &&
                  !Model.IsAttestationPhaseOtherDocumentsSelectedAll.Value.Value && !SelectAllOtherDocumentsDeliverOnAward.Value) ||
-                (Model.IsContractPhaseDocumentsSelectedAll.HasValue && Model.IsContractPhaseDocumentsSelectedAll.Value.HasValue &&
+                (Model.IsContractPhaseOtherDocumentsSelectedAll.HasValue && Model.IsContractPhaseOtherDocumentsSelectedAll.Value.HasValue &&
                  !Model.IsContractPhaseOtherDocumentsSelectedAll.Value.Value && SelectAllOtherDocumentsDeliverOnAward.Value);
 
             // The two phase flags are set as mutually exclusive, so exactly one of them is true
@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // A document without a matching attestation in Model.Result, or whose
                         // attestation has no DeliveredOnAward value, is skipped without a service
                         // call.
-                        if (attestationToUpdate.HasValue && attestationToUpdate.Value.DeliveredOnAward.HasValue)
+                        if (attestationToUpdate != null && attestationToUpdate.HasValue && attestationToUpdate.Value.DeliveredOnAward.HasValue)
                         {
                             ChangeOtherDocumentDeliverOnAwardResponseMessage response;
                             using (TenderingServiceClient client = new TenderingServiceClient())
