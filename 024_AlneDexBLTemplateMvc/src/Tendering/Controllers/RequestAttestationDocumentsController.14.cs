@@ -20,13 +20,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		protected override ActionResult OnDeliverOnAwardChangeInternal()
 		{
 			ChangeAttestationDocumentDeliverOnAwardResponseMessage response = null;
-			var attNode = Model.Result.Value.FirstOrDefault(obj => obj.Id.Value == OnDeliverOnAwardChangeRequestAttestationId.Value);
+			var attNode = Model.Result.Value.FirstOrDefault(obj => obj.Value.Id.Value == OnDeliverOnAwardChangeRequestAttestationId.Value);
 			if (attNode != null)
 			{
-				var adtNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(obj => obj.DocumentTemplateCode.Value == attNode.Code.Value);
+				var adtNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(obj => obj.Value.DocumentTemplateCode.Value == attNode.Value.Code.Value);
 				if (adtNode != null)
 				{
-					var adtAuxNode = Model.AdministrativeDocumentTemplateListAux.Value.FirstOrDefault(obj => obj.DocumentTemplateCode.Value == adtNode.DocumentTemplateCode.Value);
+					var adtAuxNode = Model.AdministrativeDocumentTemplateListAux.Value.FirstOrDefault(obj => obj.Value.DocumentTemplateCode.Value == adtNode.Value.DocumentTemplateCode.Value);
 					using (var service = new TenderingServiceClient())
 					{
 						var request = new ChangeAttestationDocumentDeliverOnAwardRequestMessage(CurrentUserContext);
@@ -43,17 +43,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 						attNode.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, response.RequestAttestationToRefresh);
 						// The grid node is updated from the refreshed attestation, not from the
 						// request, so it reflects what the service stored.
-						adtNode.DeliveredOnAward.Value = attNode.DeliveredOnAward.Value;
-						adtNode.OrderNumber.Value = attNode.OrderNumber.Value;
-						adtNode.RequestAttestationId.Value = attNode.Id.Value;
+						adtNode.Value.DeliveredOnAward.Value = attNode.Value.DeliveredOnAward.Value;
+						adtNode.Value.OrderNumber.Value = attNode.Value.OrderNumber.Value;
+						adtNode.Value.RequestAttestationId.Value = attNode.Value.Id.Value;
 
 						if (Model.CurrentPerspective == RequestAttestationDocumentsPerspectiveEnum.Amendment)
 						{
 							// A row added in this amendment keeps its added flag instead of also
 							// being marked changed.
-							if (adtNode.AddedOnAmendment.Value != true)
+							if (adtNode.Value.AddedOnAmendment.Value != true)
 							{
-								adtNode.ChangedOnAmendment.Value = true;
+								adtNode.Value.ChangedOnAmendment.Value = true;
 							}
 
 						}
