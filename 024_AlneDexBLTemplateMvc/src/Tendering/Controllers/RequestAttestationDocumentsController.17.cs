@@ -70,15 +70,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             requiredOtherDocument.Value.AmendmentChange.Value = true;
                         }
 
-                        // Always re render the administrative document grid                
-                        using (HtmlTextWriter writer = this.CreateHtmlTextWriter())
-                        {
-                            // The grid is rebuilt from the updated model before rendering; the
-                            // markup is written straight to the response, which is why an empty
-                            // result is returned.
-                            InitializeAdministrativeDocumentTemplateGridElement();
-                            _grdAdministrativeDocumentTemplateGrid.Render(writer);
-                        }                            
+                        // Always re render the other documents list
+                        // The list is rebuilt from the updated model before rendering; the
+                        // markup is written straight to the response, which is why an empty
+                        // result is returned.
+                        RefreshOtherDocuments();
                     }
                 }
             }
