@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // The auxiliary list entry with the same template code gets the updated row value, so
             // both lists match.
-            var aux = Model.AdministrativeDocumentTemplateListAux.Value.FirstOrDefault(obj => obj.Value.DocumentTemplateCode.Value == node.Value.DocumentTemplateCode.Value);
+            var aux = Model.AdministrativeDocumentTemplateListAux.Value.FirstOrDefault(obj => node != null && obj.Value.DocumentTemplateCode.Value == node.Value.DocumentTemplateCode.Value);
             if (aux != null)
             {
                 aux.Value = node.Value;
