@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // it holds an explicit true. DeliveredOnAward is read before this pass rewrites
                 // it, so a selected document goes to exactly one of the two phases.
                 if (node.Value.DocumentTemplateSelected.HasValue && node.Value.DocumentTemplateSelected.Value.HasValue && node.Value.DocumentTemplateSelected.Value.Value
-                    && !node.Value.DeliveredOnAward.Value.Value)
+                    && node.Value.DeliveredOnAward.Value != true)
                     node.Value.DeliveredOnReply.Value = true;
                 else
                     node.Value.DeliveredOnReply.Value = false;
@@ -43,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // An unselected document loses its award flag here, so after both passes every
                 // flag is true only for selected documents.
                 if (node.Value.DocumentTemplateSelected.HasValue && node.Value.DocumentTemplateSelected.Value.HasValue && node.Value.DocumentTemplateSelected.Value.Value
-                    && node.Value.DeliveredOnAward.Value.Value)
+                    && node.Value.DeliveredOnAward.Value == true)
                     node.Value.DeliveredOnAward.Value = true;
                 else
                     node.Value.DeliveredOnAward.Value = false;
