@@ -112,12 +112,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (this.SelectAllAdministrativeDocumentsDeliverOnAward.Value &&
                     this.Model.IsContractPhaseDocumentsSelectedAll.HasValue)
                 {
-                    // Turning contract phase off sets the bid phase flag to true, unlike the bid
-                    // phase branch, which clears both when turning off.
+                    // Turning contract phase off clears both flags, as the bid phase branch does.
                     if (this.Model.IsContractPhaseDocumentsSelectedAll.Value.Value == true)
                     {
                         this.Model.IsContractPhaseDocumentsSelectedAll.Value = false;
-                        this.Model.IsAttestationPhaseDocumentsSelectedAll.Value = true;
+                        this.Model.IsAttestationPhaseDocumentsSelectedAll.Value = false;
                     }
                     else
                     {
@@ -152,9 +151,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (node.Value.DocumentTemplateSelected.HasValue && node.Value.DocumentTemplateSelected.Value.Value)
                                 continue;
 
-                            // No template id check here, so a periodic document without an id
-                            // throws when its value is read.
-                            if (node.Value.Periodicity.Value.Value)
+                            // Periodic documents need a template id to refresh the periodic grid;
+                            // without one the node is skipped and never queued.
+                            if (node.Value.Periodicity.Value.Value && node.Value.DocumentTemplateId.HasValue &&
+                                node.Value.DocumentTemplateId.Value.HasValue)
                             {
                                 this.RefreshPeriodicAdministrativeDocumentsGridInternal(
                                     node.Value.DocumentTemplateId.Value.Value,
