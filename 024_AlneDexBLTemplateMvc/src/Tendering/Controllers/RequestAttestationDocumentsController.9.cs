@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             var changedList = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
 
             // checkedNode can be null here. If it is, execution skips to the test on the posted
-            // attestation id, and the reset at the end would dereference it.
+            // attestation id, and the reset at the end is skipped.
             var checkedNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(n => n.Value.Id.Value == DocumentTemplateCheckChangedTemplateId);
             if (checkedNode != null)
             {
@@ -204,8 +204,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     {
                                         // When the service returns no attestation, the locally
                                         // built one is added to Result, unless Result already
-                                        // holds one with the same PortalId.
-                                        if (Model.Result.Value.FirstOrDefault(at => at.PortalId.Value == attestation.PortalId.Value) == null)
+                                        // holds one with the same Code.
+                                        if (Model.Result.Value.FirstOrDefault(at => at.Value.Code.Value == attestation.Code.Value) == null)
                                         {
                                             Model.Result.Value.AddChildNode(new RequestAttestationModelValueNode(attestation));
                                         }
@@ -213,10 +213,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 }
                                 else
                                 {
-                                    // Results are matched by PortalId. The attestation built above
-                                    // never has its PortalId set, so the match depends on what
-                                    // that property holds when unset.
-                                    var attestationRemoved = Model.Result.Value.FirstOrDefault(at => at.PortalId.Value == attestation.PortalId.Value);
+                                    // Results are matched by Code, which the attestation built
+                                    // above takes from the row.
+                                    var attestationRemoved = Model.Result.Value.FirstOrDefault(at => at.Value.Code.Value == attestation.Code.Value);
                                     if (attestationRemoved != null)
                                     {
                                         Model.Result.Value.RemoveChildNode(attestationRemoved);
@@ -309,7 +308,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             {
                                 IsRequestAmendment = Model.CurrentPerspective == RequestAttestationDocumentsPerspectiveEnum.Amendment,
                                 RequestAmendmentUniqueIdentifier = Model.CurrentAmendment != null && Model.CurrentAmendment.HasValue ? Model.CurrentAmendment.Value.UniqueIdentifier.Value : string.Empty,
-                                RequestAttestationId = checkedNode.Value.RequestAttestationId.Value.Value
+                                RequestAttestationId = this.DocumentTemplateCheckChangedRequestAttestationId.Value
                             });
                         }
 
@@ -355,6 +354,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Fallback: the row is cleared locally with no service call, then mirrored into Aux
             // and the grid is redrawn.
+            if (checkedNode == null)
+            {
+                return new EmptyResult();
+            }
             checkedNode.Value.DeliveredOnAward.Value = false;
             checkedNode.Value.DeliveredOnReply.Value = false;
             checkedNode.Value.DocumentTemplateSelected.Value = false;
