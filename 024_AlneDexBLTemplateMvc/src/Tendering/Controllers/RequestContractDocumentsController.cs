@@ -434,7 +434,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Only the number of signatures is kept, not the signatures themselves. A document
                 // without a signatures node counts as 0.
                 if (docAux.Value.Signatures.HasValue)
-                    doc.Signatures.Value = docAux.Value.Signatures.ChildNodesCount;
+                    doc.Signatures.Value = docAux.Value.Signatures.Value.ChildNodesCount;
                 else
                     doc.Signatures.Value = 0;
                 doc.DocClassificationUI.Value = docAux.Value.DocClassificationUI.Value;
