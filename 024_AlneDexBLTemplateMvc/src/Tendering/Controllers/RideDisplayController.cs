@@ -165,6 +165,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // and questionnaire share the controller's state, so leaving print mode set would
             // affect later requests.
             var oldQuestionnairePrespective = controller.DataSheetCurrentPerpective;
+            try
+            {
             controller.DataSheetCurrentPerpective = AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerPerspectiveEnum.PrintMode;
 
             // Print output has no interaction, so every tree node is forced open. Collapsed
@@ -243,11 +245,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
             }
 
-            // Restores normal view modes after export. This step is skipped if an exception other
-            // than an archive error escapes, which leaves print mode set on the shared elements.
+            }
+            finally
+            {
+            // Restores normal view modes after export, also when the export throws, so print
+            // mode is not left set on the shared elements.
             _stpmStepManager.RealManager.StepsViewMode = MVCStepManagerViewMode.NormalMode;
             _frmMainFormTblMainTable.ViewMode = MVCViewElementViewMode.Normal;
             controller.DataSheetCurrentPerpective = oldQuestionnairePrespective;
+            }
 
             return new EmptyResult();
         }
