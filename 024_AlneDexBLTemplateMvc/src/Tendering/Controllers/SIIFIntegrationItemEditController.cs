@@ -252,7 +252,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // A company registered in SIIF must use a PCI code that starts with the company's own
             // PCICode prefix. For example, with company code "12", the code "1234" passes and
             // "3412" fails.
-            if (this.Model.CompanyRegisterInSIIF.HasValue && this.Model.CompanyRegisterInSIIF.Value.Value && this.Model.CurrentSIIFIntegrationItem.Value.PCICode.HasValue && !String.IsNullOrEmpty(this.Model.CurrentSIIFIntegrationItem.Value.PCICode.Value) && !this.Model.CurrentSIIFIntegrationItem.Value.PCICode.Value.StartsWith(this.Model.PCICode.Value)) 
+            if (this.Model.CompanyRegisterInSIIF.HasValue && this.Model.CompanyRegisterInSIIF.Value.Value && this.Model.PCICode.HasValue && !String.IsNullOrEmpty(this.Model.PCICode.Value) && this.Model.CurrentSIIFIntegrationItem.Value.PCICode.HasValue && !String.IsNullOrEmpty(this.Model.CurrentSIIFIntegrationItem.Value.PCICode.Value) && !this.Model.CurrentSIIFIntegrationItem.Value.PCICode.Value.StartsWith(this.Model.PCICode.Value)) 
             {
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, TenderingMessages.SIIFIntegrationInvalidCompanyPCICode.Value);
 
