@@ -337,8 +337,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         /// <summary>
         /// Runs a fresh search from page 0 only when executeAcquisitionsSearch is set. After that,
-        /// the span count is always taken from the number of rows currently loaded, which may be
-        /// fewer than the service total, and 0 when nothing is loaded.
+        /// the span count keeps the service total, falling back to the number of rows currently
+        /// loaded when no total is held, and 0 when nothing is loaded.
         /// </summary>
         public override void InitializePlanedAcquisitionCountSpanElement()
         {
@@ -352,7 +352,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             if (Model.SVPlanedAcquisitionResult.Value != null)
             {
-                Model.SVPlanedAcquisitionCount.Value = Model.SVPlanedAcquisitionResult.Value.Count();
+                if (!Model.SVPlanedAcquisitionCount.HasValue)
+                    Model.SVPlanedAcquisitionCount.Value = Model.SVPlanedAcquisitionResult.Value.Count();
             }
             else
             {
@@ -554,7 +555,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // When an error comes back, it is shown in the panel and the modal stays open.
                 if (addPlannedAcquisitionToBuyerDossierResponseMessage == null || addPlannedAcquisitionToBuyerDossierResponseMessage.Error.Length > 0)
                 {
-                    AddMessageToPanel(MessageType.Error, addPlannedAcquisitionToBuyerDossierResponseMessage.Error);
+                    if (addPlannedAcquisitionToBuyerDossierResponseMessage != null)
+                        AddMessageToPanel(MessageType.Error, addPlannedAcquisitionToBuyerDossierResponseMessage.Error);
 
                     return new EmptyResult();            
                 }
@@ -574,7 +576,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     TenderingModelsAdapter.Transform(Model.CurrentDossier.Value, addPlannedAcquisitionToBuyerDossierResponseMessage.CurrentDossierUpdated);
                 }
 
-                Model.AppId.Value = addPlannedAcquisitionToBuyerDossierResponseMessage.CurrentDossierUpdated.APPIdId;
+                if (addPlannedAcquisitionToBuyerDossierResponseMessage.CurrentDossierUpdated != null)
+                    Model.AppId.Value = addPlannedAcquisitionToBuyerDossierResponseMessage.CurrentDossierUpdated.APPIdId;
 
                 // Closes this dialog and asks the procedure editor to refresh its
                 // planned-acquisitions list.
