@@ -243,14 +243,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 || (endIdx > Model.FoundOperations.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value))
             {
                 // The grid passes zero-based indexes while the search service expects one-based
-                // ones, hence the +1 on both bounds; e.g. startIdx 20, endIdx 39 requests rows 21
-                // to 40.
-                Model.StartIndex.Value = startIdx + 1;
+                // ones, hence the +1 on the end bound; the fetch resumes right after the last
+                // fetched index so the loaded rows stay contiguous from the first row.
+                Model.StartIndex.Value = Model.FoundOperations == null ? 1 : Model.EndIndex.Value.Value + 1;
                 Model.EndIndex.Value = endIdx + 1;
 
-                // The search replaces FoundOperations instead of appending, so the model holds
-                // only the newly fetched window.
-                PerformProcessSearch(false);
+                // The search appends to FoundOperations when rows are already loaded, so the grid
+                // can keep indexing rows absolutely.
+                PerformProcessSearch(Model.FoundOperations != null);
             }
 
             RefreshGrid(pageNumber);
