@@ -49,8 +49,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult SearchInternal()
         {
-            // A new search restarts from page zero with fresh results, using whatever index window
-            // is currently stored.
+            // A new search restarts from page zero with fresh results, using the first batch of
+            // rows as the index window.
+            Model.RelatedDossierStartIndex.Value = 1;
+            Model.RelatedDossierEndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformProcessSearch(false);
             RefreshGrid(Model.BuyerDossierPageNumber.Value.Value);
             return new EmptyResult();
