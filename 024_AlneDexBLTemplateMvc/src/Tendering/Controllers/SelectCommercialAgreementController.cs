@@ -79,10 +79,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             MVCViewGridRow grdCommercialAgreementsGridRow = new MVCViewGridRow(this._grdCommercialAgreementsGrid, rowIdxCommercialAgreementsGrid, null) { Controller = this };
 
-            // The negation applies to the nullable Disabled value before the fallback, so only
-            // rows with Disabled explicitly false get cells; a null flag is treated like disabled.
+            // The fallback applies to the nullable Disabled value before the negation, so rows
+            // with Disabled false or unset get cells; only an explicitly disabled row does not.
             // Such rows are still returned, but with no columns.
-            if (!item.Value.Disabled.Value ?? false)
+            if (!(item.Value.Disabled.Value ?? false))
             {
                 grdCommercialAgreementsGridRow.IsVisible = this._grdCommercialAgreementsGrid.IsVisible;
 
