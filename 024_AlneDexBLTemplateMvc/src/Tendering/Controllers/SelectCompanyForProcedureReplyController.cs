@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.EndIdx = Model.EndIndex.Value;
 
                 var response = companiesService.GetCompanyGroupsByCode(request);
-                if (maintainPreviousValues)
+                if (!maintainPreviousValues)
                 {
                     Model.Companies.Value = CompaniesModelsAdapter.Transform(null, response.QueryResult);
                 }
