@@ -172,10 +172,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// <returns>ActionResult</returns>
         protected override ActionResult AvailableLotsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            // Fetches a new page only when the requested end lies beyond both the loaded rows and
-            // the stored end index; otherwise the grid is re-rendered from lots already in the
+            // Fetches a new page when the requested end lies beyond both the loaded rows and
+            // the stored end index, or when the requested start lies before the stored start index;
+            // otherwise the grid is re-rendered from lots already in the
             // model. Because && binds tighter than ||, a null FoundLots alone triggers the fetch.
-            if (Model.FoundLots == null || endIdx > Model.FoundLots.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value)
+            if (Model.FoundLots == null || endIdx > Model.FoundLots.Value.ChildNodesCount && endIdx > Model.EndIndex.Value.Value || startIdx + 1 < Model.StartIndex.Value.Value)
             {
                 // The grid passes indexes one lower than the service expects, so both are shifted
                 // by one; for example, startIdx 10 and endIdx 19 become 11 and 20.
