@@ -85,7 +85,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (Model.SelectedRecipientGroupForSearch.Value == BusinessLineSentences.TenderingMessages.SelectedRecipientGroupItemsBiddersNotAwarded.Value)
                 {
                     Dictionary<string, string> awardees = GetAwardees();
+                    var chosenRecipients = Model.CompaniesMessageRecipients.Value.ChildNodes.ToList();
                     Dictionary<string, string> bidders = GetBidders();
+                    if (bidders.Count > 0)
+                    {
+                        foreach (var chosen in chosenRecipients)
+                        {
+                            AddToSelectedRecipientsModel(chosen.Value.CompanyCode.Value, chosen.Value.CompanyName.Value, chosen.Value.CountryCode.Value, chosen.Value.CountryVersion.Value, chosen.Value.CountryNorm.Value);
+                        }
+                    }
 
                     // Companies that bid but were not awarded: bidders minus awardees, matched on
                     // company code with an ordinal, case-sensitive comparison.
@@ -190,6 +198,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.CompaniesMessageRecipientsSearchCriteria.Value = new GetCompaniesAvailableToSendMessageQueryParametersModel();
             Model.CompaniesMessageRecipientsSearchResult.Value = new NodeBase<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode>();
             Model.SelectedRecipientGroupForSearch.Value = null;
+            Model.CompaniesToInviteStartIndex.Value = null;
+            Model.CompaniesToInviteEndIndex.Value = null;
         }
 
         #endregion
@@ -521,6 +531,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult SearchCompaniesInternal()
         {
+            Model.CompaniesToInviteStartIndex.Value = null;
+            Model.CompaniesToInviteEndIndex.Value = null;
             PerformSearch(false);
             RefreshCompaniesGrid(0);
             return new EmptyResult();
@@ -563,6 +575,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // past them triggers a fetch of the next window, which is appended to the loaded rows.
             if (endIdx > Model.CompaniesMessageRecipientsSearchResult.Value.ChildNodesCount)
             {
+                if (!Model.CompaniesToInviteEndIndex.HasValue)
+                {
+                    Model.CompaniesToInviteEndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
+                }
                 Model.CompaniesToInviteStartIndex.Value = Model.CompaniesToInviteEndIndex.Value + 1;
 
                 int previousEndIdx = Model.CompaniesToInviteEndIndex.Value.Value;
