@@ -159,9 +159,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 						// because only one FilledYearFraction exists on the model.
 						filledPeriod.YearFraction.Value = Model.FilledYearFraction.Value;
 
-						// This checks AttestationPeriods but replaces RequestAttestationPeriods,
-						// so any periods already added to that document in this loop are dropped.
-						if (!item.Value.AttestationPeriods.HasValue)
+						// Makes sure RequestAttestationPeriods exists before the period is added,
+						// keeping any periods already added to that document in this loop.
+						if (!item.Value.RequestAttestationPeriods.HasValue)
 						{
 							item.Value.RequestAttestationPeriods.Value = new NodeBase<RequestAttestationPeriodModelValueNode>();
 						}
