@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient c = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                     {
                         AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigItemGetByIdResponseMessage r = null;
-                        var q = new AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigItemGetByIdRequestMessage(CurrentUserContext) { Id = IndexCriteriaId.Value };
+                        var q = new AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigItemGetByIdRequestMessage(CurrentUserContext) { Id = Model.CurrentEvalItem.Value.Id.Value.Value };
 
                         r = c.EvaluationConfigItemGetById(q);
 
