@@ -103,6 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             else
             {
                 queryParameters.EndIdx = int.Parse( ConfigurationManager.AppSettings["DefaultGridDatasourceSize"] );
+                Model.CompaniesToInviteEndIndex.Value = (int?)queryParameters.EndIdx;
             }
         }
 
@@ -214,8 +215,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.SelectedCompaniesMessageRecipients.Value = new NodeBase<StringValueNode>();
 
                 // The search reruns from scratch after adding, so companies just added drop out of
-                // the result list through FilterResults. This also discards rows appended by
-                // earlier paging.
+                // the result list through FilterResults. It refetches from row 1 up to the stored
+                // end, so rows appended by earlier paging are kept.
+                Model.CompaniesToInviteStartIndex.Value = 1;
                 this.PerformSearch( false );
 
                 InitializeCompaniesMessageRecipientsTableElement();
@@ -261,10 +263,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         /// <summary>
         /// A new search resets the grid to the first page. The stored start and end indexes are
-        /// left as they are, so the query reuses the last window.
+        /// reset to the first window, so the query starts from row 1.
         /// </summary>
         protected override ActionResult SearchCompaniesInternal()
         {
+            Model.CompaniesToInviteStartIndex.Value = 1;
+            Model.CompaniesToInviteEndIndex.Value = int.Parse( ConfigurationManager.AppSettings["DefaultGridDatasourceSize"] );
             PerformSearch( false );
 
             RefreshCompaniesGrid( 0 );
