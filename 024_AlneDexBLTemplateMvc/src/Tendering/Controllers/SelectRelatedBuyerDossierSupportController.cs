@@ -43,6 +43,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult SearchInternal()
         {
+            Model.RelatedDossierStartIndex.Value = 1;
+            Model.RelatedDossierEndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformProcessSearch(false);
             // The grid is drawn again at the page that PerformProcessSearch(false) has just reset
             // to 0.
@@ -117,6 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(node.Value, response);
 
                     Model.SelectedRelatedDossiers.Value.AddChildNode(node);
+                    Model.CurrentDossier.Value.RelatedBuyerDossiersIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(id.Value.Value));
                 }
 
                 // Marks the current dossier as related before the pop-up closes and the opener
