@@ -137,6 +137,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Calls the backend service
                 ShowInterestOnProcedureResponseMessage response = client.ShowInterestOnProcedure(request);
 
+                // Checks if the response was a success
+                if (!response.Success)
+                {
+                    // Sets the response message
+                    Model.Message.Value = response.ErrorMessage;
+                    // Sets the message type
+                    Model.MessageType.Value = (int)MessageType.Error;
+
+                    // Returns an empty result
+                    return new EmptyResult();
+                }
+
                 // Transforms the response next step into a StepMetaDataModel
                 StepMetaDataModel dorviFen = ProcedureProfileModelsAdapter.Transform(null, response.DorviFen);
 
@@ -230,8 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             return new EmptyResult();
                         }
 
-                        // Any other failure from the interested call leaves this action. Only the
-                        // not-interested path reports service failures through Model.Message.
+                        // Any other exception from the interested call leaves this action.
                         throw ex;
                     }
                 }
@@ -245,7 +256,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (!feedbackWasSent)
                 {
                     // Check the perspective context
-                    if (Model.CurrentPerspective == ShowInterestPerspectiveEnum.ShowInterestPerspective)
+                    if (Model.CurrentPerspective == ShowInterestPerspectiveEnum.ShowInterestPerspective
+                        && string.IsNullOrEmpty(Model.Message.Value))
                     {
                         // Sets the show interest message
                         Model.Message.Value = string.Format("{0}", new TranslatorValueWrapper
@@ -274,7 +286,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         }.Value, MessageType.Success);
                     }
                 }
-                else
+                else if (string.IsNullOrEmpty(Model.Message.Value))
                 {
                     // Sets the comment successfully message
                     Model.Message.Value = string.Format("{0}", new TranslatorValueWrapper
