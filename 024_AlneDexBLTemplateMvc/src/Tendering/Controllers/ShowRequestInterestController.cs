@@ -97,9 +97,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this.Model.SupplierFeedbackAnswer.Value = string.Empty;
             }
 
-            // The feedback check only fails when the answer has no value at all and its string is
-            // null or empty; a wrapper holding an empty string counts as set and passes.
-            if (checkFeedback && !this.Model.SupplierFeedbackAnswer.HasValue && string.IsNullOrEmpty(this.Model.SupplierFeedbackAnswer.Value))
+            // The feedback check fails when the answer has no value at all or its string is
+            // null or empty.
+            if (checkFeedback && (!this.Model.SupplierFeedbackAnswer.HasValue || string.IsNullOrEmpty(this.Model.SupplierFeedbackAnswer.Value)))
             {
                 canSendFeedback = false;
             }
