@@ -44,9 +44,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 MVCViewFlatTreeData data = new MVCViewFlatTreeData();
                 data.DroppableChildrens = BooleanValueWrapper.FALSE;
 
-                if (Model.ReplyEvaluation.HasValue &&
-                    Model.ReplyEvaluation.Value.Items.HasValue && 
-                    Model.ReplyEvaluation.Value.Items.Value.ChildNodesCount>0)
+                if (Model.SelectedReplyEvaluation.HasValue &&
+                    Model.SelectedReplyEvaluation.Value.Items.HasValue && 
+                    Model.SelectedReplyEvaluation.Value.Items.Value.ChildNodesCount>0)
                 {
                     // Each row is tagged with one criterion of the selected child evaluation.
                     // RefreshCriteriaLine later looks rows up by that criterion.
