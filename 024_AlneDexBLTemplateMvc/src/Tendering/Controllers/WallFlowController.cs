@@ -269,8 +269,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     foreach (var beValueNode in this.Model.Events.Value.ElementAt(0).Value.ChildEvents.Value)
                     {
-                        beValueNode.Value.Clone(true);
-                        this.Model.EventsFull.Value.AddChildNode(beValueNode);
+                        this.Model.EventsFull.Value.AddChildNode(new BusinessEventModelValueNode(beValueNode.Value.Clone(true)));
                     }
                 }
             }
@@ -520,7 +519,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             this.Model.EventsGrid.Value = new NodeBase<BusinessEventModelValueNode>();
             // The wall lists the children of the first root event. Clearing them here and adding
             // the filtered ones at the end replaces the wall content in place.
-            this.Model.Events.Value.ElementAt(0).Value.ChildEvents.Value.ClearChildNodes();
+            var wallEvents = this.Model.Events.Value != null && this.Model.Events.Value.ChildNodesCount > 0 && this.Model.Events.Value.ElementAt(0).Value.ChildEvents.HasValue ? this.Model.Events.Value.ElementAt(0).Value.ChildEvents.Value : null;
+            if (wallEvents != null)
+            {
+                wallEvents.ClearChildNodes();
+            }
             // Removing the stored tree makes InitializeEventsWallElement build new rows for the
             // new content.
             this.Model.RemoveElementData(EVENTS_WALL_DATA_KEY);
@@ -604,7 +607,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             this.Model.EventsGrid.Value.AddChildNodes(grdEvents);
             foreach (var evt in filteredEvents)
             {
-                this.Model.Events.Value.ElementAt(0).Value.ChildEvents.Value.AddChildNode(evt);
+                if (wallEvents != null)
+                {
+                    wallEvents.AddChildNode(evt);
+                }
             }
         }
         private IEnumerable<BusinessEventModelValueNode> GetWallEventsFilteredAndOrdered(Func<BusinessEventModelValueNode, bool> p_filterCondition)
