@@ -559,10 +559,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // Negotiation phases are ignored (null counts as non-negotiation); the
                             // most recently opened remaining phase decides the state.
                             var openningPhasesSorted = openningPhases.Where(o => (o.IsNegotiation == false || o.IsNegotiation == null)).OrderBy(i => i.EffectiveOpeningDateTime).ToList();
-                            OpeningPhaseDataContract openningPhase = openningPhasesSorted.Last();
+                            OpeningPhaseDataContract openningPhase = openningPhasesSorted.LastOrDefault();
                             // The assessment state is converted between enum types by member name,
                             // so both enums must share the names.
-                            state = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract), openningPhase.AssessmentState.Value.ToString());
+                            if (openningPhase != null)
+                                state = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract), openningPhase.AssessmentState.Value.ToString());
                         }
                     }
                 }
