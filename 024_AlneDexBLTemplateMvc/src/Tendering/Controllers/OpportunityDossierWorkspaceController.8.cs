@@ -27,10 +27,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 var folderTree = Model.FindingInSelectFolders.Value;
                 // Matching is case-sensitive string equality on the folder code of each tree
-                // entry.
-                folder.Value = folderTree.FirstOrDefault(f =>
+                // entry. If none matches, the current selection is kept.
+                var matchingFolder = folderTree.FirstOrDefault(f =>
                     f.Value.FolderCode.Value.Equals(folderCode)
-                ).Value;
+                );
+                if (matchingFolder != null)
+                {
+                    folder.Value = matchingFolder.Value;
+                }
             }
             else
             {
