@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         HasChildNodes = false,
                         ContractNoticeUniqueIdentifier = result.ContractNoticeUniqueIdentifier,
 
-                         ShowCheckBox=(this.Model.ShowDeclineOptions.Value.HasValue && this.Model.ShowDeclineOptions.Value.Value && (result.InterestState == (int)OpportunityDossierReactionSelectionDataContract.NotInterested || (result.InterestState == (int)OpportunityDossierReactionSelectionDataContract.Interested && result.CanUnConfirmInterest)) && !this.Model.SelectedFolder.Value.FolderCode.Value.Equals(((int)OpportunityDossierWorkspaceFixedViewsDataContract.All).ToString()))?true:false,
+                         ShowCheckBox=(this.Model.ShowDeclineOptions.Value.HasValue && this.Model.ShowDeclineOptions.Value.Value && (result.InterestState == (int)OpportunityDossierReactionSelectionDataContract.NotInterested || (result.InterestState == (int)OpportunityDossierReactionSelectionDataContract.Interested && result.CanUnConfirmInterest)) && (this.Model.SelectedFolder.Value == null || !this.Model.SelectedFolder.Value.FolderCode.Value.Equals(((int)OpportunityDossierWorkspaceFixedViewsDataContract.All).ToString())))?true:false,
                         HasAmendment= result.HasAmendment
 
 
