@@ -658,18 +658,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
          /// <inheritdoc/>
         protected override StringValueWrapper DecodeHtmlDescription(object arg0)
         {
-            // Wraps the text in a paragraph whose title repeats it, then HTML-decodes the whole
-            // result. For example "a &amp; b" becomes "<p title="a & b">a & b</p>". A null
-            // argument gives null.
+            // Wraps the text in a paragraph whose title repeats it; the stored text is decoded
+            // once and encoded for the page. For example "a &amp; b" becomes
+            // "<p title="a &amp; b">a &amp; b</p>". A null argument gives null.
             if (arg0 != null)
             {
                 var value = arg0 as StringValueNode;
-                value = (StringValueNode)("<p title=\"" + (string)value + "\">" + (string)value);
+                string plainText = HttpUtility.HtmlDecode((string)value);
+                value = (StringValueNode)("<p title=\"" + HttpUtility.HtmlAttributeEncode(plainText) + "\">" + HttpUtility.HtmlEncode(plainText));
                 value = (StringValueNode)((string)value + "</p>");
 
                 if (value.HasValue)
                 {
-                    return new StringValueWrapper(HttpUtility.HtmlDecode(value.Value));
+                    return new StringValueWrapper(value.Value);
                 }
             }
             return null;
