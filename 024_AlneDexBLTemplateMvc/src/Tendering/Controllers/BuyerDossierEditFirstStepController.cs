@@ -1085,6 +1085,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     public ActionResult AddAdditionalLocation(string popupModelKey)
     {
         var selectedLocationModel = this.GetModelInstance<LocationSelectViewInMarketplaceModel>(popupModelKey);
+        if (selectedLocationModel == null)
+        {
+            return new EmptyResult();
+        }
 
         StringValueNode selection = new StringValueNode();
         if (selectedLocationModel.SelectedLocation.HasValue)
