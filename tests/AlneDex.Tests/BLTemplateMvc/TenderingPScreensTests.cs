@@ -96,6 +96,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("id=\"trRegionInvitationTableRow\"[\\s\\S]*id=\"lnkAddRegion\"", body);
         }
 
+        // The procedure edit's additional locations (issue 118): the location popups' call-backs, posted once the popup's stored model
+        // is gone, answer empty; the list's refresh is reached (no second action of its name to choose from) and the add reads no model.
+        [Test]
+        public void TheProcedureEditAdditionalLocationCallBacksAnswerEmptyWithoutThePopupModel()
+        {
+            LoadTheCompanyReference();
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            string form = "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token) + "&popupModelKey=0123456789abcdef";
+
+            body = WebApplication.Post("Tendering/ProcedureEdit/RefreshAdditionalLocationsList", form, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            body = WebApplication.Post("Tendering/ProcedureEdit/AddAdditionalLocation", form, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+        }
+
         // The procedure edit's Save, past its authorization rule, in the tests' process: the edit of DOS-1 opened as its Update opens it
         // (through the business-line Tendering service's stand-in; the company's defaults through the service host's Community companies
         // stand-in, served here at the address the tests' configuration gives that service), the step's save action enabled by the test
