@@ -181,11 +181,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             bool validRun = true;
 
             // The submission is rejected only when the supplier chose to send feedback and the
-            // answer has neither a value nor any text. Choosing not to send never blocks the call,
+            // answer has no value or no text. Choosing not to send never blocks the call,
             // even with an empty answer.
             if ((feedbackWasSent)
-                && (!Model.SupplierFeedbackAnswer.HasValue)
-                && string.IsNullOrEmpty(Model.SupplierFeedbackAnswer.Value))
+                && (!Model.SupplierFeedbackAnswer.HasValue
+                || string.IsNullOrEmpty(Model.SupplierFeedbackAnswer.Value)))
             {
                 // When this is false, no backend call is made. The "write a message" prompt at the
                 // end is shown instead, and the modal stays open.
