@@ -130,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.StartIndex.Value = startIdx + 1;
                 Model.EndIndex.Value = endIdx + 1;
 
-                PerformProcessSearch(false);
+                PerformProcessSearch(Model.FoundBuyerCatalogs != null);
             }
             RefreshGrid(pageNumber);
 
