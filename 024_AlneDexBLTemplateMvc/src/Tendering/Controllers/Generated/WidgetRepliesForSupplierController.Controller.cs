@@ -144,9 +144,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						// mode, the reply type is Negotiation, and the advanced perspective is
 						// active. This is the only branch that checks print mode, so print output
 						// can still show technical and finding rows but never negotiation rows.
-						// IsOnPrintMode.Value.Value is dereferenced with no null check, so the
-						// model must supply that flag before any row is built.
-						if(Equals(this.Model.IsOnPrintMode.Value.Value, false) && Equals(item.Value.Type.Value, AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyTypeDataContract.Negotiation) && Equals(this.Model.CurrentPerspective, WidgetRepliesForSupplierPerspectiveEnum.AdvancedView))
+						// A print-mode flag without a value counts as not matching.
+						if(this.Model.IsOnPrintMode.HasValue && Equals(this.Model.IsOnPrintMode.Value.Value, false) && Equals(item.Value.Type.Value, AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyTypeDataContract.Negotiation) && Equals(this.Model.CurrentPerspective, WidgetRepliesForSupplierPerspectiveEnum.AdvancedView))
 						{
 							var tblRepliesTableRptRepliesRepeaterNegotiationRepliesNotAcceptedItem = new MVCViewRepeaterElementItem(tblRepliesTableRptRepliesRepeaterElement);
 							tblRepliesTableRptRepliesRepeaterNegotiationRepliesNotAcceptedItem.ParentElement = tblRepliesTableRptRepliesRepeaterElement;
