@@ -244,9 +244,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             __elem.Id = string.Format("lnkReplyViewLinkNewTab_{0}", rowIdxRepliesRepeater);
 			__elem.CssClass = @"FenlalioImageOpenNewTabGrey";
             // The new-tab icon shows only when print mode is off and the widget is in the
-            // ResumeView perspective. The print-mode flag is unwrapped twice, so it must hold a
-            // value whenever visibility is evaluated.
-            __elem.IsVisible = new DelegateValueWrapper<bool?>(() => Equals(Model.IsOnPrintMode.Value.Value, false) && Equals(Model.CurrentPerspective, WidgetRepliesForSupplierPerspectiveEnum.ResumeView));
+            // ResumeView perspective. A print-mode flag without a value hides it.
+            __elem.IsVisible = new DelegateValueWrapper<bool?>(() => Model.IsOnPrintMode.HasValue && Equals(Model.IsOnPrintMode.Value.Value, false) && Equals(Model.CurrentPerspective, WidgetRepliesForSupplierPerspectiveEnum.ResumeView));
             __elem.Alt = new StringValueWrapper("Open in New Tab");
 			__elem.ParentElement = parent;
 			
