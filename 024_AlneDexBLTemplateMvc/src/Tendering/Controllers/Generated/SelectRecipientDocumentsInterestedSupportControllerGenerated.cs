@@ -612,7 +612,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		/// <summary>
 		/// This clears the cached element fields so the next initialisation builds a fresh tree.
-		/// The repeater and grid fields are not cleared here.
 		/// </summary>
 		protected virtual void CleanElements()
 		{
@@ -620,10 +619,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			this._divdivSelectedRecipients = null;
 			this._fdsSelectedRecipientsFieldSet2P2Gen = null;
 			this._tblCompaniesMessageRecipientsTable = null;
+			this._tblCompaniesMessageRecipientsTableRptCompaniesMessageRecipientsRepeater = null;
 			this._spnNoneSelected2Gen = null;
 			this._divdivSeparator3 = null;
 			this._spnspanDummyGen = null;
 			this._divdivGrid = null;
+			this._grdCompaniesMatchingResults = null;
 			this._divdivButtons = null;
 			this._btnCancel1Gen = null;
 			this._btnAdd1Gen = null;
@@ -906,9 +907,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		[HttpPost]
 		public System.Web.Mvc.ActionResult CompaniesSearchMatchingResultsGoToPage(Int32 startIdx, Int32 endIdx, Int32 pageNumber, Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaInitActionEnum> currentInitAction, string grdCompaniesMatchingResultsSelection)
 		{
-			// The selection is parsed before the model null check, so unlike Add, this line runs
-			// against this.Model before the controller checks whether it exists.
-			this.Model.SelectedCompaniesMessageRecipients.SetValueFromSelectionList(this.ParseGridSelection(grdCompaniesMatchingResultsSelection));
 			// Only when model storage is off and no model exists is the model rebuilt, with
 			// AvoidCallingInitTransaction set first so that InitializeModel(false) skips the init
 			// transaction.
@@ -917,6 +915,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel(false);
 			}
+			this.Model.SelectedCompaniesMessageRecipients.SetValueFromSelectionList(this.ParseGridSelection(grdCompaniesMatchingResultsSelection));
 			// startIdx, endIdx and pageNumber go to the subclass; currentInitAction is accepted by
 			// the action but never passed on.
 			return CompaniesSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
