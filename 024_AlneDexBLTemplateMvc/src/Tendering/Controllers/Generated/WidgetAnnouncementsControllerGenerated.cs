@@ -860,7 +860,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		/// <summary>
 		/// Clears the cached elements so the next InitializeElements builds them again; the
-		/// repeater field is not cleared here.
+		/// repeater field is cleared too.
 		/// </summary>
 		protected virtual void CleanElements()
 		{
@@ -870,6 +870,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			_divWidgetAnnouncementsContainerSumAnnouncementsDivPadding = null;
 			_spnNoMessages1Gen = null;
 			_divWidgetAnnouncementsContainerSumAnnouncementsDivPaddingTblAnnouncementsList = null;
+			_divWidgetAnnouncementsContainerSumAnnouncementsDivPaddingTblAnnouncementsListRptAnnouncements = null;
 			  
 		}
 		#endregion
