@@ -794,6 +794,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			this._divWidgetOpportunityDocumentsContainerSumDocumentsDivPadding = null;
 			this._spnNoOpportunityDocumentsGen = null;
 			this._divWidgetOpportunityDocumentsContainerSumDocumentsDivPaddingTblTableDocuments = null;
+			this._divWidgetOpportunityDocumentsContainerSumDocumentsDivPaddingTblTableDocumentsRptDocumentsList = null;
 			this._btnNewGen = null;
 		}
 		
