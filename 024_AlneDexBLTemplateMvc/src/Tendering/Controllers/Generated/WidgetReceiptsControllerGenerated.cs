@@ -719,6 +719,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			this._divWidgetRepliesContainerSumReceiptsDivPadding = null;
 			this._spnNoReceiptsGen = null;
 			this._divWidgetRepliesContainerSumReceiptsDivPaddingTblReceiptsList = null;
+			this._divWidgetRepliesContainerSumReceiptsDivPaddingTblReceiptsListRptReceiptsList = null;
 		}
 		
 		protected override void SetModelDefaultValues()
