@@ -1411,6 +1411,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // Issue 118: an invitation that the service refuses (the business-line Tendering service's plain stand-in reports no success)
+        // leaves the invitation's counters as they were, so inviting again does not count the company twice.
+        [Test]
+        public void ARefusedInvitationLeavesTheInvitedCountersAsTheyWere()
+        {
+            var controller = OnInvitationOfARequest(System.DateTime.UtcNow.AddDays(10));
+            controller.Model.CurrentInvitation.Value.InvitationScope.Value = AlneDex.Services.Marketplace.Contracts.Tendering.InvitationScopeTypeDataContract.DirectSelfOnly;
+            // Each invitation is logged (the business log of this test process, hosted here as the events helper's tests do).
+            var loggingHost = new System.ServiceModel.ServiceHost(typeof(global::ServiceHost.LoggingServiceStandIn), new System.Uri("http://127.0.0.1:18702/Logging"));
+            loggingHost.AddServiceEndpoint(typeof(Fenlalio.CommonLibrary.Services.Contracts.Logging.ILoggingService), new System.ServiceModel.BasicHttpBinding(), string.Empty);
+            System.Threading.Tasks.Task.Run(() => loggingHost.Open()).Wait();
+            try
+            {
+                Assert.That(controller.AddModal("C1"), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.AddModal("C1"), Is.InstanceOf<EmptyResult>());
+            }
+            finally
+            {
+                loggingHost.Close();
+            }
+
+            Assert.That(controller.Model.CurrentInvitation.Value.NumberInvitedCompanies.Value, Is.EqualTo(0));
+            Assert.That(controller.Model.CurrentInvitation.Value.NumberDirectInvitedCompanies.Value, Is.EqualTo(0));
+        }
+
         // The dialog in a request, on its model holding a request of the procedure edit whose replies are due at the given date, with
         // its invitation, an empty search form and no result, and no company selected.
         private static InviteMoreSuppliersController OnInvitationOfARequest(System.DateTime repliesDue)
