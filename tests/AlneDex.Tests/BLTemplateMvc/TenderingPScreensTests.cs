@@ -265,6 +265,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"btnOpen\"", body);
         }
 
+        // The redirect to the comparative analysis of an inbox whose buyer dossier the Tendering service does not find (its plain
+        // stand-in answers no dossier): nothing is committed and no redirect is written.
+        [Test]
+        public void TheProcedureInboxDoesNotRedirectToComparativeAnalysisWithoutItsDossier()
+        {
+            var output = new System.IO.StringWriter();
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(new Mock<HttpRequestBase>().Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new InboxEdit();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureInboxEditModel(ProcedureInboxEditInitActionEnum.View, ProcedureInboxEditPerspectiveEnum.PhasesView);
+            controller.Model.CurrentInbox.Value = new ProcedureInboxModel();
+            controller.Model.CurrentInbox.Value.BuyerDossierUniqueIdentifier.Value = "BD-404";
+            controller.Model.CurrentInbox.Value.PPI.Value = "PPI-404";
+            controller.Model.BuyerDossierCurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+
+            Assert.That(controller.RedirectToComparativeAnalysisOf(), Is.InstanceOf<EmptyResult>());
+            Assert.That(output.ToString(), Is.Empty);
+        }
+
+        private class InboxEdit : ProcedureInboxEditController
+        {
+            public ActionResult RedirectToComparativeAnalysisOf() => RedirectToComparativeAnalysisInternal();
+        }
+
         // The procedure events subscription of a procedure profile instance: the business-line Tendering service's stand-in answers
         // the instance asked for with no event saved for it yet and no alert group: the page shows the instance and its subscription
         // table with its header alone; saving it answers with its Save buttons redrawn.
