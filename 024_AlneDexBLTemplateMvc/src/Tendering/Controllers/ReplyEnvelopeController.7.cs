@@ -246,10 +246,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 contextMenu.Links.Add(lnkRemoveQuestionalDocument);
             }
             // Visibility is evaluated once, here, while the menu is being built, and the whole
-            // menu shows only when more than one option is visible. A row with exactly one visible
-            // option, or with none, gets no menu at all. In the View perspective without a sales
-            // contract parent, no links are added, so the menu is always hidden there.
-            if (contextMenu.Links.Count(x => x.IsVisible.Value.Value == true) > 1)
+            // menu shows only when at least one option is visible. A row with no visible option
+            // gets no menu at all. In the View perspective without a sales contract parent, no
+            // links are added, so the menu is always hidden there.
+            if (contextMenu.Links.Count(x => x.IsVisible.Value.Value == true) > 0)
             {
                 // Once the menu has passed the count check, its visibility is re-evaluated through
                 // CanLockQuestionnaire, the same rule that governs the change and remove links.
