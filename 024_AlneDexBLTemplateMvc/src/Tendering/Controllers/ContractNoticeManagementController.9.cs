@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             var selection = new StringValueNode();
 
-            if (categoryModel.SelectedCategories.HasValue)
+            if (categoryModel != null && categoryModel.SelectedCategories.HasValue)
             {
                 categoryModel.SelectedCategories.Value.Each((StringValueNode item) => selection.AddChildNode(item));
             }
