@@ -795,7 +795,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             CategoryTreeViewModel model = this.GetModelInstance<CategoryTreeViewModel>(this.SelectCategoryPopupModelKey);
     
-            if (model.SelectedCategories.HasValue && model.SelectedCategories.Value.ChildNodesCount > 0)
+            if (model != null && model.SelectedCategories.HasValue && model.SelectedCategories.Value.ChildNodesCount > 0)
             {
                 foreach (var selectedCategory in model.SelectedCategories.Value.ChildNodes)
                 {
