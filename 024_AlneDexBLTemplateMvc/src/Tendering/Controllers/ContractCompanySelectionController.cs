@@ -517,7 +517,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         protected override ActionResult OnCategorySelectedInternal()
         {
             CategoryTreeViewModel treeCategories = this.GetModelInstance<CategoryTreeViewModel>(OnCategorySelectedPopupModelKey);
-            if (treeCategories.SelectedCategories.HasValue && treeCategories.SelectedCategories.Value.ChildNodesCount > 0)
+            if (treeCategories != null && treeCategories.SelectedCategories.HasValue && treeCategories.SelectedCategories.Value.ChildNodesCount > 0)
             {
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode item in treeCategories.SelectedCategories.Value.ChildNodes)
                 {
