@@ -225,7 +225,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Reset so a selection from a prior call on the same instance cannot leak in.
             selection = new StringValueNode();
-            if (selectorModel.SelectedCategories.HasValue)
+            if (selectorModel != null && selectorModel.SelectedCategories.HasValue)
                 selectorModel.SelectedCategories.Value.Each(item => selection.AddChildNode(item));
 
             // An empty tree selection leaves the main category unchanged.
@@ -265,7 +265,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Reset so no selection from an earlier call carries over.
             selectionCALVALIO = new StringValueNode();
-            if (selectorModel.SelectedCategories.HasValue)
+            if (selectorModel != null && selectorModel.SelectedCategories.HasValue)
                 selectorModel.SelectedCategories.Value.Each(item => selectionCALVALIO.AddChildNode(item));
 
             // Nothing selected leaves the second category criterion untouched.
