@@ -424,7 +424,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             var model = GetModelInstance<AlneDex.CommonBusiness.Mvc.Categories.Models.CategoryTreeViewModel>(popupModelKey);
             selectionCategories = new NodeBase<StringValueNode>();
-            if (model.SelectedCategories.HasValue)
+            if (model != null && model.SelectedCategories.HasValue)
             {
                 model.SelectedCategories.Value.Each(item => {
                     selectionCategories.AddChildNode(item);
