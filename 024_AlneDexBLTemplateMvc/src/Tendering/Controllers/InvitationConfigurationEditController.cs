@@ -447,7 +447,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             long? groupResult = null;
 
-            if (pipModel.SelectedCategories.HasValue && pipModel.SelectedCategories.Value.ChildNodesCount > 0)
+            if (pipModel != null && pipModel.SelectedCategories.HasValue && pipModel.SelectedCategories.Value.ChildNodesCount > 0)
             {
                 using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
