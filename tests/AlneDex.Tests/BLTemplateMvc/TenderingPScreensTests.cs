@@ -658,7 +658,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // Confirming the reply assessment edit makes the assessment in course (bound anew as a copy of the stored draft) the analysis' one draft,
         // on the procedure assessment and at the analysis' state, the earlier draft restartable; it saves the analysis with the
-        // business-line Tendering service (its plain stand-in reports no success) and tells it was created.
+        // business-line Tendering service (its plain stand-in reports no success) and tells it could not be saved.
         [Test]
         public void ConfirmingTheReplyAssessmentKeepsOneDraftAndMakesTheEarlierOneRestartable()
         {
@@ -686,7 +686,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(current.BaseState.Value, Is.EqualTo(ReplyAssessmentStateDataContract.Draft));
             Assert.That(current.ProcedureAssessmentUniqueIdentifier.Value, Is.EqualTo("PA-1"));
             Assert.That(current.ReplyAnalysisAssessmentState.Value, Is.EqualTo("Qualified"));
-            Assert.That(controller.Messages.Select(m => m.ToString()), Has.Member("Assessment created sussessfully!"));
+            Assert.That(controller.Messages.Select(m => m.ToString()), Has.Member("Assessment could not be saved."));
         }
 
         // The envelope configuration of a request, as the procedure edit's links open it (Update?requestId=..): the business-line
@@ -1559,6 +1559,14 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.PublicOperationName), Is.False);
             model.Ride.Value.Name.Value = "Joint bid";
             Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.Name), Is.True);
+        }
+
+        // The rides' category popup calling back with a key that finds no popup model (expired) selects nothing; it threw before.
+        [Test]
+        public void TheRidesCategoryCallbackWithAnExpiredPopupKeySelectsNothing()
+        {
+            var controller = InRequest(new PublicOperationsRidesManagementController(), (PublicOperationsRidesManagementModel)null, new System.IO.StringWriter());
+            Assert.That(controller.CategoryCodeAutoCompleteAction("expired"), Is.InstanceOf<EmptyResult>());
         }
 
         private class RidesManagement : PublicOperationsRidesManagementController

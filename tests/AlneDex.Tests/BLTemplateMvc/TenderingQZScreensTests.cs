@@ -2395,6 +2395,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("Template 50", grid);
         }
 
+        // A related template id that names no document of the list ("41|99") is passed over; View no longer fails on it.
+        [Test]
+        public void TheReplyRelatedDocumentsPassOverATemplateNotInTheList()
+        {
+            var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection());
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
+            controller.Model.AllDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
+            foreach (var template in new[] { new { Id = 12L, Related = "41|99" }, new { Id = 41L, Related = "" } })
+            {
+                var document = new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModel();
+                document.DocumentTemplateId.Value = template.Id;
+                document.RelatedDocuments.Value = template.Related;
+                controller.Model.AllDocuments.Value.AddChildNode(new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode(document));
+            }
+
+            Assert.That(controller.View(12), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.RelatedDocuments.Value.Select(d => d.Value.DocumentTemplateId.Value), Is.EqualTo(new long?[] { 41 }));
+        }
+
         // Under a credits rule that the company's credits do not cover, showing the related documents is refused with the credits
         // message, the list left as it was.
         [Test]
@@ -3587,6 +3606,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.FenlalioReceipt.Value.Attachments.IsVisible, Is.False);
             Assert.That(controller.Model.FenlalioReceipt.Value.NumberOfAttachements.IsVisible, Is.False);
             Assert.That(controller.Model.FenlalioReceipt.Value.IsSigned.IsVisible, Is.True);
+        }
+
+        // A receipt attachment's business line without a '/' ("Roads") is shown whole; it aborted the receipt's rendering before.
+        [Test]
+        public void AReceiptAttachmentsBusinessLineWithoutASlashIsShownWhole()
+        {
+            var controller = InRequest(new ReceiptDisplayController(), new NameValueCollection());
+            controller.Model = new ReceiptDisplayModel(ReceiptDisplayInitActionEnum.Index, ReceiptDisplayPerspectiveEnum.ReceiptDisplay);
+            var attachment = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel();
+            attachment.Description.Value = "Roads";
+
+            var span = controller.InitializeBLDescriptionColP2GenBLDescriptionElement(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(null, null),
+                new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode(attachment), 0);
+
+            Assert.That(span.Text.Value, Is.EqualTo("Roads"));
         }
 
         // Under a credits rule on opening the receipt display, a company without the credits is refused with the insufficient-credits
