@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				&& Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstParam = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -161,14 +161,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).UniqueIdentifier.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "UniqueIdentifier", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).UniqueIdentifier);
+				sb.AppendFormat("{0}={1}", "UniqueIdentifier", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).UniqueIdentifier)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Reference.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "Reference", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Reference);
+				sb.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).Reference)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
@@ -182,35 +182,35 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).RequestName.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "RequestName", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).RequestName);
+				sb.AppendFormat("{0}={1}", "RequestName", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).RequestName)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).SupplierCompany.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "SupplierCompany", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).SupplierCompany);
+				sb.AppendFormat("{0}={1}", "SupplierCompany", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).SupplierCompany)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).DocumentUniqueIdentifier.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "DocumentUniqueIdentifier", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).DocumentUniqueIdentifier);
+				sb.AppendFormat("{0}={1}", "DocumentUniqueIdentifier", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).DocumentUniqueIdentifier)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateFrom.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "CreateDateFrom", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateFrom);
+				sb.AppendFormat("{0}={1}", "CreateDateFrom", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateFrom)));
 				isFirstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue
 				&& ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateTo.HasValue)
 			{
 				sb.Append(isFirstParam ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "CreateDateTo", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateTo);
+				sb.AppendFormat("{0}={1}", "CreateDateTo", Uri.EscapeDataString(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierEvaluationIndexedSearchQueryParametersModelGenerated) Model.SearchCriteria.Value).CreateDateTo)));
 				isFirstParam = false;
 			}
 
