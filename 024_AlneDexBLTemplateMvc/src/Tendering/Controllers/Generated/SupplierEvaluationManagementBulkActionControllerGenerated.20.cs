@@ -313,8 +313,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>An EmptyResult.</returns>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Value is cast to bool below, so it must not be null when this toggle runs.
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            // A null flag counts as false, so the cast to bool below always finds a value.
+            this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
 
             // The widget is rebuilt before ShowAdvancedSearch is set, because the rebuild would
             // otherwise overwrite the new value.
