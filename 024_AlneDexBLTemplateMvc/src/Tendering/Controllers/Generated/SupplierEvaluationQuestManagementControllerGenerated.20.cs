@@ -592,13 +592,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			// This flips the stored flag and does not take it from the request, so two toggles in
 			// a row bring the screen back to where it started.
-			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+			Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
 
 			// The search widget element is rebuilt before its ShowAdvancedSearch flag is set, so
 			// the widget is written out with the new state and not the one it was built with.
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-			// DisplayAdvancedParams must hold a value here. Negating a null bool? gives null
-			// again, and reading .Value on it would throw InvalidOperationException.
+			// A null flag counts as false above, so DisplayAdvancedParams holds a value here.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
 			WriteSearchWidget();
 			return new EmptyResult();
