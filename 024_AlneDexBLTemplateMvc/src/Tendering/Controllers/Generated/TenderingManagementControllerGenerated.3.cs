@@ -161,11 +161,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The screen code is registered before the span that uses a key under it is built;
             // AddIfNew keeps it listed once however many rows call this.
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.UserTaskState");
-            // Unlike the other cells, this dereferences item.Value.TaskState.Value before any
-            // HasValue check, so an item without a value or a null TaskState fails here, even
-            // though Text below is guarded. The key is the screen code plus the state value, so
-            // each state gets its own text entry.
-            var localInstanceOfMVCViewSpan = new MVCViewSpan("Marketplace.Tendering.UserTaskState." + item.Value.TaskState.Value.ToString())
+            // The key is the screen code plus the state value, so each state gets its own text
+            // entry; an item without a value or without a TaskState gets no key and an empty cell.
+            var localInstanceOfMVCViewSpan = new MVCViewSpan(item.HasValue && item.Value.TaskState.HasValue ? "Marketplace.Tendering.UserTaskState." + item.Value.TaskState.Value.ToString() : (string)null)
             {
                 Controller = this,
                 Id = $"grdTaskList_tdTaskStateCol_spnTaskState_{rowIdxTaskList}",
