@@ -192,19 +192,19 @@ return new EmptyResult();
     protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
     {
                             // Uses the same rule as the results list: it reads SearchCriteria and
-                            // MatchingResult, not CustomQueryResult, and refetches only when the
+                            // CustomQueryResult, and refetches only when the
                             // requested end lies past both the loaded rows and the current end
                             // index.
                             var idx = Model.SearchCriteria.Value.EndIdx.Value;
             int end = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-if(Model.MatchingResult.Value == null || (idx > Model.MatchingResult.Value.ChildNodesCount  &&idx > end))
+if(Model.CustomQueryResult.Value == null || (idx > Model.CustomQueryResult.Value.ChildNodesCount  &&idx > end))
 
 {
     Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
     Model.EndIndex.Value = (int)idx + 1;
-    PerformSearch(ModelStorageEnabled);
+    PerformCustomSearch();
 }
-RefreshMatchingResultsGrid((int)Model.PageNumber.Value.Value);
+RefreshCustomSearchGrid((int)Model.PageNumber.Value.Value);
 return new EmptyResult();
     }
         
