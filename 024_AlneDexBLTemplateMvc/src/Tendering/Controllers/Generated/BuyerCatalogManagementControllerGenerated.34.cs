@@ -199,15 +199,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             Int64? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             Int32 endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // Uses the same paging rule as ResultListGoToPageInternal, based on the standard
-            // matching results rather than the custom query results.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex))
+            // Uses the same paging rule as ResultListGoToPageInternal, based on the custom query
+            // results.
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > endIndex))
             {
                 Model.StartIndex.Value = (Int32)(Model.SearchCriteria.Value.StartIdx.Value + 1);
                 Model.EndIndex.Value = (Int32)endIdx.Value + 1;
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new global::System.Web.Mvc.EmptyResult();
         }
         #endregion
