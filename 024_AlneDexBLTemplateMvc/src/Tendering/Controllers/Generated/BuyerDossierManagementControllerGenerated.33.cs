@@ -268,17 +268,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // one copy should be mirrored in the other.
             long? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int noOfMatching2Display = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : 10;
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > noOfMatching2Display))
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > noOfMatching2Display))
             {
                 // Converts the criteria indexes with a +1 shift. StartIdx must have a value and
                 // both indexes must fit in an int.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
             // PageNumber must have a value, because .Value throws on null.
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         
