@@ -127,12 +127,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			long? endIndex = Model.SearchCriteria.Value.EndIdx.Value;
 			int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-			if (Model.MatchingResult.Value == null || !(endIndex > Model.MatchingResult.Value.ChildNodesCount && endIndex > pageSize)) {		
+			if (Model.CustomQueryResult.Value == null || !(endIndex > Model.CustomQueryResult.Value.ChildNodesCount && endIndex > pageSize)) {		
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)endIndex.Value + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 		
