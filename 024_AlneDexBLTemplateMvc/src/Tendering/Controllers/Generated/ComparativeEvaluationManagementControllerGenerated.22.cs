@@ -165,14 +165,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			int gridPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			// Same rule as the result list paging: fetch only when the requested end exceeds both
 			// the loaded rows and one page.
-			if(Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > gridPageSize))
+			if(Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > gridPageSize))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)endIdx + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 			// Throws if PageNumber has no value; callers must set it before paging.
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
