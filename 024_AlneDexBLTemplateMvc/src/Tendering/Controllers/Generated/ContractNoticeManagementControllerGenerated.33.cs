@@ -353,20 +353,20 @@ Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<ContractIndexedSearch
         {
             long? currentEndPageIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // Paging here is decided on MatchingResult, as in ResultListGoToPageInternal, not on
-            // CustomQueryResult, and the grid refreshed below is the matching results grid.
-            if ((Model.MatchingResult.Value == null) || 
-                    ((currentEndPageIdx > Model.MatchingResult.Value.ChildNodesCount) && (currentEndPageIdx > pageSize)))
+            // Paging here is decided on CustomQueryResult, by the rule of ResultListGoToPageInternal,
+            // and the grid refreshed below is the custom query grid.
+            if ((Model.CustomQueryResult.Value == null) || 
+                    ((currentEndPageIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (currentEndPageIdx > pageSize)))
             {
                 // The zero-based criteria indexes are converted to the model's one-based
                 // StartIndex and EndIndex, so criteria 0..19 become 1..20.
                 Model.StartIndex.Value = ((int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1);
 			    Model.EndIndex.Value = (int)currentEndPageIdx.Value + 1;
                 // perform search
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-			// refresh the matching results grid
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			// refresh the custom query grid
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             
             return new EmptyResult();
         }
