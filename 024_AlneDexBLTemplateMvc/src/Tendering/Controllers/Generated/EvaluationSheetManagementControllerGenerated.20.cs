@@ -134,9 +134,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Nullable<long> endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             long pageSize = (Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             if (
-                Model.MatchingResult.Value == null
+                Model.CustomQueryResult.Value == null
                 ||
-                (endIdx > Model.MatchingResult.Value.ChildNodesCount
+                (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
                 &&
                 endIdx > pageSize)
             )
@@ -145,11 +145,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // up before the search is repeated.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int?)(endIdx.Value + 1);
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            // This refreshes the matching-results grid with the current page number, which must be
+            // This refreshes the custom query grid with the current page number, which must be
             // set.
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
