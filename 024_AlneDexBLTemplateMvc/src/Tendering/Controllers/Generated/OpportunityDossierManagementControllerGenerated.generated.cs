@@ -121,19 +121,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// Fetches a new block only when nothing is loaded yet, or when the requested end index
 			// lies past both the rows already held and the current end index (10 if unset).
 			// Otherwise the page is served from the rows already in the model.
-			if (Model.MatchingResult.Value == null || (customQueryResultGridGoToPageInternalResultEndIdx > Model.MatchingResult.Value.ChildNodesCount && customQueryResultGridGoToPageInternalResultEndIdx > currentEndIndex))
+			if (Model.CustomQueryResult.Value == null || (customQueryResultGridGoToPageInternalResultEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && customQueryResultGridGoToPageInternalResultEndIdx > currentEndIndex))
 			{
 				// Both bounds are shifted by one when copied from the criteria to the model, e.g.
 				// criteria 20..29 become model indexes 21..30. This assumes StartIdx has a value
 				// whenever a fetch happens.
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
 				Model.EndIndex.Value = (int)customQueryResultGridGoToPageInternalResultEndIdx.Value + 1;
-				// The fetch only reuses stored model state when model storage is enabled.
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 			// Unlike the ordering action, this assumes PageNumber is set and does not fall back to
 			// page 0.
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
 			return new EmptyResult();
 		}
