@@ -247,14 +247,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
 	    long? endIx = Model.SearchCriteria.Value.EndIdx.Value;
 	    int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-	    // The same fetch test as the ResultList grid: it reads MatchingResult and calls
-	    // PerformSearch, not the custom query result.
-	    if (Model.MatchingResult.Value == null || (endIx > Model.MatchingResult.Value.ChildNodesCount && endIx > pageSize)) {
+	    // The same fetch test as the ResultList grid, on the custom query result.
+	    if (Model.CustomQueryResult.Value == null || (endIx > Model.CustomQueryResult.Value.ChildNodesCount && endIx > pageSize)) {
 		Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 		Model.EndIndex.Value = (int)endIx.Value + 1;
-		PerformSearch(ModelStorageEnabled);
+		PerformCustomSearch();
 	    }
-	    RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+	    RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 	    return new EmptyResult();
 	}
 
