@@ -260,18 +260,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             int gridSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             // Same rule as the result list: fetch only when no rows are held, or when the total is
-            // larger than both the rows held and one page. It reads MatchingResult and
-            // PerformSearch, not the custom query result.
-            if (Model.MatchingResult.Value == null ||
-                (totalNumberOfResults > Model.MatchingResult.Value.ChildNodesCount &&
+            // larger than both the rows held and one page, on the custom query result.
+            if (Model.CustomQueryResult.Value == null ||
+                (totalNumberOfResults > Model.CustomQueryResult.Value.ChildNodesCount &&
                 totalNumberOfResults > gridSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)totalNumberOfResults + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
