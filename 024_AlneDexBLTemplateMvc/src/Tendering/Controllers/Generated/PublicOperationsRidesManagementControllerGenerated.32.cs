@@ -198,18 +198,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
             long? matchingResultsSize = this.Model.SearchCriteria.Value.EndIdx.Value;
             int currentPageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (((this.Model.MatchingResult.Value == null) 
-                        || ((matchingResultsSize > this.Model.MatchingResult.Value.ChildNodesCount) 
+            if (((this.Model.CustomQueryResult.Value == null) 
+                        || ((matchingResultsSize > this.Model.CustomQueryResult.Value.ChildNodesCount) 
                         && (matchingResultsSize > currentPageSize)))) {
                 // This follows the same index shift as the result list: the posted start and end
                 // indices are each raised by one before the search.
                 this.Model.StartIndex.Value = ((int)(this.Model.SearchCriteria.Value.StartIdx.Value + 1));
                 this.Model.EndIndex.Value = ((int)(matchingResultsSize.Value + 1));
-                this.PerformSearch((this.ModelStorageEnabled == true));
+                this.PerformCustomSearch();
             }
-            // This redraws the matching results grid at the stored page. PageNumber must be set
+            // This redraws the custom query grid at the stored page. PageNumber must be set
             // before this call.
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         
