@@ -258,18 +258,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             long? EndIndex = base.Model.SearchCriteria.Value.EndIdx.Value;
             int endIndex = base.Model.EndIndex.HasValue ? base.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // The guard tests MatchingResult and PerformSearch runs the regular search, so this
-            // paging follows the same rules as the receipt grid.
-            if (base.Model.MatchingResult.Value == null || (EndIndex > base.Model.MatchingResult.Value.ChildNodesCount && EndIndex > endIndex))
+            // The guard tests CustomQueryResult and PerformCustomSearch runs the folder's query;
+            // this paging follows the same rules as the receipt grid.
+            if (base.Model.CustomQueryResult.Value == null || (EndIndex > base.Model.CustomQueryResult.Value.ChildNodesCount && EndIndex > endIndex))
             {
                 // Go to the next
                 base.Model.StartIndex.Value = (int)(base.Model.SearchCriteria.Value.StartIdx.Value + 1);
                 // Same one-based shift as in the receipt grid paging, so the service and the grid
                 // agree on row positions.
                 base.Model.EndIndex.Value = (int)EndIndex.Value + 1; // For some reason Tablebuilder uses an index starting on 0 while the webservices use 1
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
         /// <summary>
