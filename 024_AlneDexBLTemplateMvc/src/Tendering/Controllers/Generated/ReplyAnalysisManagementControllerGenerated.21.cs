@@ -198,21 +198,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         
         /// <summary>
-        /// Paging for the custom query grid follows the same rule as ResultListGoToPageInternal: it
-        /// checks and refreshes MatchingResult and SearchCriteria, not CustomQueryResult.
+        /// Paging for the custom query grid follows the same rule as ResultListGoToPageInternal, on
+        /// CustomQueryResult and SearchCriteria.
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
             var queryEndRowIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || (queryEndRowIdx > Model.MatchingResult.Value.ChildNodesCount && queryEndRowIdx > pageSize))
+            if (Model.CustomQueryResult.Value == null || (queryEndRowIdx > Model.CustomQueryResult.Value.ChildNodesCount && queryEndRowIdx > pageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)queryEndRowIdx.Value + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
