@@ -118,14 +118,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridGoToPageInternal() {
             System.Nullable<long> endIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
             int _pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (((this.Model.MatchingResult.Value == null) 
-                        || ((endIdx > this.Model.MatchingResult.Value.ChildNodesCount) 
+            if (((this.Model.CustomQueryResult.Value == null) 
+                        || ((endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount) 
                             && (endIdx > _pageSize)))) {
                 this.Model.StartIndex.Value = (int)(this.Model.SearchCriteria.Value.StartIdx.Value + 1);
                 this.Model.EndIndex.Value = (int)(endIdx.Value + 1);
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
         #endregion
