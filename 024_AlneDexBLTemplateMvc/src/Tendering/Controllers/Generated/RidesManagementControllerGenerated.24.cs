@@ -273,16 +273,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             int epp = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             // This uses the same refetch rule as ResultListGoToPageInternal. It tests
-            // MatchingResult and calls PerformSearch, not CustomQueryResult and
-            // PerformCustomSearch.
-            if(Model.MatchingResult.Value == null || (endIndex > Model.MatchingResult.Value.ChildNodesCount && endIndex > epp))
+            // CustomQueryResult and calls PerformCustomSearch.
+            if(Model.CustomQueryResult.Value == null || (endIndex > Model.CustomQueryResult.Value.ChildNodesCount && endIndex > epp))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIndex + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
 
