@@ -3397,6 +3397,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("<div id=\"wallEventsWall\">\\s*<table>\\s*<tr>\\s*<th></th><th></th>\\s*</tr>\\s*</table>", body);
         }
 
+        // The wall of a document with no event refreshed (its filter and order left unset, as the wall's drop-downs send them
+        // before a choice) is drawn again, still empty, and the request does not fail.
+        [Test]
+        public void TheWallFlowRefreshesAWallWithNoEvent()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WallFlow/View?docUniqueIdentifier=D1&requestUniqueIdentifier=R1&isBuyerSide=true", out status);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            body = WebApplication.Get("Tendering/WallFlow/SwitchToWallView?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            body = WebApplication.Get("Tendering/WallFlow/RefreshEvents?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+        }
+
         // The display of a reply (a ride), opened on its identifier as the public operation rides' management links it: the
         // business-line Tendering service's plain stand-in gives no reply, so its general information shows no public operation and
         // no ride name; going to its questionnaire step shows that step in the place of the general information.
