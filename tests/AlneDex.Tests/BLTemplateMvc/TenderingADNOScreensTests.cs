@@ -1411,7 +1411,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
-        // Issue 118: an invitation that the service refuses (the business-line Tendering service's plain stand-in reports no success)
+        // An invitation that the service refuses (the business-line Tendering service's plain stand-in reports no success)
         // leaves the invitation's counters as they were, so inviting again does not count the company twice.
         [Test]
         public void ARefusedInvitationLeavesTheInvitedCountersAsTheyWere()

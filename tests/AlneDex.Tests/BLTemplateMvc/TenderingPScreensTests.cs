@@ -96,7 +96,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("id=\"trRegionInvitationTableRow\"[\\s\\S]*id=\"lnkAddRegion\"", body);
         }
 
-        // The procedure edit's additional locations (issue 118): the location popups' call-backs, posted once the popup's stored model
+        // The procedure edit's additional locations: the location popups' call-backs, posted once the popup's stored model
         // is gone, answer empty; the list's refresh is reached (no second action of its name to choose from) and the add reads no model.
         [Test]
         public void TheProcedureEditAdditionalLocationCallBacksAnswerEmptyWithoutThePopupModel()
@@ -1561,7 +1561,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidation.Validate(model.Ride.Value.Name), Is.True);
         }
 
-        // The rides' category popup calling back with a key that finds no popup model (expired) selects nothing; it threw before.
+        // The rides' category popup calling back with a key that finds no popup model (expired) selects nothing.
         [Test]
         public void TheRidesCategoryCallbackWithAnExpiredPopupKeySelectsNothing()
         {

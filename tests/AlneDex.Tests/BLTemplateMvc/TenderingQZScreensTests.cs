@@ -2395,7 +2395,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("Template 50", grid);
         }
 
-        // A related template id that names no document of the list ("41|99") is passed over; View no longer fails on it.
+        // A related template id that names no document of the list ("41|99") is passed over.
         [Test]
         public void TheReplyRelatedDocumentsPassOverATemplateNotInTheList()
         {
@@ -3623,7 +3623,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.FenlalioReceipt.Value.IsSigned.IsVisible, Is.True);
         }
 
-        // A receipt attachment's business line without a '/' ("Roads") is shown whole; it aborted the receipt's rendering before.
+        // A receipt attachment's business line without a '/' ("Roads") is shown whole.
         [Test]
         public void AReceiptAttachmentsBusinessLineWithoutASlashIsShownWhole()
         {
