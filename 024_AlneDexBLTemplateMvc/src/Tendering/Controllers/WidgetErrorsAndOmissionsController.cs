@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     request.RequestUniqueIdentifier = Model.RequestUniqueIdentifier;
                     request.SupplierPPI = Model.SupplierPPIUniqueIdentifier;
                     request.BuyerPPI = Model.BuyerPPIUniqueIdentifier;
-                    request.MessageSide = MessageOriginSideDataContract.Supplier;
+                    request.MessageSide = Model.IsBuyerSide.Value == true ? MessageOriginSideDataContract.Buyer : MessageOriginSideDataContract.Supplier;
                     request.OpportunityUniqueIdentifier = Model.DossierUniqueIdentifier;
                     request.MessageBoxUniqueName = CreateMessageMessageBoxName;
                     request.CompanyCode = CurrentUserContext.CurrentCompanyCode;
