@@ -265,7 +265,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 req.ProcedureLink = Request.RawUrl;
                 req.MessageRecipientGroup = MessageRecipientsGroupValue.Value;
 
-                req.ActiveRequestUniqueIdentifier = Model.RequestUniqueIdentifier;
+                req.ActiveRequestUniqueIdentifier = Model.RequestUniqueIdentifier.Value;
 
                 response = context.BuyerDossierWorkAreaCreateGeneralMessage(req);
             }
