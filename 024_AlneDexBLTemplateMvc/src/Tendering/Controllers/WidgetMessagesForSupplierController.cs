@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					BuyerPPI = this.Model.CurrentContractNotice.Value.PPI.Value,
 					MessageSide = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract.SupplierToBuyer,
 					ProcedureDescrition = this.Model.CurrentDossier.Value.Name.Value,
-					ProcedureLink = Request.RawUrl,
+					ProcedureLink = this.Model.CurrentUrl.Value,
 					RequestUniqueIdentifier = this.Model.CurrentContractNotice.Value.RequestUniqueIdentifier.Value,
 					ProcedureReference = this.Model.CurrentContractNotice.Value.RequestReference.Value
 				});
