@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			{
 				CompanyName = GetCompanyByCode(UserCode.Value);
 			}
-			if (!String.IsNullOrWhiteSpace(CompanyName))
+			if (!String.IsNullOrWhiteSpace(UserName))
 			{
 				userAndCompanyName.Append(UserName);
 			}
