@@ -220,6 +220,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult SearchCompaniesInternal()
         {
+            Model.CompaniesToInviteStartIndex.Value = 1;
+            Model.CompaniesToInviteEndIndex.Value =
+                int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformSearch(false);
             // A new search always shows the first page.
             RefreshCompaniesGrid(0);
@@ -234,6 +237,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // Past the loaded rows, the next fetch starts one after the current end index, so
                 // rows already held are not asked for again.
+                if (!Model.CompaniesToInviteEndIndex.HasValue || Model.CompaniesToInviteEndIndex.Value == null)
+                    Model.CompaniesToInviteEndIndex.Value =
+                        int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
                 Model.CompaniesToInviteStartIndex.Value = Model.CompaniesToInviteEndIndex.Value + 1;
                 var prevEndIdx = Model.CompaniesToInviteEndIndex.Value.Value;
                 // The new end index is either the page's end index or the old end plus
