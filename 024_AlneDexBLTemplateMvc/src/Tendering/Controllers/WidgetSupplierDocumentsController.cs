@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     var procedureRequest = svc.GetProcedureRequestByBuyerDossierUniqueIdentifier(request);
 
-                    if(procedureRequest != null && procedureRequest.QueryResult != null)
+                    if(procedureRequest != null && procedureRequest.QueryResult != null && procedureRequest.QueryResult.Items.Any())
                     {
                         // When several procedure requests come back for the dossier, only the last
                         // one in the returned order supplies the identifier and reference.
