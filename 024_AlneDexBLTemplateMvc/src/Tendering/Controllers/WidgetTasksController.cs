@@ -96,15 +96,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 using (TenderingServiceClient client = new TenderingServiceClient())
                 {
-                    // No index range, company or assignee filter is set here, unlike the widget
-                    // query, so every task for the dossier is requested.
+                    // No index range is set here, unlike the widget query, so every task of the
+                    // current user for the dossier is requested.
                     GetUserTaskByObjectKeyRequestMessage request = new GetUserTaskByObjectKeyRequestMessage(CurrentUserContext);
                     request.QueryParameters = new GetUserTaskByObjectKeyQueryParametersDataContract();
                     request.QueryParameters.ObjectKey = Model.DossierUniqueIdentifier.Value;
+                    request.QueryParameters.UserTaskReassignmentIsActive = CurrentUserContext.SessionResourceProvider.UserTaskReassignmentIsActive;
+                    request.QueryParameters.CompanyCode = CurrentUserContext.CurrentCompanyCode;
+                    request.QueryParameters.AssignedUser = CurrentUserContext.UserCode;
                     GetUserTaskByObjectKeyResponseMessage response = client.GetUserTaskByObjectKey(request);
                     var dataSource = TenderingModelsAdapter.Transform(null, response.QueryResult);
                     if (dataSource != null && dataSource.Count() > 0)
                         Model.TasksList.Value = dataSource;
+                }
+
+                Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper valueWrapper;
+                foreach (var item in Model.TasksList.Value)
+                {
+                    valueWrapper = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Marketplace.Tendering.UserTaskState." + ((AlneDex.Services.Marketplace.Contracts.Tendering.UserTaskStateDataContract)item.Value.TaskState.Value.Value).ToString(), ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Services.Marketplace.Contracts.Tendering.UserTaskStateDataContract)item.Value.TaskState.Value.Value).ToString()) };
+                    item.Value.TaskStateLabel.Value = valueWrapper.Value;
+                    valueWrapper = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "Marketplace.Tendering.TaskPriority." + ((AlneDex.Services.Marketplace.Contracts.Tendering.TaskPriorityDataContract)item.Value.TaskPriority.Value.Value).ToString(), ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((AlneDex.Services.Marketplace.Contracts.Tendering.TaskPriorityDataContract)item.Value.TaskPriority.Value.Value).ToString()) };
+                    item.Value.TaskPriorityLabel.Value = valueWrapper.Value;
                 }
 
                 // Elements are rebuilt so the view picks up the reloaded list.
