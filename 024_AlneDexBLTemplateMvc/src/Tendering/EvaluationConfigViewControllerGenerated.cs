@@ -48,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering
                     HelpText = helpAndTitle,
                     Title = helpAndTitle,
                     Value = new StringValueWrapper(
-                        Model.CurrentCurrency.Value.Code.HasValue
+                        Model.CurrentCurrency.HasValue && Model.CurrentCurrency.Value.Code != null && Model.CurrentCurrency.Value.Code.HasValue
                             ? CurrencyRefDataCache.Instance.Get(Model.CurrentCurrency.Value.Code.Value).Description.Value
                             : string.Empty),
                     MaxLength = 100
