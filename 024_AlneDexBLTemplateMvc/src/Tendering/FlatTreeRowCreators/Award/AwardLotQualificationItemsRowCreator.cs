@@ -329,11 +329,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
                     // read-only.
                     if (item.Result.Value != null)
                     {
-                        string replyIdentifier = ReplyAnalisysReplys.Items.Find(o => o.Key == item.ReplyAnalysisUniqueIdentifier.Value).Value;
+                        string replyIdentifier = ReplyAnalisysReplys.Items.Where(o => o.Key == item.ReplyAnalysisUniqueIdentifier.Value).Select(o => o.Value).FirstOrDefault();
                         if (!string.IsNullOrEmpty(replyIdentifier))
                         {
                             GetInboxEnvelopeStateQueryResultSetModelValueNode assessemntStateValueNode = InboxEnvelopeItems.Where(o => o.Value.ReplyIdentifier.Value == replyIdentifier).FirstOrDefault();
-                            Nullable<AssessmentStateDataContract> AssessmentState = assessemntStateValueNode.Value.AssessmentState.Value;
+                            Nullable<AssessmentStateDataContract> AssessmentState = assessemntStateValueNode != null ? assessemntStateValueNode.Value.AssessmentState.Value : (Nullable<AssessmentStateDataContract>)null;
 
                             // For an enabled item, the result is locked when the envelope has no
                             // reply analysis and no assessment state yet.
