@@ -173,9 +173,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.BasketRowMo
                     var itemModel = TenderingSupportModelsAdapter.Transform(null, itemLine);
                     AwardBasketRowModel row = new AwardBasketRowModel(itemModel, awardModel);
 
-                    // Unlike the root fetch, this reads SupplierItem.Id without null checks, so
-                    // each line is expected to carry a supplier item id.
+                    // As in the root fetch, a line without a supplier item id is left
+                    // unselected.
                     row.IsSelected = basketSelection != null && basketSelection.Items != null
+                        && row.SupplierItem != null && row.SupplierItem.Id != null && row.SupplierItem.Id.Value != null
                         && basketSelection.Items.Contains(row.SupplierItem.Id.Value.Value);
 
                     resultNodes.Add(row);
