@@ -37,14 +37,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
             var propertyList = config.Properties.ChapterProperties.Items;
 
             // Find returns null when the configuration has no Code or Description chapter
-            // property, and the next call then fails.
+            // property, and that cell is then left empty.
             var propCode = propertyList.Find(prop => prop.PropertyType == PropertyTypeEnum.Code);
-            var code = propCode.CreateViewElement(this.Tag.BuyerItem, AwardModel, true, controller);
+            var code = propCode?.CreateViewElement(this.Tag.BuyerItem, AwardModel, true, controller);
 
             var cellCode = new MVCViewTableCell
             {
                 Controller = controller,
-                ChildElements = new MVCViewElementCollection<MVCViewElement>() { code }
+                ChildElements = code == null ? new MVCViewElementCollection<MVCViewElement>() : new MVCViewElementCollection<MVCViewElement>() { code }
             };
 
             cellCode.Width = AwardRowCreatorHelper.ItemCellWidth(PropertyTypeEnum.Code);
@@ -52,12 +52,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
 
             var propDescription = propertyList.Find(prop => prop.PropertyType == PropertyTypeEnum.Description);
 
-            var description = propDescription.CreateViewElement(this.Tag.BuyerItem, AwardModel, true, controller);
+            var description = propDescription?.CreateViewElement(this.Tag.BuyerItem, AwardModel, true, controller);
 
             var cellDescription = new MVCViewTableCell
             {
                 Controller = controller,
-                ChildElements = new MVCViewElementCollection<MVCViewElement>() { description }
+                ChildElements = description == null ? new MVCViewElementCollection<MVCViewElement>() : new MVCViewElementCollection<MVCViewElement>() { description }
             };
 
             cellDescription.Width = AwardRowCreatorHelper.ItemCellWidth(PropertyTypeEnum.Description);
