@@ -247,7 +247,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
 			{
 				textBox.MaskType = dataFormat.Value;
 			}	
-			textBox.FixedDecimalDigits = new BooleanValueWrapper(value != null && value.Value.Type.Value == AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineValueTypeDataContract.Number && value.Value.Type != null ? true : false);
+			textBox.FixedDecimalDigits = new BooleanValueWrapper(value != null && value.Value.Type != null && value.Value.Type.Value == AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineValueTypeDataContract.Number ? true : false);
             // Dots in the line identifier become underscores to keep the id usable in markup. For
             // example, property "Price" on line "1.2" gives "txtPrice_1_2".
             textBox.Id = $"txt{prop.Name}_{tag.Identifier.Value.Replace(".", "_")}";
