@@ -392,7 +392,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
             {
                 row.CssClass = "FltTr RowDisabled";
             }
-            else if (buyerItem.CreatedOnAnalysis.HasValue && buyerItem.CreatedOnAnalysis.Value == true)
+            else if (buyerItem.CreatedOnAnalysis.HasValue && buyerItem.CreatedOnAnalysis.Value == true && !(buyerItem.ItemType.Value.GetValueOrDefault() == ItemLineTypeDataContract.SubItem && buyerItem.ItemType.Value.HasValue))
             {
                 row.CssClass = "FltTr RowNew";
             }
