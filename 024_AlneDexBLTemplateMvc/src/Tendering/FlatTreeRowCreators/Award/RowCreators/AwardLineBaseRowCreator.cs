@@ -52,9 +52,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award.RowCreators
 
         public void UpdateReferences(AwardEditModel awardModel)
         {
-            // Only the first model passed is kept; later calls never replace a reference that is
-            // already set.
-            if (this.AwardModel == null) this.AwardModel = awardModel;
+            // The latest model passed replaces any reference that is already set.
+            this.AwardModel = awardModel;
         }
 
         public override void DisposeRowData()
