@@ -264,7 +264,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                 {
                     if (isContentEditable)
                     {
-                        if (isEditable)
+                        if (isEditable && val != null)
                         {
                             // In click-to-edit mode the select starts disabled and is switched to
                             // a dropdown on the client by changesSpan2Drop. Its change triggers
@@ -405,7 +405,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                             bool? flag = val.Value.IsHighlighted.Value;
                             if (flag != null && flag.Value)
                             {
-                                addAttributes += "border-color:red";
+                                addAttributes = string.IsNullOrEmpty(addAttributes) ? "border-color:red" : addAttributes + ";border-color:red";
                             }
                         }
 
@@ -549,7 +549,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                     {
                         if (isContentEditable)
                         {
-                            if (isEditable)
+                            if (isEditable && val != null)
                             {
                                 // The text box is left disabled until changeSpan2Input switches it
                                 // to an input on the client.
@@ -639,7 +639,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
             {
                 cssClass = "FltTr RowAlternativeNew";
             }
-            else if (Tag.ItemType == ItemLineTypeDataContract.DefaultLine)
+            else if (Tag.CreatedOnAnalysis && Tag.ItemType == ItemLineTypeDataContract.DefaultLine)
             {
                 cssClass = "FltTr RowNew";
             }
