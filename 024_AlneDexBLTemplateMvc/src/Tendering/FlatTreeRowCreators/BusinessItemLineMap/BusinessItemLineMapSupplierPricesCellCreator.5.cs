@@ -182,7 +182,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                                 MaskType = dataFormat.Value,
                                 Id = string.Format("elem{0}_{1}_{2}", prop.Name, identifier, supplierUid),
                                 DecimalDigits = new ShortValueWrapper(2),
-                                FixedDecimalDigits = new BooleanValueWrapper(assignmentValueModel.Value.Type.Value == BusinessItemLineValueTypeDataContract.Numerical),
+                                FixedDecimalDigits = new BooleanValueWrapper(assignmentValueModel != null && assignmentValueModel.Value.Type.Value == BusinessItemLineValueTypeDataContract.Numerical),
                                 ValueNode = () => assignmentValueModel.Value,
                                 AvoidValueBinding = BooleanValueWrapper.TRUE,
                                 ContextVarId = prop.Name,
@@ -201,7 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                             if (numDecimalDigitsForThisValue.HasValue)
                                 dataInputNumeric.DecimalDigits = new ShortValueWrapper(numDecimalDigitsForThisValue.Value);
 
-                            if (dataInputNumeric.IsEnabled)
+                            if (dataInputNumeric.IsEnabled && assignmentValueModel != null)
                             {
                                 var fieldRef = line.ItemConfigurationUniqueName.Value;
 
@@ -316,11 +316,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                         {
                             if (isContentEditable)
                             {
-                                // This parse uses the current culture, unlike the invariant parse
-                                // in the numeric branch. The result is also written back using the
+                                // This parse uses the invariant culture, like the parse in the
+                                // numeric branch. The result is written back using the
                                 // current culture's format. If the value does not parse, the box
                                 // is left without a value.
-                                if (decimal.TryParse(assignmentValueModel.Value.Value.ToString(), out valueNumeric))
+                                if (decimal.TryParse(assignmentValueModel.Value.Value.ToString(),
+                                        System.Globalization.NumberStyles.Number, CommonCultureHelper.Invariant,
+                                        out valueNumeric))
                                 {
                                     dataInput.Value = new StringValueWrapper(valueNumeric.ToString());
                                 }
@@ -340,7 +342,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 
                         }
 
-                        if (dataInput.IsEnabled == true)
+                        if (dataInput.IsEnabled == true && assignmentValueModel != null)
                         {
                             if (makeEditableOnclick == true)
                             {
