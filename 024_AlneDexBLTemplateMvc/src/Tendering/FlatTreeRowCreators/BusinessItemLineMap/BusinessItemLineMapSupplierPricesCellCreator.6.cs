@@ -193,7 +193,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 
             // The trigger links the box to this line's value entry in the view model dictionary by
             // the entry id.
-            BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger("BusinessItemLineValues", line.Identifier.Value, "DictionaryBusinessItemLineValues", BusLineValWrapper.Value.Id.Value.ToString(), numericBox.OnChange);
+            if (BusLineValWrapper != null)
+            {
+                BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger("BusinessItemLineValues", line.Identifier.Value, "DictionaryBusinessItemLineValues", BusLineValWrapper.Value.Id.Value.ToString(), numericBox.OnChange);
+            }
             cell.ChildElements.Add(numericBox);
             row1.Cells.Add(cell);
 
