@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
             if (MapModel.ShowCostPrice.Value.Value)
             {
                 // Find returns null when the grand totals hold no property of this type. AddCell
-                // then reads the name of that property.
+                // then adds an empty cell in its place.
                 var cprop = grandTotalItems.Find(prop => prop.PropertyType == PropertyTypeEnum.CostPriceBase);
                 AddCell(cell4Buyer.Controller, row1, cfg, cprop, Tag.Model, ItemCellWidth(PropertyTypeEnum.CostPriceBase), "AlignRight", NumberDataMask.Integer_2_Decimal_Separator, rowContextId);
             }
@@ -153,6 +153,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
         internal void AddCell(MVCControllerBase controller, MVCViewTableRow row1, BusinessItemConfiguration cfg, PropertyTypeBase prop, BusinessItemLineModel tag, Unit cellWidth, string cellCss, Nullable<NumberDataMask> dataFormat, string rowContextId)
         {
             var cell = new MVCViewTableCell() { Controller = controller, CssClass = cellCss, ChildElements = new MVCViewElementCollection<MVCViewElement>(), Width = cellWidth };
+
+            if (prop == null)
+            {
+                row1.Cells.Add(cell);
+                return;
+            }
 
             var txtBox = new MvcViewNumericBox() { Controller = controller, DecimalDigits = new ShortValueWrapper(2), UseThousandSeparator = new BooleanValueWrapper(true) };
 
@@ -221,7 +227,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
             }
 
             // Only values of type TOTAL fix the number of decimal digits shown.
-            txtBox.FixedDecimalDigits = new BooleanValueWrapper(bzLineValue.Value.Type.Value == BusinessItemLineValueTypeDataContract.TOTAL);
+            txtBox.FixedDecimalDigits = new BooleanValueWrapper(bzLineValue != null && bzLineValue.Value.Type.Value == BusinessItemLineValueTypeDataContract.TOTAL);
             // Dots in the identifier become underscores. For example, identifier "1.2" with
             // property "Total" gives the id "txtTotal_1_2".
             txtBox.Id = string.Format("txt{0}_{1}", prop.Name, Regex.Replace(tag.Identifier.Value, @"\.", "_"));
@@ -232,7 +238,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 
             // While the map is being edited, a change to the box triggers an update of the line
             // value in the view model dictionary, keyed by the value's id.
-            if (MapModel.IsMapInEdition.Value.Value)
+            if (MapModel.IsMapInEdition.Value.Value && bzLineValue != null)
             {
                 BusinessItemLineRowCreatorsHelper.AddViewModelUpdateTrigger("BusinessItemLineValues", tag.Identifier.Value, "DictionaryBusinessItemLineValues", bzLineValue.Value.Id.Value.ToString(), txtBox.OnChange);
             }
