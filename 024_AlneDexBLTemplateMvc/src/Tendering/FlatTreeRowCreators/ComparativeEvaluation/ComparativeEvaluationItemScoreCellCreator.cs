@@ -84,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.ComparativeEvalua
 							DefaultValue = new StringValueWrapper("(NOT ACTIVE)")
 						};
 						StringValueNode name = new StringValueNode(rspCompany.QueryResult.Name + " " + sufixName.Value);
-						result = (StringValueNode)name.Value;
+						result = name;
 					}
 					else
 					{
