@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.ReplyEvaluation
                         //Detalhes
                         var btnOpenInputComplex = new MVCViewLink(null);
                         btnOpenInputComplex.Controller = controller;
-                        btnOpenInputComplex.Id = String.Format("btnOpenInputComplex_{0}", criteriaIdHtml);
+                        btnOpenInputComplex.Id = String.Format("btnOpenInputComplex_{0}_{1}", criteriaIdHtml, input.Value.PimId.Value.Replace(".", "_"));
                         btnOpenInputComplex.Text = new TranslatorValueWrapper { ScreenCode = "Global.Actions.Details", ScopeCode = SentenceTypeDataContract.BusinessLine, DefaultValue = new StringValueWrapper("Details") };
                         cellResponse.ChildElements.Add(btnOpenInputComplex);
                         // The triggers run in the order they are added: the form is posted through
