@@ -106,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.ReplyEvaluation
                 // The container is always built and only hidden, so the client-side toggle can
                 // show it without another request. It stays visible only when ShowGraphs is
                 // exactly true.
-                if (ShowGraphs.Value != true)
+                if (ShowGraphs == null || !ShowGraphs.HasValue || ShowGraphs.Value != true)
                 {
                     div.Display = MVCViewElementDisplay.None;
                 }
