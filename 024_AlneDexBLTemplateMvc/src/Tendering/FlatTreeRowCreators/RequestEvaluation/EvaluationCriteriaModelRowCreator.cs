@@ -259,7 +259,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.RequestEvaluation
                             // A question tied to a lot is shown only if that lot identifier is
                             // still among the controller's lots. Otherwise it is queued for
                             // removal from the criterion.
-                            if (assocQuestion.Value.Question.Value.LotIdentifier.HasValue)
+                            if (assocQuestion.Value.Question.HasValue && assocQuestion.Value.Question.Value.LotIdentifier.HasValue)
                             {
                                 foreach (LotModelValueNode lot in lots.Value.ChildNodes)
                                 {
