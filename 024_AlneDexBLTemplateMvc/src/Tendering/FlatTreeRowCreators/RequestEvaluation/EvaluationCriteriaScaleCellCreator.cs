@@ -372,7 +372,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.RequestEvaluation
 					rowInterval.Cells.Add(cellScore);
 					EvaluationScaleIntervalScoreModelValueNode matchingScore = interval.Value.MatchingScore;
 					// Scores without a definition type leave the score cell empty.
-					if (matchingScore.Value.DefinitionType.HasValue)
+					if (matchingScore != null && matchingScore.HasValue && matchingScore.Value.DefinitionType.HasValue)
 					{
 						if (matchingScore.Value.DefinitionType.Value == ScoreDefinitionTypeDataContract.DirectValue)
 						{
