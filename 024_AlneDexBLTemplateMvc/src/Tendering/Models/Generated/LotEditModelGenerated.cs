@@ -233,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	}
 
 	[Serializable]
-	public abstract class LotEditModelCollectionGenerated : NodeBase<LotEditModel>
+	public abstract partial class LotEditModelCollectionGenerated : NodeBase<LotEditModel>
 		{
 	}
 
