@@ -34,10 +34,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             	this.CurrentDossier.Value.Reference.IsRequiredAttribute = new DelegateValueWrapper<bool>(delegate { return true; });
             if (this.CurrentDossier.HasValue)
             	this.CurrentDossier.Value.Team.IsRequiredAttribute = new DelegateValueWrapper<bool>(delegate { return true; });
-            // CommercialAgreements follows CommercialAgreement.Value.Value directly, with no
-            // HasValue check on the inner value.
+            // CommercialAgreements follows CommercialAgreement.Value.Value; an unset inner value
+            // leaves it optional.
             if (this.CurrentDossier.HasValue)
-            	this.CurrentDossier.Value.CommercialAgreements.IsRequiredAttribute = new DelegateValueWrapper<bool>(delegate { return this.CurrentDossier.Value.CommercialAgreement.Value.Value; });
+            	this.CurrentDossier.Value.CommercialAgreements.IsRequiredAttribute = new DelegateValueWrapper<bool>(delegate { return this.CurrentDossier.Value.CommercialAgreement.Value.HasValue && this.CurrentDossier.Value.CommercialAgreement.Value.Value; });
             if (this.CurrentDossier.HasValue)
             	this.CurrentDossier.Value.OperationId.IsRequiredAttribute = new DelegateValueWrapper<bool>(delegate { return true; });
             if (this.CurrentDossier.HasValue)
