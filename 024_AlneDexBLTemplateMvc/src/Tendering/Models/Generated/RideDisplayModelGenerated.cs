@@ -122,13 +122,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         {
             get
             {
-                // Reading this property has a side effect. When no action was given, View is
-                // written into the field rather than only returned, and from then on IsDirty
-                // reports true. Code that inspects InitAction before asking IsDirty will always
-                // see a dirty model.
+                // When no action was given, View is returned without being stored, so the field
+                // stays null and reading InitAction never affects IsDirty.
                 if (!this._initAction.HasValue)
                 {
-                    this._initAction = RideDisplayInitActionEnum.View;
+                    return RideDisplayInitActionEnum.View;
                 }
 
                 return this._initAction.Value;
@@ -280,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             get
             {
                 // A model counts as dirty whenever an init action is stored, even if no node has
-                // changed. A non-null initAction passed to the constructor, or a single read of
+                // changed. A non-null initAction passed to the constructor, or setting
                 // InitAction, is enough to make it dirty. The perspective and StepManager are not
                 // checked, so changing them alone leaves IsDirty false.
                 return base.IsDirty || this._initAction.HasValue
@@ -318,8 +316,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         }
 
         /// <summary>
-        /// Null means no action was requested. The InitAction getter replaces null with View the
-        /// first time it is read.
+        /// Null means no action was requested. The InitAction getter returns View for null
+        /// without storing it.
         /// </summary>
         private RideDisplayInitActionEnum? _initAction;
 
