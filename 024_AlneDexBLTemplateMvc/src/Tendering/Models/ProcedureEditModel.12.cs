@@ -118,7 +118,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 
                         // Checks whether a pillar already in the target collection equals the
                         // amendment's pillar code, so that code is added at most once.
-                        var frameworkAgreementPillar = frameworkAgreementPillars.Value.FirstOrDefault(s => s.Value.Equals(this.CurrentAmendment.Value.SIIFIntegration.Value.AgreementPillarCode.Value));
+                        var frameworkAgreementPillar = frameworkAgreementPillars.Value.FirstOrDefault(s => this.CurrentAmendment.Value.SIIFIntegration.Value.AgreementPillarCode.Value.Equals(s.Value.ExternalID.Value));
 
 
                         // Past the restriction check, only the pillar whose external ID equals the
@@ -149,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                             continue;
                         }
 
-                        var frameworkAgreementPillar = frameworkAgreementPillars.Value.FirstOrDefault(s => s.Value.Equals(this.CurrentRequest.Value.SIIFIntegration.Value.AgreementPillarCode.Value));
+                        var frameworkAgreementPillar = frameworkAgreementPillars.Value.FirstOrDefault(s => this.CurrentRequest.Value.SIIFIntegration.Value.AgreementPillarCode.Value.Equals(s.Value.ExternalID.Value));
 
 
                         // Keeps at most one entry for the request's pillar code and drops every
