@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
         {
             if (CurrentPerspective == ProcedureEditPerspectiveEnum.AmendmentRequest)
             {
-                if (!CurrentRequest.HasValue) return null;
+                if (!CurrentAmendment.HasValue) return null;
                 if (!CurrentAmendment.Value.SIIFIntegration.HasValue) return null;
                 return CurrentAmendment.Value.SIIFIntegration.Value.AgreementPointCode;
             }
