@@ -139,8 +139,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
             };
             var supportedContractsTypes = new List<string>();
 
-            var categoryCode = CurrentDossier.Value.VirtualCategory.Value.GetMainCategory().CategoryRefDataCode
-                .Value;
+            var categoryCode = CurrentDossier.HasValue
+                ? CurrentDossier.Value.VirtualCategory.Value.GetMainCategory().CategoryRefDataCode.Value
+                : null;
             // With no main category code the supported list stays empty, and RestrictForBase then
             // returns an empty collection rather than the input.
             if (!string.IsNullOrEmpty(categoryCode))
