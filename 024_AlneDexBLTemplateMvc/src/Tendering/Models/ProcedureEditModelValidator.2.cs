@@ -83,7 +83,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 
                 // Every schedule date is marked with the Settings step name, so its validation
                 // messages are tied to that step.
-                dateNode.Value.SelectedDateTime.StepName = txtDatesStepHeader.Value;
+                if (dateNode.Value != null)
+                {
+                    dateNode.Value.SelectedDateTime.StepName = txtDatesStepHeader.Value;
+                }
 
 
                 // Without an auction, the schedule dates keep the values the user entered, and no
