@@ -56,8 +56,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                     foreach (var cDocRefresh in responseMsg.ContractDocumentsToUpdate.Items)
                     {
                         // SingleOrDefault throws if two documents share this id and returns null
-                        // if none does; the lines below then dereference that result.
+                        // if none does; a document not found locally is skipped.
                         var cDocTgt = DocumentList.Value.ContractDocuments.Value.SingleOrDefault(obj => obj.Value.Id.Value == cDocRefresh.Id);
+                        if (cDocTgt == null)
+                            continue;
 
                         // Only these four members are refreshed; every other field of the document
                         // keeps its local value.
