@@ -99,11 +99,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.WallRowCreators.BuyerDossierWorkArea
 
                 MVCViewSpan topicDate = new MVCViewSpan();
                 topicDate.Text = new StringValueWrapper();
-                // The stored effective date is compared with today's UTC date. A match shows only
+                // The stored effective date is compared with today's date, both in TimeZoneCode. A match shows only
                 // hours and minutes, such as "14:05"; any other day shows "dd/MM/yyyy HH:mm". Both
                 // forms are rendered in TimeZoneCode. The effective date must be present, because
                 // its nullable value is read directly.
-                if (Tag.EffectiveDate.Value.Value.Date == DateTime.UtcNow.Date)
+                if (DataFormatServiceBase.Instance.ConvertToTimeZone(Tag.EffectiveDate.Value.Value, Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current.ToString(), TimeZoneCode.Value).Date
+                    == DataFormatServiceBase.Instance.ConvertToTimeZone(DateTime.UtcNow, Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current.ToString(), TimeZoneCode.Value).Date)
                 {
                     topicDate.Text.Value = DataFormatServiceBase.Instance.ConvertToTimeZone(Tag.EffectiveDate.Value.Value, Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current.ToString(),TimeZoneCode.Value).ToString("HH:mm");
                 }
@@ -179,9 +180,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.WallRowCreators.BuyerDossierWorkArea
                     }
                     else
                     {
-                        // With no crop data, the public image bytes are base64-encoded as they
-                        // are.
-                        authorImage.Source = new StringValueWrapper(!string.IsNullOrEmpty(user.UserPhotoFileId) ? Convert.ToBase64String(contentCell.Controller.GetPublicImage(user.UserPhotoFileId))
+                        // With no crop data, the public image is embedded uncropped as a PNG
+                        // data URI.
+                        authorImage.Source = new StringValueWrapper(!string.IsNullOrEmpty(user.UserPhotoFileId) ? string.Format("data:image/png;base64,{0}", Convert.ToBase64String(contentCell.Controller.GetPublicImage(user.UserPhotoFileId)))
                                                                                     : ((FenlalioControllerBase)contentCell.Controller).GenerateContentUrl("Images\\default_photo.png"));
                     }                
                     authorImage.Controller = contentCell.Controller;
