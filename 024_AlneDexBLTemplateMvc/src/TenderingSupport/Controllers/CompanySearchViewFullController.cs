@@ -327,6 +327,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers
                 // The criteria are replaced rather than edited, so earlier filters are dropped and
                 // the search returns only the newly created company.
                 Model.CompaniesSearchCriteria.Value = new CompanySearchWithInterestsQueryParametersModel();
+                Model.CompanySearchCategory.Value = new CategoryRefDataModel();
                 Model.CompaniesSearchCriteria.Value.CompanyCodes.Value = new NodeBase<StringValueNode>();
                 Model.CompaniesSearchCriteria.Value.CompanyCodes.Value.AddChildNode(new StringValueNode(createResponsibleCompanyModel.Company.Value.Code.Value));
 
