@@ -773,6 +773,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 			this._btnCancel = null;
 			this._btnSearch = null;
 			this._frmMainFormDivMultipleSelectResultsSection = null;
+			this._grdSelectResults = null;
 			this._frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
 			this._btnSelectGen = null;
 		}
@@ -1182,9 +1183,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult SelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, CompanyDataSearchBLViewPerspectiveEnum? currentPerspective, CompanyDataSearchBLViewInitActionEnum? currentInitAction, string grdSelectResultsSelection)
 		{
-			// The posted selection of the page being left is merged into the model first, so ticks
-			// survive paging.
-			Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
 			// The model is built only when storage is off and no model exists. In that case the
 			// init service call is skipped and the posted perspective is used.
 			if (!this.ModelStorageEnabled && Model == null)
@@ -1195,6 +1193,9 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 				InitializeModel();
 			}
 
+			// The posted selection of the page being left is merged into the model, so ticks
+			// survive paging.
+			Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
 			return this.SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
