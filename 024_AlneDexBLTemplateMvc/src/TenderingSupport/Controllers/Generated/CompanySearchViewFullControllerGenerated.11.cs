@@ -483,9 +483,9 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
             if (Model.SupplierBusinessCardName.HasValue)
             {
                 ub.Append(firstArg ? '?' : '&');
-                // The name is appended as it stands, with no URL encoding, so characters such as
-                // '&' or '=' in the name change how the query string splits.
-                ub.AppendFormat("{0}={1}", "SupplierBusinessCardName", Model.SupplierBusinessCardName);
+                // The name is URL encoded, so characters such as '&' or '=' in the name stay
+                // part of the value.
+                ub.AppendFormat("{0}={1}", "SupplierBusinessCardName", Uri.EscapeDataString(Model.SupplierBusinessCardName.Value));
                 firstArg = false;
             }
 
@@ -600,7 +600,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
             if (Model.SupplierBusinessCardName.HasValue)
             {
                 ub.Append(firstArg ? '?' : '&');
-                ub.AppendFormat("{0}={1}", "SupplierBusinessCardName", Model.SupplierBusinessCardName);
+                ub.AppendFormat("{0}={1}", "SupplierBusinessCardName", Uri.EscapeDataString(Model.SupplierBusinessCardName.Value));
                 firstArg = false;
             }
 
