@@ -120,12 +120,12 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 
         #region FillInitModelRequestMessage
         /// <summary>
-        /// Undefined is sent as Single, so the service never receives Undefined. Multiple is sent
-        /// as is. Any other InitAction leaves ControllerInitActionName as it was on the request.
+        /// Undefined and Single are sent as Single, so the service never receives Undefined. Multiple
+        /// is sent as is. Any other InitAction leaves ControllerInitActionName as it was on the request.
         /// </summary>
         protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.TenderingSupport.InitCompanySearchViewFullModelRequestMessage req)
         {
-            if (this.Model.InitAction == AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Undefined)
+            if (this.Model.InitAction == AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Undefined || this.Model.InitAction == AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Single)
                 req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Single.ToString();
             if (this.Model.InitAction == AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Multiple)
                 req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum.Multiple.ToString();
