@@ -159,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
         	MVCViewSpan lkpOwnerUserLookUp_acplLookUpAutoComp_spndummyspan = new MVCViewSpan(null)
 				{
 					Controller = this,
-					Id = string.Format("lkpOwnerUserLookUp_{0}_{1}_{2}_acplLookUpAutoComp_spndummyspan", rowIdxWorkflows,rowIdxSteps,rowIdxTasks, rowIdxLookUpAutoComp),
+					Id = string.Format("lkpOwnerUserLookUp_{0}_{1}_{2}_acplLookUpAutoComp_spndummyspan_{3}", rowIdxWorkflows,rowIdxSteps,rowIdxTasks, rowIdxLookUpAutoComp),
 					ParentElement = parent,
 				};
 				result = lkpOwnerUserLookUp_acplLookUpAutoComp_spndummyspan;
