@@ -57,7 +57,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                         return valueWrapper;
                     }),
                     ParentElement = this._tblTeamConfigurationTableTrRow2WidgetTdCellTeamDivDivTeam,
-                    Text = ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamModelGenerated)this.Model.CurrentDossier.Value.Team.Value).Name,
+                    Text = this.Model.CurrentDossier.Value.Team.Value != null ? ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamModelGenerated)this.Model.CurrentDossier.Value.Team.Value).Name : null,
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
                 };
                 // Same sentence-values rule as the label: one empty-keyed node per format value,
@@ -75,6 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                 // MVCEntityModelBase. UniqueIdentifier, CurrentUrl and CurrentPageName are passed
                 // as the wrappers themselves, together with prevCtxUrl and prevCtxLbl for the way
                 // back.
+                if (this.Model.CurrentDossier.Value.Team.Value != null) {
                 this._lnkTeamDetail1P3Gen.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {
                     Controller = this,
                     AreaName = "ProcedureProfile",
@@ -102,6 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                             Value = this.Model.CurrentPageName,
                         }),
                 });
+                }
                 // The key uses the "Controller.Action" form and matches the redirect target above.
                 // Keep the two in step if the action changes.
                 this.GetServiceActionConfiguration(new List<string> {
@@ -127,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                     ParentElement = this._tblTeamConfigurationTableTrRow2WidgetTdCellTeamDivDivTeam,
                     HelpText = s,
                     Title = s,
-                    Text = s,
+                    Text = this.Model.CurrentDossier.Value.Team.Value != null ? ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamModelGenerated)this.Model.CurrentDossier.Value.Team.Value).Name : null,
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
                 };
                 // Same sentence-values rule: one node per format value, with absent values sent as
@@ -143,6 +145,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                 }
                 // Same target as lnkTeamDetail1P3Gen, but without dossierUId, because this link
                 // shows only when the identifier is null.
+                if (this.Model.CurrentDossier.Value.Team.Value != null) {
                 this._lnkTeamDetail2P3Gen.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {
                     Controller = this,
                     AreaName = "ProcedureProfile",
@@ -166,6 +169,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
                             Value = this.Model.CurrentPageName,
                         }),
                 });
+                }
                 // Keep this key matched to the redirect target of this link's trigger.
                 this.GetServiceActionConfiguration(new List<string> {
                     "ProcedureProfileCatalogEditTeam.Detail",
