@@ -264,8 +264,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
         public ActionResult RecipientTypeChanged(FormCollection frmData)
         {
             // The model is rebuilt only when model storage is off and there is no model. With
-            // storage on, a null model here stays null.
+            // storage on, a null model here closes the modal, as the other actions do.
             if (!ModelStorageEnabled && Model == null) InitializeModel();
+            if (Model == null) return CloseModal();
             // Form values have to be applied before the credit and meta-action checks, because
             // those checks and the re-render work on the updated model.
             UpdateValueNodes(frmData);
