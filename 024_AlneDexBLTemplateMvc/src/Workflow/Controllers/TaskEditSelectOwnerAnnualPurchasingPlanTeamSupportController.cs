@@ -197,14 +197,16 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers
 
             MVCViewFlatTreeData tree = null;
 
-            if (!Model.HasElementData(USERSGROUP))
+            // The tree reads its rows from the element data under this key, so the key must
+            // match the one added to the model below; it is set on every build, also when the
+            // data is already stored.
+            _fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
+
+            if (!Model.HasElementData(USERSGROUPS_FLAT_TREE_DATA_KEY))
             {
                 tree = new MVCViewFlatTreeData();
                 Model.AddElementData(USERSGROUPS_FLAT_TREE_DATA_KEY, tree);
 
-                // The tree reads its rows from the element data under this key, so the key must
-                // match the one added to the model just above.
-                _fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
                 tree.EnableSort = BooleanValueWrapper.FALSE;
                 tree.IsExpanded = BooleanValueWrapper.TRUE;
                 tree.ShowRowsCheckBoxes = BooleanValueWrapper.FALSE;
@@ -581,7 +583,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers
             // appended.
             if (endIdx > Model.Users.Value.ChildNodesCount)
             {
-                Model.UsersToAddStartIndex.Value = startIdx + 1;
+                Model.UsersToAddStartIndex.Value = Math.Max(startIdx, Convert.ToInt32(Model.Users.Value.ChildNodesCount)) + 1;
                 Model.UsersToAddEndIndex.Value = endIdx + 1;
                 SearchUsers(true);
             }
@@ -778,18 +780,18 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers
         {
             req.CompanyCode = CurrentUserContext.CurrentCompanyCode;
 
-            if (Model.UsersToAddStartIndex.HasValue)
+            if (Model.BUToAddStartIndex.HasValue)
             {
-                req.StartIdx = Convert.ToInt64(Model.UsersToAddStartIndex.Value);
+                req.StartIdx = Convert.ToInt64(Model.BUToAddStartIndex.Value);
             }
             else
             {
                 req.StartIdx = 1;
             }
 
-            if (Model.UsersToAddEndIndex.HasValue)
+            if (Model.BUToAddEndIndex.HasValue)
             {
-                req.EndIdx = Convert.ToInt64(Model.UsersToAddEndIndex.Value);
+                req.EndIdx = Convert.ToInt64(Model.BUToAddEndIndex.Value);
             }
             else
             {
