@@ -194,10 +194,10 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
             base.InitializeUsersGroupTreeElement();
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeData data = null;
-            if (!this.Model.HasElementData(USERSGROUP)) {
+            this._fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
+            if (!this.Model.HasElementData(USERSGROUPS_FLAT_TREE_DATA_KEY)) {
                 data = new Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeData();
                 this.Model.AddElementData(USERSGROUPS_FLAT_TREE_DATA_KEY, data);
-                this._fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
                 // Sorting and paging are off, so groups show in the order the service returned
                 // them, all on one page and expanded.
                 data.EnableSort = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
@@ -302,7 +302,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
         protected override ActionResult SearchUsersInternal() {
             // Searches only when the company has member codes. Otherwise the response is empty and
             // the grid is not redrawn.
-            if (this.Model.CompanyUserCodes.Value.ChildNodesCount > 0) {
+            if (this.Model.CompanyUserCodes.Value != null && this.Model.CompanyUserCodes.Value.ChildNodesCount > 0) {
                 // A new search always restarts at index 1, so earlier pages are discarded and the
                 // results replace Users.
                 this.Model.UsersToAddStartIndex.Value = 1;
@@ -721,14 +721,14 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
         private void FillBUQueryParameters(AlneDex.Services.Marketplace.Contracts.Businessunits.GetBusinessUnitsByCompanyCodeRequestMessage req) {
             req.CompanyCode = this.CurrentUserContext.CurrentCompanyCode;
 
-            if (this.Model.UsersToAddStartIndex.HasValue) {
-                req.StartIdx = this.Model.UsersToAddStartIndex.Value;
+            if (this.Model.BUToAddStartIndex.HasValue) {
+                req.StartIdx = this.Model.BUToAddStartIndex.Value.Value;
             } else {
                 req.StartIdx = 1;
             }
 
-            if (this.Model.UsersToAddEndIndex.HasValue) {
-                req.EndIdx = this.Model.UsersToAddEndIndex.Value;
+            if (this.Model.BUToAddEndIndex.HasValue) {
+                req.EndIdx = this.Model.BUToAddEndIndex.Value.Value;
             } else {
                 req.EndIdx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             }
