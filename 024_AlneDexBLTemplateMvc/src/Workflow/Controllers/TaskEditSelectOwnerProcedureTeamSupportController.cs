@@ -699,6 +699,19 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                             {
                                 if (approvalWorkflowTask.Value.Id.Value == Model.CurrentTaskId.Value)
                                 {
+                                    var previousOwnerLabel = approvalWorkflowTask.Value.Template.Value.OwnerLabel.Value;
+                                    var previousOwnerCode = approvalWorkflowTask.Value.Template.Value.OwnerCode.Value;
+                                    var previousOwnerType = approvalWorkflowTask.Value.Template.Value.OwnerType.Value;
+                                    var previousOwnerCompanyCode = approvalWorkflowTask.Value.Template.Value.OwnerCompanyCode.Value;
+                                    var previousTaskChanged = approvalWorkflowTask.Value.TaskChanged.Value;
+                                    Action restoreOwner = () =>
+                                    {
+                                        approvalWorkflowTask.Value.Template.Value.OwnerLabel.Value = previousOwnerLabel;
+                                        approvalWorkflowTask.Value.Template.Value.OwnerCode.Value = previousOwnerCode;
+                                        approvalWorkflowTask.Value.Template.Value.OwnerType.Value = previousOwnerType;
+                                        approvalWorkflowTask.Value.Template.Value.OwnerCompanyCode.Value = previousOwnerCompanyCode;
+                                        approvalWorkflowTask.Value.TaskChanged.Value = previousTaskChanged;
+                                    };
                                     // The label falls back to the owner code when no name was
                                     // posted. The name is URL-decoded because it arrives encoded
                                     // from the client; the code is stored as given.
@@ -707,8 +720,8 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                                     approvalWorkflowTask.Value.Template.Value.OwnerType.Value = OwnerType;
                                     approvalWorkflowTask.Value.Template.Value.OwnerCompanyCode.Value = p_companyOwnerCode;
                                     // The task is flagged as changed before any check below runs.
-                                    // If a check then rejects the owner, the values written above
-                                    // stay on the model even though nothing is saved.
+                                    // If a check then rejects the owner, the previous values are
+                                    // put back on the model and nothing is saved.
                                     approvalWorkflowTask.Value.TaskChanged.Value = true;
 
 
@@ -722,6 +735,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                                     {
                                         //error
                                         AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, DossierHelper.ProcedureTeamHasDuplicateUserInStepTasks(Model.CurrentDossier.Value.Team));
+                                        restoreOwner();
                                         return new EmptyResult();
                                     }
 
@@ -731,6 +745,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                                     if (DossierHelper.ValidateTeamsAreaAlert(Model.CurrentDossier.Value.Team.Value, OwnerCode, Model.CurrentDossier.Value.ProfileDocUniqueName.Value, AlneDex.Services.Marketplace.Contracts.ProcedureTeams.PermissionLevelsDataContract.ACTION))
                                     {
                                         AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureTeamTaskOwnerHaveNoAccessToPPI.Value);
+                                        restoreOwner();
                                         return new EmptyResult();
                                     }
 
