@@ -74,29 +74,38 @@ namespace AlneDex.CommonBusiness.FormulasLibrary
             codeBuilder.AppendLine("}");
             codeBuilder.AppendLine("}");
 
-            // Code is overwritten with the wrapped class, so calling CalculateDecimal twice wraps
-            // the already wrapped source again and compilation fails.
+            // Code is overwritten with the wrapped class; CalculateDecimal restores the original
+            // fragment once the assembly is built.
             this.Code = codeBuilder.ToString();
         }
 
         public decimal CalculateDecimal()
         {
+            string fragment = this.Code;
             BuildDecimalCalulatorClass();
-            Assembly assembly = BuildAssembly();
+            Assembly assembly;
+            try
+            {
+                assembly = BuildAssembly();
+            }
+            finally
+            {
+                this.Code = fragment;
+            }
             // The name must match the namespace and class written in BuildDecimalCalulatorClass.
             Type type = assembly.GetType(this.GetType().Namespace + ".Calculator");
             MethodInfo calulateMethod = type.GetMethod("Calculate");
             decimal result = 0;
             try
             {
-                // An exception thrown by the formula itself is swallowed here, so a failing
-                // formula returns 0, indistinguishable from a real zero result; compile errors
-                // still throw from BuildAssembly.
+                // An exception thrown by the formula itself is passed on to the caller; compile
+                // errors still throw from BuildAssembly.
                 result = (decimal)calulateMethod.Invoke(null,
                     Arguments != null && Arguments.Count > 0 ? (from o in Arguments select o.GetParameterValue()).ToArray() : null);
             }
             catch (Exception)
             {
+                throw;
             }
             return result;
         }
