@@ -8,6 +8,8 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
     using System;
     using System.Collections.Generic;
     using System.Text;
+    using System.Linq;
+    using System.Text.RegularExpressions;
     using Fenlalio.CommonLibrary.Common.Infra.Enum;
     
     
@@ -43,9 +45,10 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions
             }
             builder.Append(" },  new Func<IList<Decimal>, Decimal>((VALUES) => (");
             string str = this.Item.GetCSharpExpression(false, layer);
-            for (int i = 0; i < varNames.Count; i++)
+            if (varNames.Count > 0)
             {
-                str = str.Replace(varNames[i], "VALUES[" + i + "]");
+                string pattern = "(?<!\\w)(" + string.Join("|", varNames.OrderByDescending(n => n.Length).Select(n => Regex.Escape(n))) + ")(?!\\w)";
+                str = Regex.Replace(str, pattern, m => "VALUES[" + varNames.IndexOf(m.Value) + "]");
             }
             builder.Append(str);
             builder.Append(")))");
