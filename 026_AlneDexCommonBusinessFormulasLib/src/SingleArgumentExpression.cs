@@ -24,7 +24,7 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
 
         public override bool ContainsExpressionType<T>()
         {
-            return this.Item.GetType() == typeof(T);
+            return this.Item.GetType() == typeof(T) || this.Item.ContainsExpressionType<T>();
         }
 
         public override void GetLiteralExpressions(List<LiteralExpression> list)
