@@ -91,7 +91,8 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
         /// <typeparam name="T"></typeparam>
         /// <returns></returns>
         public override bool ContainsExpressionType<T>() {
-            return this.FirstArg.GetType() == typeof(T) || this.SecondArg.GetType() == typeof(T);
+            return (this.FirstArg.Item != null && this.FirstArg.Item.GetType() == typeof(T)) || this.FirstArg.ContainsExpressionType<T>()
+                || (this.SecondArg.Item != null && this.SecondArg.Item.GetType() == typeof(T)) || this.SecondArg.ContainsExpressionType<T>();
         }
         
         /// <summary>
