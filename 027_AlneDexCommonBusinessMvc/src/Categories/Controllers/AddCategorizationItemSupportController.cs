@@ -175,6 +175,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                 tblSimpleNodes.CssClass = "Form";
                 tblSimpleNodes.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 tblSimpleNodes.ChildElements.Add(CategorizationEditController.CreateSimpleNodesElement(this, Model.CurrentPerspective_AddCategorizationItem != CategorizationEditAddCategorizationItemPerspectiveEnum.ViewItem, item.Value.SimpleNodes, Model.FoundCategories, 0, Config, Model.CategorySelectionRule.Value.Value, Config));
+                complextElement.ChildElements.Add(tblSimpleNodes);
             }
 
             if (nodeConfig is CategorizationComplexItem && ((CategorizationComplexItem)nodeConfig).Items != null)
@@ -209,8 +210,8 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
             base.InitializeMultipleNodeItemContainerElement();
             _tdMultipleNodeItemContainer.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
-            // The regions are chosen from the configuration of the item in edition, but filled
-            // from the current categorization's item list.
+            // The regions are chosen from the configuration of the item in edition, and filled
+            // from that item's own child list.
             var nodeConfig = Config.GetItemByIdentifier(Model.ItemInEdition.Value.Identifier.Value);
 
             if (nodeConfig is CategorizationComplexItem && ((CategorizationComplexItem)nodeConfig).Items != null)
@@ -238,8 +239,8 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                             Model.CurrentPerspective_AddCategorizationItem != CategorizationEditAddCategorizationItemPerspectiveEnum.ViewItem,
                             multipleConfig,
                             Model.CategorySelectionRule.Value.Value,
-                            Model.CurrentCat.Value,
-                            Model.CurrentCat.Value.Items.Value,
+                            Model.ItemInEdition.Value,
+                            Model.ItemInEdition.Value.Items.Value,
                             i++,
                             Config);
                         _tdMultipleNodeItemContainer.ChildElements.Add(tdMultiple);
