@@ -15,7 +15,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
     {
       // MustFillFromDatabase and its inner value are both nullable wrappers; only an explicit true
       // turns on the group-edit path, and both null and false leave it off.
-      FromCategoriesGroupEdit = Model.MustFillFromDatabase != null && Model.MustFillFromDatabase.HasValue && Model.MustFillFromDatabase.Value.Value;
+      FromCategoriesGroupEdit = Model.MustFillFromDatabase != null && Model.MustFillFromDatabase.HasValue && Model.MustFillFromDatabase.Value == true;
 
       if (FromCategoriesGroupEdit)
       {
