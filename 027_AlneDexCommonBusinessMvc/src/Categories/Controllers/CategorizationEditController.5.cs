@@ -108,11 +108,9 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers
                         // match is still set when the next match is processed.
                         if (topParentNode != null && topParentNode.Value != null)
                         {
-                            // The index rises while the count falls, so only every other child is
-                            // taken out; with 4 children, the ones at 0 and 2 of the shrinking
-                            // list go and 2 remain. The group itself is removed from the parent
-                            // next either way.
-                            for (int parentNodeCount = 0; parentNodeCount < topParentNode.Value.Items.Value.ChildNodesCount; parentNodeCount++)
+                            // The index falls from the last child down to 0, so every child is
+                            // taken out. The group itself is removed from the parent next.
+                            for (int parentNodeCount = topParentNode.Value.Items.Value.ChildNodesCount - 1; parentNodeCount >= 0; parentNodeCount--)
                             {
                                 topParentNode.Value.Items.Value.RemoveChildNodeAt(parentNodeCount);
                             }
