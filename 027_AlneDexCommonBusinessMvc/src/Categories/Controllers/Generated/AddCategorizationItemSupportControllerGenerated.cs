@@ -612,7 +612,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 						ActionName = "Cancel",
 						UseAjax =  true,
 						BlockForm =  true,
-						Method = HttpVerbs.Post,
+						Method = HttpVerbs.Get,
 					});
 				// Applies the service action configuration named for this button; the name must
 				// match the credit action key used by the Cancel action.
@@ -794,6 +794,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			_frmMainFormDivContainerFdsAddCategorizationItemContainer = null;
 			_tblSimpleItemTable = null;
 			_tblComplexItemTable = null;
+			_tblComplexItemTableRptComplexNodes = null;
 			_tblMultipleItemTable = null;
 			_tblMultipleItemTableTrMultipleNodeRow = null;
 			_tdMultipleNodeItemContainer = null;
@@ -860,12 +861,11 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 							bool subItemhIsValid = node.Validate();
 							if (!subItemhIsValid)
 							{ 
-								// A failing node marks the form invalid only when it carries
-								// validation messages; its messages are merged into the model's
-								// list.
+								// A failing node always marks the form invalid; when it carries
+								// validation messages, they are merged into the model's list.
+								hasErrors = true;
 								if (node.ValidationMessages != null)
 								{
-									hasErrors = true;
 									this.Model.AddValidationMessages(node.ValidationMessages);
 								}
 							}
@@ -1187,7 +1187,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 		}
 		
 		/// <summary>
-		/// Cancel is declared for GET while its button trigger posts, so the request verb accepted
+		/// Cancel is declared for GET, the verb its button trigger uses; the request verb accepted
 		/// here and the trigger method must be kept in agreement.
 		/// </summary>
 		[AcceptVerbs(HttpVerbs.Get)]
