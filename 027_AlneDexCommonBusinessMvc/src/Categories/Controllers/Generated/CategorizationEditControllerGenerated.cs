@@ -979,7 +979,9 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated {
             this._divRenderElementWithoutFieldset = null;
             this._tblSimpleTable = null;
             this._tblComplexTable = null;
+            this._tblComplexTableRptComplexNodes = null;
             this._tblMultipleTable = null;
+            this._tblMultipleTableRptMultipleNodes = null;
             this._scrInitScript = null;
         }
         
