@@ -293,7 +293,13 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Models {
                 // CategoryRefDataVersion here may itself trigger the version lookup.
                 if (!base.CategoryRefDataNorm.HasValue && CategoryRefDataCode.HasValue && CategoryRefDataVersion.HasValue && !string.IsNullOrEmpty(CategoryRefDataCode.Value))
                 {
-                    base.CategoryRefDataNorm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode((string)CategoryRefDataCache.Instance.Get(CategoryRefDataCode.Value, CategoryRefDataVersion.Value, CategoryTypeRefDataCode.Value).Norm);
+                    var refData = CategoryRefDataCache.Instance.Get(CategoryRefDataCode.Value, CategoryRefDataVersion.Value, CategoryTypeRefDataCode.Value);
+                    // If the cache has no entry, nothing is stored, so the lookup is tried again on
+                    // the next read.
+                    if (refData != null)
+                    {
+                        base.CategoryRefDataNorm = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode((string)refData.Norm);
+                    }
                 }
 
                 return base.CategoryRefDataNorm;
