@@ -154,8 +154,11 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Models
                 {
                     FillCategoryDescription(node);
                 }
-                node.Value.CategoryTypeRefDataCode.Value = configSimpleItem.CategoryTypeRefDataCode;
-                parentNode.SimpleNodes.Value.AddChildNode(new CategorizationItemModelValueNode(node.Value));
+                if (configSimpleItem != null)
+                {
+                    node.Value.CategoryTypeRefDataCode.Value = configSimpleItem.CategoryTypeRefDataCode;
+                    parentNode.SimpleNodes.Value.AddChildNode(new CategorizationItemModelValueNode(node.Value));
+                }
 
             }
             else if (node.Value.Type.Value.Value == CategorizationItemTypeDataContract.Complex)
