@@ -56,7 +56,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
                     ParentElement = this._fdsFieldSetP2GenTblTab2TrRow4TdCell2, 
                     HelpText = helpTextTxtOptions1Gen, 
                     Title = helpTextTxtOptions1Gen, 
-                    Value = ((MetaObjectContextModelGenerated)this.Model.MetaObjectContext.Value).Value, 
+                    Value = this.Model.MetaObjectContext.HasValue ? ((MetaObjectContextModelGenerated)this.Model.MetaObjectContext.Value).Value : null, 
                     MaxLength = 3000, 
                 };
 				
