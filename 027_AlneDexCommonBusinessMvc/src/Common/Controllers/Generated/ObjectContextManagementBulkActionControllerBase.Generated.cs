@@ -38,7 +38,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
         /// Builds the delete link so that it carries the current search, paging and ordering state.
         /// Each pair is added only when its wrapper has a value, in a fixed order, for example
         /// "Common/ObjectContextManagementBulkAction/Delete?Perspective=…&amp;PageNumber=…&amp;SearchExecuted=…".
-        /// Values are appended as formatted, with no encoding applied here.
+        /// Text values are percent-encoded; other values are appended as formatted.
         /// </summary>
         protected virtual string GetDeleteHyperLink()
         {
@@ -54,7 +54,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 urlBuilder.Append(isFirstParameter ? '?' : '&');
-                urlBuilder.AppendFormat(@"AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat(@"AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
             if (Model.PageNumber.HasValue)
@@ -102,19 +102,19 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 urlBuilder.Append(isFirstParameter ? '?' : '&');
-                urlBuilder.AppendFormat(@"Name={0}", Model.SearchCriteria.Value.Name);
+                urlBuilder.AppendFormat(@"Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FieldName.HasValue)
             {
                 urlBuilder.Append(isFirstParameter ? '?' : '&');
-                urlBuilder.AppendFormat(@"FieldName={0}", Model.SearchCriteria.Value.FieldName);
+                urlBuilder.AppendFormat(@"FieldName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.FieldName)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ObjectClassName.HasValue)
             {
                 urlBuilder.Append(isFirstParameter ? '?' : '&');
-                urlBuilder.AppendFormat(@"ObjectClassName={0}", Model.SearchCriteria.Value.ObjectClassName);
+                urlBuilder.AppendFormat(@"ObjectClassName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ObjectClassName)));
                 isFirstParameter = false;
             }
 
