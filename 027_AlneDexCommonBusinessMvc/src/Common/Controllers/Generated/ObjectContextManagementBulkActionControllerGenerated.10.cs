@@ -164,19 +164,18 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             // passed to the span constructor can be resolved. AddIfNew keeps the list free of
             // duplicates when every row calls this method.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // Unlike the text assignment below, this constructor argument reads
-            // item.Value.ActivationState.Value without checking item.HasValue or
-            // ActivationState.HasValue, so the row must already carry an activation state before
-            // this method is called. The resulting key, for example
+            // Like the text assignment below, the constructor key is only built when the row
+            // carries an activation state; otherwise the span is created without a key. The
+            // resulting key, for example
             // "CommonLibrary.Common.BaseState." followed by the state value as text, names a
             // localized label in the BaseState screen code.
-            var element = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.ActivationState.Value.ToString())
-            {
-                 Controller = this
-                ,Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_" + rowIdxResultList
-                ,ValueNode = () => item.Value.ActivationState
-                ,ParentElement = activationStateColColumn
-            };
+            var element = (item.HasValue && item.Value.ActivationState != null && item.Value.ActivationState.HasValue)
+                ? new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.ActivationState.Value.ToString())
+                : new MVCViewSpan();
+            element.Controller = this;
+            element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_" + rowIdxResultList;
+            element.ValueNode = () => item.Value.ActivationState;
+            element.ParentElement = activationStateColColumn;
             // Here the text is the raw activation state wrapper, while the localized label comes
             // from the constructor key above. This text is null whenever the row or the state has
             // no value.
@@ -189,8 +188,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 list.Add(new { text = string.Empty, value = value.HasValue ? value.Value : string.Empty });
                 element.Attributes["data-sentencevalues"] = list.SerializeToHtmlAttribute();
             }
-            // This check runs after the constructor has already dereferenced ActivationState, so
-            // it only decides whether the span is identified, not whether the method can fail.
+            // This check only decides whether the span is identified.
             if(item.HasValue && item.Value.ActivationState != null && (item.Value.ActivationState.IsEnabled))
 		    {
                 MVCViewElementNodeIdentifier treeIdentifier = new MVCViewElementNodeIdentifier(item.Value.ActivationState);
