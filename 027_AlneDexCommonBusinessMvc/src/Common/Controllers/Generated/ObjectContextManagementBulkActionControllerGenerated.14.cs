@@ -339,8 +339,8 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				strBldr.Append(isControllingGetParameter ? '?' : '&');
-				// The wrapper is formatted with its ToString result and appended as it stands.
-				strBldr.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				// The wrapper's ToString result is escaped as query data before it is appended.
+				strBldr.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				isControllingGetParameter = false;
 			}
 
@@ -396,21 +396,21 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				strBldr.Append(isControllingGetParameter ? '?' : '&');
-				strBldr.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+				strBldr.AppendFormat("Name={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.Name.ToString()));
 				isControllingGetParameter = false;
 			}
 
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.FieldName.HasValue)
 			{
 				strBldr.Append(isControllingGetParameter ? '?' : '&');
-				strBldr.AppendFormat("FieldName={0}", this.Model.SearchCriteria.Value.FieldName);
+				strBldr.AppendFormat("FieldName={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.FieldName.ToString()));
 				isControllingGetParameter = false;
 			}
 
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ObjectClassName.HasValue)
 			{
 				strBldr.Append(isControllingGetParameter ? '?' : '&');
-				strBldr.AppendFormat("ObjectClassName={0}", this.Model.SearchCriteria.Value.ObjectClassName);
+				strBldr.AppendFormat("ObjectClassName={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.ObjectClassName.ToString()));
 				isControllingGetParameter = false;
 			}
 
