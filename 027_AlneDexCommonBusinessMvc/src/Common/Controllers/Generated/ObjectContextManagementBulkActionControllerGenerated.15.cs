@@ -149,7 +149,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirst = false;
 			}
 			
@@ -205,21 +205,21 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirst = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FieldName.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("FieldName={0}", Model.SearchCriteria.Value.FieldName);
+				sb.AppendFormat("FieldName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FieldName)));
 				isFirst = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ObjectClassName.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("ObjectClassName={0}", Model.SearchCriteria.Value.ObjectClassName);
+				sb.AppendFormat("ObjectClassName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ObjectClassName)));
 				isFirst = false;
 			}
 			
