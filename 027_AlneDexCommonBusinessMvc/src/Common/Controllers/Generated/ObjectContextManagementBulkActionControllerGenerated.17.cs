@@ -586,9 +586,11 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
 			// The quick-search title is cleared so that only the advanced title remains, and
-			// unlike the quick search, no fields partial is written here.
+			// the fields partial is written after the search widget is updated.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 			// the contents of this method will be added to the users modifiable partial
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 
