@@ -58,7 +58,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated {
                 this._grdCustomQueryResultGrid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultColumnModel>(Enumerable.Select(this.Model.CustomQueryColumns.Value, ((Func<QueryResultColumnModelValueNode, QueryResultColumnModel>)((vn) => {
                                         return vn.Value;
                                         }))));
-                this._grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Enumerable.Select(this.Model.CustomQueryResult.Value, ((Func<QueryResultRowModelValueNode, QueryResultRowModel>)((vn) => {
+                this._grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Enumerable.Select(this.Model.CustomQueryResult.Value ?? Enumerable.Empty<QueryResultRowModelValueNode>(), ((Func<QueryResultRowModelValueNode, QueryResultRowModel>)((vn) => {
                                         return vn.Value;
                                         }))));
                 // Paginators need the result's child count and more-children flag, so without a
