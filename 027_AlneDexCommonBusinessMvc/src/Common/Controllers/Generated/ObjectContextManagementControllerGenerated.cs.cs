@@ -25,7 +25,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 		/// <summary>
 		/// Builds the relative Index link from the current search state so the screen can be
 		/// reopened as it is now. A criterion appears only when its wrapper has a value. Values are
-		/// inserted through their string form without URL encoding. Example: perspective Active and
+		/// inserted through their string form, with text criteria URL encoded. Example: perspective Active and
 		/// page 2 gives "Common/ObjectContextManagement/Index?Perspective=Active&amp;PageNumber=2".
 		/// </summary>
 		protected virtual string GetIndexHyperLink()
@@ -44,7 +44,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 				// with '&'. This is what the query string needs, because Perspective has already
 				// opened it with '?'.
 				urlBuilder.Append(hasQueryStringParams ? '?' : '&');
-				urlBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				hasQueryStringParams = false;
 			}
 			if (this.Model.PageNumber.HasValue)
@@ -92,19 +92,19 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				urlBuilder.Append(hasQueryStringParams ? '?' : '&');
-				urlBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+				urlBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
 				hasQueryStringParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.FieldName.HasValue)
 			{
 				urlBuilder.Append(hasQueryStringParams ? '?' : '&');
-				urlBuilder.AppendFormat("FieldName={0}", this.Model.SearchCriteria.Value.FieldName);
+				urlBuilder.AppendFormat("FieldName={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.FieldName)));
 				hasQueryStringParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ObjectClassName.HasValue)
 			{
 				urlBuilder.Append(hasQueryStringParams ? '?' : '&');
-				urlBuilder.AppendFormat("ObjectClassName={0}", this.Model.SearchCriteria.Value.ObjectClassName);
+				urlBuilder.AppendFormat("ObjectClassName={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ObjectClassName)));
 				hasQueryStringParams = false;
 			}
 			return urlBuilder.ToString();
