@@ -109,9 +109,10 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Models.Generated
                 objectClone.Value.Value = new NodeBase<StringValueNode>();
                 foreach (var node in Value.Value)
                 {
-                    // The existing StringValueNode instance is added to the clone's new collection
-                    // as it is; no new node is constructed for it.
-                    objectClone.Value.Value.AddChildNode(node);
+                    // A new StringValueNode with the same value is added to the clone's new collection.
+                    var nodeClone = new StringValueNode();
+                    nodeClone.Value = node.Value;
+                    objectClone.Value.Value.AddChildNode(nodeClone);
                 }
             }
             // The same rule applies to the second values: they are copied only when present and
@@ -121,7 +122,9 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Models.Generated
                 objectClone.SecondValue.Value = new NodeBase<StringValueNode>();
                 foreach (var node in SecondValue.Value)
                 {
-                    objectClone.SecondValue.Value.AddChildNode(node);
+                    var nodeClone = new StringValueNode();
+                    nodeClone.Value = node.Value;
+                    objectClone.SecondValue.Value.AddChildNode(nodeClone);
                 }
             }
 
