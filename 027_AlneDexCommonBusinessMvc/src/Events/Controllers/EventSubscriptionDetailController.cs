@@ -97,10 +97,10 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                 responseAllContent = client.EmailContentGetAll(contentReq);
             }
             // A missing response or query result leaves CurrentEmailContentName unchanged.
-            if (responseAllContent != null && responseAllContent.QueryResult != null)
+            if (responseAllContent != null && responseAllContent.QueryResult != null && Model.CurrentEventSub.Value.EmailContentId.Value.HasValue)
             {
-                // Item ids are compared against EmailContentId.Value.Value, so a subscription
-                // without e-mail content fails here rather than being skipped.
+                // Item ids are compared against EmailContentId.Value.Value; a subscription
+                // without e-mail content is skipped by the check above.
                 if (responseAllContent.QueryResult.Items.Find(item => item.Id == Model.CurrentEventSub.Value.EmailContentId.Value.Value) != null)
                 {
                     // The same Find is run a second time to read Name; both calls match on the
