@@ -247,10 +247,11 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
         {
             // The subscription takes the selected event's identifier before the elements are
             // rebuilt, so the configurations panel below checks the new event.
-            this.Model.CurrentEventSub.Value.EventCatalog.Value = this.Model.SelectedEventCatalog.Value.UniqueIdentifier.Value;
+            if (this.Model.SelectedEventCatalog.Value != null)
+                this.Model.CurrentEventSub.Value.EventCatalog.Value = this.Model.SelectedEventCatalog.Value.UniqueIdentifier.Value;
 
-            EventCatalogNameDataContract EventCatalogName;
-            var knowsName = Enum.TryParse(this.Model.SelectedEventCatalog.Value.Name.Value, out EventCatalogName);
+            EventCatalogNameDataContract EventCatalogName = default(EventCatalogNameDataContract);
+            var knowsName = this.Model.SelectedEventCatalog.Value != null && Enum.TryParse(this.Model.SelectedEventCatalog.Value.Name.Value, out EventCatalogName);
             if (knowsName)
                 this.Model.SelectedEventCatalog.Value.Name.Value = new TranslatorValueWrapper()
                 {
@@ -369,6 +370,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
             _divTypeSendEmailDIV.IsVisible = BooleanValueWrapper.FALSE;
             _divTypeSendSMSDIV.IsVisible = BooleanValueWrapper.FALSE;
             _divTypeSendHomeAlertDIV.IsVisible = BooleanValueWrapper.FALSE;
+            _divTypeCreateTaskDIV.IsVisible = BooleanValueWrapper.FALSE;
             _divRecipientsDIV.IsVisible = BooleanValueWrapper.FALSE;
 
             _btnAddMailRecipient.IsVisible = BooleanValueWrapper.FALSE;
@@ -605,10 +607,10 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
             // loaded recipients.
             if (this.Model.CurrentEventSub.Value.JobType.Value == EventSubscriptionJobTypeDataContract.SendSMS)
             {
-                foreach (var item in this.Model.CurrentEventSub.Value.Recipients.Value)
+                var smsRecipients = this.Model.CurrentEventSub.Value.Recipients.Value;
+                this.Model.CurrentEventSub.Value.Recipients.Value = new NodeBase<RecipientOwnerModelValueNode>();
+                foreach (var item in smsRecipients)
                 {
-                    this.Model.CurrentEventSub.Value.Recipients.Value = new NodeBase<RecipientOwnerModelValueNode>();
-
                     RecipientOwnerModelValueNode os1 = new RecipientOwnerModelValueNode();
                     os1.Value = new RecipientOwnerModel();
                     os1.Value.Id.Value = MVCEntityModelBase.GenerateRandomId().Value;
@@ -685,7 +687,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
                     this.AddMessageToPanel(MessageType.SUCCESS, this.BuildEntitiesSuccessMessages("Common.Events.EventSubscription", "Event Subscription", 6));
                     this.Model.CurrentEventSub.Value = EventsModelsAdapter.Transform(new EventSubscriptionModel(), resp1.UpdatedEntities.Items[0]);
 
-                    EventsServiceClient eventsService1 = new EventsServiceClient();
+                    EventsServiceClient eventsService1 = eventsService;
 
                     CUDDateEventConfigurationRequestMessage req2 = new CUDDateEventConfigurationRequestMessage(this.CurrentUserContext);
                     // Date configurations removed on screen are deleted on the server only after a
