@@ -86,6 +86,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers
             this.Model.AdministrativeModeSelectedCompanyCode.Value = inAdminModeSelectorModel.SelectedCompanyCode.Value;
             this.Model.AdministrativeModeSelectedUserCode.Value = inAdminModeSelectorModel.SelectedUserCode.Value;
             this.SetModelDefaultValues();
+            this.Model.AdministrativeModeParametersFilled.Value = inAdminModeSelectorModel.ParametersFilled.Value;
             this.InitModelInternal();
             // The selector key is put back after initialization so later posts still find the same
             // selector model.
