@@ -482,7 +482,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 		    var _LkpDateTypeLookUpAcplautoSpnItemName = new MVCViewSpan(null)
 		    {
 		        Controller = this,
-		        Id = String.Format("lkpDateTypeLookUp_acplauto_spnItemName", rowIdxauto),
+		        Id = String.Format("lkpDateTypeLookUp_acplauto_spnItemName_{0}", rowIdxauto),
 		        ValueNode = () => item.Value.LovText,
 				ParentElement = parent
 		    };
@@ -505,7 +505,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 		    if (item.HasValue && item.Value.LovText != null && item.Value.LovText.IsEnabled)
 		    {
                 var nodeIdentifier = new MVCViewElementNodeIdentifier((INode)item.Value.LovText);
-                nodeIdentifier.Name = String.Format("lkpDateTypeLookUp_acplauto_spnItemName", rowIdxauto);
+                nodeIdentifier.Name = String.Format("lkpDateTypeLookUp_acplauto_spnItemName_{0}", rowIdxauto);
                 item.Value.LovText.NodeId = nodeIdentifier;
             }
 
