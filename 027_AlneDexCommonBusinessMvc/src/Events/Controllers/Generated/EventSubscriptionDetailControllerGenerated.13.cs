@@ -76,8 +76,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
         /// <summary>
         /// Builds the read-only numeric box for the number of days until the due date. It reads
-        /// Model.CurrentEventSub.Value.TaskTemplate.Value right away, so both must have a value
-        /// before this runs.
+        /// Model.CurrentEventSub.Value.TaskTemplate.Value only when both have a value.
         /// </summary>
         public virtual void InitializeLimitDateGenElement()
         {
@@ -98,21 +97,22 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
                 // No number mask is applied to the displayed value.
                 _nbxLimitDateGen.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.None;
-                _nbxLimitDateGen.Value = Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate;
+                if (Model.CurrentEventSub.HasValue && Model.CurrentEventSub.Value.TaskTemplate.HasValue)
+                    _nbxLimitDateGen.Value = Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate;
 
                 // Limits are copied only when the node exists and the limit is set; otherwise the
                 // box keeps its own defaults.
-                if(Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate?.MinValue != null && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MinValue.HasValue)
+                if(Model.CurrentEventSub.HasValue && Model.CurrentEventSub.Value.TaskTemplate.HasValue && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate?.MinValue != null && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MinValue.HasValue)
                 {
                     _nbxLimitDateGen.MinValue = Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MinValue;
                 }
-                if(Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate?.MaxValue != null && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MaxValue.HasValue)
+                if(Model.CurrentEventSub.HasValue && Model.CurrentEventSub.Value.TaskTemplate.HasValue && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate?.MaxValue != null && Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MaxValue.HasValue)
                 {
                     _nbxLimitDateGen.MaxValue = Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate.MaxValue;
                 }
                 
                 // Only an enabled DaysToLimitDate node receives an identifier. HasValue is checked
-                // here, after the model has already been read above.
+                // here as well as above.
                 if(Model.CurrentEventSub.HasValue &&
                    Model.CurrentEventSub.Value.TaskTemplate.HasValue &&
                    Model.CurrentEventSub.Value.TaskTemplate.Value.DaysToLimitDate != null &&
