@@ -351,10 +351,10 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     {
       if (Model.InitAction == EventSubscriptionDetailInitActionEnum.Index)
       {
-        // Index stores the route id here before InitModel runs, so the cast throws
-        // InvalidOperationException when Index is requested without an id; other init actions
-        // leave req.Id unset.
-        req.Id = (long)_indexId;
+        // Index stores the route id here before InitModel runs; when Index is requested without
+        // an id, req.Id is left unset, as it is for other init actions.
+        if (_indexId.HasValue)
+          req.Id = _indexId.Value;
         req.ControllerInitActionName = EventSubscriptionDetailInitActionEnum.Index.ToString();
       }
     }
