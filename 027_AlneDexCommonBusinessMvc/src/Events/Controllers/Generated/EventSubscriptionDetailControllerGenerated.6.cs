@@ -132,9 +132,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 			{
 				var sentenceCodeWrapper = new StringValueWrapper("");
 				
-				// The initializer reads CurrentEventSub.Value before the HasValue check on the
-				// next line, so that check does not guard the ValueNode or Value assignment.
-				_txtJobType = new MVCViewTextBox("CommonBusiness.Events.EventSubscriptionDetail.txtJobType") { Controller = this, Id = "txtJobType", Name = "txtJobType", ValueNode = () => base.Model.CurrentEventSub.Value.JobType, IsEnabled = false, ParentElement = _fdsHeaderP2GenTblHeaderTableTrRow6TdCell2, HelpText = sentenceCodeWrapper, Title = sentenceCodeWrapper, Value = base.Model.CurrentEventSub.Value.JobType } ;
+				// The ValueNode and Value assignments read CurrentEventSub.Value only when
+				// HasValue is true, and use null otherwise.
+				_txtJobType = new MVCViewTextBox("CommonBusiness.Events.EventSubscriptionDetail.txtJobType") { Controller = this, Id = "txtJobType", Name = "txtJobType", ValueNode = () => base.Model.CurrentEventSub.HasValue ? base.Model.CurrentEventSub.Value.JobType : null, IsEnabled = false, ParentElement = _fdsHeaderP2GenTblHeaderTableTrRow6TdCell2, HelpText = sentenceCodeWrapper, Title = sentenceCodeWrapper, Value = base.Model.CurrentEventSub.HasValue ? base.Model.CurrentEventSub.Value.JobType : null } ;
 				// HasValue is checked first so that the null and IsEnabled checks on JobType run
 				// only when an event subscription is present.
 				if (base.Model.CurrentEventSub.HasValue && !object.ReferenceEquals(base.Model.CurrentEventSub.Value.JobType, null) && base.Model.CurrentEventSub.Value.JobType.IsEnabled)
