@@ -247,9 +247,10 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             // Registers the DateType screen code once per controller, since AddIfNew skips
             // duplicates even though this runs for every row.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.DateType");
-            // This reads item.Value.EventDateType.Value before the HasValue check used for Text
-            // just below.
-            MVCViewSpan spnEvent = new MVCViewSpan(("CommonLibrary.Common.DateType." + item.Value.EventDateType.Value.ToString())) {
+            // This reads item.Value.EventDateType.Value only under the same HasValue check used
+            // for Text just below.
+            MVCViewSpan spnEvent = new MVCViewSpan(("CommonLibrary.Common.DateType." + ((item.HasValue 
+                                && item.Value.EventDateType.HasValue) ? item.Value.EventDateType.Value.ToString() : string.Empty))) {
                     Controller = this,
                     Id = String.Format("tdEventCol_spnEvent_{0}", rowIdxEventConfigurationList),
                     ValueNode = () => item.Value.EventDateType,
