@@ -193,10 +193,13 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                         tdValueEh.Elements.Add(spnValueEh);
                         return rowConditionsList;
                 });
-                // The rows creator dereferences CurrentEventSub.Value.Parameters unconditionally,
-                // so it runs before the HasValue and null check below; that check only guards the
-                // node identifier assignment, not this line.
-                this._grdConditionsList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EventSubscriptionParameterModelValueNode, EventSubscriptionParameterModel>(this.Model.CurrentEventSub.Value.Parameters, rowCreator);
+                // The rows creator reads CurrentEventSub.Value.Parameters, so it is only built when
+                // CurrentEventSub has a value; the HasValue and null check below guards the
+                // node identifier assignment.
+                if (this.Model.CurrentEventSub.HasValue)
+                {
+                    this._grdConditionsList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EventSubscriptionParameterModelValueNode, EventSubscriptionParameterModel>(this.Model.CurrentEventSub.Value.Parameters, rowCreator);
+                }
                 if ((this.Model.CurrentEventSub.HasValue && (this.Model.CurrentEventSub.Value.Parameters != null)))
                 {
                     // The node identifier is attached only to an enabled collection, so a disabled
