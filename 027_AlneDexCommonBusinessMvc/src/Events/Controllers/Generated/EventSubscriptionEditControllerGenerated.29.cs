@@ -114,7 +114,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
 
 
-		if(Model.InitAction == EventSubscriptionEditInitActionEnum.Create)
+		if(Model.InitAction == EventSubscriptionEditInitActionEnum.Create && Model.CurrentEventSub.Value == null)
 		{
 			Model.CurrentEventSub.Value = new EventSubscriptionModel();
 		}
