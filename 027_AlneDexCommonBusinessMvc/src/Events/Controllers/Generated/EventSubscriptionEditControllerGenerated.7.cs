@@ -34,7 +34,7 @@ using System.Collections.Generic;
         {
             MVCViewSpan controlautoItemName = new MVCViewSpan();
             controlautoItemName.Controller = this;
-            controlautoItemName.Id = string.Format("lkpEventSelection_acplauto_spnItemName", rowIdxauto);
+            controlautoItemName.Id = string.Format("lkpEventSelection_acplauto_{0}_spnItemName", rowIdxauto);
             controlautoItemName.ValueNode = () => { return item.Value.Name; };
             controlautoItemName.ParentElement = parent;
             controlautoItemName.Text = (item.HasValue == true && item.Value.Name.HasValue == true ?  item.Value.Name : null);
@@ -61,7 +61,7 @@ using System.Collections.Generic;
             if(item.HasValue == true && item.Value.Name != null && item.Value.Name.IsEnabled == true)
             {
             	MVCViewElementNodeIdentifier lkpEventSelectionItemNameNodeId = new MVCViewElementNodeIdentifier(item.Value.Name);
-            	lkpEventSelectionItemNameNodeId.Name = string.Format("lkpEventSelection_acplauto_spnItemName", rowIdxauto);
+            	lkpEventSelectionItemNameNodeId.Name = string.Format("lkpEventSelection_acplauto_{0}_spnItemName", rowIdxauto);
             	item.Value.Name.NodeId = lkpEventSelectionItemNameNodeId;
             }
             
