@@ -70,9 +70,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 // false after each parameter, and the "Perspective" parameter has already opened
                 // the query with '?'.
                 hyperLinkBuilder.Append(bAdd2URL ? '?' : '&'); 
-                // Values are written with their default ToString formatting and are not
+                // The value is written with its default ToString formatting and is
                 // URL-encoded.
-                hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 bAdd2URL = false;
             }
             
@@ -128,21 +128,21 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLinkBuilder.Append(bAdd2URL ? '?' : '&'); 
-                hyperLinkBuilder.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 bAdd2URL = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventName.HasValue)
             {
                 hyperLinkBuilder.Append(bAdd2URL ? '?' : '&'); 
-                hyperLinkBuilder.AppendFormat("{0}={1}", "EventName", Model.SearchCriteria.Value.EventName);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "EventName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EventName)));
                 bAdd2URL = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperLinkBuilder.Append(bAdd2URL ? '?' : '&'); 
-                hyperLinkBuilder.AppendFormat("{0}={1}", "Description", Model.SearchCriteria.Value.Description);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "Description", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 bAdd2URL = false;
             }
             
