@@ -29,7 +29,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLinkGenerator.Append(separatorAdded ? '?' : '&');
-                hyperLinkGenerator.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperLinkGenerator.AppendFormat("AllWords2Search={0}", global::System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                 separatorAdded = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -77,19 +77,19 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLinkGenerator.Append(separatorAdded ? '?' : '&');
-                hyperLinkGenerator.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                hyperLinkGenerator.AppendFormat("Name={0}", global::System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Name.Value));
                 separatorAdded = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EventName.HasValue)
             {
                 hyperLinkGenerator.Append(separatorAdded ? '?' : '&');
-                hyperLinkGenerator.AppendFormat("EventName={0}", this.Model.SearchCriteria.Value.EventName);
+                hyperLinkGenerator.AppendFormat("EventName={0}", global::System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.EventName.Value));
                 separatorAdded = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperLinkGenerator.Append(separatorAdded ? '?' : '&');
-                hyperLinkGenerator.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                hyperLinkGenerator.AppendFormat("Description={0}", global::System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Description.Value));
                 separatorAdded = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.JobType.HasValue)
