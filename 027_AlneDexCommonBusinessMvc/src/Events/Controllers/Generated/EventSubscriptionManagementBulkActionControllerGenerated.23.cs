@@ -538,6 +538,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                 // results.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+                UpdateSearchWidget();
+                WriteFieldsPartial();
+
             return new EmptyResult();
 
         }
