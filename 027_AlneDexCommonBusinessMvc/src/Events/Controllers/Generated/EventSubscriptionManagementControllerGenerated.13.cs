@@ -156,12 +156,12 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 			// can be resolved; AddIfNew keeps the list free of duplicates when every row calls
 			// this.
 			base.IncludedScreenCodes.AddIfNew("CommonBusiness.Events.EventSubscriptionJobType");
-			// Unlike the other cells, the translation key is built before the HasValue check
-			// below, so it reads item.Value.JobType.Value even when the row or job type carries no
-			// value. The key is the screen code plus a dot plus the job type's string form, so a
+			// The translation key is built only when the row and its job type carry a value;
+			// otherwise the span gets no key, like the other cells.
+			// The key is the screen code plus a dot plus the job type's string form, so a
 			// job type whose string form is "Email" would look up
 			// "CommonBusiness.Events.EventSubscriptionJobType.Email".
-			var returnValue = new MVCViewSpan("CommonBusiness.Events.EventSubscriptionJobType." + item.Value.JobType.Value.ToString())
+			var returnValue = new MVCViewSpan(item.HasValue && item.Value.JobType.HasValue ? "CommonBusiness.Events.EventSubscriptionJobType." + item.Value.JobType.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdJobTypeCol_spnMatchingResultJobType_{0}", rowIdxResultList),
