@@ -99,9 +99,9 @@ return endDateElement;
         this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
         
         var stateColValue = (item.HasValue && item.Value.State.HasValue ? item.Value.State : null);
-// item.Value.State.Value is read here without the HasValue checks used for stateColValue above, so
-// a row whose item or State has no value fails at this point instead of showing an empty span.
-var stateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+// The State value is read here only through stateColValue, so a row whose item or State has no
+// value shows an empty span instead of failing.
+var stateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + (stateColValue != null ? stateColValue.Value.ToString() : string.Empty))
 {
 Controller = this,
 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
