@@ -39,7 +39,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
                     HelpText = helpText,
                     Title = helpText,
                     ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    RowData = new Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value?.Select(vn => vn.Value) ?? Enumerable.Empty<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>())
                 };
 
                 // Paginators and the paging-style link are added only when there is a result
