@@ -47,8 +47,8 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					// Values are written with their default string form and are not URL-encoded.
-					result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search); 
+					// Text and date values are URL-encoded; other values use their default string form.
+					result.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search))); 
 					hasOneParameter = false; 
 				} 
 				
@@ -144,7 +144,7 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					result.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name); 
+					result.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name))); 
 					hasOneParameter = false; 
 				} 
 				
@@ -156,7 +156,7 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventName.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					result.AppendFormat("EventName={0}", Model.SearchCriteria.Value.EventName); 
+					result.AppendFormat("EventName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EventName))); 
 					hasOneParameter = false; 
 				} 
 				
@@ -168,7 +168,7 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					result.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description); 
+					result.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description))); 
 					hasOneParameter = false; 
 				} 
 				
@@ -192,7 +192,7 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BeginDate.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					result.AppendFormat("BeginDate={0}", Model.SearchCriteria.Value.BeginDate); 
+					result.AppendFormat("BeginDate={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BeginDate))); 
 					hasOneParameter = false; 
 				} 
 				
@@ -204,7 +204,7 @@ protected virtual string GetIndexHyperLink()
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue) 
 				{ 
 					result.Append(hasOneParameter ? '?' : '&');
-					result.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate); 
+					result.AppendFormat("EndDate={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDate))); 
 					hasOneParameter = false; 
 				} 
 				
