@@ -70,9 +70,9 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated {
         /// Toggle Advanced Search.
         /// </summary>
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal() {
-            // A null flag stays null here, so the .Value read two lines down throws when the flag
-            // was never set; only a set flag is flipped.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value == null ? default(System.Nullable<bool>) : !this.Model.DisplayAdvancedParams.Value);
+            // A null flag counts as hidden, so the first toggle shows the advanced search; a set
+            // flag is flipped.
+            this.Model.DisplayAdvancedParams.Value = !(this.Model.DisplayAdvancedParams.Value ?? false);
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
