@@ -118,7 +118,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 				// results are not refreshed.
 				if (m.ErrorList.HasValue && m.ErrorList.Value.HasChildNodes)
 				{
-					this.Messages.Add(new MVCViewMessage { Text = @"Errors during the importing process.", MessageType = MessageType.Info });
+					this.Messages.Add(new MVCViewMessage { Text = @"Errors during the importing process.", MessageType = MessageType.Error });
 				}
 				else
 				{
