@@ -837,8 +837,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
         /// </summary>
         protected virtual void CleanElements()
         {
-            // This list does not null the grid field, so a rebuild after this call keeps the
-            // existing grid.
+            // This list nulls every element field, so a rebuild after this call creates fresh
+            // instances, the grid included.
             _frmMainForm = null;
             _frmMainFormTblContainer = null;
             _frmMainFormTblContainerTrRow1 = null;
@@ -854,6 +854,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             _frmMainFormTblContainerTrRow2 = null;
             _frmMainFormTblContainerTrRow2TdCell1 = null;
             _fdsEventsDateTypeGrid = null;
+            _grdGridFoundEventDataTypes = null;
             _fdsEventsDateTypeGridDivButtons = null;
             _btnCancel1Gen = null;
         }
