@@ -795,7 +795,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 
         /// <summary>
         /// Each Initialize method does nothing while its field is set, so the fields must be
-        /// cleared here before a rebuild; the grid, its rows and the row-2 cell sub-table are not
+        /// cleared here before a rebuild; the grid rows and the row-2 cell sub-table are not
         /// cleared by this method.
         /// </summary>
         protected virtual void CleanElements()
@@ -815,6 +815,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
             _frmMainFormTblContainerTrRow2 = null;
             _frmMainFormTblContainerTrRow2TdCell1 = null;
             _fdsEventsCatalogGridP2Gen = null;
+            _grdGridFoundEvents = null;
             _fdsEventsCatalogGridP2GenDivButtons = null;
             _btnCancel1Gen = null;
         }
