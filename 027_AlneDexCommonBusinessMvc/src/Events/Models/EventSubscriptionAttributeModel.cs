@@ -57,7 +57,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 		{
 			// Kept as the exact negation of operator== for every input, including the null and
 			// blank cases.
-			if (v1 != null && v1.Value != null)
+			if ((object)v1 != null && v1.Value != null)
             {
 			    if(!String.IsNullOrWhiteSpace(v2))
 				    return !v1.Value.Value.Equals((EventSubscriptionAttachmentPropertyTypeDataContract)Enum.Parse(typeof(EventSubscriptionAttachmentPropertyTypeDataContract), v2));
@@ -150,7 +150,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
 		public static bool operator!=(EventSubscriptionAttachmentTypeValueNode v1, string v2)
 		{
 			// Must stay the inverse of operator== above so that == and != never both return true.
-			if (v1 != null && v1.Value != null)
+			if ((object)v1 != null && v1.Value != null)
             {
 			    if(!String.IsNullOrWhiteSpace(v2))
 				    return !v1.Value.Value.Equals((EventSubscriptionAttachmentTypeDataContract)Enum.Parse(typeof(EventSubscriptionAttachmentTypeDataContract), v2));
