@@ -41,17 +41,27 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models
                 model.Event.Value = dc.Event;
                 model.Event.OriginalValue = model.Event.Value;
 
-                // Null dates are skipped, so an existing model keeps its previous BeginDate and
-                // EndDate when the new result has none. Every other field is overwritten, even
+                // Null dates clear the previous BeginDate and EndDate of an existing model when the
+                // new result has none. Every other field is overwritten as well, even
                 // with null.
                 if (dc.BeginDate != null)
                 {
                     model.BeginDate.Value = dc.BeginDate;
                     model.BeginDate.OriginalValue = model.BeginDate.Value;
                 }
+                else
+                {
+                    model.BeginDate.Value = null;
+                    model.BeginDate.OriginalValue = model.BeginDate.Value;
+                }
                 if (dc.EndDate != null)
                 {
                     model.EndDate.Value = dc.EndDate;
+                    model.EndDate.OriginalValue = model.EndDate.Value;
+                }
+                else
+                {
+                    model.EndDate.Value = null;
                     model.EndDate.OriginalValue = model.EndDate.Value;
                 }
 
