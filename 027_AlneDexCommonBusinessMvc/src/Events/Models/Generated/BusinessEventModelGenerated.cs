@@ -311,11 +311,18 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
 			result.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
 			result.BusinessEventBoxEventsId.Value = this.BusinessEventBoxEventsId.Value;
 			// MarkNew runs before the Id is replaced, so the copy is treated as a new record under
-			// its fresh random Id. This replaces the whole Id node, not just its value.
+			// its fresh random Id. Only the value of the existing Id node is replaced.
 			if (markAsNew)
 			{
 				result.MarkNew();
-				result.Id = GenerateRandomId();
+				result.Id.Value = GenerateRandomId().Value;
+			}
+			if (result.LabelTranslatorKeyValues.HasValue)
+			{
+				foreach (var item in result.LabelTranslatorKeyValues.Value)
+				{
+					item.Value.BusinessEventLabelTranslatorKeyValuesId.Value = result.Id.Value;
+				}
 			}
 
 			return result;
