@@ -160,7 +160,7 @@ public override object Clone()
 			if(markAsNew)
 			{
 				clone.MarkNew();
-				clone.Id = MVCEntityModelBase.GenerateRandomId();
+				clone.Id.Value = MVCEntityModelBase.GenerateRandomId();
 			}
 			return clone;
 		}
