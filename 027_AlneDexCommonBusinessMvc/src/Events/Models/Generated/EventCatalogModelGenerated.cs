@@ -302,6 +302,14 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
                 node.MarkNew();
                 node.Id = MVCEntityModelBase.GenerateRandomId();
             }
+            
+            if (node.ExposedParameters.HasValue)
+            {
+                foreach (var item in node.ExposedParameters.Value)
+                {
+                    item.Value.EventCatalogExposedParametersId.Value = node.Id.Value;
+                }
+            }
                             
             return node;
         }
