@@ -123,14 +123,16 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated {
 			clone.EventDescription.Value = this.EventDescription.Value;
 
 			// The alert groups are copied only when there is at least one, so an empty source
-			// leaves the clone's collection unset. The same item nodes are added to the clone, not
-			// copies of them.
+			// leaves the clone's collection unset. Copies of the item nodes are added to the clone,
+			// not the same nodes.
 			if (this.AssociatedAlertGroups.HasValue && this.AssociatedAlertGroups.Value.ChildNodesCount > 0)
 			{
 				clone.AssociatedAlertGroups.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
 				foreach (var item in this.AssociatedAlertGroups.Value)
 				{
-					clone.AssociatedAlertGroups.Value.AddChildNode(item);
+					var itemCopy = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+					itemCopy.Value = item.Value;
+					clone.AssociatedAlertGroups.Value.AddChildNode(itemCopy);
 				}
 			}
 
