@@ -24,10 +24,10 @@ namespace AlneDex.CommonBusiness.Mvc.Referencedata.Controllers
 
             if (!string.IsNullOrEmpty(Model.RootCode.Value))
             {
-                // The cache lookup result is used without a null check, so a root code missing
-                // from the cache fails here.
+                // A root code missing from the cache keeps the generic world label.
                 var location = AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.Get(Model.RootCode.Value);
-                Model.LocationNameToDisplay.Value = location.HtmlCode.Value;
+                if (location != null)
+                    Model.LocationNameToDisplay.Value = location.HtmlCode.Value;
                 // With a root code, the tree and search are limited to that single code instead of
                 // the configured list.
                 Model.LocationRefDataCodeListToDisplay.Value = Model.RootCode.Value;
