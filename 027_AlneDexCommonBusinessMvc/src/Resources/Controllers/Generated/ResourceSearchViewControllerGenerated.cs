@@ -2059,10 +2059,6 @@ namespace AlneDex.CommonBusiness.Mvc.Resources.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult MultipleSelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, ResourceSearchViewPerspectiveEnum? currentPerspective, ResourceSearchViewInitActionEnum? currentInitAction, string grdMultipleSelectResultsSelection)
         {
-            // The ticks posted from the grid replace the stored selection of resource codes before
-            // the page changes, so rows ticked on the page being left are kept in the model and
-            // show as checked again on later pages.
-            Model.SelectedResourceCodes.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
             // Default model saving code (not generated in services for pages)
             if(!ModelStorageEnabled && Model == null)
             {
@@ -2074,6 +2070,10 @@ namespace AlneDex.CommonBusiness.Mvc.Resources.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 base.InitializeModel(false, null, null);
             }
+            // The ticks posted from the grid replace the stored selection of resource codes before
+            // the page changes, so rows ticked on the page being left are kept in the model and
+            // show as checked again on later pages.
+            Model.SelectedResourceCodes.SetValueFromSelectionList(ParseGridSelection(grdMultipleSelectResultsSelection));
             
 
             // Call the inner method for more processing.
