@@ -88,16 +88,19 @@ namespace AlneDex.CommonBusiness.Mvc.Resources.Controllers
 
             if (p_startIndex + 1 <= Model.AllResources.Value.ChildNodesCount)
             {
-                // Example: with 12 resources and endIndex 10, 11 < 12 so p_hasMore is true; with
-                // endIndex 11 it is false.
-                p_hasMore = (p_endIndex + 1 < Model.AllResources.Value.ChildNodesCount);
-
-                // The name filter is a case-insensitive substring match; a blank name returns
+                // The name filter is a case-insensitive substring match; a blank name matches
                 // every resource.
+                List<ResourceModelValueNode> matches;
                 if (string.IsNullOrWhiteSpace(p_resourceName))
-                    return Model.AllResources.Value.ChildNodes;
+                    matches = Model.AllResources.Value.ChildNodes.ToList();
                 else
-                    return Model.AllResources.Value.ChildNodes.Where(inList => inList.Value.Name.Value.ToLower().Contains(p_resourceName.ToLower()));
+                    matches = Model.AllResources.Value.ChildNodes.Where(inList => inList.Value.Name.Value.ToLower().Contains(p_resourceName.ToLower())).ToList();
+
+                // Every match is returned at once and the grid pages through them itself, so no
+                // match is left for a later page change to fetch (and append again).
+                p_hasMore = false;
+
+                return matches;
             }
             return new LinkedList<ResourceModelValueNode>();
         }
