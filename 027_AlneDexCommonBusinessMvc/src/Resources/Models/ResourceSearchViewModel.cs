@@ -55,9 +55,8 @@ namespace AlneDex.CommonBusiness.Mvc.Resources.Models
                 _selectedResourceModel = value;
                 if (value != null && value.Code.HasValue)
                 {
-                    // Replaces the child node object instead of writing into it, so the node
-                    // registered in the constructor no longer matches this property.
-                    SelectedResourceCode = (StringValueNode)value.Code.Value;
+                    // Writes into the child node registered in the constructor instead of replacing it.
+                    SelectedResourceCode.Value = value.Code.Value;
                 }
             }
         }
