@@ -37,7 +37,7 @@ namespace AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail
             cell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             cell.ChildElements.Add(new MVCViewSpan()
             {
-                Text = AlneDex.CommonBusiness.Mvc.Helpers.CommonBusinessSentences.ObjectContextMessages.FlatTreeRowCreatorsAwardDetailHeaderAwardValue,
+                Text = AlneDex.CommonBusiness.Mvc.Helpers.CommonBusinessSentences.ObjectContextMessages.FlatTreeRowCreatorsAwardDetailContentEvaluations,
                 Controller = cell.Controller,
             });
         }
