@@ -227,7 +227,7 @@ namespace AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail
             MVCViewImage mv = new MVCViewImage("BusinessLine.Tendering.WidgetContracts.imgContractCessionImage@Alt")
             {
                 Controller = contractDocuments.Controller,
-                Id = "imgContractCessionImage_{0}",
+                Id = string.Format("imgContractCessionImage_{0}", Guid.NewGuid().ToString("N")),
                 CssClass = "PaddingLeft3",
                 Alt = new StringValueWrapper("Contract ceded"),
                 HelpText = new StringValueWrapper(""),
