@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 HelpText = noTtl,
                 Title = noTtl,
                 
-                Value = new StringValueWrapper( Model.CurrentCurrency.Value.Code.HasValue ? CurrencyRefDataCache.Instance.Get(Model.CurrentCurrency.Value.Code.Value).Description.Value : string.Empty ),
+                Value = new StringValueWrapper( Model.CurrentCurrency.HasValue && Model.CurrentCurrency.Value.Code != null && Model.CurrentCurrency.Value.Code.HasValue ? CurrencyRefDataCache.Instance.Get(Model.CurrentCurrency.Value.Code.Value).Description.Value : string.Empty ),
 
                 MaxLength = 100,
             };
