@@ -1028,6 +1028,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RepeaterEvaluationItems", body);
         }
 
+        // A variables row's currency box of the evaluation configuration (view and edit) is built while the init answered no current
+        // currency: it shows no currency instead of failing the screen.
+        [Test]
+        public void TheEvaluationConfigCurrencyBoxOfAVariableIsEmptyWithoutACurrency()
+        {
+            var view = InRequest(new EvaluationConfigViewController(), new NameValueCollection());
+            view.Model = new EvaluationConfigViewModel(EvaluationConfigViewInitActionEnum.View, null);
+            Assert.That(view.InitializeCurrencyDisplayP3GenElement(null, null, 0, null, 0).Value.Value, Is.Empty);
+
+            var edit = InRequest(new EvaluationConfigEditController(), new NameValueCollection());
+            edit.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            Assert.That(edit.InitializeCurrencyDisplayP3GenElement(null, null, 0).Value.Value, Is.Empty);
+        }
+
         // The negotiation round notice view (NegotiationRoundNoticeView: Index?notice=..): on a notice's id, its view action's credits
         // check passes for the signed-in user and its init loads the notice asked for through the business-line Tendering service (whose
         // stand-in answers the notice with no field filled and no participant): it opens with its tool bar's back link and its details
