@@ -785,6 +785,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsSendingInterested.Value, Is.False);
         }
 
+        // The other companies' grid of the widget's recipients dialog, first filled with the default window: a page past the rows held
+        // fetches the next window (101 to 200), and a new search then starts again from the first row.
+        [Test]
+        public void TheOtherCompaniesRecipientsDialogPagesPastTheFirstWindowAndSearchesFromTheFirstRow()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new WidgetSelectRecipientsForDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.CompaniesMessageRecipientsSearchCriteria.Value = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryParametersModel();
+            controller.Model.CompaniesMessageRecipients.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SelectedMessageRecipientModelValueNode>();
+            controller.Model.CompaniesMessageRecipientsSearchResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>();
+            int pageSize = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 1, null, ""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.CompaniesToInviteStartIndex.Value, Is.EqualTo(101));
+            Assert.That(controller.Model.CompaniesToInviteEndIndex.Value, Is.EqualTo(200));
+
+            Assert.That(controller.SearchCompanies("acme", null, null, null, null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.CompaniesToInviteStartIndex.Value, Is.EqualTo(1));
+        }
+
         // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
         // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
         // only the print link (copy and delete are offered to a buyer with actions).
