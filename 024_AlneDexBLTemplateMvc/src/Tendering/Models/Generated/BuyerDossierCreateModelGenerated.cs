@@ -607,10 +607,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             {
                 // CommercialAgreements is required exactly when the CommercialAgreement flag is
                 // true. The delegate reads the flag each time the attribute is evaluated, not once
-                // here, so later changes to the flag take effect. It dereferences
-                // CurrentDossier.Value and CommercialAgreement.Value.Value at that time, so both
-                // must hold values whenever the attribute is read.
-                CurrentDossier.Value.CommercialAgreements.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => {return CurrentDossier.Value.CommercialAgreement.Value.Value; });
+                // here, so later changes to the flag take effect. An unset flag leaves it
+                // optional.
+                CurrentDossier.Value.CommercialAgreements.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => {return CurrentDossier.Value.CommercialAgreement.Value.HasValue && CurrentDossier.Value.CommercialAgreement.Value.Value; });
             }
             if(CurrentDossier.HasValue)
             {
