@@ -1490,14 +1490,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 
              // CommercialAgreements is required only while CommercialAgreement holds true. The
              // check runs each time the wrapper is read, so later changes to CommercialAgreement
-             // take effect without calling this method again. If CommercialAgreement has no value
-             // when read, the nested .Value access fails, so the flag must be set before required
-             // checks run.
+             // take effect without calling this method again. An unset CommercialAgreement leaves
+             // it optional.
              if (CurrentDossier.HasValue)
             {
                  CurrentDossier.Value.CommercialAgreements.IsRequiredAttribute = new DelegateValueWrapper<Boolean>(() =>
                 {
-                    return CurrentDossier.Value.CommercialAgreement.Value.Value;
+                    return CurrentDossier.Value.CommercialAgreement.Value.HasValue && CurrentDossier.Value.CommercialAgreement.Value.Value;
                 });
             }
 
