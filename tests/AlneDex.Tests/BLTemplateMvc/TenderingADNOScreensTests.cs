@@ -1677,6 +1677,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // A dossier whose commercial-agreement flag is still unset (a new one) on the procedure edit and the buyer dossier create and
+        // edit: their required rules leave its commercial agreements optional, so the field validates with none chosen.
+        [Test]
+        public void TheCommercialAgreementsOfADossierWithTheFlagUnsetAreOptional()
+        {
+            var procedure = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            var create = new BuyerDossierCreateModel(null, null);
+            var edit = new BuyerDossierEditModel(null, null);
+            foreach (var dossier in new[] { procedure.CurrentDossier, create.CurrentDossier, edit.CurrentDossier })
+                dossier.Value = new BuyerDossierModel();
+            procedure.FillRequiredModelAttributes();
+            create.FillRequiredModelAttributes();
+            edit.FillRequiredModelAttributes();
+
+            foreach (var dossier in new[] { procedure.CurrentDossier, create.CurrentDossier, edit.CurrentDossier })
+            {
+                Assert.That(dossier.Value.CommercialAgreements.Validate(), Is.True);
+                dossier.Value.CommercialAgreement.Value = true;
+                Assert.That(dossier.Value.CommercialAgreements.IsRequiredAttribute.Value, Is.True);
+            }
+        }
+
         // The opportunity dossier management: it opens on its folders, its quick search asks the business-line Tendering service (the
         // host's plain stand-in finds no dossier: the grid shows its columns and no row), and a folder opens selected.
         [Test]
