@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                                             // copied from another. This way a saved value still
                                             // shows in the list even after the step narrows the
                                             // allowed values.
-                                            if (result.Value.Exists(s => s.Value.Equals(CurrentDossier.Value.SubProcedureTypeCode.Value)) || !node.Value.ExternalID.Value.Equals(CurrentDossier.Value.SubProcedureTypeCode.Value) || (CurrentRequest != null && CurrentRequest.HasValue && (CurrentRequest.HasValue && CurrentRequest.Value.CopiedFrom.HasValue)))
+                                            if (result.Value.Exists(s => CurrentDossier.Value.SubProcedureTypeCode.Value.Equals(s.Value.ExternalID.Value)) || !node.Value.ExternalID.Value.Equals(CurrentDossier.Value.SubProcedureTypeCode.Value) || (CurrentRequest != null && CurrentRequest.HasValue && (CurrentRequest.HasValue && CurrentRequest.Value.CopiedFrom.HasValue)))
                                             {
                                                 continue;
                                             }
