@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                                         // Even then, only the option matching that locked code is
                                         // kept, only once, and never when the request was copied
                                         // from another.
-                                        if (nodeCollection.Value.Exists(s => s.Value.Equals((object)CurrentDossier.Value.JustificationTypeOfContractCode.Value))
+                                        if (nodeCollection.Value.Exists(s => CurrentDossier.Value.JustificationTypeOfContractCode.Value.Equals(s.Value.ExternalID.Value))
                                             || !node.Value.ExternalID.Value.Equals(CurrentDossier.Value.JustificationTypeOfContractCode.Value)
                                             || (CurrentRequest != null && CurrentRequest.HasValue && CurrentRequest.Value.CopiedFrom.HasValue))
                                             continue;
