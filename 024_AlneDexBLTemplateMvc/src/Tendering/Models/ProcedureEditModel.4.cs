@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 
 									// This keeps only the item matching the locked code, and only
 									// once, even if the source list repeats it.
-									if (res.Value.Exists(s => s.Value.Equals(CurrentAmendment.Value.JustificationTypeOfContractCode.Value)) || !node.Value.ExternalID.Value.Equals(CurrentAmendment.Value.JustificationTypeOfContractCode.Value))
+									if (res.Value.Exists(s => CurrentAmendment.Value.JustificationTypeOfContractCode.Value.Equals(s.Value.ExternalID.Value)) || !node.Value.ExternalID.Value.Equals(CurrentAmendment.Value.JustificationTypeOfContractCode.Value))
 										continue;
 								}
 
