@@ -85,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                                     // Add the stored code at most once, and only on the record
                                     // whose ExternalID equals it. Every other disallowed record is
                                     // skipped.
-                                    if (existingItems.Exists(s => s.Value.Equals(CurrentRequest.Value.SIIFIntegration.Value.AgreementPointCode.Value)) || !node.Value.ExternalID.Value.Equals(CurrentRequest.Value.SIIFIntegration.Value.AgreementPointCode.Value))
+                                    if (existingItems.Exists(s => CurrentRequest.Value.SIIFIntegration.Value.AgreementPointCode.Value.Equals(s.Value.ExternalID.Value)) || !node.Value.ExternalID.Value.Equals(CurrentRequest.Value.SIIFIntegration.Value.AgreementPointCode.Value))
                                     {
                                         continue;
                                     }
