@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                                     // The locked type is added once: skipped if already present,
                                     // if this node is a different type, or if the current request
                                     // was copied from another.
-                                    if (contractTypes.Value.Exists(s => s.Value.Equals(CurrentDossier.Value.TypeOfContractCode.Value)) || !node.Value.ExternalID.Value.Equals(CurrentDossier.Value.TypeOfContractCode.Value) || (CurrentRequest != null && CurrentRequest.HasValue && (!CurrentRequest.HasValue || CurrentRequest.Value.CopiedFrom.HasValue)))
+                                    if (contractTypes.Value.Exists(s => CurrentDossier.Value.TypeOfContractCode.Value.Equals(s.Value.ExternalID.Value)) || !node.Value.ExternalID.Value.Equals(CurrentDossier.Value.TypeOfContractCode.Value) || (CurrentRequest != null && CurrentRequest.HasValue && (!CurrentRequest.HasValue || CurrentRequest.Value.CopiedFrom.HasValue)))
                                     {
                                         continue;
                                     }
