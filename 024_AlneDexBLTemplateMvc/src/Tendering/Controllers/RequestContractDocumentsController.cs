@@ -135,6 +135,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     foreach (var cDocRefresh in resp.ContractDocumentsToUpdate.Items)
                     {
                         var doc = Model.DocumentList.Value.ContractDocuments.Value.SingleOrDefault(obj => obj.Value.Id.Value == cDocRefresh.Id);
+                        if (doc == null)
+                            continue;
 
                         doc.Value.ChangedOnAmendment.Value = cDocRefresh.ChangedOnAmendment;
                         doc.Value.IsPaid.Value           = cDocRefresh.IsPaid;
@@ -200,6 +202,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     foreach (var cDocRefresh in resp.ContractDocumentsToUpdate.Items)
                     {
                         var doc = Model.DocumentList.Value.ContractDocuments.Value.SingleOrDefault(obj => obj.Value.Id.Value == cDocRefresh.Id);
+                        if (doc == null)
+                            continue;
 
                         // Unlike the list-level handler, this refresh leaves IsPublic unchanged.
                         doc.Value.ChangedOnAmendment.Value = cDocRefresh.ChangedOnAmendment;
