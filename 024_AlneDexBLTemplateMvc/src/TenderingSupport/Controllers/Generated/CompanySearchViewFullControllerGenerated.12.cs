@@ -332,11 +332,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult CompaniesSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, System.Nullable<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullPerspectiveEnum> currentPerspective, System.Nullable<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullInitActionEnum> currentInitAction, string grdCompaniesMatchingResultsSelection)
         {
-            // The selection posted with the page request is written into the model before the
-            // model is checked for null, so this line relies on a model already being present when
-            // paging is called.
-            this.Model.SelectedCompanies.SetValueFromSelectionList(this.ParseGridSelection(grdCompaniesMatchingResultsSelection));
-
             // With no stored model, one is rebuilt from the perspective and init action sent by
             // the client, and the init transaction is skipped so the service is not called again
             // just to change pages.
@@ -349,6 +344,10 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
                 this.AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+
+            // The selection posted with the page request is written into the model, so ticks
+            // survive paging.
+            this.Model.SelectedCompanies.SetValueFromSelectionList(this.ParseGridSelection(grdCompaniesMatchingResultsSelection));
 
             // Paging is not checked against usage credits and is never charged; it goes straight
             // to the internal handler, unlike the button actions.
