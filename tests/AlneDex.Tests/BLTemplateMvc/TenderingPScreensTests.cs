@@ -1103,6 +1103,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(valid, Is.True);
         }
 
+        // The procedure edit's model of an amendment not yet loaded (a request, no amendment) lists the company's framework agreement
+        // pillars, with no agreement point to narrow them, rather than failing on the missing amendment.
+        [Test]
+        public void TheAmendmentsPillarsAreListedBeforeItsAmendmentIsLoaded()
+        {
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.AmendmentRequest);
+            model.CurrentRequest.Value = new ProcedureRequestModel();
+
+            Assert.That(model.FrameworkAgreementPillars.Value, Is.Not.Null);
+        }
+
         // The task alerts dialog on a new procedure edit's model of a request (a dossier with its team and step, the request's step with
         // the option leading to Published, the call-back named) with the approval workflow tree's model of the dossier's team.
         private static ProcedureEditContinueWithTaskAlertsSupportController OnTaskAlertsRequest()
