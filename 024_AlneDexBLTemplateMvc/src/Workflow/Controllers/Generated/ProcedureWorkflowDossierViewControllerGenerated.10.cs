@@ -85,9 +85,9 @@ resultElement.OnClick.Add(new MVCViewElementOpenNewModalSupportViewTrigger {
             MVCViewSpan resultElement;
 resultElement = new MVCViewSpan(null);
 resultElement.Controller = this;
-// The format string has three placeholders, so rowIdxLookUpAutoComp is passed but never appears in
-// the id; e.g. 0, 2, 1 gives "lkpOwnerUserLookUp_0_2_1_acplLookUpAutoComp_spndummyspan".
-resultElement.Id = string.Format("lkpOwnerUserLookUp_{0}_{1}_{2}_acplLookUpAutoComp_spndummyspan", rowIdxWorkflows, rowIdxSteps, rowIdxTasks, rowIdxLookUpAutoComp);
+// The autocomplete row index ends the id, so each item's span gets its own; e.g. 0, 2, 1 and row 3
+// give "lkpOwnerUserLookUp_0_2_1_acplLookUpAutoComp_spndummyspan_3".
+resultElement.Id = string.Format("lkpOwnerUserLookUp_{0}_{1}_{2}_acplLookUpAutoComp_spndummyspan_{3}", rowIdxWorkflows, rowIdxSteps, rowIdxTasks, rowIdxLookUpAutoComp);
 resultElement.ParentElement = parent;
 // Same sentence-value handling as the button, applied to the span's text.
 if (resultElement.Text is StringFormatValueWrapper) {
