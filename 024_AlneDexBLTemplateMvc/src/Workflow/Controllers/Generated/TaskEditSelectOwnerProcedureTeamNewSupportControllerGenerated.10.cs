@@ -242,10 +242,14 @@ this.Model.OwnerSearchParameters.Value = resStr7622;		}
 		public ActionResult RecipientTypeChanged(FormCollection frmData)
 		{
 			// Without model storage, a missing model is rebuilt from scratch before the form data
-			// is applied. With storage on, a null Model is not handled here.
+			// is applied. With storage on, a null Model closes the modal, as the other actions do.
 			if(!ModelStorageEnabled && Model == null)
 			{
 				this.InitializeModel();
+			}
+			if (Model == null)
+			{
+				return CloseModal();
 			}
 			// Posted form values are copied into the model before the credit check, so the type
 			// the user just picked is what the rebuilt view reflects.
