@@ -340,6 +340,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             {
                 InitializeModel(false, null, null, null);
             }
+            // With model storage on and no stored model, the modal closes, as in the other actions.
+            if (Model == null)
+            {
+                return CloseModal();
+            }
             // The posted form values are copied into the Model before any checks run, so a view
             // returned by a failed check already shows the user's new recipient type.
             UpdateValueNodes(frmData);
