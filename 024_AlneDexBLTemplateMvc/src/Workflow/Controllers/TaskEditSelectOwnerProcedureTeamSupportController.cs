@@ -275,11 +275,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
             base.InitializeUsersGroupTreeElement();
 
             MVCViewFlatTreeData fltUsersGroup = null;
-            if (!Model.HasElementData(USERSGROUP))
+            _fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
+            if (!Model.HasElementData(USERSGROUPS_FLAT_TREE_DATA_KEY))
             {
                 fltUsersGroup = new MVCViewFlatTreeData();
                 this.Model.AddElementData(USERSGROUPS_FLAT_TREE_DATA_KEY, fltUsersGroup);
-                _fltUsersGroupTree.DataKey = USERSGROUPS_FLAT_TREE_DATA_KEY;
                 fltUsersGroup.EnableSort = global::Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
                 fltUsersGroup.IsExpanded = global::Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
                 fltUsersGroup.ShowRowsCheckBoxes = global::Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
@@ -870,7 +870,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
         {
             if (endIdx > Model.Users.Value.ChildNodesCount)
             {
-                Model.UsersToAddStartIndex.Value = startIdx + 1;
+                Model.UsersToAddStartIndex.Value = Math.Max(startIdx, Convert.ToInt32(Model.Users.Value.ChildNodesCount)) + 1;
                 Model.UsersToAddEndIndex.Value = endIdx + 1;
                 SearchUsers(true);
             }
