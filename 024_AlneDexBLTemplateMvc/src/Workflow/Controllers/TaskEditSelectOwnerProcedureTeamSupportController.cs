@@ -573,7 +573,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
         {
             // Searching runs only when the company has members. With none, nothing is searched or
             // drawn and an empty result is returned.
-            if (Model.CompanyUserCodes.Value.ChildNodesCount > 0)
+            if (Model.CompanyUserCodes.Value != null && Model.CompanyUserCodes.Value.ChildNodesCount > 0)
             {
                 // A new search always starts over at row 1 with a block of
                 // DefaultGridDatasourceSize rows.
