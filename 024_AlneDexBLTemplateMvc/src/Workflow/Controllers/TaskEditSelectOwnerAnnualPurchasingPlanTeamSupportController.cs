@@ -348,7 +348,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers
         {
             // The search runs only when the company has members; otherwise an empty result is
             // returned and the grid is not redrawn.
-            if (Model.CompanyUserCodes.Value.ChildNodesCount > 0)
+            if (Model.CompanyUserCodes.Value != null && Model.CompanyUserCodes.Value.ChildNodesCount > 0)
             {
                 // A new search restarts at the first record and loads one data-source batch, for
                 // example records 1 to DefaultGridDatasourceSize.
