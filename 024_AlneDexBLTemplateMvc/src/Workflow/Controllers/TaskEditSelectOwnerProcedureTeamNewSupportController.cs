@@ -597,7 +597,8 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
         protected override ActionResult UsersSearchMatchingResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber) {
             // Invalidate results if necessary
             if (endIdx > this.Model.Users.Value.ChildNodesCount) {
-                this.Model.UsersToAddStartIndex.Value = startIdx + 1;
+                // Appended rows start after those already loaded.
+                this.Model.UsersToAddStartIndex.Value = (this.ModelStorageEnabled ? Math.Max(startIdx, Convert.ToInt32(this.Model.Users.Value.ChildNodesCount)) : startIdx) + 1;
                 this.Model.UsersToAddEndIndex.Value = endIdx + 1;
 
                 // With model storage enabled, the new rows are appended to the loaded users.
