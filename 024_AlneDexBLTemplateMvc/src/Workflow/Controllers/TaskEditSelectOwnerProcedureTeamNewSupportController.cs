@@ -448,6 +448,18 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                         foreach (var task in group.Value.Tasks.Value)
                         {
                             if (task.Value.Id.Value == this.Model.CurrentTaskId.Value) {
+                                var previousOwnerLabel = task.Value.Template.Value.OwnerLabel.Value;
+                                var previousOwnerCode = task.Value.Template.Value.OwnerCode.Value;
+                                var previousOwnerType = task.Value.Template.Value.OwnerType.Value;
+                                var previousOwnerCompanyCode = task.Value.Template.Value.OwnerCompanyCode.Value;
+                                var previousTaskChanged = task.Value.TaskChanged.Value;
+                                Action restoreOwner = () => {
+                                    task.Value.Template.Value.OwnerLabel.Value = previousOwnerLabel;
+                                    task.Value.Template.Value.OwnerCode.Value = previousOwnerCode;
+                                    task.Value.Template.Value.OwnerType.Value = previousOwnerType;
+                                    task.Value.Template.Value.OwnerCompanyCode.Value = previousOwnerCompanyCode;
+                                    task.Value.TaskChanged.Value = previousTaskChanged;
+                                };
                                 // An empty display name falls back to the code. A posted name
                                 // arrives URL-encoded and is decoded before it is stored as the
                                 // label.
@@ -478,11 +490,12 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                                     if (dossierId > 0 && dossierId.HasValue && this.Model.CurrentDossier.Value.Team.HasValue)
                                     {
                                         // A non-null result is the error text naming the duplicate
-                                        // user. The save is then refused, although the owner
-                                        // fields above are already set in the model.
+                                        // user. The save is then refused and the owner fields set
+                                        // above are put back as they were.
                                         if (DossierHelper.ProcedureTeamHasDuplicateUserInStepTasks(this.Model.CurrentDossier.Value.Team) != null)
                                         {
                                             this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.ERROR, DossierHelper.ProcedureTeamHasDuplicateUserInStepTasks(this.Model.CurrentDossier.Value.Team));
+                                            restoreOwner();
                                             return new EmptyResult();
                                         }
 
@@ -491,6 +504,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
                                         if (this.ValidateTeamsAreaAlert(this.Model.CurrentDossier.Value.Team.Value, ownerCode, assignPPIProcedureBackupDocName, isBusinessUnit))
                                         {
                                             this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.ERROR, BusinessLineSentences.TenderingMessages.ProcedureTeamTaskOwnerHaveNoAccessToPPI.Value);
+                                            restoreOwner();
                                             return new EmptyResult();
                                         }
                                         // Unassigned tasks do not block the save. An error message
