@@ -640,9 +640,10 @@ public partial class MinOfAllExpression : MinOfAllExpressionGenerated
 				}
 				sb.Append(" },  new Func<IList<" + typeof(decimal).Name + ">, " + typeof(decimal).Name + ">((VALUES) => (");
 				var innerExpression = this.Item.GetCSharpExpression(false, layer);
-				for (int i = 0; i < literalValues.Count; i++)
+				if (literalValues.Count > 0)
 				{
-						innerExpression = innerExpression.Replace(literalValues[i], "VALUES[" + i + "]");
+						string pattern = "(?<!\\w)(" + string.Join("|", System.Linq.Enumerable.Select(System.Linq.Enumerable.OrderByDescending(literalValues, n => n.Length), n => System.Text.RegularExpressions.Regex.Escape(n))) + ")(?!\\w)";
+						innerExpression = System.Text.RegularExpressions.Regex.Replace(innerExpression, pattern, m => "VALUES[" + literalValues.IndexOf(m.Value) + "]");
 				}
 				sb.Append(innerExpression);
 				sb.Append(")))");
