@@ -552,8 +552,9 @@ namespace AlneDex.CommonBusiness.FormulasLibrary.Expressions {
             csharp_exp.Append(" }, ");
             csharp_exp.Append(" new Func<IList<Decimal>, Decimal>((VALUES) => (");
             string itemExpression = Item.GetCSharpExpression(false, layer);
-            for (int i = 0; i < cacheKeys.Count; i++) {
-                itemExpression = itemExpression.Replace(cacheKeys[i], "VALUES[" + i + "]");
+            if (cacheKeys.Count > 0) {
+                string pattern = "(?<!\\w)(" + string.Join("|", System.Linq.Enumerable.Select(System.Linq.Enumerable.OrderByDescending(cacheKeys, n => n.Length), n => System.Text.RegularExpressions.Regex.Escape(n))) + ")(?!\\w)";
+                itemExpression = System.Text.RegularExpressions.Regex.Replace(itemExpression, pattern, m => "VALUES[" + cacheKeys.IndexOf(m.Value) + "]");
             }
             csharp_exp.Append(itemExpression);
             csharp_exp.Append(")))");
