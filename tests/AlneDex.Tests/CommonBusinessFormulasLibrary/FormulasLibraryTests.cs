@@ -77,6 +77,37 @@ namespace AlneDex.Tests.CommonBusinessFormulasLibrary
             Assert.That(error.Message, Does.Contain("Discount"));
         }
 
+        // A formula that fails when it runs (here a division by zero) reaches the caller instead of giving 0, and the same runner
+        // runs its formula again once the values allow it.
+        [Test]
+        public void AFormulaThatFailsWhenRunReachesTheCallerAndTheRunnerCanRunItAgain()
+        {
+            CodeRunner runner = Runner("return Price / (Freight - 1m);", 10m, 1m);
+
+            var error = Assert.Throws<TargetInvocationException>(() => runner.CalculateDecimal());
+            Assert.That(error.InnerException, Is.InstanceOf<DivideByZeroException>());
+
+            ((CodeRunnerParameter<decimal>)runner.Arguments[1]).ParameterValue = 3m;
+            Assert.That(runner.CalculateDecimal(), Is.EqualTo(5m));
+        }
+
+        // MAX_OF_ALL over Price + PriceTotal: each variable becomes its own column, also when one name holds the other.
+        [Test]
+        public void MaxOfAllGivesEachVariableItsOwnColumnWhenOneNameHoldsAnother()
+        {
+            var formula = new MaxOfAllExpression
+            {
+                Item = new AddExpression
+                {
+                    FirstArg = new ExpressionChoice { Item = new LiteralExpression { Value = "Price" } },
+                    SecondArg = new ExpressionChoice { Item = new LiteralExpression { Value = "PriceTotal" } },
+                }
+            };
+
+            Assert.That(formula.GetCSharpExpression(false, ApplicationScopeEnum.Entity),
+                        Is.EqualTo("FormulasHelper.Max<Decimal>(new List<IList<Decimal>>() { Price, PriceTotal },  new Func<IList<Decimal>, Decimal>((VALUES) => ((VALUES[0] + VALUES[1]))))"));
+        }
+
         [Test]
         public void MaxMinAndAvgApplyTheFunctionToEachColumnOfTheTable()
         {
