@@ -136,11 +136,10 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
             // Registers the BaseState screen codes so the key built on the next line can be
             // resolved. AddIfNew keeps the list free of duplicates when many rows are built.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // Unlike the other cells, this one reads item.Value.ActivationState.Value before any
-            // HasValue check, so it needs an item that has a value and a non-null ActivationState.
-            // The span's text key is "CommonLibrary.Common.BaseState." followed by the state's
-            // ToString result.
-            var retVal = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.ActivationState.Value.ToString()) {
+            // Like the text below, the span's text key is only built when the row carries an
+            // activation state (otherwise the span has no key): "CommonLibrary.Common.BaseState."
+            // followed by the state's ToString result.
+            var retVal = new MVCViewSpan(item.HasValue && item.Value.ActivationState != null && item.Value.ActivationState.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.ActivationState.Value.ToString() : null) {
                 Controller = this, 
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_{0}", rowIdxResultList), 
                 ValueNode = () => item.Value.ActivationState, 
