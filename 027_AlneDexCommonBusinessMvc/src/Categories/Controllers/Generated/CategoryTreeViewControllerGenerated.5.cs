@@ -206,15 +206,15 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
                     }
                     _btnCancel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_btnCancelTextStringFormatValues);
                 }
-                // Cancel posts back to the Cancel action over AJAX and blocks the form until the
-                // call returns, which keeps it from being submitted twice.
+                // Cancel calls the Cancel action (a GET, the verb it accepts) over AJAX and blocks
+                // the form until the call returns, which keeps it from being submitted twice.
                 MVCViewElementCallActionTrigger _btnCancelClickEvent0 = new MVCViewElementCallActionTrigger();
                 _btnCancelClickEvent0.AreaName = AREA_NAME;
                 _btnCancelClickEvent0.ControllerName = "CategoryTreeView";
                 _btnCancelClickEvent0.ActionName = "Cancel";
                 _btnCancelClickEvent0.UseAjax = true;
                 _btnCancelClickEvent0.BlockForm = true;
-                _btnCancelClickEvent0.Method = HttpVerbs.Post;
+                _btnCancelClickEvent0.Method = HttpVerbs.Get;
                 _btnCancel.OnClick.Add(_btnCancelClickEvent0);
                 // Lets service-side configuration for the Cancel action adjust the button after
                 // its trigger is attached.
