@@ -31,7 +31,15 @@ namespace AlneDex.Tests.CommonBusinessMvc
                 + "<CategorizationItem xsi:type=\"CategorizationSimpleItem\"><UniqueIdentifier>main</UniqueIdentifier>"
                 + "<Label><TranslatorKey>Office.Main</TranslatorKey><Default>Main category</Default></Label>"
                 + "<MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><CategoryTypeRefDataCode>CPV</CategoryTypeRefDataCode>"
-                + "</CategorizationItem></Items></CategorizationSystemConfig>");
+                + "</CategorizationItem>"
+                + "<CategorizationItem xsi:type=\"CategorizationComplexItem\"><UniqueIdentifier>lot</UniqueIdentifier>"
+                + "<Label><TranslatorKey>Office.Lot</TranslatorKey><Default>Lot</Default></Label><MinOccurs>Occurs0</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><Items>"
+                + "<CategorizationItem xsi:type=\"CategorizationComplexItem\"><UniqueIdentifier>place</UniqueIdentifier>"
+                + "<Label><TranslatorKey>Office.Place</TranslatorKey><Default>Place of delivery</Default></Label><MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><Items>"
+                + "<CategorizationItem xsi:type=\"CategorizationSimpleItem\"><UniqueIdentifier>site</UniqueIdentifier>"
+                + "<Label><TranslatorKey>Office.Site</TranslatorKey><Default>Delivery site</Default></Label>"
+                + "<MinOccurs>Occurs1</MinOccurs><MaxOccurs>Occurs1</MaxOccurs><CategoryTypeRefDataCode>NUTS</CategoryTypeRefDataCode>"
+                + "</CategorizationItem></Items></CategorizationItem></Items></CategorizationItem></Items></CategorizationSystemConfig>");
         }
 
         [OneTimeTearDown]
@@ -89,6 +97,23 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("<ul class=\"ValidationMessages\">", body);
             StringAssert.Contains("Main category</li>", body);
             StringAssert.DoesNotContain("window.close()", body);
+        }
+
+        // The item dialog of a complex item (a lot) whose child (its place of delivery) holds a simple field: the child's region
+        // shows that field.
+        [Test]
+        public void TheItemDialogShowsTheSimpleFieldOfAComplexItemsChild()
+        {
+            long[] ids = WriteCategorization();
+            HttpStatusCode status;
+            string edit = WebApplication.Post("Categories/CategorizationEdit/Update", "catId=" + ids[0], out status);
+
+            string dialog = WebApplication.Get("Categories/AddCategorizationItemSupport/Create?__ModelKey=" + ModelKeyOf(edit) + "&parentItemId=" + ids[1] + "&configIdentifier=lot", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("id=\"fdsComplexChildItemRegion_0\"", dialog);
+            StringAssert.Contains("Delivery site", dialog);
+            StringAssert.Contains("site_0_Lookup", dialog);
         }
 
         [Test]
