@@ -50,7 +50,7 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
     {
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement(); 
              _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             switch(Model.CurrentPerspective)
