@@ -89,6 +89,28 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("value=\"Reminds the buyer of the deadline\"", body);
         }
 
+        // A subscription that sends no e-mail content: its detail screen shows it while the service holds e-mail contents.
+        [Test]
+        public void TheSubscriptionDetailShowsASubscriptionWithoutEmailContent()
+        {
+            long id;
+            using (var client = new EventsServiceClient())
+            {
+                var content = new CUDEmailContentRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EmailContentCreateDataContract>() };
+                content.EntitiesToCreate.Add(new EmailContentCreateDataContract { Name = "Opening mail", TemplateId = 1, DefaultLanguage = "en" });
+                client.CUDEmailContent(content);
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = "Opening alert", Description = "Alerts the buyer of the opening", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, MessageSubject = "The opening is near", ActivationState = BaseStateDataContract.Active });
+                id = client.CUDEventSubscription(create).CreatedEntities.Single().Id;
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Events/EventSubscriptionDetail/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("name=\"txtName1Gen\" maxlength=\"200\" value=\"Opening alert\"", body);
+        }
+
         // Subscriptions written through part 028's client: the management screen's search lists what part 007's events service holds.
         [Test]
         public void TheSubscriptionManagementListsTheSubscriptionsTheServiceHolds()
