@@ -78,6 +78,29 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains(word + " beta", grid);
         }
 
+        // The activate perspective's advanced search for a word answers the subscription found and its search fields, the
+        // advanced ones open.
+        [Test]
+        public void TheAdvancedSearchAnswersItsFieldsWithTheAdvancedSearchOpen()
+        {
+            string word = "Advanced" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new EventsServiceClient())
+            {
+                var create = new CUDEventSubscriptionRequestMessage(new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" }) { EntitiesToCreate = new CustomListDataContract<EventSubscriptionCreateDataContract>() };
+                create.EntitiesToCreate.Add(new EventSubscriptionCreateDataContract { Name = word + " reminder", Description = "Reminds of the opening", EventCatalog = "ProposalDeadline", JobType = EventSubscriptionJobTypeDataContract.Type2, ActivationState = BaseStateDataContract.Inactive });
+                client.CUDEventSubscription(create);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionManagementBulkAction/Activate?perspective=Activate", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string found = WebApplication.Get("Events/EventSubscriptionManagementBulkAction/AdvancedSearchAjax?__ModelKey=" + key + "&perspective=Activate&currentInitAction=Activate&allWords2Search=" + word + "&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word + " reminder", found);
+            StringAssert.Contains("<div id=\"trAdvancedSearchParams\">", found);
+        }
+
         private static object StateOf(long id)
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
