@@ -22,5 +22,15 @@ namespace AlneDex.Tests.CommonBusinessMvc
             StringAssert.Contains("<form name=\"frmMainForm\"", body);
             StringAssert.Contains("spnLocationName\">WORLD<", body);
         }
+
+        [Test]
+        public void LocationTreeScreenKeepsTheWorldLabelForARootCodeMissingFromTheCache()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Referencedata/LocationTreeView/Index?rootCode=NOSUCHCODE", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("spnLocationName\">WORLD<", body);
+        }
     }
 }
