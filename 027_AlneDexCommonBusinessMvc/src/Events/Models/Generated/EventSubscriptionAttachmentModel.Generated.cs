@@ -175,9 +175,8 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
                 }
             }
             // Id is copied first so a plain clone keeps the source identity. With markAsNew it is
-            // then replaced by a random id. Properties added earlier in this method were linked to
-            // the clone's id as it stood at that point, not to the id copied or generated
-            // afterwards.
+            // then replaced by a random id, and the properties are linked to the clone's final id
+            // below.
             clone.Id.Value = this.Id.Value;
             clone.EventSubscriptionAttachmentsId.Value = this.EventSubscriptionAttachmentsId.Value;
 
@@ -185,6 +184,13 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Models.Generated
             {
                 clone.MarkNew();
                 clone.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+            if (clone.Properties.HasValue)
+            {
+                foreach (var item in clone.Properties.Value)
+                {
+                    item.Value.EventSubscriptionAttachmentPropertiesId.Value = clone.Id.Value;
+                }
             }
 
             return clone;
