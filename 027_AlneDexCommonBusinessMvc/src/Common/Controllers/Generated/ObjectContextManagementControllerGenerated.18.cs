@@ -242,7 +242,7 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
                 if(importExportModel.ErrorList.HasValue && importExportModel.ErrorList.Value.HasChildNodes)
                 {
                     // On errors the results grid is left as it was, without a new search.
-                    Messages.Add(new MVCViewMessage() {Text = "Errors during the importing process.", MessageType = MessageType.Information});
+                    Messages.Add(new MVCViewMessage() {Text = "Errors during the importing process.", MessageType = MessageType.Error});
                 }
                 else
                 {
