@@ -1184,7 +1184,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// The hook can rely on every field of the form being set.
 			base.InitializeElements();
 			InitializeMainFormElement();
-			base.OnAfterInitializeElements();
+			OnAfterInitializeElements();
 		}
 		#endregion //Elements Instanciation
 		
