@@ -357,7 +357,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// for the current OrderParam, so each click toggles direction. First() assumes the
 				// button holds exactly one call-action trigger, which the initializer above sets
 				// up.
-				grdResultListCollectionHeaderColumnName.OrderByButton.OnClick.OfType<MVCViewElementCallActionTrigger>().First().Arguments.Add(new MVCViewArgument { Name = "sort", Value = new MVCViewLiteralArgumentValue { Value = "Name" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) } });
+				grdResultListCollectionHeaderColumnName.OrderByButton.OnClick.OfType<MVCViewElementCallActionTrigger>().First().Arguments.Add(new MVCViewArgument { Name = "sort", Value = new MVCViewLiteralArgumentValue { Value = "TypeName" + SwapSortOrder(Model.SearchCriteria.Value.OrderParam.Value) } });
 
 				// The CSS class shows the direction only when the active order belongs to this
 				// column; any other order leaves the neutral class.
