@@ -1230,8 +1230,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		
 		/// <summary>
 		/// This resets every cached element so the Initialize methods rebuild them, since each one
-		/// only builds while its field is null. _arlAllowedTypes is not reset here, so a rebuild
-		/// reuses the existing list element.
+		/// only builds while its field is null. _arlAllowedTypes is reset too, so a rebuild
+		/// creates a new list element.
 		/// </summary>
 		protected virtual void CleanElements()
 		{
@@ -1268,6 +1268,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			this._trZoneInformationRowTdZoneInformationCellFdsZoneInfoAreaFieldSetTblZoneInfoAreaTableTrRow2TdCell3 = null;
 			this._trZoneInformationRowTdZoneInformationCellBrkZoneInformationBreak = null;
 			this._fdsAllowedTypesAreaP2Gen = null;
+			this._arlAllowedTypes = null;
 			this._trButtonRow = null;
 			this._trButtonRowTdButtonCell = null;
 			this._trButtonRowTdButtonCellTbToolBarPlaceHolder = null;
