@@ -116,7 +116,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             _currentPerspective = perspective;
             // A model is built here only when no stored model exists; otherwise the stored model
             // is reused as is.
-            if (!ModelStorageEnabled && Model == null)
+            if (Model == null)
             {
                 // Workaround for repeated initialization of the same action in multi-windows (broswer tabs) not working correctly
                 if (!_currentPerspective.HasValue)
