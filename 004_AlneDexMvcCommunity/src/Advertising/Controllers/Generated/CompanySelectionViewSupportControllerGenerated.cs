@@ -459,12 +459,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// </summary>
         protected virtual void CleanElements()
         {
-            // The grid field is not reset here, so after cleaning, the rebuilt cell adds the
-            // existing grid and its rows creator keeps the collection it was given earlier.
+            // Every element field is reset here, so the next initialization rebuilds the whole
+            // tree, grid included, from the current model.
             _frmMainForm = null;
             _tblRenderCompanySelectionElement = null;
             _tblRenderCompanySelectionElementTrRow1 = null;
             _tblRenderCompanySelectionElementTrRow1TdCell1 = null;
+            _grdCompaniesListP2Gen = null;
         }        
         #endregion
 
