@@ -735,6 +735,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             _btnCancel = null;
             _btnSearch = null;
             _divSingleSelectResultsSection = null;
+            _grdSingleSelectResults = null;
+            _grdSingleSelectResultsLnkLinkChangePagingStyle = null;
         }
         protected override void SetModelDefaultValues()
         {
