@@ -16,8 +16,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             // string form of the row's resource type value, so each type gets its own key. The Id
             // ends with the row index, so row 4 gets
             // "tdResourceTypeColumnP2GenDisplay_spnResourceType_4". This keeps Ids unique across
-            // the grid. Text falls back to null when the node or its type has no value.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan resourceTypeColumnP2GenDisplay_spnResourceType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonBusiness.Resources.ResourceType." + item.Value.ResourceType.Value.ToString()) { Controller = this, Id = string.Format("tdResourceTypeColumnP2GenDisplay_spnResourceType_{0}", rowIdxResourcesGridDisplay), ParentElement = resourceTypeColumnDisplayColumn, Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(item.HasValue && item.Value.ResourceType.HasValue ? item.Value.ResourceType : null) };
+            // the grid. Key and Text fall back to null when the node or its type has no value.
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan resourceTypeColumnP2GenDisplay_spnResourceType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue && item.Value.ResourceType.HasValue ? "CommonBusiness.Resources.ResourceType." + item.Value.ResourceType.Value.ToString() : null) { Controller = this, Id = string.Format("tdResourceTypeColumnP2GenDisplay_spnResourceType_{0}", rowIdxResourcesGridDisplay), ParentElement = resourceTypeColumnDisplayColumn, Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(item.HasValue && item.Value.ResourceType.HasValue ? item.Value.ResourceType : null) };
 
             // The sentence values attribute is only emitted when Text is a format wrapper. Plain
             // text spans get no data-sentencevalues attribute.
