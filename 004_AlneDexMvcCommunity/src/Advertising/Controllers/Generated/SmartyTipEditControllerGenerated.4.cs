@@ -246,17 +246,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         /// <summary>
         /// Builds the second marketplace row, with the add/remove toolbar and the configuration
         /// grid. Its visibility is evaluated lazily at render time. The row shows only when the
-        /// ByMarketplace flag is true and the page is not in the Display perspective. The delegate
-        /// dereferences CurrentSmartyTip.Value.ByMarketplace.Value.Value with no null or HasValue
-        /// checks. The model must therefore hold a tip with a set ByMarketplace value by the time
-        /// visibility is read.
+        /// ByMarketplace flag is true and the page is not in the Display perspective. The row stays
+        /// hidden when there is no current tip, no ByMarketplace node, or no flag value yet.
         /// </summary>
         public virtual void InitializeTipFiltersMarketplaceTableRow2Element() {
             if ((this._fdsTipFiltersTblMarketplaceTableTrRow2 == null)) {
                 this._fdsTipFiltersTblMarketplaceTableTrRow2 = new MVCViewTableRow(null) {
                         Controller = this
                         , Id = "fdsTipFilters_tblMarketplaceTable_trRow2"
-                        , IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<global::System.Nullable<bool>>(() => (this.Model.CurrentSmartyTip.Value.ByMarketplace.Value.Value && !object.Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditPerspectiveEnum.Display)))
+                        , IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<global::System.Nullable<bool>>(() => (this.Model.CurrentSmartyTip.HasValue && this.Model.CurrentSmartyTip.Value.ByMarketplace != null && this.Model.CurrentSmartyTip.Value.ByMarketplace.Value.HasValue && this.Model.CurrentSmartyTip.Value.ByMarketplace.Value.Value && !object.Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditPerspectiveEnum.Display)))
                         , ParentElement = this._fdsTipFiltersTblMarketplaceTable
                 }
                 ;
