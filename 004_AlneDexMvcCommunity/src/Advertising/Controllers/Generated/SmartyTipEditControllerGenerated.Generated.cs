@@ -706,11 +706,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		}
 
 		/// <summary>
-		/// Returning true turns off the base access validation for this controller.
+		/// Returning false keeps the base access validation on for this controller.
 		/// </summary>
 		protected override bool DisableAccessValidation()
 		{
-			return true;
+			return false;
 		}
 
 		/// <summary>
