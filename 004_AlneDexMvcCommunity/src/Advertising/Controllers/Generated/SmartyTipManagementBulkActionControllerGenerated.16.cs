@@ -506,6 +506,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// The quick title is blanked so that only the advanced title shows.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+			this.UpdateSearchWidget();
+
+			this.WriteFieldsPartial();
+
 			return new EmptyResult();
         }
     }
