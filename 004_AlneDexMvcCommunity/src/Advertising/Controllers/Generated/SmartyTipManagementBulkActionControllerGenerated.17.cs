@@ -222,7 +222,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // The request indices are shifted by one before they are stored, so StartIdx 0
                 // becomes StartIndex 1, which matches the reset default of 1.
                 this.Model.StartIndex.Value = ((int)((this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1)));
-                this.Model.EndIndex.Value = ((int)((endIdx.Value + 1)));
+                this.Model.EndIndex.Value = (endIdx.HasValue ? ((int)((endIdx.Value + 1))) : endIndex);
                 // The result is stored only when model storage is enabled.
                 this.PerformSearch(this.ModelStorageEnabled);
             }
