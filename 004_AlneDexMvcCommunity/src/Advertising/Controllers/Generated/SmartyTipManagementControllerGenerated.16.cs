@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				builder.Append(needsAmpersand ? '?' : '&');
 				// Only filters that have a value are appended, so an unset filter is left out of
 				// the link rather than sent as an empty parameter.
-				builder.Append(String.Format("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search));
+				builder.Append(String.Format("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search))));
 				needsAmpersand = false;
 			}
 			// test if parameter 'PageNumber' has a value; this
@@ -118,7 +118,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Title.HasValue)
 			{
 				builder.Append(needsAmpersand ? '?' : '&');
-				builder.Append(String.Format("Title={0}", Model.SearchCriteria.Value.Title));
+				builder.Append(String.Format("Title={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Title))));
 				needsAmpersand = false;
 			}
 			// test if parameter 'TipDescription' has a value; this
@@ -126,7 +126,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TipDescription.HasValue)
 			{
 				builder.Append(needsAmpersand ? '?' : '&');
-				builder.Append(String.Format("TipDescription={0}", Model.SearchCriteria.Value.TipDescription));
+				builder.Append(String.Format("TipDescription={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TipDescription))));
 				needsAmpersand = false;
 			}
 			// test if parameter 'LanguageCode' has a value; this
@@ -134,7 +134,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LanguageCode.HasValue)
 			{
 				builder.Append(needsAmpersand ? '?' : '&');
-				builder.Append(String.Format("LanguageCode={0}", Model.SearchCriteria.Value.LanguageCode));
+				builder.Append(String.Format("LanguageCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LanguageCode))));
 				needsAmpersand = false;
 			}
 			// test if parameter 'State' has a value; this
