@@ -422,10 +422,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // A null DisplayAdvancedParams stays null instead of becoming true or false, and the
-            // next-but-one line then reads .Value on it and throws. Callers must have set the flag
-            // before toggling.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? (bool?)null : !Model.DisplayAdvancedParams.Value.Value;            
+            // A null DisplayAdvancedParams is treated as hidden, so toggling it makes the
+            // parameters visible.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != true;            
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // The widget is rebuilt first so that ShowAdvancedSearch is set on the current element
             // instance and not on one left over from an earlier request.
