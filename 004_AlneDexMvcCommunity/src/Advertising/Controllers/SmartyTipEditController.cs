@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
                     // Duplicates are detected by resource code, so adding the same resource twice
                     // leaves both lists unchanged. The grids are still refreshed.
                     if (this.Model.Resources.Value.ChildNodes.FirstOrDefault(
-                            inList => inList.Value.Code.Equals(resourceSearchViewModel.SelectedResourceCode.Value)) ==
+                            inList => inList.Value.Code.Value.Equals(resourceSearchViewModel.SelectedResourceCode.Value)) ==
                         null)
                     {
                         // The chosen code must be among the search results, because First throws
@@ -296,7 +296,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
                 AlneDex.CommonBusiness.Mvc.Resources.Models.ResourceModelValueNode current = this.Model.Resources.Value.ChildNodes.First(inList => inList.Value.Code.Value == item.Value);
                 this.Model.Resources.Value.RemoveChildNode(current);
                 AlneDex.Mvc.Community.Advertising.Models.SmartyTipResourceModelValueNode current1 =
-                    this.Model.CurrentSmartyTip.Value.TipResource.Value.ChildNodes.First(inList => inList.Value.Title.Value == item.Value);
+                    this.Model.CurrentSmartyTip.Value.TipResource.Value.ChildNodes.First(inList => inList.Value.Title.Value == current.Value.Name.Value);
                 this.Model.CurrentSmartyTip.Value.TipResource.Value.RemoveChildNode(current1);
             }
             this.Model.SelectedResources.Value.ClearChildNodes();
