@@ -165,11 +165,10 @@ namespace AlneDex.Mvc.Community.Advertising.Models
                 if (dc.OwnerName != null)
                     model.OwnerName.OriginalValue = model.OwnerName.Value;
 
-                // SystemDate is copied without a presence check, unlike the other fields, so it
-                // always overwrites the model's value and its original value, even when the
-                // contract carries none.
-                model.SystemDate.Value = dc.SystemDate;
-                model.SystemDate.OriginalValue = model.SystemDate.Value;
+                if (dc.SystemDate != null)
+                    model.SystemDate.Value = dc.SystemDate;
+                if (dc.SystemDate != null)
+                    model.SystemDate.OriginalValue = model.SystemDate.Value;
 
 
                 if (dc.StartDateFrom != null && dc.StartDateFrom.HasValue)
