@@ -167,9 +167,14 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated
 					clone.AllowedTypesIds.Value = new NodeBase<Int64ValueNode>();
 					foreach(Int64ValueNode child in this.AllowedTypesIds.Value)
 					{
-						// The child nodes themselves are added, not copies, so the clone's list
-						// shares the same Int64ValueNode instances as the source.
-						clone.AllowedTypesIds.Value.AddChildNode(child);
+						// Each child node is copied, so the clone's list does not share
+						// Int64ValueNode instances with the source.
+						Int64ValueNode copy = new Int64ValueNode();
+						if (child.HasValue)
+						{
+							copy.Value = child.Value;
+						}
+						clone.AllowedTypesIds.Value.AddChildNode(copy);
 					}
 				}
 
