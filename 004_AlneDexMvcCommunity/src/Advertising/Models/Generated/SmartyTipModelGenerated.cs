@@ -133,9 +133,8 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated
 				result.TipCompanyIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var tipCompanyId in TipCompanyIds.Value)
 				{
-					// Company id nodes are added as they are, so the copy holds the same node
-					// objects as this tip.
-					result.TipCompanyIds.Value.AddChildNode(tipCompanyId);
+					// Company id nodes are copied, so the copy holds its own node objects.
+					result.TipCompanyIds.Value.AddChildNode(new Int64ValueNode { Value = tipCompanyId.Value });
 				}
 			}
 			if (TipMarketplaceIds.HasValue && TipMarketplaceIds.Value.ChildNodesCount > 0)
@@ -143,18 +142,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated
 				result.TipMarketplaceIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var tipMarketplaceId in TipMarketplaceIds.Value)
 				{
-					result.TipMarketplaceIds.Value.AddChildNode(tipMarketplaceId);
-				}
-			}
-			if (TipResource.HasValue && TipResource.Value.ChildNodesCount > 0)
-			{
-				result.TipResource.Value = new NodeBase<SmartyTipResourceModelValueNode>();
-				foreach (var tipResource in TipResource.Value)
-				{
-					// Resources are cloned one by one with the same markAsNew flag. Adding them
-					// runs the handler, which stamps each with result's id before that id is set
-					// below.
-					result.TipResource.Value.AddChildNode(new SmartyTipResourceModelValueNode(tipResource.Value.Clone(markAsNew)));
+					result.TipMarketplaceIds.Value.AddChildNode(new Int64ValueNode { Value = tipMarketplaceId.Value });
 				}
 			}
 			result.ByCompany.Value = ByCompany.Value;
@@ -166,9 +154,18 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated
 			if (markAsNew)
 			{
 				result.MarkNew();
-				// The new id replaces the one copied above; resources already added keep the id
-				// they were stamped with.
+				// The new id replaces the one copied above.
 				result.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			if (TipResource.HasValue && TipResource.Value.ChildNodesCount > 0)
+			{
+				result.TipResource.Value = new NodeBase<SmartyTipResourceModelValueNode>();
+				foreach (var tipResource in TipResource.Value)
+				{
+					// Resources are cloned one by one with the same markAsNew flag. Adding them
+					// runs the handler, which stamps each with result's id, now already final.
+					result.TipResource.Value.AddChildNode(new SmartyTipResourceModelValueNode(tipResource.Value.Clone(markAsNew)));
+				}
 			}
 			return result;
 		}
