@@ -99,7 +99,6 @@ namespace AlneDex.Mvc.Community.App.Controllers
                     this._messagesPanel.Render(htmlTextWriter);
                     if (!string.IsNullOrEmpty(publicURI))
                     {
-                        htmlTextWriter.Write("window.location.assign('" + publicURI + "');</script>");
                         base.WriteRedirectToUrl(htmlTextWriter, publicURI, true, false, false);
                     }
                 }
