@@ -586,8 +586,8 @@ namespace AlneDex.Mvc.Community.App.Controllers
             {
                 Model.LoadedAcquisitionPage.Value = 0;
             }
-            // Only a page number above the highest page loaded so far triggers work. Going back to
-            // an earlier page returns an empty result and renders nothing here.
+            // Only a page number above the highest page loaded so far triggers a fetch. Going back to
+            // an earlier page re-renders the grid from the rows already loaded.
             if (Model.LoadedAcquisitionPage.Value < pageNumber)
             {
                 Model.LoadedAcquisitionPage.Value = pageNumber;
@@ -606,8 +606,9 @@ namespace AlneDex.Mvc.Community.App.Controllers
                     }
                 }
 
-                RefreshAcquisitionsNeedsGrid(pageNumber);
             }
+
+            RefreshAcquisitionsNeedsGrid(pageNumber);
 
             return new EmptyResult();
         }
@@ -914,7 +915,6 @@ namespace AlneDex.Mvc.Community.App.Controllers
                     //redirect to file generated
                     if (!String.IsNullOrEmpty(url))
                     {
-                        writer.Write("window.location.assign('" + url + "');</script>");
                         WriteRedirectToUrl(writer, url);
                     }
                 }
