@@ -27,7 +27,7 @@ namespace AlneDex.Mvc.Community.App.Controllers
             // label, using the stored label as the translation fallback. Without search text,
             // every entry that has a label is listed.
             var ProcedureListValue = Model.ProcedureSelectionText != null && Model.ProcedureSelectionText.HasValue
-                    ? Model.ProcedureProfileCatalogList.Value.Where(itemP => TranslatorManager.GetSentenceValue(ProcedureProfileCodeMapping.GetPpcLabelSentenceCodeByPpcCode(itemP.Value.Name.Value), SentenceTypeDataContract.ProfileVisualElementsLabelNameMapping, itemP.Value.Label.Value).ToLower().Contains(Model.ProcedureSelectionText.Value.ToLower()))
+                    ? Model.ProcedureProfileCatalogList.Value.Where(itemP => itemP.Value.Label.HasValue && GetProcedureTypeForSearch(itemP).ToLower().Contains(Model.ProcedureSelectionText.Value.ToLower()))
                     : Model.ProcedureProfileCatalogList.Value.Where(itemP => itemP.Value.Label.HasValue);
 
             Model.ProcedureProfileCatalogSearchResultList.Value.AddRange(ProcedureListValue);
