@@ -622,6 +622,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         protected virtual void CleanElements()
         {
             _divRenderElement = null;
+            _rptRelatedNoticesRepeater = null;
             _mdboxNoAccessToContractNoticeDialog = null;
             _mdboxNoAccessToContractNoticeDialogTblmodalContentTable = null;
             _mdboxNoAccessToContractNoticeDialogTblmodalContentTableTrrow1 = null;
