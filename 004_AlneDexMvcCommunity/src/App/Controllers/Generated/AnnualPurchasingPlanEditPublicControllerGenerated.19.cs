@@ -239,7 +239,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
             // it. True maps to the translated "Global.Actions.Yes" label and false to
             // "Global.Actions.No". "Yes" and "No" are the fallback texts used when no translation
             // is found.
-            _spnGridAcqFutureBudgetSpan1.Text = ((item.HasValue && (item.Value.FutureBudgetRequired.HasValue)) ? (item.Value.FutureBudgetRequired.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
+            _spnGridAcqFutureBudgetSpan1.Text = ((item.HasValue && (item.Value.FutureBudgetRequired != null) && (item.Value.FutureBudgetRequired.HasValue)) ? (item.Value.FutureBudgetRequired.Value.Value ? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper()
 {
     ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Label, DefaultValue = new StringValueWrapper("Yes")
 }
