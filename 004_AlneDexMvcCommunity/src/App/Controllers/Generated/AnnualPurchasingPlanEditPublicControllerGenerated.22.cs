@@ -58,7 +58,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			
 			// Yes or No only when the row exists and the flag holds a value; otherwise Text is
 			// null and this span shows nothing. The dash span covers that case instead.
-			element.Text = item.HasValue && item.Value.TenderAssociatedToSMEs.HasValue ? item.Value.TenderAssociatedToSMEs.Value == true ? new TranslatorValueWrapper()
+			element.Text = item.HasValue && item.Value.TenderAssociatedToSMEs != null && item.Value.TenderAssociatedToSMEs.HasValue ? item.Value.TenderAssociatedToSMEs.Value == true ? new TranslatorValueWrapper()
 			{
 				ScreenCode = "Global.Actions.Yes"
 				,ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Notification
@@ -175,7 +175,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			};
 			
 			// A value-less flag leaves Text null, and the matching dash span is shown instead.
-			element.Text = item.HasValue && item.Value.LotsAssociatedToSMEs.HasValue ? item.Value.LotsAssociatedToSMEs.Value == true ? new TranslatorValueWrapper()
+			element.Text = item.HasValue && item.Value.LotsAssociatedToSMEs != null && item.Value.LotsAssociatedToSMEs.HasValue ? item.Value.LotsAssociatedToSMEs.Value == true ? new TranslatorValueWrapper()
 			{
 				ScreenCode = "Global.Actions.Yes"
 				,ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Notification
