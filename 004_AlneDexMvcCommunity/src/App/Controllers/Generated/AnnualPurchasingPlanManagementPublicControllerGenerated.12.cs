@@ -65,7 +65,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 			};
 			// The text is set only when the row has a value and a State value; otherwise it stays
 			// null, and the visibility rule hides this span so the dash span shows instead.
-			spnGridAppStateSpanResult.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
+			spnGridAppStateSpanResult.Text = item.HasValue && !ReferenceEquals(item.Value.State, null) && item.Value.State.HasValue ? item.Value.State : null;
 			// A plain string wrapper fails this check, so the loop runs only when the text is a
 			// format wrapper; each format argument is then written with an empty screen key and an
 			// empty string for a missing value.
