@@ -178,10 +178,10 @@ EllipsisSymbol = "(...)"
 			};
 			    
 	     
-              // The null check on Description is skipped here, so a row whose Description node is
-              // null throws at this point even though the visibility test above allows for it;
+              // Description is checked for null here as well, so a row whose Description node is
+              // null gets no text, in line with the visibility test above;
               // IsVisible only covers the display.
-              e.Text =   item.HasValue && item.Value.Description.HasValue ?  item.Value.Description  : null;
+              e.Text =   item.HasValue && item.Value.Description != null && item.Value.Description.HasValue ?  item.Value.Description  : null;
       // When Text holds a formatted description, its values go into data-sentencevalues in the
       // same way as in the placeholder spans.
       if (e.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
