@@ -938,6 +938,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
             _frmFilterProcedureTypeFormTblMainTableTrRowSeparator1TdCell1 = null;
             _frmFilterProcedureTypeFormTblMainTableTrRow3 = null;
             _frmFilterProcedureTypeFormTblMainTableTrRow3TdCell1 = null;
+            _grdProceduresSearchMatchingResults = null;
             _frmFilterProcedureTypeFormTblMainTableTrRow4 = null;
             _frmFilterProcedureTypeFormTblMainTableTrRow4TdCell1 = null;
             _frmFilterProcedureTypeFormTblMainTableTrRow4TdCell1DivButtons = null;
@@ -1104,10 +1105,10 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult SelectProceduresTypes(string grdProceduresSearchMatchingResultsSelection)
         {
-            // With model storage enabled, the posted grid selection is written into
-            // ProcedureSelection before the null-model check. The selection is therefore recorded
-            // before the credit and before-action checks run.
-            if (ModelStorageEnabled)
+            // With model storage enabled and a stored model, the posted grid selection is written
+            // into ProcedureSelection. The selection is therefore recorded before the credit and
+            // before-action checks run.
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessSelectProceduresTypesSelectionArguments(grdProceduresSearchMatchingResultsSelection);
                 UpdateCurrentContextUrl();
