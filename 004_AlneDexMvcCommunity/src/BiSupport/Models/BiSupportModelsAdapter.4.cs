@@ -178,13 +178,14 @@ namespace AlneDex.Mvc.Community.BiSupport.Models
 
         public static NodeBase<BuyerObjectiveModelValueNode> Transform(NodeBase<BuyerObjectiveModelValueNode> list, CustomListDataContract<BuyerObjectiveDataContract> dcs)
         {
-			// A null or empty response leaves the tree untouched, including HasMoreChildNodes, and
-			// returns it as passed, which may be null.
+			// A null response leaves the tree untouched. An empty one only updates HasMoreChildNodes.
+			// Either way the tree is returned as passed, which may be null.
+			if (dcs != null && list != null) list.HasMoreChildNodes = dcs.HasMoreEntities;
 			if (dcs != null && dcs.Count > 0)
             {
                 if (list == null)
                     list = new NodeBase<BuyerObjectiveModelValueNode>();
-                // Paging flag follows the latest response. It is only reset when that response has
+                // Paging flag follows the latest response, whether or not that response has
                 // records.
                 list.HasMoreChildNodes = dcs.HasMoreEntities;
 
