@@ -87,7 +87,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers
                             CategoriesGroupVirtualCategory = groupVirtualCategory,
                             CategoriesGroupName = cgName,
                             CategorizationSystemUniqueName = (string)Model.CategorizationSystemUniqueName,
-                            CheckName = string.IsNullOrEmpty((string)Model.OldGroupName) || ((Model.CurrentGroupName != null) && (object)Model.OldGroupName == (object)Model.CurrentGroupName)
+                            CheckName = string.IsNullOrEmpty((string)Model.OldGroupName) || ((Model.CurrentGroupName != null) && string.Equals((string)Model.OldGroupName, Model.CurrentGroupName.Value))
                         });
                 }
                 if (response != null && response.Success)
