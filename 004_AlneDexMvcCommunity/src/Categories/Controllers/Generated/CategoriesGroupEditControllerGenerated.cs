@@ -988,6 +988,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             _txtCategoryName_Field = null;
             _divCategories_Container = null;
             _divCategories_ContainerHdnMetaModelUniqueName = null;
+            _divCategories_ContainerIncDossierCategorization = null;
             _divhiddenScriptDiv = null;
             _frmMainFormTblContainerTrRow3 = null;
             _frmMainFormTblContainerTrRow3TdCell1 = null;
