@@ -23,7 +23,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 if (Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     out_sb.Append(first ? '?' : '&');
-                    out_sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    out_sb.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     first = false;
                 }
             }
@@ -83,7 +83,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 if (Model.SearchCriteria.Value.Name.HasValue)
                 {
                     out_sb.Append(first ? '?' : '&');
-                    out_sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    out_sb.AppendFormat("Name={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
                     first = false;
                 }
             }
@@ -167,7 +167,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 if (Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     out_sb.Append(first ? '?' : '&');
-                    out_sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    out_sb.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     first = false;
                 }
             }
@@ -227,7 +227,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 if (Model.SearchCriteria.Value.Name.HasValue)
                 {
                     out_sb.Append(first ? '?' : '&');
-                    out_sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    out_sb.AppendFormat("Name={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
                     first = false;
                 }
             }
