@@ -46,9 +46,8 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
       if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
       {
         hyperLink.Append(isFirstParam ? '?' : '&');
-        // Values are appended as they are formatted, with no URL encoding. Search words are placed
-        // in the link unchanged.
-        hyperLink.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+        // Search words (and the name below) are URL encoded before they are placed in the link.
+        hyperLink.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
         isFirstParam = false;
       }
       if(this.Model.PageNumber.HasValue)
@@ -96,7 +95,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
       if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
       {
         hyperLink.Append(isFirstParam ? '?' : '&');
-        hyperLink.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name);
+        hyperLink.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
         isFirstParam = false;
       }
       return hyperLink.ToString();
