@@ -120,8 +120,11 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated { //-V1061
 			RefreshMatchingResultsGrid(0);
 			
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
 			
 			#endregion
+			
+			WriteFieldsPartial();
 			
 			#endregion
 			
@@ -133,9 +136,9 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated { //-V1061
 		/// </summary> 
 		protected virtual ActionResult ToggleAdvancedSearchInternal() { //-V3109
 			#region Pre-Service
-			((ValueNodes.BooleanValueNode)Model.DisplayAdvancedParams).Value = ((ValueNodes.BooleanValueNode)Model.DisplayAdvancedParams).Value == true ? false : ((ValueNodes.BooleanValueNode)Model.DisplayAdvancedParams).Value != false ? null : (bool?)true;
-			// The flag above has already been flipped: true becomes false, false becomes true, and
-			// null stays null. The widget is then rebuilt before its visibility is set.
+			((ValueNodes.BooleanValueNode)Model.DisplayAdvancedParams).Value = ((ValueNodes.BooleanValueNode)Model.DisplayAdvancedParams).Value == true ? false : (bool?)true;
+			// The flag above has already been flipped: true becomes false, and false or null
+			// becomes true. The widget is then rebuilt before its visibility is set.
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			
 			#endregion
