@@ -35,7 +35,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 			    // appends '&'. That is correct only because Perspective has already opened the
 			    // query string.
 			    hyperlink.Append(hasQueryStringParams ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				hyperlink.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasQueryStringParams = false;
 			}
 			    if(Model.PageNumber.HasValue)
@@ -83,7 +83,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 			    hyperlink.Append(hasQueryStringParams ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+				hyperlink.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				hasQueryStringParams = false;
 			}
 
