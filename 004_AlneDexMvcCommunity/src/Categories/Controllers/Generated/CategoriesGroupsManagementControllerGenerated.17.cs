@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 this.PerformSearch(ModelStorageEnabled);
             }
 
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
             return new EmptyResult();
         }
 
