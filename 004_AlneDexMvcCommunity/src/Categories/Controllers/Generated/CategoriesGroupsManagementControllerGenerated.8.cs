@@ -98,7 +98,9 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
         {
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
 
-            MVCViewSpan groupActive = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString());
+            MVCViewSpan groupActive = new MVCViewSpan(item.HasValue && item.Value.State.HasValue
+                ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString()
+                : null);
 
             groupActive.Controller = this;
             groupActive.Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdGroupActive_spnMatchingResultState_{0}", rowIdxResultList);
