@@ -167,8 +167,8 @@
                         ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                         HelpText = __keyGen,
                         Title = __keyGen,
-                        ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                        RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+                        ColumnDefinitions = new CustomList<QueryResultColumnModel>((this.Model.CustomQueryColumns.Value != null) ? this.Model.CustomQueryColumns.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultColumnModel>()),
+                        RowData = new CustomList<QueryResultRowModel>((this.Model.CustomQueryResult.Value != null) ? this.Model.CustomQueryResult.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultRowModel>()),
                     };
                 // Paginators and the paging-style toggle are attached only when the result node
                 // holds a value; otherwise the grid has neither.
