@@ -117,7 +117,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                 {
                     // Any unreadable or non-certificate data throws here and falls through to the
                     // validation message.
-                    var certificateFromBinaryData = new System.Security.Cryptography.X509Certificates.X509Certificate2(data);
+                    using (var certificateFromBinaryData = new System.Security.Cryptography.X509Certificates.X509Certificate2(data))
+                    {
                     
                     // The raw DER bytes are stored, and the subject distinguished name becomes the
                     // issuer text.
@@ -127,6 +128,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                     // Only the issuer text box is re-rendered so the page shows the extracted
                     // subject.
                     this._txtIssuerValue.Render(writer);
+                    }
                     
                 }
                 catch
