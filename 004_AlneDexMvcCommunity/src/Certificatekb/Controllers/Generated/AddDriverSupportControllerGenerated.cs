@@ -500,11 +500,16 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 
 		public ActionResult Add(FormCollection frmData)
 		{
-			// A model is built here only when model storage is disabled and none exists yet. With
-			// storage enabled and no model, UpdateValueNodes receives whatever Model currently is.
+			// A model is built here only when model storage is disabled and none exists yet.
 			if(!this.ModelStorageEnabled && this.Model == null)
 			{
 				this.InitializeModel();
+			}
+			// With storage enabled and no model stored (e.g. after the session expired) there is
+			// nothing to add the driver to, so the modal is closed, as Index does.
+			if(this.Model == null)
+			{
+				return this.CloseModal();
 			}
 			
 			// This has to come before any of the checks below. Otherwise a re-rendered view would
