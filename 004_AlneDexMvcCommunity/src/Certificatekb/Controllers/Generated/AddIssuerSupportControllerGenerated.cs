@@ -426,9 +426,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             InitializeIssuerCertificateValueElement();
             InitializeAddButtonElement();
             InitializeCancelButtonElement();
-            // The two hidden file-id inputs are not initialized here; their fields stay null
-            // unless their initializers are called elsewhere.
+            // The two hidden file-id inputs are initialized after their container.
             InitializeHiddenElementsElement();
+            InitializeCheckFileIdElement();
+            InitializeImportFileIdElement();
             OnAfterInitializeElements();
         }
         
