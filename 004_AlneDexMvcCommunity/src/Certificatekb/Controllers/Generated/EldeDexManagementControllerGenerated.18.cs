@@ -61,11 +61,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             Boolean alreadyAppended = false;
             // A search-criteria field is written only when both the criteria object and that field
             // hold a value, so unset filters are left out of the link. Values are written with
-            // their default ToString formatting.
+            // their default ToString formatting, and free-text values are URL-encoded.
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 sb.Append(alreadyAppended ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 alreadyAppended = false;
             }
             if ((Model.PageNumber.HasValue))
@@ -113,7 +113,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserDisplayName.HasValue))
             {
                 sb.Append(alreadyAppended ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "UserDisplayName", this.Model.SearchCriteria.Value.UserDisplayName);
+                sb.AppendFormat("{0}={1}", "UserDisplayName", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.UserDisplayName)));
                 alreadyAppended = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentType.HasValue))
@@ -125,13 +125,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentReference.HasValue))
             {
                 sb.Append(alreadyAppended ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "DocumentReference", this.Model.SearchCriteria.Value.DocumentReference);
+                sb.AppendFormat("{0}={1}", "DocumentReference", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.DocumentReference)));
                 alreadyAppended = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentUniqueIdentifier.HasValue))
             {
                 sb.Append(alreadyAppended ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "DocumentUniqueIdentifier", this.Model.SearchCriteria.Value.DocumentUniqueIdentifier);
+                sb.AppendFormat("{0}={1}", "DocumentUniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.DocumentUniqueIdentifier)));
                 alreadyAppended = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LogDateFrom.HasValue))
@@ -155,7 +155,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ActionDescription.HasValue))
             {
                 sb.Append(alreadyAppended ? '?' : '&');
-                sb.AppendFormat("{0}={1}", "ActionDescription", this.Model.SearchCriteria.Value.ActionDescription);
+                sb.AppendFormat("{0}={1}", "ActionDescription", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ActionDescription)));
                 alreadyAppended = false;
             }
             return sb.ToString();
