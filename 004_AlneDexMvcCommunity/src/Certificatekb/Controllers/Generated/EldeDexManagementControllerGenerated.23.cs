@@ -217,16 +217,16 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             long? endIndex = this.Model.SearchCriteria.Value.EndIdx.Value;
             int recsPerPage = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             // Same paging rule as ResultListGoToPageInternal. The checks and the search use
-            // MatchingResult and RefreshMatchingResultsGrid, not CustomQueryResult.
-            if (this.Model.MatchingResult.Value == null || (endIndex > this.Model.MatchingResult.Value.ChildNodesCount && endIndex > recsPerPage))
+            // CustomQueryResult and RefreshCustomSearchGrid.
+            if (this.Model.CustomQueryResult.Value == null || (endIndex > this.Model.CustomQueryResult.Value.ChildNodesCount && endIndex > recsPerPage))
             {
                 // Same shift as in the result list: for example StartIdx 20 and EndIdx 39 become
                 // StartIndex 21 and EndIndex 40.
                 this.Model.StartIndex.Value = (int) this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int) endIndex + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
