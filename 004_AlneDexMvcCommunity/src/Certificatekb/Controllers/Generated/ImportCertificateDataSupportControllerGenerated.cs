@@ -349,6 +349,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             this.InitializeAddButtonElement();
             this.InitializeCancelButtonElement();
             this.InitializeHiddenElementsElement();
+            this.InitializeCheckFileIdElement();
+            this.InitializeImportFileIdElement();
             // Subclasses can adjust any element here, because every element above has been created
             // by the time this is called.
             this.OnAfterInitializeElements();
