@@ -504,9 +504,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             // The ExpressionRule screen code is registered once, however many rows call this
             // method.
             IncludedScreenCodes.AddIfNew("Community.Certificatekb.ExpressionRule");
-            // Reads ExpressionRule.Value before the HasValue check on the next lines, so the
-            // sentence code depends on that value being present.
-            MVCViewSpan spnExpressionRuleColValue = new MVCViewSpan($"Community.Certificatekb.ExpressionRule.{item.Value.ExpressionRule.Value.ToString()}");
+            // The sentence code is only built from ExpressionRule when it has a value.
+            MVCViewSpan spnExpressionRuleColValue = item.HasValue && item.Value.ExpressionRule.HasValue ? new MVCViewSpan($"Community.Certificatekb.ExpressionRule.{item.Value.ExpressionRule.Value.ToString()}") : new MVCViewSpan();
             spnExpressionRuleColValue.Controller = this;
             spnExpressionRuleColValue.Id = String.Format("grdRules_tdExpressionRuleCol_spnExpressionRuleColValue_{0}", rowIdxRules);
             spnExpressionRuleColValue.ValueNode = () => { return item.Value.ExpressionRule; };
@@ -1465,6 +1464,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             _frmMainForm = null;
             _spnActionTitle = null;
             _spnRulesText = null;
+            _grdRules = null;
             _btnAddFieldButton = null;
             _btnRemoveFieldButton = null;
             _txaThumbprints = null;
