@@ -108,9 +108,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             // code listed only once however many rows there are.
             IncludedScreenCodes.AddIfNew("Community.Certificatekb.OperatingSystem");
             // The span's sentence code is the OperatingSystem prefix followed by the enum member
-            // name. A member named X gives "Community.Certificatekb.OperatingSystem.X". The value
-            // is read at construction, before the HasValue test used for Text below.
-            var this2 = new MVCViewSpan("Community.Certificatekb.OperatingSystem." + item.Value.OperatingSystem.Value.ToString())
+            // name. A member named X gives "Community.Certificatekb.OperatingSystem.X". A missing
+            // row or node gives the prefix alone, as an empty value does.
+            var this2 = new MVCViewSpan("Community.Certificatekb.OperatingSystem." + (item.HasValue && item.Value.OperatingSystem != null ? item.Value.OperatingSystem.Value.ToString() : string.Empty))
                 {
                  Controller = this, Id = string.Format("tdOSColP2Gen_spnOSColValue_{0}", rowIdxDrivers), ValueNode = () => { return item.Value.OperatingSystem; }, ParentElement = oSColColumn
                 };
