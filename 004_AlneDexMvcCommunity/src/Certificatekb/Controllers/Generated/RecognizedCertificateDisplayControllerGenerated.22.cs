@@ -88,10 +88,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			_rdbgDataEncryption.AssociatedLabel = _lblDataEncryptionLabel;
 			// The creator receives the DataEncryption node read at this moment, while ValueNode
 			// re-reads it through a lambda on each use; if CurrentRecognizedCertificate is
-			// replaced later, the two can point at different nodes. Reading .Value here also
-			// requires a current certificate to exist when this runs, unlike the guarded block
-			// below.
-			_rdbgDataEncryption.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgDataEncryption, Model.CurrentRecognizedCertificate.Value.DataEncryption, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "Community.Certificatekb.RecognizedCertificateDisplay.rdbgDataEncryptionTrueText", "Community.Certificatekb.RecognizedCertificateDisplay.rdbgDataEncryptionFalseText");
+			// replaced later, the two can point at different nodes. When no current certificate
+			// exists, the creator receives null.
+			_rdbgDataEncryption.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgDataEncryption, Model.CurrentRecognizedCertificate.HasValue ? Model.CurrentRecognizedCertificate.Value.DataEncryption : null, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "Community.Certificatekb.RecognizedCertificateDisplay.rdbgDataEncryptionTrueText", "Community.Certificatekb.RecognizedCertificateDisplay.rdbgDataEncryptionFalseText");
 			
 			// The node identifier is attached only when a current certificate exists, its
 			// DataEncryption node is non-null and enabled; otherwise the node keeps whatever
