@@ -134,8 +134,8 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
     }
     
     /// <summary>
-    /// This builds the editable OCSP location textbox. It depends on the model already holding a
-    /// current certificate and on the label having been built first.
+    /// This builds the editable OCSP location textbox. Its ValueNode depends on the model holding a
+    /// current certificate, and the element depends on the label having been built first.
     /// </summary>
     public virtual void InitializeOCSPLocationElement()
     {
@@ -148,9 +148,9 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
            
             // The textbox is bound twice. Value is read once, here, from
             // Model.CurrentRecognizedCertificate.Value.OCSPLocation, while ValueNode is a delegate
-            // that reads the same path each time it is called. Both use .Value without checking
-            // HasValue, so building this element needs a current certificate, unlike the guarded
-            // block further down.
+            // that reads the same path each time it is called. Value is left null when HasValue is
+            // false, while ValueNode uses .Value without checking HasValue, so calling it needs a
+            // current certificate, unlike the guarded block further down.
             this._txtOCSPLocation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Certificatekb.RecognizedCertificateDisplay.txtOCSPLocation")
                                                 {
                                                 Controller = this,
@@ -160,7 +160,7 @@ public abstract partial class RecognizedCertificateDisplayControllerGenerated : 
                                                 ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow4TdCell2,
                                                 HelpText = toolTip,
 												Title = toolTip,
-                                                Value = this.Model.CurrentRecognizedCertificate.Value.OCSPLocation,
+                                                Value = this.Model.CurrentRecognizedCertificate.HasValue ? this.Model.CurrentRecognizedCertificate.Value.OCSPLocation : null,
                                                 };
 
             // The label is linked back to the textbox here. This runs after the textbox is built
