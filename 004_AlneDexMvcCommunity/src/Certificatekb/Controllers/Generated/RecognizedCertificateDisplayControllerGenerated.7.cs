@@ -55,10 +55,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 var sentenceCode = "Community.Certificatekb.RecognizedCertificateDisplay.txtCRLAddress";
 
-                // Model.CurrentRecognizedCertificate.Value is read here before the HasValue check
-                // below, so this line runs only when the model already holds a current
-                // certificate.
-                _txtCRLAddress = new MVCViewTextBox("Community.Certificatekb.RecognizedCertificateDisplay.txtCRLAddress") { Controller = this, Id = "txtCRLAddress", Name = "txtCRLAddress", ValueNode = () => Model.CurrentRecognizedCertificate.Value.CRLAddress, ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell2, HelpText = _people_txtCRLAddress_helpText, Title = _people_txtCRLAddress_title, Value = Model.CurrentRecognizedCertificate.Value.CRLAddress, };
+                // Model.CurrentRecognizedCertificate.Value is read here only when the model holds
+                // a current certificate; otherwise the initial Value is left null.
+                _txtCRLAddress = new MVCViewTextBox("Community.Certificatekb.RecognizedCertificateDisplay.txtCRLAddress") { Controller = this, Id = "txtCRLAddress", Name = "txtCRLAddress", ValueNode = () => Model.CurrentRecognizedCertificate.Value.CRLAddress, ParentElement = _frmMainFormTblMainTableTrRow2TdCell1TblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow5TdCell2, HelpText = _people_txtCRLAddress_helpText, Title = _people_txtCRLAddress_title, Value = Model.CurrentRecognizedCertificate.HasValue ? Model.CurrentRecognizedCertificate.Value.CRLAddress : null, };
                 // The label is read from its field at this moment, so the label initializer must
                 // have run first; if it has not, this stays null and is not set again, because the
                 // text box is built only once.
