@@ -71,11 +71,10 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             // loaded with this screen; AddIfNew keeps it from being added twice when many driver
             // rows are built.
             this.IncludedScreenCodes.AddIfNew("Community.Certificatekb.OperatingSystem");
-            // Unlike the other cell builders, this dereferences item.Value.OperatingSystem.Value
-            // before any HasValue check, so a missing item or empty operating system throws here
-            // rather than leaving the cell blank. The sentence key is built from the enum value,
+            // A missing item or empty operating system passes no sentence key, leaving the cell
+            // blank. The sentence key is built from the enum value,
             // e.g. value Windows gives "Community.Certificatekb.OperatingSystem.Windows".
-            MVCViewSpan result = new MVCViewSpan(String.Concat("Community.Certificatekb.OperatingSystem.", item.Value.OperatingSystem.Value.ToString()))
+            MVCViewSpan result = new MVCViewSpan(item.HasValue && item.Value.OperatingSystem.HasValue ? String.Concat("Community.Certificatekb.OperatingSystem.", item.Value.OperatingSystem.Value.ToString()) : null)
             {
                 Controller = this, Id = String.Format("tdOSColP2Gen_spnOSColValue_{0}", rowIdxDrivers), ValueNode = () => item.Value.OperatingSystem, ParentElement = oSColColumn,
             };
