@@ -37,15 +37,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             IncludedScreenCodes.AddIfNew("Community.Certificatekb.ExpressionRule");
             // Unlike the other three columns, this span gets a code built from the rule value, so
             // each rule type maps to its own entry under "Community.Certificatekb.ExpressionRule".
-            // This reads item.Value before any HasValue check, so it needs a row that holds a
-            // value.
-            MVCViewSpan result = new MVCViewSpan("Community.Certificatekb.ExpressionRule." + item.Value.ExpressionRule.Value.ToString())
-            {
-                Controller = this,
-                Id = string.Format("tdExpressionRuleColP2Gen_spnExpressionRuleColValue_{0}", rowIdxRules),
-                ValueNode = () => { return item.Value.ExpressionRule; },
-                ParentElement = expressionRuleColColumn
-            };
+            // An empty row or an unset rule gets a span without a code.
+            MVCViewSpan result = item.HasValue && item.Value.ExpressionRule.HasValue
+                ? new MVCViewSpan("Community.Certificatekb.ExpressionRule." + item.Value.ExpressionRule.Value.ToString())
+                : new MVCViewSpan();
+            result.Controller = this;
+            result.Id = string.Format("tdExpressionRuleColP2Gen_spnExpressionRuleColValue_{0}", rowIdxRules);
+            result.ValueNode = () => { return item.Value.ExpressionRule; };
+            result.ParentElement = expressionRuleColColumn;
 
             // An empty row or an unset rule leaves the text null, so the cell renders blank
             // instead of showing a default.
