@@ -159,7 +159,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // here.
                 _txtReference = new MVCViewTextBox("Community.Certificatekb.RecognizedCertificateEdit.txtReference")
                 {
-                    Controller = this, Id = "txtReference", Name = "txtReference", ValueNode= () =>Model.CurrentRecognizedCertificate.Value.Reference, ParentElement = _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow0TdCell2, HelpText = wrapper, Title = wrapper, Value = Model.CurrentRecognizedCertificate.Value.Reference, MaxLength = 50
+                    Controller = this, Id = "txtReference", Name = "txtReference", ValueNode= () =>Model.CurrentRecognizedCertificate.Value.Reference, ParentElement = _frmMainFormTblMainTableTrRow2TdCell1StphStepPlaceStpStepGeneralInfoTblContentTableStepGeneralInformationTrRow2TdCell1FdsCertificateInfoFieldSetTblCertificateInfoTableTrRow0TdCell2, HelpText = wrapper, Title = wrapper, Value = Model.CurrentRecognizedCertificate.HasValue ? Model.CurrentRecognizedCertificate.Value.Reference : null, MaxLength = 50
                 };
                 // This pairs with the label's AssociatedElementId of "txtReference", so the label
                 // and the field point at each other. The label must already exist here, which
