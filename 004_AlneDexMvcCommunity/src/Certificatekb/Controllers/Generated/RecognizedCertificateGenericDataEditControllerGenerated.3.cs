@@ -126,17 +126,16 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             // the page includes its sentences; AddIfNew keeps it to one entry however many rows
             // call this.
             IncludedScreenCodes.AddIfNew("Community.Certificatekb.OperatingSystem");
-            // Unlike the other columns, this reads item.Value.OperatingSystem.Value before any
-            // HasValue check, so a row without a value or without an operating system fails here
-            // rather than rendering an empty cell. The operating system value is appended to
+            // A row without a value or without an operating system gets no screen code and
+            // renders an empty cell. Otherwise the operating system value is appended to
             // "Community.Certificatekb.OperatingSystem." to form the span's screen code.
-            var spnOSColValueMetaData = new MVCViewSpan("Community.Certificatekb.OperatingSystem." + item.Value.OperatingSystem.Value.ToString())
+            var spnOSColValueMetaData = new MVCViewSpan(item.HasValue && item.Value.OperatingSystem != null && item.Value.OperatingSystem.HasValue ? "Community.Certificatekb.OperatingSystem." + item.Value.OperatingSystem.Value.ToString() : null)
             {
                 Controller = this,
                 Id = $"grdDrivers_tdOSCol_spnOSColValue_{rowIdxDrivers}",
                 ValueNode = () => item.Value.OperatingSystem,
                 ParentElement = oSColColumn,
-                Text = item.HasValue && item.Value.OperatingSystem.HasValue ? item.Value.OperatingSystem : null
+                Text = item.HasValue && item.Value.OperatingSystem != null && item.Value.OperatingSystem.HasValue ? item.Value.OperatingSystem : null
             };
             
             if (spnOSColValueMetaData.Text is StringFormatValueWrapper)
