@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				// because "?Perspective=" is already written above, so every later parameter joins
 				// the query with '&'.
 				strLink.Append(hasAppliedParams ? '?' : '&');
-				strLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				strLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasAppliedParams = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -108,13 +108,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				strLink.Append(hasAppliedParams ? '?' : '&');
-				strLink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+				strLink.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				hasAppliedParams = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				strLink.Append(hasAppliedParams ? '?' : '&');
-				strLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				strLink.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				hasAppliedParams = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CertificateType.HasValue)
