@@ -74,9 +74,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 // Perspective.
                 sb.Append(first ? '?' : '&');
                 
-                // The value is written through its ToString, with no encoding added in this
-                // method.
-                sb.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+                // The value is written through its ToString and URL-encoded.
+                sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 
                 first = false;
             }
@@ -149,7 +148,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 sb.Append(first ? '?' : '&');
                 
-                sb.AppendFormat("{0}={1}", "Reference", this.Model.SearchCriteria.Value.Reference);
+                sb.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
 
                 first = false;
             }
@@ -158,7 +157,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 sb.Append(first ? '?' : '&');
                 
-                sb.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
 
                 first = false;
             }
