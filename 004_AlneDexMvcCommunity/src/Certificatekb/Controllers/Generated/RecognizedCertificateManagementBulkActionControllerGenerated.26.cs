@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 firstParam = false;
             }
 
@@ -98,14 +98,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                sb.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 firstParam = false;
             }
 
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 firstParam = false;
             }
 
