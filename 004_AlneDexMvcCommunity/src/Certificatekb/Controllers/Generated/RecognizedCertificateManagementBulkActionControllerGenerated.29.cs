@@ -355,6 +355,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             // The quick-search title is cleared so it does not stay on screen after an advanced
             // search.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
+            this.UpdateSearchWidget();
+            this.WriteFieldsPartial();
             return new EmptyResult();
         }
     }
