@@ -49,9 +49,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The span's resource key is the BaseState code plus the state value, so the displayed
             // text is the translation for that state; the code list is registered first so its
-            // texts are available. This reads item.Value.State.Value before any HasValue check, so
-            // a row without a value or state is not guarded here.
-            MVCViewSpan spn = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value) {
+            // texts are available. A row without a value or state gets the BaseState code alone as
+            // its key.
+            MVCViewSpan spn = new MVCViewSpan((item.HasValue && item.Value.State != null && item.Value.State.HasValue) ? "CommonLibrary.Common.BaseState." + item.Value.State.Value : "CommonLibrary.Common.BaseState") {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
                 ValueNode = new Func<INode>(() =>
