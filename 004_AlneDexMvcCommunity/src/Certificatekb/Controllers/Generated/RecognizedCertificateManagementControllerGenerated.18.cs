@@ -60,7 +60,9 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
                 _grdCustomQueryResultGrid.HelpText = l_NoHelpValueWrapper;
                 _grdCustomQueryResultGrid.Title = l_NoHelpValueWrapper;
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                _grdCustomQueryResultGrid.RowData = new CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value != null
+                    ? Model.CustomQueryResult.Value.Select(vn => vn.Value)
+                    : Enumerable.Empty<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>());
 
                 // Paginators and the paging-style link are attached only when there is a result
                 // value to page through.
