@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 parametersBuilder.Append(parametersAppended ? '?' : '&');
-                parametersBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                parametersBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 parametersAppended = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted live on the
@@ -100,13 +100,13 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 parametersBuilder.Append(parametersAppended ? '?' : '&');
-                parametersBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                parametersBuilder.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 parametersAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 parametersBuilder.Append(parametersAppended ? '?' : '&');
-                parametersBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                parametersBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 parametersAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CertificateType.HasValue)
