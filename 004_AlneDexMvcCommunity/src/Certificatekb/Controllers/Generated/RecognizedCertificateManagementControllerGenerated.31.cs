@@ -323,21 +323,21 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         /// <returns>Resulting action object of type ActionResult.</returns>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-                // This follows the same paging rule as ResultListGoToPageInternal. It checks
-                // MatchingResult and runs PerformSearch, not the custom query result.
+                // This follows the same paging rule as ResultListGoToPageInternal, applied to the
+                // custom query result and the custom search.
                 long? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
                 int internalEndIdx = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                 // The search re-runs only when no rows are cached, or when the requested end is
                 // past both the cached row count and the current EndIndex.
-                if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > internalEndIdx))
+                if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > internalEndIdx))
                 {
                     // These convert zero-based criteria indexes to the model's one-based indexes,
                     // for example 0..9 becomes 1..10.
                     Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                     Model.EndIndex.Value = (int)endIdx.Value + 1;
-                    PerformSearch(ModelStorageEnabled);
+                    PerformCustomSearch();
                 }
-                RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+                RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
                 return new EmptyResult();
         }
 
