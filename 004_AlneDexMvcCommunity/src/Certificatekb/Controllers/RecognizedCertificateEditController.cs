@@ -659,9 +659,31 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                 }
             }
 
-            // SortCertificates expects at least one self-issued certificate (Issuer equal to
-            // Subject) in allCerts. If there is none, nothing is pushed and Pop throws
-            // InvalidOperationException, so the import stops before any model field is changed.
+            // SortCertificates starts from the first self-issued certificate (Issuer equal to
+            // Subject) in allCerts. If there is none, it starts from a certificate whose issuer
+            // is not among allCerts.
+            if (certStack.Count == 0)
+            {
+                foreach (X509Certificate2 c in allCerts)
+                {
+                    bool issuerInFile = false;
+                    foreach (X509Certificate2 p in allCerts)
+                    {
+                        if (c.Issuer.CompareTo(p.Subject) == 0)
+                        {
+                            issuerInFile = true;
+                            break;
+                        }
+                    }
+                    if (!issuerInFile)
+                    {
+                        certStack.Push(c);
+                        CreateChain(c, allCerts, certStack);
+                        break;
+                    }
+                }
+            }
+
             leafCert = certStack.Pop();
 
             while (certStack.Count > 0)
