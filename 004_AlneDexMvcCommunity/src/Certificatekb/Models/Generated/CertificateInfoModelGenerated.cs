@@ -107,9 +107,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated {
             // replaced with an empty collection.
             if ((this.ParentIssuerList.HasValue && (this.ParentIssuerList.Value.ChildNodesCount > 0))) {
                 result.ParentIssuerList.Value = new NodeBase<StringValueNode>();
-                // The same item nodes are added to the copy's list, not new copies of them.
+                // New copies of the item nodes are added to the copy's list, not the same nodes.
                 foreach (StringValueNode item in this.ParentIssuerList.Value) {
-                    result.ParentIssuerList.Value.AddChildNode(item);
+                    StringValueNode itemCopy = new StringValueNode();
+                    itemCopy.Value = item.Value;
+                    result.ParentIssuerList.Value.AddChildNode(itemCopy);
                 }
             }
             // The id is copied before the markAsNew branch, so a plain clone keeps the source id.
