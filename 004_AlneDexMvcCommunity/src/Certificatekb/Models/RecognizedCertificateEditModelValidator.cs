@@ -38,20 +38,20 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
             // its name field being in scope.
             if (NodeValidationContext.ShouldValidateNode(node.Driver.Value.Name))
             {
-                valid = ValidateDriver(node.Driver);
+                valid = ValidateDriver(node.Driver) && valid;
             }
 
             // The validation-rules section is selected by its Name node, like the driver section.
             if (NodeValidationContext.ShouldValidateNode(node.Field.Value.Name))
             {
-                valid = ValidateField(node.Field);
+                valid = ValidateField(node.Field) && valid;
             }
             
             // The certificate section is selected by its Name node, but what it checks is the
             // issuer list.
             if (NodeValidationContext.ShouldValidateNode(node.CurrentRecognizedCertificate.Value.Name))
             {
-                valid = ValidateRC(node.CurrentRecognizedCertificate);
+                valid = ValidateRC(node.CurrentRecognizedCertificate) && valid;
             }
 
             // Each section's own error messages stay recorded on its nodes whatever this flag
