@@ -11,8 +11,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models
     /// <summary>
     /// Validator class that is used for validating RecognizedCertificateIssuersIssuerQueryQueryParametersModel
     /// </summary>
-    [System.Serializable]
-    public class RecognizedCertificateIssuersIssuerQueryQueryParametersModelValidator : global::AlneDex.Mvc.Community.Certificatekb.Models.Generated.RecognizedCertificateIssuersIssuerQueryQueryParametersModelValidatorGenerated
+    public partial class RecognizedCertificateIssuersIssuerQueryQueryParametersModelValidator : global::AlneDex.Mvc.Community.Certificatekb.Models.Generated.RecognizedCertificateIssuersIssuerQueryQueryParametersModelValidatorGenerated
     {
     }
 }
