@@ -77,7 +77,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers
             // The general explanation and the try-again text are both looked up as Hint sentences
             // and are set after the base initialisation.
             string wrapperStr = TranslatorManager.GetSentenceValue("CommonLibrary.Common.CommonMessages.ValidationErrorsReport_Desc", SentenceTypeDataContract.Hint);
-            this._lblDescription.Attributes["data-sentencecode"] = wrapperStr;
+            this._lblDescription.Attributes["data-sentencecode"] = "CommonLibrary.Common.CommonMessages.ValidationErrorsReport_Desc";
             this._lblDescription.Text = new StringValueWrapper(wrapperStr);
         }
 
@@ -85,7 +85,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers
         {
             base.InitializeTryAgainElement();
             string wrapperStr = TranslatorManager.GetSentenceValue("CommonLibrary.Common.CommonMessages.ValidationErrorsReport_TryAgain", SentenceTypeDataContract.Hint);
-            this._lblTryAgain.Attributes["data-sentencecode"] = wrapperStr;
+            this._lblTryAgain.Attributes["data-sentencecode"] = "CommonLibrary.Common.CommonMessages.ValidationErrorsReport_TryAgain";
             this._lblTryAgain.Text = new StringValueWrapper(wrapperStr);
         }
 
