@@ -73,9 +73,9 @@ namespace AlneDex.Mvc.Community.Common.Controllers
             if (this.Model.Config.Value.MaxAllowedFileSizeInMegaBytes != null)
             {
                 decimal? oMaxAllowedFileSizeInMegaBytes = this.Model.Config.Value.MaxAllowedFileSizeInMegaBytes.Value;
-                // Only an explicit zero is rejected here; a null inner value passes this check and
+                // Only zero or a negative value is rejected here; a null inner value passes this check and
                 // also the upper bound check below.
-                if (oMaxAllowedFileSizeInMegaBytes != null && oMaxAllowedFileSizeInMegaBytes == 0 && oMaxAllowedFileSizeInMegaBytes.HasValue)
+                if (oMaxAllowedFileSizeInMegaBytes != null && oMaxAllowedFileSizeInMegaBytes <= 0 && oMaxAllowedFileSizeInMegaBytes.HasValue)
                 {
                     this.AddMessageToPanel(MessageType.Error, CommunitySentences.TenderingMessages.InvalidFileSizeMin.Value);
                     return false;
