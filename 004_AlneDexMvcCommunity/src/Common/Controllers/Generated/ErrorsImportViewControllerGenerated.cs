@@ -622,6 +622,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             _tblHeaderTrRow2TdCell2 = null;
             _lblTryAgain = null;
             _tblContent = null;
+            _tblContentRptErrorsRepeater = null;
             _divButtons = null;
             _btnClose = null;
         }
