@@ -1626,6 +1626,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             _btnSearchGen = null;
             _frmMainFormTblContainerTableTrRowResults = null;
             _frmMainFormTblContainerTableTrRowResultsTdCell1 = null;
+            _grdLocations = null;
             _frmMainFormTblContainerTableTrBottomRow = null;
             _frmMainFormTblContainerTableTrBottomRowTdCell1 = null;
             _tbToolBarPlaceHolder = null;
@@ -2161,9 +2162,6 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         [HttpPost]
         public ActionResult LocationsGoToPage(Int32 startIdx, Int32 endIdx, Int32 pageNumber, AlneDex.Mvc.Community.Common.Models.LocationSelectViewPerspectiveEnum? currentPerspective, AlneDex.Mvc.Community.Common.Models.LocationSelectViewInitActionEnum? currentInitAction, String grdLocationsSelection)
         {
-            // The selection is written through Model before the null check below, so with storage
-            // off and no model this line throws before the model is created.
-            Model.SelectedLocation.SetValueFromSelectionList(ParseGridSelection(grdLocationsSelection));
             if (!ModelStorageEnabled && Model == null)
             {
                 _currentPerspective = currentPerspective;
@@ -2173,6 +2171,8 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false);
             }
+            // The selection is written through Model once the model exists.
+            Model.SelectedLocation.SetValueFromSelectionList(ParseGridSelection(grdLocationsSelection));
             return LocationsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
         /// <summary>
