@@ -56,6 +56,8 @@ namespace AlneDex.Mvc.Community.Common.Controllers
 
         protected override ActionResult SearchLocationsInternal()
         {
+            Model.LocationsStartIdx.Value = 0;
+            Model.LocationsEndIdx.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]) - 1;
             PerformSearch(false);
             RefreshGrid(0);
             return new EmptyResult();
@@ -100,12 +102,12 @@ namespace AlneDex.Mvc.Community.Common.Controllers
                 // loaded; otherwise the loaded rows already cover the page.
                 if (startIdx >= Model.LocationsEndIdx.Value.Value)
                 {
-                    // The new start is the old start plus 1 plus the batch size, e.g. start 0 with
-                    // a batch size of 100 gives 101. The end index is left unchanged here.
-                    Model.LocationsStartIdx.Value = Model.LocationsStartIdx.Value + 1;
-                    Model.LocationsStartIdx.Value = Model.LocationsStartIdx.Value +
+                    // The new start is the index after the last one loaded and the end moves on by
+                    // the batch size, e.g. end 99 with a batch size of 100 gives 100 to 199.
+                    Model.LocationsStartIdx.Value = Model.LocationsEndIdx.Value.Value + 1;
+                    Model.LocationsEndIdx.Value = Model.LocationsStartIdx.Value.Value +
                                                     int.Parse(ConfigurationManager.AppSettings[
-                                                        "DefaultGridDatasourceSize"]);
+                                                        "DefaultGridDatasourceSize"]) - 1;
                     // Appends the new batch to the loaded rows instead of replacing them, so
                     // earlier pages stay available to the grid.
                     PerformSearch(true);
@@ -251,6 +253,8 @@ namespace AlneDex.Mvc.Community.Common.Controllers
             }
 
             // refresh current search results
+            Model.LocationsStartIdx.Value = 0;
+            Model.LocationsEndIdx.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]) - 1;
             PerformSearch(false);
 
             return new EmptyResult();
