@@ -60,14 +60,10 @@ namespace AlneDex.Mvc.Community.Common.Models
                 model.IDCardExpireDate.OriginalValue = model.IDCardExpireDate.Value;
                 model.IDCardIssueLocation.Value = dc.IDCardIssueLocation;
                 model.IDCardIssueLocation.OriginalValue = model.IDCardIssueLocation.Value;
-                // A null document type id from the service leaves the model's current value and
-                // original untouched, unlike every other field, which is overwritten even with
-                // null.
-                if (dc.IDCardTypeOfDocumentId != null)
-                {
-                    model.IDCardTypeOfDocumentId.Value = dc.IDCardTypeOfDocumentId;
-                    model.IDCardTypeOfDocumentId.OriginalValue = model.IDCardTypeOfDocumentId.Value;
-                }
+                // A null document type id from the service clears the model's current value and
+                // original, like every other field, which is overwritten even with null.
+                model.IDCardTypeOfDocumentId.Value = dc.IDCardTypeOfDocumentId;
+                model.IDCardTypeOfDocumentId.OriginalValue = model.IDCardTypeOfDocumentId.Value;
             }
 
             return model;
