@@ -52,15 +52,15 @@ namespace AlneDex.Mvc.Community.Common.Models {
         protected override bool OnValidate(SendSampleEmailModel node) {
             bool bOk = base.OnValidate(node);
             // Missing or empty email fails only when the validation context says EmailTo should be
-            // checked; when it is skipped, the value still goes on to the pattern test below.
+            // checked; when it is skipped, an empty value does not go on to the pattern test below.
             if (String.IsNullOrEmpty((node.EmailTo.Value)) && NodeValidationContext.ShouldValidateNode(node.EmailTo)) { 
                 bOk = false;
                 // Fixed English text for the required-address error, with no translation applied.
                 node.EmailTo.AddValidationMessage(new MVCViewMessage {Text = "An email is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.ERROR });
-				} else if (!Regex.IsMatch(node.EmailTo.Value+"", RegexExpressions.Email)) {
+				} else if (!String.IsNullOrEmpty(node.EmailTo.Value) && !Regex.IsMatch(node.EmailTo.Value+"", RegexExpressions.Email)) {
                     // Appending an empty string turns a null value into "", so Regex.IsMatch never
-                    // gets null. A value that is missing and not checked as required can therefore
-                    // still fail here if the pattern rejects an empty string.
+                    // gets null. A value that is missing and not checked as required is not
+                    // tested against the pattern.
                     bOk = false;
                     // Looks up a translated message by screen code, and falls back to the English
                     // default when no translation exists.
