@@ -162,9 +162,9 @@ namespace AlneDex.Mvc.Community.Companies
                 {
                     var __StructureInstance = new StringValueWrapper("");
                     // ValueNode is a lambda and is read later, but the Value initializer reads
-                    // Model.FieldInEdition.Value.FieldName right away. So that field name must be
-                    // set before this runs, even though the check below tests for its absence.
-                    _txtFieldName = new MVCViewTextBox("Community.Companies.AddFieldsToFieldGroup.txtFieldName") { Controller = this, Id = "txtFieldName", Name = "txtFieldName", ValueNode = (() => Model.FieldInEdition.Value.FieldName), ParentElement = _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow1TdCell2, HelpText = __StructureInstance, Title = __StructureInstance, Value = new StringValueWrapper(Model.FieldInEdition.Value.FieldName.GetValueFromCulture(true)), MaxLength = 100 };
+                    // Model.FieldInEdition.Value.FieldName right away when it is set; otherwise
+                    // the box starts empty, as the check below allows for its absence.
+                    _txtFieldName = new MVCViewTextBox("Community.Companies.AddFieldsToFieldGroup.txtFieldName") { Controller = this, Id = "txtFieldName", Name = "txtFieldName", ValueNode = (() => Model.FieldInEdition.Value.FieldName), ParentElement = _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow1TdCell2, HelpText = __StructureInstance, Title = __StructureInstance, Value = new StringValueWrapper(Model.FieldInEdition.HasValue && Model.FieldInEdition.Value.FieldName != null ? Model.FieldInEdition.Value.FieldName.GetValueFromCulture(true) : ""), MaxLength = 100 };
                     // Depends on InitializeFieldNameLabelElement having run first; otherwise no
                     // label is attached.
                     _txtFieldName.AssociatedLabel = _lblFieldNameLabel;
