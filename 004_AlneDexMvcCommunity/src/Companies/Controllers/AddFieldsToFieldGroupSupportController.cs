@@ -222,7 +222,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                     // already in the group, the new field gets Position 4. The count must be read
                     // before AddChildNode, or the result would be one too high.
                     newField.Value.Position.Value = Model.GroupInEdition.Value.Fields.Value.ChildNodesCount + 1;
-                    newField.Value.DefaultLanguage.Value = Model.MultiLanguageSelected.Value;
+                    newField.Value.DefaultLanguage.Value = Model.FieldInEdition.Value.DefaultLanguage.Value;
 
                     Model.GroupInEdition.Value.Fields.Value.AddChildNode(newField);
 
