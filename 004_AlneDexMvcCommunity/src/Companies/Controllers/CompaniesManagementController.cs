@@ -432,7 +432,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
         private ActionResult ImportFile(string configFile, string side, string modelKey)
         {
             // Both uploader model types are supported. For any other model type, the document
-            // stays null and the extension check below throws.
+            // stays null and an error message is shown.
             MVCInstanceModelBase instanceModel = GetModelInstance<MVCInstanceModelBase>(modelKey);
             DocumentModel document = null;
             if (instanceModel is DocumentUploaderModel)
@@ -443,9 +443,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
             else if (instanceModel is DocumentAlternateUploadModel)
             {
                 var virtualDoc = (DocumentAlternateUploadModel)instanceModel;
-                // Unlike the branch above, this uses First(), which throws on an empty list
-                // instead of producing null.
-                document = virtualDoc.Documents.Value.First().Value;
+                // Like the branch above, an empty list produces null.
+                document = virtualDoc.Documents.Value.FirstOrDefault()?.Value;
+            }
+            if (document == null)
+            {
+                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommunitySentences.CompanyMessages.CompaniesImportFileError.Value);
+                return new EmptyResult();
             }
 
             // The extension is already lower-cased, so the ToLower calls below change nothing.
@@ -496,9 +500,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                         {
                             resp = proxy.IsCompanyExcelTemplateValidForImport(request).IsValidForImport;
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            resp = false;
+                            Fenlalio.CommonLibrary.Helpers.LogHelper.Instance.Error(ex);
+                            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommunitySentences.CompanyMessages.CompaniesImportFileError.Value);
+                            return new EmptyResult();
                         }
                     }
 
@@ -519,7 +525,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                         }
                         // The error popup is shown only when both error messages and a modal list
                         // are present. Errors without a modal list, or a result that is not a
-                        // success, end with no message.
+                        // success, show an error message in the panel.
                         if (response.ErrorMessages.Count > 0 && response.ListOfErrorsForModal != null)
                         {
                             //if Errors were found show the error message in a popup
@@ -542,7 +548,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                         }
                         else
                         {
-                            if (response.Success)
+                            if (response.Success && response.ErrorMessages.Count == 0)
                             {
                                 // The format string receives the number of persisted entities.
                                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Info, string.Format(CommunitySentences.CompanyMessages.CompaniesImportSuccess.Value, response.PersistedEntities));
@@ -552,6 +558,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                                 // Re-running the search makes the grid include the newly imported
                                 // companies.
                                 ResetSearchAjaxInternal();
+                            }
+                            else
+                            {
+                                AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommunitySentences.UsersMessages.ErrorDuringImportExcel.Value);
                             }
                         }
 
