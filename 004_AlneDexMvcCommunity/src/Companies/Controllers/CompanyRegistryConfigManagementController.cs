@@ -123,9 +123,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                 {
                     KeyValuePairModelValueNode pair = new KeyValuePairModelValueNode();
                     pair.Value = new KeyValuePairModel();
-                    // Key and shown value are both the portal name, so choosing a suggestion
-                    // yields a name and not a code.
-                    pair.Value.Key.Value = item.Value.Name.Value;
+                    // Key is the portal code and the shown value is the portal name, so choosing a
+                    // suggestion yields a code.
+                    pair.Value.Key.Value = item.Value.Code.Value;
                     pair.Value.Value.Value = item.Value.Name.Value;
 
                     list.Add(pair);
