@@ -49,12 +49,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
 		{
 			base.FillModel(resp);
 
-			if (this.Model.CountriesToDisplay == null || this.Model.CountriesToDisplay.Value == null)
+			if (this.Model.CountriesToDisplay != null && this.Model.CountriesToDisplay.Value == null)
 			{
 				this.Model.CountriesToDisplay.Value = new NodeBase<LocationRefDataModelValueNode>();
 			}
 
-			if (this.Model.CompanyTypeCountries != null && this.Model.CompanyTypeCountries.Value != null)
+			if (this.Model.CountriesToDisplay != null && this.Model.CompanyTypeCountries != null && this.Model.CompanyTypeCountries.Value != null)
 			{
 				// The full location list is loaded once and reused for every country entry, rather
 				// than fetched again inside the loop.
