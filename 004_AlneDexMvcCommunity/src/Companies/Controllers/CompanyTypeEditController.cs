@@ -371,11 +371,15 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                     {
                         // Only a successful update replaces the model with the server's version.
                         Model.CompanyType.Value = CompaniesModelsAdapter.Transform(Model.CompanyType.Value, resp.CompanyTypeUpdated);
+
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, BuildEntitiesSuccessMessages("Community.Companies.CompanyType", "Company Type", 5));
+                    }
+                    else
+                    {
+                        this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, this.GetGlobalSentenceValue(resp.ErrorMessageCode, resp.ErrorMessage));
                     }
                 }
             }
-
-            AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, BuildEntitiesSuccessMessages("Community.Companies.CompanyType", "Company Type", 5));
         }
 
         private void CopyCompanyType()
