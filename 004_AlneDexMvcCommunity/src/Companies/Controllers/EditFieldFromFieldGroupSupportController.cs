@@ -78,7 +78,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
         {
             // Stores the language chosen in the dialog as the field's default language before the
             // selection is reset, since the next line overwrites MultiLanguageSelected.
-            Model.FieldInEdition.Value.DefaultLanguage.Value = (string)Model.MultiLanguageSelected;
+            string chosenLanguage = (string)Model.MultiLanguageSelected;
+            Model.FieldInEdition.Value.DefaultLanguage.Value = chosenLanguage;
             // Restores the language from before the dialog opened, so the opening screen keeps its
             // own selection after the save.
             Model.MultiLanguageSelected.Value = Model.MultiLanguageBaseSelectedLanguage.Value;
@@ -101,6 +102,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                     return CloseModalAndCallOpenerAction("CompanyRegistryConfigEdit", "OnCompanyRegistryFieldAdd");
                 }
             }
+            Model.MultiLanguageSelected.Value = chosenLanguage;
             return new EmptyResult();
         }
 
