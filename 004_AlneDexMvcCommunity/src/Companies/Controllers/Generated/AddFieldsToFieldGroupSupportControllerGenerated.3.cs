@@ -124,9 +124,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
             // entry however many rows are built.
             this.IncludedScreenCodes.AddIfNew("Community.Companies.CompanyRegistryKnownField");
             // The label's resource key is built from KnownFieldType.Value when the label is
-            // created, so this method must only run for items whose KnownFieldType has a value;
-            // the visibility test on the parent cell is evaluated later and does not prevent this
-            // access. For example, a known field type of Name gives the key
+            // created; an item without a KnownFieldType value gets the bare prefix, since an unset
+            // nullable enum's ToString() is empty (the visibility test on the parent cell comes
+            // later). For example, a known field type of Name gives the key
             // "Community.Companies.CompanyRegistryKnownField.Name".
             var _lbl = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Community.Companies.CompanyRegistryKnownField." + item.Value.KnownFieldType.Value.ToString()) { Controller = this, Id = String.Format("rptCustomFieldsList_rpteCustomFieldsListItem_trCustomFieldsListItemRow_{0}_tdCustomFieldsListItemCell1_lblCustomFieldsListItemLabel", rowIdxCustomFieldsList), ValueNode = () => item.Value.KnownFieldType, ParentElement = parent };
             _lbl.Text = item.HasValue && item.Value.KnownFieldType.HasValue ? item.Value.KnownFieldType : null;
