@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
           ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
           HelpText = emptySentenceWrapper, 
           Title = emptySentenceWrapper, 
-          ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+          ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
         };
         // A result node with no value gets no paginators and no paging-style link.
         if (Model.CustomQueryResult.Value != null)
