@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 strB.Append( hasParam ? '?' : '&');
                 // Parameter names here match the action parameter names, so ChangePagingStyle and
                 // ResultListGoToPage can bind a copied link directly.
-                strB.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search.ToString());
+                strB.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 hasParam = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -113,7 +113,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.VAT.HasValue)
             {
                 strB.Append( hasParam ? '?' : '&');
-                strB.AppendFormat("VAT={0}", this.Model.SearchCriteria.Value.VAT.ToString());
+                strB.AppendFormat("VAT={0}", Uri.EscapeDataString(this.Model.SearchCriteria.Value.VAT.ToString()));
                 hasParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreationType.HasValue)
