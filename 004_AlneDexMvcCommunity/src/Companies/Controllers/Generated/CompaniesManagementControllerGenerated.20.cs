@@ -193,10 +193,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {	
-        	// Same rule as the ResultList grid: the check and the re-fetch both use MatchingResult
-        	// and RefreshMatchingResultsGrid, not the custom query result.
-        	if(	Model.MatchingResult.Value == null || 
-        		(Model.SearchCriteria.Value.EndIdx.Value > Model.MatchingResult.Value.ChildNodesCount && 
+        	// Same rule as the ResultList grid, applied to the custom query result: the check and
+        	// the re-fetch use CustomQueryResult and RefreshCustomSearchGrid.
+        	if(	Model.CustomQueryResult.Value == null || 
+        		(Model.SearchCriteria.Value.EndIdx.Value > Model.CustomQueryResult.Value.ChildNodesCount && 
 					Model.SearchCriteria.Value.EndIdx.Value > (Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]))))
 			{	
 			    // The criteria indexes are stored one higher in the model, the same shift as in
@@ -204,10 +204,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			    Model.StartIndex.Value = (int?)Model.SearchCriteria.Value.StartIdx.Value + 1;                
 				Model.EndIndex.Value = (int?)Model.SearchCriteria.Value.EndIdx.Value + 1;
 				
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
             
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             
             return new EmptyResult();
         }
