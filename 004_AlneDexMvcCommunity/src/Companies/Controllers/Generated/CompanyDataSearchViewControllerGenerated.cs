@@ -946,6 +946,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             _btnCancel = null;
             _btnSearch = null;
             _frmMainFormDivMultipleSelectResultsSection = null;
+            _grdSelectResults = null;
             _frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
             _btnSelectGen = null;
 
@@ -1308,9 +1309,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult SelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, CompanyDataSearchViewPerspectiveEnum? currentPerspective, CompanyDataSearchViewInitActionEnum? currentInitAction, string grdSelectResultsSelection)
         {
-            // Ticks posted from the page being left are stored before the next page is built, so
-            // rows already chosen render checked when the user comes back to them.
-            Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
             // With no stored model, the model is rebuilt from the posted perspective.
             // AvoidCallingInitTransaction stops InitModelInternal from calling the companies
             // service again.
@@ -1320,6 +1318,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false);
             }
+            // Ticks posted from the page being left are stored before the next page is built, so
+            // rows already chosen render checked when the user comes back to them.
+            Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
             return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
