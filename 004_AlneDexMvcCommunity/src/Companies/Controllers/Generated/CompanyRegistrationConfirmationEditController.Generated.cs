@@ -210,10 +210,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				// The editor is hidden only in the View perspective. IsVisible is a delegate, so
 				// it reads the perspective each time it is evaluated, not once at construction.
 				// The initial value is read from HTMLCode through GetValueFromCulture(true) at
-				// construction time. That read dereferences CompRegConf.Value.HTMLCode before the
-				// HasValue and null checks below run. MaxLength caps the content at 10000
+				// construction time, only when the configuration has a value and HTMLCode is not
+				// null; otherwise it starts empty. MaxLength caps the content at 10000
 				// characters.
-				this._rtxaHTMLCode = new MVCViewRichTextArea("Community.Companies.CompanyRegistrationConfirmationEdit.rtxaHTMLCode") { Controller = this, Id  = "rtxaHTMLCode", Name = "rtxaHTMLCode", ValueNode = () => Model.CompRegConf.Value.HTMLCode, IsVisible = new DelegateValueWrapper<bool?>(()=>!Equals(Model.CurrentPerspective, CompanyRegistrationConfirmationEditPerspectiveEnum.View)), ParentElement = _tblCompRegConfHTMLCodeTableTrRow1TdCell1, HelpText = helpTextWrapper, Title = helpTextWrapper, Value = new StringValueWrapper(Model.CompRegConf.Value.HTMLCode.GetValueFromCulture(true)), MaxLength = 10000, Mode = MVCViewRichTextAreaModeEnum.Advanced};																		
+				this._rtxaHTMLCode = new MVCViewRichTextArea("Community.Companies.CompanyRegistrationConfirmationEdit.rtxaHTMLCode") { Controller = this, Id  = "rtxaHTMLCode", Name = "rtxaHTMLCode", ValueNode = () => Model.CompRegConf.Value.HTMLCode, IsVisible = new DelegateValueWrapper<bool?>(()=>!Equals(Model.CurrentPerspective, CompanyRegistrationConfirmationEditPerspectiveEnum.View)), ParentElement = _tblCompRegConfHTMLCodeTableTrRow1TdCell1, HelpText = helpTextWrapper, Title = helpTextWrapper, Value = new StringValueWrapper((Model.CompRegConf.HasValue && Model.CompRegConf.Value.HTMLCode != null) ? Model.CompRegConf.Value.HTMLCode.GetValueFromCulture(true) : (string)null), MaxLength = 10000, Mode = MVCViewRichTextAreaModeEnum.Advanced};																		
 				// The node identifier is attached only when the configuration exists, HTMLCode is
 				// not null and HTMLCode is enabled. Otherwise the node keeps its existing NodeId.
 				if(Model.CompRegConf.HasValue && Model.CompRegConf.Value.HTMLCode != null && Model.CompRegConf.Value.HTMLCode.IsEnabled) 
