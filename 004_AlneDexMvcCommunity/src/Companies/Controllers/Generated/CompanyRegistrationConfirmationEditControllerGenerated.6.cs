@@ -41,13 +41,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     ParentElement = _tblCompRegConfHTMLCodeTableTrRow1TdCell1,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = new StringValueWrapper(Model.CompRegConf.Value.HTMLCode.GetValueFromCulture(true)),
+                    Value = new StringValueWrapper((Model.CompRegConf.HasValue && Model.CompRegConf.Value.HTMLCode != null) ? Model.CompRegConf.Value.HTMLCode.GetValueFromCulture(true) : null),
                     ValueMode = Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode.Replace,
                 };
                 // Only binds a node id when the record exists, its HTMLCode is non-null and
-                // enabled; otherwise the text area stays unbound to the model tree. Note that the
-                // initializer above already dereferences Model.CompRegConf.Value.HTMLCode, so this
-                // check does not guard that earlier access.
+                // enabled; otherwise the text area stays unbound to the model tree. The
+                // initializer above checks the record and HTMLCode itself before reading the value.
                 if ((Model.CompRegConf.HasValue) && (Model.CompRegConf.Value.HTMLCode != null) && (Model.CompRegConf.Value.HTMLCode.IsEnabled))
                 {
                     var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.CompRegConf.Value.HTMLCode);
