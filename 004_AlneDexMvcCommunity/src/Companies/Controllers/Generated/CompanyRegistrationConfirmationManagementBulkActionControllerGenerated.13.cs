@@ -236,7 +236,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 		  {
 			sb.Append(separatorAppended ? '?' : '&');
-			sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 			separatorAppended = false;
 		  }
 
@@ -292,7 +292,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 		  {
 			sb.Append(separatorAppended ? '?' : '&');
-			sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+			sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 			separatorAppended = false;
 		  }
 
