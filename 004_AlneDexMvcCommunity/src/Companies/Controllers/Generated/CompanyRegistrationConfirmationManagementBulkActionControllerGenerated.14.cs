@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 if (Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     sb.Append(isFirstParameter ? '?' : '&');
-                    sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     isFirstParameter = false;
                 }
             }
@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 if (Model.SearchCriteria.Value.Name.HasValue)
                 {
                     sb.Append(isFirstParameter ? '?' : '&');
-                    sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                     isFirstParameter = false;
                 }
             }
@@ -252,7 +252,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 if (Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     sb.Append(isFirstParameter ? '?' : '&');
-                    sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     isFirstParameter = false;
                 }
             }
@@ -312,7 +312,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 if (Model.SearchCriteria.Value.Name.HasValue)
                 {
                     sb.Append(isFirstParameter ? '?' : '&');
-                    sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                     isFirstParameter = false;
                 }
             }
