@@ -420,6 +420,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
       // Only the quick-search title is cleared here; the advanced title keeps its existing text,
       // so the two search modes never show both titles at once.
       _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+      UpdateSearchWidget();
+      WriteFieldsPartial();
   
       return new EmptyResult();
     }
