@@ -35,7 +35,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
                 // Each column and row node is unwrapped to its Value before being handed to the
                 // grid.
                 this._grdCustomQueryResultGrid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(base.Model.CustomQueryColumns.Value.Select((vn) => vn.Value));
-                this._grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(base.Model.CustomQueryResult.Value.Select((vn) => vn.Value));
+                this._grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(((base.Model.CustomQueryResult.Value != null) 
+                            ? base.Model.CustomQueryResult.Value.Select((vn) => vn.Value)
+                            : System.Linq.Enumerable.Empty<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>()));
                 currentView._grdCustomQueryResultGrid = _grdCustomQueryResultGrid;
                 if ((base.Model.CustomQueryResult.Value != null))
                 {
