@@ -61,7 +61,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				urlBuilder.Append(hasQueryString ? '?' : '&');
-				urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				urlBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasQueryString = false;
 			}
 
@@ -116,14 +116,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PortalCode.HasValue)
 			{
 				urlBuilder.Append(hasQueryString ? '?' : '&');
-				urlBuilder.AppendFormat("PortalCode={0}", Model.SearchCriteria.Value.PortalCode);
+				urlBuilder.AppendFormat("PortalCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PortalCode)));
 				hasQueryString = false;
 			}
 
 			if(Model.PortalCodeText.HasValue)
 			{
 				urlBuilder.Append(hasQueryString ? '?' : '&');
-				urlBuilder.AppendFormat("PortalCodeText={0}", Model.PortalCodeText);
+				urlBuilder.AppendFormat("PortalCodeText={0}", Uri.EscapeDataString(Convert.ToString(Model.PortalCodeText)));
 				hasQueryString = false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
@@ -156,7 +156,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				urlBuilder.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
 				hasQueryString = false;
 			}
-			// The query values are written with their default string formatting.
+			// The query values are written with their default string formatting; free-text values are URL encoded.
 			return urlBuilder.ToString();
 		}
 
