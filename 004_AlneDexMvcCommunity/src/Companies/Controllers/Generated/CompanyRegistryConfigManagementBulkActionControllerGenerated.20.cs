@@ -70,7 +70,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasQueryStringParams = false;
 			};
 			if (Model.PageNumber.HasValue)
@@ -187,7 +187,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("PortalCode={0}", Model.SearchCriteria.Value.PortalCode);
+				url.AppendFormat("PortalCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PortalCode)));
 				hasQueryStringParams = false;
 			};
 			if (Model.PortalCodeText.HasValue)
@@ -200,7 +200,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("PortalCodeText={0}", Model.PortalCodeText);
+				url.AppendFormat("PortalCodeText={0}", Uri.EscapeDataString(Convert.ToString(Model.PortalCodeText)));
 				hasQueryStringParams = false;
 			};
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
@@ -228,7 +228,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				}
 				// Dates are written with their default ToString form in the current culture, which
 				// the Delete action parses back with the same culture.
-				url.AppendFormat("CreateDateFrom={0}", Model.SearchCriteria.Value.CreateDateFrom);
+				url.AppendFormat("CreateDateFrom={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreateDateFrom)));
 				hasQueryStringParams = false;
 			};
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateTo.HasValue)
@@ -241,7 +241,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("CreateDateTo={0}", Model.SearchCriteria.Value.CreateDateTo);
+				url.AppendFormat("CreateDateTo={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreateDateTo)));
 				hasQueryStringParams = false;
 			};
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue)
@@ -254,7 +254,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("VersionDateFrom={0}", Model.SearchCriteria.Value.VersionDateFrom);
+				url.AppendFormat("VersionDateFrom={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
 				hasQueryStringParams = false;
 			};
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue)
@@ -267,7 +267,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				{
 					url.Append('&');
 				}
-				url.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
+				url.AppendFormat("VersionDateTo={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
 				hasQueryStringParams = false;
 			};
 			return url.ToString();
@@ -283,6 +283,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// ProcessDeleteBoundArguments runs later from inside model setup and reads only these
 			// fields.
 			_currentPerspective = perspective;
+			_currentInitAction = currentInitAction;
 			_deleteAllWords2Search = allWords2Search;
 			_deletePageNumber = pageNumber;
 			_deleteStartIdx = startIdx;
