@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 stringBuilder.Append((appendAnd ? '?' : '&'));
-                stringBuilder.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+                stringBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search)));
                 appendAnd = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams, SearchExecuted and
@@ -108,13 +108,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.PortalCode.HasValue))
             {
                 stringBuilder.Append((appendAnd ? '?' : '&'));
-                stringBuilder.AppendFormat("PortalCode={0}", base.Model.SearchCriteria.Value.PortalCode);
+                stringBuilder.AppendFormat("PortalCode={0}", Uri.EscapeDataString(Convert.ToString(base.Model.SearchCriteria.Value.PortalCode)));
                 appendAnd = false;
             }
             if (base.Model.PortalCodeText.HasValue)
             {
                 stringBuilder.Append((appendAnd ? '?' : '&'));
-                stringBuilder.AppendFormat("PortalCodeText={0}", base.Model.PortalCodeText);
+                stringBuilder.AppendFormat("PortalCodeText={0}", Uri.EscapeDataString(Convert.ToString(base.Model.PortalCodeText)));
                 appendAnd = false;
             }
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.State.HasValue))
