@@ -65,7 +65,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // The search criteria are zero-based but the model's indexes are one-based, so
                 // both are shifted by one. A criteria range of 0 to 24 becomes 1 to 25.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
-                Model.EndIndex.Value = (int)endIdx.Value + 1;
+                Model.EndIndex.Value = endIdx.HasValue ? (int)endIdx.Value + 1 : maxEndIdx;
                 PerformSearch(this.ModelStorageEnabled);
             }
 
