@@ -77,10 +77,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // Registers the BaseState screen code so the texts for the key built on the next line
             // are available to this screen; AddIfNew keeps it from being listed once per row.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // The state span is keyed by the state value itself, so this dereferences
-            // item.Value.State.Value before any HasValue check; a row whose item or State has no
-            // value fails here rather than showing an empty cell, unlike the other columns.
-            var stateColColumn_tdCell1MatchingResultStateSpan = new MVCViewSpan(string.Concat("CommonLibrary.Common.BaseState.", item.Value.State.Value.ToString()))
+            // The state span is keyed by the state value itself; a row whose item or State has no
+            // value gets the bare BaseState prefix and shows an empty cell, like the other columns.
+            var stateColColumn_tdCell1MatchingResultStateSpan = new MVCViewSpan(string.Concat("CommonLibrary.Common.BaseState.", item.HasValue && item.Value.State != null && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
