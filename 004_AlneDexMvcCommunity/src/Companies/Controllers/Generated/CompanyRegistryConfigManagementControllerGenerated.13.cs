@@ -85,8 +85,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _grdCustomQueryResultGridTmp.Title = emptyString;
                 // Columns and rows are unwrapped from their value nodes here, once, when the grid
                 // is built.
-                _grdCustomQueryResultGridTmp.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGridTmp.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                if (Model.CustomQueryColumns.Value != null)
+                {
+                    _grdCustomQueryResultGridTmp.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+                }
+                if (Model.CustomQueryResult.Value != null)
+                {
+                    _grdCustomQueryResultGridTmp.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                }
                 // Must be stored before the paginators are made, since their constructors take
                 // this field as the owning grid.
                 _grdCustomQueryResultGrid = _grdCustomQueryResultGridTmp;
