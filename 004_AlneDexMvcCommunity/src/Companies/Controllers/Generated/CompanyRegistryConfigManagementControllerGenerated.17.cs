@@ -232,7 +232,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 hyperLinkBuilder.Append(nextParm ? '?' : '&');
-                hyperLinkBuilder.AppendFormat(@"AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperLinkBuilder.AppendFormat(@"AllWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 nextParm = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -286,13 +286,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PortalCode.HasValue))
             {
                 hyperLinkBuilder.Append(nextParm ? '?' : '&');
-                hyperLinkBuilder.AppendFormat(@"PortalCode={0}", this.Model.SearchCriteria.Value.PortalCode);
+                hyperLinkBuilder.AppendFormat(@"PortalCode={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.SearchCriteria.Value.PortalCode)));
                 nextParm = false;
             }
             if (this.Model.PortalCodeText.HasValue)
             {
                 hyperLinkBuilder.Append(nextParm ? '?' : '&');
-                hyperLinkBuilder.AppendFormat(@"PortalCodeText={0}", this.Model.PortalCodeText);
+                hyperLinkBuilder.AppendFormat(@"PortalCodeText={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.PortalCodeText)));
                 nextParm = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue))
