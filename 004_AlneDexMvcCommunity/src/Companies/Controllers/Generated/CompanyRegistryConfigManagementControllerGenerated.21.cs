@@ -282,16 +282,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		{
 			long? searchEndIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
 			int pageEndIndex = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			// This checks MatchingResult and calls PerformSearch and RefreshMatchingResultsGrid,
-			// the same as the standard grid.
-			if (this.Model.MatchingResult.Value == null || (searchEndIdx > this.Model.MatchingResult.Value.ChildNodesCount && searchEndIdx > pageEndIndex))
+			// This checks CustomQueryResult and calls PerformCustomSearch and RefreshCustomSearchGrid,
+			// in the same way as the standard grid.
+			if (this.Model.CustomQueryResult.Value == null || (searchEndIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && searchEndIdx > pageEndIndex))
 			{
 				this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
 				this.Model.EndIndex.Value = (int)searchEndIdx.Value + 1;
-				this.PerformSearch(this.ModelStorageEnabled);
+				this.PerformCustomSearch();
 			}
 
-			this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+			this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
