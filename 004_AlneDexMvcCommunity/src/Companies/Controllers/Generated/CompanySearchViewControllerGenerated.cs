@@ -882,7 +882,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             _btnCancel = null;
             _btnSearch = null;
             _frmMainFormDivSingleSelectResultsSection = null;
+            _grdSingleSelectResults = null;
+            _grdSingleSelectResultsLnkLinkChangePagingStyle = null;
             _frmMainFormDivMultipleSelectResultsSection = null;
+            _grdMultipleSelectResults = null;
+            _grdMultipleSelectResultsLnkLinkChangePagingStyle = null;
             _frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
             _btnSelectGen = null;
         }
