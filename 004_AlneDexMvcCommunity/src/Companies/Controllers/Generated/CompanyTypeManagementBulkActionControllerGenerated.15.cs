@@ -282,10 +282,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLinkBuilder.Append(hyperlinkAppended ? '?' : '&');
-                // Values are written with their default string form and are not URL encoded, so
-                // text criteria containing characters such as '&' or '=' would not split back the
-                // same way.
-                hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Text values are URL encoded, so criteria containing characters such as '&' or
+                // '=' split back the same way.
+                hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 hyperlinkAppended = false;
             }
             // Append the search criteria node values into URL
@@ -341,28 +340,28 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 hyperLinkBuilder.Append(hyperlinkAppended ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("{0}={1}", "Reference", this.Model.SearchCriteria.Value.Reference);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 hyperlinkAppended = false;
             }
             // Append the search criteria node values into URL
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLinkBuilder.Append(hyperlinkAppended ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 hyperlinkAppended = false;
             }
             // Append the search criteria node values into URL
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperLinkBuilder.Append(hyperlinkAppended ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("{0}={1}", "Description", this.Model.SearchCriteria.Value.Description);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "Description", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 hyperlinkAppended = false;
             }
             // Append the search criteria node values into URL
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CompanyTypeProfile.HasValue)
             {
                 hyperLinkBuilder.Append(hyperlinkAppended ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("{0}={1}", "CompanyTypeProfile", this.Model.SearchCriteria.Value.CompanyTypeProfile);
+                hyperLinkBuilder.AppendFormat("{0}={1}", "CompanyTypeProfile", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.CompanyTypeProfile)));
                 hyperlinkAppended = false;
             }
             // Append the search criteria node values into URL
