@@ -228,7 +228,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 url.Append(queryStarted ? '?' : '&');
-                url.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                url.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 queryStarted = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -276,25 +276,25 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 url.Append(queryStarted ? '?' : '&');
-                url.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                url.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 queryStarted = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 url.Append(queryStarted ? '?' : '&');
-                url.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                url.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 queryStarted = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 url.Append(queryStarted ? '?' : '&');
-                url.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                url.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 queryStarted = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CompanyTypeProfile.HasValue)
             {
                 url.Append(queryStarted ? '?' : '&');
-                url.AppendFormat("CompanyTypeProfile={0}", this.Model.SearchCriteria.Value.CompanyTypeProfile);
+                url.AppendFormat("CompanyTypeProfile={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.CompanyTypeProfile)));
                 queryStarted = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
