@@ -73,7 +73,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				result.Append(returnParamFirst ? '?' : '&');
-				result.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				result.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				returnParamFirst = false;
 			}
 			
@@ -129,28 +129,28 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				result.Append(returnParamFirst ? '?' : '&');
-				result.AppendFormat("{0}={1}", "Reference", Model.SearchCriteria.Value.Reference);
+				result.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				returnParamFirst = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				result.Append(returnParamFirst ? '?' : '&');
-				result.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+				result.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				returnParamFirst = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				result.Append(returnParamFirst ? '?' : '&');
-				result.AppendFormat("{0}={1}", "Description", Model.SearchCriteria.Value.Description);
+				result.AppendFormat("{0}={1}", "Description", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				returnParamFirst = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CompanyTypeProfile.HasValue)
 			{
 				result.Append(returnParamFirst ? '?' : '&');
-				result.AppendFormat("{0}={1}", "CompanyTypeProfile", Model.SearchCriteria.Value.CompanyTypeProfile);
+				result.AppendFormat("{0}={1}", "CompanyTypeProfile", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CompanyTypeProfile)));
 				returnParamFirst = false;
 			}
 			
