@@ -436,6 +436,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
     }
