@@ -26,11 +26,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
 			// Storing current function used to determine standard search/advanced search.
-			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value.HasValue ? !Model.DisplayAdvancedParams.Value : default(bool?);
+			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
             
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-			// Reading .Value here throws when DisplayAdvancedParams was null, because the toggle
-			// above keeps null as null.
+			// The toggle above treats null as false, so DisplayAdvancedParams always holds a value
+			// here.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             
 			// Each bulk action only makes sense on records in one state, so the state filter is
