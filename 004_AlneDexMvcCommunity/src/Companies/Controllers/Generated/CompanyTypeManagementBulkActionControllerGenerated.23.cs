@@ -51,9 +51,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// the results are returned unchanged.
 			for (int i = 0; i < Model.CompanyTypesSelected.Value.Count(); i++)
 			{
-				// The nested Value throws InvalidOperationException when the model carries no page
+				// The page number falls back to 0 when the model carries no page
 				// number.
-				int pageNumber = (Model.PageNumber.Value).Value;
+				int pageNumber = (Model.PageNumber.Value).GetValueOrDefault();
 				// int.Parse throws if the DefaultGridPageSize app setting is absent or is not an
 				// integer. The method then stops on the first selected item.
 				int gridRowsCount = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
