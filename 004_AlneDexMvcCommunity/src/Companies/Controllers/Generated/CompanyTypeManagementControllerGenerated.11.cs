@@ -182,10 +182,9 @@ MVCViewSpan MVCViewSpanInstance = new MVCViewSpan(null)
             // The BaseState screen codes are added to IncludedScreenCodes before the span is
             // created, because the span's text key below points into that set.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-// Unlike the other cells, the resource key is built from item.Value.State.Value before any
-// HasValue check, so a row without a value or without a state fails here instead of leaving the
-// span empty.
-MVCViewSpan MVCViewSpanInstance = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+// The resource key is built from item.Value.State.Value only when the row and its state have a
+// value; otherwise the key is null and the span stays empty like the other cells.
+MVCViewSpan MVCViewSpanInstance = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
