@@ -60,8 +60,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         t_grdCustomQueryResultGrid.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         t_grdCustomQueryResultGrid.HelpText = commonText;
         t_grdCustomQueryResultGrid.Title = commonText;
-        t_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-        t_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+        if (Model.CustomQueryColumns.Value != null)
+        {
+          t_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+        }
+        if (Model.CustomQueryResult.Value != null)
+        {
+          t_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+        }
         // The field must be set before the paginators and the paging-style link are built. Both
         // read _grdCustomQueryResultGrid, and the link's ParentElement takes its value as soon as
         // the link is created.
