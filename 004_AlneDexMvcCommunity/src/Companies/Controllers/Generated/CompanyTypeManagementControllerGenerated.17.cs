@@ -344,7 +344,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperlink.Append(first ? '?' : '&');
-                hyperlink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperlink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -392,25 +392,25 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 hyperlink.Append(first ? '?' : '&');
-                hyperlink.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                hyperlink.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 first = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperlink.Append(first ? '?' : '&');
-                hyperlink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                hyperlink.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 first = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperlink.Append(first ? '?' : '&');
-                hyperlink.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                hyperlink.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 first = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CompanyTypeProfile.HasValue)
             {
                 hyperlink.Append(first ? '?' : '&');
-                hyperlink.AppendFormat("CompanyTypeProfile={0}", this.Model.SearchCriteria.Value.CompanyTypeProfile);
+                hyperlink.AppendFormat("CompanyTypeProfile={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.CompanyTypeProfile)));
                 first = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
