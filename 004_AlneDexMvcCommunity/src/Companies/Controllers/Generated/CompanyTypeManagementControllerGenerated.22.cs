@@ -356,9 +356,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             int currSearchMaxNumberOfResults = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             // Re-query only when nothing is cached yet, or when the requested end index runs past
-            // both the cached rows and the current page limit. The test reads MatchingResult, not
-            // CustomQueryResult, and the search below is PerformSearch.
-            if (Model.MatchingResult.Value == null || (newNextEndIdx > Model.MatchingResult.Value.ChildNodesCount && newNextEndIdx > currSearchMaxNumberOfResults))
+            // both the cached rows and the current page limit. The test reads CustomQueryResult,
+            // and the search below is PerformCustomSearch.
+            if (Model.CustomQueryResult.Value == null || (newNextEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && newNextEndIdx > currSearchMaxNumberOfResults))
             {
                 // The request indexes are zero-based while the model's indexes are one-based,
                 // hence the +1. Example: StartIdx 0 and EndIdx 24 become StartIndex 1 and EndIndex
@@ -366,12 +366,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value+1;
                 Model.EndIndex.Value = (int)newNextEndIdx+1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
             // regardless of whether search needed to be done (first portion of result is displayed in the grid anyway)
             // or just display was refreshed (already in model for repeated requests), display the correct number of entries in the grid
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
