@@ -2016,8 +2016,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// </summary>
         protected virtual void CleanElements()
         {
-            // The grid field _grdAllowedTypesGridP2Gen is not reset here, so after cleaning, the
-            // grid keeps its old instance and its null check stops it from being rebuilt.
+            // Every element field is reset here, grid included, so the next initialization
+            // rebuilds the whole tree from the current model.
             _frmMainForm = null;
             _frmMainFormTblMain = null;
             _trTopButtonRow = null;
@@ -2056,6 +2056,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnTopSubmitChangesButton = null;
             _trButtonRowTdButtonCellTbToolBarPlaceHolderBtnClosePopUp = null;
             _trButtonRowTdButtonCellTbToolBarPlaceHolderLnkBack = null;
+            _grdAllowedTypesGridP2Gen = null;
         }
 
         /// <Summary>
