@@ -65,10 +65,11 @@ namespace AlneDex.Mvc.Community.Advertising.Models
                     model.OwnerName.Value = dc.OwnerName;
                     model.OwnerName.OriginalValue = model.OwnerName.Value;
                 }
-                // SystemDate is copied without a null check, so it always overwrites the model's
-                // value, even with null.
-                model.SystemDate.Value = dc.SystemDate;
-                model.SystemDate.OriginalValue = model.SystemDate.Value;
+                if (dc.SystemDate != null)
+                {
+                    model.SystemDate.Value = dc.SystemDate;
+                    model.SystemDate.OriginalValue = model.SystemDate.Value;
+                }
 
                 if (dc.StartDateFrom != null)
                 {
