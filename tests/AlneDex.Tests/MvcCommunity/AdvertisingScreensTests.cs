@@ -405,6 +405,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to delete.", refused);
         }
 
+        // The ad type bulk action's name header sorts the types by name: the sort value the header gives is one the search knows.
+        [Test]
+        public void TheAdTypeBulkActionsNameHeaderSortsTheTypesByName()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                foreach (string name in new[] { "Aaron banner", "Abbot banner" })
+                    client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(new[] { new AdTypeCreateDataContract { Name = name, ActivationState = BaseStateDataContract.Active } }) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Post("Advertising/AdTypeManagementBulkAction/Delete", "perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string sort = Regex.Match(page, "sort=(?:'|&#39;)\\+(?:'|&#39;)(\\w+)").Groups[1].Value;
+
+            string sorted = WebApplication.Get("Advertising/AdTypeManagementBulkAction/ResultListOrderBy?columnId=NameCol&perspective=Delete&sort=" + sort + "&" + ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), sorted);
+            Assert.That(sorted.IndexOf("Aaron banner"), Is.GreaterThan(-1).And.LessThan(sorted.IndexOf("Abbot banner")), sort);
+        }
+
         // The ad zone bulk Activate (opened by a post, as its management's button does) lists the zones not active yet; run on two of
         // them it activates those two only; with none selected it is refused with its warning.
         [Test]
@@ -715,6 +735,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Fix this node.Format", refused);
             StringAssert.DoesNotContain("Fix this node.Name", refused);
+        }
+
+        // A campaign search's criteria keep their system date when the service's criteria carry none.
+        [Test]
+        public void ACampaignSearchKeepsItsSystemDateWhenTheServiceSendsNone()
+        {
+            var date = new System.DateTime(2024, 3, 1);
+            var indexed = new AdCampaignIndexedSearchQueryParametersModel();
+            indexed.SystemDate.Value = date;
+            var plain = new AdCampaignSearchQueryParametersModel();
+            plain.SystemDate.Value = date;
+
+            AdvertisingModelsAdapter.Transform(indexed, new AdCampaignIndexedSearchQueryParametersDataContract { Name = "Spring" });
+            AdvertisingModelsAdapter.Transform(plain, new AdCampaignSearchQueryParametersDataContract { Name = "Spring" });
+
+            Assert.That(indexed.SystemDate.Value, Is.EqualTo(date));
+            Assert.That(plain.SystemDate.Value, Is.EqualTo(date));
         }
 
         // Saving a list of ad types sends unsaved entries for creation, stored ones for update and the ids taken out for deletion;
