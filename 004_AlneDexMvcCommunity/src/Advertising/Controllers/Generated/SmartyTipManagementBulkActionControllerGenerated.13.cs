@@ -328,7 +328,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LanguageCode.HasValue)
     		{
     			sb.Append(isFirst ? '?' : '&');
-    			sb.AppendFormat("{0}={1}", "LanguageCode", Model.SearchCriteria.Value.LanguageCode);
+    			sb.AppendFormat("{0}={1}", "LanguageCode", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LanguageCode)));
     			isFirst = false;
     		}
     		if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
