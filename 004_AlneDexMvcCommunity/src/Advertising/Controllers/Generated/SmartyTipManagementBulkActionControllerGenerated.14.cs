@@ -124,7 +124,7 @@
 			if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LanguageCode.HasValue))
 				{
                     hyperLink.Append(isFirstParameter ? '?' : '&');
-						hyperLink.AppendFormat("LanguageCode={0}", this.Model.SearchCriteria.Value.LanguageCode );
+						hyperLink.AppendFormat("LanguageCode={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.LanguageCode)) );
 						        isFirstParameter = false;
 					}
 			if((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue))
