@@ -149,7 +149,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LanguageCode.HasValue) {
 				strBuilder.Append(firstParameter ? '?' : '&');
-				strBuilder.AppendFormat("LanguageCode={0}",this.Model.SearchCriteria.Value.LanguageCode);
+				strBuilder.AppendFormat("LanguageCode={0}",Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.LanguageCode)));
                 firstParameter = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue) {
