@@ -77,8 +77,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             // and display values.
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 sb.Append((useQuestionMark) ? '?' : '&');
-                // The wrapper is formatted through its string form and appended as is, so the text
-                // that reaches the link is whatever that conversion produces.
+                // The wrapper is formatted through its string form and escaped, so the text that
+                // reaches the link is that conversion in URL-safe form.
                 sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 useQuestionMark = false;
             }
