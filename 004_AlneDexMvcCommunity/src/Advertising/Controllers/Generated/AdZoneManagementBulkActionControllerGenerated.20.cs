@@ -220,6 +220,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 			RefreshMatchingResultsGrid(0);
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text=new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}		
 
