@@ -91,12 +91,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             return new EmptyResult();
         }
         /// <summary>
-        /// DisplayAdvancedParams must hold a value here. Negating a null leaves it null, and
-        /// reading .Value then throws.
+        /// A null DisplayAdvancedParams is treated as hidden, so toggling it makes the
+        /// parameters visible.
         /// </summary>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value != true;
             // The widget is initialized first, then given the new flag, and only then written out.
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
