@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// <returns>Action's invocation result</returns>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            this.Model.DisplayAdvancedParams.Value = this.Model.DisplayAdvancedParams.Value != true;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // The widget is initialized first so that the flag is set on an existing instance.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
