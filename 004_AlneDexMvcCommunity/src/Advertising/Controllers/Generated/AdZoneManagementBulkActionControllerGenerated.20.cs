@@ -229,7 +229,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		{
 			BooleanValueNode displayAdvancedParams = Model.DisplayAdvancedParams;
 			bool? displayAdvancedParamsValue = Model.DisplayAdvancedParams.Value;
-			displayAdvancedParams.Value = displayAdvancedParamsValue.HasValue ? !displayAdvancedParamsValue.GetValueOrDefault() : new bool?();
+			displayAdvancedParams.Value = displayAdvancedParamsValue != true;
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch=Model.DisplayAdvancedParams.Value.Value;
 			// Each perspective pins the state filter and disables it, so only zones the action can
