@@ -379,7 +379,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// Converts the zero-based criteria to the one-based model indices. For example,
 				// StartIdx 40 and EndIdx 59 become 41 to 60.
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
-				Model.EndIndex.Value = (int)gotoIdx + 1;
+				Model.EndIndex.Value = gotoIdx.HasValue ? (int)gotoIdx + 1 : currEndIdx;
 	
 				PerformSearch(this.ModelStorageEnabled);
 			}	
