@@ -118,7 +118,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // bounds are shifted by one; for example a request for 10..19 becomes a window of
                 // 11..20.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
-                Model.EndIndex.Value = (int)newEndIndex + 1;
+                Model.EndIndex.Value = newEndIndex.HasValue ? (int)newEndIndex + 1 : redefinedEndIndex;
 
                 PerformSearch(ModelStorageEnabled);
             }
@@ -197,7 +197,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 newEndIndex > redefinedEndIndex))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
-                Model.EndIndex.Value = (int)newEndIndex + 1;
+                Model.EndIndex.Value = newEndIndex.HasValue ? (int)newEndIndex + 1 : redefinedEndIndex;
 
                 PerformCustomSearch();
             }
