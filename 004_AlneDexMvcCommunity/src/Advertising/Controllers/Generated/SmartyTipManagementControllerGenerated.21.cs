@@ -45,7 +45,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // The stored criteria indices look zero-based while StartIndex and EndIndex take
                 // them one higher; for example StartIdx 20 and EndIdx 39 become 21 and 40.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
-                Model.EndIndex.Value = (int)endIdx.Value + 1;
+                Model.EndIndex.Value = endIdx.HasValue ? (int)endIdx.Value + 1 : pageSize;
                 // Passing ModelStorageEnabled keeps the stored model in step with the fresh result
                 // when storage is on.
                 PerformSearch(ModelStorageEnabled);
@@ -114,7 +114,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > pageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
-                Model.EndIndex.Value = (int)endIdx.Value + 1;
+                Model.EndIndex.Value = endIdx.HasValue ? (int)endIdx.Value + 1 : pageSize;
                 PerformCustomSearch();
             }
             RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
