@@ -221,9 +221,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			// translation key below can be resolved.
 			IncludedScreenCodes.AddIfNew("CommonBusiness.Resources.ResourceType");
 			// The translation key is built by appending the resource type's string form to the
-			// screen code. This reads item.Value.ResourceType.Value before the HasValue checks on
-			// the next lines, so it relies on the row and its type being set.
-			MVCViewSpan resourceType = new MVCViewSpan("CommonBusiness.Resources.ResourceType." + item.Value.ResourceType.Value.ToString());
+			// screen code. Like the text below, it falls back to null when the row or its type has
+			// no value.
+			MVCViewSpan resourceType = new MVCViewSpan(item.HasValue && item.Value.ResourceType.HasValue ? "CommonBusiness.Resources.ResourceType." + item.Value.ResourceType.Value.ToString() : null);
 			resourceType.Controller = this;
 			resourceType.Id = string.Format("tdResourceTypeColumnP2Gen_spnResourceType_{0}", rowIdxResourcesGrid);
 			resourceType.ParentElement = resourceTypeColumnColumn;
