@@ -458,6 +458,48 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to activate.", refused);
         }
 
+        // The smarty tip bulk action's advanced search answers the tips found with its fields, the advanced part open.
+        [Test]
+        public void TheSmartyTipBulkAdvancedSearchAnswersItsFieldsWithTheAdvancedSearchOpen()
+        {
+            string word = "Opal" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new AdvertisingServiceClient())
+            {
+                client.CUDSmartyTip(new CUDSmartyTipRequestMessage { EntitiesToCreate = new CustomListDataContract<SmartyTipCreateDataContract>(new[] {
+                    new SmartyTipCreateDataContract { Title = word + " tip", ActivationState = BaseStateDataContract.Inactive } }) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/SmartyTipManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string found = WebApplication.Get("Advertising/SmartyTipManagementBulkAction/AdvancedSearchAjax?" + ModelKey(page) + "&perspective=Activate&currentInitAction=Activate&allWords2Search=" + word + "&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word + " tip", found);
+            StringAssert.Contains("<div id=\"trAdvancedSearchParams\">", found);
+        }
+
+        // The ad zone bulk action's advanced search answers the zones found with its fields, the advanced part open.
+        [Test]
+        public void TheAdZoneBulkAdvancedSearchAnswersItsFieldsWithTheAdvancedSearchOpen()
+        {
+            string word = "Reef" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new AdvertisingServiceClient())
+            {
+                client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(new[] {
+                    new AdZoneCreateDataContract { Name = word + " zone", Width = 300, Height = 250, ActivationState = BaseStateDataContract.Inactive } }) });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Post("Advertising/AdZoneManagementBulkAction/Activate", "perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string found = WebApplication.Get("Advertising/AdZoneManagementBulkAction/AdvancedSearchAjax?" + ModelKey(page) + "&perspective=Activate&currentInitAction=Activate&allWords2Search=" + word + "&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word + " zone", found);
+            StringAssert.Contains("<div id=\"trAdvancedSearchParams\">", found);
+        }
+
         // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
         [Test]
         public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()
