@@ -377,7 +377,7 @@ namespace AlneDex.Mvc.Community.App.Controllers
         /// <summary>
         /// Called when the client paginator moves to a page. Rows are fetched only when moving
         /// forward past the highest page already loaded. Going back to an earlier page re-renders
-        /// nothing.
+        /// the grid from the rows already loaded.
         /// </summary>
         [ActionName("TempAcqGridGoToPage")]
         protected override ActionResult TempAcqGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
@@ -412,11 +412,11 @@ namespace AlneDex.Mvc.Community.App.Controllers
                     }
 
                 }
-                // Cleared so the grid initialisation inside the refresh does not rerun the search
-                // and jump back to page 0.
-                executeAcquisitionsSearch = false;
-                RefreshAcquisitionsGrid(pageNumber);
             }
+            // Cleared so the grid initialisation inside the refresh does not rerun the search
+            // and jump back to page 0.
+            executeAcquisitionsSearch = false;
+            RefreshAcquisitionsGrid(pageNumber);
             return new EmptyResult();
         }
 
