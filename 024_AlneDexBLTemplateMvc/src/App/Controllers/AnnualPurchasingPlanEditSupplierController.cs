@@ -126,7 +126,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                          // empty URL the user just sees the unblocked page and any errors.
                          if (!string.IsNullOrEmpty(url))
                          {
-                             writer.Write("window.location.assign('" + url + "');</script>");
                              this.WriteRedirectToUrl(writer, url, true, false, false);
                          }
                      }
