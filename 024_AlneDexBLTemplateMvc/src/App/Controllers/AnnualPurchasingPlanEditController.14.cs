@@ -288,10 +288,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 
 					if (!string.IsNullOrEmpty(url))
 					{
-						// The redirect script is written first and the redirect helper runs after
-						// it, so the file URL is emitted twice when present; an empty URL skips
-						// both and leaves only the unblock script and messages.
-						writer.Write("window.location.assign('" + url + "');</script>");
+						// An empty URL skips the redirect and leaves only the unblock script and
+						// messages.
 						WriteRedirectToUrl(writer, url, true, false, false);
 					}
 				}
