@@ -123,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 Model.LoadedAcquisitionPage.Value = 0;
             }
             // Only moving forward to a page not yet loaded triggers loading; going back to an
-            // earlier page skips straight to the empty result.
+            // earlier page re-renders the grid from the rows already loaded.
             if (Model.LoadedAcquisitionPage.Value < pageNumber && Model.LoadedAcquisitionPage.HasValue)
             {
                 Model.LoadedAcquisitionPage.Value = pageNumber;
@@ -153,10 +153,10 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                     
                     
                 }
-                executeAcquisitionsSearch = false;
-                RefreshAcquisitionsGrid(pageNumber);
 
             }
+            executeAcquisitionsSearch = false;
+            RefreshAcquisitionsGrid(pageNumber);
             return new EmptyResult();
         }
 
