@@ -188,8 +188,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             {
                 Model.LoadedAcquisitionPage.Value = 0;
             }
-            // Only moving forward past the highest page already shown does any work; going back to
-            // an earlier page re-renders nothing and returns an empty result.
+            // Only moving forward past the highest page already shown fetches rows; going back to
+            // an earlier page re-renders the grid from the rows already loaded.
             if (Model.LoadedAcquisitionPage.Value < pageNumber)
             {
                 Model.LoadedAcquisitionPage.Value = pageNumber;
@@ -217,16 +217,16 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 
                 }
 
-                #region Set Model properties with the local variables from the MVC framework
-                Model.ExecuteAcquisitionsSearch.Value = false;
-
-                #endregion
-
-                #region Set TempAcqGrid with the lobriretobles
-                RefreshAcquisitionsGrid(pageNumber);
-                #endregion
-
             }
+
+            #region Set Model properties with the local variables from the MVC framework
+            Model.ExecuteAcquisitionsSearch.Value = false;
+
+            #endregion
+
+            #region Set TempAcqGrid with the lobriretobles
+            RefreshAcquisitionsGrid(pageNumber);
+            #endregion
 
 
             return new EmptyResult();
