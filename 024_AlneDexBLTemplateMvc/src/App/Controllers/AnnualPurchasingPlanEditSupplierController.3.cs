@@ -144,9 +144,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 Model.LoadedNeedPage.Value = 0;
             }
 
-            // Only advances when the requested page is past the furthest page already loaded;
-            // going back to an earlier page does nothing and renders nothing, since those rows are
-            // already in the grid.
+            // Only fetches when the requested page is past the furthest page already loaded;
+            // going back to an earlier page renders the grid from the rows already held.
             if (Model.LoadedNeedPage.Value < pageNumber && Model.LoadedNeedPage.HasValue)
             {
                 Model.LoadedNeedPage.Value = pageNumber;
@@ -171,9 +170,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                         PerformNeedsSearch();
                     }
                 }
-                executeNeedsSearch = false;
-                RefreshNeedsGrid(pageNumber);
             }
+            executeNeedsSearch = false;
+            RefreshNeedsGrid(pageNumber);
 
             return new EmptyResult();
         }
