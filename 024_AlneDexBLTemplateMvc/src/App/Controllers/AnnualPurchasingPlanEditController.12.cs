@@ -235,8 +235,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 Model.LoadedNeedPage.Value = 0;
             }
 
-            // Only pages beyond the highest one already loaded are processed. Going back to an
-            // earlier page, or to the same page, changes nothing and draws nothing.
+            // Only pages beyond the highest one already loaded fetch rows. Going back to an
+            // earlier page, or to the same page, draws the grid from the rows already held.
             if (Model.LoadedNeedPage.Value < pageNumber && Model.LoadedNeedPage.HasValue)
             {
                 Model.LoadedNeedPage.Value = pageNumber;
@@ -262,11 +262,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                         PerformNeedsSearch();
                     }
                 }
-
-                // The grid is drawn for the new page even when no fetch was needed.
-                Model.ExecuteNeedsSearch.Value = false;
-                RefreshNeedsGrid(pageNumber);
             }
+
+            // The grid is drawn for the new page even when no fetch was needed.
+            Model.ExecuteNeedsSearch.Value = false;
+            RefreshNeedsGrid(pageNumber);
 
             // Empty result is needed so the Ajax post complete for a specific div can release the page and stop showing the Loading indicatior.
             // This method is just releasing the page since the redirection is made using the output(JSON format)
