@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 // Matches against the translated label, falling back to the catalog Name,
                 // lower-cased on both sides, so "Open" finds "open procedure". Items whose label
                 // does not contain the text are left out.
-                neededProcedureProfileCatalogModelList = Model.ProcedureProfileCatalogList.Value.Where(itemP => TranslatorManager.GetSentenceValue(ProcedureProfileCodeMapping.GetPpcLabelSentenceCodeByPpcCode(itemP.Value.UniqueName.Value), SentenceTypeDataContract.Label, itemP.Value.Name.Value).ToLower().Contains(Model.ProcedureSelectionText.Value.ToLower()));
+                neededProcedureProfileCatalogModelList = Model.ProcedureProfileCatalogList.Value.Where(itemP => itemP.Value.Name.HasValue && TranslatorManager.GetSentenceValue(ProcedureProfileCodeMapping.GetPpcLabelSentenceCodeByPpcCode(itemP.Value.UniqueName.Value), SentenceTypeDataContract.Label, itemP.Value.Name.Value).ToLower().Contains(Model.ProcedureSelectionText.Value.ToLower()));
             }
             else
             {
