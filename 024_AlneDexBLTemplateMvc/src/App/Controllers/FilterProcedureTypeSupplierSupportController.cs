@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             if (Model.ProcedureSelectionText != null && Model.ProcedureSelectionText.HasValue)
             {
                 //SEARCH ITEMS LIKE BY NAME OR BY LABEL SENTENCE TRANSLATED TO CURRENT PLATFORM LANGUAGE
-                var itemsLike = Model.ProcedureProfileCatalogList.Value.Where(itemP =>
+                var itemsLike = Model.ProcedureProfileCatalogList.Value.Where(itemP => itemP.Value.Name.HasValue &&
                     Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(Fenlalio.CommonLibrary.Common.ProcedureProfileCodeMapping.GetPpcLabelSentenceCodeByPpcCode(itemP.Value.UniqueName.Value), SentenceTypeDataContract.Label, itemP.Value.Name.Value).ToLower().Contains(Model.ProcedureSelectionText.Value.ToLower()));
                 // Matching is a case-insensitive substring test on the translated label, with the
                 // item name passed as the translator's fallback, so a name-only match still needs
