@@ -995,10 +995,10 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         [HttpPost]
         public ActionResult SelectProceduresTypes(string grdProceduresSearchMatchingResultsSelection)
         {
-            // With model storage on, the grid selection is applied to the stored model before the
-            // null check and the credit check. Ticks the user made are therefore kept in the model
-            // even when the action itself is refused.
-            if (ModelStorageEnabled)
+            // With model storage on and a stored model, the grid selection is applied to it before
+            // the credit check. Ticks the user made are therefore kept in the model even when the
+            // action itself is refused.
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessSelectProceduresTypesSelectionArguments(grdProceduresSearchMatchingResultsSelection);
                 // The current context URL is updated only when the selection was stored. Without
