@@ -938,14 +938,12 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             // Selection arguments are written into the model only when model storage is enabled;
             // with storage disabled the posted selection is not applied to ProcedureSelection on
             // this path.
-            if(this.ModelStorageEnabled)
+            if(this.ModelStorageEnabled && this.Model != null)
             {
                 this.ProcessSelectProceduresTypesSelectionArguments(grdProceduresSearchMatchingResultsSelection);
                 this.UpdateCurrentContextUrl();
             }
-            // The null check comes after the selection handling above, so with storage enabled and
-            // no model the selection step runs first and the pop-up is then closed instead of
-            // rendered.
+            // Without a model the pop-up is closed instead of rendered.
             if((this.Model == null))
             {
                 return this.CloseModal();
