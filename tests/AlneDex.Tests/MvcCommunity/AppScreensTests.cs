@@ -167,6 +167,87 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Acquisition,Cleaning of hospital wards,", WebApplication.Workbook(Regex.Match(finished, "http://[^']*RetrieveFile.aspx[^']*").Value));
         }
 
+        // The acquisitions and needs grid of the plan management screen, paged forward to its second page, goes back to its first
+        // page with the rows already loaded.
+        [Test]
+        public void ThePlanManagementsNeedsGridGoesBackToItsFirstPage()
+        {
+            string entity = "Clinic " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new AppServiceClient())
+            {
+                var plan = new AnnualPurchasingPlanSupplierCreateDataContract { InternalUID = Guid.NewGuid(), Year = 2026, MissionVision = "Needs", ContactName = "Ana Lima", APPCreateAuthorName = "Ana Lima", APPCreateCompanyCode = entity };
+                long id = client.CUDAnnualPurchasingPlanSupplier(new CUDAnnualPurchasingPlanSupplierRequestMessage { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanSupplierCreateDataContract> { plan } }).CreatedEntities.Items[0].Id;
+                var needs = new CustomListDataContract<AnnualPurchasingPlanNASupplierCreateDataContract>();
+                for (int i = 1; i <= 6; i++)
+                    needs.Add(new AnnualPurchasingPlanNASupplierCreateDataContract { InternalUID = Guid.NewGuid(), AnnualPurchasingPlanSupplierAPPIdId = id, Type = TypeLOVDataContract.Need, Description = "Need " + i + " of " + entity });
+                client.CUDAnnualPurchasingPlanNASupplier(new CUDAnnualPurchasingPlanNASupplierRequestMessage { EntitiesToCreate = needs });
+            }
+            HttpStatusCode status;
+            string key = Regex.Match(WebApplication.Get("App/AnnualPurchasingPlanManagementPublic/Index", out status), "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/Search", "__ModelKey=" + key + "&selYearSelect=2026&selSearchForSelect=" + (int)SupplierSearchForDataContract.NotPurchased + "&txtEntityBox=" + Uri.EscapeDataString(entity), out status);
+
+            string second = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/GridAcquisitionsNeedsGoToPage?startIdx=5&endIdx=9&pageNumber=1", "__ModelKey=" + key, out status);
+            StringAssert.Contains("Need 6 of " + entity, second);
+            string first = WebApplication.Post("App/AnnualPurchasingPlanManagementPublic/GridAcquisitionsNeedsGoToPage?startIdx=0&endIdx=4&pageNumber=0", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), first);
+            StringAssert.Contains("Need 1 of " + entity, first);
+            StringAssert.DoesNotContain("Need 6 of " + entity, first);
+        }
+
+        // The plan edit's acquisitions grid, paged forward to its second page, goes back to its first page.
+        [Test]
+        public void ThePlanEditsAcquisitionsGridGoesBackToItsFirstPage()
+        {
+            long id = StorePlan();
+            using (var client = new AppServiceClient())
+            {
+                var more = new CustomListDataContract<AnnualPurchasingPlanNASupplierCreateDataContract>();
+                for (int i = 2; i <= 6; i++)
+                    more.Add(new AnnualPurchasingPlanNASupplierCreateDataContract { InternalUID = Guid.NewGuid(), AnnualPurchasingPlanSupplierAPPIdId = id, Type = TypeLOVDataContract.Acquisition, Description = "Acquisition " + i + " of the plan" });
+                client.CUDAnnualPurchasingPlanNASupplier(new CUDAnnualPurchasingPlanNASupplierRequestMessage { EntitiesToCreate = more });
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + id, out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            WebApplication.Post("App/AnnualPurchasingPlanEditPublic/SearchAcquisitions", "__ModelKey=" + key + "&txtSearchAcquisition=", out status);
+
+            string second = WebApplication.Post("App/AnnualPurchasingPlanEditPublic/TempAcqGridGoToPage?startIdx=5&endIdx=9&pageNumber=1", "__ModelKey=" + key, out status);
+            StringAssert.Contains("Acquisition 6 of the plan", second);
+            string first = WebApplication.Post("App/AnnualPurchasingPlanEditPublic/TempAcqGridGoToPage?startIdx=0&endIdx=4&pageNumber=0", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), first);
+            StringAssert.Contains("Cleaning of hospital wards", first);
+        }
+
+        // The finished "Export all" of the plan's View writes its statements inside script elements only: no script text shows on the page.
+        [Test]
+        public void ThePlanViewsFinishedExportShowsNoScriptText()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/View?id=" + StorePlan(), out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string job = WebApplication.Get("App/AnnualPurchasingPlanEditPublic/ExportAll?__ModelKey=" + key, out status);
+            string finished = WebApplication.Get(Regex.Match(job, "WaitForActionToComplete\\('/([^']*)'\\)").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), finished);
+            StringAssert.Contains("RetrieveFile.aspx", finished);
+            string text = Regex.Replace(finished, "<script[^>]*>.*?</script>", string.Empty, RegexOptions.Singleline);
+            StringAssert.DoesNotContain("window.location", text);
+            StringAssert.DoesNotContain("</script>", text);
+        }
+
+        // The procedure type filter's confirm, posted when the plan edit's stored model is gone (an unknown key), closes the dialog.
+        [Test]
+        public void TheProcedureTypeFilterClosesWhenItsModelIsGone()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("App/FilterProcedureTypePublicSupport/SelectProceduresTypes", "__ModelKey=0123456789abcdef&grdProceduresSearchMatchingResultsSelection=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // A plan stored in the stand-in App backend, with a planned acquisition; its id.
         private static long StorePlan()
         {
