@@ -64,6 +64,22 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Paper goods", inactive);
         }
 
+        // The groups bulk action's advanced search answers the groups found and its fields, with the advanced search open.
+        [Test]
+        public void TheGroupsBulkActionsAdvancedSearchAnswersItsFieldsWithTheAdvancedSearchOpen()
+        {
+            string word = "Folders" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            StoreGroup(word);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/Deactivate?perspective=Deactivate", out status);
+            string found = WebApplication.Get("Categories/CategoriesGroupsManagementBulkAction/AdvancedSearchAjax?__ModelKey=" + ModelKeyOf(page) + "&perspective=Deactivate&currentInitAction=Deactivate&name=" + word + "&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains(word, found);
+            StringAssert.Contains("<div id=\"trAdvancedSearchParams\">", found);
+        }
+
         [Test]
         public void TheGroupsManagementScreenSearchesTheWordsTyped()
         {
