@@ -144,6 +144,16 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(WebApplication.Get("Certificatekb/AddDriverSupport/Index", out status), Does.Not.Contain("txtDriverName"));
         }
 
+        // The add driver dialog's Add posted without a stored model (the session expired) closes the dialog, as its Index does.
+        [Test]
+        public void TheAddDriverDialogClosesOnAnAddWithoutItsModel()
+        {
+            HttpStatusCode status;
+            string closed = WebApplication.Post("Certificatekb/AddDriverSupport/Add", "txtDriverName=pkcs-driver&selDriverOS=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), closed);
+            StringAssert.Contains("window.close()", closed);
+        }
+
         // The import dialog opens on the generic data edit's model; its Import takes the data typed into that model.
         [Test]
         public void TheImportDialogTakesTheDataIntoTheEditsModel()
