@@ -154,6 +154,21 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("window.close()", closed);
         }
 
+        // The generic data edit's add issuer and import dialogs carry the hidden inputs whose clicks check and import the uploaded file.
+        [Test]
+        public void TheAddIssuerAndImportDialogsCarryTheirUploadTriggers()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Certificatekb/RecognizedCertificateGenericDataEdit/Create", out status));
+            foreach (string dialog in new[] { "AddIssuerSupport", "ImportCertificateDataSupport" })
+            {
+                string page = WebApplication.Get("Certificatekb/" + dialog + "/Index?" + key, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+                StringAssert.Contains("name=\"hdnCheckFileId\"", page);
+                StringAssert.Contains("name=\"hdnImportFileId\"", page);
+            }
+        }
+
         // The import dialog opens on the generic data edit's model; its Import takes the data typed into that model.
         [Test]
         public void TheImportDialogTakesTheDataIntoTheEditsModel()
