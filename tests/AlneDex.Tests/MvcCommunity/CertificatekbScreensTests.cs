@@ -363,6 +363,53 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("CN=Acme Root " + word, update);
         }
 
+        // The edit's Import takes a bundle of a certificate and its intermediate issuer, without their root: the intermediate, whose
+        // issuer is not in the bundle, heads the chain and becomes the certificate's issuer.
+        [Test]
+        public void TheEditImportsABundleWithoutItsRoot()
+        {
+            string word = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var keys = new Org.BouncyCastle.Crypto.Generators.RsaKeyPairGenerator();
+            keys.Init(new Org.BouncyCastle.Crypto.KeyGenerationParameters(new Org.BouncyCastle.Security.SecureRandom(), 2048));
+            var pair = keys.GenerateKeyPair();
+            string pem = "";
+            foreach (var names in new[] { new[] { "CN=Acme Intermediate " + word, "CN=Acme Leaf " + word }, new[] { "CN=Acme Root " + word, "CN=Acme Intermediate " + word } })
+            {
+                var generator = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
+                generator.SetSerialNumber(Org.BouncyCastle.Math.BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+                generator.SetIssuerDN(new Org.BouncyCastle.Asn1.X509.X509Name(names[0]));
+                generator.SetSubjectDN(new Org.BouncyCastle.Asn1.X509.X509Name(names[1]));
+                generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+                generator.SetNotAfter(DateTime.UtcNow.AddYears(1));
+                generator.SetPublicKey(pair.Public);
+                byte[] der = generator.Generate(new Org.BouncyCastle.Crypto.Operators.Asn1SignatureFactory("SHA256WITHRSA", pair.Private)).GetEncoded();
+                pem += "-----BEGIN CERTIFICATE-----\n" + Convert.ToBase64String(der, Base64FormattingOptions.InsertLineBreaks) + "\n-----END CERTIFICATE-----\n";
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status);
+            string key = ModelKey(page);
+            string upload = WebApplication.Get(Regex.Match(WebUtility.HtmlDecode(page).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/SingleInclude[^']*)").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), upload);
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", ModelKey(upload), "chain.p7b", System.Text.Encoding.ASCII.GetBytes(pem), out status);
+            string body = WebApplication.Post(Regex.Match(uploaded, "f.action='/([^']*)'").Groups[1].Value, key, out status);
+            StringAssert.Contains("WaitForFileInArchive", body);
+            body = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/CheckFileId", key, out status);
+            StringAssert.Contains("UseArchiveFile", body);
+            var ftp = new AlneDex.Tests.ServicesArchive.FtpServer("/tmp/alnedex-archive") { UploadFolder = "MagicBucket" };
+            ftp.Start();
+            try
+            {
+                body = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/ImportFileId", key, out status);
+            }
+            finally
+            {
+                ftp.Stop();
+            }
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("CN=Acme Intermediate " + word, body);
+        }
+
         // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to
         // the management.
         [Test]
