@@ -468,11 +468,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
         /// </remarks>
         public MVC.ActionResult Add(MVC.FormCollection frmData) {
             // Only a controller without model storage gets a fresh model here; with storage
-            // enabled a null Model is left as is and the steps below run against it.
+            // enabled and no model stored (e.g. after the session expired) the modal is closed.
             if (((ModelStorageEnabled == false) 
                         && (Model == null)))
             {
                 InitializeModel(false, null, null, null);
+            }
+            if ((Model == null)) {
+                return CloseModal();
             }
 
             // Posted values are copied into the model before the credit check, so the model
