@@ -657,6 +657,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 InitializeModel();
             }
+			// With storage enabled and no model stored (e.g. after the session expired) the modal
+			// is closed, as Index does.
+			if (this.Model == null)
+			{
+				return CloseModal();
+			}
 			UpdateValueNodes(frmData);
 			MainFormUpdateReferenceDataVersionNorm();
 			ActionResult result = new EmptyResult();
