@@ -1218,6 +1218,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			{
 				InitializeModel(false, null, null, null);
 			}
+			// With storage enabled and no model stored (e.g. after the session expired) the pop-up
+			// is closed, as Index does.
+			if (Model == null)
+			{
+				return CloseModal();
+			}
 			// Binding must happen before validation so the checks see the values the user typed.
 			UpdateValueNodes(frmData);
 			MainFormUpdateReferenceDataVersionNorm();
