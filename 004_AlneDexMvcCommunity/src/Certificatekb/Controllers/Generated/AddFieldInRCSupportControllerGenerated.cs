@@ -1559,6 +1559,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 this.InitializeModel(false, null, null, null);
             }
+            // With storage enabled and no model stored (e.g. after the session expired) the modal
+            // is closed, as Index does.
+            if (this.Model == null)
+            {
+                return base.CloseModal();
+            }
             // Posted form values must be copied into the value nodes before any validation,
             // because both the model check and the node checks below read the node values, not the
             // raw form.
