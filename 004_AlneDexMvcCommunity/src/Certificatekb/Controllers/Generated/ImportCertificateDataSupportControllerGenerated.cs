@@ -405,6 +405,12 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
             {
                 InitializeModel(false);
             }
+            // With storage enabled and no model stored (e.g. after the session expired) the modal
+            // is closed, as Index does.
+            if(Model == null)
+            {
+                return CloseModal();
+            }
             ActionResult actionResult = new EmptyResult();
             // Posted values are copied into the model before the credit check and the
             // before-action hook run, so both see the data the user submitted and not the previous
