@@ -62,12 +62,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// "...Index?Perspective=All&PageNumber=2&State=Active".
 			var hasNotAppended = false;
 			// Each parameter is written only when it has a value, so cleared fields drop out of
-			// the link rather than appearing empty. Values go in exactly as AppendFormat renders
-			// them.
+			// the link rather than appearing empty. The free-text search values are escaped as
+			// query data.
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				returnLink.Append(hasNotAppended ? '?' : '&');
-				returnLink.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search); hasNotAppended = false;
+				returnLink.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search))); hasNotAppended = false;
 			}
 			if (this.Model.PageNumber.HasValue)
 			{
@@ -107,7 +107,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				returnLink.Append(hasNotAppended ? '?' : '&');
-				returnLink.AppendFormat("{0}={1}", "Name", this.Model.SearchCriteria.Value.Name); hasNotAppended = false;
+				returnLink.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name))); hasNotAppended = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
 			{
