@@ -53,7 +53,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(isFirstParameter ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -101,7 +101,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 result.Append(isFirstParameter ? '?' : '&');
-                result.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                result.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 isFirstParameter = false;
             }
             // The parameter names match the argument names of the action methods, so this link can
