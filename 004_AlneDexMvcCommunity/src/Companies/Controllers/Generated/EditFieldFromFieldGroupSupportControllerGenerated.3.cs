@@ -317,7 +317,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 					ParentElement = _trFormRowSelectExtendedTdCell1TblExtendedTableTrRow1TdCell2,
 					HelpText = blankWrapper,
 					Title = blankWrapper,
-					Value = new StringValueWrapper(Model.FieldInEdition.Value.FieldName.GetValueFromCulture(true)),
+					Value = new StringValueWrapper(Model.FieldInEdition.HasValue && Model.FieldInEdition.Value.FieldName != null ? Model.FieldInEdition.Value.FieldName.GetValueFromCulture(true) : ""),
 					MaxLength = 100,
 				};
 
@@ -329,9 +329,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 				// The node identifier is attached only when the field is present, has a FieldName
 				// and that node is enabled, so disabled or missing names get no label or sentence
-				// code for binding and messages. The initializer above dereferences
-				// FieldInEdition.Value.FieldName without these checks, so they must hold already
-				// by the time it runs.
+				// code for binding and messages. The initializer above makes the same checks
+				// and starts the box empty when they fail.
 				if (Model.FieldInEdition.HasValue && Model.FieldInEdition.Value.FieldName != null && Model.FieldInEdition.Value.FieldName.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(Model.FieldInEdition.Value.FieldName);
