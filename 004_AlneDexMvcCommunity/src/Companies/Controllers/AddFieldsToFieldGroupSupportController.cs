@@ -232,6 +232,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
                 }
             }
 
+            Model.MultiLanguageSelected.Value = Model.FieldInEdition.Value.DefaultLanguage.Value;
             return new EmptyResult();
         }
 
