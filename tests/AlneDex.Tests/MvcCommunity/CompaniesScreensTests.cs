@@ -247,6 +247,17 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyRegistrationConfirmationBulkActionAdvancedSearchAnswersItsFields()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+
+            string advanced = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagementBulkAction/AdvancedSearchAjax?__ModelKey=" + ModelKeyOf(page) + "&perspective=Activate&currentInitAction=Activate&allWords2Search=acme&name=north&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            Assert.That(advanced, Does.Contain("name=\"txtName\" maxlength=\"100\" value=\"north\""));
+        }
+
+        [Test]
         public void TheCompanyRegistryConfigBulkActionDeactivatesTwoSelectedConfigurations()
         {
             HttpStatusCode status;
