@@ -363,11 +363,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             RefreshMatchingResultsGrid(0);
             #region Original Code
             {
-                // Blanks the quick search title so only the advanced title shows. This path does
-                // not rewrite the search widget.
+                // Blanks the quick search title so only the advanced title shows.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
             }
             #endregion //Original Code
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
 
