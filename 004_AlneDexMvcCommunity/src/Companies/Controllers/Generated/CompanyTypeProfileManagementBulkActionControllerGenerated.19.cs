@@ -400,9 +400,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 			InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
-            // Advanced search clears the quick search title but, unlike quick search, does not
-            // rewrite the fields partial or the search widget.
+            // Advanced search clears the quick search title and, like quick search, rewrites the
+            // search widget and the fields partial.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+			WriteFieldsPartial();
 
             return new EmptyResult();
         }
