@@ -376,7 +376,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         {
             // Flips between quick and advanced mode; the widget is rebuilt before
             // ShowAdvancedSearch is set so the new flag applies to a fresh element.
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 
             InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
