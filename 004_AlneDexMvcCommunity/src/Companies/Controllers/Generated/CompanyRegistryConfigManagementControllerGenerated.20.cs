@@ -311,10 +311,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			// A null flag stays null, and the next line then reads .Value on that null, so this
-			// action needs the flag to have been set first (the quick and advanced searches set it
-			// to false or true).
-			Model.DisplayAdvancedParams.Value = (Model.DisplayAdvancedParams.Value == null) ? (bool?) null : !Model.DisplayAdvancedParams.Value.Value;
+			// A null flag counts as false (the advanced part hidden), so the next line always reads
+			// a value.
+			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			// The search widget is rebuilt before the new visibility is applied, and then only the
