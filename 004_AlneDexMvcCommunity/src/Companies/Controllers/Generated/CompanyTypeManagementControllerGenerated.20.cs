@@ -126,9 +126,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		/// </summary>
 		protected virtual ActionResult ToggleAdvancedSearchInternal() 
 		{ 			
-			// Flipping a null value gives null, and the .Value read below then throws, so this
-			// toggle expects DisplayAdvancedParams to be set already.
-			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+			// A null flag counts as false, so the .Value read below always finds a value.
+			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;			
 			WriteSearchWidget();
