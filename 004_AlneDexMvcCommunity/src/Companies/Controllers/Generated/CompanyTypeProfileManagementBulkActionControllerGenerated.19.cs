@@ -413,7 +413,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         {
             // Toggling inverts the stored flag, and the widget is rebuilt before its advanced
             // panel visibility is set from that flag.
-            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+            Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
