@@ -273,7 +273,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		/// </summary>
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			// The widget element is rebuilt before its flag is set, so the written widget matches
 			// the toggled model value.
