@@ -208,7 +208,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				// Indices from the search criteria are shifted up by one before storing, so a
 				// criteria range of 0..9 becomes StartIndex 1 and EndIndex 10.
 				Model.StartIndex.Value = ((int)(Model.SearchCriteria.Value.StartIdx.Value + 1));
-				Model.EndIndex.Value = ((int)(endIdx + 1));
+				Model.EndIndex.Value = endIdx.HasValue ? ((int)(endIdx + 1)) : listSize;
 				PerformSearch(ModelStorageEnabled);
 			}
             
