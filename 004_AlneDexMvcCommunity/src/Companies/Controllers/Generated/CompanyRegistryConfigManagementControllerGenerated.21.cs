@@ -110,7 +110,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 				// are one-based, hence the +1; a search StartIdx of 20 gives StartIndex 21. The
 				// casts from long to int assume indexes stay within int range.
 				this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
-				this.Model.EndIndex.Value = (int)searchEndIdx.Value + 1;
+				this.Model.EndIndex.Value = searchEndIdx.HasValue ? (int)searchEndIdx.Value + 1 : pageEndIndex;
 				this.PerformSearch(this.ModelStorageEnabled);
 			}
 
@@ -287,7 +287,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if (this.Model.CustomQueryResult.Value == null || (searchEndIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && searchEndIdx > pageEndIndex))
 			{
 				this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
-				this.Model.EndIndex.Value = (int)searchEndIdx.Value + 1;
+				this.Model.EndIndex.Value = searchEndIdx.HasValue ? (int)searchEndIdx.Value + 1 : pageEndIndex;
 				this.PerformCustomSearch();
 			}
 
