@@ -227,7 +227,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // hence the +1. Example: StartIdx 25 and EndIdx 49 become StartIndex 26 and
                 // EndIndex 50. The casts to int assume the indexes fit in an int.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value+1;
-                Model.EndIndex.Value = (int)newNextEndIdx+1;
+                Model.EndIndex.Value = newNextEndIdx.HasValue ? (int)newNextEndIdx+1 : currSearchMaxNumberOfResults;
 
                 PerformSearch(ModelStorageEnabled);
             }
@@ -364,7 +364,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // hence the +1. Example: StartIdx 0 and EndIdx 24 become StartIndex 1 and EndIndex
                 // 25.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value+1;
-                Model.EndIndex.Value = (int)newNextEndIdx+1;
+                Model.EndIndex.Value = newNextEndIdx.HasValue ? (int)newNextEndIdx+1 : currSearchMaxNumberOfResults;
 
                 PerformCustomSearch();
             }
