@@ -233,6 +233,17 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyTypeBulkActionsAdvancedSearchAnswersItsFieldsWithTheAdvancedSearchOpen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyTypeManagementBulkAction/Delete?perspective=Delete&currentInitAction=Delete", out status);
+
+            string found = WebApplication.Get("Companies/CompanyTypeManagementBulkAction/AdvancedSearchAjax?__ModelKey=" + ModelKeyOf(page) + "&perspective=Delete&currentInitAction=Delete&name=hauliers&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            Assert.That(found, Does.Contain("<div id=\"trAdvancedSearchParams\">").And.Contain("value=\"hauliers\""));
+        }
+
+        [Test]
         public void TheCompanyRegistrationConfirmationBulkActionActivatesTwoSelectedConfirmations()
         {
             HttpStatusCode status;
