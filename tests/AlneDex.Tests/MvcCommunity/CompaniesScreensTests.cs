@@ -368,6 +368,23 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyTypeEditShowsTheServicesErrorAndNoSuccessWhenTheUpdateFails()
+        {
+            var type = new CompanyTypeCreateDataContract { Reference = "CT-GONE", Name = "Removed", DefaultLanguage = "en" };
+            var factory = new ChannelFactory<ICompaniesService>(new BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Companies.ICompaniesService");
+            ICompaniesService service = factory.CreateChannel();
+            long id = service.CUDCompanyType(new CUDCompanyTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<CompanyTypeCreateDataContract> { Items = new CustomList<CompanyTypeCreateDataContract> { type } } }).CreatedEntities.Items[0].Id.Value;
+
+            HttpStatusCode status;
+            string update = WebApplication.Get("Companies/CompanyTypeEdit/Update?id=" + id, out status);
+            service.CUDCompanyType(new CUDCompanyTypeRequestMessage { EntitiesToDelete = new CustomListDataContract<long>(new[] { id }) });
+            factory.Close();
+            string refused = WebApplication.Post("Companies/CompanyTypeEdit/Save", "__ModelKey=" + ModelKeyOf(update) + "&txtCompanyTypeReference=CT-GONE&txtCompanyTypeName=Removed&txtCompanyTypeDescription=Gone&selCompanyTypeProfile=7&chkAllowedCountriesCheckbox=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            Assert.That(refused, Does.Contain("The company type does not exist.").And.Not.Contain("the operation was successful"));
+        }
+
+        [Test]
         public void TheCompanyDisplayShowsAStoredCompanyAndDeletesIt()
         {
             var company = new CompanyCreateDataContract { Name = "Acme Supplies", VAT = "PT500100200", WebAddress = "http://acme.example" };
