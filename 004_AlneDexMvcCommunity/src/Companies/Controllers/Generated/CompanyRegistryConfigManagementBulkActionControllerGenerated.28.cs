@@ -458,9 +458,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             while (i < this.Model.CompanyRegistryConfigsSelected.Value.Count()) 
             {
                 // This page offset is computed but never used; Int32.Parse throws if
-                // DefaultGridPageSize is missing or not a number, and PageNumber must have a
-                // value.
-                var CompanyRegistryConfigIdx = (this.Model.PageNumber.Value.Value - 1) *  Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+                // DefaultGridPageSize is missing or not a number. A missing PageNumber counts as 0.
+                var CompanyRegistryConfigIdx = (this.Model.PageNumber.Value.GetValueOrDefault() - 1) *  Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
                                 
                 // Each selected entry must hold a value; a null inner value throws here.
                 var Id = this.Model.CompanyRegistryConfigsSelected.Value[i].Value.Value;
