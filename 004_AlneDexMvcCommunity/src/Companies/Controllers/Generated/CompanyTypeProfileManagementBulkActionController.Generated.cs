@@ -36,8 +36,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // inside the loop.
             for (int i = 0; i < Model.CompanyTypeProfilesSelected.Value.Count(); i++)
             {
-                // @pN and pageSize are computed on every pass but not used below.
-                var @pN = Model.PageNumber.Value.Value;
+                // @pN and pageSize are computed on every pass but not used below; a missing page
+                // number counts as 0.
+                var @pN = Model.PageNumber.Value.GetValueOrDefault();
                 // int.Parse throws if DefaultGridPageSize is missing from appSettings or not a
                 // whole number, even though the value is never used.
                 var pageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
