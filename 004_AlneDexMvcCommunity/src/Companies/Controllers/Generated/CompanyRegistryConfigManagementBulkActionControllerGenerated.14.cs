@@ -108,10 +108,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // the BaseState translations only once for the page.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
 
-            // The resource key is built from the state value before any HasValue check, so
-            // item.Value and State must already be set when this runs. The key is only meaningful
-            // because the BaseState screen code was registered on the line above.
-            MVCViewSpan retVal = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            // The resource key is built from the state value only when the row and its state have
+            // a value (otherwise the span has no key, like the text below). The key is only
+            // meaningful because the BaseState screen code was registered on the line above.
+            MVCViewSpan retVal = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
             {
                 Controller = this,
                 Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
