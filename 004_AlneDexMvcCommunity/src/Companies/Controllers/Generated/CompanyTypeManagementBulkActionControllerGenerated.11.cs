@@ -176,10 +176,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			this.IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
 
 			{
-				// The resource key is built from item.Value.State.Value before the HasValue check
-				// below, so this cell needs a row whose value and state are both present. For a
-				// state value X the key is "CommonLibrary.Common.BaseState.X".
-				MVCViewSpan mvcViewSpan = new MVCViewSpan(string.Concat(@"CommonLibrary.Common.BaseState", "." ,item.Value.State.Value.ToString())) { Controller = this, 
+				// The resource key is built only for a row whose value and state are both present
+				// (otherwise the span has no key, like the text below). For a state value X the
+				// key is "CommonLibrary.Common.BaseState.X".
+				MVCViewSpan mvcViewSpan = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? string.Concat(@"CommonLibrary.Common.BaseState", "." ,item.Value.State.Value.ToString()) : null) { Controller = this, 
 					Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList), 
 					ValueNode = () => item.Value.State, 
 					ParentElement = stateColColumn
