@@ -104,18 +104,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // translated state text is available to the page. AddIfNew keeps repeated rows from
             // adding it more than once.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // The resource key is built from State before any HasValue check runs, so State must
-            // be non-null and hold a value here or this line throws. A state X gives the key
-            // "CommonLibrary.Common.BaseState.X".
-            var cell1FormGridRowCell1ResultListStateColMatchingResultStateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            // The resource key is built only when the row and its State hold a value (otherwise
+            // the span has no key). A state X gives the key "CommonLibrary.Common.BaseState.X".
+            var cell1FormGridRowCell1ResultListStateColMatchingResultStateElement = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
             {
                 Controller = this,
                 Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
                 ValueNode = () => item.Value.State,
                 ParentElement = stateColColumn,
             };
-            // A row without a state value gets null text, even though the constructor above has
-            // already read the value.
+            // A row without a state value gets null text, as it gets no key above.
             cell1FormGridRowCell1ResultListStateColMatchingResultStateElement.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
             if(cell1FormGridRowCell1ResultListStateColMatchingResultStateElement.Text is StringFormatValueWrapper)
             {
