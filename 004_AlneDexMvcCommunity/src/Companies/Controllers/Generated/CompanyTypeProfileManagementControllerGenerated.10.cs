@@ -151,8 +151,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The span's resource key is "CommonLibrary.Common.BaseState." followed by the state
             // value, so each state gets its own translated label. For example, a state value of
-            // Active looks up "CommonLibrary.Common.BaseState.Active".
-            MVCViewSpan spnMatchingResultState = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value)
+            // Active looks up "CommonLibrary.Common.BaseState.Active". A row without a value or
+            // state gets no key.
+            MVCViewSpan spnMatchingResultState = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value : null)
             {
                 Controller = this,
                 Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{rowIdxResultList}",
