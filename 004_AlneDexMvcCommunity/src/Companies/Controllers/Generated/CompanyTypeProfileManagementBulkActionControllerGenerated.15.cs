@@ -317,7 +317,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 	            urlBuilder.Append(hasParam ? '?' : '&');
-			    urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			    urlBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasParam = false;
 			}
 			if(Model.PageNumber.HasValue)
@@ -365,13 +365,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 			{
 	            urlBuilder.Append(hasParam ? '?' : '&');
-			    urlBuilder.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+			    urlBuilder.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				hasParam = false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 	            urlBuilder.Append(hasParam ? '?' : '&');
-			    urlBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+			    urlBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				hasParam = false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
