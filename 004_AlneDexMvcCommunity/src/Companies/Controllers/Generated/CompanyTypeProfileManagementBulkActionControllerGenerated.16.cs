@@ -71,9 +71,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 // example, with PageNumber 2 and State set, the result is
                 // "...Deactivate?Perspective=X&PageNumber=2&State=Y".
                 deactivateHyperLinkBuilder.Append(isFirstArgumentAdded ? '?' : '&');
-                // The wrapper is formatted with its own ToString and the text is appended without
-                // any encoding.
-                deactivateHyperLinkBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // The wrapper is formatted with its own ToString and the text is URL-encoded.
+                deactivateHyperLinkBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstArgumentAdded = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -121,13 +120,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 deactivateHyperLinkBuilder.Append(isFirstArgumentAdded ? '?' : '&');
-                deactivateHyperLinkBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                deactivateHyperLinkBuilder.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 isFirstArgumentAdded = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 deactivateHyperLinkBuilder.Append(isFirstArgumentAdded ? '?' : '&');
-                deactivateHyperLinkBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                deactivateHyperLinkBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 isFirstArgumentAdded = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
