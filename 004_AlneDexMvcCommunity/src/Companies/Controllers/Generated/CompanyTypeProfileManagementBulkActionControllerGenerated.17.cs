@@ -89,7 +89,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
 						if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 						{
 							linkBuilder.Append(first ? '?' : '&');
-							linkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+							linkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 							first = false;
 						}
 						if(Model.PageNumber.HasValue)
@@ -137,13 +137,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
 						if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 						{
 							linkBuilder.Append(first ? '?' : '&');
-							linkBuilder.AppendFormat("{0}={1}", "Reference", Model.SearchCriteria.Value.Reference);
+							linkBuilder.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 							first = false;
 						}
 						if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 						{
 							linkBuilder.Append(first ? '?' : '&');
-							linkBuilder.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+							linkBuilder.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 							first = false;
 						}
 						if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
