@@ -75,7 +75,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                                     if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue )
                     {
                         sb.Append(first ? '?' : '&');
-                        sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                        sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                         first = false;
                     }
                                     if( Model.PageNumber.HasValue )
@@ -123,13 +123,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                                     if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue )
                     {
                         sb.Append(first ? '?' : '&');
-                        sb.AppendFormat("{0}={1}", "Reference", Model.SearchCriteria.Value.Reference);
+                        sb.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                         first = false;
                     }
                                     if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue )
                     {
                         sb.Append(first ? '?' : '&');
-                        sb.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                        sb.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                         first = false;
                     }
                                     if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue )
