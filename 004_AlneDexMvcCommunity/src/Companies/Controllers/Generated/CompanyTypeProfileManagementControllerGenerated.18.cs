@@ -106,16 +106,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             var searchResultEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var gridPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (Model.MatchingResult.Value == null
-                || (searchResultEndIdx > Model.MatchingResult.Value.ChildNodesCount
+            if (Model.CustomQueryResult.Value == null
+                || (searchResultEndIdx > Model.CustomQueryResult.Value.ChildNodesCount
                 && searchResultEndIdx > gridPageSize))
             {
                 Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int) searchResultEndIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
