@@ -130,6 +130,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Rua Augusta 10", grid);
         }
 
+        // Paging past the first batch of locations loads the next batch, so the page past it shows its rows; a new search starts
+        // again from the first location.
+        [Test]
+        public void TheLocationSearchPagesPastTheFirstBatchAndSearchesAgainFromTheFirst()
+        {
+            string word = "Batch" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new CommonServiceClient())
+            {
+                var request = new CUDLocationRequestMessage { Info = new RequestMessageInfo { UserCode = "user1", CompanyCode = "company1" }, EntitiesToCreate = new CustomListDataContract<LocationCreateDataContract>() };
+                for (int i = 1; i <= 120; i++)
+                    request.EntitiesToCreate.Add(new LocationCreateDataContract { InternalUID = Guid.NewGuid(), CompanyCode = "company1", StreetAddress = word + " " + i.ToString("000"), ZipCode = "1000-001" });
+                client.CUDLocation(request);
+            }
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Common/LocationSelectView/Search", out status));
+            string grid = WebApplication.Get("Common/LocationSelectView/SearchLocations?__ModelKey=" + key + "&addressInputText=" + word + "&zipInputText=", out status);
+            StringAssert.Contains(word + " 001", grid);
+
+            string last = WebApplication.Post("Common/LocationSelectView/LocationsGoToPage?startIdx=100&endIdx=119&pageNumber=5", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), last);
+            StringAssert.Contains("id=\"grdLocations_rdbSelection_119\"", last);
+
+            grid = WebApplication.Get("Common/LocationSelectView/SearchLocations?__ModelKey=" + key + "&addressInputText=" + word + "&zipInputText=", out status);
+            StringAssert.Contains(word + " 001", grid);
+        }
+
         // Confirming a selected location closes the dialog and calls its opener back.
         [Test]
         public void ConfirmingASelectedLocationClosesTheDialog()
