@@ -207,6 +207,18 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"nbxMaxAllowedFileSizeInMegaBytes\" value=\"25\"", body);
         }
 
+        // A negative maximum file size is refused as zero is.
+        [Test]
+        public void TheFileConfigurationEditRefusesANegativeMaximumFileSize()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Common/FileBaseConfigurationsEdit/Update", out status));
+
+            string body = WebApplication.Post("Common/FileBaseConfigurationsEdit/Save", "__ModelKey=" + key + "&nbxMaxAllowedFileSizeInMegaBytes=-5", out status);
+            StringAssert.Contains("File size cannot be equal to 0.", body);
+            StringAssert.DoesNotContain("File configurations for max size were saved with success!", body);
+        }
+
         // The sample e-mail dialog sends to the address typed (the stand-in backend reports no error); an address left empty or not
         // an address is refused with the dialog's own messages.
         [Test]
