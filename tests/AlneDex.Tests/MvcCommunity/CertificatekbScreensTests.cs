@@ -97,6 +97,19 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("the operation was successful", refused);
         }
 
+        // The bulk action's advanced search answers its fields, with the advanced search open, as its quick search does.
+        [Test]
+        public void TheRecognizedCertificateBulkActionsAdvancedSearchAnswersItsFields()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateManagementBulkAction/Activate?perspective=Activate", out status);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            string found = WebApplication.Get("Certificatekb/RecognizedCertificateManagementBulkAction/AdvancedSearchAjax?" + key + "&perspective=Activate&currentInitAction=Activate&allWords2Search=acme&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("<div id=\"trAdvancedSearchParams\">", found);
+        }
+
         // The generic data edit opens on a new certificate with the certificate types to choose; its Next refuses the empty form with
         // the validator's own messages and takes a filled one (the form comes back with its values and no message).
         [Test]
