@@ -285,13 +285,11 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 			return new EmptyResult();
 		}
 		/// <summary>
-		/// Flips the advanced-search flag. When the flag is null it stays null, and reading
-		/// Value.Value a few lines below then throws, so this action assumes the flag was already
-		/// set by a search or by the model's initial state.
+		/// Flips the advanced-search flag; a null flag counts as false.
 		/// </summary>
 		protected virtual ActionResult ToggleAdvancedSearchInternal()
 		{
-			Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? null : !Model.DisplayAdvancedParams.Value;
+			Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value.GetValueOrDefault();
 
 			InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 
