@@ -700,6 +700,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			_btnCancel = null;
 			_btnSearch = null;
 			_frmMainFormDivMultipleSelectResultsSection = null;
+			_grdSelectResults = null;
 			_frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
 			_btnSelectGen = null;
 		}
@@ -1038,13 +1039,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult SelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, CompanyVATSearchViewPerspectiveEnum? currentPerspective, CompanyVATSearchViewInitActionEnum? currentInitAction, string grdSelectResultsSelection)
 		{
-			Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
 			if (!ModelStorageEnabled && Model == null)
 			{
 				_currentPerspective = currentPerspective;
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			Model.SelectedItems.SetValueFromSelectionList(ParseGridSelection(grdSelectResultsSelection));
 			return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 		protected virtual ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
