@@ -1960,6 +1960,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
             _divOptionsContainer = null;
 
+            _grdOptionsGrid = null;
+
             _divOptionsButtonsDiv = null;
 
             _btnAddCustomFieldOptionButton = null;
