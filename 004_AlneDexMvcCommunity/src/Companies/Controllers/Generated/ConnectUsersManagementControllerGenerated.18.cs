@@ -236,9 +236,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         /// <summary>Updates advanced search flag in search widget.</summary>
         public virtual void UpdateSearchWidget()
         {
-            // This throws if DisplayAdvancedParams has no value, since Value.Value is read without
-            // a null check.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
+            // When DisplayAdvancedParams has no value, the widget shows the simple search.
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value ?? false;
         }
         
         protected virtual void InitializeFieldsPartial()
