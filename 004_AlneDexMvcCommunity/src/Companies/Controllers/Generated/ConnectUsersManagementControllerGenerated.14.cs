@@ -81,7 +81,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value;
+            this.Model.DisplayAdvancedParams.Value = !this.Model.DisplayAdvancedParams.Value.GetValueOrDefault();
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // Set after the widget is initialized so that the widget carries the toggled value.
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
