@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
                             ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                             HelpText = (IValueWrapper<String>)(DEFAULT_HELP_TEXT),
                             Title = (IValueWrapper<String>)(DEFAULT_HELP_TEXT),
-                            ColumnDefinitions = (new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(
+                            ColumnDefinitions = (new CustomList<QueryResultColumnModel>((Model.CustomQueryColumns.Value ?? Enumerable.Empty<QueryResultColumnModelValueNode>()).Select(
                                         (QueryResultColumnModelValueNode vn) => 
                                         {
                                             // Unlike the delegates above, the column and row
@@ -58,7 +58,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
                                             // take the model as it is at that moment.
                                             return vn.Value;
                                         }))),
-                            RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select((QueryResultRowModelValueNode vn) => 
+                            RowData = new CustomList<QueryResultRowModel>((Model.CustomQueryResult.Value ?? Enumerable.Empty<QueryResultRowModelValueNode>()).Select((QueryResultRowModelValueNode vn) => 
                             {
                                 return vn.Value;
                             }))};
