@@ -176,9 +176,8 @@ namespace AlneDex.Mvc.Community.Companies.Models
                 if(model.MarketplaceIds != null && model.MarketplaceIds.HasValue)
                 {
 					dc.MarketplaceIds = new EntityIdListDataRecord();
-					// The list is cast through object, so this cast throws at run time unless the
-					// returned list really is an EntityIdListDataRecord.
-					dc.MarketplaceIds = (EntityIdListDataRecord)(object)model.MarketplaceIds.ToNonNullableValueList();
+					// The record is built from the plain value list.
+					dc.MarketplaceIds = new EntityIdListDataRecord(model.MarketplaceIds.ToNonNullableValueList());
                 }
                 if(model.Offers != null && model.Offers.HasValue)
 					dc.Offers = new StringListDataRecord(model.Offers.ToValueList());
