@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// <summary>
     /// Transformer from data contract instance into corresponding model(s), and vice-versa.
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         /// <summary>
         /// Transforms Company business card result set data contract into instance of Company business card result set model.
