@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// Maps member search results between screen models and service data contracts; each Transform
     /// returns null (or the list unchanged) when the incoming side is null or empty.
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         //CompanyMemberSearchQueryResultSetModel
         public static CompanyMemberSearchQueryResultSetDataContract Transform(CompanyMemberSearchQueryResultSetModel model)
