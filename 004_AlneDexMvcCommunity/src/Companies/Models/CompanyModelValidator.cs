@@ -63,7 +63,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
                               }
                               else
                               {
-                                  messages = ValidationHelper.ValidateFiscalIDAndCommercialName(node.VAT.Value, countryCode, node.Code.Value, node.CommercialName.Value, true);
+                                  messages = ValidationHelper.ValidateFiscalIDAndCommercialName(node.VAT.Value, countryCode, node.Code.Value, node.CommercialName.Value, false);
                               }
                           }
                           // IsNullOrEmpty handles the null left by the skipped branch.
