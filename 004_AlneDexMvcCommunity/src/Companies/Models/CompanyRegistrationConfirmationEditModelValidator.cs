@@ -15,9 +15,9 @@ namespace AlneDex.Mvc.Community.Companies.Models
 			
 			
 			
-			// Fails when no value is present; the second test can only fail where child nodes
-			// exist yet the count is below one.
-			if (!node.SelectedCountries.HasValue || (node.SelectedCountries.HasChildNodes && node.SelectedCountries.ChildNodesCount < 1))
+			// Fails when no value is present; the second test fails where there are no child nodes
+			// or the count is below one.
+			if (!node.SelectedCountries.HasValue || (!node.SelectedCountries.HasChildNodes || node.SelectedCountries.ChildNodesCount < 1))
 			{	
 		    	isValid = false;	
 		    	ValidationHelper.AddValidationErrorMessage(node.SelectedCountries, ValidationMessagesTypeEnum.Attribute, "Fix this node.SelectedCountries");
