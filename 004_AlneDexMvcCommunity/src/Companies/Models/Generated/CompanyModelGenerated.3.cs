@@ -98,15 +98,14 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 			{
 				if (!ReferenceEquals(_disabilities, value))
 				{
-					// The handler is only detached when the old node's Value is null, the same
-					// test used when it was attached. A node that already holds a value at
-					// assignment is never subscribed, so its record is not linked by this setter.
-					if (_disabilities != null && _disabilities.Value == null)
+					// The handler is detached from the old node whatever its Value holds, so a
+					// replaced node no longer changes the links of its records.
+					if (_disabilities != null)
 						_disabilities.TypedValueChanged -= _disabilities_TypedValueChanged;
 					_disabilities = value;
-					// Subscribing only while Value is null means a node that already carries a
-					// record keeps whatever CompanyDisabilitiesId that record has.
-					if (_disabilities != null && _disabilities.Value == null)
+					// The new node is always subscribed, so later changes of its record keep
+					// CompanyDisabilitiesId in step with this company.
+					if (_disabilities != null)
 						_disabilities.TypedValueChanged += _disabilities_TypedValueChanged;
 				}
 			}
