@@ -309,7 +309,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 			
 		/// <summary>
 		/// The company's own contact. Its CompanyContactId is kept in step through
-		/// TypedValueChanged, but only when the assigned node starts out empty (see the setter).
+		/// TypedValueChanged for changes made after the node is assigned (see the setter).
 		/// </summary>
 		public virtual ContactModelValueNode Contact
 		{
@@ -320,21 +320,19 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 			
 			protected set
 			{
-                // A contact node is only hooked when it is empty (Value == null) at the moment it
-                // is assigned. If the node already carries a ContactModel, no handler is attached,
-                // and that contact's CompanyContactId is not set here. Unhooking uses the same
-                // test on the outgoing node. A node whose Value was filled after it was hooked
-                // stays subscribed when it is replaced.
+                // A contact node is hooked whenever it is assigned. If the node already carries a
+                // ContactModel, that contact's CompanyContactId is not set here. The outgoing node
+                // is always unhooked when it is replaced.
                 if (this._contact != value)
                 {
-					if (this._contact != null && this._contact.Value == null)
+					if (this._contact != null)
                     {
                         this._contact.TypedValueChanged -= _contact_TypedValueChanged;
                     }
 
                     this._contact = value;
 					
-					if (this._contact != null && this._contact.Value == null)
+					if (this._contact != null)
                     {
                         this._contact.TypedValueChanged += _contact_TypedValueChanged;
                     }
