@@ -285,6 +285,15 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
         {
             CompanyRegistryConfigModel clone = new CompanyRegistryConfigModel();
             clone.PortalId.Value = this.PortalId.Value;
+            // The Id is copied before the collections are filled, so the children are linked to it.
+            clone.Id.Value = this.Id.Value;
+            // With markAsNew, the model is flagged as new and given a random Id, also before the
+            // collections are filled, so the children are linked to the new Id.
+            if (markAsNew)
+            {
+                clone.MarkNew();
+                clone.Id = GenerateRandomId();
+            }
             // An empty or valueless source collection is left untouched on the clone. The clone
             // then keeps the default state set by its own constructor.
             if (this.FieldGroups.HasValue && this.FieldGroups.Value.ChildNodesCount > 0)
@@ -324,23 +333,13 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 clone.AllowedMarketsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var allowedMarketsId in this.AllowedMarketsIds.Value)
                 {
-                    // Market Id nodes are added as they are, not cloned.
-                    clone.AllowedMarketsIds.Value.AddChildNode(allowedMarketsId);
+                    // Market Id nodes are copied by value into new nodes.
+                    clone.AllowedMarketsIds.Value.AddChildNode(new Int64ValueNode { Value = allowedMarketsId.Value });
                 }
             }
             
             clone.HasSystemAllMandatoryFields.Value = this.HasSystemAllMandatoryFields.Value;
-            // The Id is copied after all collections are filled. This means the children were
-            // linked using the clone's default Id, not this copied value.
-            clone.Id.Value = this.Id.Value;
             clone.ActivationState.Value = this.ActivationState.Value;
-            // With markAsNew, the model is flagged as new and given a random Id. The Id copied
-            // just above is then overwritten.
-            if (markAsNew)
-            {
-                clone.MarkNew();
-                clone.Id = GenerateRandomId();
-            }
 
             return clone;
         }
