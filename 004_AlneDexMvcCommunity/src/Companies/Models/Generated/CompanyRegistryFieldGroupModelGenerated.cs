@@ -187,6 +187,15 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated {
             result.IsCurrentlyVisible.Value = IsCurrentlyVisible.Value;
             result.WarningMessage.Value = WarningMessage.Value;
             result.Position.Value = Position.Value;
+            // Id is copied before the fields are added, so the add handler gives each cloned field
+            // the copy's Id.
+            result.Id.Value = Id.Value;
+            if(markAsNew)
+            {
+                result.MarkNew();
+                // A copy marked as new gets a random Id so it cannot collide with the source.
+                result.Id = GenerateRandomId();
+            }
             // An empty or unset field collection is left unset on the copy instead of becoming an
             // empty collection.
             if(Fields.HasValue && Fields.Value.ChildNodesCount > 0)
@@ -199,18 +208,8 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated {
                     result.Fields.Value.AddChildNode(new CompanyRegistryFieldModelValueNode(value.Value.Clone(markAsNew)));
                 }
             }
-            // Id is copied after the fields are added, so the add handler has already given each
-            // cloned field the fresh copy's Id rather than this one.
-            result.Id.Value = Id.Value;
             result.CompanyRegistryConfigFieldGroupsId.Value = CompanyRegistryConfigFieldGroupsId.Value;
             result.DefaultLanguage.Value = DefaultLanguage.Value;
-            if(markAsNew)
-            {
-                result.MarkNew();
-                // A copy marked as new gets a random Id so it cannot collide with the source; the
-                // cloned fields still hold the Id set when they were added.
-                result.Id = GenerateRandomId();
-            }
 
             return result;
         }
