@@ -489,6 +489,17 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 			result.SystemCustomFieldUniqueIdentifier.Value = SystemCustomFieldUniqueIdentifier.Value;
 			result.IsSystemOriginal.Value = IsSystemOriginal.Value;
 			
+			// Id is copied before the options are added, so the option handlers link them to the
+			// copy's Id. A plain clone keeps the source identity. Only markAsNew replaces it,
+			// after MarkNew, with a generated one.
+			result.Id.Value = Id.Value;
+			if(markAsNew)
+			{
+				result.MarkNew();
+
+				result.Id = GenerateRandomId();
+			}
+			
 			// Options are copied only when present and non-empty. Otherwise the clone keeps the
 			// empty collection node its constructor created, so an empty source and a missing
 			// source clone the same way.
@@ -504,20 +515,8 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             	}
 			}
 			
-			// Id is copied after the options are added, so option handlers that run during the
-			// loop see the clone's constructor-time Id, not this one.
-			result.Id.Value = Id.Value;
 			result.CompanyRegistryFieldGroupFieldsId.Value = CompanyRegistryFieldGroupFieldsId.Value;
 			result.DefaultLanguage.Value = DefaultLanguage.Value;
-			
-			// Id was copied above, so a plain clone keeps the source identity. Only markAsNew
-			// replaces it, after MarkNew, with a generated one.
-			if(markAsNew)
-			{
-				result.MarkNew();
-
-				result.Id = GenerateRandomId();
-			}
 
 			return result;
 		}
