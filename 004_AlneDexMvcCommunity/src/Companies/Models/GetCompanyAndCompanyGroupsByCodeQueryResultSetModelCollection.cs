@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
 	/// Concrete collection of company-details rows.
 	/// </summary>
 	[Serializable]
-	public class GetCompanyAndCompanyGroupsByCodeQueryResultSetModelCollection : GetCompanyAndCompanyGroupsByCodeQueryResultSetModelCollectionGenerated
+	public partial class GetCompanyAndCompanyGroupsByCodeQueryResultSetModelCollection : GetCompanyAndCompanyGroupsByCodeQueryResultSetModelCollectionGenerated
 	{
 	}
 }
