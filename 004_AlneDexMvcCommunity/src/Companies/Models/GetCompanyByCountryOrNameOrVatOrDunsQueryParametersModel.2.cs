@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// from the generated base, so additions belong here, not in the base.
     /// </summary>
     [Serializable]
-    public class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModel : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelGenerated
+    public partial class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModel : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelGenerated
     {
     }
     #endregion
@@ -30,14 +30,14 @@ namespace AlneDex.Mvc.Community.Companies.Models
 
     #region Collection
     [Serializable]
-    public class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelCollection : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelCollectionGenerated
+    public partial class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelCollection : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelCollectionGenerated
     {
     }
     #endregion
 
     #region ValueNodeCollectionValueNode
     [Serializable]
-    public class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValueNodeCollectionValueNode : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValueNodeCollectionValueNodeGenerated
+    public partial class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValueNodeCollectionValueNode : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValueNodeCollectionValueNodeGenerated
     {
     }
     #endregion
@@ -48,7 +48,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// node.
     /// </summary>
     [Serializable]
-    public class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValidator : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValidatorGenerated
+    public partial class GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValidator : Generated.GetCompanyByCountryOrNameOrVatOrDunsQueryParametersModelValidatorGenerated
     {
     }
     #endregion
