@@ -305,7 +305,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
                     break;
 
                  case "CreditsType":
-                    defaultValue = (Model.SearchCriteria.Value.OrderParam.Value == CreditPackSearchOrderParamDataContract.NrCredits_ASC) ? CreditPackSearchOrderParamDataContract.NrCredits_DESC : CreditPackSearchOrderParamDataContract.NrCredits_ASC;
+                    defaultValue = (Model.SearchCriteria.Value.OrderParam.Value == CreditPackSearchOrderParamDataContract.CreditsType_ASC) ? CreditPackSearchOrderParamDataContract.CreditsType_DESC : CreditPackSearchOrderParamDataContract.CreditsType_ASC;
                     break;
 
                  case "NrCredits":

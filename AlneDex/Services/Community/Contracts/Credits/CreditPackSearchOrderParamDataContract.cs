@@ -24,5 +24,7 @@ namespace AlneDex.Services.Community.Contracts.Credits
         [EnumMember] Status_ASC,
         [EnumMember] Status_DESC,
         [EnumMember] LastModifiedDesc,
+        [EnumMember] CreditsType_ASC,
+        [EnumMember] CreditsType_DESC,
     }
 }
