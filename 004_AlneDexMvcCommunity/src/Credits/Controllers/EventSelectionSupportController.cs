@@ -23,6 +23,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
 
         protected override ActionResult SearchForEventsInternal(FormCollection frmData)
         {
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
+
             PerformSearch(false);
 
             // A new search always shows the first page.
