@@ -68,37 +68,37 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+                result.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+                result.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+                result.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PackName.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("PackName={0}", Model.SearchCriteria.Value.PackName);
+                result.AppendFormat("PackName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PackName)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                result.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrCreditsLower.HasValue)
@@ -146,13 +146,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDate.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("StartDate={0}", Model.SearchCriteria.Value.StartDate);
+                result.AppendFormat("StartDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.StartDate)));
                 addQuestion = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue)
             {
                 result.Append(addQuestion ? '?' : '&');
-                result.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate);
+                result.AppendFormat("EndDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.EndDate)));
                 addQuestion = false;
             }
             return result.ToString();
