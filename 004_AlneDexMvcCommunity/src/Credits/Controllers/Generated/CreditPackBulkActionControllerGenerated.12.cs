@@ -93,38 +93,38 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
                     // The filter wrapper itself is formatted here, not its Value, so the text in
-                    // the link is whatever that wrapper's ToString returns.
-                    hyperlink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    // the link is whatever that wrapper's ToString returns, escaped for the URL.
+                    hyperlink.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+                    hyperlink.AppendFormat("ExactPhrase2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+                    hyperlink.AppendFormat("OneOrMoreWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+                    hyperlink.AppendFormat("WordsToExclude2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PackName.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("PackName={0}", Model.SearchCriteria.Value.PackName);
+                    hyperlink.AppendFormat("PackName={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.PackName)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                    hyperlink.AppendFormat("Description={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.Description)));
                     startedArguments = false;
             }
             // The lower and upper credit bounds are separate parameters, so a link may carry only
@@ -176,13 +176,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDate.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("StartDate={0}", Model.SearchCriteria.Value.StartDate);
+                    hyperlink.AppendFormat("StartDate={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.StartDate)));
                     startedArguments = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue)
             {
                     hyperlink.Append(startedArguments ? '?' : '&');
-                    hyperlink.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate);
+                    hyperlink.AppendFormat("EndDate={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.SearchCriteria.Value.EndDate)));
                     startedArguments = false;
             }
 
