@@ -204,39 +204,39 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    // Values are formatted straight into the link with no URL encoding, so text
-			    // criteria containing '&', '=' or spaces appear in the link exactly as entered.
-			    result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			    // Text and date values are URL encoded, so criteria containing '&', '=' or
+			    // spaces are read back exactly as entered when the link is followed.
+			    result.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+			    result.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+			    result.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+			    result.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PackName.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("PackName={0}", Model.SearchCriteria.Value.PackName);
+			    result.AppendFormat("PackName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PackName)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+			    result.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrCreditsLower.HasValue)
@@ -286,13 +286,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
 			    // The date is formatted with the current culture's DateTime format, which is the
 			    // same format DateTime.TryParse in Delete reads back when the link is followed.
-			    result.AppendFormat("StartDate={0}", Model.SearchCriteria.Value.StartDate);
+			    result.AppendFormat("StartDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.StartDate)));
 			    isFirstQueryStringParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue)
             {
 			    result.Append(isFirstQueryStringParameter ? '?' : '&');
-			    result.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate);
+			    result.AppendFormat("EndDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.EndDate)));
 			    isFirstQueryStringParameter = false;
             }
 			
