@@ -38,112 +38,112 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				link.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+				link.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+				link.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+				link.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PackName.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("PackName={0}", Model.SearchCriteria.Value.PackName);
+				link.AppendFormat("PackName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PackName)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				link.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrCreditsLower.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("NrCreditsLower={0}", Model.SearchCriteria.Value.NrCreditsLower);
+				link.AppendFormat("NrCreditsLower={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.NrCreditsLower)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrCreditsUpper.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("NrCreditsUpper={0}", Model.SearchCriteria.Value.NrCreditsUpper);
+				link.AppendFormat("NrCreditsUpper={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.NrCreditsUpper)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PackPrice.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("PackPrice={0}", Model.SearchCriteria.Value.PackPrice);
+				link.AppendFormat("PackPrice={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PackPrice)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrDaysLower.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("NrDaysLower={0}", Model.SearchCriteria.Value.NrDaysLower);
+				link.AppendFormat("NrDaysLower={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.NrDaysLower)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.NrDaysUpper.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("NrDaysUpper={0}", Model.SearchCriteria.Value.NrDaysUpper);
+				link.AppendFormat("NrDaysUpper={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.NrDaysUpper)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreditsType.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("CreditsType={0}", Model.SearchCriteria.Value.CreditsType);
+				link.AppendFormat("CreditsType={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreditsType)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Status.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("Status={0}", Model.SearchCriteria.Value.Status);
+				link.AppendFormat("Status={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Status)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDate.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("StartDate={0}", Model.SearchCriteria.Value.StartDate);
+				link.AppendFormat("StartDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.StartDate)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate);
+				link.AppendFormat("EndDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.EndDate)));
 				addParameterChar = false;
 			}
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OrderParam.HasValue)
 			{
 				link.Append(addParameterChar ? '?' : '&');
-				link.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
+				link.AppendFormat("OrderParam={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OrderParam)));
 				addParameterChar = false;
 			}
 
