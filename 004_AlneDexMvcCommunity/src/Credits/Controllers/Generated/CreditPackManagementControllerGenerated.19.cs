@@ -126,7 +126,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
             
             // This runs only after every node is filled, so an override of OnAfterFillModel sees
             // the complete reply.
-            base.OnAfterFillModel();
+            this.OnAfterFillModel();
         }
         
         /// <summary>
