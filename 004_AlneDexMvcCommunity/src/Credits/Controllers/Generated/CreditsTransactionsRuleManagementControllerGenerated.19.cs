@@ -183,7 +183,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
                 base.Model.CurrentPagingStyle.OriginalValue = base.Model.CurrentPagingStyle.Value;
             }
             // Called last so derived work in the base sees the complete model.
-            base.OnAfterFillModel();
+            this.OnAfterFillModel();
         }
         
         protected virtual void FillInitModelRequestMessage(InitCreditsTransactionsRuleManagementModelRequestMessage req) {
