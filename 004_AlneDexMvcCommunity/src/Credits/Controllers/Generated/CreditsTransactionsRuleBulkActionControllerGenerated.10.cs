@@ -72,31 +72,31 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+                urlBuilder.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+                urlBuilder.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+                urlBuilder.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreditTransactionRuleEvent.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("CreditTransactionRuleEvent={0}", Model.SearchCriteria.Value.CreditTransactionRuleEvent);
+                urlBuilder.AppendFormat("CreditTransactionRuleEvent={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreditsType.HasValue)
@@ -122,13 +122,13 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
                 // Dates are written with their default string form, which depends on the current
                 // culture; the receiving action parses them as strings.
-                urlBuilder.AppendFormat("LastModifiedFrom={0}", Model.SearchCriteria.Value.LastModifiedFrom);
+                urlBuilder.AppendFormat("LastModifiedFrom={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LastModifiedFrom)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastModifiedTo.HasValue)
             {
                 urlBuilder.Append(isFirstParameterSet ? '?' : '&');
-                urlBuilder.AppendFormat("LastModifiedTo={0}", Model.SearchCriteria.Value.LastModifiedTo);
+                urlBuilder.AppendFormat("LastModifiedTo={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LastModifiedTo)));
                 isFirstParameterSet = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
