@@ -81,28 +81,28 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 // "&Name=value", for example
                 // "Credits/CreditsTransactionsRuleBulkAction/Delete?Perspective=Delete&State=Active".
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 hasQueryStringParams = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ExactPhrase2Search.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+                sb.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
                 hasQueryStringParams = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+                sb.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
                 hasQueryStringParams = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WordsToExclude2Search.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+                sb.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
                 hasQueryStringParams = false;
             }
 
@@ -137,14 +137,14 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastModifiedFrom.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("LastModifiedFrom={0}", Model.SearchCriteria.Value.LastModifiedFrom);
+                sb.AppendFormat("LastModifiedFrom={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LastModifiedFrom)));
                 hasQueryStringParams = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastModifiedTo.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("LastModifiedTo={0}", Model.SearchCriteria.Value.LastModifiedTo);
+                sb.AppendFormat("LastModifiedTo={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.LastModifiedTo)));
                 hasQueryStringParams = false;
             }
 
