@@ -189,8 +189,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 				chkNoChargeNodeId.Name = "chkNoCharge";
 				this.Model.SearchCriteria.Value.NoCharge.NodeId = chkNoChargeNodeId;
 				
-				// Unlike the other fields, no label text is set on the identifier here, so the
-				// label shows whatever the identifier already holds.
+				// As with the other fields, the label text is set on the identifier and the label
+				// reads it from there.
+				chkNoChargeNodeId.Label = new StringValueWrapper("No Charge");
 				MVCViewLabel NoChargeLabel = new MVCViewLabel("Community.Credits.CreditsTransactionsRuleBulkAction.chkNoCharge") { Id = "NoChargeLabel", Controller = this, Text = chkNoChargeNodeId.Label };
 				_chkNoCharge.AssociatedLabel = NoChargeLabel;
 				
