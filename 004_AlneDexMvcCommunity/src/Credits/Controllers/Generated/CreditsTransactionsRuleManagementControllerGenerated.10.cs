@@ -140,11 +140,9 @@ namespace  AlneDex.Mvc.Community.Credits.Controllers.Generated
 
                 var noChargeNodeIdentifierElement = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.NoCharge)
                 {
-                    Name = "chkNoCharge"
+                    Name = "chkNoCharge",
+                    Label = new StringValueWrapper("No Charge")
                 };
-                // Unlike the other filters, this identifier is given no Label, so the associated
-                // label below takes the identifier's Label as set here; for the checkbox no text
-                // is assigned.
                 Model.SearchCriteria.Value.NoCharge.NodeId = noChargeNodeIdentifierElement;
 
                 var noChargeOpacityReturnedManagementLabelElement = new MVCViewLabel("Community.Credits.CreditsTransactionsRuleManagement.chkNoCharge")
