@@ -68,24 +68,24 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             Boolean isFirstCriteria = false;
             { if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.AllWords2Search.HasValue){
                     builder.Append(isFirstCriteria ? '?' : '&');
-                    // The value goes into the link through its default string form without URL
-                    // encoding, so the receiving action binds exactly this text.
-                    builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    // The value goes into the link URL-encoded, so the receiving action binds exactly this
+                    // text.
+                    builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     isFirstCriteria = false;
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.ExactPhrase2Search.HasValue){
                     builder.Append(isFirstCriteria ? '?' : '&');
-                    builder.AppendFormat("ExactPhrase2Search={0}", Model.SearchCriteria.Value.ExactPhrase2Search);
+                    builder.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ExactPhrase2Search)));
                     isFirstCriteria = false;
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue){
                     builder.Append(isFirstCriteria ? '?' : '&');
-                    builder.AppendFormat("OneOrMoreWords2Search={0}", Model.SearchCriteria.Value.OneOrMoreWords2Search);
+                    builder.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.OneOrMoreWords2Search)));
                     isFirstCriteria = false;
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.WordsToExclude2Search.HasValue){
                     builder.Append(isFirstCriteria ? '?' : '&');
-                    builder.AppendFormat("WordsToExclude2Search={0}", Model.SearchCriteria.Value.WordsToExclude2Search);
+                    builder.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.WordsToExclude2Search)));
                     isFirstCriteria = false;
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.CreditTransactionRuleEvent.HasValue){
