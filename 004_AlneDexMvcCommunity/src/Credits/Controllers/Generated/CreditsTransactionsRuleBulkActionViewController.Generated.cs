@@ -93,7 +93,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 		    // The sentence code is the base-state prefix plus the state's string value, so every
 		    // possible state value needs its own sentence entry under
 		    // "CommonLibrary.Common.BaseState.".
-		    MVCViewSpan result = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString());
+		    MVCViewSpan result = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue ? item.Value.State.Value.ToString() : string.Empty));
 		    result.Controller = this;
 		    result.Id = string.Format("grdMatchingResults_tdState_spnState_{0}", rowIdxMatchingResults);
 		    result.ValueNode = () => { return item.Value.State; };
