@@ -33,9 +33,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 		public virtual MVCViewSpan InitializeStateElement(MVCViewElement stateColumn, AlneDex.Mvc.Community.Credits.Models.CreditsTransactionsRuleSearchQueryResultSetModelValueNode item, int rowIdxMatchingResults)
 		{
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-			// item.Value.State.Value is read here before the HasValue checks below, so this line
-			// needs a row that has a value and a state.
-			MVCViewSpan validationElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value)
+			MVCViewSpan validationElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue ? item.Value.State.Value : null))
 			{
 				Controller = this,
 				Id = String.Format("grdMatchingResults_tdState_spnState_{0}", rowIdxMatchingResults),
