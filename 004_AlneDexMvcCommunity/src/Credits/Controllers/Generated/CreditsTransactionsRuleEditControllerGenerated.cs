@@ -492,7 +492,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
            MVCViewSpan itemNameElement = new MVCViewSpan
            {
                Controller = this, 
-               Id = string.Format("lkpEvent_acplAutoComplete1_spnItemName", rowIdxAutoComplete1), 
+               Id = string.Format("lkpEvent_acplAutoComplete1_spnItemName_{0}", rowIdxAutoComplete1), 
                ValueNode = () => item.Value.BTMName, 
                ParentElement = parent, 
                Text = (item.HasValue && item.Value.BTMName.HasValue ? item.Value.BTMName : null), 
@@ -512,7 +512,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
            if (item.HasValue && item.Value.BTMName !=null && item.Value.BTMName.IsEnabled)
            {
               var nodeIdBTMName = new MVCViewElementNodeIdentifier(item.Value.BTMName);
-              nodeIdBTMName.Name = string.Format("lkpEvent_acplAutoComplete1_spnItemName", rowIdxAutoComplete1);
+              nodeIdBTMName.Name = string.Format("lkpEvent_acplAutoComplete1_spnItemName_{0}", rowIdxAutoComplete1);
               item.Value.BTMName.NodeId = nodeIdBTMName;
            }
            return itemNameElement;
