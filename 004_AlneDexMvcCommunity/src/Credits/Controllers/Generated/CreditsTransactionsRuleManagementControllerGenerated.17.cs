@@ -81,28 +81,28 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 				currentHyperLink.Append(isFirstParameter?'?':'&');
 				// The filter wrapper itself is formatted, so the parameter text is whatever its
 				// string conversion produces.
-				currentHyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				currentHyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstParameter = false;
 			}
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ExactPhrase2Search.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("ExactPhrase2Search={0}", this.Model.SearchCriteria.Value.ExactPhrase2Search);
+				currentHyperLink.AppendFormat("ExactPhrase2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.ExactPhrase2Search)));
 				isFirstParameter = false;
 			}
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OneOrMoreWords2Search.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("OneOrMoreWords2Search={0}", this.Model.SearchCriteria.Value.OneOrMoreWords2Search);
+				currentHyperLink.AppendFormat("OneOrMoreWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.OneOrMoreWords2Search)));
 				isFirstParameter = false;
 			}
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.WordsToExclude2Search.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("WordsToExclude2Search={0}", this.Model.SearchCriteria.Value.WordsToExclude2Search);
+				currentHyperLink.AppendFormat("WordsToExclude2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.WordsToExclude2Search)));
 				isFirstParameter = false;
 			}
 			
@@ -137,14 +137,14 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LastModifiedFrom.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("LastModifiedFrom={0}", this.Model.SearchCriteria.Value.LastModifiedFrom);
+				currentHyperLink.AppendFormat("LastModifiedFrom={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.LastModifiedFrom)));
 				isFirstParameter = false;
 			}
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LastModifiedTo.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("LastModifiedTo={0}", this.Model.SearchCriteria.Value.LastModifiedTo);
+				currentHyperLink.AppendFormat("LastModifiedTo={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.LastModifiedTo)));
 				isFirstParameter = false;
 			}
 			
@@ -172,7 +172,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("OrderParam={0}", this.Model.SearchCriteria.Value.OrderParam);
+				currentHyperLink.AppendFormat("OrderParam={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.OrderParam)));
 				isFirstParameter = false;
 			}
 			return currentHyperLink.ToString();
