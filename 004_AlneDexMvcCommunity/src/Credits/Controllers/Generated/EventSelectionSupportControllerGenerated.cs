@@ -564,6 +564,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             _spnPageTitle = null;		
             _txtSearchEvents = null;		
             _btnGoSearchEvents = null;		
+            _grdEvents = null;
             _btnCancel = null;	
         }
         #endregion
