@@ -15,9 +15,8 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
     {
         /// <summary>
         /// Builds the feedback-type cell for one result row. The span's resource key is
-        /// "Community.Directory.CompanyFeedbackType." plus the row's type value, so it reads
-        /// item.Value.Type.Value before any HasValue check; a row whose type has no value can fail
-        /// here rather than render an empty cell.
+        /// "Community.Directory.CompanyFeedbackType." plus the row's type value; a row or type
+        /// without a value renders an empty cell.
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTypeColMatchingResultTypeElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement typeColColumn, AlneDex.Mvc.Community.Directory.Models.CompanyFeedbackSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {
@@ -27,7 +26,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackType");
             // The id ends in the row index, so each row's span is unique; the same string is
             // reused as the node identifier name further down, and the two must stay identical.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Directory.CompanyFeedbackType." + item.Value.Type.Value.ToString()) { Controller = this, Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList), ValueNode = delegate() {
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Directory.CompanyFeedbackType." + (item.HasValue ? item.Value.Type.Value.ToString() : string.Empty)) { Controller = this, Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList), ValueNode = delegate() {
                     return item.Value.Type;
                 }
                 , ParentElement = typeColColumn };
