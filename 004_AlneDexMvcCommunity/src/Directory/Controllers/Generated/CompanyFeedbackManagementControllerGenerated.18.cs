@@ -135,7 +135,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             // The resource key is built from the state's name, so each state value needs a
             // matching entry under the CompanyFeedbackState screen code. For example, state
             // Pending gives the key Community.Directory.CompanyFeedbackState.Pending.
-            var matchingResultStateElement = new MVCViewSpan(string.Format("Community.Directory.CompanyFeedbackState.{0}", item.Value.State.Value.ToString()))
+            var matchingResultStateElement = new MVCViewSpan(string.Format("Community.Directory.CompanyFeedbackState.{0}", item.HasValue ? item.Value.State.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
@@ -144,8 +144,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             };
 
              // Text is taken from the State value node only when the row has a value and the state
-             // is set; otherwise it is null. The span's key above already reads State.Value, so
-             // this guard does not protect that line.
+             // is set; otherwise it is null.
              matchingResultStateElement.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
 
             // Same placeholder serialisation as the label. It applies only if the state node's
