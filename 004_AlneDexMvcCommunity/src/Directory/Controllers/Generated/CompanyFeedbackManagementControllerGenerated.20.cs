@@ -47,7 +47,8 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
 				// it is read rather than the value at setup.
 				var grid = new MVCViewDynamicGrid("Community.Directory.CompanyFeedbackManagement.grdCustomQueryResultGrid") {Controller = this, Id = "grdCustomQueryResultGrid", ValueNode = () => Model.CustomQueryResult, IsVisible = new DelegateValueWrapper<bool?>(() => Model.CustomSearchMode.Value.Value), ParentElement=   this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText =   emptyString, Title =   emptyString};
 				grid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				grid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				if(Model.CustomQueryResult.Value != null)
+					grid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				this._grdCustomQueryResultGrid = grid;
 				// Paginators are only attached when there is a result, since both take their row
 				// count and more-rows flag from it.
