@@ -200,14 +200,14 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated {
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
             var _requestedEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int _pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse( ConfigurationManager.AppSettings["DefaultGridPageSize"] );
-            // This checks MatchingResult and calls PerformSearch, the same as the result list
-            // paging, rather than anything on CustomQueryResult.
-            if ( (Model.MatchingResult.Value == null) || ((_requestedEndIdx > Model.MatchingResult.Value.ChildNodesCount) && (_requestedEndIdx > _pageSize)) ) {
+            // This checks CustomQueryResult and calls PerformCustomSearch, in the same way as the
+            // result list paging works on MatchingResult.
+            if ( (Model.CustomQueryResult.Value == null) || ((_requestedEndIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (_requestedEndIdx > _pageSize)) ) {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)_requestedEndIdx + 1;
-                PerformSearch( ModelStorageEnabled );
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value .Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value .Value);
             return new EmptyResult();
         }
         
