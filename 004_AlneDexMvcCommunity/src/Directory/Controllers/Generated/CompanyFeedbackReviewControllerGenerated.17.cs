@@ -79,13 +79,13 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             // from adding duplicates.
             IncludedScreenCodes.AddIfNew("Community.Tendering.WarrantyPurposeType");
             // The screen code is the type prefix plus the enum value as text, so each purpose type
-            // resolves to its own translated label; this dereferences item.Value and
-            // WarrantyPurposeType before the HasValue checks on the next line, so an empty row or
-            // a null type fails here rather than falling back to a null Text.
-            var spnPurposeTypeElement = new MVCViewSpan("Community.Tendering.WarrantyPurposeType." + item.Value.WarrantyPurposeType.Value.ToString()) { Controller = this, Id = String.Format("spnPurposeType_{0}", rowIdxWarrantyPurposes), ValueNode = () => { return item.Value.WarrantyPurposeType; }, ParentElement = parent };
+            // resolves to its own translated label; an empty row or a null type uses the bare
+            // type prefix instead.
+            bool hasPurposeType = item.HasValue && !ReferenceEquals(item.Value.WarrantyPurposeType, null) && item.Value.WarrantyPurposeType.HasValue;
+            var spnPurposeTypeElement = new MVCViewSpan("Community.Tendering.WarrantyPurposeType." + (hasPurposeType ? item.Value.WarrantyPurposeType.Value.ToString() : string.Empty)) { Controller = this, Id = String.Format("spnPurposeType_{0}", rowIdxWarrantyPurposes), ValueNode = () => { return item.Value.WarrantyPurposeType; }, ParentElement = parent };
             // Text is left null when the row or its type has no value, so the span renders no
             // label for that row instead of the enum name.
-            spnPurposeTypeElement.Text = item.HasValue && item.Value.WarrantyPurposeType.HasValue ? item.Value.WarrantyPurposeType : null;
+            spnPurposeTypeElement.Text = hasPurposeType ? item.Value.WarrantyPurposeType : null;
             // Only sentence-style values carry placeholder values; other value types skip the
             // data-sentencevalues attribute entirely.
             if (spnPurposeTypeElement.Text is StringFormatValueWrapper) //Populate data only for string format value wrapper
