@@ -49,10 +49,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             // this runs for every grid row.
             IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
             var controller = this;
-            // The resource key is built from PreviousState.Value before any HasValue check, so a
-            // row with no value here throws even though the Text line below allows for a missing
-            // value.
-            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Community.Directory.CompanyFeedbackState." + item.Value.PreviousState.Value.ToString())) {
+            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Community.Directory.CompanyFeedbackState." + (item.HasValue ? item.Value.PreviousState.Value.ToString() : string.Empty))) {
                     Controller = (controller),
                     Id = (("tdColumnPreviousState_spnPreviousState_" + rowIdxGridLogs)),
                     ValueNode = (() => item.Value.PreviousState),
@@ -95,9 +92,7 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
             // many cells call this.
             IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
             var controller = this;
-            // As with the previous-state cell, NextState.Value is read for the key before HasValue
-            // is tested, so an empty NextState throws here rather than rendering an empty span.
-            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Community.Directory.CompanyFeedbackState." + item.Value.NextState.Value.ToString())) {
+            var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Community.Directory.CompanyFeedbackState." + (item.HasValue ? item.Value.NextState.Value.ToString() : string.Empty))) {
                     Controller = (controller),
                     Id = (("tdColumnNextState_spnNextState_" + rowIdxGridLogs)),
                     ValueNode = (() => item.Value.NextState),
