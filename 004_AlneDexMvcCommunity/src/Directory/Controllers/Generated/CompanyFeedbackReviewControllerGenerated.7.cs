@@ -308,10 +308,9 @@ namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
                 // adding it twice.
                 this.IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
 				
-                // The span's resource key is built from the state's value, so Feedback and its
-                // State must already hold values here; unlike the null checks below, this line
-                // dereferences them unguarded and throws if either is missing.
-                this._spnFeedbackState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Directory.CompanyFeedbackState." + base.Model.Feedback.Value.State.Value.ToString())
+                // The span's resource key is built from the state's value; when Feedback or its
+                // State holds no value, the key ends with an empty suffix.
+                this._spnFeedbackState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Community.Directory.CompanyFeedbackState." + (base.Model.Feedback.HasValue && base.Model.Feedback.Value.State.HasValue ? base.Model.Feedback.Value.State.Value.ToString() : string.Empty))
 				{
                     Controller = this,
                     Id = "spnFeedbackState", 
