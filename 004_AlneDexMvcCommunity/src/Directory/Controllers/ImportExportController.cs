@@ -170,8 +170,11 @@ namespace AlneDex.Mvc.Community.Directory.Controllers
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommunitySentences.DirectoryMessages.ConfigurationsSaveFail.Value);
             }
 
-            //Save original value after database save to use on next save
-            Model.OriginalValidateCUFE.Value = Model.ValidateCUFE.Value;
+            //Save original value after successful database save to use on next save
+            if (response != null && response.OperationSuccess)
+            {
+                Model.OriginalValidateCUFE.Value = Model.ValidateCUFE.Value;
+            }
 
             base.SaveInternal(frmData);
 
