@@ -32,9 +32,9 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated
             // Validate Name - Required
             if (NodeValidationContext.ShouldValidateNode(node.Name))
             {
-                // This rule key differs in pattern from the others, and a context that enables
-                // "requiredName" will not trigger this check.
-                if (NodeValidationContext.ShouldValidateNodeRule(node.Name, "requiredFiscalYear"))
+                // This rule key follows the same pattern as the others, so a context that enables
+                // "requiredName" triggers this check.
+                if (NodeValidationContext.ShouldValidateNodeRule(node.Name, "requiredName"))
                 {
                     if (!node.Name.HasValue)
                     {                          
