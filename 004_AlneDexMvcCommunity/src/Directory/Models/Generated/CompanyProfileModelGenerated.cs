@@ -334,6 +334,16 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated {
         
         public virtual CompanyProfileModel Clone(bool markAsNew) {
             CompanyProfileModel res = new CompanyProfileModel();
+            // The Id is copied first and is replaced below only when markAsNew is true. A plain
+            // clone therefore shares the source's Id. It is set before any child is added, so
+            // children take the clone's final Id.
+            res.Id.Value = this.Id.Value;
+            // MarkNew runs before the random Id is set, so the copy is flagged new and also gets
+            // an Id that differs from the source's.
+            if (markAsNew) {
+                res.MarkNew();
+                res.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
+            }
             res.OwnerId.Value = this.OwnerId.Value;
             res.ViewsCounter.Value = this.ViewsCounter.Value;
             res.ExpertiseInfo.Value = this.ExpertiseInfo.Value;
@@ -369,23 +379,16 @@ namespace AlneDex.Mvc.Community.Directory.Models.Generated {
             res.Counters.Value = (this.Counters.HasValue ? this.Counters.Value.Clone(markAsNew) : null);
             if ((this.FavouritesIds.HasValue 
                         && (this.FavouritesIds.Value.ChildNodesCount > 0))) {
-                // Unlike the child models above, the existing Int64ValueNode objects are added
-                // here as they are. They are not wrapped in new nodes or cloned.
+                // Each id value is copied into a new Int64ValueNode, so the clone does not share
+                // nodes with the source.
                 res.FavouritesIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode child in this.FavouritesIds.Value) {
-                    res.FavouritesIds.Value.AddChildNode(child);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode idNode = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
+                    idNode.Value = child.Value;
+                    res.FavouritesIds.Value.AddChildNode(idNode);
                 }
             }
             res.SelectedFiscalYearId.Value = this.SelectedFiscalYearId.Value;
-            // The Id is copied first and is replaced below only when markAsNew is true. A plain
-            // clone therefore shares the source's Id.
-            res.Id.Value = this.Id.Value;
-            // MarkNew runs before the random Id is set, so the copy is flagged new and also gets
-            // an Id that differs from the source's.
-            if (markAsNew) {
-                res.MarkNew();
-                res.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
-            }
             return res;
         }
     }
