@@ -36,7 +36,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers
         {
             if ((Model.SelectedAssociations != null) && (Model.SelectedAssociations.Value != null) && (Model.SelectedAssociations.Value.ChildNodesCount > 0))
             {
-                foreach (var node in Model.SelectedAssociations.Value)
+                foreach (var node in Model.SelectedAssociations.Value.ToList())
                 {
                     // Selected entries hold only association IDs, so each one is resolved to its
                     // row in AllAssociations; an ID with no matching row is skipped and nothing is
@@ -45,9 +45,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers
                     if (association != null)
                     {
                         Model.AllAssociations.Value.RemoveChildNode(association);
-                        // The selected entry is removed by passing the association's own Id node,
+                        // The selected entry is removed by passing the selected node itself,
                         // so the grid no longer shows a tick for a row that is gone.
-                        Model.SelectedAssociations.Value.RemoveChildNode(association.Value.Id);
+                        Model.SelectedAssociations.Value.RemoveChildNode(node);
 
                         //keep track of association IDs that need to be removed from DB
                         if (Model.CurrentAlertConfig.Value.AlertGroupAssociationIds.RemovedIds == null)
