@@ -245,17 +245,12 @@ namespace AlneDex.Mvc.Community.Events.Controllers
                     emailContentTitleValue.Value =
                         MVCViewTinyMCEScript.encodeArquiveLinks(emailContentTitleValue.Value);
 
-                    // && binds tighter than ||, so a value is rejected when it is empty, or when
-                    // it holds a body element with nothing between <body> and </body>. For
-                    // "<html><body></body></html>", the text starts at index 6 + 6 = 12 and
-                    // </body> is also at 12, so the length is 0 and the value is rejected.
+                    // A value is rejected when it is empty, or when it holds a body element with
+                    // nothing between the end of its start tag and </body>. For
+                    // "<html><body></body></html>", the text starts at index 12 and </body> is
+                    // also at 12, so the length is 0 and the value is rejected.
                     if (emailContentTitleValue.Value.Length == 0
-                        || emailContentTitleValue.Value.Contains("<body")
-                        &&
-                        emailContentTitleValue.Value.Substring(
-                            emailContentTitleValue.Value.IndexOf("<body>") + 6,
-                            emailContentTitleValue.Value.IndexOf("</body>") - emailContentTitleValue.Value.IndexOf("<body>") -
-                            6).Length == 0)
+                        || IsBodyContentEmpty(emailContentTitleValue.Value))
                     {
                         ShowResultMessage(Fenlalio.CommonLibrary.Messages.MessageType.Warn,
                                           String.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
@@ -281,11 +276,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers
                     // This uses the same emptiness rule as the title check, applied to each body
                     // language.
                     if (emailContentBodyValue.Value.Length == 0
-                        || emailContentBodyValue.Value.Contains("<body")
-                        && emailContentBodyValue.Value.Substring(
-                            emailContentBodyValue.Value.IndexOf("<body>") + 6,
-                            emailContentBodyValue.Value.IndexOf("</body>") - emailContentBodyValue.Value.IndexOf("<body>") -
-                            6).Length == 0)
+                        || IsBodyContentEmpty(emailContentBodyValue.Value))
                     {
                         ShowResultMessage(Fenlalio.CommonLibrary.Messages.MessageType.Warn,
                                           String.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences
@@ -352,6 +343,25 @@ namespace AlneDex.Mvc.Community.Events.Controllers
 
             // isValid becomes true only on the persist path. Every warning branch leaves it false.
             return isValid;
+        }
+
+        /// <summary>
+        /// True when the value holds a body element with no text between the end of its start tag
+        /// and </body>, or the end of the value when there is no closing tag.
+        /// </summary>
+        private static bool IsBodyContentEmpty(string html)
+        {
+            var start = html.IndexOf("<body", StringComparison.Ordinal);
+            if (start < 0)
+                return false;
+            start = html.IndexOf('>', start);
+            if (start < 0)
+                return true;
+            start++;
+            var end = html.IndexOf("</body>", start, StringComparison.Ordinal);
+            if (end < 0)
+                end = html.Length;
+            return end == start;
         }
 	}
 }
