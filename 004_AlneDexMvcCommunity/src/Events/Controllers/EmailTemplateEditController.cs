@@ -163,16 +163,21 @@ namespace AlneDex.Mvc.Community.Events.Controllers
                 foreach (LocalizedStringValueNode item in Model.EmailTemplatetoSave.Value.HTMLCode.GetAllValues())
                 {
                     // Stored values are HTML-encoded, so they are decoded before the body check
-                    // and before archive links are rewritten. This runs on every language entry,
-                    // including ones the master-language test below skips.
+                    // and before archive links are rewritten. This runs on every non-null language
+                    // entry, including ones the master-language test below skips.
+                    if (item.Value == null)
+                    {
+                        continue;
+                    }
                     item.Value = WebUtility.HtmlDecode(item.Value);
                     item.Value = MVCViewTinyMCEScript.encodeArquiveLinks(item.Value);
                     // Substring runs from just after the first "<body>" (6 characters) up to the
                     // first "</body>". For example, "<html><body></body></html>" gives a
-                    // zero-length slice and is rejected. If either tag is missing, IndexOf returns
-                    // -1 and the Substring arguments can go out of range, so every language value
-                    // is expected to carry both tags.
-                    if (item.Value.Substring(item.Value.IndexOf("<body>") + 6, (item.Value.IndexOf("</body>") - item.Value.IndexOf("<body>") - 6)).Length == 0)
+                    // zero-length slice and is rejected. If either tag is missing or out of order,
+                    // the body check is skipped for that entry.
+                    var bodyStart = item.Value.IndexOf("<body>");
+                    var bodyEnd = item.Value.IndexOf("</body>");
+                    if (bodyStart >= 0 && bodyEnd >= bodyStart + 6 && item.Value.Substring(bodyStart + 6, (bodyEnd - bodyStart - 6)).Length == 0)
                     {
                         ShowResultMessage(Fenlalio.CommonLibrary.Messages.MessageType.Error, String.Format(CommonLibrarySentences.CommonMessages.EmailTemplateContentEmpty.Value, item.Language));
                         // One language with an empty body aborts the whole save. No service lookup
