@@ -45,6 +45,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers
             }
             catch (Exception ex)
             {
+                Fenlalio.CommonLibrary.Helpers.LogHelper.Instance.Error(ex);
                 // Every exception lands here, whatever its cause, and is shown as the "still
                 // associated" message at Information level. The text is looked up by screen code,
                 // and the default value is used as the fallback.
