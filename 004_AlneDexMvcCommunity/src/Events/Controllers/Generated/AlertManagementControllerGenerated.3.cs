@@ -98,10 +98,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			{
 				// An empty wrapper leaves the picker with no tooltip or help text.
 				StringValueWrapper dailyTimeValueAltText = new StringValueWrapper("");
-				// ValueNode is a deferred getter read at bind time, while Value is read now; both
-				// go through CurrentAlertConfig.Value, which throws if the config has no value,
-				// even though the later check tests HasValue.
-				this._dtmbDailyTimeValue = new MVCViewDateTimeBox("Community.Events.AlertManagement.dtmbDailyTimeValue") {Controller = this,Id = "dtmbDailyTimeValue",Name = "dtmbDailyTimeValue",ValueNode = () => this.Model.CurrentAlertConfig.Value.DailyNotificationTime,ParentElement = this._fdsDailyNotificationFieldsetDivDailyNotificationDivDivDailyTimeValueDiv,HelpText = dailyTimeValueAltText,Title = dailyTimeValueAltText,Value = this.Model.CurrentAlertConfig.Value.DailyNotificationTime};
+				// ValueNode is a deferred getter read at bind time, while Value is read now and is
+				// left null when the config has no value, as the later check also tests HasValue.
+				this._dtmbDailyTimeValue = new MVCViewDateTimeBox("Community.Events.AlertManagement.dtmbDailyTimeValue") {Controller = this,Id = "dtmbDailyTimeValue",Name = "dtmbDailyTimeValue",ValueNode = () => this.Model.CurrentAlertConfig.Value.DailyNotificationTime,ParentElement = this._fdsDailyNotificationFieldsetDivDailyNotificationDivDivDailyTimeValueDiv,HelpText = dailyTimeValueAltText,Title = dailyTimeValueAltText,Value = this.Model.CurrentAlertConfig.HasValue ? this.Model.CurrentAlertConfig.Value.DailyNotificationTime : null};
 				// The key passed here is the model path with dots replaced by underscores; it must
 				// match the path of DailyNotificationTime or the working-hours check applies to
 				// another field.
