@@ -207,7 +207,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				_dtmbWeeklyTimeValueElement.Title = weeklyTimeValueHelpTextTitle;
 				// The value is set directly as well as through ValueNode, so the box shows the
 				// saved time on first render.
-				_dtmbWeeklyTimeValueElement.Value = Model.CurrentAlertConfig.Value.WeeklyNotificationTime;
+				_dtmbWeeklyTimeValueElement.Value = Model.CurrentAlertConfig.HasValue ? Model.CurrentAlertConfig.Value.WeeklyNotificationTime : null;
 				
 				_thisController._dtmbWeeklyTimeValue = _dtmbWeeklyTimeValueElement;
 				// The working-hours flag is computed after the element is stored on the controller
