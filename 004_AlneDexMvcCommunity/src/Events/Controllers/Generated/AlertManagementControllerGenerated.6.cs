@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // The empty wrapper is shared by HelpText and Title, so both show no text; the
                 // element is resolved through its sentence code instead.
                 var __result =
-                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("Community.Events.AlertManagement.dtmbMonthlyTimeValue") { Controller = this, Id = "dtmbMonthlyTimeValue", Name = "dtmbMonthlyTimeValue", ValueNode = () => Model.CurrentAlertConfig.Value.MonthlyNotificationTime, ParentElement = _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDivDivMonthlyTimeValueDiv, HelpText = __msg, Title = __msg, Value = Model.CurrentAlertConfig.Value.MonthlyNotificationTime };
+                    new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("Community.Events.AlertManagement.dtmbMonthlyTimeValue") { Controller = this, Id = "dtmbMonthlyTimeValue", Name = "dtmbMonthlyTimeValue", ValueNode = () => Model.CurrentAlertConfig.Value.MonthlyNotificationTime, ParentElement = _fdsMonthlyNotificationFieldsetDivMonthlyNotificationTimeDivDivMonthlyTimeValueDiv, HelpText = __msg, Title = __msg, Value = Model.CurrentAlertConfig.HasValue ? Model.CurrentAlertConfig.Value.MonthlyNotificationTime : null };
                 _dtmbMonthlyTimeValue = __result;
                 // Working-hours validation is decided once, when the element is first built; the
                 // model path string identifies the property the rule applies to and must match the
