@@ -89,7 +89,7 @@ public abstract partial class EmailContentEditControllerGenerated : CommunityCon
                     ,HelpText=text0
                     ,Title=text0
                     ,Text=text0
-                    ,AssociatedElementId="divDivContentNameTxt"
+                    ,AssociatedElementId="txtName1Gen"
                 };
                         
                 // A plain StringValueWrapper skips this block; only format wrappers emit their
