@@ -107,10 +107,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
             }
             // The redirect passes the current URL and page name as prevCtxUrl and prevCtxLbl, so
             // the detail page can offer a way back to this grid.
-            result.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {Controller = this, AreaName = AREA_NAME, ControllerName = "EmailTemplateDetail", ActionName = "Index", ReleaseName = "Admin", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {new MVCViewArgument() {Name = "prevCtxUrl", Value = Model.CurrentUrl}, new MVCViewArgument() {Name = "prevCtxLbl", Value = Model.CurrentPageName}})});
+            result.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {Controller = this, AreaName = AREA_NAME, ControllerName = "EmailTemplateDetail", ActionName = "View", ReleaseName = "Admin", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {new MVCViewArgument() {Name = "id", Value = ((EmailContentIndexedSearchQueryResultSetModelGenerated)item.Value).Template}, new MVCViewArgument() {Name = "prevCtxUrl", Value = Model.CurrentUrl}, new MVCViewArgument() {Name = "prevCtxLbl", Value = Model.CurrentPageName}})});
             // The link is set up from the service-action configuration for
-            // EmailTemplateDetail.Index. The name must match the target in the trigger above.
-            GetServiceActionConfiguration(new [] {"EmailTemplateDetail.Index"}, result);
+            // EmailTemplateDetail.View. The name must match the target in the trigger above.
+            GetServiceActionConfiguration(new [] {"EmailTemplateDetail.View"}, result);
             return result;
         }
         
