@@ -177,19 +177,20 @@ lnkTemplate.Controller = this;
 				trigger_OnClick.Controller = this;	
 				trigger_OnClick.AreaName = AREA_NAME;
 				trigger_OnClick.ControllerName = "EmailTemplateDetail";
-				trigger_OnClick.ActionName = "Index";
+				trigger_OnClick.ActionName = "View";
 				trigger_OnClick.ReleaseName = "Admin";
 				// The current page URL and page name are passed as prevCtxUrl and prevCtxLbl so
 				// the template detail page can offer a way back to this grid.
 				trigger_OnClick.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{
-new MVCViewArgument(){  Name = "prevCtxUrl", Value = new MVCViewLiteralArgumentValue(){	Value = Model.CurrentUrl} }
+new MVCViewArgument(){  Name = "id", Value = item.Value.Template }
+,				new MVCViewArgument(){  Name = "prevCtxUrl", Value = new MVCViewLiteralArgumentValue(){	Value = Model.CurrentUrl} }
 ,				new MVCViewArgument(){  Name = "prevCtxLbl", Value = new MVCViewLiteralArgumentValue(){	Value = Model.CurrentPageName} }
 ,			});
 				lnkTemplate.OnClick.Add(trigger_OnClick);
 			}
-			// Applies the service action configuration for "EmailTemplateDetail.Index" to the
+			// Applies the service action configuration for "EmailTemplateDetail.View" to the
 			// link; the key must match the controller and action named in the trigger above.
-			GetServiceActionConfiguration(new[]{"EmailTemplateDetail.Index"}, lnkTemplate);
+			GetServiceActionConfiguration(new[]{"EmailTemplateDetail.View"}, lnkTemplate);
 
 			return lnkTemplate;
 		}
