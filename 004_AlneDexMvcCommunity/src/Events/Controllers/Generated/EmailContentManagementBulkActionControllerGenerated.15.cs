@@ -70,9 +70,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				// The value is written through its default string formatting, as are the other
-				// values below.
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// Free-text values are escaped for the query string; the other values below are
+				// written through their default string formatting.
+				builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				first = false;
 			}
 			
@@ -130,42 +130,42 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				builder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				first = false;
 			}
 			
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				builder.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				first = false;
 			}
 			
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BodyHTMLCode.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("BodyHTMLCode={0}", Model.SearchCriteria.Value.BodyHTMLCode);
+				builder.AppendFormat("BodyHTMLCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.BodyHTMLCode)));
 				first = false;
 			}
 			
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TemplateName.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("TemplateName={0}", Model.SearchCriteria.Value.TemplateName);
+				builder.AppendFormat("TemplateName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TemplateName)));
 				first = false;
 			}
 			
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Language.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("Language={0}", Model.SearchCriteria.Value.Language);
+				builder.AppendFormat("Language={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Language)));
 				first = false;
 			}
 			
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TitleHTMLCode.HasValue)
 			{
 				builder.Append(first? '?': '&');
-				builder.AppendFormat("TitleHTMLCode={0}", Model.SearchCriteria.Value.TitleHTMLCode);
+				builder.AppendFormat("TitleHTMLCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TitleHTMLCode)));
 				first = false;
 			}
 			
