@@ -45,7 +45,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
                     ,HelpText = vwEmpty
                     ,Title = vwEmpty
                     ,ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value))
-                    ,RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    ,RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value != null ? Model.CustomQueryResult.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultRowModel>())
                     
                 };
 
