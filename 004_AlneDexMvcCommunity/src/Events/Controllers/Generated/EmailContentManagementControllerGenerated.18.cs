@@ -36,7 +36,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    builder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     paramAppended = false;
                 }
                 // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted live on
@@ -87,37 +87,37 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    builder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                     paramAppended = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                    builder.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
                     paramAppended = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BodyHTMLCode.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("BodyHTMLCode={0}", Model.SearchCriteria.Value.BodyHTMLCode);
+                    builder.AppendFormat("BodyHTMLCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.BodyHTMLCode)));
                     paramAppended = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TemplateName.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("TemplateName={0}", Model.SearchCriteria.Value.TemplateName);
+                    builder.AppendFormat("TemplateName={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TemplateName)));
                     paramAppended = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Language.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("Language={0}", Model.SearchCriteria.Value.Language);
+                    builder.AppendFormat("Language={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Language)));
                     paramAppended = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TitleHTMLCode.HasValue)
                 {
                     builder.Append(paramAppended ? '?' : '&');
-                    builder.AppendFormat("TitleHTMLCode={0}", Model.SearchCriteria.Value.TitleHTMLCode);
+                    builder.AppendFormat("TitleHTMLCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.TitleHTMLCode)));
                     paramAppended = false;
                 }
                 // The two dates are written in their ToString form, so they follow the current
