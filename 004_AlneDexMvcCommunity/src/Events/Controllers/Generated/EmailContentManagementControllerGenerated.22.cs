@@ -145,7 +145,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     return  EmailContentIndexedSearchOrderParamDataContract.OrderByCreatedByDescending;
                 
                 case "LastCreated" :
-                    return  EmailContentIndexedSearchOrderParamDataContract.OrderByCreatedByAscending;
+                    return  EmailContentIndexedSearchOrderParamDataContract.OrderByCreatedByDescending;
                 
             }
 
