@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             // The cell is initialized before the title lookup because the title span field is
             // checked for null next.
             InitializeMainTableRowMiddleCell1Element();
-            if( Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.Owner.HasValue && _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle != null )
+            if( Model.SelectedFolder.HasValue && Model.SelectedFolder.Value.Owner.HasValue && Model.SelectedFolder.Value.Label.Value != null && _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle != null )
             {
                 // The grid title shows the folder label in upper case, using the current culture's
                 // rules.
