@@ -158,17 +158,17 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             // Same rule as the ResultList pager: search again only when no result is loaded, or
             // when the requested end index exceeds both the loaded row count and the screen end
             // index.
-            if (this.Model.MatchingResult.Value == null
-                ||  (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > screenEndIndxVal))
+            if (this.Model.CustomQueryResult.Value == null
+                ||  (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > screenEndIndxVal))
             {
                 // Criteria indexes are shifted up by one into the screen's StartIndex and
                 // EndIndex, as in the ResultList pager.
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 this.Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 
             return new EmptyResult();
 			
