@@ -46,7 +46,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             // lies past both the loaded result count and one page. For example, with 50 loaded
             // nodes and a page size of 20, a position of 60 triggers a search, while a position of
             // 40 does not.
-            if (Model.MatchingResult.Value == null || (gridStartIndex > Model.MatchingResult.Value.ChildNodesCount && gridStartIndex > gridPageSize))
+            if (Model.CustomQueryResult.Value == null || (gridStartIndex > Model.CustomQueryResult.Value.ChildNodesCount && gridStartIndex > gridPageSize))
             {
                 // The model indices are set one higher than the criteria values, so a criteria
                 // start of 0 becomes a model start of 1.
@@ -54,12 +54,12 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
                 // This narrows a long to int; the cast is unchecked, so a value beyond int range
                 // wraps instead of throwing.
                 Model.EndIndex.Value = (int)gridStartIndex + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
             // This runs even when no new search was performed, so the grid is redrawn from already
             // loaded results. It throws if PageNumber has no value.
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
