@@ -146,14 +146,14 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     	
     	var endIdxValue = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
       
-    	if (Model.MatchingResult.Value == null || (lastEndIdx > Model.MatchingResult.Value.ChildNodesCount && lastEndIdx > (endIdxValue))) {
+    	if (Model.CustomQueryResult.Value == null || (lastEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && lastEndIdx > (endIdxValue))) {
     		Model.StartIndex.Value = (Int32)Model.SearchCriteria.Value.StartIdx.Value + 1;
     		Model.EndIndex.Value = (Int32)lastEndIdx + 1;
     		
-    		PerformSearch(ModelStorageEnabled);
+    		PerformCustomSearch();
     	}
       
-      RefreshMatchingResultsGrid( Model.PageNumber.Value.Value);
+      RefreshCustomSearchGrid( Model.PageNumber.Value.Value);
       return new EmptyResult();
     }
 
