@@ -1174,8 +1174,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
         /// <summary>
         /// Nulling every element field makes the next Initialize call rebuild the whole tree,
-        /// because each Initialize method does work only when its field is null. The grid field and
-        /// the breadcrumb are not reset here.
+        /// because each Initialize method does work only when its field is null. The breadcrumb is
+        /// not reset here.
         /// </summary>
         protected virtual void CleanElements() {
             this._frmMainForm = null;
@@ -1209,6 +1209,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             this._txaHTMLCode = null;
             this._fdsEmailAlertGroupFieldSet = null;
             this._divAlertGroupDiv = null;
+            this._grdGridEmailAlertGroup = null;
             this._divBottomToolbarDiv = null;
             this._divBottomToolbarDivTbToolBarPlaceholder = null;
             this._divBottomToolbarDivTbToolBarPlaceholderBtnSendSampleButton = null;
