@@ -1681,10 +1681,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                                     Model.AddValidationMessages(node.ValidationMessages);
                                 }
                         }
-                        // Reached only when model validation passed. If it failed, Model.IsValid
-                        // is left as it was before validation.
-                        Model.IsValid = !hasErrors;
                     }
+                    // Set from the model and node validation results together.
+                    Model.IsValid = !hasErrors;
                 }
             }
 
