@@ -193,9 +193,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
 			   _deleteVersionDate = null;
 			}
 
-			// Without model storage the model is not rebuilt here, so the query-string arguments
-			// stored above are only applied when storage is enabled.
-			if (this.ModelStorageEnabled)
+			// The model is rebuilt here when storage is enabled or when no model exists yet, so
+			// the query-string arguments stored above are applied to it.
+			if (this.ModelStorageEnabled || Model == null)
 			{
 				this.BeforeModelInstanciation();
 				// If no perspective is given, the perspective value 1 is used.
