@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(hasAnyParameters?'?':'&');
-               sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+               sb.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				hasAnyParameters = false;
             }
             // Paging and display settings sit on the model itself, not on the search criteria, so
@@ -102,25 +102,25 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if(Model.SearchCriteria.HasValue && ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
             {
                 sb.Append(hasAnyParameters?'?':'&');
-               sb.AppendFormat("{0}={1}", "Name", ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name);
+               sb.AppendFormat("{0}={1}", "Name", Uri.EscapeDataString(Convert.ToString(((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name)));
 				hasAnyParameters = false;
             }
             if(Model.SearchCriteria.HasValue && ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
             {
                 sb.Append(hasAnyParameters?'?':'&');
-               sb.AppendFormat("{0}={1}", "Description", ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+               sb.AppendFormat("{0}={1}", "Description", Uri.EscapeDataString(Convert.ToString(((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
 				hasAnyParameters = false;
             }
             if(Model.SearchCriteria.HasValue && ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).HTMLCode.HasValue)
             {
                 sb.Append(hasAnyParameters?'?':'&');
-               sb.AppendFormat("{0}={1}", "HTMLCode", ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).HTMLCode);
+               sb.AppendFormat("{0}={1}", "HTMLCode", Uri.EscapeDataString(Convert.ToString(((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).HTMLCode)));
 				hasAnyParameters = false;
             }
             if(Model.SearchCriteria.HasValue && ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Language.HasValue)
             {
                 sb.Append(hasAnyParameters?'?':'&');
-               sb.AppendFormat("{0}={1}", "Language", ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Language);
+               sb.AppendFormat("{0}={1}", "Language", Uri.EscapeDataString(Convert.ToString(((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Language)));
 				hasAnyParameters = false;
             }
             if(Model.SearchCriteria.HasValue && ((EmailTemplateIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDate.HasValue)
