@@ -375,8 +375,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         /// <returns></returns>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {            
-            // A null flag stays null. Otherwise the flag is inverted.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? null : !Model.DisplayAdvancedParams.Value;                                
+            // A null flag counts as false, so it becomes true. Otherwise the flag is inverted.
+            Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);                                
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // The flag is read after the toggle above, so the widget shows the advanced panel
             // exactly when the model now says it should.
