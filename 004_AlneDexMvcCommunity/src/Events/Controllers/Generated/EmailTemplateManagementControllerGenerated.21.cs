@@ -102,9 +102,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
     protected virtual ActionResult ToggleAdvancedSearchInternal()
     {
-      // Throws if DisplayAdvancedParams has never been set, since the nullable is negated and then
-      // read with .Value.
-      Model.DisplayAdvancedParams.Value = !Model.DisplayAdvancedParams.Value;
+      // A null flag counts as false, so it becomes true. Otherwise the flag is inverted.
+      Model.DisplayAdvancedParams.Value = !(Model.DisplayAdvancedParams.Value ?? false);
       InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 
       _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
