@@ -51,7 +51,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				viewElement.ColumnDefinitions = 
 				new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
 				viewElement.RowData = 
-				new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				new CustomList<QueryResultRowModel>(object.ReferenceEquals(Model.CustomQueryResult.Value, null)
+					? Enumerable.Empty<QueryResultRowModel>()
+					: Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				// Must be assigned before the paginators below, which receive this field as their
 				// grid.
 				currentUiController._grdCustomQueryResultGrid = viewElement;
