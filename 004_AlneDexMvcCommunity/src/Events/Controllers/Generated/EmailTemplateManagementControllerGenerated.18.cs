@@ -96,7 +96,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // field leaves its key out of the link entirely rather than writing an empty
                 // value.
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sbResult.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 addedFirst = false;
             }
 
@@ -156,7 +156,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sbResult.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 addedFirst = false;
             }
 
@@ -164,7 +164,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                sbResult.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 addedFirst = false;
             }
 
@@ -172,7 +172,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.HTMLCode.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("HTMLCode={0}", Model.SearchCriteria.Value.HTMLCode);
+                sbResult.AppendFormat("HTMLCode={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.HTMLCode)));
                 addedFirst = false;
             }
 
@@ -180,7 +180,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.Language.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("Language={0}", Model.SearchCriteria.Value.Language);
+                sbResult.AppendFormat("Language={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Language)));
                 addedFirst = false;
             }
 
@@ -188,7 +188,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.CreateDate.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("CreateDate={0}", Model.SearchCriteria.Value.CreateDate);
+                sbResult.AppendFormat("CreateDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreateDate)));
                 addedFirst = false;
             }
 
@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 && Model.SearchCriteria.Value.VersionDate.HasValue)
             {
                 sbResult.Append(addedFirst ? '?' : '&');
-                sbResult.AppendFormat("VersionDate={0}", Model.SearchCriteria.Value.VersionDate);
+                sbResult.AppendFormat("VersionDate={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.VersionDate)));
                 addedFirst = false;
             }
 
