@@ -275,8 +275,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         }
 
         /// <summary>
-        /// Checks MatchingResult and runs PerformSearch rather than the custom search, so it
-        /// refetches on the same rules as ResultListGoToPageInternal.
+        /// Checks CustomQueryResult and runs the custom search, so it refetches on the same rules
+        /// as ResultListGoToPageInternal.
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
@@ -284,14 +284,14 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
             int DefaultPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > DefaultPageSize))
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > DefaultPageSize))
             {
                 Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int) endIdx + 1;
-                PerformSearch(ModelStorageEnabled); 
+                PerformCustomSearch(); 
             }
 
-            RefreshMatchingResultsGrid((Int32) Model.PageNumber.Value);
+            RefreshCustomSearchGrid((Int32) Model.PageNumber.Value);
 
             return new EmptyResult();
         }
