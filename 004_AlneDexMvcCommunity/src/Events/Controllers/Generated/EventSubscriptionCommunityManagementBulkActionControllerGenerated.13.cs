@@ -49,9 +49,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			// Registers the shared state screen code once per request, so the translated state
 			// labels are included however many rows call this.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-			// The screen code is built from the state value, so a row with no state still reaches
-			// State.Value here before the guard on the next lines is applied.
-			MVCViewSpan element = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+			// The screen code is built from the state value when the row and its state have one;
+			// otherwise only the shared prefix is used.
+			MVCViewSpan element = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
 			{
 				Controller = this,
 				Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
