@@ -199,6 +199,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             // yet; ProcessActivateBoundArguments copies them into the model after it is built, so
             // any argument added to the signature needs both a field and a copy step there.
             _currentPerspective = perspective;
+            _currentInitAction = currentInitAction;
             _activateAllWords2Search = allWords2Search;         
             _activatePageNumber = pageNumber;
             _activateStartIdx = startIdx;
