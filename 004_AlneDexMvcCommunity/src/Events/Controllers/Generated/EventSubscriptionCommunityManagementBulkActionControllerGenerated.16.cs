@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(anyExtraParamatersToConcact ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 anyExtraParamatersToConcact = false;
             }
             // The paging values come from the model itself rather than from SearchCriteria, so
@@ -110,19 +110,19 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLink.Append(anyExtraParamatersToConcact ? '?' : '&');
-                hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 anyExtraParamatersToConcact = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventName.HasValue)
             {
                 hyperLink.Append(anyExtraParamatersToConcact ? '?' : '&');
-                hyperLink.AppendFormat("EventName={0}", Model.SearchCriteria.Value.EventName);
+                hyperLink.AppendFormat("EventName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EventName)));
                 anyExtraParamatersToConcact = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperLink.Append(anyExtraParamatersToConcact ? '?' : '&');
-                hyperLink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                hyperLink.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 anyExtraParamatersToConcact = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobType.HasValue)
