@@ -66,8 +66,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         /// Builds the relative deactivate link. Perspective always comes first, followed by each
         /// set search, paging and filter value in a fixed order, for example
         /// "Events/EventSubscriptionCommunityManagementBulkAction/Deactivate?Perspective=P&amp;PageNumber=2&amp;Name=N"
-        /// when only PageNumber and Name are set. Values are written as formatted, with no URL
-        /// encoding applied here.
+        /// when only PageNumber and Name are set. Free-text values are URL-encoded; the others are
+        /// written as formatted.
         /// </summary>
         protected virtual string GetDeactivateHyperLink()
         {
@@ -86,7 +86,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 builder.Append(flag ? '?' : '&');
-                builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 flag = false;
             }
             // An unset value is left out entirely instead of being sent empty, so the receiving
@@ -138,19 +138,19 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
             {
                 builder.Append(flag ? '?' : '&');
-                builder.AppendFormat("Name={0}", ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Name);
+                builder.AppendFormat("Name={0}", HttpUtility.UrlEncode(System.Convert.ToString(((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Name)));
                 flag = false;
             }
             if (Model.SearchCriteria.HasValue && ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).EventName.HasValue)
             {
                 builder.Append(flag ? '?' : '&');
-                builder.AppendFormat("EventName={0}", ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).EventName);
+                builder.AppendFormat("EventName={0}", HttpUtility.UrlEncode(System.Convert.ToString(((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).EventName)));
                 flag = false;
             }
             if (Model.SearchCriteria.HasValue && ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
             {
                 builder.Append(flag ? '?' : '&');
-                builder.AppendFormat("Description={0}", ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+                builder.AppendFormat("Description={0}", HttpUtility.UrlEncode(System.Convert.ToString(((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
                 flag = false;
             }
             if (Model.SearchCriteria.HasValue && ((EventSubscriptionIndexedSearchCommunityQueryParametersModelGenerated)Model.SearchCriteria.Value).JobType.HasValue)
