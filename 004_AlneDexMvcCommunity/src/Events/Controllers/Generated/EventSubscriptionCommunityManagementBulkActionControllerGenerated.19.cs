@@ -56,7 +56,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				}
 				// AppendFormat writes each value through its ToString, so dates and enums appear
 				// in the current culture's text form.
-				strBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				strBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.AllWords2Search)));
 			}
 			
 			// PageNumber sits on the model itself, not on SearchCriteria, so it is emitted even
@@ -171,7 +171,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					strBuilder.Append("?");
 					nextSeparatorIsAnd = true;
 				}
-				strBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				strBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.Name)));
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventName.HasValue)
@@ -185,7 +185,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					strBuilder.Append("?");
 					nextSeparatorIsAnd = true;
 				}
-				strBuilder.AppendFormat("EventName={0}", Model.SearchCriteria.Value.EventName);
+				strBuilder.AppendFormat("EventName={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.EventName)));
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
@@ -199,7 +199,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					strBuilder.Append("?");
 					nextSeparatorIsAnd = true;
 				}
-				strBuilder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				strBuilder.AppendFormat("Description={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.Description)));
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobType.HasValue)
@@ -229,7 +229,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					strBuilder.Append("?");
 					nextSeparatorIsAnd = true;
 				}
-				strBuilder.AppendFormat("BeginDate={0}", Model.SearchCriteria.Value.BeginDate);
+				strBuilder.AppendFormat("BeginDate={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.BeginDate)));
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDate.HasValue)
@@ -243,7 +243,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 					strBuilder.Append("?");
 					nextSeparatorIsAnd = true;
 				}
-				strBuilder.AppendFormat("EndDate={0}", Model.SearchCriteria.Value.EndDate);
+				strBuilder.AppendFormat("EndDate={0}", HttpUtility.UrlEncode(string.Format("{0}", Model.SearchCriteria.Value.EndDate)));
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
