@@ -352,6 +352,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 			RefreshMatchingResultsGrid(0);
 			// hide quick search, show advanced search
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			// Update the search filter
+			UpdateSearchWidget();
+
+			WriteFieldsPartial();
 
 			return new EmptyResult();
 		}
