@@ -89,10 +89,9 @@ if (item.HasValue && !ReferenceEquals(item.Value.EndDate, null) && item.Value.En
             // duplicates.
             this.IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
 
-            // The resource key is built from the state's value before the HasValue checks below,
-            // so this line reads item.Value.State.Value even for a row without a value or a state;
-            // the null checks on the next statement do not protect it.
-            var retval_MatchingResultState = new MVCViewSpan(@"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            // The resource key is built from the state's value; rows without a value or a state
+            // get the bare BaseState prefix.
+            var retval_MatchingResultState = new MVCViewSpan(@"CommonLibrary.Common.BaseState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
 {
    Controller = this, Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList), ValueNode = () => item.Value.State, ParentElement = stateColColumn
 };
