@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                     HelpText = helpTextOrTitleValueWrapper,
                     Title = helpTextOrTitleValueWrapper,
                     ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value?.Select(vn => vn.Value) ?? Enumerable.Empty<QueryResultRowModel>())
                 };
                 // Stored in the field before paging is set up, because both paginators and the
                 // paging-style link are attached through _grdCustomQueryResultGrid.
