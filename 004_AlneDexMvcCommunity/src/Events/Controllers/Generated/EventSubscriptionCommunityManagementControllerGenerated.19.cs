@@ -90,9 +90,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // For example, with Active and page 2 the result is
                 // "Events/EventSubscriptionCommunityManagement/Index?Perspective=Active&PageNumber=2".
                 hyperlinkTagFullQueryString.Append(firstParameter == true ? '?' : '&'); 
-                // The value goes in through its default string formatting with no escaping applied
-                // here.
-                hyperlinkTagFullQueryString.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                // The value goes in through its default string formatting and is then URL-encoded.
+                hyperlinkTagFullQueryString.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 firstParameter = false;    
             }
             if (Model.PageNumber.HasValue)
@@ -140,19 +139,19 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperlinkTagFullQueryString.Append(firstParameter == true ? '?' : '&'); 
-                hyperlinkTagFullQueryString.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperlinkTagFullQueryString.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 firstParameter = false;    
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventName.HasValue)
             {
                 hyperlinkTagFullQueryString.Append(firstParameter == true ? '?' : '&'); 
-                hyperlinkTagFullQueryString.AppendFormat("EventName={0}", Model.SearchCriteria.Value.EventName);
+                hyperlinkTagFullQueryString.AppendFormat("EventName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EventName)));
                 firstParameter = false;    
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperlinkTagFullQueryString.Append(firstParameter == true ? '?' : '&'); 
-                hyperlinkTagFullQueryString.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                hyperlinkTagFullQueryString.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 firstParameter = false;    
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobType.HasValue)
