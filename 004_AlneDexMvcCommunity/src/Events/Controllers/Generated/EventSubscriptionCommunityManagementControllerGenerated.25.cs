@@ -225,17 +225,17 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             long? pageStart = this.Model.SearchCriteria.Value.EndIdx.Value;
 			int pageEnd = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : System.Int32.Parse( System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"] );
 
-			if ((this.Model.MatchingResult.Value == null) ||
-				((pageStart > this.Model.MatchingResult.Value.ChildNodesCount) &&
+			if ((this.Model.CustomQueryResult.Value == null) ||
+				((pageStart > this.Model.CustomQueryResult.Value.ChildNodesCount) &&
 				(pageStart > pageEnd)))
 			{
 				this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
 				this.Model.EndIndex.Value = (int)pageStart + 1;
 
-        		this.PerformSearch( this.ModelStorageEnabled );
+        		this.PerformCustomSearch();
 			}
 
-			this.RefreshMatchingResultsGrid( this.Model.PageNumber.Value.Value );
+			this.RefreshCustomSearchGrid( this.Model.PageNumber.Value.Value );
 
 			return new EmptyResult();
         }
