@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Events.Models
     /// touching the generated file.
     /// </summary>
     [Serializable]
-    public class GetEmailTemplateGetHtmlCodeByIdQueryResultSetModelValidator : GetEmailTemplateGetHtmlCodeByIdQueryResultSetModelValidatorGenerated
+    public partial class GetEmailTemplateGetHtmlCodeByIdQueryResultSetModelValidator : GetEmailTemplateGetHtmlCodeByIdQueryResultSetModelValidatorGenerated
     {
     }
 }
