@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isGetArgumentPresent ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isGetArgumentPresent = false;
             }
             if (Model.PageNumber.HasValue)
@@ -92,19 +92,19 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PageId.HasValue)
             {
                 sb.Append(isGetArgumentPresent ? '?' : '&');
-                sb.AppendFormat("PageId={0}", Model.SearchCriteria.Value.PageId);
+                sb.AppendFormat("PageId={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PageId)));
                 isGetArgumentPresent = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PageTitle.HasValue)
             {
                 sb.Append(isGetArgumentPresent ? '?' : '&');
-                sb.AppendFormat("PageTitle={0}", Model.SearchCriteria.Value.PageTitle);
+                sb.AppendFormat("PageTitle={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PageTitle)));
                 isGetArgumentPresent = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UrlForWiki.HasValue)
             {
                 sb.Append(isGetArgumentPresent ? '?' : '&');
-                sb.AppendFormat("UrlForWiki={0}", Model.SearchCriteria.Value.UrlForWiki);
+                sb.AppendFormat("UrlForWiki={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.UrlForWiki)));
                 isGetArgumentPresent = false;
             }
             return sb.ToString();
