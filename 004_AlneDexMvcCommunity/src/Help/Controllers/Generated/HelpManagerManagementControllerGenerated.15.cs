@@ -105,14 +105,14 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 		//Its a command link
 			builder.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
 		// Each optional part below is added only when its wrapper has a value, so absent criteria
-		// leave no empty key in the link. Values are formatted as they are, without URL encoding.
+		// leave no empty key in the link. Text values are URL encoded; the others are formatted as they are.
 		bool isFirstParameter = false;
 		// SearchCriteria is checked before its members so a missing criteria block skips all its
 		// fields.
 		if (Model.SearchCriteria.HasValue == true && Model.SearchCriteria.Value.AllWords2Search.HasValue == true)
 		{
 			builder.Append(isFirstParameter ? '?' : '&');
-			builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 			isFirstParameter = false;
 		}
 		if (Model.PageNumber.HasValue == true)
@@ -160,19 +160,19 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 		if (Model.SearchCriteria.HasValue == true && Model.SearchCriteria.Value.PageId.HasValue == true)
 		{
 			builder.Append(isFirstParameter ? '?' : '&');
-			builder.AppendFormat("PageId={0}", Model.SearchCriteria.Value.PageId);
+			builder.AppendFormat("PageId={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PageId.Value));
 			isFirstParameter = false;
 		}
 		if (Model.SearchCriteria.HasValue == true && Model.SearchCriteria.Value.PageTitle.HasValue == true)
 		{
 			builder.Append(isFirstParameter ? '?' : '&');
-			builder.AppendFormat("PageTitle={0}", Model.SearchCriteria.Value.PageTitle);
+			builder.AppendFormat("PageTitle={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PageTitle.Value));
 			isFirstParameter = false;
 		}
 		if (Model.SearchCriteria.HasValue == true && Model.SearchCriteria.Value.UrlForWiki.HasValue == true)
 		{
 			builder.Append(isFirstParameter ? '?' : '&');
-			builder.AppendFormat("UrlForWiki={0}", Model.SearchCriteria.Value.UrlForWiki);
+			builder.AppendFormat("UrlForWiki={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.UrlForWiki.Value));
 			isFirstParameter = false;
 		}
 
