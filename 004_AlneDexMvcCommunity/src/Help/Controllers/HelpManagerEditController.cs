@@ -12,9 +12,12 @@ namespace AlneDex.Mvc.Community.Help.Controllers
 {
     public class HelpManagerEditController : HelpManagerEditControllerGenerated
     {
+        private bool saveRefused;
+
         protected override ActionResult SaveInternal(FormCollection frmData)
         {
             HelpManagerSearchResponseMessage searchResult;
+            saveRefused = false;
 
             using (HelpServiceClient serviceClient = new HelpServiceClient())
             {
@@ -43,6 +46,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers
             }
             else
             {
+                saveRefused = true;
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommunitySentences.HelpMessages.HelpManagerPageIdAlreadyExists.Value);
                 // Returns before persisting and before any success message, so the panel shows
                 // only the error.
@@ -74,6 +78,10 @@ namespace AlneDex.Mvc.Community.Help.Controllers
         protected override ActionResult SaveAndReturnInternal(FormCollection frmData)
         {
             SaveInternal(frmData);
+            if (saveRefused)
+            {
+                return new EmptyResult();
+            }
 
             using (HtmlTextWriter strWriter = CreateHtmlTextWriter())
             {
