@@ -389,7 +389,7 @@ namespace AlneDex.Mvc.Community.Helpers
             {
                 for (int i = 0; i < numberOfUserNamesToRetrieve; i++)
                 {
-                    int index = randomIndex.Next(0, listOfUsernames.Count - 1);
+                    int index = randomIndex.Next(0, listOfUsernames.Count);
                     UserAccessModelValueNode randUser = new UserAccessModelValueNode();
                     randUser.Value = new UserAccessModel();
                     randUser.Value.UserName.Value = listOfUsernames[index];
