@@ -241,10 +241,9 @@ namespace AlneDex.Mvc.Community.Interests.Models.Generated
 				clone.InterestBuyersIds.Value = new NodeBase<Int64ValueNode>();
 				foreach(Int64ValueNode child in this.InterestBuyersIds.Value)
 				{
-					// The buyer id nodes are added as they are, not copied, so the clone's list
-					// holds the same Int64ValueNode instances as this model and a change made
-					// through one list shows in the other.
-					clone.InterestBuyersIds.Value.AddChildNode(child);
+					// Each buyer id is copied into a new node, so the two models never share
+					// buyer id instances.
+					clone.InterestBuyersIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
 				}
 			}
 			if(this.ManuallyIntroducedCategories.HasValue && this.ManuallyIntroducedCategories.Value.ChildNodesCount > 0)
