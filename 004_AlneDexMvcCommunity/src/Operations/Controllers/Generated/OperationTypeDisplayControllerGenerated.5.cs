@@ -422,7 +422,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 					ParentElement				= this._fdsBOGeneralInformationP2GenTblHeaderTableTrRow2TdCell2,
 					HelpText					= textValueWrapper,
 					Title						= textValueWrapper,
-																	Value						= new StringValueWrapper(this.Model.OperationTypeToDisplay.Value.Name.GetValueFromCulture(true)),
+																	Value						= (this.Model.OperationTypeToDisplay.HasValue && this.Model.OperationTypeToDisplay.Value.Name != null) ? new StringValueWrapper(this.Model.OperationTypeToDisplay.Value.Name.GetValueFromCulture(true)) : new StringValueWrapper(string.Empty),
 															MaxLength					= 70					};
 				// The Name node is linked only when the operation type is present, Name is
 				// non-null and the node is enabled. The cast throws if Name is not a
