@@ -123,10 +123,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                 tmpInitializedControl.ParentElement = this._fdsBOGeneralInformationP2GenTblHeaderTableTrRow3TdCell2;
                 tmpInitializedControl.HelpText = tmpStringValueWrapper;
                 tmpInitializedControl.Title = tmpStringValueWrapper;
-                // Unlike ValueNode, the initial Value is read right away; this line dereferences
-                // OperationTypeToDisplay.Value and Description before the HasValue and null checks
-                // below, so those checks do not guard it.
-                tmpInitializedControl.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.OperationTypeToDisplay.Value.Description.GetValueFromCulture(true));
+                // Unlike ValueNode, the initial Value is read right away, so it checks HasValue and
+                // Description itself and falls back to an empty string when either is missing.
+                tmpInitializedControl.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((this.Model.OperationTypeToDisplay.HasValue && (this.Model.OperationTypeToDisplay.Value.Description != null)) ? this.Model.OperationTypeToDisplay.Value.Description.GetValueFromCulture(true) : string.Empty));
                 // Entries are capped at 300 characters.
                 tmpInitializedControl.MaxLength = 300;
                 tmpController._txtDescriptionGen = tmpInitializedControl;
