@@ -210,8 +210,8 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			// The "sort" argument is appended after the column is built, because it depends on the
 			// current order. It joins the field prefix with the result of SwapSortOrder for the
 			// current order parameter, so clicking the header sends the swapped direction. The
-			// reference column uses the prefix "Code" rather than "Reference".
-			referenceColOrderByTrigger.Arguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Code" + SwapSortOrder<OperationTypeSearchOrderParamDataContract>(Model.SearchCriteria.Value.OrderParam.Value) } });
+			// reference column uses the prefix "Reference".
+			referenceColOrderByTrigger.Arguments.Add(new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Reference" + SwapSortOrder<OperationTypeSearchOrderParamDataContract>(Model.SearchCriteria.Value.OrderParam.Value) } });
 			// The button class reflects the current order: ascending, descending, or neutral when
 			// the grid is sorted by some other column.
 			if ( Model.SearchCriteria.Value.OrderParam.Value == OperationTypeSearchOrderParamDataContract.ReferenceAsc )
