@@ -108,10 +108,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
             // The screen code must be registered before the span is built, since the span's label
             // key is composed from that code plus the state value.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // Unlike the reference and name cells, the label key dereferences
-            // item.Value.State.Value before any HasValue check, so a row whose value or state is
-            // empty fails here rather than rendering a blank cell.
-            MVCViewSpan vEle = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString()) { Controller = this, Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultState_{rowIdxResultList}", ValueNode = () => item.Value.State, ParentElement = activationStateColColumn, Text = (item.HasValue && item.Value.State.HasValue) ? item.Value.State : null };
+            // The label key is built only when the row and its state have a value; otherwise,
+            // like the reference and name cells, the span gets no label key and renders blank.
+            MVCViewSpan vEle = new MVCViewSpan((item.HasValue && item.Value.State.HasValue) ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : (string)null) { Controller = this, Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultState_{rowIdxResultList}", ValueNode = () => item.Value.State, ParentElement = activationStateColColumn, Text = (item.HasValue && item.Value.State.HasValue) ? item.Value.State : null };
             var vStringFormatValueWrapper = vEle.Text as StringFormatValueWrapper;
             if (vStringFormatValueWrapper != null) {
                 var vStringTokenJSObjects = new List<object>();
