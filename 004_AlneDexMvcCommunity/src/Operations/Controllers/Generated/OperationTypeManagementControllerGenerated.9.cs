@@ -160,10 +160,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
             // "CommonLibrary.Common.BaseState.<value>" key used for this span.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
 
-            // The resource key is built from item.Value.State before any HasValue check, unlike
-            // the Text assignment below; a row whose State node has no value fails here rather
-            // than rendering an empty cell.
-            MVCViewSpan stateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            // The resource key is built only when the row and its State node have a value, as
+            // the Text assignment below checks; otherwise the span gets no key and renders empty.
+            MVCViewSpan stateElement = new MVCViewSpan((item.HasValue && item.Value.State.HasValue) ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : (string)null)
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultState_{0}", (object)rowIdxResultList),
@@ -174,8 +173,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                 ParentElement = activationStateColColumn,
             };
 
-            // Same null fallback for the state text, but it comes after the constructor above has
-            // already read State.Value.
+            // Same null fallback for the state text.
             stateElement.Text = (IValueWrapper<string>)(item.HasValue && item.Value.State.HasValue ? item.Value.State : null);
 
             if (stateElement.Text is StringFormatValueWrapper)
