@@ -256,7 +256,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
             // individual field have a value. Absent filters are left out of the link entirely.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 	res.Append(isFirst ? '?' : '&');
-            	    res.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+            	    res.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
             	    isFirst = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -296,12 +296,12 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue) {
                 	res.Append(isFirst ? '?' : '&');
-            	    res.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+            	    res.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Reference.ToString()));
             	    isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
                 	res.Append(isFirst ? '?' : '&');
-            	    res.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+            	    res.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
             	    isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) {
