@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 				// The flag is only ever false here and in each block below, so every criterion is
 				// joined with '&' after the Perspective parameter.
 				tmpActionSBuilder.Append(firstHasBeenAdded ? '?' : '&');
-				tmpActionSBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				tmpActionSBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				firstHasBeenAdded = false;
 			}
 			if (this.Model.PageNumber.HasValue)
@@ -108,13 +108,13 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				tmpActionSBuilder.Append(firstHasBeenAdded ? '?' : '&');
-				tmpActionSBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+				tmpActionSBuilder.AppendFormat("Reference={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Reference.ToString()));
 				firstHasBeenAdded = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
 			{
 				tmpActionSBuilder.Append(firstHasBeenAdded ? '?' : '&');
-				tmpActionSBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+				tmpActionSBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Name.ToString()));
 				firstHasBeenAdded = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
