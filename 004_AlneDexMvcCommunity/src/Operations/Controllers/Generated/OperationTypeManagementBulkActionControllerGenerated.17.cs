@@ -303,9 +303,9 @@ resultListGoToPageResult = ResultListGoToPageInternal();
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(startsWithQuestionMark ? '?' : '&');
-                // Values are written through their ToString form without escaping, so text in
-                // AllWords2Search, Reference or Name goes into the link exactly as entered.
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                // Values are written through their ToString form. Text in AllWords2Search,
+                // Reference or Name is escaped so it stays within its own parameter.
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search) ?? string.Empty));
                 startsWithQuestionMark = false;
             }
             if (Model.PageNumber.HasValue)
@@ -353,13 +353,13 @@ resultListGoToPageResult = ResultListGoToPageInternal();
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 sb.Append(startsWithQuestionMark ? '?' : '&');
-                sb.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                sb.AppendFormat("Reference={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Reference) ?? string.Empty));
                 startsWithQuestionMark = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(startsWithQuestionMark ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name) ?? string.Empty));
                 startsWithQuestionMark = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
