@@ -155,7 +155,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                     HelpText = textValue, 
                     Title = textValue, 
                     ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
                 };
                 // The grid gets paginators and a paging style link only when a result value
                 // exists. Otherwise it has neither.
