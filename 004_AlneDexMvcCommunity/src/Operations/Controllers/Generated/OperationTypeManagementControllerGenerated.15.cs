@@ -42,9 +42,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
          if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
          {
             hyperlink.Append(isStartUrlParam ? '?' : '&');
-            // Values go in as their formatted text with no URL encoding. Search text containing
-            // '&', '=' or '#' is carried into the link exactly as typed.
-            hyperlink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+            // Free-text values are URL encoded, so search text containing '&', '=' or '#' is
+            // carried into the link as a single value.
+            hyperlink.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
             isStartUrlParam = false;
          }
          if (this.Model.PageNumber.HasValue)
@@ -96,13 +96,13 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
          if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
          {
             hyperlink.Append(isStartUrlParam ? '?' : '&');
-            hyperlink.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+            hyperlink.AppendFormat("Reference={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
             isStartUrlParam = false;
          }
          if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
          {
             hyperlink.Append(isStartUrlParam ? '?' : '&');
-            hyperlink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+            hyperlink.AppendFormat("Name={0}", System.Uri.EscapeDataString(System.Convert.ToString(this.Model.SearchCriteria.Value.Name)));
             isStartUrlParam = false;
          }
          if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
