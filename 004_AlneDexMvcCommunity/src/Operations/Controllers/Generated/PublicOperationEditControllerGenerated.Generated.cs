@@ -131,7 +131,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
         public virtual MVCViewSpan InitializePOLocationAutoCompleteLocationItemStreetAddressElement(MVCViewElement parent, Mvc.Community.Common.Models.LocationModelValueNode item, int rowIdxAutoCompleteLocation) {
             MVCViewSpan result = new MVCViewSpan() {
                     Controller = this,
-                    Id = string.Format(@"lkpPOLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation),
+                    Id = string.Format(@"lkpPOLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation),
                     ValueNode = () => {
                             return item.Value.StreetAddress;
                         },
@@ -153,7 +153,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
             if ((item.HasValue && (null != item.Value.StreetAddress))) {
                 if (item.Value.StreetAddress.IsEnabled) {
                     MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.StreetAddress);
-                    nodeIdentifier.Name = string.Format(@"lkpPOLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation);
+                    nodeIdentifier.Name = string.Format(@"lkpPOLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation);
                     item.Value.StreetAddress.NodeId = nodeIdentifier;
                 }
             }
