@@ -68,7 +68,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         {
             // ValueNode is a lambda, so item.Value is read when the framework calls it, not here.
             MVCViewSpan _result = new MVCViewSpan(null)
-            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode",rowIdxAutoCompleteLocation),ValueNode=() =>{return item.Value.Code;},ParentElement= parent};
+            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode_{0}",rowIdxAutoCompleteLocation),ValueNode=() =>{return item.Value.Code;},ParentElement= parent};
             // Text stays null unless the item has a value and its Code has a value, so an empty
             // entry renders no code text.
             _result.Text= item.HasValue && item.Value.Code.HasValue? item.Value.Code:null;
@@ -91,7 +91,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             if (item.HasValue && item.Value.Code!=null && item.Value.Code.IsEnabled)
             {
                 MVCViewElementNodeIdentifier _valueNodeID=new MVCViewElementNodeIdentifier(item.Value.Code);
-                _valueNodeID.Name=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode",rowIdxAutoCompleteLocation);
+                _valueNodeID.Name=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode_{0}",rowIdxAutoCompleteLocation);
                 item.Value.Code.NodeId=_valueNodeID;
             }
             return _result;
@@ -102,7 +102,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         public virtual MVCViewSpan InitializeLocationAutoCompleteLocationLocationSeparatorElement(MVCViewElement parent, LocationRefDataModelValueNode item, int rowIdxAutoCompleteLocation)
         {
             MVCViewSpan _result = new MVCViewSpan(null)
-            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnLocationSeparator",rowIdxAutoCompleteLocation),ParentElement= parent};
+            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnLocationSeparator_{0}",rowIdxAutoCompleteLocation),ParentElement= parent};
             // The separator does not depend on the item, so this span has no ValueNode and no node
             // id.
             _result.Text= new StringValueWrapper(" - ");
@@ -124,7 +124,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
         public virtual MVCViewSpan InitializeLocationAutoCompleteLocationItemLocationNameElement(MVCViewElement parent, LocationRefDataModelValueNode item, int rowIdxAutoCompleteLocation)
         {
             MVCViewSpan _result = new MVCViewSpan(null)
-            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName",rowIdxAutoCompleteLocation),ValueNode=() =>{return item.Value.Description;},ParentElement= parent};
+            {Controller=this,Id=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName_{0}",rowIdxAutoCompleteLocation),ValueNode=() =>{return item.Value.Description;},ParentElement= parent};
             // Text stays null unless the item has a value and its Description has a value.
             _result.Text= item.HasValue && item.Value.Description.HasValue? item.Value.Description:null;
             if (_result.Text is StringFormatValueWrapper)
@@ -141,7 +141,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
             if (item.HasValue && item.Value.Description!=null && item.Value.Description.IsEnabled)
             {
                 MVCViewElementNodeIdentifier _valueNodeID=new MVCViewElementNodeIdentifier(item.Value.Description);
-                _valueNodeID.Name=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName",rowIdxAutoCompleteLocation);
+                _valueNodeID.Name=string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName_{0}",rowIdxAutoCompleteLocation);
                 item.Value.Description.NodeId=_valueNodeID;
             }
             return _result;
