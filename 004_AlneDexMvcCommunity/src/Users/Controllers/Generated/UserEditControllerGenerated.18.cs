@@ -151,7 +151,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             MVCViewSpan spnautocompletelocationitemlocationcode = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation),
                 ValueNode = () => { return item.Value.Code; },
                 ParentElement = parent,
                 Text = (item.HasValue && item.Value.Code.HasValue) ? item.Value.Code : null
@@ -175,7 +175,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
             {
                 MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier((item.Value.Code));
-                id.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation);
+                id.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation);
                 item.Value.Code.NodeId = id;
             }
             return spnautocompletelocationitemlocationcode;
@@ -188,7 +188,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             MVCViewSpan splocationseparator = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnLocationSeparator", rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnLocationSeparator_{0}", rowIdxAutoCompleteLocation),
                 ParentElement = parent,
                 Text = new StringValueWrapper(" - ")
             };
@@ -218,7 +218,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             MVCViewSpan spnautocompletelocationitemlocationname = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation),
                 ValueNode = () => { return item.Value.Description; },
                 ParentElement = parent,
                 Text = (item.HasValue && item.Value.Description.HasValue) ? item.Value.Description : null
@@ -242,7 +242,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
             {
                 MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier((item.Value.Description));
-                id.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation);
+                id.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation);
                 item.Value.Description.NodeId = id;
             }
             return spnautocompletelocationitemlocationname;
