@@ -111,14 +111,16 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
             return new EmptyResult();
         }
         
+        private bool _lastSaveSucceeded;
+        
         /// <summary>
-        /// The perspective moves from Create to Update whatever the save outcome; only a create
+        /// After a successful save the perspective moves from Create to Update; only a create
         /// redirects back to the previous context URL.
         /// </summary>
         protected override ActionResult SaveInternal(FormCollection frmData)
         {
             Save();
-            if (Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Create)
+            if (_lastSaveSucceeded && Model.CurrentPerspective == PublicOperationEditPerspectiveEnum.Create)
             {
                 Model.CurrentPerspective = PublicOperationEditPerspectiveEnum.Update;
                 using (HtmlTextWriter writer = CreateHtmlTextWriter())
@@ -140,6 +142,8 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
                 Model.PublicOperationToSave.Value.ResponsibleUserCode.Value = this.CurrentUserContext.UserCode;
             }
             
+            _lastSaveSucceeded = false;
+            
             using(var client = new OperationsServiceClient())
             {
                 var request = new SavePublicOperationRequestMessage(this.CurrentUserContext);
@@ -156,6 +160,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
                     // was sent.
                     Model.PublicOperationToSave.Value = OperationsModelsAdapter.Transform(Model.PublicOperationToSave.Value, response.SavedPublicOperation);
                     
+                    _lastSaveSucceeded = true;
                     CreateStatusMessage(true);
                 }
                 else
