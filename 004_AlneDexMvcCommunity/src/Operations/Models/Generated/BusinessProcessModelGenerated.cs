@@ -132,9 +132,10 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
 			    bpmodel.MarketsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
 			    foreach(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode node in this.MarketsIds.Value)
 			    {
-			    	// The source's Int64ValueNode instances are added to the new list, not copies
-			    	// of them.
-			    	bpmodel.MarketsIds.Value.AddChildNode(node);
+			    	// Copies of the source's Int64ValueNode instances are added to the new list.
+			    	Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode nodeCopy = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
+			    	nodeCopy.Value = node.Value;
+			    	bpmodel.MarketsIds.Value.AddChildNode(nodeCopy);
 			    }
 			}
 
