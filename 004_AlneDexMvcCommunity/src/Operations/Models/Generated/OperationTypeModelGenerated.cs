@@ -259,13 +259,13 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
             // become an empty container.
             if (this.BusinessProcessesIds.HasValue && this.BusinessProcessesIds.Value.ChildNodesCount > 0)
             {
-                // A new container is built for the clone, but the same Int64ValueNode children are
-                // added to it. The source and the clone then share child node objects, and
-                // AddChildNode may re-parent them.
+                // A new container is built for the clone, and a new Int64ValueNode carrying each
+                // child's value is added to it, so the source and the clone keep separate child
+                // node objects.
                 cloneModel.BusinessProcessesIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode child in this.BusinessProcessesIds.Value)
                 {
-                    cloneModel.BusinessProcessesIds.Value.AddChildNode(child);
+                    cloneModel.BusinessProcessesIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             if (this.MarketsIds.HasValue && this.MarketsIds.Value.ChildNodesCount > 0)
@@ -273,7 +273,7 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
                 cloneModel.MarketsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode child in this.MarketsIds.Value)
                 {
-                    cloneModel.MarketsIds.Value.AddChildNode(child);
+                    cloneModel.MarketsIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             if (this.PortalsIds.HasValue && this.PortalsIds.Value.ChildNodesCount > 0)
@@ -281,7 +281,7 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
                 cloneModel.PortalsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode child in this.PortalsIds.Value)
                 {
-                    cloneModel.PortalsIds.Value.AddChildNode(child);
+                    cloneModel.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             // The Id value is copied into the clone's existing Id node. When markAsNew is true,
