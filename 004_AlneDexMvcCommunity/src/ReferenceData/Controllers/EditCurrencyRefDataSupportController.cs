@@ -201,7 +201,8 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 
             // The stored numeric code is a string and is parsed into an int for the box; a value
             // that is not numeric throws a FormatException.
-            if (Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.HasValue)
+            if (Model.CurrencyRefDataItemBeingEdited.HasValue &&
+                Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.HasValue)
                 _nbxNumericCode.Value = new IntValueWrapper(int.Parse(Model.CurrencyRefDataItemBeingEdited.Value.NumericCode.Value));
 
             // A label and identifier are attached only while the numeric code node exists and is
