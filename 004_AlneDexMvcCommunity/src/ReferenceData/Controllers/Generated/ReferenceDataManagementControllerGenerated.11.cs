@@ -63,7 +63,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
             // The order of these blocks sets the order of the query parameters. It matches the
