@@ -64,10 +64,12 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated {
                             {
                                 return vn.Value;
                             })));
-                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(((vn) => 
-                            {
-                                return vn.Value;
-                            })));
+                if ((this.Model.CustomQueryResult.Value != null)) {
+                    _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(((vn) => 
+                                {
+                                    return vn.Value;
+                                })));
+                }
                 // Paginators and the paging style link are attached only when a result is present.
                 // Without a result the grid has no paginator and no style switch.
                 if ((this.Model.CustomQueryResult.Value != null)) {
