@@ -404,9 +404,8 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
             {
                 switch ( Model.CurrentReferenceDataListType.Value.Value )
                 {
-                    // TimeZone and CommercialTerm do not invalidate their caches here, unlike
-                    // Currency and Culture below, so cached copies of those two lists can stay
-                    // stale after activation.
+                    // Each list type invalidates its cache after the service call, so cached
+                    // copies of the lists pick up the new active state.
                     case ReferenceDataTypeDataContract.TimeZone :
                     {
 	                    using ( CoreServiceClient client = new CoreServiceClient() )
@@ -442,6 +441,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 		                    }
 	                    }
 
+	                    CacheInvalidationManager.InvalidateAllCacheInstances("AlneDex.ReferenceData.Mvc.Client.Helpers.TimeZoneRefDataCache, AlneDex.ReferenceData.Mvc.Client");
 	                    break ;
 
                     }
@@ -515,6 +515,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers
 		                    }
 	                    }
 
+	                    CacheInvalidationManager.InvalidateAllCacheInstances("AlneDex.ReferenceData.Mvc.Client.Helpers.CommercialTermRefDataCache, AlneDex.ReferenceData.Mvc.Client");
 	                    break ;
 
                     }
