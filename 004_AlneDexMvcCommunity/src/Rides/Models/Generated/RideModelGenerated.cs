@@ -325,6 +325,13 @@ namespace AlneDex.Mvc.Community.Rides.Models.Generated
 				cloned.MarkNew();
 				cloned.Id = GenerateRandomId();
 			}
+			if (RideRequests.HasValue && RideRequests.Value.ChildNodesCount > 0)
+			{
+				foreach (var childNode in cloned.RideRequests.Value)
+				{
+					childNode.Value.RideRideRequestsId.Value = cloned.Id.Value;
+				}
+			}
             return cloned;
         }
      }
