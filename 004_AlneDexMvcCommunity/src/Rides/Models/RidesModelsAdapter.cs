@@ -143,14 +143,8 @@ namespace AlneDex.Mvc.Community.Rides.Models
 				model.POOwner.OriginalValue = model.POOwner.Value;
 				model.QuestionaireFileId.Value = dc.QuestionaireFileId;
 				model.QuestionaireFileId.OriginalValue = model.QuestionaireFileId.Value;
-				// RideRequestStatus is the only field copied conditionally: a null status from the
-				// service leaves the model's current value and original value as they were instead
-				// of clearing them.
-				if (dc.RideRequestStatus.HasValue)
-				{
 				model.RideRequestStatus.Value = dc.RideRequestStatus;
 				model.RideRequestStatus.OriginalValue = model.RideRequestStatus.Value;
-				}
 			}
 
 			return model;
