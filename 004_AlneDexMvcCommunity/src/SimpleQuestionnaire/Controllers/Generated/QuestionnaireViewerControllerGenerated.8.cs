@@ -131,9 +131,9 @@ return __returnValue19;
 /// </summary>
 public virtual MVCViewDiv InitializeMultiChoiceMultiOtherTextContainerElement(MVCViewElement parent, QuestionModelValueNode questionsItem, int rowIdxQuestions, QuestionGroupModelValueNode item, int rowIdxQuestionGroups)
 {
-// Visibility depends on whether BinValue has a value at all, not on whether it holds true, so the
-// text container shows once any stored checkbox value exists.
-var __returnValue25 = new MVCViewDiv(){Controller = this, Id = string.Format("divMultiChoiceMultiOtherTextContainer_{0}_{1}",rowIdxQuestionGroups,rowIdxQuestions), IsVisible = new DelegateValueWrapper<bool?>(delegate() { return questionsItem.Value.QuestionAnswer.Value.BinValue.HasValue; }), ParentElement = parent};
+// Visibility depends on BinValue having a value that holds true, so the text container shows only
+// when the stored checkbox value is checked.
+var __returnValue25 = new MVCViewDiv(){Controller = this, Id = string.Format("divMultiChoiceMultiOtherTextContainer_{0}_{1}",rowIdxQuestionGroups,rowIdxQuestions), IsVisible = new DelegateValueWrapper<bool?>(delegate() { return questionsItem.Value.QuestionAnswer.Value.BinValue.HasValue && questionsItem.Value.QuestionAnswer.Value.BinValue.Value.Value; }), ParentElement = parent};
 __returnValue25.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 var __element26 = InitializeMultiChoiceMultiOtherTextElement(__returnValue25, questionsItem, rowIdxQuestions, item, rowIdxQuestionGroups);
 __returnValue25.ChildElements.Add(__element26);
