@@ -431,9 +431,9 @@ false; }
                         }
 			clone.State.Value = State.Value;
                         clone.Market.Value = Market.Value;
-                            // The Id is copied after the answers were added, so any Id the add
-                            // handler wrote from the clone's own default Id remains on the
-                            // answers; with markAsNew the Id is replaced again below.
+                            // The Id is copied after the answers were added, so the answers'
+                            // parent Id is set again below once the clone's Id is final; with
+                            // markAsNew the Id is replaced again below.
                             clone.Id.Value = Id.Value;
                         clone.UniqueIdentifier.Value = UniqueIdentifier.Value;
             if (markAsNew)
@@ -442,6 +442,13 @@ false; }
                 // instead of overwriting the source.
                 clone.MarkNew();
                 clone.Id = GenerateRandomId();
+            }
+            if (clone.QuestionAnswers.HasValue)
+            {
+                foreach (QuestionAnswerModelValueNode childNode in clone.QuestionAnswers.Value)
+                {
+                    childNode.Value.CompanyEvaluationInstanceQuestionAnswersId.Value = clone.Id.Value;
+                }
             }
 
             return clone;
