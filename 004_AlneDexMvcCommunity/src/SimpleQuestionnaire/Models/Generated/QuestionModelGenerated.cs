@@ -494,12 +494,26 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 			objRef.DefaultLanguage.Value = this.DefaultLanguage.Value;
 
             // Cloning as new first copies everything, then marks the copy new and gives it a
-            // random Id. Children already carry the Id they were stamped with earlier, and this is
-            // not rewritten.
+            // random Id. Lines and options are then given the copy's final Id as their parent Id.
             if (markAsNew)
             {
                 objRef.MarkNew();
                 objRef.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+
+            if (objRef.Lines.HasValue)
+            {
+                foreach (QuestionLineModelValueNode item in objRef.Lines.Value)
+                {
+                    item.Value.QuestionLinesId.Value = objRef.Id.Value;
+                }
+            }
+            if (objRef.Options.HasValue)
+            {
+                foreach (QuestionOptionModelValueNode item in objRef.Options.Value)
+                {
+                    item.Value.QuestionOptionsId.Value = objRef.Id.Value;
+                }
             }
 
             return objRef;
