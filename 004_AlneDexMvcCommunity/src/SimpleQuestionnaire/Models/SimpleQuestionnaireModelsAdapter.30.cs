@@ -118,8 +118,12 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
                     model.DocumentUniqueIdentifier.OriginalValue = model.DocumentUniqueIdentifier.Value;
                 }
 
-                model.EvaluatorCompany.Value = dc.EvaluatorCompany;
-                model.EvaluatorCompany.OriginalValue = model.EvaluatorCompany.Value;
+                if (dc.EvaluatorCompany != null)
+                {
+                    model.EvaluatorCompany.Value = dc.EvaluatorCompany;
+                    model.EvaluatorCompany.OriginalValue = model.EvaluatorCompany.Value;
+                }
+
                 if (dc.EvaluatedCompany != null)
                 {
                     model.EvaluatedCompany.Value = dc.EvaluatedCompany;
