@@ -214,21 +214,29 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models
 	                    model.TextValue.Value = dc.TextValue;
 	                    model.TextValue.OriginalValue = model.TextValue.Value;
 	                }
+	                else
+	                    model.TextValue.OriginalValue = model.TextValue.Value;
 	                if (dc.BinValue.HasValue)
 	                {
 	                    model.BinValue.Value = dc.BinValue;
 	                    model.BinValue.OriginalValue = model.BinValue.Value;
 	                }
+	                else
+	                    model.BinValue.OriginalValue = model.BinValue.Value;
 	                if (dc.NumberValue.HasValue)
 	                {
 	                    model.NumberValue.Value = dc.NumberValue;
 	                    model.NumberValue.OriginalValue = model.NumberValue.Value;
 	                }
+	                else
+	                    model.NumberValue.OriginalValue = model.NumberValue.Value;
 	                if (dc.SelectedValue != null)
 	                {
 	                    model.SelectedValue.Value = dc.SelectedValue;
 	                    model.SelectedValue.OriginalValue = model.SelectedValue.Value;
 	                }
+	                else
+	                    model.SelectedValue.OriginalValue = model.SelectedValue.Value;
 	                if (dc.SelectedOptions != null)
 	                {
 	                    model.SelectedOptions.Value = Transform(model.SelectedOptions.Value, dc.SelectedOptions);
