@@ -54,8 +54,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers
         /// </summary>
         private bool SaveDocTypeClass()
         {
-            // A class with no catalog list is rejected before any service call is made.
-            if (this.Model.CurrentDocTypeClass.Value.PPCatalogsIds.HasValue == false)
+            // A class with no catalog list, or an empty one, is rejected before any service call is made.
+            if (this.Model.CurrentDocTypeClass.Value.PPCatalogsIds.HasValue == false || this.Model.CurrentDocTypeClass.Value.PPCatalogsIds.Value.ChildNodesCount == 0)
             {
                 this.AddGenericValidationErrorMessage(CommunitySentences.TenderingMessages.ProcedureRequired.Value);
                 return false;
