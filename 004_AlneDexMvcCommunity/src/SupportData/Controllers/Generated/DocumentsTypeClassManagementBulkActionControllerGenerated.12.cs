@@ -86,7 +86,7 @@ public abstract partial class DocumentsTypeClassManagementBulkActionControllerGe
 		{
 
 			hyperLink.Append(firstParameter ? '?' : '&');
-			hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			hyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 			firstParameter = false;
 		}
 
