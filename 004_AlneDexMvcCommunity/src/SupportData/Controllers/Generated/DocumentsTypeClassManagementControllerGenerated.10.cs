@@ -53,8 +53,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                     Title = emptyStringExp,
                     
         
-                    ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                    ColumnDefinitions = this.Model.CustomQueryColumns.Value == null ? null : new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+                    RowData = this.Model.CustomQueryResult.Value == null ? null : new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
                 };
 
                 // Paging and the paging-style link are attached only when a result node exists.
