@@ -419,7 +419,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(firstPageParam ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 firstPageParam = false;
             }
             // A parameter is written only when it has a value, so missing values are left out of
