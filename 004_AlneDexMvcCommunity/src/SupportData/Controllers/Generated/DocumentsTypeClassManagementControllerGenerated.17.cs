@@ -108,9 +108,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 				this.Model.EndIndex.Value = (int)endIdx.Value + 1;
 				PerformSearch(ModelStorageEnabled);
 			}
-			// Throws when the page number is null, unlike the order-by path, which falls back to
-			// page 0.
-			RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+			// Falls back to page 0 when the page number is null, like the order-by path.
+			RefreshMatchingResultsGrid(this.Model.PageNumber.Value.GetValueOrDefault(0));
 			return new EmptyResult();
 		}
 
