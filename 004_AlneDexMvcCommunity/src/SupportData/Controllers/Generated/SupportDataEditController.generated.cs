@@ -201,7 +201,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 				iDescriptionTextArea.Title = txaDescriptionHelpText;
 				// The shown value comes from the culture-resolved description, while ValueNode
 				// keeps the binding to the model field itself.
-				iDescriptionTextArea.Value = new StringValueWrapper(Model.CurrentData.Value.Description.GetValueFromCulture(true));
+				if (Model.CurrentData.HasValue && Model.CurrentData.Value.Description != null)
+					iDescriptionTextArea.Value = new StringValueWrapper(Model.CurrentData.Value.Description.GetValueFromCulture(true));
 				// Input is capped at 300 characters and shown in 3 rows.
 				iDescriptionTextArea.MaxLength = 300;
 				iDescriptionTextArea.Rows = new ShortValueWrapper(3);
