@@ -178,7 +178,7 @@ using SupportDataEditModel = AlneDex.Mvc.Community.SupportData.Models.SupportDat
 			 var _spnCompanyAutoComplete1ItemOperationName = new MVCViewSpan(null)
 			{
 				Controller = this,
-				Id = String.Format("lkpCompany_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1),				
+				Id = String.Format("lkpCompany_acplAutoComplete1_{0}_spnItemOperationName", rowIdxAutoComplete1),				
 				ValueNode = () => item.Value.Name,
 				ParentElement = parent
 			};
@@ -205,7 +205,7 @@ using SupportDataEditModel = AlneDex.Mvc.Community.SupportData.Models.SupportDat
             // A node id is set only for an item that has a value and an enabled name. Other items
             // are left without an id.
             if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
-                item.Value.Name.NodeId = new MVCViewElementNodeIdentifier(item.Value.Name){ Name = String.Format("lkpCompany_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1)};
+                item.Value.Name.NodeId = new MVCViewElementNodeIdentifier(item.Value.Name){ Name = String.Format("lkpCompany_acplAutoComplete1_{0}_spnItemOperationName", rowIdxAutoComplete1)};
 		    return _spnCompanyAutoComplete1ItemOperationName;
 		}
 
