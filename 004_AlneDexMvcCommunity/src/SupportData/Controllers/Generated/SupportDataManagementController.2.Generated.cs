@@ -125,17 +125,16 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			// this.
 			this.IncludedScreenCodes.AddIfNew("Community.SupportData.SupportDataType");
 			MVCViewSpan matchingResultType;
-			// The type and access type cells dereference item.Value.Type.Value (and AccessType)
-			// before any HasValue check, so a row without a value or without a type fails here,
-			// unlike the identifier and description cells, which only guard later.
-			matchingResultType = new MVCViewSpan("Community.SupportData.SupportDataType." + item.Value.Type.Value.ToString()){ 
+			// The type and access type cells build the key from item.Value.Type.Value (and AccessType)
+			// only when the row and the field have a value; otherwise the span gets no key,
+			// like the identifier and description cells.
+			matchingResultType = new MVCViewSpan((item.HasValue && item.Value.Type.HasValue) ? "Community.SupportData.SupportDataType." + item.Value.Type.Value.ToString() : null){ 
 				Controller = this , 
 				Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList),
 				ValueNode = () => item.Value.Type,
 				ParentElement = typeColColumn
 				};
-			// Text falls back to null when the type has no value, but the key above has already
-			// been built.
+			// Text falls back to null when the type has no value, as the key above does.
 			matchingResultType.Text = (item.HasValue && item.Value.Type.HasValue) ? item.Value.Type : (IValueWrapper<string>)null;
 			if(matchingResultType.Text is StringFormatValueWrapper)
 			{
@@ -164,7 +163,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			// The translation key is the screen code plus the raw value, for example
 			// "Community.SupportData.SupportDataAccessType." followed by the access type value, so
 			// the key depends on the value's ToString form.
-			matchingResultAccessType = new MVCViewSpan("Community.SupportData.SupportDataAccessType." + item.Value.AccessType.Value.ToString()){ 
+			matchingResultAccessType = new MVCViewSpan((item.HasValue && item.Value.AccessType.HasValue) ? "Community.SupportData.SupportDataAccessType." + item.Value.AccessType.Value.ToString() : null){ 
 				Controller = this , 
 				Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdAccessTypeCol_spnMatchingResultAccessType_{0}", rowIdxResultList),
 				ValueNode = () => item.Value.AccessType,
