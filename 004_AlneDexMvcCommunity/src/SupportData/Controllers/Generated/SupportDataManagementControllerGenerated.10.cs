@@ -102,8 +102,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 					ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
 					HelpText = emptyText,
 					Title = emptyText,
-					ColumnDefinitions = new CustomList<QueryResultColumnModel> (Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-					RowData = new CustomList<QueryResultRowModel> (Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+					ColumnDefinitions = Model.CustomQueryColumns.Value == null ? null : new CustomList<QueryResultColumnModel> (Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+					RowData = Model.CustomQueryResult.Value == null ? null : new CustomList<QueryResultRowModel> (Model.CustomQueryResult.Value.Select(vn => vn.Value)),
 				};
 
 				if (Model.CustomQueryResult.Value != null)
