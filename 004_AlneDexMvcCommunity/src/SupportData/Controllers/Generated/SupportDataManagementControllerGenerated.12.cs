@@ -64,11 +64,11 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
         	
         	// With Perspective All and only a page number set, the link reads
         	// "SupportData/SupportDataManagement/Index?Perspective=All&PageNumber=" followed by
-        	// the page value. Values are appended as they format, with no encoding step here.
+        	// the page value. Text values are escaped before they are appended.
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
         	{
         		sb.Append(hasPreviousParams ? '?' : '&');
-        		sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+        		sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
         		hasPreviousParams = false;
         	}
         	if (Model.PageNumber.HasValue)
@@ -116,13 +116,13 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
         	{
         		sb.Append(hasPreviousParams ? '?' : '&');
-        		sb.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+        		sb.AppendFormat("UniqueIdentifier={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
         		hasPreviousParams = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
         	{
         		sb.Append(hasPreviousParams ? '?' : '&');
-        		sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+        		sb.AppendFormat("Description={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Description)));
         		hasPreviousParams = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AccessType.HasValue)
