@@ -527,6 +527,9 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers
                     } else if (Model.CurrentPerspective.Equals(SupportDataEditPerspectiveEnum.Update)) {
                         AddMessageToPanel(MessageType.Success, CommunitySentences.SupportDataMessages.SupportDataUpdateSuccessful.Value);
                     }
+                } else {
+                    isNew = false;
+                    AddMessageToPanel(MessageType.Error, CommunitySentences.SupportDataMessages.SupportDataItemsUpdateError.Value);
                 }
 
                 // The culture is reset and the caches are invalidated even when the save failed.
@@ -660,7 +663,9 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers
             // culture.
             Model.UpdateMultiLanguageDesiredCulture(Model.MultiLanguageSelected.Value);
 
-            InvalidateCaches();
+            if (Model.CurrentData.Value.Type.Value.HasValue) {
+                InvalidateCaches();
+            }
 
             InitializeDescriptionElement();
 
