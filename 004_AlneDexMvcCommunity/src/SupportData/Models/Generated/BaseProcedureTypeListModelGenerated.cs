@@ -217,6 +217,14 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				model.Id = GenerateRandomId();
 			}
 			
+			if (model.BaseProcedureTypes.HasValue)
+			{
+				foreach (BaseProcedureTypeItemModelValueNode subModel in model.BaseProcedureTypes.Value)
+				{
+					subModel.Value.BaseProcedureTypesId.Value = model.Id.Value;
+				}
+			}
+
 			return model;
 		}
 		
