@@ -38,7 +38,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
     /// members, and all behaviour comes from NodeBase.
     /// </summary>
     [Serializable]
-    public abstract class ClarificationQuestionTypeModelCollectionGenerated : NodeBase<ClarificationQuestionTypeModel>
+    public abstract partial class ClarificationQuestionTypeModelCollectionGenerated : NodeBase<ClarificationQuestionTypeModel>
     {
     }
 }
