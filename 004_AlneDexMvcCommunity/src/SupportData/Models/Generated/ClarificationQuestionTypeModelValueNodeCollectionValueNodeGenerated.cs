@@ -37,7 +37,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
     /// ClarificationQuestionTypeModel. It has no members of its own.
     /// </summary>
     [Serializable]
-    public abstract class ClarificationQuestionTypeModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ClarificationQuestionTypeModelValueNode, ClarificationQuestionTypeModel>
+    public abstract partial class ClarificationQuestionTypeModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ClarificationQuestionTypeModelValueNode, ClarificationQuestionTypeModel>
     {
     }
 }
