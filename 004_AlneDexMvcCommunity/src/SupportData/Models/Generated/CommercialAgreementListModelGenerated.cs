@@ -350,15 +350,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 foreach (var item in Agreements.Value)
                 {
                     // Each agreement is cloned deeply with the same markAsNew flag, so with true
-                    // the whole subtree is treated as new. Adding through the collection fires the
-                    // add handler, which sets ParentId from clone.Id; at this point that Id is
-                    // still empty, because it is copied only further down.
+                    // the whole subtree is treated as new.
                     clone.Agreements.Value.AddChildNode(new CommercialAgreementItemModelValueNode(item.Value.Clone(markAsNew)));
                 }
             }
  
-            // Id is copied after the agreements are added, so the ParentId values set in the loop
-            // above do not follow it.
             clone.Id.Value = Id.Value;
      
             // These values are copied by plain assignment; a reference value such as the
@@ -385,10 +381,19 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             {
                 clone.MarkNew();
                 // This replaces the whole Id node rather than its value; agreements added earlier
-                // keep the ParentId they were given.
+                // get their ParentId set again below.
                 clone.Id = GenerateRandomId();
             }           
            
+            // Once the clone's Id is final, point every cloned agreement at it.
+            if (clone.Agreements.HasValue)
+            {
+                foreach (var item in clone.Agreements.Value)
+                {
+                    item.Value.ParentId.Value = clone.Id.Value;
+                }
+            }
+
             return clone;
         }
                
