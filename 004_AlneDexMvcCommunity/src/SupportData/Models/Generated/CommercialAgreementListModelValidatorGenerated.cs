@@ -98,13 +98,12 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 
             #region [ OwnerCompanyCode Field Required Validation ]
 
-            // This condition compares Type, not AccessType, with the access-type value Company;
-            // object.Equals returns false when the two values are of different types, so the
-            // required check only fires when they match.
+            // OwnerCompanyCode is required only when AccessType is set and equals Company; with no
+            // AccessType, no owner company code is asked for.
             if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode)
                 && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode")
-                && (node.Type.HasValue
-                && object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company))
+                && (node.AccessType.HasValue
+                && node.AccessType.Value == SupportDataAccessTypeDataContract.Company)
                 && (!node.OwnerCompanyCode.HasValue)
                 )
             {
