@@ -514,10 +514,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             #region OwnerCompanyCode.CodeGenerated
                 if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode"))
             {
-                // The owner company code is required only when Type is set and equals Company in
-                // the access type contract, compared with object.Equals; with no Type this rule
-                // never fails.
-                if (node.Type.HasValue && object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
+                // The owner company code is required only when the access type is set and equals
+                // Company; with no access type this rule never fails.
+                if (node.AccessType.HasValue && object.Equals(node.AccessType.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
                 {
                     isValid = false;
                     ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, ValidationMessagesTypeEnum.RequiredField, @"Fix this node.OwnerCompanyCode");
