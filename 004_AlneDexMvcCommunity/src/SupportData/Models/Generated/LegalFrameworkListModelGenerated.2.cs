@@ -53,10 +53,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				ValidationHelper.AddValidationErrorMessage(node.OwnerPortalCode, ValidationMessagesTypeEnum.Schema, "Fix this node.OwnerPortalCode");
 			}
 
-			// This checks Type, not AccessType, against the access-type enum value Company, using
-			// Object.Equals; if Type holds a different enum, the comparison is always false and
-			// the company owner is never required.
-			if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.Type.HasValue && Object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
+			// The company owner is required only when AccessType is Company; with no AccessType, or
+			// any other value, an empty OwnerCompanyCode passes.
+			if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.AccessType.HasValue && Object.Equals(node.AccessType.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
 			{
 				valid = false;
 				ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, ValidationMessagesTypeEnum.Schema, "Fix this node.OwnerCompanyCode");
