@@ -228,12 +228,11 @@ namespace  AlneDex.Mvc.Community.SupportData.Models.Generated
                 }
             }
 
-            // The company code is required only when Type equals the access-type value Company;
-            // Object.Equals compares the values and their types, so a Type value of a different
-            // type never matches.
+            // The company code is required only when AccessType is Company; other access types
+            // leave it optional.
             if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode"))
             {
-                if (node.Type.HasValue && Object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
+                if (node.AccessType.HasValue && Object.Equals(node.AccessType.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
                 {
                     result = false;
                     Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.IsRequired, "Fix this node.OwnerCompanyCode");
