@@ -39,9 +39,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
                 result = false;
                 ValidationHelper.AddValidationErrorMessage(node.OwnerPortalCode, ValidationMessagesTypeEnum.ValidationRequired, "Fix this node.OwnerPortalCode");
             }
-            // This rule reads Type, not AccessType, and compares it with the Company access value
-            // through object.Equals, so it fires only when those two values compare equal.
-            if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && ((node.Type.HasValue && object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company)) && !node.OwnerCompanyCode.HasValue)) {
+            // The owner company code is required only when the access type is set and equals
+            // Company; with no access type this rule never fires.
+            if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && ((node.AccessType.HasValue && object.Equals(node.AccessType.Value, SupportDataAccessTypeDataContract.Company)) && !node.OwnerCompanyCode.HasValue)) {
                 result = false;
                 ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, ValidationMessagesTypeEnum.ValidationRequired, "Fix this node.OwnerCompanyCode");
             }
