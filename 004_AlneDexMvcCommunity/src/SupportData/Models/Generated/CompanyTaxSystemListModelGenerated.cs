@@ -381,7 +381,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             // Validation list for OwnerCompanyCode node
             if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) &&
                 NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") &&
-                node.Type.HasValue && object.Equals(node.Type.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && // Validation metadata
+                node.AccessType.HasValue && object.Equals(node.AccessType.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && // Validation metadata
             !node.OwnerCompanyCode.HasValue)
             {
                 success = false;
