@@ -282,9 +282,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			{
 				if (NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode"))
 				{
-					// The owner company code is required only when Type is set and equals the
-					// Company value.
-					if (node.Type.HasValue && Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company))
+					// The owner company code is required only when the access type is set and
+					// equals Company.
+					if (node.AccessType.HasValue && Equals(node.AccessType.Value, SupportDataAccessTypeDataContract.Company))
 					{
 						if (!node.OwnerCompanyCode.HasValue)
 						{
