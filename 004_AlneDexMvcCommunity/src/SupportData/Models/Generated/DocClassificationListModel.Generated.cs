@@ -176,8 +176,6 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 }
             }
             
-            // The Id is copied before any children are attached? No: children are attached above,
-            // so at that point they receive the clone's Id from construction, not this one.
             _clone.Id.Value = this.Id.Value;
             
             // Scalar node values are copied by assignment, so the clone and source share any
@@ -202,9 +200,16 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             {
                 _clone.MarkNew();
                 // A new random Id is assigned after MarkNew so the copy is not confused with the
-                // source entity; children cloned above have already received the copied Id through
-                // the added-item handler.
+                // source entity; children cloned above are pointed at the final Id below.
                 _clone.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+
+            if (_clone.DocClassifications.HasValue)
+            {
+                foreach (DocClassificationModelValueNode child in _clone.DocClassifications.Value)
+                {
+                    child.Value.DocClassificationsId.Value = _clone.Id.Value;
+                }
             }
 
             return _clone;
@@ -237,7 +242,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             if (NodeValidationContext.ShouldValidateNode(node.Description) && NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription") && !node.Description.HasValue)
             {
                 _valid = false;
-                ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.FixThisNode, string.Format("Fix this {0}", "node.Description"));
+                ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.Required, string.Format("Fix this {0}", "node.Description"));
             }
             
             if (NodeValidationContext.ShouldValidateNode(node.AccessType) && NodeValidationContext.ShouldValidateNodeRule(node.AccessType, "requiredAccessType") && !node.AccessType.HasValue)
@@ -260,9 +265,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 ValidationHelper.AddValidationErrorMessage(node.OwnerPortalCode, ValidationMessagesTypeEnum.Required, string.Format("Fix this {0}", "node.OwnerPortalCode"));
             }
             
-            // The company owner code is required only when Type has a value equal to
-            // SupportDataAccessTypeDataContract.Company, compared with object.Equals.
-            if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.Type.HasValue && object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.Company) && !node.OwnerCompanyCode.HasValue)
+            // The company owner code is required only when the access type is set and equals
+            // SupportDataAccessTypeDataContract.Company.
+            if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.AccessType.HasValue && node.AccessType.Value == SupportDataAccessTypeDataContract.Company && !node.OwnerCompanyCode.HasValue)
             {
                 _valid = false;
                 ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, ValidationMessagesTypeEnum.Required, string.Format("Fix this {0}", "node.OwnerCompanyCode"));
