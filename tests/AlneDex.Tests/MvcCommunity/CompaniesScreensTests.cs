@@ -543,6 +543,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Regex.Matches(list, "docId=").Count, Is.EqualTo(1));
         }
 
+        // A company search's criteria with marketplace ids become the contract's id list (the list was cast to the record type and threw).
+        [Test]
+        public void ACompanySearchsMarketplaceIdsBecomeTheContractsIdList()
+        {
+            var criteria = new CompanySearchQueryQueryParametersModel();
+            criteria.MarketplaceIds.SetValueFromSelectionList(new[] { "3", "5" });
+
+            CompanySearchQueryQueryParametersDataContract contract = CompaniesModelsAdapter.Transform(criteria);
+
+            Assert.That(contract.MarketplaceIds, Is.EqualTo(new long[] { 3, 5 }));
+        }
+
         private static string ModelKeyOf(string page)
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
