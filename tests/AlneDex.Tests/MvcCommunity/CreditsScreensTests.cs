@@ -171,6 +171,20 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(lookup, Does.Contain("Publish tender"));
         }
 
+        // The management's bookmarkable link keeps a searched pack name holding '&' and spaces whole: it is escaped in the query string.
+        [Test]
+        public void TheCreditPackManagementLinkKeepsASearchedNameWithAnAmpersand()
+        {
+            var controller = new CreditPackManagementController();
+            controller.Model = new CreditPackManagementModel(CreditPackManagementInitActionEnum.Index, CreditPackManagementPerspectiveEnum.AllCreditPacks);
+            controller.Model.SearchCriteria.Value = new CreditPackSearchQueryParametersModel();
+            controller.Model.SearchCriteria.Value.PackName.Value = "Gold & Silver";
+
+            var link = (string)typeof(CreditPackManagementController).GetMethod("GetIndexHyperLink", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(controller, null);
+
+            Assert.That(link, Does.Contain("&PackName=Gold%20%26%20Silver"));
+        }
+
         // The management screen lists the stored packs; its quick search finds those whose name or description holds the words,
         // and the generic packs' view shows only the generic ones.
         [Test]
