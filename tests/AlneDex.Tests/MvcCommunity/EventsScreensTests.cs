@@ -305,6 +305,24 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM email_content WHERE name = @name", kept), Is.EqualTo(1));
         }
 
+        // The content bulk action's template link in a found row opens that row's template in the template detail.
+        [Test]
+        public void TheEmailContentBulkActionLinksARowToItsTemplate()
+        {
+            string template = "Layout " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            string templateId = Scalar("SELECT id FROM email_template WHERE name = @name", template).ToString();
+            string word = "Linked" + Guid.NewGuid().ToString("N");
+            CreateAndSaveContent(word + " one", templateId, out status);
+            string page = WebApplication.Get("Events/EmailContentManagementBulkAction/Delete?perspective=Delete&initAction=Delete", out status);
+
+            string found = WebApplication.Post("Events/EmailContentManagementBulkAction/QuickSearchAjax", "__ModelKey=" + ModelKeyOf(page) + "&perspective=Delete&allWords2Search=" + word, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.IsMatch("/Events/EmailTemplateDetail/View[^\"]{0,40}id=[^\"]{0,20}" + templateId + "[^0-9]", found);
+        }
+
         // The community event subscription management opens with its folders; its quick search lists the subscriptions that part
         // 007's community search finds by their words.
         [Test]
@@ -347,6 +365,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM event_subscription WHERE name = @name AND activation_state = 'Active'", name), Is.EqualTo(2));
         }
 
+        // The bulk action's advanced search answers its fields, with the advanced search open, as its quick search does.
+        [Test]
+        public void TheEventSubscriptionBulkActionsAdvancedSearchAnswersItsFields()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionCommunityManagementBulkAction/Activate?perspective=Activate", out status);
+            string key = "__ModelKey=" + ModelKeyOf(page);
+
+            string found = WebApplication.Get("Events/EventSubscriptionCommunityManagementBulkAction/AdvancedSearchAjax?" + key + "&perspective=Activate&allWords2Search=digest&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm\"", found);
+        }
+
         // A bulk action asked with no row selected is refused with the screen's warning, and deletes nothing.
         [Test]
         public void TheEventSubscriptionBulkActionRefusesADeleteWithNoRowSelected()
@@ -370,6 +401,37 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Please fill in the body of the template for the language en.", body);
+        }
+
+        // A body written without html and body tags (as the editor gives it) is saved as it is.
+        [Test]
+        public void TheEmailTemplateEditSavesABodyWithoutBodyTags()
+        {
+            string name = "Fragment " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            string body = CreateAndSave(name, "<p>Hello</p>", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Events/EmailTemplateEdit/Update?id=", body);
+            Assert.That(Scalar("SELECT c.value FROM email_template t JOIN email_template_html_code c ON c.email_template_id = t.id WHERE t.name = @name AND c.language = 'en'", name),
+                Is.EqualTo("<p>Hello</p>"));
+        }
+
+        // A title whose body tag carries attributes but holds nothing is refused for its language.
+        [Test]
+        public void TheEmailContentEditRefusesAnEmptyTitleInABodyWithAttributes()
+        {
+            string template = "Styled " + Guid.NewGuid().ToString("N");
+            HttpStatusCode status;
+            CreateAndSave(template, "<html><body>#CONTENT#</body></html>", out status);
+            string page = WebApplication.Get("Events/EmailContentEdit/Create", out status);
+
+            string body = WebApplication.Post("Events/EmailContentEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtName1Gen=Styled+" + Guid.NewGuid().ToString("N")
+                + "&txtDescription1Gen=Sent+weekly&selSelectTemplateId=" + Scalar("SELECT id FROM email_template WHERE name = @name", template) + "&selMultiLanguageSelect=en&txtSubjectTxtBox=Your+reminder"
+                + "&rtxaTitleCodeGen=" + Uri.EscapeDataString("<html><body style=\"margin:0\"></body></html>") + "&rtxaBodyCodeGen=" + Uri.EscapeDataString("<html><body>Hello</body></html>"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Please fill in the title of the content for the language en.", body);
         }
 
         // The alert management opens on the alert configuration its Init answers (the host's stand-in keeps it in memory), refuses
