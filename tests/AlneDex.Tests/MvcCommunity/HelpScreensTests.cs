@@ -73,6 +73,23 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("created with success", body);
         }
 
+        // Save and return on a page id that another entry holds is refused as Save is: the edit stays with its message and does
+        // not return to the management.
+        [Test]
+        public void TheEditsSaveAndReturnStaysOnAPageIdAlreadyHeld()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("Help Manager created with success.", CreateAndSave("txtPageId1Gen=PRETURN&txtPageTitle1Gen=Page+one&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/c"), out status));
+
+            string page = WebApplication.Get("Help/HelpManagerEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string body = WebApplication.Post("Help/HelpManagerEdit/SaveAndReturn", "__ModelKey=" + key + "&txtPageId1Gen=PRETURN&txtPageTitle1Gen=Page+two&txtCustomerWikiUrlGen=" + Uri.EscapeDataString("http://wiki/d"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("There is already a URL link with this page Id.", body);
+            StringAssert.DoesNotContain("HelpManagerManagement/Index", body);
+        }
+
         // The management screen opens on its folders; its quick search finds the entries that hold the words typed (the last changed
         // first), its advanced search those whose page id holds the text given.
         [Test]
