@@ -180,6 +180,31 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Documents class type saved.", refused);
         }
 
+        // A class whose only catalog, chosen in the edit's Add dialog, is removed again is refused on Save with the edit's own message,
+        // and nothing is saved.
+        [Test]
+        public void TheDocumentsTypeClassEditRefusesAClassWhoseCatalogsWereAllRemoved()
+        {
+            using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
+                client.CUDPPCatalog(new AlneDex.Services.Community.Contracts.Tendering.CUDPPCatalogRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.PPCatalogCreateDataContract>(new[] { new AlneDex.Services.Community.Contracts.Tendering.PPCatalogCreateDataContract { InternalUID = System.Guid.NewGuid(), Name = "Site plans", Label = "Site plans" } }) });
+
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/DocumentsTypeClassEdit/Create", out status);
+            string callBack = Regex.Match(form, "PPCatalogsSearchView/MultipleFiltered.*?CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            string dialog = WebApplication.Get("Tendering/PPCatalogsSearchView/MultipleFiltered?parentModelKey=" + ModelKeyOf(form) + "&CallBackUrl=" + callBack, out status);
+            WebApplication.Get("Tendering/PPCatalogsSearchView/Search?searchInputText=site&__ModelKey=" + ModelKeyOf(dialog), out status);
+            string chosen = WebApplication.Post("Tendering/PPCatalogsSearchView/SelectMultiple", "__ModelKey=" + ModelKeyOf(dialog) + "&grdMultipleSelectResultsSelection=Site+plans", out status);
+            WebApplication.Get(Regex.Match(chosen, "'/(SupportData/DocumentsTypeClassEdit/AddPPCatalogs[^']*)'").Groups[1].Value, out status);
+            string removed = WebApplication.Post("SupportData/DocumentsTypeClassEdit/RemoveSelectedPPC", "__ModelKey=" + ModelKeyOf(form) + "&grdConditionsListSelection=Site+plans", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), removed);
+
+            string body = WebApplication.Post("SupportData/DocumentsTypeClassEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtName1Gen=Site+annexes", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("It is required to add at least one procedure", body);
+            StringAssert.DoesNotContain("Documents class type saved.", body);
+        }
+
         // A new class of the edit saved under the name given with the catalog "Annex drawings" chosen in its Add dialog (opened with the
         // edit's call-back URL, which the dialog's Select calls back).
         private static string SaveDocumentsTypeClass(string name)
@@ -224,6 +249,21 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Create Support Data", form);
             StringAssert.IsMatch("<option value=\"0\" selected=\"selected\">\\s*UnitOfMeasurement", form);
             StringAssert.IsMatch("<option value=\"[0-9]+\">\\s*TypeOfDocuments", form);
+        }
+
+        // A new list whose kind is cleared on its chooser still changes language: the description, grid and Add button come back.
+        [Test]
+        public void TheSupportDataEditChangesLanguageOnAListWhoseKindIsCleared()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=TypeOfDocuments", out status);
+            WebApplication.Get("SupportData/SupportDataEdit/SupportDataTypeChanged?__ModelKey=" + ModelKeyOf(form) + "&value=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            string body = WebApplication.Post("SupportData/SupportDataEdit/MultiLanguageChange", "__ModelKey=" + ModelKeyOf(form), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaDescription\"", body);
         }
 
         // The support data edit's item dialog opens from a new list of the edit (its pmkey) on Create of an item of that list; an item
@@ -290,6 +330,22 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(dc.OwnerPortalCode, Is.Null);
             Assert.That(dc.GetAuditFields, Is.Null);
             Assert.That(SupportDataModelsAdapter.Transform((GetActiveDocClassificationListQueryParametersModel)null), Is.Null);
+        }
+
+        // A commercial agreement list of access type Company without its owner company is refused by its validator, with the message on
+        // the owner company code; with one it passes.
+        [Test]
+        public void ACommercialAgreementListOfACompanyNeedsItsOwnerCompany()
+        {
+            var list = new CommercialAgreementListModel();
+            list.Description.SetValueFromCulture("en", "Agreements");
+            list.AccessType.Value = SupportDataAccessTypeDataContract.Company;
+            list.Type.Value = SupportDataTypeDataContract.CommercialAgreement;
+            Assert.That(new CommercialAgreementListModelValidator().Validate(list), Is.False);
+            Assert.That(list.OwnerCompanyCode.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "Fix this node.OwnerCompanyCode" }));
+
+            list.OwnerCompanyCode.Value = "C1";
+            Assert.That(new CommercialAgreementListModelValidator().Validate(list), Is.True);
         }
 
         // A base company type item without its description is refused by its validator, with the message on the description; with one it passes.
