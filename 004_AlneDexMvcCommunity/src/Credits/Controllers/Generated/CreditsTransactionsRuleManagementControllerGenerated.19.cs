@@ -182,7 +182,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
                 base.Model.CurrentPagingStyle.Value = resp.CurrentPagingStyle;
                 base.Model.CurrentPagingStyle.OriginalValue = base.Model.CurrentPagingStyle.Value;
             }
-            // Called last so derived work in the base sees the complete model.
+            // Called last, through virtual dispatch, so an override of OnAfterFillModel sees the complete model.
             this.OnAfterFillModel();
         }
         
