@@ -290,9 +290,17 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             if (markAsNew)
             {
                 cloned.MarkNew();
-                // Replaces the Id node itself; items already added to the clone keep the
-                // FiduciaryEntitiesId they had, not this new Id.
+                // Replaces the Id node itself; items already added to the clone are pointed at
+                // the clone's final Id below.
                 cloned.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+
+            if (FiduciaryEntities.HasValue && FiduciaryEntities.Value.ChildNodesCount > 0)
+            {
+                foreach (FiduciaryEntityModelValueNode item in cloned.FiduciaryEntities.Value)
+                {
+                    item.Value.FiduciaryEntitiesId.Value = cloned.Id.Value;
+                }
             }
 
             return cloned;
