@@ -36,9 +36,8 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
 			// message in a single pass.
 			bool result = true;
 			if (NodeValidationContext.ShouldValidateNode(node.Description)) {
-			// An empty description is reported with the type-mismatch message, not the Required
-			// message used for the other fields.
-			if (NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription") && !node.Description.HasValue) { result = false; ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.FieldDoesNotMatchTypeExpected, "Fix this node.Description", null); }
+			// An empty description is reported with the Required message, like the other fields.
+			if (NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription") && !node.Description.HasValue) { result = false; ValidationHelper.AddValidationErrorMessage(node.Description, ValidationMessagesTypeEnum.Required, "Fix this node.Description", null); }
   }
 			
 			if (NodeValidationContext.ShouldValidateNode(node.AccessType)) {
