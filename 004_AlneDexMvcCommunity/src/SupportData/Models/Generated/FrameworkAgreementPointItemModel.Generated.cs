@@ -178,6 +178,8 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 		public virtual FrameworkAgreementPointItemModel Clone(bool markAsNew)
 		{
 			FrameworkAgreementPointItemModel retVal = new FrameworkAgreementPointItemModel();
+			// Id is copied first and replaced below only for a copy as new.
+			retVal.Id.Value = Id.Value;
 			// An empty or valueless collection is left as the fresh default on the copy, not
 			// replaced by an empty node.
 			if (ChildElements.HasValue && ChildElements.Value.ChildNodesCount > 0)
@@ -199,8 +201,6 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 					retVal.AllowedPillars.Value.AddChildNode(new PillarToAgreementPointModelValueNode(originalChildNode.Value.Clone(markAsNew)));
 				}
 			}
-			// Id is copied first and replaced below only for a copy as new.
-			retVal.Id.Value = Id.Value;
 			retVal.Description.Value = Description.Value;
 			retVal.ExternalID.Value = ExternalID.Value;
 			retVal.Disabled.Value = Disabled.Value;
@@ -212,10 +212,15 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			if(markAsNew)
 			{
 				retVal.MarkNew();
-				// Replaces the whole Id node rather than its value; children cloned above got
-				// their parent id from the retVal collection handlers, which hold the Id value
-				// copied earlier, not this new one.
+				// Replaces the whole Id node rather than its value; children cloned above are
+				// given the new Id as their parent id here.
 				retVal.Id = GenerateRandomId();
+				if (retVal.ChildElements.HasValue)
+					foreach (var childNode in retVal.ChildElements.Value)
+						childNode.Value.ParentTypeId.Value = retVal.Id.Value;
+				if (retVal.AllowedPillars.HasValue)
+					foreach (var childNode in retVal.AllowedPillars.Value)
+						childNode.Value.ParentId.Value = retVal.Id.Value;
 			}
 			return retVal;
 		}
