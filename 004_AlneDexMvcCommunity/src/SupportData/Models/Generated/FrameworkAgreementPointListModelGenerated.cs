@@ -265,6 +265,14 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				result.Id = GenerateRandomId();
 			}
 
+			if (result.FrameworkAgreementPoints.HasValue)
+			{
+				foreach (var child in result.FrameworkAgreementPoints.Value)
+				{
+					child.Value.FrameworkAgreementPointsId.Value = result.Id.Value;
+				}
+			}
+
 			return result;
 		}
 		
