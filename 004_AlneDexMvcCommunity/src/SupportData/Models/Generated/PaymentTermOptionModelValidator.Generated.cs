@@ -41,7 +41,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 }
             }
 
-            // A missing description reports a different message type from the other required
+            // A missing description reports the same message type as the other required
             // fields.
             if (NodeValidationContext.ShouldValidateNode(node.Description) && NodeValidationContext.ShouldValidateNodeRule(node.Description, "requiredDescription"))
             {
@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 {
                     isValid = false;
                     ValidationHelper.AddValidationErrorMessage(
-                        node.Description, ValidationMessagesTypeEnum.WarningFileUploaderErrorFileEmpty, "Fix this node.Description");
+                        node.Description, ValidationMessagesTypeEnum.IsRequired, "Fix this node.Description");
                 }
             }
 
