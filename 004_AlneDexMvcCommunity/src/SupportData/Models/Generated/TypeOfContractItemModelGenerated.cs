@@ -262,7 +262,14 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             target.DefaultLanguage.Value = this.DefaultLanguage.Value;
             // MarkNew runs before the id is swapped, so the new random id is set on a copy that is
             // already marked new.
-            if (markAsNew) { target.MarkNew(); target.Id = GenerateRandomId(); }
+            if (markAsNew)
+            {
+                target.MarkNew(); target.Id = GenerateRandomId();
+                if (target.ChildElements.HasValue)
+                    foreach (var child in target.ChildElements.Value) child.Value.ParentTypeId.Value = target.Id.Value;
+                if (target.AllowedJustifications.HasValue)
+                    foreach (var justification in target.AllowedJustifications.Value) justification.Value.ParentId.Value = target.Id.Value;
+            }
             return target;
         }
         
