@@ -69,12 +69,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                     }
                 }
             }
-            // This rule is keyed on the Type node, not AccessType, compared through object.Equals
-            // against an access type value. It fails only when Type is set, equals PrivateCompany
-            // under that comparison, and no owner company code is given.
+            // This rule is keyed on the AccessType node. It fails only when AccessType is set,
+            // equals PrivateCompany, and no owner company code is given.
             if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode"))
             {
-                if (node.Type.HasValue && object.Equals(node.Type.Value, SupportDataAccessTypeDataContract.PrivateCompany))
+                if (node.AccessType.HasValue && node.AccessType.Value == SupportDataAccessTypeDataContract.PrivateCompany)
                 {
                     if (!node.OwnerCompanyCode.HasValue)
                     {
