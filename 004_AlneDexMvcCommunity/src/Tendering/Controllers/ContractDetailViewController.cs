@@ -492,10 +492,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 base.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.WarrantyPurposeType");
                 var count = item.Value.Purposes.Value.ChildNodes.Count(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true);
-                // If purposes exist but none is selected, FirstOrDefault returns null and this
-                // line throws.
-                span.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
-                span.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType;
+                // If purposes exist but none is selected, the span is left as the base built it.
+                var selected = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault();
+                if (selected != null)
+                {
+                    span.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + selected.Value.WarrantyPurposeType.Value.ToString();
+                    span.Text = selected.Value.WarrantyPurposeType;
+                }
             }
 
             return span;
