@@ -190,7 +190,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                     // Skips companies that are already selected, so picking the same company twice
                     // adds it only once. A selected id missing from the popup's Companies list
                     // leaves compSelected null.
-                    if (!Model.SelectedCompanyCodes.Value.ChildNodes.Any(compNode => compNode.Value.CompanyId.Value == compSelected.Value.CompanyId.Value))
+                    if (compSelected != null && !Model.SelectedCompanyCodes.Value.ChildNodes.Any(compNode => compNode.Value.CompanyId.Value == compSelected.Value.CompanyId.Value))
                     {
                         Model.SelectedCompanyCodes.Value.AddChildNode(compSelected);
                     }
