@@ -210,7 +210,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             base.InitializetableDetailsRow3Element();
             // Unlike the two rules above, this row needs IsPaid to be set but not true, plus a
             // document list, so it can show for an unpaid notice that has documents.
-            _trtableDetailsRow3.IsVisible = new DelegateValueWrapper<bool?>(() => { return (!ReferenceEquals(Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.Value, null) && Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.ContractNoticeDocuments.HasValue); });
+            _trtableDetailsRow3.IsVisible = new DelegateValueWrapper<bool?>(() => { return (!ReferenceEquals(Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.Value, null) && !Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.Value.Value && Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.ContractNoticeDocuments.HasValue); });
         }
 
         public override void InitializePublishDateDateTimeElement()
