@@ -120,7 +120,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable.CssClass = "Form PaddingTop15";
                         // Visibility is re-evaluated from the model every time the table is
                         // rendered, not fixed once at build time.
-                        _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => { return ( (Model.HasAcknowledgeBySupplierLogs != null && Model.HasAcknowledgeBySupplierLogs.Value != null && Model.HasAcknowledgeBySupplierLogs.Value.Value == true) || ( Model.HasAcknowledgeBySupplierLogs == null && Model.HasAcknowledgeBySupplierLogs.Value == null ? Model.HasAcknowledgeBySupplierLogs.Value.Value : true ) ) ? true : false; });
+                        _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => { return ( (Model.HasAcknowledgeBySupplierLogs != null && Model.HasAcknowledgeBySupplierLogs.Value != null && Model.HasAcknowledgeBySupplierLogs.Value.Value == true) || ( Model.HasAcknowledgeBySupplierLogs != null && Model.HasAcknowledgeBySupplierLogs.Value != null ? Model.HasAcknowledgeBySupplierLogs.Value.Value : false ) ) ? true : false; });
                         // The parent is read from the fieldset field at this moment. If the
                         // fieldset has not been built yet, the parent stays null.
                         _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable.ParentElement = _fdsBuyerModificationDetailFieldset;
