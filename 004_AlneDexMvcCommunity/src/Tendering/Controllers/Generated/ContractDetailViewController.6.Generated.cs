@@ -188,10 +188,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			viewElement.Id = $@"lnkLnkDownloadDocument_{rowIdxAttestationDocumentsHistoryGrid}";
 			viewElement.CssClass = "btn-link Underline";
 			// The download link is shown only when all three conditions hold: OriginalDocumentId
-			// has no value, IsEncrypted is not known to be false, and IsConfidentialityAccepted is
-			// explicitly true. If OriginalDocumentId has a value or IsEncrypted is false, the link
+			// has a value, IsEncrypted is not known to be false, and IsConfidentialityAccepted is
+			// explicitly true. If OriginalDocumentId has no value or IsEncrypted is false, the link
 			// hides before confidentiality is checked. A null or false acceptance also hides it.
-			viewElement.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((item.Value.OriginalDocumentId.HasValue == true)) || ((item.Value.IsEncrypted.HasValue == true) && (Equals(item.Value.IsEncrypted.Value, false)))? false : ((item.Value.IsConfidentialityAccepted == null) || ((item.Value.IsConfidentialityAccepted.HasValue == true) && (item.Value.IsConfidentialityAccepted.Value.Equals(false)))? false : true));
+			viewElement.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((item.Value.OriginalDocumentId.HasValue == false)) || ((item.Value.IsEncrypted.HasValue == true) && (Equals(item.Value.IsEncrypted.Value, false)))? false : ((item.Value.IsConfidentialityAccepted == null) || ((item.Value.IsConfidentialityAccepted.HasValue == true) && (item.Value.IsConfidentialityAccepted.Value.Equals(false)))? false : true));
             viewElement.ParentElement = documentNameColColumn;
 			viewElement.Text = item.Value.OriginalDocumentAux.Value.Name;
 			// The download runs as an AJAX action, so the link itself never opens a new window.
