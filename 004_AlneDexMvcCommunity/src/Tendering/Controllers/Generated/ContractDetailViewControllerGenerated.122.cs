@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             //generating element 'link' LnkDownloadDocument
             MVCViewLink retlnkDownloadDocument =  new MVCViewLink ( ) { Controller = this, Id = string.Format("lnkLnkDownloadDocument_{0}_{1}", rowIdxEnvelopeItemRepeater, rowIdxDocuments), CssClass = "btn-link Underline", Text = documentsItem.Value.OriginalDocumentAux.Value.Name, OpenInNewWindow= new DelegateValueWrapper<bool> (() => (false)), IsVisible= new DelegateValueWrapper<bool?> (() => ( ( (documentsItem.Value.OriginalDocumentId.HasValue) && ( ( (!documentsItem.Value.IsEncrypted.HasValue || (documentsItem.Value.IsEncrypted.HasValue && documentsItem.Value.IsEncrypted.Value.Equals(false))) || 
-        (documentsItem.Value.IsConfidentialityAccepted.HasValue && (documentsItem.Value.IsConfidentialityAccepted.Value.Value || !documentsItem.Value.IsConfidentialityAccepted.Value.Value)) ))) ?  (true) : false) )  , ParentElement = parent  };      
+        (documentsItem.Value.IsConfidentialityAccepted.HasValue && (documentsItem.Value.IsConfidentialityAccepted.Value.Value)) ))) ?  (true) : false) )  , ParentElement = parent  };      
             // The link text is the document name taken as it is, so this branch runs only when
             // that value is a format wrapper.
             if (retlnkDownloadDocument.Text is StringFormatValueWrapper) {
