@@ -115,7 +115,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					Id = "lnkSupplierRemoveCUFEInformationLink",
 					CssClass = "pull-left",
 					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>(() => Model.CUFEState != null && Model.CUFEState.HasValue && Model.CUFEState.Value == true && (object.Equals(Model.CurrentInvoice.Value.BaseState.Value, AlneDex.Services.Community.Contracts.Tendering.InvoiceStateDataContract.Valid) && Model.CurrentInvoice.Value.CUFEValidatedBySupplier != null && Model.CurrentInvoice.Value.CUFEValidatedBySupplier.HasValue && Model.CurrentInvoice.Value.CUFEValidatedBySupplier.Value == true
-	|| object.Equals(Model.CurrentInvoice.Value.BaseState.Value, AlneDex.Services.Community.Contracts.Tendering.InvoiceStateDataContract.ContractExpired) && Model.CurrentInvoice.Value.CUFEValidatedBySupplier != null && Model.CurrentInvoice.Value.CUFEValidatedBySupplier.HasValue && !(Model.CurrentInvoice.Value.CUFEValidatedBySupplier.Value == true))),
+	|| object.Equals(Model.CurrentInvoice.Value.BaseState.Value, AlneDex.Services.Community.Contracts.Tendering.InvoiceStateDataContract.ContractExpired) && Model.CurrentInvoice.Value.CUFEValidatedBySupplier != null && Model.CurrentInvoice.Value.CUFEValidatedBySupplier.HasValue && Model.CurrentInvoice.Value.CUFEValidatedBySupplier.Value == true)),
 					ParentElement = _trSupplierCUFEButtonsRow1TdCell2,
 					HelpText = localSupplierRemoveCUFEInformationLinkText,
 					Title = localSupplierRemoveCUFEInformationLinkText,
