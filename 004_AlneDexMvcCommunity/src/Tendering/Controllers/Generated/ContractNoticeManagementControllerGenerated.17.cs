@@ -67,7 +67,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     
                     
                     ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value != null ? Model.CustomQueryResult.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultRowModel>()),
                 };
                 
                 // Paginators and the paging style link are attached only when a result node value
