@@ -423,20 +423,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-	        // This action checks the same MatchingResult and calls the same PerformSearch as
-	        // ResultListGoToPageInternal. The paging rule is the same: StartIdx 10 and EndIdx 20
+	        // This action checks CustomQueryResult and calls PerformCustomSearch, with the same
+	        // paging rule as ResultListGoToPageInternal: StartIdx 10 and EndIdx 20
 	        // give StartIndex 11 and EndIndex 21.
 	        Int64? newStartIdx = Model.SearchCriteria.Value.EndIdx.Value;
             Int32 pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if ((Model.MatchingResult.Value == null) || (newStartIdx > Model.MatchingResult.Value.ChildNodesCount && newStartIdx > pageSize))
+            if ((Model.CustomQueryResult.Value == null) || (newStartIdx > Model.CustomQueryResult.Value.ChildNodesCount && newStartIdx > pageSize))
             {
 		        Model.StartIndex.Value = (Int32)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (Int32)newStartIdx.Value + 1;
-		        PerformSearch(ModelStorageEnabled);
+		        PerformCustomSearch();
             }
 
             // PageNumber must have a value, or .Value throws.
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         
