@@ -80,9 +80,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // HelpText.
                 this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.WidgetTitle = new StringValueWrapper("Object of the Contract");
 				this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.UseElevator = BooleanValueWrapper.FALSE;
-				// ShowTitle is true here, matching the views.xml definition rather than the view
-				// file's showTitle of false.
-				this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.ShowTitle = BooleanValueWrapper.TRUE;
+				// ShowTitle is false here, matching the view file's showTitle rather than the
+				// views.xml definition of true.
+				this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.ShowTitle = BooleanValueWrapper.FALSE;
 				// The summary opens expanded, with its content at the top.
 				this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.ContentStartsClosed = new BooleanValueWrapper(false);
                 this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContract.OpenContentPosition = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SummaryWidgetOpenContentPosition.Top;
