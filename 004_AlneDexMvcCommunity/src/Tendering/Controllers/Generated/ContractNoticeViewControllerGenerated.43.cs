@@ -232,7 +232,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     ,
                     ParentElement = _frmMainFormTblContainerTrRow2TdCell1TblFormTrBudgetSettingsRowTdCellFromBlob
                     ,
-                    Text = new StringValueWrapper(@"$(function() { $.ajax({ url: ""{FILE_URL}"", type: 'GET', crossDomain: true, success: function(result){ $('#tblContainer_trRow2_tdCell1_tblForm_trBudgetSettingsRow_tdCellFromBlob_divBudgetSettingsHTML').html(result); } }); })")
+                    Text = new StringValueWrapper(@"$(function() { $.ajax({ url: ""{FILE_URL}"", type: 'GET', crossDomain: true, success: function(result){ $('#frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trBudgetSettingsRow_tdCellFromBlob_divBudgetSettingsHTML').html(result); } }); })")
                     
                 };
                 _scrBudgetSettingsHTMLScript.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper(@"text/javascript");
