@@ -37,9 +37,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				link.Append(isFirst ? '?' : '&');
-				// Values are written with AppendFormat and no URL encoding, so a search word
-				// containing '&' or '=' would split into extra query parameters.
-				link.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// The search words are URL-encoded so that '&' or '=' in them cannot split into
+				// extra query parameters.
+				link.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				isFirst = false;
 			}
 			if (Model.PageNumber.HasValue)
