@@ -47,7 +47,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                 firstParam = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted belong to
