@@ -168,18 +168,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-            // Same paging rule as ResultListGoToPageInternal; it also reads MatchingResult and
-            // refreshes the matching results grid, not CustomQueryResult.
+            // Same paging rule as ResultListGoToPageInternal, applied to CustomQueryResult and
+            // the custom search grid.
             var endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > pageSize))
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > pageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
