@@ -885,14 +885,15 @@ Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode)}
   }
 
     /// <summary>
-    /// Clearing these fields makes the next `Initialize*Element` call rebuild the form, title and
-    /// scrolling div instead of reusing them.
+    /// Clearing these fields makes the next `Initialize*Element` call rebuild the form, title,
+    /// scrolling div and repeater instead of reusing them.
     /// </summary>
     protected virtual void CleanElements()
     {
       _frmmainForm = null;
       _spnspnTitle = null;
       _divscrollingDiv = null;
+      _rptrptWidgetContent = null;
     }
 
     protected override void SetModelDefaultValues()
