@@ -65,8 +65,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// follows '?', so every later parameter is appended with '&amp;'. A field appears only
 		/// when its node has a value; absent filters are left out instead of being sent empty. For
 		/// example, with only PageNumber 3 and Title "road" set, the order of the checks below
-		/// gives "...Index?Perspective=Default&amp;PageNumber=3&amp;Title=road". Values are written
-		/// as they stand, with no escaping.
+		/// gives "...Index?Perspective=Default&amp;PageNumber=3&amp;Title=road". AllWords2Search,
+		/// Title and Description are URL-encoded; other values are written as they stand.
 		/// </summary>
 		protected virtual String GetIndexHyperLink()
 		{
@@ -84,7 +84,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.AllWords2Search).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "AllWords2Search", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.AllWords2Search));
+				hyperLink.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.AllWords2Search).Value));
 				needQuestionMark = false;
 			}
 			// PageNumber, CurrentPagingStyle, DisplayAdvancedParams, SearchExecuted and
@@ -135,13 +135,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Title).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "Title", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Title));
+				hyperLink.AppendFormat("{0}={1}", "Title", HttpUtility.UrlEncode(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Title).Value));
 				needQuestionMark = false;
 			}
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Description).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "Description", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Description));
+				hyperLink.AppendFormat("{0}={1}", "Description", HttpUtility.UrlEncode(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.Description).Value));
 				needQuestionMark = false;
 			}
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.WidgetCode).HasValue == true))
