@@ -188,17 +188,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
             // Same rule as the result list paging: reuse the rows held unless the end index passes
             // both the held count and one page.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > pageSize))
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > pageSize))
             {
                 // Convert the zero-based criteria indices to the model's one-based range before
                 // searching again.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid((int)Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid((int)Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
