@@ -110,7 +110,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 _grdAmortizantionPlanGrid.HeaderColumns.Add(thPaymentPlanValueCol);
                 // This column is shown only when AdvancePayments is true, and the check is made at
                 // render time.
-                MVCViewGridHeaderColumn thAmortizationValueCol = new MVCViewGridHeaderColumn("Community.Tendering.OpportunityDetail.tdAmortizationValueCol@") { Id ="grdAmortizantionPlanGrid_thAmortizationValueCol", Text = new StringValueWrapper("% of amortization"), IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value) };
+                MVCViewGridHeaderColumn thAmortizationValueCol = new MVCViewGridHeaderColumn("Community.Tendering.OpportunityDetail.tdAmortizationValueCol@") { Id ="grdAmortizantionPlanGrid_thAmortizationValueCol", Text = new StringValueWrapper("% of amortization"), IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value) };
                 thAmortizationValueCol.DisplayOrderBy = false;
                 _grdAmortizantionPlanGrid.HeaderColumns.Add(thAmortizationValueCol);
                 // Called once for each plan item, with its index, to build one row of three cells
@@ -137,7 +137,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     tdPaymentPlanValueCol.Elements.Add(numericBoxPaymentPlanValue);
                     // This uses the same condition as the "% of amortization" header, so the
                     // header and its cells stay aligned.
-                    MVCViewGridColumn tdAmortizationValueCol = new MVCViewGridColumn(rowAmortizantionPlanGrid, null) { Id ="grdAmortizantionPlanGridtd_thAmortizationValueCol", HeaderId = "grdAmortizantionPlanGrid_thAmortizationValueCol", IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value)
+                    MVCViewGridColumn tdAmortizationValueCol = new MVCViewGridColumn(rowAmortizantionPlanGrid, null) { Id ="grdAmortizantionPlanGridtd_thAmortizationValueCol", HeaderId = "grdAmortizantionPlanGrid_thAmortizationValueCol", IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments != null && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value)
                     };
                     rowAmortizantionPlanGrid.Columns.Add(tdAmortizationValueCol);
                     MvcViewNumericBox numericBoxAmortizationValue = this.InitializeAmortizationValueElement(tdAmortizationValueCol, item, rowIdxAmortizantionPlanGrid);
