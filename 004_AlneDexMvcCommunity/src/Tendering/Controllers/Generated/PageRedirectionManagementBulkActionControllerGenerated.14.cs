@@ -34,8 +34,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLink.Append(isFirstArgumentAppended ? '?' : '&');
-				// The value is inserted as formatted by its ToString, with no further conversion.
-				hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// The value is formatted by its ToString and then URL-encoded.
+				hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				isFirstArgumentAppended = false;
 			}
 
@@ -98,7 +98,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Title.HasValue)
 			{
 				hyperLink.Append(isFirstArgumentAppended ? '?' : '&');
-				hyperLink.AppendFormat("Title={0}", Model.SearchCriteria.Value.Title);
+				hyperLink.AppendFormat("Title={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Title.ToString()));
 				isFirstArgumentAppended = false;
 			}
 
