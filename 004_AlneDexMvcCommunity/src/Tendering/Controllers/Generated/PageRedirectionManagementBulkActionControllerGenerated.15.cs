@@ -296,7 +296,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
               stringBuilder.Append(lastURLParameterHasQuestionMark ? '?' : '&');
-              stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+              stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
               lastURLParameterHasQuestionMark = false;
             }
             if(this.Model.PageNumber.HasValue)
@@ -350,7 +350,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Title.HasValue)
             {
               stringBuilder.Append(lastURLParameterHasQuestionMark ? '?' : '&');
-              stringBuilder.AppendFormat("{0}={1}", "Title", this.Model.SearchCriteria.Value.Title);
+              stringBuilder.AppendFormat("{0}={1}", "Title", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Title.Value));
               lastURLParameterHasQuestionMark = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ActiveFrom.HasValue)
