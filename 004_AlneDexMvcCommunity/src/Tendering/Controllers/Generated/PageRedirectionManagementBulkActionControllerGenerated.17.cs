@@ -267,9 +267,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			PerformSearch(false);
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
-			// This mirrors the quick search, blanking the quick title. Unlike the quick search, it
-			// does not update or write back the fields partial or the search widget.
+			// This mirrors the quick search, blanking the quick title. Like the quick search, it
+			// updates and writes back the fields partial and the search widget.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 
