@@ -187,13 +187,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
    // Same rule as the result list paging: re-query only when no result exists or the requested end
    // index exceeds both the loaded row count and the page size.
-   if(Model.MatchingResult.Value == null || (current > Model.MatchingResult.Value.ChildNodesCount && current > defaultPageSize))
+   if(Model.CustomQueryResult.Value == null || (current > Model.CustomQueryResult.Value.ChildNodesCount && current > defaultPageSize))
    {
     Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value + 1;
     Model.EndIndex.Value = (int) current + 1;
-    PerformSearch(this.ModelStorageEnabled);
+    PerformCustomSearch();
    }
-   RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+   RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
    return new EmptyResult();
   }
