@@ -714,9 +714,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual MVCViewSpan InitializeCompanyAutoComplete3ItemCompanyNameElement(MVCViewElement parent, CompaniesModel.CompanySearchQueryQueryResultSetModelValueNode item, int rowIdxAutoComplete3)
 		{
 
-			// The format string has no placeholder, so every row's span gets the same Id
-			// regardless of rowIdxAutoComplete3.
-			var element = new MVCViewSpan(null) { Controller = this, Id = String.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName", rowIdxAutoComplete3), ValueNode = new Func<INode>(() => item.Value.Name), ParentElement = parent };
+			// The format string appends rowIdxAutoComplete3, so every row's span gets its own Id.
+			var element = new MVCViewSpan(null) { Controller = this, Id = String.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName_{0}", rowIdxAutoComplete3), ValueNode = new Func<INode>(() => item.Value.Name), ParentElement = parent };
 
 			// A row without a name gets a null text and not an empty string.
 			element.Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null;
@@ -734,7 +733,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 			if (item.HasValue && (object)item.Value.Name != null && item.Value.Name.IsEnabled)
 			{
-				var valueNodeId_1 = new MVCViewElementNodeIdentifier((INode)item.Value.Name) { Name = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName", rowIdxAutoComplete3) };
+				var valueNodeId_1 = new MVCViewElementNodeIdentifier((INode)item.Value.Name) { Name = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName_{0}", rowIdxAutoComplete3) };
 				item.Value.Name.NodeId = valueNodeId_1;
 			}
 			return element;
