@@ -259,8 +259,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		
         /// <summary>
         /// Builds a relative link that reopens this screen with the same filters. Only values that
-        /// are set are appended, in a fixed order. Values are written with their default ToString
-        /// and are not URL-encoded, so text containing '&amp;', '=' or spaces changes the query.
+        /// are set are appended, in a fixed order. Values are written with their default ToString,
+        /// and the free-text values are URL-encoded so that '&amp;', '=' or spaces keep their meaning.
         /// </summary>
         protected virtual string GetActivateHyperLink()
         {
@@ -277,7 +277,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 					resultLink.Append(isFirst ? '?' : '&');
-					resultLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+					resultLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 					isFirst = false;
 			}
 			if (Model.PageNumber.HasValue) {
@@ -322,7 +322,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			}
 			if (Model.CompanyIdText.HasValue) {
 					resultLink.Append(isFirst ? '?' : '&');
-					resultLink.AppendFormat("CompanyIdText={0}", Model.CompanyIdText);
+					resultLink.AppendFormat("CompanyIdText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CompanyIdText)));
 					isFirst = false;
 			}
 			// Dates use the server culture's default format, which the TryParse in Activate reads
