@@ -166,7 +166,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             hyperlinkBuilder.Append("Tendering/PublicityAmendmentManagementBulkAction/Deactivate");
             // Perspective always opens the query string with '?', so every later parameter goes on
             // with '&'. firstArgAdded stays false throughout, so the '&' branch is always taken.
-            // Values are appended through their ToString form as they stand.
+            // Values are appended through their ToString form; the search words and company text are URL-encoded.
             hyperlinkBuilder.AppendFormat("?{0}={1}", "Perspective",  Model.CurrentPerspective);
             Boolean firstArgAdded = false;
             if(Model.SearchCriteria.HasValue)
@@ -177,7 +177,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // criteria fields are also skipped entirely when SearchCriteria itself is
                     // empty.
                     hyperlinkBuilder.Append(firstArgAdded ? '?' : '&');
-                    hyperlinkBuilder.AppendFormat("AllWords2Search={0}",  Model.SearchCriteria.Value.AllWords2Search);
+                    hyperlinkBuilder.AppendFormat("AllWords2Search={0}",  HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                     firstArgAdded = false;
                 }
             }
@@ -244,7 +244,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(Model.CompanyIdText.HasValue)
             {
                     hyperlinkBuilder.Append(firstArgAdded ? '?' : '&');
-                    hyperlinkBuilder.AppendFormat("CompanyIdText={0}",  Model.CompanyIdText);
+                    hyperlinkBuilder.AppendFormat("CompanyIdText={0}",  HttpUtility.UrlEncode(Model.CompanyIdText.Value));
                     firstArgAdded = false;
             }
             if(Model.SearchCriteria.HasValue)
