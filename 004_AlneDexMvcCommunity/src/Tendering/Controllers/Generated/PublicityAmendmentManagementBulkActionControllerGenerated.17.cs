@@ -52,10 +52,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue) {
 				if (base.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 					linkBuilder.Append(isFirst ? '?' : '&');
-					// The value is written through AppendFormat exactly as the wrapper formats it,
-					// and no URL encoding is applied. Example: AllWords2Search "a b" yields
-					// "&AllWords2Search=a b".
-					linkBuilder.AppendFormat("{0}={1}", "AllWords2Search",  base.Model.SearchCriteria.Value.AllWords2Search );
+					// The value is taken as the wrapper formats it and URL encoded before it is
+					// written. Example: AllWords2Search "a b" yields
+					// "&AllWords2Search=a%20b".
+					linkBuilder.AppendFormat("{0}={1}", "AllWords2Search",  System.Uri.EscapeDataString(System.Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search) ?? string.Empty) );
 					isFirst = false;
 				}
 			}
@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			}
 			if (base.Model.CompanyIdText.HasValue) {
 				linkBuilder.Append(isFirst ? '?' : '&');
-				linkBuilder.AppendFormat("{0}={1}", "CompanyIdText",  Model.CompanyIdText );
+				linkBuilder.AppendFormat("{0}={1}", "CompanyIdText",  System.Uri.EscapeDataString(System.Convert.ToString(Model.CompanyIdText) ?? string.Empty) );
 				isFirst = false;
 			}
 			if (base.Model.SearchCriteria.HasValue) {
