@@ -75,6 +75,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             // The quick-search title is cleared so the heading text from an earlier quick search
             // does not stay on screen after an advanced search.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
+            this.WriteFieldsPartial();
             return new EmptyResult();
         }
 
