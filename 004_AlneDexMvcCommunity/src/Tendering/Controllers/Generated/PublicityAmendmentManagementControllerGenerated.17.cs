@@ -64,7 +64,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 		/// <summary>
 		/// Rebuilds the relative list link from the model; each value is added only when it has a
-		/// value, and all values are inserted as formatted with no URL encoding.
+		/// value; the search words and company text are URL encoded, other values are inserted as formatted.
 		/// </summary>
 		protected virtual string GetIndexHyperLink()
 		{
@@ -80,7 +80,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				// '&', which keeps the query valid because Perspective has already opened it with
 				// '?'.
 				urlBuilder.Append(writeAdd ? '?' : '&');
-				urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				writeAdd = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -134,7 +134,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (Model.CompanyIdText.HasValue)
 			{
 				urlBuilder.Append(writeAdd ? '?' : '&');
-				urlBuilder.AppendFormat("CompanyIdText={0}", Model.CompanyIdText);
+				urlBuilder.AppendFormat("CompanyIdText={0}", HttpUtility.UrlEncode(Model.CompanyIdText.Value));
 				writeAdd = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ActivationDate.HasValue)
