@@ -63,8 +63,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // and a new value of true give "" and "True".
                 var sentenceUnitValues = new List<object>
                 {
-                    new { n = $"NewValue", v = item.Value.OldValue.HasValue ? item.Value.OldValue.Value.ToString() : string.Empty },
-                    new { n = $"OldValue", v = item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty }
+                    new { n = $"OldValue", v = item.Value.OldValue.HasValue ? item.Value.OldValue.Value.ToString() : string.Empty },
+                    new { n = $"NewValue", v = item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty }
                 };
             
 				// This puts the values on the span under the data-sentencevalues key for
@@ -172,8 +172,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // new value of 5 gives "" and "5".
                 var sentenceUnitValues = new List<object>
                 {
-                    new { n = $"NewValue", v = item.Value.OldValue.HasValue ? item.Value.OldValue.Value.ToString() : string.Empty },
-                    new { n = $"OldValue", v = item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty }
+                    new { n = $"OldValue", v = item.Value.OldValue.HasValue ? item.Value.OldValue.Value.ToString() : string.Empty },
+                    new { n = $"NewValue", v = item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty }
                 };
             
 				// This exposes the values to client-side code under the data-sentencevalues key
