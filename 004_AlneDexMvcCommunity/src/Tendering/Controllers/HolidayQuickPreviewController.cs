@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
         }
       }
       else if ((!Model.CurrentHoliday.Value.Description.HasValue ||
-                !string.IsNullOrEmpty(Model.CurrentHoliday.Value.Description.Value)) &&
+                string.IsNullOrEmpty(Model.CurrentHoliday.Value.Description.Value)) &&
                !Model.ViewMode.Value.ToString().Equals("None"))
       {
         Model.CurrentHoliday.Value.Description.Value = new TranslatorValueWrapper() { ScreenCode = "Global.Calendar.NoDescription", DefaultValue = new StringValueWrapper("No description available."), ScopeCode = SentenceTypeDataContract.Screen }.Value;
