@@ -340,9 +340,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 foreach (StringValueNode item in Model.SelectedProcedureProfiles.Value)
                 {
-                    // Procedure profile rows are matched on Name converted with ToString, then
-                    // removed from PPCatalogIds by Id.
-                    PPCatalogModelValueNode toRemove = Model.ProceduresProfilesList.Value.ChildNodes.First(inList => inList.Value.Name.Value.ToString() == item.Value);
+                    // Procedure profile rows are matched on Name converted with ToString (rows
+                    // without a Name are skipped), then removed from PPCatalogIds by Id.
+                    PPCatalogModelValueNode toRemove = Model.ProceduresProfilesList.Value.ChildNodes.First(inList => inList.Value.Name.Value != null && inList.Value.Name.Value.ToString() == item.Value);
                     Model.ProceduresProfilesList.Value.RemoveChildNode(toRemove);
                     if (toRemove != null)
                     {
@@ -671,7 +671,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             // so the grids and the id lists stay in step.
             if (Model.MarketplaceList.Value != null)
             {
-                if (Model.MarketplaceList.Value.HasMoreChildNodes)
+                if (Model.MarketplaceList.Value.HasChildNodes)
                 {
                     // An unset toggle (no value) leaves the market list untouched; only an
                     // explicit false clears it.
