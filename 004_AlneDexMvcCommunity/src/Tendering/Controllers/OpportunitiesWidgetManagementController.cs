@@ -54,9 +54,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 {
                     KeyValuePairModelValueNode kvpValueNode = new KeyValuePairModelValueNode();
                     kvpValueNode.Value = new KeyValuePairModel();
-                    // Key and value are both the company name, so picking a suggestion fills in a
-                    // name, not a company code.
-                    kvpValueNode.Value.Key.Value = c.Value.Name.Value;
+                    // The key is the company code and the value is the company name shown to the user.
+                    kvpValueNode.Value.Key.Value = c.Value.CompanyCode.Value;
                     kvpValueNode.Value.Value.Value = c.Value.Name.Value;
                     nodeList.Add(kvpValueNode);
                 }
