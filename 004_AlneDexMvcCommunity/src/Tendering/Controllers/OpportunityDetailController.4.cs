@@ -46,8 +46,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 var items = TenderingModelsAdapter.Transform(null, response.QueryResult);
 
                 // With maintainPreviousValues the new page of items is appended to the current
-                // set, otherwise the set is replaced; the flag loop below then runs over every
-                // item in the set, including appended ones.
+                // set, otherwise the set is replaced; the flag loop below then runs only over
+                // the newly loaded items (none for an empty page, which comes back as no set).
+                var newItems = items != null ? items.ChildNodes.ToList() : new List<GetPublishedProcedureInterestedListItemsQueryResultSetModelValueNode>();
                 if (maintainPreviousValues)
                 {
                     Model.CurrentPublishedInterestedListItems.Value.AddRange(items);
@@ -60,7 +61,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 // ExcludedByBuyer is inverted for display: a stored true becomes false, a stored
                 // false becomes true, and a missing value is shown as true. Calling this loop
                 // twice on the same items would flip them back.
-                foreach (var item in Model.CurrentPublishedInterestedListItems.Value.ChildNodes)
+                foreach (var item in newItems)
                 {
                     if (item.Value.ExcludedByBuyer.HasValue)
                     {
