@@ -56,7 +56,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 					// hasCurrentParam is never set to true, so this always appends '&'; that holds
 					// only while Perspective stays the first parameter.
 					urlBuilder.Append(hasCurrentParam ? '?' : '&');
-					urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+					urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 					hasCurrentParam = false;
 				}
                 
@@ -119,7 +119,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Title.HasValue)
 				{
 					urlBuilder.Append(hasCurrentParam ? '?' : '&');
-					urlBuilder.AppendFormat("Title={0}", Model.SearchCriteria.Value.Title);
+					urlBuilder.AppendFormat("Title={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Title.Value));
 					hasCurrentParam = false;
 				}
                 
