@@ -113,7 +113,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
         {
             CompanySearchViewModel popupModel = GetModelInstance<CompanySearchViewModel>(popupModelKey);
             // Nothing changes unless the popup reports a selection with a non-empty name.
-            if(popupModel.SelectedItem.HasValue && !string.IsNullOrEmpty(popupModel.SelectedItemName.Value))
+            if(popupModel != null && popupModel.SelectedItem.HasValue && !string.IsNullOrEmpty(popupModel.SelectedItemName.Value))
             {
                 // The callback can arrive without a current model or search criteria, so both are
                 // created before the company is set.
