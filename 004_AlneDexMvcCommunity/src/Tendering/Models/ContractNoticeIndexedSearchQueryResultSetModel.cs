@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Concrete model that the generated base inherits from; extra members belong here.
 	/// </summary>
 	[Serializable]
-	public class ContractNoticeIndexedSearchQueryResultSetModel : AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeIndexedSearchQueryResultSetModelGenerated
+	public partial class ContractNoticeIndexedSearchQueryResultSetModel : AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeIndexedSearchQueryResultSetModelGenerated
 	{
 
 	}
