@@ -384,9 +384,16 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             {
                 _newInstance.MarkNew();
                 // A new random Id stops the copy from colliding with the source record when it is
-                // saved. Details were added before this line, so their parent key values come from
-                // the copy step, not from this Id.
+                // saved. Details were added before this line, so their parent key values are
+                // reset to this Id below.
                 _newInstance.Id = GenerateRandomId();
+                if (_newInstance.Details.HasValue)
+                {
+                    foreach (AmendmentNoticeDetailModelValueNode _childNode in _newInstance.Details.Value)
+                    {
+                        _childNode.Value.AmendmentNoticeDetailsId.Value = _newInstance.Id.Value;
+                    }
+                }
             }
             return _newInstance;
         }
