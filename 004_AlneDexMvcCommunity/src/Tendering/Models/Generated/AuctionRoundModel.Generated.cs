@@ -256,9 +256,16 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 			if (markAsNew)
 			{
 				clone.MarkNew();
-				// Runs after the attributes are cloned, so cloned children keep the round link
-				// copied from the source rather than this new Id.
+				// Runs after the attributes are cloned, so cloned children are then linked to
+				// this new Id.
 				clone.Id = GenerateRandomId();
+				if (clone.AuctionRoundUserAttribute.HasValue)
+				{
+					foreach (var childNode in clone.AuctionRoundUserAttribute.Value)
+					{
+						childNode.Value.AuctionRoundIdId.Value = clone.Id.Value;
+					}
+				}
 			}
 
 			return clone; 
