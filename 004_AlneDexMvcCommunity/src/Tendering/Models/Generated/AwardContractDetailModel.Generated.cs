@@ -296,9 +296,11 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 clone.ContractDocumentsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode childNode in this.ContractDocumentsIds.Value)
                 {
-                    // The same Int64ValueNode instances are added to the clone's new list, so both
-                    // models share those child nodes rather than holding copies.
-                    clone.ContractDocumentsIds.Value.AddChildNode(childNode);                    
+                    // A new Int64ValueNode holding the same value is added to the clone's new list,
+                    // so each model holds its own child nodes.
+                    Int64ValueNode copyNode = new Int64ValueNode();
+                    copyNode.Value = childNode.Value;
+                    clone.ContractDocumentsIds.Value.AddChildNode(copyNode);
                 }
             }
             clone.WasCeded.Value = this.WasCeded.Value;
