@@ -360,12 +360,25 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             clone.Id.Value = this.Id.Value;
 
             // Copying as new marks the clone new and replaces the copied Id with a generated
-            // random one. The children's back-references were set while the lists were filled,
-            // before this point.
+            // random one. The children's back-references are then set to the clone's final Id.
             if (markAsNew)
             {
                 clone.MarkNew();
                 clone.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+            if (clone.AwardContractDetail.HasValue)
+            {
+                foreach (AwardContractDetailModelValueNode childNode in clone.AwardContractDetail.Value)
+                {
+                    childNode.Value.AwardDetailAwardContractDetailId.Value = clone.Id.Value;
+                }
+            }
+            if (clone.AwardReportDetails.HasValue)
+            {
+                foreach (AwardReportDetailModelValueNode childNode in clone.AwardReportDetails.Value)
+                {
+                    childNode.Value.AwardDetailAwardReportDetailsId.Value = clone.Id.Value;
+                }
             }
 
             return clone;
