@@ -362,9 +362,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 result.ModificationDocumentsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var modificationDocumentsIdsItem in ModificationDocumentsIds.Value)
                 {
-                    // Document id nodes are added as they are, not copied, so the clone's list
-                    // holds the same node instances as the source.
-                    result.ModificationDocumentsIds.Value.AddChildNode(modificationDocumentsIdsItem);
+                    // Document id nodes are copied, so the clone's list holds its own node instances.
+                    result.ModificationDocumentsIds.Value.AddChildNode(new Int64ValueNode { Value = modificationDocumentsIdsItem.Value });
                 }
             }
             if (Details.HasValue && Details.Value.ChildNodesCount > 0)
@@ -372,8 +371,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 result.Details.Value = new NodeBase<ContractDetailModificationDetailModelValueNode>();
                 foreach (var detailsItem in Details.Value)
                 {
-                    // Adding each detail to result.Details fires the result's added handler, which
-                    // stamps the detail with result.Id while that Id is still the default one.
+                    // The detail's back-reference is set to the clone's final Id below.
                     result.Details.Value.AddChildNode(new ContractDetailModificationDetailModelValueNode(detailsItem.Value.Clone(markAsNew)));
                 }
             }
@@ -387,15 +385,26 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 }
             }
             result.ContractDetailStartState.Value = ContractDetailStartState.Value;
-            // The Id is copied only here, after the collections are filled, so details added above
-            // were stamped before this Id was set.
             result.Id.Value = Id.Value;
             if (markAsNew)
             {
                 result.MarkNew();
-                // Replacing the Id after the collections are filled leaves the children's
-                // back-reference ids unchanged by this method.
                 result.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+            // Once the clone's Id is final, point every cloned detail and rejection entry at it.
+            if (result.Details.HasValue)
+            {
+                foreach (var detailsItem in result.Details.Value)
+                {
+                    detailsItem.Value.ContractDetailModificationDetailsId.Value = result.Id.Value;
+                }
+            }
+            if (result.RejectionLog.HasValue)
+            {
+                foreach (var rejectionLogItem in result.RejectionLog.Value)
+                {
+                    rejectionLogItem.Value.ContractDetailModificationRejectionLogId.Value = result.Id.Value;
+                }
             }
             return result;
         }
