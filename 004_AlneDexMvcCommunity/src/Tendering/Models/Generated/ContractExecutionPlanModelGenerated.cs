@@ -361,18 +361,25 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 }
             }
             result.ContractExecutionType.Value = this.ContractExecutionType.Value;
-            // Id is copied after the item lines, so those lines carry the Id the new model had
-            // before this assignment rather than this Id.
+            // Id is copied after the item lines; their parent id is set again once the final Id
+            // is known.
             result.Id.Value = this.Id.Value;
             result.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
             result.ContractDetailExecutionPlanId.Value = this.ContractDetailExecutionPlanId.Value;
             // Marking new and replacing the Id comes after every copy, so the copied Id is
-            // overwritten, and lines added earlier keep the parent id they were given when added.
+            // overwritten; the lines added earlier then take the final Id as their parent id.
             if(markAsNew)
             {
                 result.MarkNew();
                 result.Id = MVCEntityModelBase.GenerateRandomId();
 
+            }
+            if(result.ItemLines.HasValue)
+            {
+                foreach(ContractExecutionPlanItemLineModelValueNode copiedChildNode in result.ItemLines.Value)
+                {
+                    copiedChildNode.Value.ContractExecutionPlanItemLinesId.Value = result.Id.Value;
+                }
             }
             return result;
         }
