@@ -779,6 +779,37 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 result.Id = GenerateRandomId();
             }
 
+            // Child back-references are set again here, so they carry the copy's final Id.
+            if (result.InvitedParties.HasValue)
+            {
+                foreach (var item in result.InvitedParties.Value)
+                {
+                    item.Value.NegotiationRoundNoticeInvitedPartiesId.Value = result.Id.Value;
+                }
+            }
+            if (result.RepliesToNegotiate.HasValue)
+            {
+                foreach (var item in result.RepliesToNegotiate.Value)
+                {
+                    item.Value.NegotiationRoundNoticeRepliesToNegotiateId.Value = result.Id.Value;
+                }
+            }
+            if (result.RequiredEnvelopes.HasValue)
+            {
+                foreach (var item in result.RequiredEnvelopes.Value)
+                {
+                    item.Value.NegotiationRoundNoticeRequiredEnvelopesId.Value = result.Id.Value;
+                }
+            }
+            if (result.ManagingAuthority.HasValue)
+            {
+                result.ManagingAuthority.Value.NegotiationRoundNoticeManagingAuthorityId.Value = result.Id.Value;
+            }
+            if (result.ContractingAuthority.HasValue)
+            {
+                result.ContractingAuthority.Value.NegotiationRoundNoticeContractingAuthorityId.Value = result.Id.Value;
+            }
+
 			return result;
         }
 
