@@ -677,25 +677,27 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             // or zero entries, the result keeps the list node exactly as its constructor left it.
             if (this.MarketsIds.HasValue && this.MarketsIds.Value.ChildNodesCount > 0)
             {
-                // A fresh container is created for the result, but the child nodes are added as
-                // they are, not duplicated. Source and copy may therefore share the same
-                // Int64ValueNode instances, and a change made to a child through one model can
-                // show up in the other.
+                // A fresh container is created for the result, and each child node is duplicated
+                // by value. Source and copy therefore hold separate Int64ValueNode instances.
                 result.MarketsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var child in this.MarketsIds.Value)
                 {
-                    result.MarketsIds.Value.AddChildNode(child);
+                    var copy = new Int64ValueNode();
+                    copy.Value = child.Value;
+                    result.MarketsIds.Value.AddChildNode(copy);
                 }
             }
 	        result.FilterByCompany.Value = this.FilterByCompany.Value;
             // Same copy rule as the market list: the list is copied only when it has a value with
-            // at least one entry, and the child nodes are added unchanged.
+            // at least one entry, and the child nodes are duplicated by value.
             if (this.CompanyIds.HasValue && this.CompanyIds.Value.ChildNodesCount > 0)
             {
                 result.CompanyIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var child in this.CompanyIds.Value)
                 {
-                    result.CompanyIds.Value.AddChildNode(child);
+                    var copy = new Int64ValueNode();
+                    copy.Value = child.Value;
+                    result.CompanyIds.Value.AddChildNode(copy);
                 }
             }
 	        result.FilterByProcedureProfile.Value = this.FilterByProcedureProfile.Value;
@@ -705,7 +707,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 result.PPCatalogIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var child in this.PPCatalogIds.Value)
                 {
-                    result.PPCatalogIds.Value.AddChildNode(child);
+                    var copy = new Int64ValueNode();
+                    copy.Value = child.Value;
+                    result.PPCatalogIds.Value.AddChildNode(copy);
                 }
             }
 	        // The Id is copied first so a plain clone refers to the same record. With markAsNew,
