@@ -270,17 +270,17 @@ namespace AlneDex.Mvc.Community.Tendering.Models
         {
             // Start from the generated result so any rules added there are kept.
             bool baseResult = base.OnValidate(node);
-            // Compared with the current UTC time, so ActiveFrom is expected to be in UTC; for
-            // example, an ActiveFrom one minute earlier than now fails, while one equal to now
+            // Compared with the current UTC date, so ActiveFrom is expected to be in UTC; for
+            // example, an ActiveFrom on an earlier day fails, while one at any time today
             // passes.
-            if (node.CurrentPageRedirection.Value.ActiveFrom.Value < DateTime.UtcNow)
+            if (node.CurrentPageRedirection.HasValue && node.CurrentPageRedirection.Value.ActiveFrom.Value < DateTime.UtcNow.Date)
             {
                 baseResult = false;
                 // The message is attached to the ActiveFrom node so it is shown next to that
                 // field.
                 Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.CurrentPageRedirection.Value.ActiveFrom, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.Custom, "node.CurrentPageRedirection.Value.ActiveFrom", AlneDex.Mvc.Community.Helpers.CommunitySentences.PageRedirectionMessages.PageRedirectionEditActiveFromMustBeGreaterThanOrEqualToCurrentDate.Value, null, null, null, null);
             }
-            // False when ActiveFrom lies before now, otherwise the base result.
+            // False when ActiveFrom lies before today, otherwise the base result.
             return baseResult;
         }
     }
