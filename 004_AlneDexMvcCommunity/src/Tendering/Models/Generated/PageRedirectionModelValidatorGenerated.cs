@@ -101,10 +101,10 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 							{
 							 	    ((StringFormatValueWrapper)valueWrapped).Values.ForEach(v => values.Add(new KeyValuePair<string, string>(String.Empty, v.Value)));
 							}
-							// This failure is sent with the Success message type, unlike the Error
-							// type used by the required rules, even though validation still
+							// This failure is sent with the Error message type, like the required
+							// rules, and validation
 							// returns false.
-							ValidationHelper.AddValidationErrorMessage(node.ActiveUntil, ValidationMessagesTypeEnum.Success, valueWrapped.Value, valueWrapped.Value, null, null, "Community.Tendering.PageRedirection.ValidationMessages.ActiveUntil.ActiveUntilGreaterThanOrEqual", values);
+							ValidationHelper.AddValidationErrorMessage(node.ActiveUntil, ValidationMessagesTypeEnum.Error, valueWrapped.Value, valueWrapped.Value, null, null, "Community.Tendering.PageRedirection.ValidationMessages.ActiveUntil.ActiveUntilGreaterThanOrEqual", values);
 						}
 					}
                 }
