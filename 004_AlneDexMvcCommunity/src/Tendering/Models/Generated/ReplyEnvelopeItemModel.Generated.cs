@@ -188,9 +188,16 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
       if (markAsNew)
       {
         copy.MarkNew();
-        // The new Id is set after the documents were added, so the copied documents keep the
-        // source Id in ReplyEnvelopeItemDocumentsId.
+        // The new Id is set after the documents were added, so each copied document is linked to
+        // it here.
         copy.Id = GenerateRandomId();
+        if (copy.Documents.HasValue)
+        {
+          foreach (ReplyEnvelopeItemDocModelValueNode nodeModel in copy.Documents.Value)
+          {
+            nodeModel.Value.ReplyEnvelopeItemDocumentsId.Value = copy.Id.Value;
+          }
+        }
       }
       return copy;
     }
