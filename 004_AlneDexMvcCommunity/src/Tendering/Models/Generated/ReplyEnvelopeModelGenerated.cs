@@ -480,14 +480,22 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             clone.UniqueIdentifier.Value = UniqueIdentifier.Value;
             clone.ContractDetailContractReplyEnvelopesId.Value = ContractDetailContractReplyEnvelopesId.Value;
         
-            // MarkNew runs before the new Id is assigned. Items cloned above were given the
-            // earlier Id value, not this new one.
+            // MarkNew runs before the new Id is assigned. Items cloned above are given the
+            // final Id value after this block.
             if(markAsNew)
             {
                 clone.MarkNew();
                 // This swaps the whole Id node rather than setting its Value, so the clone gets a
                 // different Id node instance.
                 clone.Id = GenerateRandomId();
+            }
+        
+            if(clone.Items.HasValue)
+            {
+                foreach(var clonedItemNode in clone.Items.Value)
+                {
+                    clonedItemNode.Value.ReplyEnvelopeItemsId.Value = clone.Id.Value;
+                }
             }
         
             return clone;
