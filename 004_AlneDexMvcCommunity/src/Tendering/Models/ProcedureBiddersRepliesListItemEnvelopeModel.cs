@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// holds SerializedEnvelope, dirty tracking and cloning.
 	/// </summary>
 	[Serializable]
-	public class ProcedureBiddersRepliesListItemEnvelopeModel : ProcedureBiddersRepliesListItemEnvelopeModelGenerated
+	public partial class ProcedureBiddersRepliesListItemEnvelopeModel : ProcedureBiddersRepliesListItemEnvelopeModelGenerated
 	{
 		 public ProcedureBiddersRepliesListItemEnvelopeModel() : base()
 		 {
