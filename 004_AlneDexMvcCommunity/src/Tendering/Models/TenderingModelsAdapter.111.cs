@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.Converter;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Maps one modification detail form model to its create contract. A null model returns
