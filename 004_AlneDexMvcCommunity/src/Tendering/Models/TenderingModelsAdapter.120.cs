@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using System.Linq;
     using AlneDex.Services.Community.Contracts.Tendering;
 
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Copies one party from an update contract onto a model, creating the model when none is
