@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Copies only the fields whose value node reports HasValue. Any other field keeps the
