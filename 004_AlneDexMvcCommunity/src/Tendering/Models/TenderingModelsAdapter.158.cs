@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// Provides methods for transforming from MVC Tendering models to Tendering artifacts.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Transforms the specified MVC Tendering model to an artifact that corresponds to it.
