@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// TransformToCUDList (screen to service) and a Transform (service back to screen) overload
     /// pair.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         public static AlneDex.Services.Community.Contracts.Tendering.DocumentConfidentialityStatusChangeCUDListDataContract TransformToCUDList(DocumentConfidentialityStatusChangeModelValueNodeCollectionValueNode model)
         {
