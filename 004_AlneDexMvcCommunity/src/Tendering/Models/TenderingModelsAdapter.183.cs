@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Adapts the tendering screen's edited lists to CUD batches for the services and merges the
 	/// service results back; the three list kinds follow the same pattern.
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		
 		public static InterestInReplyingNoticeCUDListDataContract TransformToCUDList(InterestInReplyingNoticeModelValueNodeCollectionValueNode model)
