@@ -7,7 +7,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-  public static class TenderingModelsAdapter
+  public static partial class TenderingModelsAdapter
   {
         /// <summary>
         /// Builds the create contract for one envelope document. A null model gives null, not an
