@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// Class defines methods that transforms model tree to respective data contracts and vice-versa 
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Copies a lead-detail data contract onto a model, creating the model when null, and
