@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
 
 
