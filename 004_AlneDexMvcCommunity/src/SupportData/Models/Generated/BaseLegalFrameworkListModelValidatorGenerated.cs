@@ -58,11 +58,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				
 			}
 
-			// The owner company code is required only when Type has a value equal to
-			// PrivatePersonal. A missing Type skips this rule.
+			// The owner company code is required only when AccessType has a value equal to
+			// PrivatePersonal. A missing AccessType skips this rule.
 			if(NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode)
 				&& NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode")
-				&& node.Type.HasValue && object.Equals(node.Type.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.PrivatePersonal)
+				&& node.AccessType.HasValue && object.Equals(node.AccessType.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.PrivatePersonal)
 				&& !node.OwnerCompanyCode.HasValue)
 			{
 				result = false;
