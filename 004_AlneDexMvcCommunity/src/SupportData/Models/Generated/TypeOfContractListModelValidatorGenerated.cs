@@ -39,9 +39,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				_isValid = false;
 				ValidationHelper.AddValidationErrorMessage(node.OwnerPortalCode, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredEnum, "Fix this node.OwnerPortalCode", null, null, null, null, null);
 			}
-			// The owner company code is required only when Type equals the Domain value of the
-			// access-type contract; with Type unset, this rule is skipped.
-			if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.Type.HasValue && object.Equals(node.Type.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Domain) && !node.OwnerCompanyCode.HasValue)
+			// The owner company code is required only when AccessType equals Domain; with
+			// AccessType unset, this rule is skipped.
+			if (NodeValidationContext.ShouldValidateNode(node.OwnerCompanyCode) && NodeValidationContext.ShouldValidateNodeRule(node.OwnerCompanyCode, "requiredOwnerCompanyCode") && node.AccessType.HasValue && object.Equals(node.AccessType.Value, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Domain) && !node.OwnerCompanyCode.HasValue)
 			{
 				_isValid = false;
 				ValidationHelper.AddValidationErrorMessage(node.OwnerCompanyCode, Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.RequiredEnum, "Fix this node.OwnerCompanyCode", null, null, null, null, null);
