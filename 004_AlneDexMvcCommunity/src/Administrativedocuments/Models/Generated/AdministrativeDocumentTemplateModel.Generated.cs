@@ -578,7 +578,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
                 model.PortalsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode node in PortalsIds.Value)
                 {
-                    model.PortalsIds.Value.AddChildNode(node);
+                    model.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
 
@@ -605,13 +605,13 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models.Generated
             }
 
             // Document relation Ids are handled like the portal list: skipped when
-            // absent or empty, otherwise the same node instances are added.
+            // absent or empty, otherwise each Id is copied into a new node.
             if (DocumentRelationIds.HasValue && DocumentRelationIds.Value.ChildNodesCount > 0)
             {
                 model.DocumentRelationIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode node in DocumentRelationIds.Value)
                 {
-                    model.DocumentRelationIds.Value.AddChildNode(node);
+                    model.DocumentRelationIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
 
