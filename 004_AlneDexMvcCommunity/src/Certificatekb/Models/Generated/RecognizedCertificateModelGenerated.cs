@@ -569,15 +569,15 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
 			        clone.CertificateIssuers.Value.AddChildNode(new RecognizedCertificateIssuersModelValueNode(valueItem.Value.Clone(markAsNew)));
 			    }
 			}
-			// These id entries are added to the clone as the same Int64ValueNode instances, not
-			// copies. The source and the clone therefore share the id nodes, unlike the three
-			// collections above, whose items are cloned one by one.
+			// These id entries are copied into new Int64ValueNode instances, so the source and
+			// the clone share no id nodes, like the three collections above, whose items are
+			// cloned one by one.
 			if (MarketsIds.HasValue && MarketsIds.Value.ChildNodesCount > 0)
 			{
 			    clone.MarketsIds.Value = new NodeBase<Int64ValueNode>();
 			    foreach (Int64ValueNode valueItem in MarketsIds.Value)
 			    {
-			        clone.MarketsIds.Value.AddChildNode(valueItem);
+			        clone.MarketsIds.Value.AddChildNode(new Int64ValueNode { Value = valueItem.Value });
 			    }
 			}
 			if (PortalsIds.HasValue && PortalsIds.Value.ChildNodesCount > 0)
@@ -585,7 +585,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Models.Generated
 			    clone.PortalsIds.Value = new NodeBase<Int64ValueNode>();
 			    foreach (Int64ValueNode valueItem in PortalsIds.Value)
 			    {
-			        clone.PortalsIds.Value.AddChildNode(valueItem);
+			        clone.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = valueItem.Value });
 			    }
 			}
 			clone.Id.Value = Id.Value;
