@@ -226,12 +226,12 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 			// than set to an empty list.
 			if (WantToDOsIds.HasValue && WantToDOsIds.Value.ChildNodesCount > 0)
 			{
-				// The clone gets its own list container; the child nodes in it are the ones read
-				// from the source list.
+				// The clone gets its own list container, and each child node in it is a copy of
+				// one read from the source list.
 				result.WantToDOsIds.Value = new NodeBase<ValueNodes.Int64ValueNode>();
 				foreach (var childNode in WantToDOsIds.Value)
 				{
-					result.WantToDOsIds.Value.AddChildNode(childNode);
+					result.WantToDOsIds.Value.AddChildNode(new ValueNodes.Int64ValueNode { Value = childNode.Value });
 				}
 			}
 			if (ScopesIds.HasValue && ScopesIds.Value.ChildNodesCount > 0)
@@ -239,7 +239,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				result.ScopesIds.Value = new NodeBase<ValueNodes.Int64ValueNode>();
 				foreach (var childNode in ScopesIds.Value)
 				{
-					result.ScopesIds.Value.AddChildNode(childNode);
+					result.ScopesIds.Value.AddChildNode(new ValueNodes.Int64ValueNode { Value = childNode.Value });
 				}
 			}
 			if (AllowedCountriesIds.HasValue && AllowedCountriesIds.Value.ChildNodesCount > 0)
@@ -247,7 +247,7 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
 				result.AllowedCountriesIds.Value = new NodeBase<ValueNodes.Int64ValueNode>();
 				foreach (var childNode in AllowedCountriesIds.Value)
 				{
-					result.AllowedCountriesIds.Value.AddChildNode(childNode);
+					result.AllowedCountriesIds.Value.AddChildNode(new ValueNodes.Int64ValueNode { Value = childNode.Value });
 				}
 			}
 			// The Id is copied first so that a plain clone refers to the same stored entity as the
