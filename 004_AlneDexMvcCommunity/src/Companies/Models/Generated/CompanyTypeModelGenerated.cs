@@ -388,35 +388,35 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             // An aggregation list is copied only when it has a value and at least one child.
             // Otherwise the clone keeps the freshly constructed node from its constructor, so an
             // empty source list and a source list with no value both give the same result in the
-            // clone. The clone gets a new NodeBase container, but the existing item nodes are
-            // passed to AddChildNode as they are rather than new nodes being built. The same
+            // clone. The clone gets a new NodeBase container, and each item's value is copied
+            // into a new node, so the two models share no item nodes. The same
             // pattern is repeated for each aggregation list below.
             if (WantToDOsIds.HasValue && WantToDOsIds.Value.ChildNodesCount > 0)
             {
                 // A new container is created before the loop, so the clone's list is never the
                 // same NodeBase instance as the source's list.
-                result.WantToDOsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in WantToDOsIds.Value) { result.WantToDOsIds.Value.AddChildNode(item); }
+                result.WantToDOsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in WantToDOsIds.Value) { result.WantToDOsIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // Same rule as for WantToDOsIds. The list is copied only when it has a value and at
             // least one child.
             if (ScopesIds.HasValue && ScopesIds.Value.ChildNodesCount > 0)
             {
-                result.ScopesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in ScopesIds.Value) { result.ScopesIds.Value.AddChildNode(item); }
+                result.ScopesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in ScopesIds.Value) { result.ScopesIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // Same rule as for WantToDOsIds. The list is copied only when it has a value and at
             // least one child.
             if (MarketsIds.HasValue && MarketsIds.Value.ChildNodesCount > 0)
             {
-                result.MarketsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in MarketsIds.Value) { result.MarketsIds.Value.AddChildNode(item); }
+                result.MarketsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in MarketsIds.Value) { result.MarketsIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // Same rule as for WantToDOsIds. The list is copied only when it has a value and at
             // least one child.
             if (PortalsIds.HasValue && PortalsIds.Value.ChildNodesCount > 0)
             {
-                result.PortalsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in PortalsIds.Value) { result.PortalsIds.Value.AddChildNode(item); }
+                result.PortalsIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in PortalsIds.Value) { result.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // The profile id and flag are copied as plain values. Their position among the list
@@ -427,14 +427,14 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             // clone's constructed default.
             if (AllowedCountriesIds.HasValue && AllowedCountriesIds.Value.ChildNodesCount > 0)
             {
-                result.AllowedCountriesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in AllowedCountriesIds.Value) { result.AllowedCountriesIds.Value.AddChildNode(item); }
+                result.AllowedCountriesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in AllowedCountriesIds.Value) { result.AllowedCountriesIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // Same rule as the other aggregation lists. An empty or valueless list is left at the
             // clone's constructed default.
             if (NotAllowedCountriesIds.HasValue && NotAllowedCountriesIds.Value.ChildNodesCount > 0)
             {
-                result.NotAllowedCountriesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in NotAllowedCountriesIds.Value) { result.NotAllowedCountriesIds.Value.AddChildNode(item); }
+                result.NotAllowedCountriesIds.Value = new NodeBase<Int64ValueNode>(); foreach (var item in NotAllowedCountriesIds.Value) { result.NotAllowedCountriesIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value }); }
             }
 
             // The source Id is copied unconditionally here. When markAsNew is true it is
