@@ -66,9 +66,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.AttachmentsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in AttachmentsIds.Value)
                  {
-                     // The source item itself is added, not a copy of it. Only the containing node
-                     // is new, so the two models do not share one list object.
-                     model.AttachmentsIds.Value.AddChildNode(item);
+                     // A copy of the source item is added, so the two models share neither the list
+                     // object nor its item nodes.
+                     model.AttachmentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -77,7 +77,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.FinalDocumentsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in FinalDocumentsIds.Value)
                  {
-                     model.FinalDocumentsIds.Value.AddChildNode(item);
+                     model.FinalDocumentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -86,7 +86,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.WarrantyDocumentsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in WarrantyDocumentsIds.Value)
                  {
-                     model.WarrantyDocumentsIds.Value.AddChildNode(item);
+                     model.WarrantyDocumentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -94,13 +94,13 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 			model.InternalComments.Value = InternalComments.Value;
 			model.ContractTemplateId.Value = ContractTemplateId.Value;
 			// Signature identifier lists follow the same rule. Empty or missing lists are not
-			// rebuilt, and the items are reused as they are.
+			// rebuilt, and each item's value is copied into a new node.
 			if (SupplierSignaturesIds.HasValue&&SupplierSignaturesIds.Value.ChildNodesCount > 0)
              {
                  model.SupplierSignaturesIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in SupplierSignaturesIds.Value)
                  {
-                     model.SupplierSignaturesIds.Value.AddChildNode(item);
+                     model.SupplierSignaturesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.BuyerSignaturesIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in BuyerSignaturesIds.Value)
                  {
-                     model.BuyerSignaturesIds.Value.AddChildNode(item);
+                     model.BuyerSignaturesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -183,7 +183,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.ExecutionDocumentsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in ExecutionDocumentsIds.Value)
                  {
-                     model.ExecutionDocumentsIds.Value.AddChildNode(item);
+                     model.ExecutionDocumentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
@@ -220,7 +220,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                  model.AdditionalContractLocationsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                  foreach (var item in AdditionalContractLocationsIds.Value)
                  {
-                     model.AdditionalContractLocationsIds.Value.AddChildNode(item);
+                     model.AdditionalContractLocationsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                  }
              }
             
