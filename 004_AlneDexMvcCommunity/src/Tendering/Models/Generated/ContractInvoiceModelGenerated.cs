@@ -796,9 +796,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 				clone.InvoiceSupplierAttachmentsIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var item in this.InvoiceSupplierAttachmentsIds.Value)
 				{
-					// The selected-id nodes are added as they are, without being copied. The
-					// clone's list holds the same Int64ValueNode instances as this model's list.
-					clone.InvoiceSupplierAttachmentsIds.Value.AddChildNode(item);
+					// Each selected id is copied into a new node, so the clone's list holds its
+					// own Int64ValueNode instances.
+					clone.InvoiceSupplierAttachmentsIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value });
 				}
 			}
 			clone.OriginalReceptionDate.Value = this.OriginalReceptionDate.Value;
@@ -819,9 +819,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 				clone.InvoiceBuyerAttachmentsIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var item in this.InvoiceBuyerAttachmentsIds.Value)
 				{
-					// The same as for the supplier ids: the clone's buyer id list holds this
-					// model's node instances.
-					clone.InvoiceBuyerAttachmentsIds.Value.AddChildNode(item);
+					// The same as for the supplier ids: the clone's buyer id list holds its own
+					// node instances.
+					clone.InvoiceBuyerAttachmentsIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value });
 				}
 			}
 			clone.BaseState.Value = this.BaseState.Value;
