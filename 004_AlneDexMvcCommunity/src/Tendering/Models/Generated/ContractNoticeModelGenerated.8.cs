@@ -377,10 +377,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
                 target.ReceiptsIds.Value = new NodeBase<Int64ValueNode>();
 
                 foreach (Int64ValueNode valueArray in this.ReceiptsIds.Value) {
-                    // The node is added as is, with no new wrapper and no clone. Any parent or
-                    // child link that AddChildNode keeps is set on a node the source list also
-                    // holds.
-                    target.ReceiptsIds.Value.AddChildNode(valueArray);
+                    // The id is copied into a new node, so the parent link that AddChildNode sets
+                    // is never set on a node the source list also holds.
+                    target.ReceiptsIds.Value.AddChildNode(new Int64ValueNode { Value = valueArray.Value });
                 }
             }
 
@@ -393,8 +392,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
                 target.PublicMessagesIds.Value = new NodeBase<Int64ValueNode>();
 
                 foreach (Int64ValueNode valueArray in this.PublicMessagesIds.Value) {
-                    // The id nodes are shared with the source in the same way as ReceiptsIds.
-                    target.PublicMessagesIds.Value.AddChildNode(valueArray);
+                    // The ids are copied into new nodes in the same way as ReceiptsIds.
+                    target.PublicMessagesIds.Value.AddChildNode(new Int64ValueNode { Value = valueArray.Value });
                 }
             }
             target.SpecificLegalFrameWorkName.Value = this.SpecificLegalFrameWorkName.Value;
