@@ -239,9 +239,9 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.PortalsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var node in PortalsIds.Value)
                 {
-                    // The same Int64ValueNode instances are added to the clone's new list, so both
-                    // models share the id nodes themselves.
-                    clone.PortalsIds.Value.AddChildNode(node);
+                    // Each id is copied into a new Int64ValueNode in the clone's new list, so the
+                    // models share no id nodes.
+                    clone.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
             if (MarketplacesIds.HasValue && MarketplacesIds.Value.ChildNodesCount > 0)
@@ -249,7 +249,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.MarketplacesIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var node in MarketplacesIds.Value)
                 {
-                    clone.MarketplacesIds.Value.AddChildNode(node);
+                    clone.MarketplacesIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
             if (CompaniesIds.HasValue && CompaniesIds.Value.ChildNodesCount > 0)
@@ -257,7 +257,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.CompaniesIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (var node in CompaniesIds.Value)
                 {
-                    clone.CompaniesIds.Value.AddChildNode(node);
+                    clone.CompaniesIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
             // The Id is copied before the markAsNew branch, which may replace it right after.
