@@ -107,7 +107,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 result.RecoveryConfigurationIds.Value = new NodeBase<Int64ValueNode>();
                 foreach (Int64ValueNode item in RecoveryConfigurationIds.Value)
                 {
-                    result.RecoveryConfigurationIds.Value.AddChildNode(item);
+                    result.RecoveryConfigurationIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value });
                 }
             }
 
