@@ -378,5 +378,21 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(list.ChildNodes.First().Value, Is.SameAs(row));
             Assert.That(list.HasMoreChildNodes, Is.True);
         }
+
+        // A unit of measurement pack of access type PrivateCompany without its owner company is refused by its validator, with the
+        // message on the owner company code; with one it passes.
+        [Test]
+        public void AUnitOfMeasurementPackOfAPrivateCompanyNeedsItsOwnerCompany()
+        {
+            var pack = new UnitOfMeasurementPackModel();
+            pack.Description.SetValueFromCulture("en", "Boxes");
+            pack.AccessType.Value = SupportDataAccessTypeDataContract.PrivateCompany;
+            pack.Type.Value = SupportDataTypeDataContract.UnitOfMeasurement;
+            Assert.That(new UnitOfMeasurementPackModelValidator().Validate(pack), Is.False);
+            Assert.That(pack.OwnerCompanyCode.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "Fix this node.OwnerCompanyCode" }));
+
+            pack.OwnerCompanyCode.Value = "C1";
+            Assert.That(new UnitOfMeasurementPackModelValidator().Validate(pack), Is.True);
+        }
     }
 }

@@ -1056,5 +1056,13 @@ namespace AlneDex.Tests.MvcCommunity
         {
             return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
         }
+
+        // A redirection that starts today is stored: the edit refuses only a start before the current date, not one before the
+        // current time.
+        [Test]
+        public void ThePageRedirectionEditStoresARedirectionThatStartsToday()
+        {
+            Assert.That(SaveRedirection("Today", DateTime.UtcNow.ToString("yyyy-MM-dd"), DateTime.UtcNow.AddDays(1).ToString("yyyy-MM-dd")), Does.Contain("Redirection: the operation was successful."));
+        }
     }
 }
