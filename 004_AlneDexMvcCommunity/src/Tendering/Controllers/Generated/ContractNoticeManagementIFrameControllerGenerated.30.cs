@@ -546,19 +546,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             var __lastEndIdxValue = Model.SearchCriteria.Value.EndIdx.Value;
             int __configuredPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : 10;
-            // The same refetch rule as ResultListGoToPageInternal. It tests and refreshes
-            // MatchingResult and the matching results grid, not CustomQueryResult.
-            if (Model.MatchingResult.Value == null || (__lastEndIdxValue > Model.MatchingResult.Value.ChildNodesCount && __lastEndIdxValue > __configuredPageSize))
+            // The same refetch rule as ResultListGoToPageInternal, applied to CustomQueryResult
+            // and the custom query result grid.
+            if (Model.CustomQueryResult.Value == null || (__lastEndIdxValue > Model.CustomQueryResult.Value.ChildNodesCount && __lastEndIdxValue > __configuredPageSize))
             {
                 // Criteria StartIdx and EndIdx are shifted up by one, so criteria 0 and 10 become
                 // StartIndex 1 and EndIndex 11.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)__lastEndIdxValue + 1;
-                this.PerformSearch(true);
+                this.PerformCustomSearch();
             }
 
             // Throws InvalidOperationException when PageNumber has no value.
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
