@@ -1064,5 +1064,33 @@ namespace AlneDex.Tests.MvcCommunity
         {
             Assert.That(SaveRedirection("Today", DateTime.UtcNow.ToString("yyyy-MM-dd"), DateTime.UtcNow.AddDays(1).ToString("yyyy-MM-dd")), Does.Contain("Redirection: the operation was successful."));
         }
+
+        // Part 004's contract notice view lists a notice's documents in its documents row only while they are not paid for: once the
+        // notice's documents are paid, the row is hidden and the payment details show instead.
+        [Test]
+        public void TheContractNoticeViewListsTheDocumentsOnlyOfAnUnpaidNotice()
+        {
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeViewController());
+            Assert.That(controller.Index(41), Is.InstanceOf<System.Web.Mvc.ViewResult>());
+            var documents = new TenderingModels.ContractNoticeDocListModel();
+            documents.ContractNoticeDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<TenderingModels.ContractNoticeDocumentModelValueNode>();
+            controller.Model.CurrentNotice.Value.ContractNoticeDocumentList.Value = documents;
+            var row = ElementById((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"], "trtableDetailsRow3");
+
+            documents.IsPaid.Value = false;
+            Assert.That(row.Visible, Is.True);
+            documents.IsPaid.Value = true;
+            Assert.That(row.Visible, Is.False);
+        }
+
+        // The element of the id given in the tree under the element given (its children and a row's cells).
+        private static Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement ElementById(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element, string id)
+        {
+            if (element == null || element.Id == id)
+                return element;
+            var children = (element.ChildElements ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>())
+                .Concat((element as Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)?.Cells?.Cast<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>() ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>());
+            return children.Select(child => ElementById(child, id)).FirstOrDefault(found => found != null);
+        }
     }
 }
