@@ -1092,5 +1092,20 @@ namespace AlneDex.Tests.MvcCommunity
                 .Concat((element as Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)?.Cells?.Cast<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>() ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>());
             return children.Select(child => ElementById(child, id)).FirstOrDefault(found => found != null);
         }
+
+        // A holiday stored with an empty description: its quick preview shows the calendar's text for a holiday without one.
+        [Test]
+        public void TheHolidayQuickPreviewOfAHolidayWithAnEmptyDescriptionSaysThereIsNone()
+        {
+            long id;
+            using (var client = new TenderingServiceClient())
+                id = client.UpdateHoliday(new UpdateHolidayRequestMessage { Holiday = new HolidayDataContract { InternalUID = Guid.NewGuid(), PublicHolidayId = "Quiet day", Name = "Quiet day", Date = new DateTime(2089, 3, 9), Description = "" } }).HolidayUpdated.Id;
+
+            HttpStatusCode status;
+            string preview = WebApplication.Get("Tendering/HolidayQuickPreview/Index?id=" + id, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
+            Assert.That(preview, Does.Contain("Quiet day").And.Contain("No description available."));
+        }
     }
 }
