@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
     {
 		#region ModificationRejectionLogModelValueNodeCollection
 		/// <summary>
