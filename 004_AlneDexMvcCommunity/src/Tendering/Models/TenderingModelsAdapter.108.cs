@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Copies values between tendering page models and service transfer objects in both directions,
 	/// and merges incoming lists into existing node trees by InternalUID.
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 
 		/// <summary>
