@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// Class that represents adapter of tendering models.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Builds the update contract from one form model; returns null when the model is null, so
