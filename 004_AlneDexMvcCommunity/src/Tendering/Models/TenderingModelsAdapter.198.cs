@@ -5,7 +5,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Transforms the specified node to a data contract.
