@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using Fenlalio.CommonLibrary.SOA;
     //----------- Other ------------
 
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		/// <summary>
 		/// Fills the tender form model from an external integration request and returns it. If the
