@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Maps portal edit models for negotiation-round notices onto the update contracts sent to the
 	/// tendering service.
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		/// <summary>
 		/// Builds a partial update: InternalUID is always copied, and every other field only when
