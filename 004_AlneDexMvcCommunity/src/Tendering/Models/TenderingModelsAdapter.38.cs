@@ -41,7 +41,7 @@ using System.Web;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    static public class TenderingModelsAdapter
+    static public partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Builds a data contract from the view model, copying only fields whose wrapper exists and
