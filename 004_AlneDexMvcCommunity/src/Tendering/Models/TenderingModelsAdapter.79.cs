@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// Maps the tendering search form model onto the service's query-parameter contract, one
     /// instance or a list of them.
     /// </summary>
-    public static class TenderingModelsAdapter {
+    public static partial class TenderingModelsAdapter {
         public static ContractIndexedSearchQueryQueryParametersDataContract Transform(ContractIndexedSearchQueryQueryParametersModel model) {
             ContractIndexedSearchQueryQueryParametersDataContract resultAdapter = null;
             // A null model yields a null contract, so callers must handle a null return before
