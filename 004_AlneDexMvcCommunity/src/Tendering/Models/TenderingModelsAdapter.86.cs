@@ -20,7 +20,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// This class is a Adapter used to connect mvc Models with Data Contracts. Also download and uploads effectively the Models
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         #region ReferencedContractNoticeByCodeAttrGroup
 
