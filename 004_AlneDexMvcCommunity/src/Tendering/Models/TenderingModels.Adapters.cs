@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// Třída pro převod modelů pro EasyUI tabulku entity Tendering.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
 
         #region Transformace ProcedureBiddersRepliesListItem (EASYUI -> DataContract)
