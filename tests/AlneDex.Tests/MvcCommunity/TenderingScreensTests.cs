@@ -1107,5 +1107,37 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), preview);
             Assert.That(preview, Does.Contain("Quiet day").And.Contain("No description available."));
         }
+
+        // A supplier warranty of the contract detail view whose purposes are listed but none of them selected: its purpose span is
+        // built with no purpose text instead of failing.
+        [Test]
+        public void TheContractDetailViewsWarrantyWithNoPurposeSelectedShowsNoPurpose()
+        {
+            var warranty = new TenderingModels.SupplierWarrantiesModel();
+            warranty.Purposes.AddValueItem(new TenderingModels.WarrantyPurposeModelValueNode(new TenderingModels.WarrantyPurposeModel()));
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ContractDetailViewController());
+
+            var span = controller.InitializePurposeSpanElement(null, new TenderingModels.SupplierWarrantiesModelValueNode(warranty), 0);
+
+            Assert.That(span.Text, Is.Null);
+        }
+
+        // A reply's encrypted document in the contract detail view: its download link shows only once its confidentiality is accepted.
+        [Test]
+        public void TheContractDetailViewsEncryptedDocumentDownloadsOnlyWithAcceptedConfidentiality()
+        {
+            var document = new TenderingModels.ReplyEnvelopeItemDocModel();
+            document.OriginalDocumentId.Value = 7;
+            document.OriginalDocumentAux.Value = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+            document.IsEncrypted.Value = true;
+            document.IsConfidentialityAccepted.Value = false;
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ContractDetailViewController());
+
+            var link = controller.InitializeLnkDownloadDocumentElement(null, new TenderingModels.ReplyEnvelopeItemDocModelValueNode(document), 0, null, 0);
+            Assert.That(link.IsVisible.Value, Is.False);
+
+            document.IsConfidentialityAccepted.Value = true;
+            Assert.That(link.IsVisible.Value, Is.True);
+        }
     }
 }
