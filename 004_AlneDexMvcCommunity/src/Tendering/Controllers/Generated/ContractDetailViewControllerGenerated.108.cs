@@ -120,10 +120,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 viewElem4557555.Text =  new StringValueWrapper("% of amortization");
                 viewElem4557555.IsVisible = new DelegateValueWrapper<Boolean?>(delegate
                 {
-                	// Both the nullable wrapper and its inner value are dereferenced. If
-                	// AdvancePayments has no value, this throws at render time instead of hiding
-                	// the column.
-                	return this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value;
+                	// Shown only when AdvancePayments has a value and it is true; without a value
+                	// the column is hidden.
+                	return this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value;
                 });
                 viewElem4557555.DisplayOrderBy = false;
                 this._grdAmortizantionPlanGrid.HeaderColumns.Add(viewElem4557555);
@@ -185,9 +184,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				        	viewElem4962969.HeaderId = "grdAmortizantionPlanGrid_thAmortizationValueCol";
                         	viewElem4962969.IsVisible = new DelegateValueWrapper<Boolean?>(delegate
                         	{
-                        		// This mirrors the amortization header condition and carries the
-                        		// same requirement that AdvancePayments has a value.
-                        		return this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value;
+                        		// This mirrors the amortization header condition.
+                        		return this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value;
                 			});
 				        	viewElem5152320.Columns.Add(viewElem4962969);
 				        	var viewElem2750896 = InitializeAmortizationValueElement(viewElem4962969, item, rowIdxAmortizantionPlanGrid);
