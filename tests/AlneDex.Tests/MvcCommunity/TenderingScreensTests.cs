@@ -1139,5 +1139,34 @@ namespace AlneDex.Tests.MvcCommunity
             document.IsConfidentialityAccepted.Value = true;
             Assert.That(link.IsVisible.Value, Is.True);
         }
+
+        // A notice whose backend sends no public-display flag for its bidders' list: the detail opens without the list instead of failing.
+        [Test]
+        public void TheOpportunityDetailWithoutThePublicDisplayFlagHidesTheBiddersList()
+        {
+            var model = OnOpportunityDetail("CN-2091/7 A", new System.IO.StringWriter()).Model;
+            model.DisplayBiddersListInPublic.Value = null;
+
+            string page = RenderedOpportunityDetail(model);
+
+            Assert.That(page, Does.Contain("frmMainForm").And.Not.Contain("trRowBiddersList"));
+        }
+
+        // Paging the interested list past the loaded rows keeps the lottery flag of the rows already shown (only the rows loaded now
+        // are turned to the shown form).
+        [Test]
+        public void TheOpportunityDetailInterestedListPagingKeepsTheShownRowsLotteryFlag()
+        {
+            var controller = OnOpportunityDetail("CN-2091/7 A", new System.IO.StringWriter());
+            controller.Model.CurrentPublishedInterestedList.Value.Id.Value = 7;
+            var shown = new TenderingModels.GetPublishedProcedureInterestedListItemsQueryResultSetModelValueNode(new TenderingModels.GetPublishedProcedureInterestedListItemsQueryResultSetModel());
+            shown.Value.ExcludedByBuyer.Value = true;
+            controller.Model.CurrentPublishedInterestedListItems.Value.AddChildNode(shown);
+
+            controller.InterestedListGoToPage(101, 120, 6, null, null);
+
+            Assert.That(controller.Model.InterestedListToPublishEndIdx.Value, Is.EqualTo(200));
+            Assert.That(shown.Value.ExcludedByBuyer.Value, Is.True);
+        }
     }
 }
