@@ -102,16 +102,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			var lastIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			var pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value: 10;
 			
-			// Same refetch rule as the result list paging above.
-			if(Model.MatchingResult.Value == null || (lastIdx > Model.MatchingResult.Value.ChildNodesCount && lastIdx > pageSize))
+			// Same refetch rule as the result list paging above, applied to CustomQueryResult.
+			if(Model.CustomQueryResult.Value == null || (lastIdx > Model.CustomQueryResult.Value.ChildNodesCount && lastIdx > pageSize))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)lastIdx + 1;
 					
-				PerformSearch(this.ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 			
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		[AcceptVerbs(HttpVerbs.Get)]
