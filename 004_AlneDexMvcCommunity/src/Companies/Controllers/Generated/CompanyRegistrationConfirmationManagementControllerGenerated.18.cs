@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // end lies past both the rows already held and one page size; otherwise the page is
             // served from the rows in the model. With 50 rows held and a page size of 20, a
             // request ending at 60 searches again, while one ending at 40 does not.
-            bool recordRequested = (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > maxRecordsPerPage));
+            bool recordRequested = (this.Model.CustomQueryResult.Value == null || (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > maxRecordsPerPage));
             if (recordRequested) {
              			// The grid's indices are shifted up by one before searching, so a request
              			// for 0 to 19 is stored as 21 for the end and 1 for the start.
@@ -59,12 +59,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 this.Model.EndIndex.Value = (int)endIdx + 1;
 
                 // The search must finish before the refresh below, which builds the grid from
-                // whatever MatchingResult holds at that point.
-                PerformSearch(this.ModelStorageEnabled);
+                // whatever CustomQueryResult holds at that point.
+                PerformCustomSearch();
             }
             
             // PageNumber is unwrapped with .Value, so it must already be set on the model.
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 
             //performing request from grid control for data
             return new EmptyResult();
