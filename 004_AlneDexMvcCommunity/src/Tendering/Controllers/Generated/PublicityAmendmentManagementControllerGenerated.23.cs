@@ -97,10 +97,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				? Model.EndIndex.Value.Value
 				: Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-			// Search again when no result tree has loaded yet, or when the requested end lies past
-			// the rows already fetched and past one page; otherwise the page is served from rows
-			// already held.
-			if(Model.MatchingResult.Value == null || (endIndex > Model.MatchingResult.Value.ChildNodesCount &&
+			// Search again when no custom query result tree has loaded yet, or when the requested end
+			// lies past the rows already fetched and past one page; otherwise the page is served from
+			// rows already held.
+			if(Model.CustomQueryResult.Value == null || (endIndex > Model.CustomQueryResult.Value.ChildNodesCount &&
 				endIndex > pageSize))
 			{
 				// Grid indexes from the search criteria are zero-based, while the model's
@@ -109,12 +109,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
 				Model.EndIndex.Value = (int) endIndex.Value + 1;
 
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 
 			#endregion
 
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
