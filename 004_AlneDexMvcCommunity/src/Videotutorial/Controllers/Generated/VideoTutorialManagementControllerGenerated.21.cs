@@ -134,15 +134,15 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             int endIndex = (this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]));
             // Same rule as the result list paging: fetch again only when the requested end goes
             // past both the loaded rows and the current page end, or when nothing is loaded yet.
-            // The check and the refresh use the matching result, not the custom query result.
-            if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex)) {
+            // The check and the refresh use the custom query result and its grid.
+            if (this.Model.CustomQueryResult.Value == null || (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > endIndex)) {
                 // Criteria indexes are stored one higher in the model, so a criteria range of
                 // 20..39 becomes 21..40.
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = (int)endIdx + 1;
-                PerformSearch((this as Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase).ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
 
