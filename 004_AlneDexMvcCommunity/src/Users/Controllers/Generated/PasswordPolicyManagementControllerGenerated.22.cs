@@ -199,19 +199,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             int currentEndIndex = Model.EndIndex.HasValue ?
                 Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // This checks MatchingResult, not CustomQueryResult, and refetches through
-            // PerformSearch, exactly as the result list paging does.
-            if (Model.MatchingResult.Value == null ||
-                (lastIdx > Model.MatchingResult.Value.ChildNodesCount && lastIdx > currentEndIndex))
+            // This checks CustomQueryResult and refetches through PerformCustomSearch, with the
+            // same paging rule as the result list paging.
+            if (Model.CustomQueryResult.Value == null ||
+                (lastIdx > Model.CustomQueryResult.Value.ChildNodesCount && lastIdx > currentEndIndex))
             {
                 // StartIdx is dereferenced without a check, so a search must already have set it
                 // before paging here.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = ((int)lastIdx.Value) + 1; //the grid starts from 0, that's why sum 1
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
 
             return new EmptyResult();
