@@ -100,16 +100,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
         {
-            // Uses the same rerun rule as the result list paging: a missing result, or an end
-            // index past both the loaded count and the current end index (default 8).
-            if (Model.MatchingResult.Value == null || (Model.SearchCriteria.Value.EndIdx.Value > Model.MatchingResult.Value.ChildNodesCount && Model.SearchCriteria.Value.EndIdx.Value > (Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : 8)))
+            // Uses the same rerun rule as the result list paging, on the custom query result: a
+            // missing result, or an end index past both the loaded count and the current end index
+            // (default 8).
+            if (Model.CustomQueryResult.Value == null || (Model.SearchCriteria.Value.EndIdx.Value > Model.CustomQueryResult.Value.ChildNodesCount && Model.SearchCriteria.Value.EndIdx.Value > (Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : 8)))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + +1;
                 Model.EndIndex.Value = (int)Model.SearchCriteria.Value.EndIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
