@@ -295,21 +295,21 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
 		{
 
-			// This reads the regular search criteria and matching results, the same as the result
-			// list paging.
+			// This reads the regular search criteria, the same as the result list paging, but tests
+			// and reloads the custom query result and refreshes the custom query grid.
 			var idxStart = Model.SearchCriteria.Value.EndIdx.Value;
 			var maxEndIdx = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-			if (Model.MatchingResult.Value == null ||
-				(idxStart > Model.MatchingResult.Value.ChildNodesCount && idxStart > maxEndIdx)
+			if (Model.CustomQueryResult.Value == null ||
+				(idxStart > Model.CustomQueryResult.Value.ChildNodesCount && idxStart > maxEndIdx)
 			)
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)idxStart + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
 			return new EmptyResult();
 		}
