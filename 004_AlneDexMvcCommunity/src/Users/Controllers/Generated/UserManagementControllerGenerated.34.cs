@@ -202,13 +202,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			long? tmpLastIdxValue = Model.SearchCriteria.Value.EndIdx.Value;
 			int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			//Valida se no tem mais resultados na consulta que possam ser carregados da base de acordo com o start e end atuais
-			if ((Model.MatchingResult.Value == null) || ((tmpLastIdxValue > Model.MatchingResult.Value.ChildNodesCount) && (tmpLastIdxValue > pageSize)))
+			if ((Model.CustomQueryResult.Value == null) || ((tmpLastIdxValue > Model.CustomQueryResult.Value.ChildNodesCount) && (tmpLastIdxValue > pageSize)))
 			{
 				Model.StartIndex.Value = (int) Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)tmpLastIdxValue + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		[AcceptVerbs(HttpVerbs.Post)]
