@@ -118,14 +118,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         {
             var customEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int defaultGridPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || (customEndIdx > Model.MatchingResult.Value.ChildNodesCount && customEndIdx > defaultGridPageSize))
+            if (Model.CustomQueryResult.Value == null || (customEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && customEndIdx > defaultGridPageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)customEndIdx + 1;
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
             // Fails if PageNumber has no value, unlike the order-by path, which falls back to 0.
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
