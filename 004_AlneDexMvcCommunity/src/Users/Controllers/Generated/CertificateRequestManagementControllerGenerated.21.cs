@@ -140,13 +140,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		}
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
 		{
-			if (Model.MatchingResult.Value == null || (Model.SearchCriteria.Value.EndIdx.Value > Model.MatchingResult.Value.ChildNodesCount && Model.SearchCriteria.Value.EndIdx.Value > ((Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]))))
+			if (Model.CustomQueryResult.Value == null || (Model.SearchCriteria.Value.EndIdx.Value > Model.CustomQueryResult.Value.ChildNodesCount && Model.SearchCriteria.Value.EndIdx.Value > ((Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]))))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)Model.SearchCriteria.Value.EndIdx.Value + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
