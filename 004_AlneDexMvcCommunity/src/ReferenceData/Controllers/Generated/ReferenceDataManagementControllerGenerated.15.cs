@@ -122,16 +122,16 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
             var endIdx = Model.SearchCriteria.Value.EndIdx.Value;
             var limit = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > limit))
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > limit))
             {
                 //Fill the model to proper values - execute search, update the results
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 // Kept one above the criteria index, as in the result list paging.
                 Model.EndIndex.Value = (int)endIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
             //Refresh the grid and render it after the search
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
