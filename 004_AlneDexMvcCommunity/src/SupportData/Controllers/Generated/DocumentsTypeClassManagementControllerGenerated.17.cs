@@ -96,20 +96,20 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			// DefaultGridPageSize app setting. If that setting is missing or not an integer,
 			// int.Parse throws.
 			int pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			// Fetches again when no result is loaded yet, or when the requested end index lies
+			// Fetches again when no custom query result is loaded yet, or when the requested end index lies
 			// past the rows held and past one page. Example: 50 rows held, page size 20, end index
 			// 60 gives a fetch; end index 40 does not. A null end index makes both comparisons
 			// false, so only a missing result triggers the call.
-			if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > pageSize))
+			if (this.Model.CustomQueryResult.Value == null || (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > pageSize))
 			{
 				// The criteria indexes are shifted up by one into the model indexes, so a criteria
 				// start of 0 becomes a model start of 1.
 				this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
 				this.Model.EndIndex.Value = (int)endIdx.Value + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 			// Falls back to page 0 when the page number is null, like the order-by path.
-			RefreshMatchingResultsGrid(this.Model.PageNumber.Value.GetValueOrDefault(0));
+			RefreshCustomSearchGrid(this.Model.PageNumber.Value.GetValueOrDefault(0));
 			return new EmptyResult();
 		}
 
