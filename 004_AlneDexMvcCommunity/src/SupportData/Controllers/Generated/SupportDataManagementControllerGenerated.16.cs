@@ -150,18 +150,18 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
             long? tempEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             long tempEndIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : System.Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // Same reload rule as the result list: search again only when the requested end index
-            // exceeds both the loaded rows and the current end index.
-            if (Model.MatchingResult.Value == null || (tempEndIdx > Model.MatchingResult.Value.ChildNodesCount && tempEndIdx > tempEndIndex))
+            // Same reload rule as the result list, applied to the custom query result: search again
+            // only when the requested end index exceeds both the loaded rows and the current end index.
+            if (Model.CustomQueryResult.Value == null || (tempEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && tempEndIdx > tempEndIndex))
             {
                 // Indexes are shifted by one and truncated to int, as in
                 // ResultListGoToPageInternal.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + (int)(1);
                 Model.EndIndex.Value = (int)tempEndIdx + (int)(1);
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            this.RefreshMatchingResultsGrid((int)Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid((int)Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
