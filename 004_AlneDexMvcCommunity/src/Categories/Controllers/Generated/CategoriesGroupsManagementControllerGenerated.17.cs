@@ -90,9 +90,9 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
 
             // A new server fetch happens only when nothing is loaded yet, or when the requested
             // end row lies past both the rows already held and the current page size. Otherwise
-            // the page is served from MatchingResult as it stands.
-            if (Model.MatchingResult.Value == null
-                    || (endIdx > Model.MatchingResult.Value.ChildNodesCount
+            // the page is served from CustomQueryResult as it stands.
+            if (Model.CustomQueryResult.Value == null
+                    || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
                         && endIdx > existingCustomGridPageSize))
             {
                 // The grid's StartIdx and EndIdx are zero-based, while the model's StartIndex and
@@ -100,10 +100,10 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
                 // requested as 21..40.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                this.PerformSearch(ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
 
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
+            this.RefreshCustomSearchGrid(Model.PageNumber.Value.GetValueOrDefault(0));
             return new EmptyResult();
         }
 
