@@ -103,13 +103,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		{
 			long? eIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			int endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			if (Model.MatchingResult.Value == null || (eIdx > Model.MatchingResult.Value.ChildNodesCount && eIdx > endIndex))
+			if (Model.CustomQueryResult.Value == null || (eIdx > Model.CustomQueryResult.Value.ChildNodesCount && eIdx > endIndex))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)eIdx + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		
