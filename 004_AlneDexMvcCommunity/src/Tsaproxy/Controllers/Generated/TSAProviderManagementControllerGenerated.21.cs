@@ -204,25 +204,25 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		/// <returns>Ajax result</returns>
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
 		{
-			// Same re-query rule and one-based shift as the result list paging above; keep both in
-			// step when changing either.
+			// Same re-query rule and one-based shift as the result list paging above, applied to the
+			// custom query result and its grid; keep both in step when changing either.
 			long? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			// Throws when DefaultGridPageSize is missing or not numeric and no EndIndex is stored.
 			int origionalEndIdx = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : (Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]));
 			if (
-				Model.MatchingResult.Value == null 
-				|| (endIdx > Model.MatchingResult.Value.ChildNodesCount
+				Model.CustomQueryResult.Value == null 
+				|| (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
 				&& endIdx > origionalEndIdx)
 				)
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)endIdx + 1;
 				//Repeat query at service for starting idx
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 
-			//Refresh results grid
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			//Refresh custom query results grid
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			
 			//Empty response
 			return new EmptyResult();
