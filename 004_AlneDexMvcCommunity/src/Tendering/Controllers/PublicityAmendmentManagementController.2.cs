@@ -78,7 +78,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             CompanySearchViewModel popupResult = GetModelInstance<CompanySearchViewModel>(popupModelKey);
             // The company is applied only when a selection exists and it has a non-empty name. If
             // either is missing, nothing changes and nothing is rendered.
-            if (popupResult.SelectedItem.HasValue && !String.IsNullOrEmpty(popupResult.SelectedItemName.Value))
+            if (popupResult != null && popupResult.SelectedItem.HasValue && !String.IsNullOrEmpty(popupResult.SelectedItemName.Value))
             {
                 // Model can be missing on this callback, so it is created here before any criteria
                 // are written to it.
