@@ -63,7 +63,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
       // updated or rendered unless an item is selected and has a non-empty name.
       var model = GetModelInstance<CompanySearchViewModel>(popupModelKey);
 
-      if (model.SelectedItem.HasValue && !String.IsNullOrEmpty(model.SelectedItemName.Value))
+      if (model != null && model.SelectedItem.HasValue && !String.IsNullOrEmpty(model.SelectedItemName.Value))
       {
         // The callback can arrive before this controller's model exists, so both the model and its
         // search criteria are created on demand before the selection is stored.
@@ -168,7 +168,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
       // market id and text.
       var model = GetModelInstance<MarketSearchViewModel>(popupModelKey);
 
-      if (model.SelectedItem.HasValue && !String.IsNullOrEmpty(model.SelectedItemName.Value))
+      if (model != null && model.SelectedItem.HasValue && !String.IsNullOrEmpty(model.SelectedItemName.Value))
       {
         if (Model == null)
           Model = CreateModel();
