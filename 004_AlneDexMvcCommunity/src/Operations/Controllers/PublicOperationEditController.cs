@@ -79,7 +79,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
             
             // Without a selection, an error message is added and the lookup is rendered again
             // unchanged.
-            if (popup.SelectedItem.HasValue)
+            if (popup != null && popup.SelectedItem.HasValue)
             {
                 using(var client = new CompaniesServiceClient())
                 {
