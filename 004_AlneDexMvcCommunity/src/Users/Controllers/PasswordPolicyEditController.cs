@@ -258,7 +258,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
         {
             AlneDex.Mvc.Community.Companies.Models.CompanySearchViewModel vm = GetModelInstance<CompanySearchViewModel>(popupModelKey);
             bool duplicated = false;
-            if (vm.SelectedItems.HasValue)
+            if (vm != null && vm.SelectedItems.HasValue)
             {
                 // Outer loop is over search results, inner over selected codes; a match adds the
                 // company once and stops the inner loop, so each result is handled at most once.
