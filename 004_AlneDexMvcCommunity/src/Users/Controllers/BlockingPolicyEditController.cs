@@ -116,7 +116,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
             Boolean isDuplicate = false;
 
-            if (model.SelectedItems.HasValue)
+            if (model != null && model.SelectedItems.HasValue)
             {
                 foreach (CompanySearchQueryQueryResultSetModelValueNode company in model.Companies.Value)
                 {
