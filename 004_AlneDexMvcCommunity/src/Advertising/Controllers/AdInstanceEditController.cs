@@ -302,6 +302,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers
             // Each selected code is matched against the search results. The inner loop stops at
             // the first matching code whether or not the company was added. Selected codes with no
             // match in the results are skipped.
+            if (popupModel != null)
             foreach (StringValueNode selectedItem in popupModel.SelectedItems.Value)
             {
                 foreach (CompanySearchQueryQueryResultSetModelValueNode dataContractItem in popupModel.Companies.Value)
