@@ -366,6 +366,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             // results.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+            WriteFieldsPartial();
             return new EmptyResult();
         }
         
