@@ -190,6 +190,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
             
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
             
+            this.WriteFieldsPartial();
             return new EmptyResult();
         }
 
