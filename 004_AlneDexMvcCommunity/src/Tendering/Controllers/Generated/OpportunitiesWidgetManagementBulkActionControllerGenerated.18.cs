@@ -169,6 +169,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         // The quick-search title is cleared so that only the advanced title applies after an
         // advanced search.
         _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+        WriteFieldsPartial();
         return new EmptyResult();
     }
 
