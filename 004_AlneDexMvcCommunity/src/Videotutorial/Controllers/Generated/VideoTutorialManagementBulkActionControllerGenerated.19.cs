@@ -593,10 +593,11 @@ public abstract partial class VideoTutorialManagementBulkActionControllerGenerat
         this.RefreshMatchingResultsGrid(0);
 
         // Only the quick-search title is cleared here. Unlike the quick search, the advanced
-        // search does not update the search widget or write the fields partial before it returns
-        // its empty result.
+        // search does not update the search widget; it writes the fields partial before it
+        // returns its empty result.
         this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+        this.WriteFieldsPartial();
         return new EmptyResult();
     }
 
