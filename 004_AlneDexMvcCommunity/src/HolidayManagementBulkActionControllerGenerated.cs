@@ -276,6 +276,7 @@ public abstract partial class HolidayManagementBulkActionControllerGenerated : C
     	// The quick title is cleared so it does not show beside the advanced search results.
     	_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
 		
+		WriteFieldsPartial();
 		return new EmptyResult();
     }
     #region ToggleAdvancedSearch_perspective_variables 
