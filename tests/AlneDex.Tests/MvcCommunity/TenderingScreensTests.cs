@@ -1168,5 +1168,34 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Model.InterestedListToPublishEndIdx.Value, Is.EqualTo(200));
             Assert.That(shown.Value.ExcludedByBuyer.Value, Is.True);
         }
+
+        // The publicity amendment bulk action's advanced search (by the company) answers its search form with the amendments found, as its
+        // quick search does.
+        [Test]
+        public void ThePublicityAmendmentBulkActionsAdvancedSearchShowsTheAmendmentsFound()
+        {
+            HttpStatusCode status;
+            string edit = WebApplication.Get("Tendering/PublicityAmendmentEdit/Create?Perspective=Create", out status);
+            WebApplication.Post("Tendering/PublicityAmendmentEdit/Save", "__ModelKey=" + ModelKeyOf(edit) + "&txtCompanyText=4545&dtmbActiveFrom_txt=2093-09-01&dtmbActiveUntil_txt=2093-10-01", out status);
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+
+            string found = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/AdvancedSearchAjax?perspective=Deactivate&initAction=Deactivate&companyId=4545&displayAdvancedParams=true", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            Assert.That(found, Does.Contain("value=\"2093-09-01").And.Contain("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm\""));
+        }
+
+        // The bulk action's company pop-up answering with a key that names no pop-up model (an expired one) changes nothing: an empty answer.
+        [Test]
+        public void ThePublicityAmendmentBulkActionIgnoresACompanySelectionOfAnExpiredPopup()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PublicityAmendmentManagementBulkAction/Deactivate?perspective=Deactivate&initAction=Deactivate", out status);
+
+            string body = WebApplication.Post("Tendering/PublicityAmendmentManagementBulkAction/OnCompanySelected?popupModelKey=expired", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
     }
 }
