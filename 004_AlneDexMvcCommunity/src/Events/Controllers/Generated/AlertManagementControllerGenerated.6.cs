@@ -39,9 +39,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // model path string identifies the property the rule applies to and must match the
                 // node's bound path.
                 _dtmbMonthlyTimeValue.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbMonthlyTimeValue, "Model_CurrentAlertConfig_MonthlyNotificationTime"));
-                // The value is read unguarded above, so the HasValue check here does not protect
-                // the element construction; it only gates node-id binding, which is skipped when
-                // the time node is null or disabled.
+                // The node id is bound only when a config is present and its time node is
+                // non-null and enabled; otherwise the value keeps no node id.
                 if (Model.CurrentAlertConfig.HasValue && Model.CurrentAlertConfig.Value.MonthlyNotificationTime != null &&
                     Model.CurrentAlertConfig.Value.MonthlyNotificationTime.IsEnabled)
                 {
