@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         {
             // The perspective is saved on the stored model before the null check, so the view
             // built below shows the company lookup.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Company;
             }
@@ -137,7 +137,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         public ActionResult Event()
         {
             // Same flow as Company, for the event perspective.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Event;
             }
@@ -202,7 +202,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         public ActionResult Provider()
         {
             // Same flow as Company, for the provider perspective.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Provider;
             }
