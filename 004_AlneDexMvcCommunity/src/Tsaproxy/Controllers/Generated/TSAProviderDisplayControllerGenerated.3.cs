@@ -148,7 +148,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				// The box is created disabled, so the description is display-only; MaxLength 50
 				// limits what the box accepts, not the description taken from the cache.
 				_txtProviderCountryP3Gen = new MVCViewTextBox("Community.Tsaproxy.TSAProviderDisplay.txtProviderCountryP3Gen") { Controller = this, Id = "txtProviderCountryP3Gen", Name = "txtProviderCountryP3Gen", ValueNode = () => Model.CurrentTSAProvider.Value.ProviderCountryCode, IsEnabled = false, ParentElement = _fdsPIFSP2GenTblPITTrPIR2TdPIC5, HelpText = _txtProviderCountryP3GenText, Title = _txtProviderCountryP3GenText,
-					Value = new StringValueWrapper(Model.CurrentTSAProvider.Value.ProviderCountryCode.HasValue ? LocationRefDataCache.Instance.Get(Model.CurrentTSAProvider.Value.ProviderCountryCode.Value).Description.Value : string.Empty),
+					Value = new StringValueWrapper(Model.CurrentTSAProvider.HasValue && Model.CurrentTSAProvider.Value.ProviderCountryCode.HasValue ? LocationRefDataCache.Instance.Get(Model.CurrentTSAProvider.Value.ProviderCountryCode.Value).Description.Value : string.Empty),
 					MaxLength = 50 };
 
 				// Marks the country code node with the text box name only when the provider, the
