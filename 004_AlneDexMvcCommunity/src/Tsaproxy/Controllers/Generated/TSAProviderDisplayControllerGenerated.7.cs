@@ -225,7 +225,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 // The key is the screen code plus the mode value's ToString(). A mode whose value
                 // prints as X gives "Community.Tsaproxy.TimeStampModes.X", so each mode shows its
                 // own translated label.
-                _fdsSIFSP2GenTblSITTrSIR3TdSIC8SpnTimeStampMode = new MVCViewSpan( "Community.Tsaproxy.TimeStampModes." + Model.CurrentTSAProvider.Value.TimeStampMode.Value.ToString() )
+                _fdsSIFSP2GenTblSITTrSIR3TdSIC8SpnTimeStampMode = new MVCViewSpan( "Community.Tsaproxy.TimeStampModes." + (Model.CurrentTSAProvider.HasValue && Model.CurrentTSAProvider.Value.TimeStampMode.HasValue ? Model.CurrentTSAProvider.Value.TimeStampMode.Value.ToString() : string.Empty) )
                 {
                     Controller = this,
                     Id = "fdsSIFSP2Gen_tblSIT_trSIR3_tdSIC8_spnTimeStampMode",
