@@ -84,13 +84,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		/// </summary>
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTSModeColMatchingResultTimeStampModeElement(MVCViewElement tSModeColColumn,TSAProviderIndexedSearchQueryResultSetModelValueNode item,int rowIdxResultList)
 		{
-			// The span's text key is built from item.Value.TimeStampMode.Value with no HasValue
-			// check, so unlike the other cells this one dereferences the mode before the null
-			// guard on Text below. Registering the screen code first keeps the TimeStampModes
+			// The span's text key is built from item.Value.TimeStampMode.Value only when the row
+			// and the mode have values, the same guard used on Text below. Registering the
+			// screen code first keeps the TimeStampModes
 			// translations included for the page that renders the key.
 			this.IncludedScreenCodes.AddIfNew("Community.Tsaproxy.TimeStampModes");
 			// Create MatchingResultTimeStampMode - model provider container's chid element
-			MVCViewSpan matchingResultTimeStampModeElement = new MVCViewSpan("Community.Tsaproxy.TimeStampModes." + item.Value.TimeStampMode.Value.ToString())
+			MVCViewSpan matchingResultTimeStampModeElement = new MVCViewSpan(item.HasValue && item.Value.TimeStampMode.HasValue ? "Community.Tsaproxy.TimeStampModes." + item.Value.TimeStampMode.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTSModeCol_spnMatchingResultTimeStampMode_{0}", rowIdxResultList),
