@@ -166,9 +166,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
 				// parameter is joined with '&'; this is correct only because "?Perspective=" is
 				// always written first.
 				url.Append(firstArgument == true ? '?' : '&');
-				// Values are appended as they format, with no URL encoding, so search words or a
-				// server URL containing '&', '=' or spaces change how the query string splits.
-				url.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+				// Text values are URL-encoded, so '&', '=' or spaces in search words or a server
+				// URL do not change how the query string splits.
+				url.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				firstArgument = false;
 			}
 			if (this.Model.PageNumber.HasValue) {
@@ -208,12 +208,12 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ProviderName.HasValue) {
 				url.Append(firstArgument == true ? '?' : '&');
-				url.AppendFormat("{0}={1}", "ProviderName", this.Model.SearchCriteria.Value.ProviderName);
+				url.AppendFormat("{0}={1}", "ProviderName", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.ProviderName)));
 				firstArgument = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ServerURL.HasValue) {
 				url.Append(firstArgument == true ? '?' : '&');
-				url.AppendFormat("{0}={1}", "ServerURL", this.Model.SearchCriteria.Value.ServerURL);
+				url.AppendFormat("{0}={1}", "ServerURL", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.ServerURL)));
 				firstArgument = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.TimeStampMode.HasValue) {
