@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 url.Append(usedFirst ? '?' : '&');
-                url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                url.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 usedFirst = false;
             }
             if (Model.PageNumber.HasValue)
@@ -87,13 +87,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProviderName.HasValue)
             {
                 url.Append(usedFirst ? '?' : '&');
-                url.AppendFormat("ProviderName={0}", Model.SearchCriteria.Value.ProviderName);
+                url.AppendFormat("ProviderName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ProviderName.Value));
                 usedFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ServerURL.HasValue)
             {
                 url.Append(usedFirst ? '?' : '&');
-                url.AppendFormat("ServerURL={0}", Model.SearchCriteria.Value.ServerURL);
+                url.AppendFormat("ServerURL={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ServerURL.Value));
                 usedFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TimeStampMode.HasValue)
