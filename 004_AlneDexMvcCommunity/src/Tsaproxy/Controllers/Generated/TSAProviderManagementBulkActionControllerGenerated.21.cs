@@ -51,7 +51,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) 
             {
                 urlBuilder.Append(interrogationSignRequired ? '?' : '&');
-				urlBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				urlBuilder.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 interrogationSignRequired = false;
             }
 			if (Model.PageNumber.HasValue) 
@@ -99,13 +99,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProviderName.HasValue) 
             {
                 urlBuilder.Append(interrogationSignRequired ? '?' : '&');
-				urlBuilder.AppendFormat("{0}={1}", "ProviderName", Model.SearchCriteria.Value.ProviderName);
+				urlBuilder.AppendFormat("{0}={1}", "ProviderName", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ProviderName)));
                 interrogationSignRequired = false;
             }
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ServerURL.HasValue) 
             {
                 urlBuilder.Append(interrogationSignRequired ? '?' : '&');
-				urlBuilder.AppendFormat("{0}={1}", "ServerURL", Model.SearchCriteria.Value.ServerURL);
+				urlBuilder.AppendFormat("{0}={1}", "ServerURL", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.ServerURL)));
                 interrogationSignRequired = false;
             }
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TimeStampMode.HasValue) 
@@ -115,7 +115,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 interrogationSignRequired = false;
             }
 			
-            // The values are appended exactly as their text form gives them, with nothing added
+            // The free-text values are escaped for the query string, and nothing is added
             // between the pairs.
             return urlBuilder.ToString();
         }
