@@ -120,7 +120,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			// The span's text key is the screen code plus the mode value. A mode value of 2 gives
 			// "Community.Tsaproxy.TimeStampModes.2", so each mode code needs a matching entry
 			// under that screen code.
-			var spnMatchingResultTimeStampMode_element = new MVCViewSpan("Community.Tsaproxy.TimeStampModes." + item.Value.TimeStampMode.Value.ToString())
+			var spnMatchingResultTimeStampMode_element = new MVCViewSpan(item.HasValue && item.Value.TimeStampMode.HasValue ? "Community.Tsaproxy.TimeStampModes." + item.Value.TimeStampMode.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = string.Format ("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTSModeCol_spnMatchingResultTimeStampMode_{0}", rowIdxResultList),
