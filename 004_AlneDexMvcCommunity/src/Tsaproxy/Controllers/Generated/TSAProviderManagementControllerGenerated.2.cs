@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 						Controller = this,
 						CssClass = "BreadCrumbLabel"
 					};
-					labelElement.Text = new StringValueWrapper("Content Item Management");
+					labelElement.Text = new StringValueWrapper("TSA Provider Management");
 
 					breadCrumbWidget._list.Add(labelElement);
 				}
