@@ -29,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             MVCViewSpan resultElement = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("lkpPortal_acplAutoComplete1_spnItemPortalName", rowIdxAutoComplete1),
+                Id = string.Format("lkpPortal_acplAutoComplete1_spnItemPortalName_{0}", rowIdxAutoComplete1),
                 ValueNode = (() => item.Value.Name),
                 ParentElement = parent,
             };
@@ -59,7 +59,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
             {
                 MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Name);
-                identifier.Name = string.Format("lkpPortal_acplAutoComplete1_spnItemPortalName", rowIdxAutoComplete1);
+                identifier.Name = string.Format("lkpPortal_acplAutoComplete1_spnItemPortalName_{0}", rowIdxAutoComplete1);
                 item.Value.Name.NodeId = identifier;
             }
             return resultElement;
