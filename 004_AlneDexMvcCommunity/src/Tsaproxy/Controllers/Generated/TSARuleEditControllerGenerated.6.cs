@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			var result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan()
 			{
 				Controller = this,
-				Id = string.Format("lkpMarket_acplAutoComplete2_spnItemMarketName",rowIdxAutoComplete2),
+				Id = string.Format("lkpMarket_acplAutoComplete2_spnItemMarketName_{0}",rowIdxAutoComplete2),
 				ValueNode = () => {
 					return item.Value.Name;
 				},
@@ -124,9 +124,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			// box.
 			if(item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled) {
 				MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(item.Value.Name);
-				// Same constant string as the Id above, so the node identifier matches the span's
-				// Id and is equally the same for every row.
-				id.Name = string.Format("lkpMarket_acplAutoComplete2_spnItemMarketName",rowIdxAutoComplete2);
+				// Same format string as the Id above, so the node identifier matches the span's
+				// Id for each row.
+				id.Name = string.Format("lkpMarket_acplAutoComplete2_spnItemMarketName_{0}",rowIdxAutoComplete2);
 				item.Value.Name.NodeId = id;
 			}
 			#endregion MODDED
