@@ -19,7 +19,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
    {
       public virtual MVCViewSpan InitializePPCatalogAutoComplete31ItemCatalogNameElement(MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.PPCatalogSearchQueryResultSetModelValueNode item, int rowIdxAutoComplete31)
       {
-         MVCViewSpan _returnValue = new MVCViewSpan() {Controller = this, Id = string.Format(@"lkpPPCatalog_acplAutoComplete31_spnItemCatalogName", rowIdxAutoComplete31), ValueNode = (() => item.Value.Name), ParentElement = parent};
+         MVCViewSpan _returnValue = new MVCViewSpan() {Controller = this, Id = string.Format(@"lkpPPCatalog_acplAutoComplete31_spnItemCatalogName_{0}", rowIdxAutoComplete31), ValueNode = (() => item.Value.Name), ParentElement = parent};
          //Text
          _returnValue.Text = ((item.HasValue && item.Value.Name.HasValue) ? item.Value.Name : null);
          // Only a format wrapper carries separate values. Each one is serialized in order into
@@ -40,7 +40,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
          if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
          {
             MVCViewElementNodeIdentifier newNodeId0 = new MVCViewElementNodeIdentifier(item.Value.Name);
-            newNodeId0.Name = string.Format(@"lkpPPCatalog_acplAutoComplete31_spnItemCatalogName", rowIdxAutoComplete31);
+            newNodeId0.Name = string.Format(@"lkpPPCatalog_acplAutoComplete31_spnItemCatalogName_{0}", rowIdxAutoComplete31);
             item.Value.Name.NodeId = newNodeId0;
          }
          return _returnValue;
