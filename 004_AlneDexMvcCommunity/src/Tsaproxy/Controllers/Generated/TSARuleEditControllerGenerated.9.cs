@@ -156,7 +156,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             MVCViewSpan spanCompanyName = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName", rowIdxAutoComplete3),
+                Id = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName_{0}", rowIdxAutoComplete3),
                 ValueNode = () =>  item.Value.Name,
                 Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null,
                 ParentElement = parent,
@@ -181,9 +181,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
             {
                 MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(item.Value.Name);
-                // Every row receives the same identifier name, because the row index is not part
-                // of the name text.
-                id.Name = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName", rowIdxAutoComplete3);
+                // Each row receives its own identifier name, because the row index is part of the
+                // name text.
+                id.Name = string.Format("lkpCompany_acplAutoComplete3_spnItemCompanyName_{0}", rowIdxAutoComplete3);
                 item.Value.Name.NodeId = id;
             }
             #endregion
