@@ -26,7 +26,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 urlBuilder.Append(initialParamInserted ? '?' : '&');
-                urlBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                urlBuilder.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 initialParamInserted = false;
             }
             if(this.Model.PageNumber.HasValue)
@@ -74,19 +74,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 urlBuilder.Append(initialParamInserted ? '?' : '&');
-                urlBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                urlBuilder.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 initialParamInserted = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Provider.HasValue)
             {
                 urlBuilder.Append(initialParamInserted ? '?' : '&');
-                urlBuilder.AppendFormat("Provider={0}", this.Model.SearchCriteria.Value.Provider);
+                urlBuilder.AppendFormat("Provider={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.Provider)));
                 initialParamInserted = false;
             }
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EventUniqueId.HasValue)
             {
                 urlBuilder.Append(initialParamInserted ? '?' : '&');
-                urlBuilder.AppendFormat("EventUniqueId={0}", this.Model.SearchCriteria.Value.EventUniqueId);
+                urlBuilder.AppendFormat("EventUniqueId={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.EventUniqueId)));
                 initialParamInserted = false;
             }
             return urlBuilder.ToString();
