@@ -52,8 +52,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
         /// <summary>
         /// Builds a relative Deactivate link that carries the current perspective and every search,
-        /// paging and ordering value that has one. Values are written as formatted and are not
-        /// URL-encoded here.
+        /// paging and ordering value that has one. Values are written as formatted; the text
+        /// criteria are URL-encoded here.
         /// </summary>
         protected virtual string GetDeactivateHyperLink()
         {
@@ -76,7 +76,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(firstParamAdded ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search) ?? string.Empty));
                 firstParamAdded = false;
             }
 
@@ -141,7 +141,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLink.Append(firstParamAdded ? '?' : '&');
-                hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Name) ?? string.Empty));
                 firstParamAdded = false;
             }
 
@@ -149,7 +149,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Provider.HasValue)
             {
                 hyperLink.Append(firstParamAdded ? '?' : '&');
-                hyperLink.AppendFormat("Provider={0}", Model.SearchCriteria.Value.Provider);
+                hyperLink.AppendFormat("Provider={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Provider) ?? string.Empty));
                 firstParamAdded = false;
             }
 
@@ -157,7 +157,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventUniqueId.HasValue)
             {
                 hyperLink.Append(firstParamAdded ? '?' : '&');
-                hyperLink.AppendFormat("EventUniqueId={0}", Model.SearchCriteria.Value.EventUniqueId);
+                hyperLink.AppendFormat("EventUniqueId={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.EventUniqueId) ?? string.Empty));
                 firstParamAdded = false;
             }
 
