@@ -3,6 +3,7 @@ using AlneDex.Services.Community.Contracts.Tsaproxy;
 using System;
 using System.Linq;
 using System.Text;
+using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -33,10 +34,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     hyperLinkBuilder.Append(sameParamsChain ? '?' : '&');
-                    // Values are written with their default string form and appended as is. For
+                    // Values are written with their default string form; text values are URL-encoded
+                    // and the others are appended as is. For
                     // example, AllWords2Search "abc" with PageNumber 2 yields
                     // "...?Perspective=Print&AllWords2Search=abc&PageNumber=2".
-                    hyperLinkBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    hyperLinkBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     sameParamsChain = false;
                 }
                 if (Model.PageNumber.HasValue)
@@ -84,19 +86,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
                 {
                     hyperLinkBuilder.Append(sameParamsChain ? '?' : '&');
-                    hyperLinkBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                    hyperLinkBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                     sameParamsChain = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Provider.HasValue)
                 {
                     hyperLinkBuilder.Append(sameParamsChain ? '?' : '&');
-                    hyperLinkBuilder.AppendFormat("Provider={0}", Model.SearchCriteria.Value.Provider);
+                    hyperLinkBuilder.AppendFormat("Provider={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Provider)));
                     sameParamsChain = false;
                 }
                 if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventUniqueId.HasValue)
                 {
                     hyperLinkBuilder.Append(sameParamsChain ? '?' : '&');
-                    hyperLinkBuilder.AppendFormat("EventUniqueId={0}", Model.SearchCriteria.Value.EventUniqueId);
+                    hyperLinkBuilder.AppendFormat("EventUniqueId={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EventUniqueId)));
                     sameParamsChain = false;
                 }
             return hyperLinkBuilder.ToString();
