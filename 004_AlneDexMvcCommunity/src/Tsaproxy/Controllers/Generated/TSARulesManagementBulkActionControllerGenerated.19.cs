@@ -1,3 +1,4 @@
+using System.Web;
 using System.Web.Mvc;
 
 using System.Text;
@@ -242,8 +243,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         {
             // Builds a relative print link with the current perspective and every search and
             // paging value that is set. Unset values are left out, so the Print action rebinds
-            // them as null. Values are formatted with their default string form and are not
-            // URL-encoded.
+            // them as null. Values are formatted with their default string form, and text
+            // criteria are URL-encoded.
             StringBuilder sb=new StringBuilder();
             sb.Append("Tsaproxy/TSARulesManagementBulkAction/Print");
             sb.AppendFormat("?{0}={1}","Perspective",Model.CurrentPerspective);
@@ -256,7 +257,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(Model.SearchCriteria.HasValue&&Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(canUseQuestionMark?'?':'&');
-                sb.AppendFormat("AllWords2Search={0}",Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 canUseQuestionMark=false;
             }
             if(Model.PageNumber.HasValue)
@@ -304,19 +305,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(Model.SearchCriteria.HasValue&&Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(canUseQuestionMark?'?':'&');
-                sb.AppendFormat("Name={0}",Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
                 canUseQuestionMark=false;
             }
             if(Model.SearchCriteria.HasValue&&Model.SearchCriteria.Value.Provider.HasValue)
             {
                 sb.Append(canUseQuestionMark?'?':'&');
-                sb.AppendFormat("Provider={0}",Model.SearchCriteria.Value.Provider);
+                sb.AppendFormat("Provider={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.Provider.Value));
                 canUseQuestionMark=false;
             }
             if(Model.SearchCriteria.HasValue&&Model.SearchCriteria.Value.EventUniqueId.HasValue)
             {
                 sb.Append(canUseQuestionMark?'?':'&');
-                sb.AppendFormat("EventUniqueId={0}",Model.SearchCriteria.Value.EventUniqueId);
+                sb.AppendFormat("EventUniqueId={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.EventUniqueId.Value));
                 canUseQuestionMark=false;
             }
             return sb.ToString();
