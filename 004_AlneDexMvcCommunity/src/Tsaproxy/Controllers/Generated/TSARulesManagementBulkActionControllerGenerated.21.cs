@@ -596,6 +596,8 @@ protected virtual void ProcessPrintTSARulesSelectionArguments(string tblMainTabl
             // quick search.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
 
+            WriteFieldsPartial();
+
             return new EmptyResult();
         }
 
