@@ -41,7 +41,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(firstParam ? '?' : '&');
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.AllWords2Search)));
 				firstParam = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -89,19 +89,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sb.Append(firstParam ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Name)));
 				firstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Provider.HasValue)
 			{
 				sb.Append(firstParam ? '?' : '&');
-				sb.AppendFormat("Provider={0}", Model.SearchCriteria.Value.Provider);
+				sb.AppendFormat("Provider={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Provider)));
 				firstParam = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventUniqueId.HasValue)
 			{
 				sb.Append(firstParam ? '?' : '&');
-				sb.AppendFormat("EventUniqueId={0}", Model.SearchCriteria.Value.EventUniqueId);
+				sb.AppendFormat("EventUniqueId={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.EventUniqueId)));
 				firstParam = false;
 			}
            return sb.ToString();
