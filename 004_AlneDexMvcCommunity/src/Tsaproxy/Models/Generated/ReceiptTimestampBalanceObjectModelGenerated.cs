@@ -92,14 +92,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
                 cloned.UniqueIdentifiers.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
                 foreach(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode child in this.UniqueIdentifiers.Value)
                 {
-                    cloned.UniqueIdentifiers.Value.AddChildNode(child);
+                    cloned.UniqueIdentifiers.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(child.Value));
                 }
             }
             if(this.TSAEvents.HasValue && this.TSAEvents.Value.ChildNodesCount > 0) {
                 cloned.TSAEvents.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
                 foreach(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode child in this.TSAEvents.Value)
                 {
-                    cloned.TSAEvents.Value.AddChildNode(child);
+                    cloned.TSAEvents.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(child.Value));
                 }
             }
             // The id is copied first so that, without markAsNew, the clone refers to the same
