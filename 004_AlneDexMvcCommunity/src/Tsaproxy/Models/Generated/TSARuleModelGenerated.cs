@@ -268,7 +268,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
                 }
             }
             // The Id is copied after the parameters are added. The add handler therefore stamped
-            // the clone's unset Id, not this one, onto each parameter.
+            // the clone's unset Id onto each parameter, so they are restamped below.
             result.Id.Value = this.Id.Value;
             result.ActivationState.Value = ActivationState.Value;
             // With markAsNew, the clone gets a random Id in place of the copied one, so saving it
@@ -277,6 +277,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
             {
                 result.MarkNew();
                 result.Id = GenerateRandomId();
+            }
+            if (result.TSARuleParameters.HasValue)
+            {
+                foreach (TSARuleParameterModelValueNode parameter in result.TSARuleParameters.Value)
+                {
+                    parameter.Value.TSARuleTSARuleParametersId.Value = result.Id.Value;
+                }
             }
             return result;
         }
