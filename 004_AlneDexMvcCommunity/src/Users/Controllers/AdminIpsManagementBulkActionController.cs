@@ -24,6 +24,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers {
             var SelectedQueryModel = new NodeBase<AdminIpsSearchQueryResultSetModelValueNode>();
             System.Web.Mvc.ActionResult actionResult = new System.Web.Mvc.EmptyResult();
             bool success = true;
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo deleteError = null;
 
             GetSelectedAdminIps(out AdminIpsIds, out SelectedQueryModel);
             var AdminIPsToDelete = GetAdminIPsToDelete(AdminIpsIds);
@@ -31,11 +32,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers {
             // The entries must be read before the base delete runs, since afterwards the ids no
             // longer resolve to names and addresses.
             try {
-                // A failed delete is swallowed so the outcome is still recorded; in that case the
-                // empty result set above is returned.
+                // A failed delete is held back so the outcome is still recorded; it is then
+                // thrown again once the outcome has been saved.
                 actionResult = base.DeleteAdminIpsInternal();
-            } catch {
+            } catch (System.Exception ex) {
                 success = false;
+                deleteError = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex);
             }
 
             string AdminEmail = GetAdminEmail();
@@ -49,6 +51,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers {
                 req.AdminEmail = AdminEmail;
                 req.UserCode = this.CurrentUserContext.UserCode;
                 client.SaveAdminIps(req);
+            }
+
+            if (deleteError != null) {
+                deleteError.Throw();
             }
 
             return actionResult;
