@@ -10,6 +10,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System;
 using System.IO;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -128,9 +129,18 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 binData = b.ReadBytes(Convert.ToInt32(b.BaseStream.Length));
                 X509Certificate2 cert = null;
                 // The constructor parses the bytes as a certificate and throws
-                // CryptographicException on unreadable data. Nothing here catches it, so success
-                // is never set and the display flag is not updated.
-                cert = new X509Certificate2(binData);
+                // CryptographicException on unreadable data. It is caught here, so the details row
+                // stays hidden and a validation error is shown instead.
+                try
+                {
+                    cert = new X509Certificate2(binData);
+                }
+                catch (CryptographicException)
+                {
+                    AddMessageToPanel(MessageType.Error, "The uploaded file is not a valid certificate.");
+                    ViewData["trCertificateInformationDisplay"] = "none";
+                    return base.CertificateUploadInternal(frmData);
+                }
                 Model.BusinessCertificate.Value.ThumbPrint.Value = cert.Thumbprint;
                 Model.Subject.Value = cert.GetNameInfo(X509NameType.SimpleName, false);
                 // Passing true reads the issuer's name instead of the subject's. Both use the
