@@ -133,8 +133,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 							return new RedirectResult(link);
 						}
 					}
-					// The error message text is added to the query without escaping.
-					return new RedirectResult(string.Format("{0}?ErrorMessage={1}", this.GetScreenLink("CommonLibrary.Common.ErrorPage", "Index"), CommunitySentences.UsersMessages.ConfirmAccountInvalidConfirmationGuid.Value));
+					// The error message text is escaped before it is added to the query.
+					return new RedirectResult(string.Format("{0}?ErrorMessage={1}", this.GetScreenLink("CommonLibrary.Common.ErrorPage", "Index"), Uri.EscapeDataString(CommunitySentences.UsersMessages.ConfirmAccountInvalidConfirmationGuid.Value)));
 				}
 				else
 				{
