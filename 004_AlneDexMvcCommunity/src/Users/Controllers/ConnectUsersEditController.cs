@@ -67,8 +67,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             }
             else
             {
-                // Only the first child node is examined; both branches and the missing-value case
-                // leave the loop after it.
+                // The whole selection is searched for the checked user; both branches and the
+                // missing-value case leave the loop after the first child node.
                 foreach(var selectedUser in Model.SelectedUsers.Value.ChildNodes)
                 {
                     if (!selectedUser.Value.HasValue)
@@ -77,13 +77,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                         break;
                     }
 
-                    if (selectedUser.Value != CheckSelectedUser)
+                    if (!Model.SelectedUsers.Contains(CheckSelectedUser))
                     {
                         Model.SelectedUsers.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(CheckSelectedUser.Value));
                     }
                     else
                     {
-                        Model.SelectedUsers.Value.RemoveChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(CheckSelectedUser.Value));
+                        Model.SelectedUsers.Remove(CheckSelectedUser);
                     }
                     break;
                 }
