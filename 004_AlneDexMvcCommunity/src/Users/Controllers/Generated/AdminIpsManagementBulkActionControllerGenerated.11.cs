@@ -41,13 +41,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Users/AdminIpsManagementBulkAction/Delete");
-            // Values are written with their default string form and are not URL-encoded, so a
-            // value containing '&' or '=' changes the query string.
+            // Values are written with their default string form; text values are URL-encoded so
+            // a '&' or '=' in them does not change the query string.
             sb.AppendFormat("?{0}={1}", "Perspective", @Model.CurrentPerspective);
             bool hasParam = false;
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 sb.Append(hasParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", @Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(@Model.SearchCriteria.Value.AllWords2Search)));
                 hasParam = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -87,7 +87,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IP.HasValue) {
                 sb.Append(hasParam ? '?' : '&');
-                sb.AppendFormat("IP={0}", @Model.SearchCriteria.Value.IP);
+                sb.AppendFormat("IP={0}", HttpUtility.UrlEncode(Convert.ToString(@Model.SearchCriteria.Value.IP)));
                 hasParam = false;
             }
             return sb.ToString();
