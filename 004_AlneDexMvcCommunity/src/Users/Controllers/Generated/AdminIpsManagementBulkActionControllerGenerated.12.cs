@@ -384,7 +384,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
          	// The widget element must be initialized before ShowAdvancedSearch is set on it.
          	this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value ?? false;
 
 			
 			// Every perspective takes the default branch, so the search widget is always written.
