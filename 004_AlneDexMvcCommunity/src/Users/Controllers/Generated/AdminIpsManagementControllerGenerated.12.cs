@@ -69,7 +69,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 firstParam = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -117,7 +117,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.IP.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("IP={0}", this.Model.SearchCriteria.Value.IP);
+                sb.AppendFormat("IP={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.IP)));
                 firstParam = false;
             }
             // The result is a relative path without a leading slash. With only PageNumber 3 set it
