@@ -83,7 +83,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     url.Append(decorated ? '?' : '&');
-                    url.AppendFormat(@"AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    url.AppendFormat(@"AllWords2Search={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                     
                     
                     decorated = false;
@@ -147,7 +147,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PolicyName.HasValue)
                 {
                     url.Append(decorated ? '?' : '&');
-                    url.AppendFormat(@"PolicyName={0}", Model.SearchCriteria.Value.PolicyName);
+                    url.AppendFormat(@"PolicyName={0}", Uri.EscapeDataString(Model.SearchCriteria.Value.PolicyName.ToString()));
                     
                     
                     decorated = false;
@@ -163,7 +163,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 if(Model.CompanyText.HasValue)
                 {
                     url.Append(decorated ? '?' : '&');
-                    url.AppendFormat(@"CompanyText={0}", Model.CompanyText);
+                    url.AppendFormat(@"CompanyText={0}", Uri.EscapeDataString(Model.CompanyText.ToString()));
                     
                     
                     decorated = false;
