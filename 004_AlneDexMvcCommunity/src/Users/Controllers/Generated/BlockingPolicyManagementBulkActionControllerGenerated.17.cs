@@ -45,7 +45,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
       {
         stringBuilder.Append(firstParameter ? '?' : '&');
-        stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", this.Model.SearchCriteria.Value.AllWords2Search);
+        stringBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
         firstParameter = false;
       }
       // Screen-level settings such as PageNumber, CurrentPagingStyle, DisplayAdvancedParams,
@@ -96,7 +96,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PolicyName.HasValue)
       {
         stringBuilder.Append(firstParameter ? '?' : '&');
-        stringBuilder.AppendFormat("{0}={1}", "PolicyName", this.Model.SearchCriteria.Value.PolicyName);
+        stringBuilder.AppendFormat("{0}={1}", "PolicyName", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.PolicyName.Value));
         firstParameter = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Company.HasValue)
@@ -110,7 +110,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       if (this.Model.CompanyText.HasValue)
       {
         stringBuilder.Append(firstParameter ? '?' : '&');
-        stringBuilder.AppendFormat("{0}={1}", "CompanyText", this.Model.CompanyText);
+        stringBuilder.AppendFormat("{0}={1}", "CompanyText", HttpUtility.UrlEncode(this.Model.CompanyText.Value));
         firstParameter = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
