@@ -128,7 +128,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
             // The resource key is the BaseState prefix plus the enum member name. For example, a
             // state value X gives "CommonLibrary.Common.BaseState.X".
-            MVCViewSpan vblmainColumnEnum = new MVCViewSpan(@"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            MVCViewSpan vblmainColumnEnum = new MVCViewSpan(@"CommonLibrary.Common.BaseState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
