@@ -295,7 +295,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue )
 			{
 				sb.Append( firstQueryParam?'?':'&' );
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				firstQueryParam = false;
 			}
 
@@ -351,14 +351,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue )
 			{
 				sb.Append( firstQueryParam?'?':'&' );
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.ToString()));
 				firstQueryParam = false;
 			}
 
 			if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Usercode.HasValue )
 			{
 				sb.Append( firstQueryParam?'?':'&' );
-				sb.AppendFormat("Usercode={0}", Model.SearchCriteria.Value.Usercode);
+				sb.AppendFormat("Usercode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Usercode.ToString()));
 				firstQueryParam = false;
 			}
 
@@ -374,14 +374,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DateFrom.HasValue )
 			{
 				sb.Append( firstQueryParam?'?':'&' );
-				sb.AppendFormat("DateFrom={0}", Model.SearchCriteria.Value.DateFrom);
+				sb.AppendFormat("DateFrom={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.DateFrom.ToString()));
 				firstQueryParam = false;
 			}
 
 			if( Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DateTo.HasValue )
 			{
 				sb.Append( firstQueryParam?'?':'&' );
-				sb.AppendFormat("DateTo={0}", Model.SearchCriteria.Value.DateTo);
+				sb.AppendFormat("DateTo={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.DateTo.ToString()));
 				firstQueryParam = false;
 			}
 			
