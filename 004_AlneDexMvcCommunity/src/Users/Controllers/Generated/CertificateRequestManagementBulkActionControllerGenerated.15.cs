@@ -147,7 +147,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 sb.Append((firstParamAdded ? '?' : '&'));
-                sb.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.AllWords2Search.Value));
                 firstParamAdded = false;
             }
             if ((base.Model.PageNumber.HasValue))
@@ -195,13 +195,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Name.HasValue))
             {
                 sb.Append((firstParamAdded ? '?' : '&'));
-                sb.AppendFormat("Name={0}", base.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.Name.Value));
                 firstParamAdded = false;
             }
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Usercode.HasValue))
             {
                 sb.Append((firstParamAdded ? '?' : '&'));
-                sb.AppendFormat("Usercode={0}", base.Model.SearchCriteria.Value.Usercode);
+                sb.AppendFormat("Usercode={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.Usercode.Value));
                 firstParamAdded = false;
             }
             if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.RequestState.HasValue))
