@@ -140,7 +140,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // The resource key is built from the raw state value, so each state needs an entry
             // under "Community.Users.CertificateRequestState."; a state value 3 looks up
             // "Community.Users.CertificateRequestState.3".
-            MVCViewSpan result = new MVCViewSpan("Community.Users.CertificateRequestState." + item.Value.RequestState.Value.ToString())
+            MVCViewSpan result = new MVCViewSpan(item.HasValue && item.Value.RequestState.HasValue
+                ? "Community.Users.CertificateRequestState." + item.Value.RequestState.Value.ToString()
+                : string.Empty)
             {
                 Controller = this,
                 Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdRequestStateCol_spnMatchingResultRequestState_{rowIdxResultList}",
