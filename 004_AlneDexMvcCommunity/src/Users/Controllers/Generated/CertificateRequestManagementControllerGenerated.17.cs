@@ -56,8 +56,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 results.Append(first ? '?' : '&');
-                // Values are written with their default string form and are not URL-encoded here.
-                results.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                // Values are written with their default string form; free-text values are URL-encoded.
+                results.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
     
             }
@@ -113,14 +113,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 results.Append(first ? '?' : '&');
-                results.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                results.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 first = false;
     
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Usercode.HasValue)
             {
                 results.Append(first ? '?' : '&');
-                results.AppendFormat("Usercode={0}", Model.SearchCriteria.Value.Usercode);
+                results.AppendFormat("Usercode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Usercode)));
                 first = false;
     
             }
