@@ -316,7 +316,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 thNameColOrderByButtonOnClickOrderByParamAkCb.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
                                 Name = "sort",
                                 Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue() {
-                                        Value = "DisplayName" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value)}});
+                                        Value = "Name" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value)}});
                 // Each column gets one of three CSS classes: "OrderByButtonASC" or
                 // "OrderByButtonDESC" when OrderParam names this column's ascending or descending
                 // value, otherwise the neutral "OrderByButton". This dereferences
