@@ -182,9 +182,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
                 _btn_btnClientCertificate.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"text-align: center");
                 // Unlike the sign-in button, this is a call-action trigger sent as a GET. Its
-                // arguments therefore travel in the query string, which is why each one sets
-                // AddEncodeUri. Without that, characters such as & or = in a password would split
-                // or corrupt the parameters.
+                // arguments therefore travel in the query string, which is why the user name sets
+                // AddEncodeUri. The password is not sent: the action does not read it, and in the
+                // query string it would show in logs and the browser history.
                 _btn_btnClientCertificate.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger
                 {
                     AreaName = LoginControllerGenerated.AREA_NAME,
@@ -203,15 +203,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                             Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue
                             {
                                 Element = () => _txtUserName,
-                                AddEncodeUri = true,
-                            },
-                        },
-                        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument
-                        {
-                            Name = @"password",
-                            Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue
-                            {
-                                Element = () => _txtPassword,
                                 AddEncodeUri = true,
                             },
                         },
