@@ -211,7 +211,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				// optional argument is joined with '&'. The flag is never set to true, which keeps
 				// that rule.
 				sb.Append(firstArgWasAppended ? '?' : '&');
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				firstArgWasAppended = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -259,13 +259,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CompanyName.HasValue)
 			{
 				sb.Append(firstArgWasAppended ? '?' : '&');
-				sb.AppendFormat("CompanyName={0}", Model.SearchCriteria.Value.CompanyName);
+				sb.AppendFormat("CompanyName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.CompanyName.Value));
 				firstArgWasAppended = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sb.Append(firstArgWasAppended ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
 				firstArgWasAppended = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AdministrativeUser.HasValue)
