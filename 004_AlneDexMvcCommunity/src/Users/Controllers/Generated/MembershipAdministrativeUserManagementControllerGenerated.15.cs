@@ -77,8 +77,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
         }
         
         protected virtual System.Web.Mvc.ActionResult ToggleAdvancedSearchInternal() {
-            // A null flag stays null instead of becoming true. Only a set value is inverted.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value == null) ? ((bool?)(null)) : !this.Model.DisplayAdvancedParams.Value.Value;
+            // A null flag becomes true. Only a set value is inverted.
+            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value == null) ? true : !this.Model.DisplayAdvancedParams.Value.Value;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
