@@ -249,10 +249,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
          // The span is built with a resource key formed from "CommonLibrary.Common.BaseState."
          // plus the state value's text, so the translated state label is looked up from that key
-         // rather than shown as the raw value. This reads item.Value.State.Value before any
-         // HasValue check further down, so the state cell expects a row that already carries a
-         // state.
-         MVCViewSpan genCode_MatchingResultState = new MVCViewSpan($"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+         // rather than shown as the raw value. When the row or the state has no value, no resource
+         // key is passed.
+         MVCViewSpan genCode_MatchingResultState = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? $"CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
          {
             Controller = this,
             Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{rowIdxResultList}",
