@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
         	{
         		sb.Append(flag ? '?' : '&');
-        		sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+        		sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 flag = false;
         	}
         	// Parameters are appended in a fixed order that alternates between paging state and
@@ -92,19 +92,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PolicyName.HasValue)
         	{
         		sb.Append(flag ? '?' : '&');
-        		sb.AppendFormat("PolicyName={0}", Model.SearchCriteria.Value.PolicyName);
+        		sb.AppendFormat("PolicyName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PolicyName)));
                 flag = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Portal.HasValue)
         	{
         		sb.Append(flag ? '?' : '&');
-        		sb.AppendFormat("Portal={0}", Model.SearchCriteria.Value.Portal);
+        		sb.AppendFormat("Portal={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Portal)));
                 flag = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Marketplace.HasValue)
         	{
         		sb.Append(flag ? '?' : '&');
-        		sb.AppendFormat("Marketplace={0}", Model.SearchCriteria.Value.Marketplace);
+        		sb.AppendFormat("Marketplace={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Marketplace)));
                 flag = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Company.HasValue)
@@ -116,7 +116,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         	if (Model.CompanyText.HasValue)
         	{
         		sb.Append(flag ? '?' : '&');
-        		sb.AppendFormat("CompanyText={0}", Model.CompanyText);
+        		sb.AppendFormat("CompanyText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CompanyText)));
                 flag = false;
         	}
         	if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
