@@ -46,7 +46,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             {
                 // With the flag fixed at false, this always appends '&'.
                 builder.Append(isFirstArgument ? '?' : '&');
-                builder.AppendFormat("{0}={1}", "AllWords2Search", (Model.SearchCriteria.Value.AllWords2Search));
+                builder.AppendFormat("{0}={1}", "AllWords2Search", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search.Value)));
                 isFirstArgument = false;
             }
 
@@ -104,21 +104,21 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PolicyName.HasValue)
             {
                 builder.Append(isFirstArgument ? '?' : '&');
-                builder.AppendFormat("{0}={1}", "PolicyName", (Model.SearchCriteria.Value.PolicyName));
+                builder.AppendFormat("{0}={1}", "PolicyName", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.PolicyName.Value)));
                 isFirstArgument = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Portal.HasValue)
             {
                 builder.Append(isFirstArgument ? '?' : '&');
-                builder.AppendFormat("{0}={1}", "Portal", (Model.SearchCriteria.Value.Portal));
+                builder.AppendFormat("{0}={1}", "Portal", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Portal.Value)));
                 isFirstArgument = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Marketplace.HasValue)
             {
                 builder.Append(isFirstArgument ? '?' : '&');
-                builder.AppendFormat("{0}={1}", "Marketplace", (Model.SearchCriteria.Value.Marketplace));
+                builder.AppendFormat("{0}={1}", "Marketplace", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.Marketplace.Value)));
                 isFirstArgument = false;
             }
 
@@ -134,7 +134,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (Model.CompanyText.HasValue)
             {
                 builder.Append(isFirstArgument ? '?' : '&');
-                builder.AppendFormat("{0}={1}", "CompanyText", Model.CompanyText);
+                builder.AppendFormat("{0}={1}", "CompanyText", Uri.EscapeDataString(Convert.ToString(Model.CompanyText.Value)));
                 isFirstArgument = false;
             }
 
