@@ -54,12 +54,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			var doneCompleteChangePagingStyleLink = false;
 			// Each search field is guarded by SearchCriteria.HasValue as well as by the field's
 			// own HasValue, so a missing criteria object leaves those parameters out instead of
-			// throwing. Values are formatted as they are and are not URL-encoded, so text
-			// containing '&' or '=' would split into extra parameters.
+			// throwing. Free-text values are URL-encoded; the other values are formatted as they are.
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				builderForSetDefaultHyperLink.Append(doneCompleteChangePagingStyleLink ? '?' : '&');
-				builderForSetDefaultHyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				builderForSetDefaultHyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				doneCompleteChangePagingStyleLink = false;
 			}
 			// Top-level model values such as PageNumber need only their own HasValue check because
@@ -109,7 +108,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PolicyName.HasValue)
 			{
 				builderForSetDefaultHyperLink.Append(doneCompleteChangePagingStyleLink ? '?' : '&');
-				builderForSetDefaultHyperLink.AppendFormat("PolicyName={0}", Model.SearchCriteria.Value.PolicyName);
+				builderForSetDefaultHyperLink.AppendFormat("PolicyName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PolicyName.Value));
 				doneCompleteChangePagingStyleLink = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Portal.HasValue)
@@ -135,7 +134,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (Model.CompanyText.HasValue)
 			{
 				builderForSetDefaultHyperLink.Append(doneCompleteChangePagingStyleLink ? '?' : '&');
-				builderForSetDefaultHyperLink.AppendFormat("CompanyText={0}", Model.CompanyText);
+				builderForSetDefaultHyperLink.AppendFormat("CompanyText={0}", HttpUtility.UrlEncode(Model.CompanyText.Value));
 				doneCompleteChangePagingStyleLink = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
