@@ -425,6 +425,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 
 			return new EmptyResult();
 		}
