@@ -71,9 +71,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(noParams ? '?' : '&');
-				// The value is written as its formatted text, so the link carries whatever the
-				// wrapper's string form produces.
-				sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				// The value is written as its formatted text, URL-encoded, so the link carries the
+				// encoded form of whatever the wrapper's string form produces.
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				noParams = false;
 			}
 			if (this.Model.PageNumber.HasValue) {
@@ -114,19 +114,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PolicyName.HasValue)
 			{
 				sb.Append(noParams ? '?' : '&');
-				sb.AppendFormat("PolicyName={0}", this.Model.SearchCriteria.Value.PolicyName);
+				sb.AppendFormat("PolicyName={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.PolicyName.ToString()));
 				noParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Portal.HasValue)
 			{
 				sb.Append(noParams ? '?' : '&');
-				sb.AppendFormat("Portal={0}", this.Model.SearchCriteria.Value.Portal);
+				sb.AppendFormat("Portal={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Portal.ToString()));
 				noParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Marketplace.HasValue)
 			{
 				sb.Append(noParams ? '?' : '&');
-				sb.AppendFormat("Marketplace={0}", this.Model.SearchCriteria.Value.Marketplace);
+				sb.AppendFormat("Marketplace={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Marketplace.ToString()));
 				noParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Company.HasValue)
@@ -140,7 +140,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			if (this.Model.CompanyText.HasValue)
 			{
 				sb.Append(noParams ? '?' : '&');
-				sb.AppendFormat("CompanyText={0}", this.Model.CompanyText);
+				sb.AppendFormat("CompanyText={0}", HttpUtility.UrlEncode(this.Model.CompanyText.ToString()));
 				noParams = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
