@@ -649,6 +649,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             _btnCancel = null;
             _btnSearch = null;
             _frmFormDivSelectResultsSection = null;
+            _grdSelectResults = null;
             _frmFormDivSelectResultsSectionDivSelectButton = null;
             _btnSelectGen = null;
         }
@@ -745,9 +746,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         [System.Web.Mvc.AcceptVerbsAttribute(System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult SelectCompanies(string grdSelectResultsSelection)
         {
-            // The posted selection is stored in the model before the null-model check and before
-            // the credit check. When model storage is off, the selection is not processed here.
-            if (ModelStorageEnabled)
+            // The posted selection is stored in the model, when there is one, before the credit
+            // check. When model storage is off, the selection is not processed here.
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessSelectCompaniesSelectionArguments(grdSelectResultsSelection);
                 UpdateCurrentContextUrl();
@@ -922,10 +923,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         [System.Web.Mvc.AcceptVerbsAttribute(System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult SelectResultsGoToPage(int startIdx, int endIdx, int pageNumber, System.Nullable<AlneDex.Mvc.Community.Users.Models.MembershipAdministrativeUserEditInitActionEnum> currentInitAction, string grdSelectResultsSelection)
         {
-            // The selection is stored before the paging call, so boxes ticked on the current page
-            // are kept when another page is shown.
-            Model.SelectedItems.SetValueFromSelectionList(base.ParseGridSelection(grdSelectResultsSelection));
-
             // When model storage is off and no model exists, one is built here. The init
             // transaction is suppressed for this rebuild.
             if (!ModelStorageEnabled && Model == null)
@@ -933,6 +930,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+            if (Model == null)
+            {
+                return CloseModal();
+            }
+            // The selection is stored before the paging call, so boxes ticked on the current page
+            // are kept when another page is shown.
+            Model.SelectedItems.SetValueFromSelectionList(base.ParseGridSelection(grdSelectResultsSelection));
+
             return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
