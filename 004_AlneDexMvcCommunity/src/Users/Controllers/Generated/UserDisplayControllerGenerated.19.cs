@@ -135,11 +135,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // One wrapper instance serves as both help text and title. Both therefore show the
                 // same text.
                 StringValueWrapper textBoxHelpText = new StringValueWrapper("");
-                // Value is read through UserToDisplay.Value and IDCard.Value without the HasValue
-                // checks that come next. Those checks guard only the NodeId step below. ValueNode
+                // Value is read through UserToDisplay.Value and IDCard.Value only when both have a
+                // value, and is null otherwise. The checks that come next guard the NodeId step
+                // below. ValueNode
                 // is a delegate, so it reads the model each time it is called, while Value is
                 // captured once, here.
-                _txtIssuedIn = new MVCViewTextBox("Community.Users.UserDisplay.txtIssuedIn"){Controller = this, Id = "txtIssuedIn", Name = "txtIssuedIn", ValueNode = () => Model.UserToDisplay.Value.IDCard.Value.IssueLocation, ParentElement = _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell2, HelpText = textBoxHelpText, Title = textBoxHelpText, Value = Model.UserToDisplay.Value.IDCard.Value.IssueLocation, MaxLength = 100};
+                _txtIssuedIn = new MVCViewTextBox("Community.Users.UserDisplay.txtIssuedIn"){Controller = this, Id = "txtIssuedIn", Name = "txtIssuedIn", ValueNode = () => Model.UserToDisplay.Value.IDCard.Value.IssueLocation, ParentElement = _tdUserInformationFdsUserInformationSectionFieldSetTblUserInformationSectionTableTrRow17TdCell2, HelpText = textBoxHelpText, Title = textBoxHelpText, Value = (Model.UserToDisplay.HasValue && Model.UserToDisplay.Value.IDCard.HasValue) ? Model.UserToDisplay.Value.IDCard.Value.IssueLocation : null, MaxLength = 100};
 
                 // This takes whatever _lblIssuedInLabel holds at this moment. If this runs before
                 // the row 17 cell 1 initializer, the associated label is null.
