@@ -228,13 +228,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 					ParentElement = _tdUserInformationFdsUserContactSectionFieldSetTblUserContactSectionTableTrRow0TdCell2,
 					HelpText = emptyString_9402,
 					Title = emptyString_9402,
-					Value = new StringValueWrapper(Model.UserToDisplay.Value.Contact.Value.CountryCode.HasValue ? LocationRefDataCache.Instance.Get(Model.UserToDisplay.Value.Contact.Value.CountryCode.Value).Description.Value : string.Empty),
+					Value = new StringValueWrapper(Model.UserToDisplay.HasValue && Model.UserToDisplay.Value.Contact.HasValue && Model.UserToDisplay.Value.Contact.Value.CountryCode != null && Model.UserToDisplay.Value.Contact.Value.CountryCode.HasValue ? LocationRefDataCache.Instance.Get(Model.UserToDisplay.Value.Contact.Value.CountryCode.Value).Description.Value : string.Empty),
 					MaxLength = 100,
 					AssociatedLabel = _lblCountryLabel
 				};
-				// Runs after the text box exists, so the assignment to Value above has already
-				// dereferenced UserToDisplay, Contact and CountryCode; these checks only decide
-				// whether a node id is attached, and a disabled CountryCode node gets none.
+				// Runs after the text box exists; these checks decide whether a node id is
+				// attached, and a disabled CountryCode node gets none.
 				if (Model.UserToDisplay.HasValue && Model.UserToDisplay.Value.Contact.HasValue && Model.UserToDisplay.Value.Contact.Value.CountryCode != null && Model.UserToDisplay.Value.Contact.Value.CountryCode.IsEnabled)
 				{
 					// The node id ties the model's CountryCode node back to this text box by name,
