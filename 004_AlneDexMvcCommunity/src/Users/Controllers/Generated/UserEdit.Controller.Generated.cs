@@ -108,7 +108,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				ParentElement = this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell2,
 				HelpText = a0,
 				Title = a0,
-				Value = Model.CurrentUser.Value.Code,
+				Value = Model.CurrentUser.HasValue ? Model.CurrentUser.Value.Code : null,
 				MaxLength = 100,
 			};
 			// The label is linked by reference here, but this method never creates it. If
