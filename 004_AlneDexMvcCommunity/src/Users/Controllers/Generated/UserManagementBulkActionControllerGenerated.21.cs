@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             sb.Append("Users/UserManagementBulkAction/Activate");
             // Perspective is always written, even when empty, so the query string is always opened
             // here. Every later parameter relies on that and starts with '&'.
-            sb.AppendFormat("?{0}={1}", "Perspective", this.Model.CurrentPerspective);
+            sb.AppendFormat("?{0}={1}", "Perspective", HttpUtility.UrlEncode(string.Format("{0}", this.Model.CurrentPerspective)));
             bool generatedFirstSep = false;
             // SearchCriteria must be checked before reading .Value, because Nullable<T>.Value
             // throws InvalidOperationException when there is no value. If SearchCriteria is null,
@@ -44,9 +44,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // joined with '&'. That is correct only because the Perspective parameter above
                 // has already opened the query with '?'.
                 sb.Append(generatedFirstSep ? '?' : '&');
-                // Values are written through their default string formatting, as AppendFormat
-                // produces it, so the receiving action must parse them in that same form.
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Values are written through their default string formatting and URL-encoded,
+                // so the receiving action must parse the decoded values in that same form.
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.AllWords2Search)));
                 generatedFirstSep = false;
             }
             // PageNumber lives on the model, not on SearchCriteria, so it is still sent when
@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.PageNumber.HasValue)
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("PageNumber={0}", this.Model.PageNumber);
+                sb.AppendFormat("PageNumber={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.PageNumber)));
                 generatedFirstSep = false;
             }
             // StartIdx and EndIdx are sent next to PageNumber and CurrentPagingStyle, so the
@@ -62,19 +62,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StartIdx.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("StartIdx={0}", this.Model.SearchCriteria.Value.StartIdx);
+                sb.AppendFormat("StartIdx={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.StartIdx)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EndIdx.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("EndIdx={0}", this.Model.SearchCriteria.Value.EndIdx);
+                sb.AppendFormat("EndIdx={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.EndIdx)));
                 generatedFirstSep = false;
             }
             if (this.Model.CurrentPagingStyle.HasValue)
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("CurrentPagingStyle={0}", this.Model.CurrentPagingStyle);
+                sb.AppendFormat("CurrentPagingStyle={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.CurrentPagingStyle)));
                 generatedFirstSep = false;
             }
             // DisplayAdvancedParams is a view setting on the model and does not depend on
@@ -82,13 +82,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.DisplayAdvancedParams.HasValue)
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("DisplayAdvancedParams={0}", this.Model.DisplayAdvancedParams);
+                sb.AppendFormat("DisplayAdvancedParams={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.DisplayAdvancedParams)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("OrderParam={0}", this.Model.SearchCriteria.Value.OrderParam);
+                sb.AppendFormat("OrderParam={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.OrderParam)));
                 generatedFirstSep = false;
             }
             // SearchExecuted is carried over so the returning view can tell whether the search had
@@ -96,37 +96,37 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.SearchExecuted.HasValue)
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("SearchExecuted={0}", this.Model.SearchExecuted);
+                sb.AppendFormat("SearchExecuted={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchExecuted)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UserCode.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("UserCode={0}", this.Model.SearchCriteria.Value.UserCode);
+                sb.AppendFormat("UserCode={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.UserCode)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CompleteName.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("CompleteName={0}", this.Model.SearchCriteria.Value.CompleteName);
+                sb.AppendFormat("CompleteName={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.CompleteName)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DisplayName.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("DisplayName={0}", this.Model.SearchCriteria.Value.DisplayName);
+                sb.AppendFormat("DisplayName={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.DisplayName)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UserName.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("UserName={0}", this.Model.SearchCriteria.Value.UserName);
+                sb.AppendFormat("UserName={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.UserName)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Email.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Email={0}", this.Model.SearchCriteria.Value.Email);
+                sb.AppendFormat("Email={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Email)));
                 generatedFirstSep = false;
             }
             // Both ends of the create-date range are sent on their own, so a range that is open on
@@ -134,43 +134,43 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreateDateFrom.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("CreateDateFrom={0}", this.Model.SearchCriteria.Value.CreateDateFrom);
+                sb.AppendFormat("CreateDateFrom={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.CreateDateFrom)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreateDateTo.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("CreateDateTo={0}", this.Model.SearchCriteria.Value.CreateDateTo);
+                sb.AppendFormat("CreateDateTo={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.CreateDateTo)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.JobTitle.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("JobTitle={0}", this.Model.SearchCriteria.Value.JobTitle);
+                sb.AppendFormat("JobTitle={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.JobTitle)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.IdNumber.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("IdNumber={0}", this.Model.SearchCriteria.Value.IdNumber);
+                sb.AppendFormat("IdNumber={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.IdNumber)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Phone.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Phone={0}", this.Model.SearchCriteria.Value.Phone);
+                sb.AppendFormat("Phone={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Phone)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Fax.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Fax={0}", this.Model.SearchCriteria.Value.Fax);
+                sb.AppendFormat("Fax={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Fax)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.MemberIn.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("MemberIn={0}", this.Model.SearchCriteria.Value.MemberIn);
+                sb.AppendFormat("MemberIn={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.MemberIn)));
                 generatedFirstSep = false;
             }
             // MemberInText comes from the model, not from SearchCriteria, so it can be sent even
@@ -178,43 +178,43 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if (this.Model.MemberInText.HasValue)
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("MemberInText={0}", this.Model.MemberInText);
+                sb.AppendFormat("MemberInText={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.MemberInText)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("State={0}", this.Model.SearchCriteria.Value.State);
+                sb.AppendFormat("State={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.State)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Gender.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Gender={0}", this.Model.SearchCriteria.Value.Gender);
+                sb.AppendFormat("Gender={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Gender)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Address.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Address={0}", this.Model.SearchCriteria.Value.Address);
+                sb.AppendFormat("Address={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Address)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ZipCode.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("ZipCode={0}", this.Model.SearchCriteria.Value.ZipCode);
+                sb.AppendFormat("ZipCode={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.ZipCode)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Province.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Province={0}", this.Model.SearchCriteria.Value.Province);
+                sb.AppendFormat("Province={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Province)));
                 generatedFirstSep = false;
             }
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Country.HasValue))
             {
                 sb.Append(generatedFirstSep ? '?' : '&');
-                sb.AppendFormat("Country={0}", this.Model.SearchCriteria.Value.Country);
+                sb.AppendFormat("Country={0}", HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.Country)));
                 generatedFirstSep = false;
             }
 
