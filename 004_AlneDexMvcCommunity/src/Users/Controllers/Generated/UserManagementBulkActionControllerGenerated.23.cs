@@ -47,7 +47,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
                 // absent from the link, not sent empty, and the receiving action sees it as not
                 // supplied.
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.AllWords2Search)));
                 hasKeyValue = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams, SearchExecuted and
@@ -86,7 +86,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OrderParam.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
+                result.AppendFormat("OrderParam={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.OrderParam)));
                 hasKeyValue = false;
             }
             if (Model.SearchExecuted.HasValue)
@@ -98,75 +98,75 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserCode.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("UserCode={0}", Model.SearchCriteria.Value.UserCode);
+                result.AppendFormat("UserCode={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.UserCode)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CompleteName.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("CompleteName={0}", Model.SearchCriteria.Value.CompleteName);
+                result.AppendFormat("CompleteName={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.CompleteName)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DisplayName.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("DisplayName={0}", Model.SearchCriteria.Value.DisplayName);
+                result.AppendFormat("DisplayName={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.DisplayName)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserName.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("UserName={0}", Model.SearchCriteria.Value.UserName);
+                result.AppendFormat("UserName={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.UserName)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Email.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Email={0}", Model.SearchCriteria.Value.Email);
+                result.AppendFormat("Email={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Email)));
                 hasKeyValue = false;
             }
-            // Dates are formatted by AppendFormat with the current thread culture. The text in the
+            // Dates are formatted with the current thread culture. The text in the
             // link therefore depends on the culture of the request that built it.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("CreateDateFrom={0}", Model.SearchCriteria.Value.CreateDateFrom);
+                result.AppendFormat("CreateDateFrom={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.CreateDateFrom)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateTo.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("CreateDateTo={0}", Model.SearchCriteria.Value.CreateDateTo);
+                result.AppendFormat("CreateDateTo={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.CreateDateTo)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobTitle.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("JobTitle={0}", Model.SearchCriteria.Value.JobTitle);
+                result.AppendFormat("JobTitle={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.JobTitle)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IdNumber.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("IdNumber={0}", Model.SearchCriteria.Value.IdNumber);
+                result.AppendFormat("IdNumber={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.IdNumber)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Phone.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Phone={0}", Model.SearchCriteria.Value.Phone);
+                result.AppendFormat("Phone={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Phone)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Fax.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Fax={0}", Model.SearchCriteria.Value.Fax);
+                result.AppendFormat("Fax={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Fax)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MemberIn.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("MemberIn={0}", Model.SearchCriteria.Value.MemberIn);
+                result.AppendFormat("MemberIn={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.MemberIn)));
                 hasKeyValue = false;
             }
             // MemberInText is the model-level companion of the MemberIn criterion. The two are
@@ -174,43 +174,43 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
             if (Model.MemberInText.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("MemberInText={0}", Model.MemberInText);
+                result.AppendFormat("MemberInText={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.MemberInText)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                result.AppendFormat("State={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.State)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Gender.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Gender={0}", Model.SearchCriteria.Value.Gender);
+                result.AppendFormat("Gender={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Gender)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Address.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Address={0}", Model.SearchCriteria.Value.Address);
+                result.AppendFormat("Address={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Address)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ZipCode.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("ZipCode={0}", Model.SearchCriteria.Value.ZipCode);
+                result.AppendFormat("ZipCode={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.ZipCode)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Province.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Province={0}", Model.SearchCriteria.Value.Province);
+                result.AppendFormat("Province={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Province)));
                 hasKeyValue = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Country.HasValue)
             {
                 result.Append(hasKeyValue ? '?' : '&');
-                result.AppendFormat("Country={0}", Model.SearchCriteria.Value.Country);
+                result.AppendFormat("Country={0}", System.Uri.EscapeDataString(string.Format("{0}", Model.SearchCriteria.Value.Country)));
                 hasKeyValue = false;
             }
             // Parameters appear in the fixed order of the blocks above. No key is ever written
