@@ -49,10 +49,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    // AppendFormat writes each value through its default string form. Dates such
-                    // as CreateDateFrom and CreateDateTo therefore take the format of the current
-                    // culture.
-                    hyperLink.AppendFormat("AllWords2Search={0}", @Model.SearchCriteria.Value.AllWords2Search);
+                    // Each value is written through its default string form, URL-encoded. Dates
+                    // such as CreateDateFrom and CreateDateTo therefore take the format of the
+                    // current culture.
+                    hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.AllWords2Search)));
                         isFirst = false;
                 }
             }
@@ -93,7 +93,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.OrderParam.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("OrderParam={0}", @Model.SearchCriteria.Value.OrderParam);
+                    hyperLink.AppendFormat("OrderParam={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.OrderParam)));
                         isFirst = false;
                 }
             }
@@ -105,84 +105,84 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.UserCode.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("UserCode={0}", @Model.SearchCriteria.Value.UserCode);
+                    hyperLink.AppendFormat("UserCode={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.UserCode)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.CompleteName.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("CompleteName={0}", @Model.SearchCriteria.Value.CompleteName);
+                    hyperLink.AppendFormat("CompleteName={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.CompleteName)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.DisplayName.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("DisplayName={0}", @Model.SearchCriteria.Value.DisplayName);
+                    hyperLink.AppendFormat("DisplayName={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.DisplayName)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.UserName.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("UserName={0}", @Model.SearchCriteria.Value.UserName);
+                    hyperLink.AppendFormat("UserName={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.UserName)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Email.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Email={0}", @Model.SearchCriteria.Value.Email);
+                    hyperLink.AppendFormat("Email={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Email)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.CreateDateFrom.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("CreateDateFrom={0}", @Model.SearchCriteria.Value.CreateDateFrom);
+                    hyperLink.AppendFormat("CreateDateFrom={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.CreateDateFrom)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.CreateDateTo.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("CreateDateTo={0}", @Model.SearchCriteria.Value.CreateDateTo);
+                    hyperLink.AppendFormat("CreateDateTo={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.CreateDateTo)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.JobTitle.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("JobTitle={0}", @Model.SearchCriteria.Value.JobTitle);
+                    hyperLink.AppendFormat("JobTitle={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.JobTitle)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.IdNumber.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("IdNumber={0}", @Model.SearchCriteria.Value.IdNumber);
+                    hyperLink.AppendFormat("IdNumber={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.IdNumber)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Phone.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Phone={0}", @Model.SearchCriteria.Value.Phone);
+                    hyperLink.AppendFormat("Phone={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Phone)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Fax.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Fax={0}", @Model.SearchCriteria.Value.Fax);
+                    hyperLink.AppendFormat("Fax={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Fax)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.MemberIn.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("MemberIn={0}", @Model.SearchCriteria.Value.MemberIn);
+                    hyperLink.AppendFormat("MemberIn={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.MemberIn)));
                         isFirst = false;
                 }
             }
@@ -190,48 +190,48 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
             // MemberIn value without looking it up again.
             if (@Model.MemberInText.HasValue) {
                 hyperLink.Append(isFirst ? '?' : '&');
-                hyperLink.AppendFormat("MemberInText={0}", @Model.MemberInText);
+                hyperLink.AppendFormat("MemberInText={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.MemberInText)));
                 isFirst = false;
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.State.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("State={0}", @Model.SearchCriteria.Value.State);
+                    hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.State)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Gender.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Gender={0}", @Model.SearchCriteria.Value.Gender);
+                    hyperLink.AppendFormat("Gender={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Gender)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Address.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Address={0}", @Model.SearchCriteria.Value.Address);
+                    hyperLink.AppendFormat("Address={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Address)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.ZipCode.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("ZipCode={0}", @Model.SearchCriteria.Value.ZipCode);
+                    hyperLink.AppendFormat("ZipCode={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.ZipCode)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Province.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Province={0}", @Model.SearchCriteria.Value.Province);
+                    hyperLink.AppendFormat("Province={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Province)));
                         isFirst = false;
                 }
             }
             if (@Model.SearchCriteria.HasValue) {
                 if (@Model.SearchCriteria.Value.Country.HasValue) {
                     hyperLink.Append(isFirst ? '?' : '&');
-                    hyperLink.AppendFormat("Country={0}", @Model.SearchCriteria.Value.Country);
+                    hyperLink.AppendFormat("Country={0}", HttpUtility.UrlEncode(System.Convert.ToString(@Model.SearchCriteria.Value.Country)));
                         isFirst = false;
                 }
             }
