@@ -388,6 +388,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             RefreshMatchingResultsGrid(0);
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+            WriteFieldsPartial();
             return new EmptyResult();
         }
         #endregion
