@@ -63,9 +63,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        // The value goes through AppendFormat as text, exactly as its ToString
-                        // renders it.
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                        // The value is URL-encoded from the text its ToString renders.
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
                 
                 }                                 
@@ -139,7 +138,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "OrderParam", Model.SearchCriteria.Value.OrderParam);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "OrderParam", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OrderParam)));
                 first = false;
                 
                 }                                 
@@ -163,7 +162,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "UserCode", Model.SearchCriteria.Value.UserCode);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "UserCode", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UserCode)));
                 first = false;
                 
                 }                                 
@@ -174,7 +173,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "CompleteName", Model.SearchCriteria.Value.CompleteName);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "CompleteName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CompleteName)));
                 first = false;
                 
                 }                                 
@@ -185,7 +184,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "DisplayName", Model.SearchCriteria.Value.DisplayName);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "DisplayName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DisplayName)));
                 first = false;
                 
                 }                                 
@@ -196,7 +195,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "UserName", Model.SearchCriteria.Value.UserName);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "UserName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UserName)));
                 first = false;
                 
                 }                                 
@@ -207,7 +206,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Email", Model.SearchCriteria.Value.Email);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Email", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Email)));
                 first = false;
                 
                 }                                 
@@ -220,7 +219,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "CreateDateFrom", Model.SearchCriteria.Value.CreateDateFrom);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "CreateDateFrom", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateFrom)));
                 first = false;
                 
                 }                                 
@@ -231,7 +230,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "CreateDateTo", Model.SearchCriteria.Value.CreateDateTo);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "CreateDateTo", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateTo)));
                 first = false;
                 
                 }                                 
@@ -242,7 +241,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "JobTitle", Model.SearchCriteria.Value.JobTitle);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "JobTitle", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.JobTitle)));
                 first = false;
                 
                 }                                 
@@ -253,7 +252,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "IdNumber", Model.SearchCriteria.Value.IdNumber);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "IdNumber", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IdNumber)));
                 first = false;
                 
                 }                                 
@@ -264,7 +263,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Phone", Model.SearchCriteria.Value.Phone);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Phone", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Phone)));
                 first = false;
                 
                 }                                 
@@ -275,7 +274,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Fax", Model.SearchCriteria.Value.Fax);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Fax", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Fax)));
                 first = false;
                 
                 }                                 
@@ -286,7 +285,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "MemberIn", Model.SearchCriteria.Value.MemberIn);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "MemberIn", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.MemberIn)));
                 first = false;
                 
                 }                                 
@@ -299,7 +298,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "MemberInText", Model.MemberInText);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "MemberInText", HttpUtility.UrlEncode(Convert.ToString(Model.MemberInText)));
                 first = false;
                 
                 }                                 
@@ -310,7 +309,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "State", Model.SearchCriteria.Value.State);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "State", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 first = false;
                 
                 }                                 
@@ -321,7 +320,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Gender", Model.SearchCriteria.Value.Gender);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Gender", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Gender)));
                 first = false;
                 
                 }                                 
@@ -332,7 +331,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Address", Model.SearchCriteria.Value.Address);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Address", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Address)));
                 first = false;
                 
                 }                                 
@@ -343,7 +342,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "ZipCode", Model.SearchCriteria.Value.ZipCode);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "ZipCode", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ZipCode)));
                 first = false;
                 
                 }                                 
@@ -354,7 +353,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Province", Model.SearchCriteria.Value.Province);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Province", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Province)));
                 first = false;
                 
                 }                                 
@@ -365,7 +364,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
             {
                   hyperLinkBuilder.Append(first?'?':'&');
-                        hyperLinkBuilder.AppendFormat("{0}={1}", "Country", Model.SearchCriteria.Value.Country);
+                        hyperLinkBuilder.AppendFormat("{0}={1}", "Country", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Country)));
                 first = false;
                 }                                             
 
