@@ -1210,14 +1210,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if(this.Model.DisplayName.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("DisplayName={0}", this.Model.DisplayName);
+                sb.AppendFormat("DisplayName={0}", HttpUtility.UrlEncode(this.Model.DisplayName.Value));
                 first = false;
             }
 
             if(this.Model.EmailAddress.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("EmailAddress={0}", this.Model.EmailAddress);
+                sb.AppendFormat("EmailAddress={0}", HttpUtility.UrlEncode(this.Model.EmailAddress.Value));
                 first = false;
             }
 
@@ -1356,28 +1356,28 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if(this.Model.DisplayName.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("DisplayName={0}", this.Model.DisplayName);
+                sb.AppendFormat("DisplayName={0}", HttpUtility.UrlEncode(this.Model.DisplayName.Value));
                 first = false;
             }
 
             if(this.Model.EmailAddress.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("EmailAddress={0}", this.Model.EmailAddress);
+                sb.AppendFormat("EmailAddress={0}", HttpUtility.UrlEncode(this.Model.EmailAddress.Value));
                 first = false;
             }
 
             if(this.Model.CompanyCode.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("CompanyCode={0}", this.Model.CompanyCode);
+                sb.AppendFormat("CompanyCode={0}", HttpUtility.UrlEncode(this.Model.CompanyCode.Value));
                 first = false;
             }
 
             if(this.Model.CompanyName.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("CompanyName={0}", this.Model.CompanyName);
+                sb.AppendFormat("CompanyName={0}", HttpUtility.UrlEncode(this.Model.CompanyName.Value));
                 first = false;
             }
 
@@ -1527,28 +1527,28 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             if(this.Model.DisplayName.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("DisplayName={0}", this.Model.DisplayName);
+                sb.AppendFormat("DisplayName={0}", HttpUtility.UrlEncode(this.Model.DisplayName.Value));
                 first = false;
             }
 
             if(this.Model.EmailAddress.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("EmailAddress={0}", this.Model.EmailAddress);
+                sb.AppendFormat("EmailAddress={0}", HttpUtility.UrlEncode(this.Model.EmailAddress.Value));
                 first = false;
             }
 
             if(this.Model.CompanyCode.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("CompanyCode={0}", this.Model.CompanyCode);
+                sb.AppendFormat("CompanyCode={0}", HttpUtility.UrlEncode(this.Model.CompanyCode.Value));
                 first = false;
             }
 
             if(this.Model.CompanyName.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("CompanyName={0}", this.Model.CompanyName);
+                sb.AppendFormat("CompanyName={0}", HttpUtility.UrlEncode(this.Model.CompanyName.Value));
                 first = false;
             }
 
