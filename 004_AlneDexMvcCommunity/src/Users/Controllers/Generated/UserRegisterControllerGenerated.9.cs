@@ -152,13 +152,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public virtual MVCViewImage InitializeCompanyImageElement(MVCViewElement parent, GetCompanyInfoForAutocompleteQueryResultSetModelValueNode item, int rowIdxCompanyTemplate)
     {
       // One wrapper instance is shared by HelpText and Title.
-      var emptyValueWrapper = new StringValueWrapper("item.Name");
+      var emptyValueWrapper = (IValueWrapper<string>)item.Value.Name;
       MVCViewImage result = new MVCViewImage("Community.Users.UserRegister.imgCompanyImage@Alt")
       {
         Controller = this,
         Id = string.Format("imgCompanyImage_{0}", rowIdxCompanyTemplate),
         CssClass = @"pull-left loadingCursorImg",
-        Alt = new StringValueWrapper("item.Name"),
+        Alt = (IValueWrapper<string>)item.Value.Name,
         ParentElement = parent,
         HelpText = emptyValueWrapper,
         Title = emptyValueWrapper,
