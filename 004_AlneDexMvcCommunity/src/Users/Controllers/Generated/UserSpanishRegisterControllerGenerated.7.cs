@@ -142,7 +142,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				{
 					Controller = this,
 					Id = "divContainer_SecurityQuestion",
-					CssClass = "FullWidt IWantToJoin_ValidBoxh",
+					CssClass = "FullWidth IWantToJoin_ValidBox",
 					ParentElement = this._divContainer_Main_Left
 				};
 				
