@@ -67,7 +67,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
         protected override ActionResult BtnClientCertificateClickInternal()
         {
             string returnUrl = System.Web.Security.FormsAuthentication.GetRedirectUrl(string.Empty, false);
-            Session.Add("UrlReferrer", Request.UrlReferrer.AbsoluteUri);
+            Session.Add("UrlReferrer", Request.UrlReferrer?.AbsoluteUri);
 
             string theme = Session["http://www.alnedex.com/AlneDex.STS.Claim/LoginSkinCode"].ToString();
 
@@ -211,7 +211,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             string userCode = "";
             long loggedInUserAccessId = -1;
 
-            bool isRetry = Model.PreviousLoginUserName != null && Model.PreviousLoginUserName.HasValue && Model.PreviousLoginUserName.Value == LoginAuthenticateUsername;
+            bool isRetry = Session["numberLoginFailure"] != null && (int)Session["numberLoginFailure"] > 0;
             Model.PreviousLoginUserName.Value = LoginAuthenticateUsername;
 
             if (isRetry && CheckCaptchaIsntFilled())
@@ -338,13 +338,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
             AlneDexMembershipProvider.UpdateLimitFailedLoginAttemptsAndFailedLoginAttempts(userCode, LoginAuthenticateUsername);
 
-            //reset userPasswordRecoveryAttempts
-            ResetUserPasswordRecoveryAttemptsCount();
-
             Model.CurrentUser.Value = LoginAuthenticateUsername;
             _btnLoginButton.IsEnabled = false;
             Session.Add("http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserAccessId", loggedInUserAccessId);
             Session.Add("http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserAccessCode", userCode);
+
+            //reset userPasswordRecoveryAttempts
+            ResetUserPasswordRecoveryAttemptsCount();
 
             if (Session["http://www.alnedex.com/AlneDex.STS.Claim/LoggedInPortalCode"] == null)
             {
@@ -710,7 +710,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
         {
             base.ChooseInformationInternal(frmData);
             
-            if (this.NextLoginAdminModeDivShouldBeVisible() || this.NextLoginCompanyDivShouldBeVisible() || this.NextLoginAdminModeDivShouldBeVisible())
+            if (this.NextLoginAdminModeDivShouldBeVisible() || this.NextLoginCompanyDivShouldBeVisible() || this.NextLoginOnBehalfDivShouldBeVisible())
             {
 
                 if (Model.CompanySelected.HasValue && !CheckAdminAndIPValid(true))
@@ -751,6 +751,10 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             {
                 NameValueCollection referrerQueryStrings = HttpUtility.ParseQueryString(Request.UrlReferrer.Query);
                 loggedURL = referrerQueryStrings["ReturnUrl"];
+                if (loggedURL != null && !Url.IsLocalUrl(loggedURL) && !(Uri.TryCreate(loggedURL, UriKind.Absolute, out Uri returnUri) && string.Equals(returnUri.Host, Request.Url.Host, StringComparison.OrdinalIgnoreCase)))
+                {
+                    loggedURL = null;
+                }
             }
 
             if (loggedURL == null)
@@ -1413,7 +1417,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             {
                 var request = new PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage(CurrentUserContext)
                 {
-                    UserCode = (string)Model.UserNameField
+                    UserCode = (string)Session["http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserAccessCode"]
                 };
                 client.PasswordRecoveryResetUserAttemptsCountToRecoverPassword(request);
             }
