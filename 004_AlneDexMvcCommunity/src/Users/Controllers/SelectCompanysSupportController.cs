@@ -117,8 +117,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
         protected override ActionResult SearchInternal()
         {
-            // A new search discards the previously loaded rows and starts again from the current
+            // A new search discards the previously loaded rows and starts again from the first
             // window.
+            Model.PageNumber.Value = 0;
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             PerformSearch(false);
 
             InitializeSelectResultsElement();
