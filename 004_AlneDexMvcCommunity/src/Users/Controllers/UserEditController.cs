@@ -49,7 +49,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell3.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 var MVCViewSpan = InitializeEmailInfoTextSpanElement();
                 _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell3.ChildElements.Add(MVCViewSpan);
-                this.AddViewElementInstance("cell1234UserContactSectionFieldSetUserContactSectionTableRow4Cell3", MVCViewSpan);
+                this.AddViewElementInstance("cell1234UserContactSectionFieldSetUserContactSectionTableRow4Cell3", _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow4TdCell3);
             }
         }
 
@@ -275,14 +275,15 @@ public override void InitializeElements()
             if (Model.CurrentUser.Value.Contact.Value.CountryCode.HasValue) Model.CurrentUser.Value.CountryCode.Value = Model.CurrentUser.Value.Contact.Value.CountryCode.Value;
 
                 // Language, time zone and culture are copied into the session context only when
-                // the edited user is the logged-in user. When the company default option is on,
-                // the company's values replace the user's own. The UI language is switched only
+                // the edited user is the logged-in user. When the company default option is on and
+                // the company has stored defaults, the company's values replace the user's own.
+                // The UI language is switched only
                 // when a language code is present.
                 if (Model.CurrentUser.Value.Code.HasValue && Model.CurrentUser.Value.Code.Value.Equals(this.CurrentUserContext.UserCode))
             {
-                if (Model.CurrentUser.Value.isCompanyDefaultSettings.HasValue && Model.CurrentUser.Value.isCompanyDefaultSettings.Value == true)
+                var companyDefaults = Model.CurrentUser.Value.isCompanyDefaultSettings.HasValue && Model.CurrentUser.Value.isCompanyDefaultSettings.Value == true ? GetCompanyDefaults() : null;
+                if (companyDefaults != null)
                 {
-                    var companyDefaults = GetCompanyDefaults();
                     this.CurrentUserContext.CurrentLanguage = companyDefaults.DefaultLanguageCode;
                     this.CurrentUserContext.UserTimeZoneCode = companyDefaults.TimeZoneRefDataCode;
                     this.CurrentUserContext.CultureCode = (companyDefaults.CultureCode);
@@ -360,7 +361,7 @@ public override void InitializeElements()
                     // The stored state has to be read before Persist. After Persist the original
                     // and the edited state would be the same, and the change to Accepted could no
                     // longer be seen.
-                    var meberOriginal = GetMembership(idMembershipOr.Value);
+                    var meberOriginal = idMembershipOr.HasValue ? GetMembership(idMembershipOr.Value) : null;
                     mod.Value.Persist();
                     // Necesitamos mandar al server el response
                     if ((meberOriginal != null && meberOriginal.State.Value != MembershipStateDataContract.Accepted && mod.Value.State.Value == MembershipStateDataContract.Accepted) || (meberOriginal == null && mod.Value.State.Value == MembershipStateDataContract.Accepted))
@@ -591,11 +592,11 @@ public override void InitializeElements()
             }
             else
             {
-                var mem = Model.OwnerMemberships.Value.FirstOrDefault(e => e.Value.MembershipID.Value == CancelMembershipMembershipID.Value);
+                var mem = Model.OwnerMemberships.Value.FirstOrDefault(e => e.Value.MembershipID.Value == CancelMembershipMembershipID);
                 if (mem != null)
                 {
                     Model.OwnerMemberships.Value.RemoveChildNode(mem);
-                    var membMem = Model.MembershipsUpdated.Value.FirstOrDefault(e => e.Value.Id.Value == CancelMembershipMembershipID.Value);
+                    var membMem = Model.MembershipsUpdated.Value.FirstOrDefault(e => e.Value.Id.Value == CancelMembershipMembershipID);
                     if (membMem != null)
                     {
                         Model.MembershipsUpdated.Value.RemoveChildNode(membMem);
@@ -679,6 +680,8 @@ public override void InitializeElements()
                     if (membership.Value.MembershipState != null && membership.Value.MembershipState.Value == MembershipStateDataContract.Cancelled)
                     {
                         membership.Value.MembershipState.Value = MembershipStateDataContract.ToAccept;
+                        var updatedMembership = Model.MembershipsUpdated.Value.FirstOrDefault(e => e.Value.Id.Value == membership.Value.MembershipID.Value);
+                        if (updatedMembership != null) updatedMembership.Value.State.Value = MembershipStateDataContract.ToAccept;
                         return true;
                         }
                     isAlreadyPart = true;
