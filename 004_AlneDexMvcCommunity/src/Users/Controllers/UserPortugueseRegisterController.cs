@@ -180,13 +180,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             }
 
             int iResult = 0;
-            string sError = translatorValues["ValidationError"];
+            string sError = Fenlalio.CommonLibrary.MvcBase.Helpers.SelectCertificateHelper.GetBaseCertificateTranslatorValues()["ValidationError"];
 
             // Result codes written back to the browser: 1 valid, 2 invalid, 3 no CRL distribution
             // point, 4 certificate not found, 6 not recognized, 7 recognized but not marked for
             // user registration. A recognized registration certificate with any other validity
             // keeps 0.
-            if (cBusinessCertificate.IsRecognized)
+            if (cBusinessCertificate != null && cBusinessCertificate.IsRecognized)
             {
                 //User acts to register an user
                 if (cBusinessCertificate.RegisterUser)
@@ -709,13 +709,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             base.InitializeElements();
             // The dictionary is static and shared across requests, and every InitializeElements
             // call replaces it.
-            translatorValues = Fenlalio.CommonLibrary.MvcBase.Helpers.SelectCertificateHelper.GetBaseCertificateTranslatorValues();
+            Dictionary<string, string> cTranslatorValues = Fenlalio.CommonLibrary.MvcBase.Helpers.SelectCertificateHelper.GetBaseCertificateTranslatorValues();
+            translatorValues = cTranslatorValues;
 
             StringBuilder sbInitScript = new StringBuilder();
             TextWriter cScriptWriter = new StringWriter(sbInitScript);
             Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.WriteIncludeScriptFile(cScriptWriter, string.Format("FenlalioSignature{0}.js", StaticStrings.ArchiveStrings.MINEXTENSION), this);
             Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.WriteIncludeScriptFile(cScriptWriter, string.Format("fenlalio-password_meter{0}.js", StaticStrings.ArchiveStrings.MINEXTENSION), this);
-            sbInitScript.Append(Fenlalio.CommonLibrary.MvcBase.Helpers.SelectCertificateHelper.GetSelectcertificateMessagesJavascript(translatorValues));
+            sbInitScript.Append(Fenlalio.CommonLibrary.MvcBase.Helpers.SelectCertificateHelper.GetSelectcertificateMessagesJavascript(cTranslatorValues));
             MVCViewLiteralElement cInitScript = new MVCViewLiteralElement(null);
             cInitScript.Id = "initJava";
             cInitScript.Content = sbInitScript.ToString();
@@ -801,7 +802,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             base.InitializeContainer_SecurityMobilePhone_CallingCode_FieldElement();
             if (_selContainer_SecurityMobilePhone_CallingCode_Field.CssClass != null)
             {
-                _selContainer_SecurityMobilePhone_CallingCode_Field.CssClass += "Field Width10 AlignLeft IWantToJoin_form_select";
+                _selContainer_SecurityMobilePhone_CallingCode_Field.CssClass += " Field Width10 AlignLeft IWantToJoin_form_select";
             }
             else
             {
@@ -814,7 +815,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             base.InitializeContainer_TimeZoneList_FieldElement();
             if (_selContainer_TimeZoneList_Field.CssClass != null)
             {
-                _selContainer_TimeZoneList_Field.CssClass += "Field Width60 AlignLeft IWantToJoin_form_select";
+                _selContainer_TimeZoneList_Field.CssClass += " Field Width60 AlignLeft IWantToJoin_form_select";
             }
             else
             {
@@ -827,7 +828,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             base.InitializeCompanyNameTextElement();
             if (_txtCompanyNameText.CssClass != null)
             {
-                _txtCompanyNameText.CssClass += "Field Width60 AlignLeft IWantToJoin_form_specialinput";
+                _txtCompanyNameText.CssClass += " Field Width60 AlignLeft IWantToJoin_form_specialinput";
             }
             else
             {
