@@ -555,14 +555,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers
         {
             base.InitializeElements();
 
-            translatorValues = SelectCertificateHelper.GetBaseCertificateTranslatorValues();
+            Dictionary<string, string> cTranslatorValues = SelectCertificateHelper.GetBaseCertificateTranslatorValues();
+            translatorValues = cTranslatorValues;
 
             StringBuilder output = new StringBuilder();
             System.IO.TextWriter wr = new System.IO.StringWriter(output);
 
             MVCHelper.WriteIncludeScriptFile(wr, String.Format("FenlalioSignature{0}.js", Fenlalio.CommonLibrary.Common.Helpers.StaticStrings.ArchiveStrings.MINEXTENSION), this);
             MVCHelper.WriteIncludeScriptFile(wr, String.Format("fenlalio-password_meter{0}.js", Fenlalio.CommonLibrary.Common.Helpers.StaticStrings.ArchiveStrings.MINEXTENSION), this);
-            output.Append(SelectCertificateHelper.GetSelectcertificateMessagesJavascript(translatorValues));
+            output.Append(SelectCertificateHelper.GetSelectcertificateMessagesJavascript(cTranslatorValues));
             MVCViewLiteralElement literalElement = new MVCViewLiteralElement();
             literalElement.Id = "initJava";
             literalElement.Content = output.ToString();
@@ -699,7 +700,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
             if (_selContainer_TimeZoneList_Field.CssClass != null)
             {
-                _selContainer_TimeZoneList_Field.CssClass += "Field Width60 AlignLeft IWantToJoin_form_select";
+                _selContainer_TimeZoneList_Field.CssClass += " Field Width60 AlignLeft IWantToJoin_form_select";
             }
             else
             {
@@ -728,7 +729,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
             if (_txtCompanyNameText.CssClass != null)
             {
-                _txtCompanyNameText.CssClass += "Field Width60 AlignLeft IWantToJoin_form_specialinput";
+                _txtCompanyNameText.CssClass += " Field Width60 AlignLeft IWantToJoin_form_specialinput";
             }
             else
             {
@@ -891,8 +892,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                         WriteRedirectToUrl(CreateHtmlTextWriter(), String.Format("{0}?URModelKey={1}&DisplayName={2}&EmailAddress={3}",
                                                                                     GetScreenLink(this.NavigationArea, this.NavigationAction).Replace("Admin/", "Public/"),
                                                                                     this.Model.ModelKey.Value,
-                                                                                    this.Model.UserToRegister.Value.DisplayName.Value,
-                                                                                    this.Model.UserToRegister.Value.Contact.Value.EmailAddress.Value), true);
+                                                                                    System.Web.HttpUtility.UrlEncode(this.Model.UserToRegister.Value.DisplayName.Value),
+                                                                                    System.Web.HttpUtility.UrlEncode(this.Model.UserToRegister.Value.Contact.Value.EmailAddress.Value)), true);
                     }
                     break;
                 // show errors
