@@ -126,7 +126,7 @@ namespace AlneDex.Mvc.Community.Users.Models
         public bool DaysSinceActivationGreatherThanBlockingPeriod()
         {
             // Accounts without an activation date are never blocked by this rule.
-            if (ActivationDate == null)
+            if (ActivationDate == null || BlockingPeriod == 0)
             {
                 return false;
             }
@@ -136,8 +136,8 @@ namespace AlneDex.Mvc.Community.Users.Models
 
             bool result = false;
 
-            // Unlike the login check, there is no zero-period guard, so a period of 0 blocks any
-            // account activated before now. The same 30 and 365 day approximations apply.
+            // As in the login check, a period of 0 never blocks (see the guard above). The same 30
+            // and 365 day approximations apply.
             switch (BlockingPeriodType)
             {
                 case BlockingPeriodDataContract.Days:
