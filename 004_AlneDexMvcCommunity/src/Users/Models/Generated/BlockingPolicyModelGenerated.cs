@@ -196,9 +196,9 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 newModel.CompaniesIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode value in this.CompaniesIds.Value)
                 {
-                    // Adds the same Int64ValueNode instances to the new list rather than copying
-                    // them, so the clone's company entries are those of the source.
-                    newModel.CompaniesIds.Value.AddChildNode(value);
+                    // Adds a new Int64ValueNode holding each value, so the clone's company entries
+                    // are independent of the source.
+                    newModel.CompaniesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = value.Value });
                 }
             }
             newModel.EmailToUnblockUser.Value = this.EmailToUnblockUser.Value;
