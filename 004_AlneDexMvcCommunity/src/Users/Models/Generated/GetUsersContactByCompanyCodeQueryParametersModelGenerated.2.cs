@@ -125,7 +125,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 	/// (Generated Class - Do not touch!)
 	/// </summary>
 	[System.Serializable()]
-	public abstract class GetUsersContactByCompanyCodeQueryParametersModelCollectionGenerated : NodeBase<GetUsersContactByCompanyCodeQueryParametersModel>
+	public abstract partial class GetUsersContactByCompanyCodeQueryParametersModelCollectionGenerated : NodeBase<GetUsersContactByCompanyCodeQueryParametersModel>
 	{
     }
 	#endregion
