@@ -385,6 +385,8 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
 				// GenerateRandomId, so a new record never reuses the source Id.
 				clone.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
 			}
+			if (clone.Contact.HasValue)
+				clone.Contact.Value.UserAccessContactId.Value = clone.Id.Value;
 			return clone;
 		}
 	}
