@@ -803,12 +803,12 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated {
             clonedContainer.InHighContrastMode.Value = this.InHighContrastMode.Value;
             clonedContainer.OldId.Value = this.OldId.Value;
             // The cloned contact is stamped by the link handler with the clone's Id at this point.
-            // The Id is copied only further down, so the child receives the Id the clone held
-            // before that copy, not the source's Id. If the Id copy is moved above this line, the
-            // cloned contact, ID card and disabilities records will receive different values.
+            // The Id is copied only further down, so the handler first gives the child the Id the
+            // clone held before that copy. The links are set again from the final Id at the end.
+            // If the Id copy is moved above this line, the handlers stamp different values here.
             clonedContainer.Contact.Value = (this.Contact.HasValue ? this.Contact.Value.Clone(markAsNew) : null);
-            // The same timing rule applies here as for Contact: UserIDCardId is taken from the
-            // clone's Id as it stands before the Id copy below.
+            // The same timing rule applies here as for Contact: UserIDCardId is first taken from
+            // the clone's Id as it stands before the Id copy below, then set again at the end.
             clonedContainer.IDCard.Value = (this.IDCard.HasValue ? this.IDCard.Value.Clone(markAsNew) : null);
             clonedContainer.IsFirstLogin.Value = this.IsFirstLogin.Value;
             clonedContainer.WasCreatedByOthers.Value = this.WasCreatedByOthers.Value;
@@ -842,8 +842,8 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated {
             clonedContainer.BirthDate.Value = this.BirthDate.Value;
             clonedContainer.SocialStratum.Value = this.SocialStratum.Value;
             clonedContainer.HasDisabilities.Value = this.HasDisabilities.Value;
-            // The same timing rule as for Contact applies: the disabilities link takes the clone's
-            // Id as it stands before the Id copy on the next line.
+            // The same timing rule as for Contact applies: the disabilities link first takes the
+            // clone's Id as it stands before the Id copy on the next line, then is set again at the end.
             clonedContainer.Disabilities.Value = (this.Disabilities.HasValue ? this.Disabilities.Value.Clone(markAsNew) : null);
             // The source Id is copied here. A clone that is not marked new keeps it, so the two
             // models refer to the same record.
@@ -856,11 +856,25 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated {
             clonedContainer.Code.Value = this.Code.Value;
             // When marked new, the clone is flagged as a new record and its Id node is replaced
             // with a freshly generated one. This runs after every field copy, so nothing above
-            // overwrites the new Id. Children stamped earlier by the link handlers keep the Id
-            // value they received at that time.
+            // overwrites the new Id. Children stamped earlier by the link handlers are set again
+            // below from the clone's final Id.
             if (markAsNew) {
                 clonedContainer.MarkNew();
                 clonedContainer.Id = Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase.GenerateRandomId();
+            }
+            if (clonedContainer.Contact.HasValue) {
+                clonedContainer.Contact.Value.UserContactId.Value = clonedContainer.Id.Value;
+            }
+            if (clonedContainer.IDCard.HasValue) {
+                clonedContainer.IDCard.Value.UserIDCardId.Value = clonedContainer.Id.Value;
+            }
+            if (clonedContainer.Disabilities.HasValue) {
+                clonedContainer.Disabilities.Value.UserDisabilitiesId.Value = clonedContainer.Id.Value;
+            }
+            if (clonedContainer.UsersAccess.HasValue) {
+                foreach (UserAccessModelValueNode clonedAccess in clonedContainer.UsersAccess.Value) {
+                    clonedAccess.Value.UserId.Value = clonedContainer.Id.Value;
+                }
             }
             return clonedContainer;
         }
