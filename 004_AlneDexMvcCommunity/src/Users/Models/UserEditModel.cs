@@ -31,11 +31,10 @@ namespace AlneDex.Mvc.Community.Users.Models
 
             // The delegate is evaluated each time the field's required state is checked, not once
             // here. So these fields become required as soon as the user stops using company
-            // defaults. It reads the nullable flag through Value, so an unset flag throws when it
-            // is evaluated.
+            // defaults. An unset flag leaves them optional, as the validator does.
             DelegateValueWrapper<Boolean> dependencyIsCompanyDefaultSettings = new DelegateValueWrapper<Boolean>
             ( () =>
-                !CurrentUser.Value.isCompanyDefaultSettings.Value.Value
+                !CurrentUser.Value.isCompanyDefaultSettings.Value.GetValueOrDefault(true)
             );
 
             // This always yields true, so every field given this dependency is required in every
