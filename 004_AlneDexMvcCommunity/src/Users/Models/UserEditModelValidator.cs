@@ -205,9 +205,9 @@ namespace AlneDex.Mvc.Community.Users.Models
                 if (response.QueryResult != null)
                 {
                     // A card found under the same number and type is a conflict only when it
-                    // belongs to another user. Saving the user's own card again passes. This read
-                    // assumes the current user already has an Id value.
-                    if (response.QueryResult.UserIDCard != node.CurrentUser.Value.Id.Value.Value)
+                    // belongs to another user. Saving the user's own card again passes. A user
+                    // without an Id yet owns no card, so any match is a conflict.
+                    if (!node.CurrentUser.Value.Id.HasValue || response.QueryResult.UserIDCard != node.CurrentUser.Value.Id.Value.Value)
                     {
                         isValid = false;
                         ValidationHelper.AddValidationErrorMessage(node.CurrentUser.Value.IDCard.Value.Number, ValidationMessagesTypeEnum.Required, "node.CurrentUser.Value.IDCard.Value.Number", CommunitySentences.UsersMessages.NumberAndDocumentTypeUniqueMessage.Value);
