@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// Static, stateless mappers from UserModel to the service contracts, one pair per view shape:
     /// a single-model overload and a tree overload that maps the root's direct children in order.
     /// </summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         #region UserManagementGrid
 
