@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         /// <summary>
         /// Copies a query contract into the form model, setting each copied field's OriginalValue
