@@ -119,18 +119,16 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             // included; AddIfNew keeps it to one entry however many rows call this.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
         #pragma warning disable
-            // The resource key is built from the state value before any HasValue test, so this
-            // method expects the row to hold a value with a non-null State; the later HasValue
-            // checks do not guard this line.
-            MVCViewSpan MVCViewElementVar = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString())
+            // The resource key is built from the state value only when the row and its state
+            // have a value; otherwise no resource key is given.
+            MVCViewSpan MVCViewElementVar = new MVCViewSpan(item.HasValue && item.Value.State.HasValue ? "CommonLibrary.Common.BaseState." + item.Value.State.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
                 ValueNode = () => item.Value.State,
                 ParentElement = stateColColumn,
             };
-            // Text stays null when the row or its state has no value, even though the resource key
-            // above already used the state.
+            // Text stays null when the row or its state has no value.
             MVCViewElementVar.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
             if(MVCViewElementVar.Text is StringFormatValueWrapper)
             {
