@@ -266,9 +266,9 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                // Values are written with AppendFormat and not URL-encoded, so search words
-                // containing '&', '=' or spaces go into the link as they are.
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                // Free-text values are URL-encoded, so search words containing '&', '=' or
+                // spaces stay within their own parameter.
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 firstParam = false;
             }
             if(Model.PageNumber.HasValue)
@@ -316,13 +316,13 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PageId.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("PageId={0}", Model.SearchCriteria.Value.PageId);
+                sb.AppendFormat("PageId={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PageId.Value));
                 firstParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Message.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("Message={0}", Model.SearchCriteria.Value.Message);
+                sb.AppendFormat("Message={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Message.Value));
                 firstParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
