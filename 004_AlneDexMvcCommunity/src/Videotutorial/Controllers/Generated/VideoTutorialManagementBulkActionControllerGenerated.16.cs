@@ -210,10 +210,9 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(isFirstUrlParam ? '?' : '&');
-                // Values go in through their string form without URL encoding, so search words
-                // holding '&', '=' or spaces can split or cut off the query when the link is
-                // followed.
-                result.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                // Text values are URL encoded, so search words holding '&', '=' or spaces keep
+                // the query intact when the link is followed.
+                result.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                 isFirstUrlParam = false;
             }
 
@@ -269,14 +268,14 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PageId.HasValue)
             {
                 result.Append(isFirstUrlParam ? '?' : '&');
-                result.AppendFormat("PageId={0}", this.Model.SearchCriteria.Value.PageId);
+                result.AppendFormat("PageId={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.PageId.Value));
                 isFirstUrlParam = false;
             }
 
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Message.HasValue)
             {
                 result.Append(isFirstUrlParam ? '?' : '&');
-                result.AppendFormat("Message={0}", this.Model.SearchCriteria.Value.Message);
+                result.AppendFormat("Message={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Message.Value));
                 isFirstUrlParam = false;
             }
 
@@ -290,7 +289,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Language.HasValue)
             {
                 result.Append(isFirstUrlParam ? '?' : '&');
-                result.AppendFormat("Language={0}", this.Model.SearchCriteria.Value.Language);
+                result.AppendFormat("Language={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Language.Value));
                 isFirstUrlParam = false;
             }
 
