@@ -96,9 +96,9 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 				// Registers the BaseState screen codes once per controller so the key used for
 				// this span can be resolved when the page renders.
 				IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-            // The resource key is built from State.Value before the HasValue checks below run, so
-            // a row whose State has no value fails here rather than yielding a null Text.
-            MVCViewSpan mvcViewElement = new MVCViewSpan("CommonLibrary.Common.BaseState" +"."+ item.Value.State.Value.ToString())
+            // The resource key takes State.Value only when the row and its State have a value, so
+            // a row without one gets a null Text below like the other cells.
+            MVCViewSpan mvcViewElement = new MVCViewSpan("CommonLibrary.Common.BaseState" +"."+ (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = @String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList),
