@@ -49,8 +49,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
           ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, 
           HelpText = tooltipWrapper, 
           Title = tooltipWrapper, 
-          ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)), 
-          RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
+          ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)), 
+          RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
         };
         
         // Paginators are added only when there is a result value, and both take their row count
