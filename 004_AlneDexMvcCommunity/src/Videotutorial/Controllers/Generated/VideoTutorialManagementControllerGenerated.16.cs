@@ -320,8 +320,8 @@ null //language
         #region Hyperlink get
         /// <summary>
         /// The link is relative, with no leading slash. Values are written with their default
-        /// ToString and are not URL-encoded, so a search text containing '&amp;' or '=' changes the
-        /// query.
+        /// ToString; the search text, page id and message are URL-encoded so that '&amp;' or '='
+        /// in them keeps the query intact.
         /// </summary>
         protected virtual string GetIndexHyperLink()
         {
@@ -339,7 +339,7 @@ null //language
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 first = false;
             }
             if (Model.PageNumber.HasValue)
@@ -387,13 +387,13 @@ null //language
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PageId.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("PageId={0}", Model.SearchCriteria.Value.PageId);
+                sb.AppendFormat("PageId={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.PageId.ToString()));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Message.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("Message={0}", Model.SearchCriteria.Value.Message);
+                sb.AppendFormat("Message={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Message.ToString()));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
