@@ -82,7 +82,10 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers
                         // The embedded schema has no target namespace, so it applies to elements
                         // that have no namespace. A null stream from a wrong resource name fails
                         // here and lands in the catch as an invalid document.
-                        settings.Schemas.Add(null, XmlReader.Create(schemaStream));
+                        using (XmlReader schemaReader = XmlReader.Create(schemaStream))
+                        {
+                            settings.Schemas.Add(null, schemaReader);
+                        }
                         settings.ValidationType = ValidationType.Schema;
                         settings.CheckCharacters = settings.CheckCharacters;
                         settings.IgnoreComments = true;
@@ -113,6 +116,10 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers
                     {
                         base.Model.IsDocumentValid.Value = false;
                         AddInvalidFormatErrorMessage();
+                    }
+                    finally
+                    {
+                        schemaStream?.Dispose();
                     }
 
 
