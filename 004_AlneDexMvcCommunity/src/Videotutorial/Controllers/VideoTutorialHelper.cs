@@ -142,7 +142,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers
 		/// <summary>
 		/// Message to inform the user that a video tutorial cannot be created because already exists on the database another with the same pageId and portal
 		/// </summary>
-		public string TXT_PAGE_ALREADY_HAS_A_VIDEO_WITH_THIS_CONFIGURATION = Helpers.CommunitySentences.VideoTutorialMessages.TXT_INVALID_DOCUMENT_FORMAT.Value;
+		public string TXT_PAGE_ALREADY_HAS_A_VIDEO_WITH_THIS_CONFIGURATION = Helpers.CommunitySentences.VideoTutorialMessages.TXT_PAGE_ALREADY_HAS_A_VIDEO_WITH_THIS_CONFIGURATION.Value;
 	
 		/// <summary>
 		/// Message to inform the user that he needs to select a file
