@@ -211,9 +211,8 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers
         /// <summary>
         /// Records a key of page id, portal id and language code for each portal of the video in
         /// videoHashes and reports true as soon as one key was already recorded by an earlier video
-        /// in this request. Keys are concatenated with no separator, so different ids can produce
-        /// the same key, e.g. page 1 with portal 23 and page 12 with portal 3 in the same language
-        /// both give "123" plus the language.
+        /// in this request. The parts of a key are separated by '|', so different ids cannot
+        /// produce the same key.
         /// </summary>
         private bool IsDuplicateVideoInBulk(VideoTutorialDataContract video)
         {
@@ -229,7 +228,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers
             foreach (var portalId in video.PortalsIds.ExistingAggregationIds)
             {
                 sb.Clear();
-                sb.Append(video.PageId).Append(portalId).Append(video.LanguageCode);
+                sb.Append(video.PageId).Append('|').Append(portalId).Append('|').Append(video.LanguageCode);
                 // Keys added before a clash is found stay in the list, so a video rejected here
                 // can still cause a later selected video to be rejected.
                 if (videoHashes.Contains(sb.ToString()))
