@@ -292,12 +292,14 @@ namespace AlneDex.Mvc.Community.Videotutorial.Models.Generated
         // The list is copied only if it has a value and at least one item. If it is empty or
         // unset, the clone keeps the default value its constructor gave it.
         if(this.PortalsIds.HasValue && this.PortalsIds.Value.ChildNodesCount > 0){
-	      // A new container is made for the clone, but the Int64ValueNode items added below are
-	      // the same objects as in the source.
+	      // A new container is made for the clone, and each Int64ValueNode item is copied into
+	      // a new node.
 	      clone.PortalsIds.Value = new NodeBase<Int64ValueNode>();
               foreach(Int64ValueNode item in this.PortalsIds.Value)
               {
-                clone.PortalsIds.Value.AddChildNode(item);
+                Int64ValueNode itemCopy = new Int64ValueNode();
+                itemCopy.Value = item.Value;
+                clone.PortalsIds.Value.AddChildNode(itemCopy);
               }
         }
         clone.Width.Value = this.Width.Value;
