@@ -165,9 +165,9 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions.Events
                         GetContractNoticeInfoRequestMessage request = new GetContractNoticeInfoRequestMessage(BT);
                         request.RequestUniqueIdentifier = ProcurementContract.RequestUniqueIdentifier;
                         GetContractNoticeInfoResponseMessage response = proxy.GetContractNoticeInfo(request);
-                        // First() throws InvalidOperationException on an empty item list, not
-                        // EventException. The null check below only catches a null first item.
-                        this._contractNotice = response.ContractNotice.Items.First();
+                        // FirstOrDefault() yields null on an empty item list, which the null check
+                        // below turns into an EventException.
+                        this._contractNotice = response.ContractNotice.Items.FirstOrDefault();
                     }
 
                     if (this._contractNotice == null)
@@ -239,7 +239,7 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions.Events
                 return string.Empty;
             }
 
-            return this.ProcurementContract.Reference;
+            return this.FinancialDossier.ProcurementContractUniqueIdentifier.ToString();
         }
 
         protected override string getSupplierCode()
