@@ -58,9 +58,9 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions.Events
                         GetContractNoticeInfoRequestMessage request = new GetContractNoticeInfoRequestMessage(BT);
                         request.RequestUniqueIdentifier = ProcurementContract.RequestUniqueIdentifier;
                         GetContractNoticeInfoResponseMessage response = proxy.GetContractNoticeInfo(request);
-                        // First() throws InvalidOperationException on an empty list, so the null
-                        // check below only covers a null first element.
-                        this._contractNotice = response.ContractNotice.Items.First();
+                        // FirstOrDefault() yields null on an empty list, which the null check below
+                        // turns into an EventException.
+                        this._contractNotice = response.ContractNotice.Items.FirstOrDefault();
                     }
 
                     if (this._contractNotice == null)
@@ -241,7 +241,7 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions.Events
                 return string.Empty;
             }
 
-            return this.ProcurementContract.Reference;
+            return this.FinancialDossier.ProcurementContractUniqueIdentifier.ToString();
         }
 
         protected override string getSupplierName()
