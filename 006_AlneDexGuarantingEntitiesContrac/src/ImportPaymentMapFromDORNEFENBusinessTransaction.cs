@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -161,7 +162,7 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
             string supplierFinancialDossierName = contractNode.Attributes["refcontrato"].Value;
             string refBuyer = contractNode.Attributes["entcompradora"].Value;
             int ndoc = Convert.ToInt32(contractNode.Attributes["ndoc"].Value);
-            decimal somavalortotal = Convert.ToDecimal(contractNode.Attributes["somavalortotal"].Value.Replace(",", "."));
+            decimal somavalortotal = Convert.ToDecimal(contractNode.Attributes["somavalortotal"].Value.Replace(",", "."), CultureInfo.InvariantCulture);
             string unMonetaria = contractNode.Attributes["UnMonetaria"].Value;
 
             XmlNodeList docNodes = contractNode.SelectNodes("Documento");
@@ -174,7 +175,7 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
                 string refDocumento = docNode.SelectSingleNode("RefDocumento").InnerText;
                 string dataFatura = docNode.SelectSingleNode("DataFactura").InnerText;
                 string dataVencimento = docNode.SelectSingleNode("DataVencimento").InnerText;
-                decimal valorTotal = Convert.ToDecimal(docNode.SelectSingleNode("ValorTotal").InnerText.Replace(".", ","));
+                decimal valorTotal = Convert.ToDecimal(docNode.SelectSingleNode("ValorTotal").InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                 string antecipacao = docNode.SelectSingleNode("Antecipacao").InnerText;
                 string dataAntecipacao = docNode.SelectSingleNode("DataAntecipacao").InnerText;
                 string dataPagamento = docNode.SelectSingleNode("DataPagamento").InnerText;
