@@ -49,7 +49,10 @@ namespace AlneDex.Guaranting.Entities.Contracts.BusinessTransactions
                 Output.FinancialEntity = CompanyRefGenerated.Repository.GetCompanyRefByCode(BusinessTransaction.CurrentContext.GetCompanyCode());
 
                 Output.BuyerGuarantingContract = new BuyerGuarantingContract();
-                Output.BuyerGuarantingContract.FinancialEntityId = Output.FinancialEntity.Id;
+                if (Output.FinancialEntity != null)
+                {
+                    Output.BuyerGuarantingContract.FinancialEntityId = Output.FinancialEntity.Id;
+                }
                 Output.BuyerGuarantingContract.State = GuarantingContractStateEnum.Elaboration;
                 Output.BuyerGuarantingContract.AuditFields = new Fenlalio.CommonLibrary.Entities.BaseEntityAuditFields();
                 Output.BuyerGuarantingContract.Balance = new GuarantingBalance();
