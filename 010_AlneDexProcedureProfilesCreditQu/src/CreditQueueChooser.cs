@@ -11,8 +11,6 @@ namespace AlneDex.ProcedureProfilesCreditQueueConfig
         {
             viewData.IdentityInstance.AddQueueList(viewData, QueueName.TimestampCP, f => f.Name == "TimestampCP");
             viewData.IdentityInstance.AddQueueList(viewData, QueueName.TimestampAD, f => f.Name == "TimestampAD");
-            viewData.IdentityInstance.AddQueueList(viewData, QueueName.TimestampCP, f => f.Name == "TimestampCP");
-            viewData.IdentityInstance.AddQueueList(viewData, QueueName.TimestampAD, f => f.Name == "TimestampAD");
             // The label carries a slash, but the matching credit entry name has none, so label and
             // entry name must be kept in step by hand.
             viewData.IdentityInstance.AddQueueList(viewData, "TimestampMessageGov/PT", f => f.Name == "TimestampMessageGovPT");

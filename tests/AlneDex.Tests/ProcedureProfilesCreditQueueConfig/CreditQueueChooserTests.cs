@@ -20,7 +20,7 @@ namespace AlneDex.Tests.ProcedureProfilesCreditQueueConfig
 
             Assert.That(viewData.Queues.Select(q => q.Key + "=" + q.Value.Name), Is.EqualTo(new[]
             {
-                "TimestampCP=TimestampCP", "TimestampCP=TimestampCP", "TimestampMessageGov/PT=TimestampMessageGovPT",
+                "TimestampCP=TimestampCP", "TimestampMessageGov/PT=TimestampMessageGovPT",
                 "AccessCNO/CPOE=AccessCNO", "AccessCNO/CPQE=AccessCNO", "General=General",
             }));
         }
