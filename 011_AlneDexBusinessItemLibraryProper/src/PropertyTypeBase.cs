@@ -102,7 +102,7 @@ namespace AlneDex.BusinessItemLibraryProperties {
             }
             else if (documentType == DocumentsType.ManualProcurementContract && Labels.ManualProcurementContract != null)
             {
-                translatorKey = string.Format("{0}_{1}_{2}_{3}_Reply_Label", TranslatorKeyPrefix, businessItemLibraryUniqueName, propertiesType, Name);
+                translatorKey = string.Format("{0}_{1}_{2}_{3}_ManualProcurementContract_Label", TranslatorKeyPrefix, businessItemLibraryUniqueName, propertiesType, Name);
             }
             else
             {
@@ -197,6 +197,12 @@ namespace AlneDex.BusinessItemLibraryProperties {
             {
                 translatorKey = String.Format("{0}_{1}_{2}_{3}_EAuctionRequest_Label", translatorKeyPrefix, businessItemLibraryUniqueName, propertiesType, Name);
                 sentences.Add(translatorKey, Labels.EAuctionRequest.Text);
+            }
+
+            if (Labels.ManualProcurementContract != null)
+            {
+                translatorKey = String.Format("{0}_{1}_{2}_{3}_ManualProcurementContract_Label", translatorKeyPrefix, businessItemLibraryUniqueName, propertiesType, Name);
+                sentences.Add(translatorKey, Labels.ManualProcurementContract.Text);
             }
         }
 
