@@ -1,8 +1,5 @@
 namespace AlneDex.BusinessItemLibraryProperties
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
-    public class UnitsOfMeasureProviderType : UnitsOfMeasureProviderTypeGenerated {
+    public partial class UnitsOfMeasureProviderType : UnitsOfMeasureProviderTypeGenerated {
     }
 }
