@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Marketplace.Tests.DataSheet
             lines.Add (new BusinessItemLine { Identifier = "C", SiblingLine = "D", ChildLineCount = 0, ParentLine = "B" });
             lines.Add (new BusinessItemLine { Identifier = "D", SiblingLine = "E", PreviousLine = "C", ChildLineCount = 0, ParentLine = "B" });
             lines.Add (new BusinessItemLine { Identifier = "E", PreviousLine = "D", ChildLineCount = 0, ParentLine = "B" });
-            lines.Add (new BusinessItemLine { Identifier = "F", ChildLineCount = 1, FirstChildLine = "G", LastChildLine = "G", ParentLine = "A" });
+            lines.Add (new BusinessItemLine { Identifier = "F", PreviousLine = "B", ChildLineCount = 1, FirstChildLine = "G", LastChildLine = "G", ParentLine = "A" });
 
             #endregion L2
 
