@@ -328,6 +328,7 @@ namespace AlneDex.Entities.Marketplace.Tests.TenderingSupport
 
 			// ReplyPrice is a fixed Price, from Reply document needs to be submitted with value and is Editable, so this needs to pass
 			Line[BusinessItemLineValuePropertyTypeEnum.ReplyPrice1].Value = "12";
+			Line[BusinessItemLineValuePropertyTypeEnum.Target].Value = "XPTO";
 			// Add a value to an extra property (should match requirement; will be valid)
 
 			var requirement1 = new PriceListRequirement {
