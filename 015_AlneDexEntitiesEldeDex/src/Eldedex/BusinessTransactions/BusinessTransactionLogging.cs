@@ -404,6 +404,7 @@ namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
                         certificate.Thumbprint = x509.Thumbprint;
                         certificate.ValidFrom = x509.NotBefore;
                         certificate.ValidTo = x509.NotAfter;
+                        x509.Reset();
                         certificate.DocumentReference = Input.DocumentReference;
                         certificate.DocumentUID = Input.DocumentUID;
                         certificate.DocumentType = Input.DocumentType;
@@ -424,11 +425,12 @@ namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
                         InsertLog(ActionTypeLoggingEnum.GenerateProcedureCertificate);
                         FenlalioCertificateGenerated.Repository.Insert(certificate);
 
-                        // Generated is only set after both inserts succeed, so a true value means
-                        // both rows were written.
-                        Output.Generated = generateCertificateResult;
                         scope.Complete();
                     }
+
+                    // Generated is only set after the scope has committed, so a true value means
+                    // both rows were written.
+                    Output.Generated = generateCertificateResult;
                 }
             }
             catch (Exception ex)
@@ -607,6 +609,7 @@ namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
                         certificate.Thumbprint = x509.Thumbprint;
                         certificate.ValidFrom = x509.NotBefore;
                         certificate.ValidTo = x509.NotAfter;
+                        x509.Reset();
                         // The stored request is the UTF-8 encoding of the input string. A null
                         // CertificateRequest would throw here, but only after the service has
                         // already answered.
@@ -625,9 +628,9 @@ namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
                         InsertLog(ActionTypeLoggingEnum.GenerateUserCertificate);
                         FenlalioCertificateGenerated.Repository.Insert(certificate);
 
-                        Output.Generated = generateCertificateResult;
                         scope.Complete();
                     }
+                    Output.Generated = generateCertificateResult;
                 }
             }
             catch (Exception ex)
