@@ -229,8 +229,9 @@ namespace AlneDex.Entities.EldeDex.Eldedex
 					{
 						if(repository == null)
 						{
-							repository = new LoggingRepository(LoggingGenerated.dataBaseName);
-							repository.Initialize();
+							LoggingRepository newRepository = new LoggingRepository(LoggingGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1082,28 +1083,28 @@ namespace AlneDex.Entities.EldeDex.Eldedex
 						}
 						break;
 					case "Description" :
-						if(!this.GetPersistenceValue("Description").Equals(other.Description))
+						if(!object.Equals(this.GetPersistenceValue("Description"), other.Description))
 						{
 							result = false;
 							goto endOfComparison;
 						}
 						break;
 					case "DocumentReference" :
-						if(!this.GetPersistenceValue("DocumentReference").Equals(other.DocumentReference))
+						if(!object.Equals(this.GetPersistenceValue("DocumentReference"), other.DocumentReference))
 						{
 							result = false;
 							goto endOfComparison;
 						}
 						break;
 					case "DocumentType" :
-						if(!this.GetPersistenceValue("DocumentType").Equals(other.DocumentType))
+						if(!object.Equals(this.GetPersistenceValue("DocumentType"), other.DocumentType))
 						{
 							result = false;
 							goto endOfComparison;
 						}
 						break;
 					case "DocumentUID" :
-						if(!this.GetPersistenceValue("DocumentUID").Equals(other.DocumentUID))
+						if(!object.Equals(this.GetPersistenceValue("DocumentUID"), other.DocumentUID))
 						{
 							result = false;
 							goto endOfComparison;
@@ -1117,14 +1118,14 @@ namespace AlneDex.Entities.EldeDex.Eldedex
 						}
 						break;
 					case "UserCode" :
-						if(!this.GetPersistenceValue("UserCode").Equals(other.UserCode))
+						if(!object.Equals(this.GetPersistenceValue("UserCode"), other.UserCode))
 						{
 							result = false;
 							goto endOfComparison;
 						}
 						break;
 					case "UserDisplayName" :
-						if(!this.GetPersistenceValue("UserDisplayName").Equals(other.UserDisplayName))
+						if(!object.Equals(this.GetPersistenceValue("UserDisplayName"), other.UserDisplayName))
 						{
 							result = false;
 							goto endOfComparison;
