@@ -13,8 +13,7 @@ namespace AlneDex.Entities.EldeDex.Eldedex
     public class LoggingUpdateTable : UpdateTable<Logging>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Persists across enumerations, so a second pass continues numbering instead of restarting
-        /// at zero.
+        /// Numbers the rows of one enumeration; it is reset to zero at the start of each pass.
         /// </summary>
         private int counter = 0;
 
@@ -53,6 +52,7 @@ namespace AlneDex.Entities.EldeDex.Eldedex
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
             // The same record object is reused for every row.
+            counter = 0;
             foreach (Logging entity in (List<Logging>)this)
             {
                 if (entity.UserCode != null) dataRecord.SetString(0, entity.UserCode); else dataRecord.SetDBNull(0);
