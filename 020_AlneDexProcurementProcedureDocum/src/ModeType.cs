@@ -15,6 +15,11 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         /// <returns></returns>
         public MVCType GetDefaultMvc()
         {
+            if (this.MVCs == null)
+            {
+                return null;
+            }
+
             if (this.MVCs.MVC.Count == 1)
             {
                 return this.MVCs.MVC.First();
