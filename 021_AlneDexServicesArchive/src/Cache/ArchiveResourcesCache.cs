@@ -20,6 +20,8 @@ namespace AlneDex.Services.Archive.Cache
 
         private static ArchiveResourcesCache _instance;
 
+        private static readonly object _instanceLock = new object();
+
         /// <summary>
         /// Gets the instance.
         /// </summary>
@@ -30,13 +32,16 @@ namespace AlneDex.Services.Archive.Cache
         {
             get
             {
-                // No locking here, so two threads arriving at the same time can each build an
-                // instance, and each build reads and parses the configuration file once.
-                if (_instance == null)
+                // Locked so that threads arriving at the same time share a single instance, and
+                // the configuration file is read and parsed once for it.
+                lock (_instanceLock)
                 {
-                    _instance = new ArchiveResourcesCache();
+                    if (_instance == null)
+                    {
+                        _instance = new ArchiveResourcesCache();
+                    }
+                    return _instance;
                 }
-                return _instance;
             }
         }
 
