@@ -332,9 +332,18 @@ namespace AlneDex.Services.Archive
                 {
                     retVal = new byte[fileInfo.Length];
                     FileStream sourceStream = fileInfo.OpenRead();
-                    // A single Read call is assumed to fill the buffer. The number of bytes
-                    // actually read is not checked.
-                    sourceStream.Read(retVal, 0, Convert.ToInt32(fileInfo.Length));
+                    // Read is repeated until the buffer is filled or the stream ends.
+                    int totalRead = 0;
+                    int totalLength = Convert.ToInt32(fileInfo.Length);
+                    while (totalRead < totalLength)
+                    {
+                        int bytesRead = sourceStream.Read(retVal, totalRead, totalLength - totalRead);
+                        if (bytesRead == 0)
+                        {
+                            break;
+                        }
+                        totalRead += bytesRead;
+                    }
                     sourceStream.Close();
                 }
             }
@@ -377,7 +386,18 @@ namespace AlneDex.Services.Archive
             {
                 retVal = new byte[fileInfo.Length];
                 FileStream sourceStream = fileInfo.OpenRead();
-                sourceStream.Read(retVal, 0, Convert.ToInt32(fileInfo.Length));
+                // Read is repeated until the buffer is filled or the stream ends.
+                int totalRead = 0;
+                int totalLength = Convert.ToInt32(fileInfo.Length);
+                while (totalRead < totalLength)
+                {
+                    int bytesRead = sourceStream.Read(retVal, totalRead, totalLength - totalRead);
+                    if (bytesRead == 0)
+                    {
+                        break;
+                    }
+                    totalRead += bytesRead;
+                }
                 sourceStream.Close();
             }
             return retVal;
@@ -618,8 +638,14 @@ namespace AlneDex.Services.Archive
                     Fenlalio.CommonLibrary.Helpers.ZIPHelper.DeleteZip(fullFilePath);
                 }
             }
+            else
+            {
+                Exception ex = new Exception("ZIP file \"" + zipFileId + "\" could not be stored.");
+                LogHelper.Instance.Error(ex);
+                throw ex;
+            }
 
-            // The id is returned even when Store fails.
+            // The id is returned only when Store succeeds.
             return zipFileId;
         }
 
@@ -677,7 +703,12 @@ namespace AlneDex.Services.Archive
             string fileId = Guid.NewGuid().ToString();
             // Stored under the ZIP location in the user and company folder, the same folder layout
             // as the synchronous archives.
-            this.StoreFile(fileId, FolderPathTypeEnum.ZIP, data, usercode + companycode + "\\");
+            if (!this.StoreFile(fileId, FolderPathTypeEnum.ZIP, data, usercode + companycode + "\\"))
+            {
+                Exception ex = new Exception("Report file \"" + fileId + "\" could not be stored.");
+                LogHelper.Instance.Error(ex);
+                throw ex;
+            }
 
             return fileId;
         }
@@ -777,11 +808,8 @@ namespace AlneDex.Services.Archive
         {
             IAdapterInterface adapterInterface = AdapterFactory.GetAdapter(FolderPathTypeEnum.AsyncZIP.ToString(), ConfigurationManager.AppSettings["AdapterResources"]);
             adapterInterface.ResourcesManagementConf = this._srm;
-            // The result of Delete is ignored, and the method always returns true unless an
-            // exception is thrown.
-            adapterInterface.Delete(fileId, path);
-
-            return true;
+            // The result of Delete is returned to the caller.
+            return adapterInterface.Delete(fileId, path);
         }
     }
 }
