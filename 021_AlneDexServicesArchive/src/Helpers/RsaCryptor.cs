@@ -37,15 +37,17 @@ namespace AlneDex.Services.Archive.Helpers
             CspParameters cspParams = new CspParameters();
             cspParams.Flags = CspProviderFlags.UseMachineKeyStore;
 
-            RSACryptoServiceProvider CSP = new RSACryptoServiceProvider(cspParams);
-            CSP.FromXmlString(rsaPrivateKeyXML);
-            byte[] dataToRetrun = CSP.Decrypt(arrayToDecrypt, false);
-
-            if (clearPrivateKey)
+            using (RSACryptoServiceProvider CSP = new RSACryptoServiceProvider(cspParams))
             {
-                CSP.Clear();
+                CSP.FromXmlString(rsaPrivateKeyXML);
+                byte[] dataToRetrun = CSP.Decrypt(arrayToDecrypt, false);
+
+                if (clearPrivateKey)
+                {
+                    CSP.Clear();
+                }
+                return dataToRetrun;
             }
-            return dataToRetrun;
         }
 
         #endregion
@@ -65,9 +67,11 @@ namespace AlneDex.Services.Archive.Helpers
 
         public byte[] AsymmetricEncrypt(byte[] arrayToEncrypt, String rsaPublicKeyXML)
         {
-            RSACryptoServiceProvider CSP = new RSACryptoServiceProvider();
-            CSP.FromXmlString(rsaPublicKeyXML);
-            return CSP.Encrypt(arrayToEncrypt, false);
+            using (RSACryptoServiceProvider CSP = new RSACryptoServiceProvider())
+            {
+                CSP.FromXmlString(rsaPublicKeyXML);
+                return CSP.Encrypt(arrayToEncrypt, false);
+            }
         }
         #endregion
 
