@@ -130,10 +130,11 @@ namespace AlneDex.Services.Archive
         {
             string contentType = "application/unknown";
             var ext = Path.GetExtension(fileName).ToLower();
-            RegistryKey regKey = Registry.ClassesRoot.OpenSubKey(ext);
-
-            if (regKey != null && regKey.GetValue("Content Type") != null)
-                contentType = regKey.GetValue("Content Type").ToString();
+            using (RegistryKey regKey = Registry.ClassesRoot.OpenSubKey(ext))
+            {
+                if (regKey != null && regKey.GetValue("Content Type") != null)
+                    contentType = regKey.GetValue("Content Type").ToString();
+            }
 
             return contentType;
         }
