@@ -309,6 +309,7 @@ namespace AlneDex.Services.Archive
         {
             PDFSignatureResult result = null;
             FileStream fileStream = null;
+            byte[] pendingContents = null;
             try
             {
                 // Read certification file 
@@ -376,6 +377,7 @@ namespace AlneDex.Services.Archive
                 Dictionary<PdfName, int> exc = new Dictionary<PdfName, int>();
                 exc[PdfName.CONTENTS] = contentEstimated * 2 + 2;
                 sap.PreClose(exc);
+                pendingContents = new byte[contentEstimated];
 
                 PdfPKCS7 sgn = new PdfPKCS7(pk, ct, null, "SHA1", false);
                 IDigest digest = DigestUtilities.GetDigest("SHA1");
@@ -400,7 +402,7 @@ namespace AlneDex.Services.Archive
 
                 byte[] encodedSig = sgn.GetEncodedPKCS7(hash, signDate, tsaClient, null);
 
-                if (contentEstimated + 2 < encodedSig.Length)
+                if (contentEstimated < encodedSig.Length)
                     throw new Exception("Not enough space");
 
                 byte[] paddedSig = new byte[contentEstimated];
@@ -417,6 +419,7 @@ namespace AlneDex.Services.Archive
                 PdfDictionary dic4 = new PdfDictionary();
                 dic4.Put(PdfName.CONTENTS, new PdfString(paddedSig).SetHexWriting(true));
                 sap.Close(dic4);
+                pendingContents = null;
 
                 //Calculate the file's hash, used to replace original name
                 fis = new FileStream(signedFilepath,FileMode.Open);
@@ -432,6 +435,19 @@ namespace AlneDex.Services.Archive
             catch (Exception e)
             {
                 result = null;
+                if (pendingContents != null)
+                {
+                    try
+                    {
+                        PdfDictionary dicPending = new PdfDictionary();
+                        dicPending.Put(PdfName.CONTENTS, new PdfString(pendingContents).SetHexWriting(true));
+                        sap.Close(dicPending);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    pendingContents = null;
+                }
                 e.Data.Add("filename", filename);
                 LogHelper.Instance.Error(e); 
             }
@@ -865,7 +881,7 @@ namespace AlneDex.Services.Archive
             catch (Exception e)
             {
                 //Add data to exception object
-                e.Data.Add("File", filePath);
+                e.Data["File"] = filePath;
                 LogHelper.Instance.Error(e);
                 sd.SignatureValidation = CommonSignatureHelper.Validation.ERROR;
             }
