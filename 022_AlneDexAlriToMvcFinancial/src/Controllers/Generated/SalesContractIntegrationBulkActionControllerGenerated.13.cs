@@ -47,9 +47,9 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             		if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             		{
 						hyperLink.Append(stringQueryParamDelimiterHasAlreadyBeenAppended ? '?' : '&');
-						// Values are written as they stand, without URL encoding, so search text
-						// holding '&' or '=' reaches the query string unchanged.
-						hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+						// Text values are URL encoded so that '&', '=' or spaces in them keep
+						// the query string intact.
+						hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 						stringQueryParamDelimiterHasAlreadyBeenAppended = false;
 					}
 					
@@ -105,14 +105,14 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             		if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             		{
 						hyperLink.Append(stringQueryParamDelimiterHasAlreadyBeenAppended ? '?' : '&');
-						hyperLink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+						hyperLink.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Reference.Value));
 						stringQueryParamDelimiterHasAlreadyBeenAppended = false;
 					}
 					
             		if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
             		{
 						hyperLink.Append(stringQueryParamDelimiterHasAlreadyBeenAppended ? '?' : '&');
-						hyperLink.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+						hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.State.Value));
 						stringQueryParamDelimiterHasAlreadyBeenAppended = false;
 					}
 					
