@@ -38,7 +38,10 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 				// not its value when the grid was built.
 				_grdCustomQueryResultGrid = new MVCViewDynamicGrid("AlriTo.Financial.SalesContractIntegration.grdCustomQueryResultGrid")  { Controller = this, Id = "grdCustomQueryResultGrid", ValueNode = () => Model.CustomQueryResult, IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CustomSearchMode.Value).Value), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1, HelpText = empty, Title = empty };
 				_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				if (Model.CustomQueryResult.Value != null)
+				{
+					_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				}
 				
 				// Paginators and the paging-style link are created only when a result exists. With
 				// no result the grid has no paging controls and no ChangePagingStyleButton.
