@@ -47,9 +47,9 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				// Values are written with their default string form and are not URL-encoded, so
-				// search text holding '&', '=' or spaces passes into the link as typed.
-				sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				// Values are written with their default string form and URL-encoded, so search
+				// text holding '&', '=' or spaces stays within its own parameter.
+				sb.AppendFormat("{0}={1}", "AllWords2Search", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirst = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -97,13 +97,13 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "Reference", Model.SearchCriteria.Value.Reference);
+				sb.AppendFormat("{0}={1}", "Reference", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
 			{
 				sb.Append(isFirst ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "State", Model.SearchCriteria.Value.State);
+				sb.AppendFormat("{0}={1}", "State", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreatedFrom.HasValue)
