@@ -177,7 +177,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
             if (NodeValidationContext.ShouldValidateNode(node.RecoveryConfigurationIds))
             {
                 bool recoveryConfigurationTypesValidationShouldValidateRecoveryConfigurationIds = NodeValidationContext.ShouldValidateNodeRule(node.RecoveryConfigurationIds, "RecoveryConfigurationTypesValidation");
-                if(recoveryConfigurationTypesValidationShouldValidateRecoveryConfigurationIds  && !node.RecoveryConfigurationIds.HasValue)
+                if(recoveryConfigurationTypesValidationShouldValidateRecoveryConfigurationIds  && (!node.RecoveryConfigurationIds.HasValue || node.RecoveryConfigurationIds.Value.ChildNodesCount == 0))
                 {
                     #region Validation message
                                 valid = false;
