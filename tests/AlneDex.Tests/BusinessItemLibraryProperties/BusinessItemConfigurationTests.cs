@@ -86,5 +86,21 @@ namespace AlneDex.Tests.BusinessItemLibraryProperties
 
             Assert.That(error.Message, Is.EqualTo("No DocumentDisplaySpecification for \"Award\" was found."));
         }
+
+        // A property with labels of its own for the reply and the manual procurement contract: the manual contract's label key
+        // is its own (not the reply's), and the property's sentences hold it.
+        [Test]
+        public void TheManualProcurementContractLabelKeyIsItsOwnAndHasASentence()
+        {
+            var property = new TextType { Name = "Description", Labels = new PropertyLabels { Default = new PropertyLabelItem { Text = "Description" },
+                Reply = new PropertyLabelItem { Text = "Offered item" }, ManualProcurementContract = new PropertyLabelItem { Text = "Contracted item" } } };
+
+            string key = property.CreateLabelTransatorKey("OfficeSupplies", "LineProperties", DocumentsType.ManualProcurementContract);
+            var sentences = new System.Collections.Generic.Dictionary<string, string>();
+            property.CreateTranslatorSentences(sentences, PropertyTypeBase.TranslatorKeyPrefix, "OfficeSupplies", "LineProperties");
+
+            Assert.That(key, Is.EqualTo("BillOfQuantitiesConfig_OfficeSupplies_LineProperties_Description_ManualProcurementContract_Label"));
+            Assert.That(sentences[key], Is.EqualTo("Contracted item"));
+        }
     }
 }

@@ -392,6 +392,18 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
             }
         }
 
+        // A company that has no company reference at all gets a new contract in elaboration too.
+        [Test]
+        public void BuyerGuarantingContractEditModelOfACompanyWithoutCompanyReferenceAnswersANewContract()
+        {
+            using (var client = new ContractsServiceClient())
+            {
+                var request = new InitBuyerGuarantingContractEditModelRequestMessage(new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = Info.UserCode, CompanyCode = "N" + (++contractIds), LanguageCode = "en" }) { ViewMode = true };
+                InitBuyerGuarantingContractEditModelResponseMessage response = client.InitBuyerGuarantingContractEditModel(request);
+                Assert.That(response.BuyerGuarantingContract.State, Is.EqualTo(AlneDex.Services.Marketplace.Contracts.Guaranting.GuarantingContractStateDataContract.Elaboration));
+            }
+        }
+
         // The pending payments set the credit notes not yet consumed against the invoices and leave the rejected ones out; a contract
         // without a balance has no available plafond computed (null, not zero).
         [Test]
@@ -466,6 +478,56 @@ namespace AlneDex.Tests.GuarantingEntitiesContracts
                         parameters.Add(reader.GetString(0) + "=" + (reader.IsDBNull(1) ? "" : reader.GetString(1)));
                 Assert.That(parameters, Is.EqualTo(new[] { "BuyerCode=" + buyer.Code, "Language=EN", "Market=", "Marketplace=", "Supplier.Name=Supplier", "UniqueIdentifier=" }));
             }
+        }
+
+        // A paid document of a financial dossier: the payment-complete event names the unique identifier of the dossier's procurement
+        // contract, not the contract's reference.
+        [Test]
+        public void ImportPaymentMapFromDORNEFENRaisesThePaymentCompleteWithTheUniqueIdentifierOfTheDossiersContract()
+        {
+            CompanyRef buyer = Supplier(), supplier = Supplier();
+            var contract = new ProcurementContract { UniqueIdentifier = "PC-" + (++contractIds), Reference = "CT " + contractIds, Description = "Contract" };
+            ProcurementContract.Repository.Insert(contract);
+            var dossier = new FinancialDossier { Name = "Dossier", CompanyCode = buyer.Code, ProcurementContractUniqueIdentifier = contract.UniqueIdentifier };
+            FinancialDossier.Repository.Insert(dossier);
+            FinancialDocument document = Document(FinancialDocumentTypeEnum.Invoice, 100m, 0);
+            document.State = FinancialDocumentStateEnum.Signed;
+            document.SupplierCompanyId = supplier.Id;
+            document.BuyerCompanyId = buyer.Id;
+            document.FinancialDossierFinancialDocumentsId = dossier.Id;
+            document.Name = "FT " + contractIds + "/1";
+            document.IssueDate = document.PaymentDeadline = new DateTime(2026, 1, 31);
+            Map(document);
+
+            using (var ftp = new FtpOnTheWorkingFolder())
+            using (var client = new ContractsServiceClient())
+                Assert.That(client.ImportPaymentMapFromDORNEFEN(new ImportPaymentMapFromDORNEFENRequestMessage(Info) { FileHash = TempDornefenFile(buyer, supplier, document) }).ErrorMessage, Is.Null);
+
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                var command = new NpgsqlCommand("SELECT p.value FROM event_raised e JOIN event_raised_parameter p ON p.event_raised_id = e.id " +
+                    "WHERE e.event_name = 'Guaranting.Contracts.ImportPaymentMapFromDORNEFEN.GuarantingPaymentComplete' AND p.name = 'UniqueIdentifier' AND e.id IN " +
+                    "(SELECT event_raised_id FROM event_raised_parameter WHERE name = 'BuyerCode' AND value = @buyer)", connection);
+                command.Parameters.AddWithValue("buyer", buyer.Code);
+                Assert.That(command.ExecuteScalar(), Is.EqualTo(contract.UniqueIdentifier));
+            }
+        }
+
+        // The amounts of a DORNEFEN file are written with a decimal dot; read on any culture, 150.25 stays 150.25.
+        [Test]
+        public void LoadFinancialDocumentsFromXMLReadsTheAmountsDecimalDot()
+        {
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<Operation type=\"3\" version=\"1.0\" idficheiro=\"F\" dataficheiro=\"01-02-2026\" autor=\"bank\"><Header/><Body>" +
+                "<Contrato idcompra=\"0\" refcompra=\"0\" idcontrato=\"0\" refcontrato=\"0\" entcompradora=\"B\" ndoc=\"1\" somavalortotal=\"150.25\" UnMonetaria=\"EUR\">" +
+                "<Documento><IDDocumento>1</IDDocumento><TipoDocumento>FT</TipoDocumento><EntVendedora>S</EntVendedora><RefDocumento>FT 1</RefDocumento>" +
+                "<DataFactura>31-01-2026</DataFactura><DataVencimento>31-01-2026</DataVencimento><ValorTotal>150.25</ValorTotal><Antecipacao>2</Antecipacao>" +
+                "<DataAntecipacao></DataAntecipacao><DataPagamento>01-02-2026</DataPagamento><ValorLiqPago>150.25</ValorLiqPago><CustosComGarantia></CustosComGarantia>" +
+                "<CustosComPagamento></CustosComPagamento><CustosJuros></CustosJuros><OutrosCustos></OutrosCustos><Estado></Estado><Observacoes></Observacoes></Documento>" +
+                "</Contrato></Body></Operation>");
+
+            Assert.That(ImportPaymentMapFromDORNEFENBusinessTransaction.LoadFinancialDocumentsFromXML(xml).Single().Amount, Is.EqualTo(150.25m));
         }
 
         // A DORNEFEN file of payments (operation 3) of the documents, in the form ExportToDORNEFENHelper writes, kept in the archive as a
