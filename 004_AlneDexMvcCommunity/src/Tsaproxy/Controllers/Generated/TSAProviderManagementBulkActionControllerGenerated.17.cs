@@ -45,7 +45,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 link.Append(delimiter ? '?' : '&');
-                link.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                link.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				delimiter = false;
             }
 
@@ -101,14 +101,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProviderName.HasValue)
             {
                 link.Append(delimiter ? '?' : '&');
-                link.AppendFormat("ProviderName={0}", Model.SearchCriteria.Value.ProviderName);
+                link.AppendFormat("ProviderName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ProviderName.Value));
 				delimiter = false;
             }
 
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ServerURL.HasValue)
             {
                 link.Append(delimiter ? '?' : '&');
-                link.AppendFormat("ServerURL={0}", Model.SearchCriteria.Value.ServerURL);
+                link.AppendFormat("ServerURL={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ServerURL.Value));
 				delimiter = false;
             }
 
