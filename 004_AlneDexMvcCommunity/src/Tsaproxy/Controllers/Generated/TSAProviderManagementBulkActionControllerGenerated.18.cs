@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue  && Model.SearchCriteria.Value.AllWords2Search.HasValue )
             {
                 sb.Append(hasParam ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}",Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 hasParam = false;
             }
 
@@ -98,14 +98,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (Model.SearchCriteria.HasValue  && Model.SearchCriteria.Value.ProviderName.HasValue )
             {
                 sb.Append(hasParam ? '?' : '&');
-                sb.AppendFormat("ProviderName={0}",Model.SearchCriteria.Value.ProviderName);
+                sb.AppendFormat("ProviderName={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.ProviderName.Value));
                 hasParam = false;
             }
 
             if (Model.SearchCriteria.HasValue  && Model.SearchCriteria.Value.ServerURL.HasValue )
             {
                 sb.Append(hasParam ? '?' : '&');
-                sb.AppendFormat("ServerURL={0}",Model.SearchCriteria.Value.ServerURL);
+                sb.AppendFormat("ServerURL={0}",HttpUtility.UrlEncode(Model.SearchCriteria.Value.ServerURL.Value));
                 hasParam = false;
             }
 
