@@ -175,7 +175,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 {
                     Controller = this,
                     CssClass = "BreadCrumbLabel",
-                    Text = new StringValueWrapper("Content Item Management")
+                    Text = new StringValueWrapper("TSA Provider Management")
                 };  
                 // The label is added before the link, so it renders first in the list.
                 _breadcrumb._list.Add(mvcViewLabel1);   
