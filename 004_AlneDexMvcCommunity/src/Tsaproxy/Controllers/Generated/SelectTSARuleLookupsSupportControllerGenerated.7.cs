@@ -316,7 +316,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
             // The perspective is written before anything is rendered, because the legend, help
             // text and tooltip switches read it from the model. Index resets it to Default, so
             // those switches return null and no per-target legend is shown.
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Default;
             }
             if (Model == null) {
@@ -367,7 +367,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
         [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
         public ActionResult Portal() {
             // Sets the Portal perspective so the search legend reads "Select for Portals".
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Portal;
             }
             if (Model == null) {
@@ -405,7 +405,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
         [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
         public ActionResult Market() {
             // Sets the Market perspective so the search legend reads "Select for Markets".
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.Market;
             }
             if (Model == null) {
@@ -443,7 +443,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
         [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
         public ActionResult PPCatalog() {
             // Sets the PPCatalog perspective, which selects the procedure-profile catalog legend.
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.Model.CurrentPerspective_SelectTSARuleLookups = TSARuleEditSelectTSARuleLookupsPerspectiveEnum.PPCatalog;
             }
             if (Model == null) {
