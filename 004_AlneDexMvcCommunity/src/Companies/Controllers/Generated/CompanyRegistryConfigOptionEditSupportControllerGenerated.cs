@@ -1261,7 +1261,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         public ActionResult Create()
         {
             // Set model current perspective for create page
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.Model.CurrentPerspective_CompanyRegistryConfigOptionEdit = Companies.Models.CompanyRegistryConfigEditCompanyRegistryConfigOptionEditPerspectiveEnum.CreateChoice;
             }
@@ -1324,7 +1324,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // Set bound arguments
             _updateChoiceId = choiceId;
             // Set model current perspective for update page
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 // The perspective and bound-argument processing happen only with model storage on.
                 // With storage off, choiceId is stored but not processed.
