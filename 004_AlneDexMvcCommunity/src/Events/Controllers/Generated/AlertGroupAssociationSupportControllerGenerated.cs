@@ -1030,7 +1030,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         [HttpGet]
         public ActionResult Create()
         {
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 Model.CurrentPerspective_AlertGroupAssociation = AlertManagementAlertGroupAssociationPerspectiveEnum.Create;
             }
@@ -1098,7 +1098,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
         public ActionResult Update(long? id)
         {
             this._updateId = id;
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 Model.CurrentPerspective_AlertGroupAssociation = AlertManagementAlertGroupAssociationPerspectiveEnum.Update;
                 this.ProcessUpdateBoundArguments();
