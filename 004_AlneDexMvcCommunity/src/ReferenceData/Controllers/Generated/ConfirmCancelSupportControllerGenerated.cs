@@ -637,7 +637,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
             _editCode = code;
             // The perspective is set only when model storage is enabled. Otherwise the model keeps
             // whatever perspective it already had.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_ConfirmCancel = AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataEditConfirmCancelPerspectiveEnum.Edit;
                 ProcessEditBoundArguments();
@@ -706,7 +706,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
         public ActionResult Add(ReferenceDataTypeDataContract? refenceDataType)
         {
             _addRefenceDataType = refenceDataType;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_ConfirmCancel = AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataEditConfirmCancelPerspectiveEnum.Add;
                 ProcessAddBoundArguments();
