@@ -358,6 +358,17 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Tsaproxy/AddRuleParameterSupport/SetLookupProvider", selected);
         }
 
+        // The rule edit's lookups dialog opened with no rule edit's model (its key lost, e.g. the session expired) closes itself.
+        [Test]
+        public void TheRuleLookupsDialogWithoutItsEditClosesItself()
+        {
+            HttpStatusCode status;
+            string closed = WebApplication.Get("Tsaproxy/SelectTSARuleLookupsSupport/Company", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), closed);
+            StringAssert.Contains("window.close()", closed);
+        }
+
         // The rule display shows a stored rule with its parameters.
         [Test]
         public void TheTsaRuleDisplayShowsAStoredRule()
