@@ -53,7 +53,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // Columns and rows are copied into new lists here, so unlike ValueNode they keep
                 // the state from build time.
                 grdCustomQueryResultGrid_mvcviewdifferentiatorvariable.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select((vn) => vn.Value));
-                grdCustomQueryResultGrid_mvcviewdifferentiatorvariable.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select((vn) => vn.Value));
+                if ((this.Model.CustomQueryResult.Value != null)) {
+                    grdCustomQueryResultGrid_mvcviewdifferentiatorvariable.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select((vn) => vn.Value));
+                }
                 // Stored before the paginators are built, because they receive this field as their
                 // grid.
                 this._grdCustomQueryResultGrid = grdCustomQueryResultGrid_mvcviewdifferentiatorvariable;
