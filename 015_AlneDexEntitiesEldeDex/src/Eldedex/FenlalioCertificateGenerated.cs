@@ -383,8 +383,9 @@ namespace AlneDex.Entities.EldeDex.Eldedex
                     {
                         if (repository == null)
                         {
-                            repository = new FenlalioCertificateRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioCertificateRepository newRepository = new FenlalioCertificateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 return repository;
@@ -1258,43 +1259,43 @@ namespace AlneDex.Entities.EldeDex.Eldedex
                     switch (prop)
                     {
                         case "CertificateData":
-                            if (!GetPersistenceValue("CertificateData").Equals(castedEntity.CertificateData)) return false;
+                            if (!object.Equals(GetPersistenceValue("CertificateData"), castedEntity.CertificateData)) return false;
                             break;
                         case "CertificateId":
                             if (!GetPersistenceValue("CertificateId").Equals(castedEntity.CertificateId)) return false;
                             break;
                         case "CertificateRequest":
-                            if (!GetPersistenceValue("CertificateRequest").Equals(castedEntity.CertificateRequest)) return false;
+                            if (!object.Equals(GetPersistenceValue("CertificateRequest"), castedEntity.CertificateRequest)) return false;
                             break;
                         case "DocumentReference":
-                            if (!GetPersistenceValue("DocumentReference").Equals(castedEntity.DocumentReference)) return false;
+                            if (!object.Equals(GetPersistenceValue("DocumentReference"), castedEntity.DocumentReference)) return false;
                             break;
                         case "DocumentType":
-                            if (!GetPersistenceValue("DocumentType").Equals(castedEntity.DocumentType)) return false;
+                            if (!object.Equals(GetPersistenceValue("DocumentType"), castedEntity.DocumentType)) return false;
                             break;
                         case "DocumentUID":
-                            if (!GetPersistenceValue("DocumentUID").Equals(castedEntity.DocumentUID)) return false;
+                            if (!object.Equals(GetPersistenceValue("DocumentUID"), castedEntity.DocumentUID)) return false;
                             break;
                         case "Issuer":
-                            if (!GetPersistenceValue("Issuer").Equals(castedEntity.Issuer)) return false;
+                            if (!object.Equals(GetPersistenceValue("Issuer"), castedEntity.Issuer)) return false;
                             break;
                         case "PublicKey":
-                            if (!GetPersistenceValue("PublicKey").Equals(castedEntity.PublicKey)) return false;
+                            if (!object.Equals(GetPersistenceValue("PublicKey"), castedEntity.PublicKey)) return false;
                             break;
                         case "SerialNumber":
-                            if (!GetPersistenceValue("SerialNumber").Equals(castedEntity.SerialNumber)) return false;
+                            if (!object.Equals(GetPersistenceValue("SerialNumber"), castedEntity.SerialNumber)) return false;
                             break;
                         case "Subject":
-                            if (!GetPersistenceValue("Subject").Equals(castedEntity.Subject)) return false;
+                            if (!object.Equals(GetPersistenceValue("Subject"), castedEntity.Subject)) return false;
                             break;
                         case "Thumbprint":
-                            if (!GetPersistenceValue("Thumbprint").Equals(castedEntity.Thumbprint)) return false;
+                            if (!object.Equals(GetPersistenceValue("Thumbprint"), castedEntity.Thumbprint)) return false;
                             break;
                         case "UserCode":
-                            if (!GetPersistenceValue("UserCode").Equals(castedEntity.UserCode)) return false;
+                            if (!object.Equals(GetPersistenceValue("UserCode"), castedEntity.UserCode)) return false;
                             break;
                         case "UserDisplayName":
-                            if (!GetPersistenceValue("UserDisplayName").Equals(castedEntity.UserDisplayName)) return false;
+                            if (!object.Equals(GetPersistenceValue("UserDisplayName"), castedEntity.UserDisplayName)) return false;
                             break;
                         case "ValidFrom":
                             if (!GetPersistenceValue("ValidFrom").Equals(castedEntity.ValidFrom)) return false;
