@@ -536,6 +536,7 @@ namespace AlneDex.Entities.EldeDex.Eldedex
 					new SqlMetaData("VersionNumber", SqlDbType.Int),
 					new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (FenlalioCertificate item in this)
 			    {
 				
