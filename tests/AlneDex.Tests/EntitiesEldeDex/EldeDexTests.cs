@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.EntitiesEldeDex
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
     using AlneDex.Community.EldeDex;
@@ -8,6 +9,7 @@ namespace AlneDex.Tests.EntitiesEldeDex
     using AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
+    using Microsoft.SqlServer.Server;
     using NUnit.Framework;
 
     // Part 015 on its PostgreSQL database (015_AlneDexEntitiesEldeDex/Database/EldeDex.sql): log
@@ -103,6 +105,29 @@ namespace AlneDex.Tests.EntitiesEldeDex
             });
 
             Assert.That(found.Select(l => l.DocumentReference), Is.EqualTo(new[] { "WIN-1", "WIN-0" }));
+        }
+
+        [Test]
+        public void ALogWhoseEmptyDescriptionIsFilledInCanBeMergedWithTheStoredLog()
+        {
+            var changed = new Logging();
+            changed.Description = "Revoke Certificate";
+
+            Assert.That(changed.AutoMergeIsPossible(new Logging()), Is.True);
+        }
+
+        [Test]
+        public void AnUpdateTableReadTwiceNumbersItsRowsFromZeroBothTimes()
+        {
+            var at = new DateTime(2026, 5, 1, 9, 0, 0);
+            IEnumerable<SqlDataRecord> rows = new LoggingUpdateTable(new[]
+            {
+                Log("UPD-1", ActionTypeLoggingEnum.RevokeCertificate, "Revoke Certificate", at),
+                Log("UPD-2", ActionTypeLoggingEnum.RevokeCertificate, "Revoke Certificate", at),
+            });
+
+            Assert.That(rows.Select(r => r.GetInt32(10)).ToArray(), Is.EqualTo(new[] { 0, 1 }));
+            Assert.That(rows.Select(r => r.GetInt32(10)).ToArray(), Is.EqualTo(new[] { 0, 1 }));
         }
 
         [Test]

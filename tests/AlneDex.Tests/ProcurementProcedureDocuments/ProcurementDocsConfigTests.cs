@@ -38,5 +38,11 @@ namespace AlneDex.Tests.ProcurementProcedureDocuments
                         Is.EqualTo(new[] { "approveButton" }));
             Assert.That(config.GetDocumentActionExecElementIds("RequestDoc", ActionTypeName.BuyerDossier_ApproveDossier), Is.Empty);
         }
+
+        [Test]
+        public void AModeWithoutMvcsHasNoDefaultMvc()
+        {
+            Assert.That(new ModeType().GetDefaultMvc(), Is.Null);
+        }
     }
 }

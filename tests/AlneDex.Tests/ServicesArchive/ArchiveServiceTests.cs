@@ -153,6 +153,22 @@ namespace AlneDex.Tests.ServicesArchive
         }
 
         [Test]
+        public void AFileThatIsNoPdfIsReportedAsASignatureError()
+        {
+            string fileId = this.Store(Encoding.UTF8.GetBytes("not a pdf"));
+
+            SignatureDetail detail = this.archive.ValidateSignature("plain.pdf", fileId, "File", true, null, true, null, "Signature1", null, null, null, null);
+
+            Assert.That(detail.SignatureValidation, Is.EqualTo(CommonSignatureHelper.Validation.ERROR));
+        }
+
+        [Test]
+        public void DeletingAnAsyncFileThatIsNotThereAnswersFalse()
+        {
+            Assert.That(this.archive.DeleteAsyncFiles(Guid.NewGuid().ToString("N"), "maria"), Is.False);
+        }
+
+        [Test]
         public void RetrieveFilePageSendsAStoredFileThroughTheWebApplication()
         {
             string fileId = this.Store(Encoding.UTF8.GetBytes("served by RetrieveFile"));
