@@ -168,8 +168,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         /// <summary>
         /// Builds a relative link that reopens this screen with the current filters and paging.
         /// Perspective is always written first and opens the query with '?', so every later
-        /// parameter is joined with '&amp;'. Values are formatted with their default ToString and
-        /// are not URL-encoded. Dates therefore appear in the server culture's format, which the
+        /// parameter is joined with '&amp;'. Values are formatted with their default ToString; the
+        /// text filters are URL-encoded. Dates therefore appear in the server culture's format, which the
         /// TryParse calls above read back on the same server.
         /// </summary>
         protected virtual string GetRevokeCertificatesHyperLink()
@@ -182,7 +182,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             // Without that check, reading the inner value could fail.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 callBackUrlBuilder.Append(requiresQuestionMark ? '?' : '&');
-                callBackUrlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                callBackUrlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 requiresQuestionMark = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -222,12 +222,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
                 callBackUrlBuilder.Append(requiresQuestionMark ? '?' : '&');
-                callBackUrlBuilder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                callBackUrlBuilder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Name.Value));
                 requiresQuestionMark = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Usercode.HasValue) {
                 callBackUrlBuilder.Append(requiresQuestionMark ? '?' : '&');
-                callBackUrlBuilder.AppendFormat("Usercode={0}", Model.SearchCriteria.Value.Usercode);
+                callBackUrlBuilder.AppendFormat("Usercode={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Usercode.Value));
                 requiresQuestionMark = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestState.HasValue) {
