@@ -272,7 +272,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns.Add( dateColHeaderColumn );
 				// sorting button
 				// sort order by button
-				nameColOrderBy.Arguments.Add( new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "DisplayName" + this.SwapSortOrder( Model.SearchCriteria.Value.OrderParam.Value ) } } );
+				nameColOrderBy.Arguments.Add( new MVCViewArgument() { Name = "sort", Value = new MVCViewLiteralArgumentValue() { Value = "Name" + this.SwapSortOrder( Model.SearchCriteria.Value.OrderParam.Value ) } } );
 				// The appended "sort" value is the field name plus the swapped current order.
 				// Clicking a header therefore requests the reverse of whatever order is active
 				// now. The CSS class marks this column as sorted ascending, sorted descending, or
