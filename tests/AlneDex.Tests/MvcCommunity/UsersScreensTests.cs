@@ -1060,5 +1060,40 @@ namespace AlneDex.Tests.MvcCommunity
             string list = Regex.Match(page, "<ul class=\"ValidationMessages\">(.*?)</ul>", RegexOptions.Singleline).Groups[1].Value;
             return Regex.Matches(list, "<li>(.*?)</li>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
         }
+
+        // Issue 128, G2: a file that is not a certificate is refused on the certificate association screen with its message.
+        [Test]
+        public void CertificateAssociateRefusesAFileThatIsNotACertificate()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/CertificateAssociate/Index", out status);
+
+            string uploaded = WebApplication.PostFile("Users/CertificateAssociate/CertificateUpload", ModelKey(page), "notes.txt", System.Text.Encoding.ASCII.GetBytes("not a certificate"), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), uploaded);
+            StringAssert.Contains("The uploaded file is not a valid certificate.", uploaded);
+        }
+
+        // Ticking a user who is not the first of the connect users edit's selection adds it once; ticking it again takes it off.
+        [Test]
+        public void ConnectUsersCheckTogglesAUserBesideTheFirstSelected()
+        {
+            var form = new NameValueCollection { { "selectedUser", "6" } };
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(form);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new ConnectUsersEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new AlneDex.Mvc.Community.Users.Models.ConnectUsersEditModel(null, null);
+            controller.Model.SelectedUsers.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(5));
+
+            controller.Check(new FormCollection());
+            Assert.That(controller.Model.SelectedUsers.ToNonNullableValueList(), Is.EqualTo(new[] { 5L, 6L }));
+
+            controller.Check(new FormCollection());
+            Assert.That(controller.Model.SelectedUsers.ToNonNullableValueList(), Is.EqualTo(new[] { 5L }));
+        }
     }
 }
