@@ -274,7 +274,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
 
                             // The id is also dropped from CertificateIssuersId, so the id list and
                             // the issuer nodes stay in step.
-                            Model.CertificateIssuersId.Value.RemoveChildNode(new Int64ValueNode(rowId));
+                            Model.CertificateIssuersId.Remove(rowId);
                         }
                     }
 
@@ -325,7 +325,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                             }
 
                             // This keeps DriversId in step with the removed driver nodes.
-                            Model.DriversId.Value.RemoveChildNode(new Int64ValueNode(rowId));
+                            Model.DriversId.Remove(rowId);
                         }
                     }
 
@@ -405,7 +405,7 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
                             }
 
                             // This keeps FieldsId in step with the removed rule nodes.
-                            Model.FieldsId.Value.RemoveChildNode(new Int64ValueNode(rowId));
+                            Model.FieldsId.Remove(rowId);
                         }
                     }
 
