@@ -126,16 +126,14 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
             tempCompanyModel.IBAN.Value = this.IBAN.Value;
             if ((this.PortalsIds.HasValue && (this.PortalsIds.Value.ChildNodesCount > 0)))
             {
-                // A new container is created here, but the loop fills it with the source's own
-                // nodes.
+                // A new container is created here, and the loop fills it with copies of the
+                // source's nodes.
                 tempCompanyModel.PortalsIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode listnode in this.PortalsIds.Value)
                 {
-                    // The same Int64ValueNode objects from the source are added here, not clones.
-                    // Both companies then hold the same nodes, so a change made through one node
-                    // is seen in both. Unlike the model lists, the ids are not touched by
-                    // markAsNew.
-                    tempCompanyModel.PortalsIds.Value.AddChildNode(listnode);
+                    // A new Int64ValueNode holding each id is added, so the two companies do not
+                    // share nodes. Unlike the model lists, the ids are not touched by markAsNew.
+                    tempCompanyModel.PortalsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = listnode.Value });
                 }
             }
             if ((this.AdditionalContacts.HasValue && (this.AdditionalContacts.Value.ChildNodesCount > 0)))
@@ -195,9 +193,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 tempCompanyModel.MainSubjectOfActivityIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode listnode in this.MainSubjectOfActivityIds.Value)
                 {
-                    // The same node objects are shared with the source, as for PortalsIds. Each
-                    // activity id stays as it is whatever markAsNew says.
-                    tempCompanyModel.MainSubjectOfActivityIds.Value.AddChildNode(listnode);
+                    // Each node is copied, as for PortalsIds. Each activity id stays as it is
+                    // whatever markAsNew says.
+                    tempCompanyModel.MainSubjectOfActivityIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = listnode.Value });
                 }
             }
             tempCompanyModel.OtherMainSubjectsOfActivity.Value = this.OtherMainSubjectsOfActivity.Value;
@@ -256,9 +254,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 tempCompanyModel.RelatedDocumentsIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode listnode in this.RelatedDocumentsIds.Value)
                 {
-                    // The source's own nodes are added, not copies. A document id list built this
-                    // way points at the same nodes from both the original and the clone.
-                    tempCompanyModel.RelatedDocumentsIds.Value.AddChildNode(listnode);
+                    // Copies of the source's nodes are added, so the original and the clone do
+                    // not share document id nodes.
+                    tempCompanyModel.RelatedDocumentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = listnode.Value });
                 }
             }
             tempCompanyModel.ExportFormat.Value = this.ExportFormat.Value;
@@ -276,9 +274,9 @@ namespace AlneDex.Mvc.Community.Companies.Models.Generated
                 tempCompanyModel.CentralPurchasingBodiesIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode listnode in this.CentralPurchasingBodiesIds.Value)
                 {
-                    // The purchasing body id nodes are shared with the source rather than cloned.
-                    // The markAsNew flag has no effect on them.
-                    tempCompanyModel.CentralPurchasingBodiesIds.Value.AddChildNode(listnode);
+                    // The purchasing body id nodes are copied, not shared with the source. The
+                    // markAsNew flag has no effect on them.
+                    tempCompanyModel.CentralPurchasingBodiesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = listnode.Value });
                 }
             }
             tempCompanyModel.Origin.Value = this.Origin.Value;
