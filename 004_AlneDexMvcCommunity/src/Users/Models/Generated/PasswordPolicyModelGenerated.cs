@@ -236,9 +236,9 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.MarketplacesIds.Value = new NodeBase<Int64ValueNode>();
                 foreach(var child in this.MarketplacesIds.Value)
                 {
-                    // The same child nodes are added to the new list, not copies of them, so both
-                    // models share those entries.
-                    clone.MarketplacesIds.Value.AddChildNode(child);
+                    // A copy of each child node is added to the new list, so the two models do
+                    // not share those entries.
+                    clone.MarketplacesIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             if (PortalsIds.HasValue && PortalsIds.Value.ChildNodesCount > 0)
@@ -246,7 +246,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.PortalsIds.Value = new NodeBase<Int64ValueNode>();
                 foreach(var child in this.PortalsIds.Value)
                 {
-                    clone.PortalsIds.Value.AddChildNode(child);
+                    clone.PortalsIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             if (CompaniesIds.HasValue && CompaniesIds.Value.ChildNodesCount > 0)
@@ -254,7 +254,7 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated
                 clone.CompaniesIds.Value = new NodeBase<Int64ValueNode>();
                 foreach(var child in this.CompaniesIds.Value)
                 {
-                    clone.CompaniesIds.Value.AddChildNode(child);
+                    clone.CompaniesIds.Value.AddChildNode(new Int64ValueNode { Value = child.Value });
                 }
             }
             clone.RecoveryAttemptsLimit.Value = this.RecoveryAttemptsLimit.Value;
