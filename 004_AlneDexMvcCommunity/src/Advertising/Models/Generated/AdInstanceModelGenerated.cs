@@ -313,11 +313,11 @@ namespace AlneDex.Mvc.Community.Advertising.Models.Generated {
             if (TargetCompaniesIds.HasValue && TargetCompaniesIds.Value.ChildNodesCount > 0)
             {
                 // A fresh list container is created so the clone does not share the source's
-                // container. The Int64 item nodes inside it are added as they are, not copied.
+                // container, and the Int64 item nodes inside it are copied.
                 clone.TargetCompaniesIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
                 foreach(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode item in this.TargetCompaniesIds.Value)
                 {
-                    clone.TargetCompaniesIds.Value.AddChildNode(item);
+                    clone.TargetCompaniesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = item.Value });
                 }
             }
             // The Id is copied even when markAsNew is true, and only then replaced below.
