@@ -101,9 +101,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 
 				foreach (Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode node in PPCatalogsIds.Value)
 				{
-					// The same Int64ValueNode instances are added to the copy, not copies of them,
-					// so both models share those nodes.
-					result.PPCatalogsIds.Value.AddChildNode(node);
+					// A new Int64ValueNode holding each value is added to the copy, so the two
+					// models do not share those nodes.
+					result.PPCatalogsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode { Value = node.Value });
 				}
 			}
 
