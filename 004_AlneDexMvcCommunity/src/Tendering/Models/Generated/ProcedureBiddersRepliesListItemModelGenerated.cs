@@ -366,11 +366,11 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             if(this.ReceivedEnvelopesIds.HasValue && this.ReceivedEnvelopesIds.Value.ChildNodesCount > 0)
             {
                 model.ReceivedEnvelopesIds.Value = new NodeBase<Int64ValueNode>();
-                // The same id nodes are added to the clone's new list rather than copies, so both
-                // models share those node instances.
+                // Copies of the id nodes are added to the clone's new list, so the two models do
+                // not share those node instances.
                 foreach(Int64ValueNode mInt64ValueNode in this.ReceivedEnvelopesIds.Value)
                 {
-                   model.ReceivedEnvelopesIds.Value.AddChildNode(mInt64ValueNode);
+                   model.ReceivedEnvelopesIds.Value.AddChildNode(new Int64ValueNode { Value = mInt64ValueNode.Value });
                 }
             }
             
