@@ -454,10 +454,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 
 				foreach(var value in this.WarrantySupplierAttachmentsIds.Value)
 				{
-		    		// These Int64ValueNode instances are added as they are, not copied. The source
-		    		// and the clone share the same id nodes, so changing one id value shows up in
-		    		// both models.
-		    		clone.WarrantySupplierAttachmentsIds.Value.AddChildNode(value);
+		    		// A copy of each Int64ValueNode is added, so changing one id value in the source
+		    		// or the clone does not show up in the other.
+		    		clone.WarrantySupplierAttachmentsIds.Value.AddChildNode(new Int64ValueNode { Value = value.Value });
 				}
 			}
 			clone.CreateWarrantyUserCode.Value = this.CreateWarrantyUserCode.Value;
