@@ -123,10 +123,10 @@ namespace AlneDex.Mvc.Community.Events.Models.Generated
             if (((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)AlertGroupAssociationIds).HasValue && ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)AlertGroupAssociationIds).Value.ChildNodesCount > 0)
             {
                 ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)model.AlertGroupAssociationIds).Value = new NodeBase<Int64ValueNode>();
-                // The id nodes themselves are added to the clone's new list, so both models
-                // reference the same item nodes rather than copies.
+                // Copies of the id nodes are added to the clone's new list, so the two models do
+                // not reference the same item nodes.
                 foreach (Int64ValueNode item in ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)AlertGroupAssociationIds).Value)
-                    ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)model.AlertGroupAssociationIds).Value.AddChildNode(item);
+                    ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)model.AlertGroupAssociationIds).Value.AddChildNode(new Int64ValueNode { Value = item.Value });
             }
             ((ValueNodeBase<long?, INode>)model.Id).Value = ((ValueNodeBase<long?, INode>)this.Id).Value;
             // Marking as new and giving a random Id makes Persist send a create for the copy, and
