@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {
-	public static class UsersModelsAdapter
+	public static partial class UsersModelsAdapter
 	{
 		#region ListToMigration adapter methods
 
