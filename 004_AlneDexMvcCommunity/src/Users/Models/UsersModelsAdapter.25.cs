@@ -14,7 +14,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// Maps user screen models to service contracts and back. InternalUID is the identity used to
     /// match rows across round trips.
     /// </summary>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         #region Transforms to data contracts
 
