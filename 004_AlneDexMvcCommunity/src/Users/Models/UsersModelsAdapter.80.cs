@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Users.Models
     /// <remarks>
     /// Class generated in 11-05-2017 07:37:51
     /// </remarks>
-    public static class UsersModelsAdapter
+    public static partial class UsersModelsAdapter
     {
         /// <summary>
         /// Method to transform a 'Create' DataContract in a 'Details' Model; if a model is provided it'll complete the provided model.
