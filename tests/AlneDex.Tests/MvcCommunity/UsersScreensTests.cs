@@ -1095,5 +1095,38 @@ namespace AlneDex.Tests.MvcCommunity
             controller.Check(new FormCollection());
             Assert.That(controller.Model.SelectedUsers.ToNonNullableValueList(), Is.EqualTo(new[] { 5L }));
         }
+
+        // Issue 128, G5: a cloned blocking policy holds company entries of its own; changing one leaves the source's as it was.
+        [Test]
+        public void AClonedBlockingPolicyKeepsItsOwnCompanyEntries()
+        {
+            var policy = new AlneDex.Mvc.Community.Users.Models.BlockingPolicyModel();
+            policy.CompaniesIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            policy.CompaniesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(5));
+
+            var clone = policy.Clone(false);
+            clone.CompaniesIds.Value.Single().Value = 6;
+
+            Assert.That(policy.CompaniesIds.Value.Single().Value, Is.EqualTo(5));
+            Assert.That(policy.CompaniesIds.Value.Single().ParentNode, Is.SameAs(policy.CompaniesIds.Value));
+        }
+
+        // Issue 128, G5: with the company-defaults flag unset, the user edit's time zone, language and culture are optional, as its
+        // validator has them; once the flag is false they are required.
+        [Test]
+        public void TheUserEditsSettingsAreOptionalWhileTheCompanyDefaultsFlagIsUnset()
+        {
+            var model = new AlneDex.Mvc.Community.Users.Models.UserEditModel(null, null);
+            model.CurrentUser.Value = new AlneDex.Mvc.Community.Users.Models.UserModel();
+            model.CurrentUser.Value.Contact.Value = new AlneDex.Mvc.Community.Common.Models.ContactModel();
+            model.CurrentUser.Value.IDCard.Value = new AlneDex.Mvc.Community.Users.Models.IDCardModel();
+            model.CurrentUser.Value.Disabilities.Value = new AlneDex.Mvc.Community.Common.Models.DisabilitiesModel();
+            model.CurrentUserAccess.Value = new AlneDex.Mvc.Community.Users.Models.UserAccessModel();
+            model.FillRequiredModelAttributes();
+
+            Assert.That(model.CurrentUser.Value.TimeZoneRefDataCode.IsRequiredAttribute.Value, Is.False);
+            model.CurrentUser.Value.isCompanyDefaultSettings.Value = false;
+            Assert.That(model.CurrentUser.Value.CultureCode.IsRequiredAttribute.Value, Is.True);
+        }
     }
 }

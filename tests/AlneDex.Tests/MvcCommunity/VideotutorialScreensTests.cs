@@ -139,5 +139,29 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Post("Videotutorial/VideoTutorialEdit/Save", key + fields, out status);
             StringAssert.Contains("This pageId already has a video tutorial", body);
         }
+
+        // Issue 128, G5: two tutorials whose page and portal ids run together alike (page 1 on portal 23, page 12 on portal 3, one
+        // language) are activated together, neither taken for a repeat of the other.
+        [Test]
+        public void TheBulkActivationTakesPageOneOnPortal23AndPage12OnPortal3ForTwoTutorials()
+        {
+            var ids = new long[2];
+            using (var client = new VideotutorialServiceClient())
+            {
+                string[] pages = { "1", "12" };
+                long[] portals = { 23, 3 };
+                for (int i = 0; i < 2; i++)
+                    ids[i] = client.CreateVideoTutorial(new CreateVideoTutorialRequestMessage { VideoTutorial = new VideoTutorialDataContract { PageId = pages[i], LanguageCode = "g5", Message = "Run together",
+                        PortalsIds = new Fenlalio.CommonLibrary.SOA.AggregationListDataContract { ExistingAggregationIds = new Fenlalio.CommonLibrary.Collections.CustomList<long>(portals[i]) } } }).VideoTutorialUpdated.Id;
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Post("Videotutorial/VideoTutorialManagementBulkAction/ActivateVideoTutorials?perspective=Activate&currentInitAction=Activate",
+                "tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids[0] + "%2C" + ids[1], out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("VideoTutorials activated successfully", body);
+            StringAssert.DoesNotContain("Some videos were not activated", body);
+        }
     }
 }
