@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				strBld.Append(first ? '?' : '&');
-				strBld.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				strBld.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
 				first = false;
 			}
 			if (this.Model.PageNumber.HasValue)
@@ -100,13 +100,13 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PageId.HasValue)
 			{
 				strBld.Append(first ? '?' : '&');
-				strBld.AppendFormat("PageId={0}", this.Model.SearchCriteria.Value.PageId);
+				strBld.AppendFormat("PageId={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.PageId.Value));
 				first = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Message.HasValue)
 			{
 				strBld.Append(first ? '?' : '&');
-				strBld.AppendFormat("Message={0}", this.Model.SearchCriteria.Value.Message);
+				strBld.AppendFormat("Message={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Message.Value));
 				first = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
