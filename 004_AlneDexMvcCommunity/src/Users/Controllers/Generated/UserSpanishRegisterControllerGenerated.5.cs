@@ -208,10 +208,10 @@ divCompanyInfoContainer.ChildElements.Add(divCompanyInfoContainerdummyElement);
 return divCompanyInfoContainer; }
     
     public virtual MVCViewImage InitializeCompanyImageElement(MVCViewElement parent, GetCompanyInfoForAutocompleteQueryResultSetModelValueNode item, int rowIdxCompanyTemplate) {
-       var item_Name = new StringValueWrapper("item.Name");
-       // The alt text, help text and title hold the literal string "item.Name", not the company's
-       // name. The image source is the item's LogoImage.
-       var imgCompanyImage = new MVCViewImage("Community.Users.UserSpanishRegister.imgCompanyImage@Alt") { Controller = this, Id = string.Format("imgCompanyImage_{0}", rowIdxCompanyTemplate) , CssClass = "pull-left loadingCursorImg" , Alt = new StringValueWrapper("item.Name") ,  ParentElement = parent , HelpText = item_Name , Title = item_Name , Source = item.Value.LogoImage    };
+       var item_Name = item.Value.Name;
+       // The alt text, help text and title hold the company's name. The image source is the
+       // item's LogoImage.
+       var imgCompanyImage = new MVCViewImage("Community.Users.UserSpanishRegister.imgCompanyImage@Alt") { Controller = this, Id = string.Format("imgCompanyImage_{0}", rowIdxCompanyTemplate) , CssClass = "pull-left loadingCursorImg" , Alt = item.Value.Name ,  ParentElement = parent , HelpText = item_Name , Title = item_Name , Source = item.Value.LogoImage    };
 return imgCompanyImage; }
     
    public virtual MVCViewDiv InitializeCompanyInfoElement(MVCViewElement parent, GetCompanyInfoForAutocompleteQueryResultSetModelValueNode item, int rowIdxCompanyTemplate) {
