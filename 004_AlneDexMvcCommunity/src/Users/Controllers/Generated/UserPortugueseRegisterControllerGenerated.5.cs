@@ -198,13 +198,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 			
 		public virtual MVCViewImage InitializeCompanyImageElement(MVCViewElement parent,Companies.Models.GetCompanyInfoForAutocompleteQueryResultSetModelValueNode item,int rowIdxCompanyTemplate)
 		{
-			var _helpTextStringValueWrapper = new StringValueWrapper("item.Name");
+			var _helpTextStringValueWrapper = item.Value.Name;
 			var m_imgCompanyImage = new MVCViewImage("Community.Users.UserPortugueseRegister.imgCompanyImage@Alt")
 			{
 				Controller = this,
 				Id = @"imgCompanyImage_" + rowIdxCompanyTemplate,
 				CssClass=@"pull-left loadingCursorImg",
-				Alt = new StringValueWrapper("item.Name"),
+				Alt = item.Value.Name,
 				ParentElement=parent,
 				HelpText=_helpTextStringValueWrapper,
 				Title=_helpTextStringValueWrapper,
