@@ -234,6 +234,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             this.RefreshMatchingResultsGrid(0);
             // The quick search title is cleared so that only the advanced search title remains.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
 
