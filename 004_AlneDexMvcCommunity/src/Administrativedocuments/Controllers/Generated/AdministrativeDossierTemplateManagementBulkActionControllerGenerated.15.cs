@@ -309,6 +309,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // search does.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
 
+            WriteFieldsPartial();
             return new EmptyResult();
 		}
 
