@@ -72,6 +72,7 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
 
             // The quick search title is cleared so only the advanced title stays visible.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
 
