@@ -78,9 +78,10 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 PerformSearch(false);
                 InitializeFieldsPartial();
                 this.RefreshMatchingResultsGrid(0);
-                // The advanced search clears only the quick-search title and does not write the
-                // fields partial or update the search widget, unlike the quick search.
+                // The advanced search clears the quick-search title and writes the fields partial,
+                // but does not update the search widget, unlike the quick search.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+                this.WriteFieldsPartial();
                 return new EmptyResult();
             }
             else
