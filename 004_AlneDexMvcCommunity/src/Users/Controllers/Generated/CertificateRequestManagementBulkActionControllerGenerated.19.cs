@@ -292,6 +292,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
       RefreshMatchingResultsGrid(0);
       _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(); // hide
 
+      WriteFieldsPartial();
       return new EmptyResult();
     }
 
