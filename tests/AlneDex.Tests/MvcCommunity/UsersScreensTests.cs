@@ -1128,5 +1128,31 @@ namespace AlneDex.Tests.MvcCommunity
             model.CurrentUser.Value.isCompanyDefaultSettings.Value = false;
             Assert.That(model.CurrentUser.Value.CultureCode.IsRequiredAttribute.Value, Is.True);
         }
+
+        // Issue 128, G4: validating the Portuguese registration's certificate with none chosen (no certificate data) answers
+        // "not recognized" (result 6), as the Spanish registration does.
+        [Test]
+        public void ThePortugueseRegistrationAnswersAMissingCertificateAsNotRecognized()
+        {
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/UserPortugueseRegister/Index", session, out status);
+            string answer = WebApplication.Post("Users/UserPortugueseRegister/ValidateCertificate", ModelKey(page) + "&hdnCertificateData=&hdnDeviceData=device", session, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), answer);
+            StringAssert.Contains("<ValidateCertificateResponse result=\"6\"", answer);
+        }
+
+        // Issue 128, G4: the user bulk action's advanced search writes its search form back with the results, as its quick search does.
+        [Test]
+        public void UserBulkActionAdvancedSearchWritesItsFormBack()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserManagementBulkAction/Deactivate?perspective=Deactivate&currentInitAction=Deactivate", out status);
+            string advanced = WebApplication.Post("Users/UserManagementBulkAction/AdvancedSearchAjax", ModelKey(page) + "&displayAdvancedParams=true&userName=ana", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm\"", advanced);
+        }
     }
 }
