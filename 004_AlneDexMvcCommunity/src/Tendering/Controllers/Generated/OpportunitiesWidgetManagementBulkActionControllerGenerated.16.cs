@@ -55,7 +55,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
                 isFirst = false;
             }
             if ((Model.PageNumber.HasValue))
@@ -106,13 +106,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Title.HasValue))
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("Title={0}", Model.SearchCriteria.Value.Title);
+                sb.AppendFormat("Title={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Title.Value));
                 isFirst = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue))
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("Description={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.Description.Value));
                 isFirst = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.WidgetCode.HasValue))
@@ -130,7 +130,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if ((Model.CompanyCodeText.HasValue))
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("CompanyCodeText={0}", Model.CompanyCodeText);
+                sb.AppendFormat("CompanyCodeText={0}", HttpUtility.UrlEncode(Model.CompanyCodeText.Value));
                 isFirst = false;
             }
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MarketCode.HasValue))
@@ -142,7 +142,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcedureProfileName.HasValue))
             {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("ProcedureProfileName={0}", Model.SearchCriteria.Value.ProcedureProfileName);
+                sb.AppendFormat("ProcedureProfileName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ProcedureProfileName.Value));
                 isFirst = false;
             }
             
