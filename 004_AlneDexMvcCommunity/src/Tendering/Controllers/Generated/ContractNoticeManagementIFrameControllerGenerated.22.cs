@@ -74,7 +74,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 linkBuilder.Append(firstParameter ? '?' : '&');
-                linkBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                linkBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                 firstParameter = false;
             }
 
@@ -132,21 +132,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AuthorityName.HasValue)
             {
                 linkBuilder.Append(firstParameter ? '?' : '&');
-                linkBuilder.AppendFormat("AuthorityName={0}", this.Model.SearchCriteria.Value.AuthorityName);
+                linkBuilder.AppendFormat("AuthorityName={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AuthorityName.Value));
                 firstParameter = false;
             }
 
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 linkBuilder.Append(firstParameter ? '?' : '&');
-                linkBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                linkBuilder.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Reference.Value));
                 firstParameter = false;
             }
 
             if(this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 linkBuilder.Append(firstParameter ? '?' : '&');
-                linkBuilder.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                linkBuilder.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Description.Value));
                 firstParameter = false;
             }
 
@@ -162,7 +162,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if(this.Model.MainCategoryText.HasValue)
             {
                 linkBuilder.Append(firstParameter ? '?' : '&');
-                linkBuilder.AppendFormat("MainCategoryText={0}", this.Model.MainCategoryText);
+                linkBuilder.AppendFormat("MainCategoryText={0}", System.Web.HttpUtility.UrlEncode(this.Model.MainCategoryText.Value));
                 firstParameter = false;
             }
 
