@@ -374,6 +374,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
 			// Some screens have toggle search buttons but no advanced search
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 
 
 
