@@ -1154,5 +1154,45 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
             StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm\"", advanced);
         }
+
+        // Issue 128, G3: the login's certificate button calls its action with the user name alone; the typed password does not go
+        // into the action's URL.
+        [Test]
+        public void LoginCertificateButtonSendsNoPassword()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/Login/Index", new CookieContainer(), out status);
+            string button = Regex.Match(page, "<[^>]*id=\"btn_btnClientCertificate\"[^>]*>").Value;
+
+            StringAssert.Contains("/Users/Login/BtnClientCertificateClick", button);
+            StringAssert.DoesNotContain("txtPassword", button);
+        }
+
+        // The company picker's paging with no stored model (the dialog's model gone) closes the dialog.
+        [Test]
+        public void SelectCompanysSupportPagingWithoutAModelClosesTheDialog()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Users/SelectCompanysSupport/SelectResultsGoToPage", "startIdx=1&endIdx=10&pageNumber=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
+
+        // The password policy bulk action's advanced search after a quick search answers its search form again, with the quick
+        // search's title cleared.
+        [Test]
+        public void PasswordPolicyBulkActionAdvancedSearchClearsTheQuickSearchTitle()
+        {
+            HttpStatusCode status;
+            const string query = "?perspective=Activate&currentInitAction=Activate";
+            string key = ModelKey(WebApplication.Get("Users/PasswordPolicyManagementBulkAction/Activate" + query, out status));
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;vault&#39; (", WebApplication.Post("Users/PasswordPolicyManagementBulkAction/QuickSearchAjax" + query, key + "&allWords2Search=vault", out status));
+
+            string advanced = WebApplication.Post("Users/PasswordPolicyManagementBulkAction/AdvancedSearchAjax" + query, key + "&policyName=ault", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            StringAssert.Contains("_spnQuickSearchTitle\" title=\"SEARCH RESULTS FOR\"></span>", advanced);
+        }
     }
 }
