@@ -407,6 +407,8 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
             RefreshMatchingResultsGrid(0);
             // to uncheck the simpleRadionButton
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             
             return new System.Web.Mvc.EmptyResult();
         }
