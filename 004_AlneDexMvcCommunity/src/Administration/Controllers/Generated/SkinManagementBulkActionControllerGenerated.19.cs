@@ -65,6 +65,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			InitializeFieldsPartial();
 			RefreshMatchingResultsGrid(0);
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 		
