@@ -462,6 +462,8 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			// The quick search title is cleared so that only the advanced title shows after an
 			// advanced search.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			return new EmptyResult();
 		}
 
