@@ -83,7 +83,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
     
@@ -150,7 +150,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                sb.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 first = false;
             }
     
@@ -158,7 +158,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 first = false;
             }
     
@@ -166,7 +166,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainCategory.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("MainCategory={0}", Model.SearchCriteria.Value.MainCategory);
+                sb.AppendFormat("MainCategory={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.MainCategory)));
                 first = false;
             }
     
@@ -176,7 +176,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // MainCategoryText is read from the model itself, not from SearchCriteria, so it
                 // is written even when no search criteria are present.
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("MainCategoryText={0}", Model.MainCategoryText);
+                sb.AppendFormat("MainCategoryText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.MainCategoryText)));
                 first = false;
             }
     
@@ -184,7 +184,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CategorizationSystemCode.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("CategorizationSystemCode={0}", Model.SearchCriteria.Value.CategorizationSystemCode);
+                sb.AppendFormat("CategorizationSystemCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CategorizationSystemCode)));
                 first = false;
             }
     
@@ -192,7 +192,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Region.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("Region={0}", Model.SearchCriteria.Value.Region);
+                sb.AppendFormat("Region={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Region)));
                 first = false;
             }
     
@@ -200,7 +200,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Regulation.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("Regulation={0}", Model.SearchCriteria.Value.Regulation);
+                sb.AppendFormat("Regulation={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Regulation)));
                 first = false;
             }
     
