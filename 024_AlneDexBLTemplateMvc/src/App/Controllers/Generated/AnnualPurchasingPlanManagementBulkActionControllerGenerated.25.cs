@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				hyperLinkB.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isAppendVar = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Year.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("Year={0}", Model.SearchCriteria.Value.Year);
+				hyperLinkB.AppendFormat("Year={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Year)));
 				isAppendVar = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PublishingDateFrom.HasValue)
@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LocationCode.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("LocationCode={0}", Model.SearchCriteria.Value.LocationCode);
+				hyperLinkB.AppendFormat("LocationCode={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.LocationCode)));
 				isAppendVar = false;
 			}
 			// LocationCodeText and BusinessOperationIdText come from the model itself, not from
@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.LocationCodeText.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("LocationCodeText={0}", Model.LocationCodeText);
+				hyperLinkB.AppendFormat("LocationCodeText={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.LocationCodeText)));
 				isAppendVar = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BusinessOperationId.HasValue)
@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.BusinessOperationIdText.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("BusinessOperationIdText={0}", Model.BusinessOperationIdText);
+				hyperLinkB.AppendFormat("BusinessOperationIdText={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.BusinessOperationIdText)));
 				isAppendVar = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BudgetGlobalValueFrom.HasValue)
@@ -153,13 +153,13 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateAuthor.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("CreateAuthor={0}", Model.SearchCriteria.Value.CreateAuthor);
+				hyperLinkB.AppendFormat("CreateAuthor={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.CreateAuthor)));
 				isAppendVar = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionAuthor.HasValue)
 			{
 				hyperLinkB.Append(isAppendVar ? '?' : '&');
-				hyperLinkB.AppendFormat("VersionAuthor={0}", Model.SearchCriteria.Value.VersionAuthor);
+				hyperLinkB.AppendFormat("VersionAuthor={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.VersionAuthor)));
 				isAppendVar = false;
 			}
 			return hyperLinkB.ToString();
