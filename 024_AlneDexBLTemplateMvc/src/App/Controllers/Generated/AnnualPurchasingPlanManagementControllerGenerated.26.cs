@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             // nothing would throw, so each criteria field is read only after this check passes.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("AllWords2Search={0}", (object)Model.SearchCriteria.Value.AllWords2Search);
+                link.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -64,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Year.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("Year={0}", (object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Year);
+                link.AppendFormat("Year={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Year)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublishingDateFrom.HasValue) {
@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).LocationCode.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("LocationCode={0}", (object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).LocationCode);
+                link.AppendFormat("LocationCode={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).LocationCode)));
                 isFirstParameter = false;
             }
             // LocationCodeText comes from the model itself, not from SearchCriteria. It travels
@@ -97,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             // alongside its code.
             if (Model.LocationCodeText.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("LocationCodeText={0}", (object)Model.LocationCodeText);
+                link.AppendFormat("LocationCodeText={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)Model.LocationCodeText)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BusinessOperationId.HasValue) {
@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             // taken from the model rather than the criteria.
             if (Model.BusinessOperationIdText.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("BusinessOperationIdText={0}", (object)Model.BusinessOperationIdText);
+                link.AppendFormat("BusinessOperationIdText={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)Model.BusinessOperationIdText)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BudgetGlobalValueFrom.HasValue) {
@@ -129,12 +129,12 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateAuthor.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("CreateAuthor={0}", (object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateAuthor);
+                link.AppendFormat("CreateAuthor={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateAuthor)));
                 isFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionAuthor.HasValue) {
                 link.Append(isFirstParameter ? '?' : '&');
-                link.AppendFormat("VersionAuthor={0}", (object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionAuthor);
+                link.AppendFormat("VersionAuthor={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString((object)((AlneDex.Mvc.Marketplace.App.Models.Generated.AnnualPurchasingPlanSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionAuthor)));
                 isFirstParameter = false;
             }
             // Values are written with their default string formatting for the running culture.
