@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				activateHyperLink.Append(removeChar ? '?' : '&');
-				activateHyperLink.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				activateHyperLink.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				removeChar = false;
 			}
 			
@@ -94,14 +94,14 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				activateHyperLink.Append(removeChar ? '?' : '&');
-				activateHyperLink.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+				activateHyperLink.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				removeChar = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				activateHyperLink.Append(removeChar ? '?' : '&');
-				activateHyperLink.AppendFormat("{0}={1}", "Description", Model.SearchCriteria.Value.Description);
+				activateHyperLink.AppendFormat("{0}={1}", "Description", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				removeChar = false;
 			}
 			
