@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
                 mlcHlBuilder.Append(mlcHlInit ? '?' : '&');
                 // The wrapper is formatted as it stands, so the text after '=' is whatever its
                 // ToString produces.
-                mlcHlBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                mlcHlBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 mlcHlInit = false;
             }
                         
@@ -132,14 +132,14 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 mlcHlBuilder.Append(mlcHlInit ? '?' : '&');
-                mlcHlBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                mlcHlBuilder.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 mlcHlInit = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 mlcHlBuilder.Append(mlcHlInit ? '?' : '&');
-                mlcHlBuilder.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                mlcHlBuilder.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 mlcHlInit = false;
             }
             
