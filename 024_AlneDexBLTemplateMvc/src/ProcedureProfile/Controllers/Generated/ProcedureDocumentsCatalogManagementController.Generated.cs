@@ -359,7 +359,7 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
     		    hyperLink.Append(isFirstParam ? '?' : '&');
 				// Each value is written through its own string formatting. Dates therefore appear
 				// in the current culture's format, which is what TryParse in Index reads back.
-				hyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				hyperLink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstParam = false;
 			}
 
