@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 url.Append((isFirst ? '?' : '&'));
-                url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                url.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             if (Model.PageNumber.HasValue)
@@ -172,25 +172,25 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 url.Append((isFirst ? '?' : '&'));
-                url.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                url.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 url.Append((isFirst ? '?' : '&'));
-                url.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                url.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 url.Append((isFirst ? '?' : '&'));
-                url.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                url.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcedureUniqueName.HasValue)
             {
                 url.Append((isFirst ? '?' : '&'));
-                url.AppendFormat("ProcedureUniqueName={0}", Model.SearchCriteria.Value.ProcedureUniqueName);
+                url.AppendFormat("ProcedureUniqueName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ProcedureUniqueName)));
                 isFirst = false;
             }
             return url.ToString();
