@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
                 res.Append(isFirstParam ? '?' : '&');
                 // The wrapper is passed to AppendFormat, so the text in the link is whatever that
                 // wrapper's ToString gives.
-                res.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                res.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParam = false;
             }
             // Paging and display settings sit on the model itself, not inside SearchCriteria, so
@@ -123,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
                 res.Append(isFirstParam ? '?' : '&');
-                res.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                res.AppendFormat("Name={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) {
