@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			{
 				// Every search criterion checks SearchCriteria.HasValue before reading .Value, so
 				// a model with no criteria adds none of these parameters.
-				link.Append(firstParam ? '?' : '&').AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+				link.Append(firstParam ? '?' : '&').AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search)));
 				firstParam = false;
 			}
 			if((base.Model.PageNumber.HasValue))
@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			}
 			if((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Name.HasValue))
 			{
-				link.Append(firstParam ? '?' : '&').AppendFormat("Name={0}", base.Model.SearchCriteria.Value.Name);
+				link.Append(firstParam ? '?' : '&').AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Name)));
 				firstParam = false;
 			}
 			if((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.State.HasValue))
