@@ -69,8 +69,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             bool first = false;
             // Each parameter is added only when its value is set. Criteria fields also require
             // SearchCriteria itself to be set, so an unset criteria block drops all of its fields
-            // from the link. Values are written as formatted, with no URL encoding.
-            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search); first = false; };
+            // from the link. Text values are URL-encoded; the others are written as formatted.
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search))); first = false; };
             if (this.Model.PageNumber.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("PageNumber={0}", Model.PageNumber); first = false; };
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StartIdx.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("StartIdx={0}", Model.SearchCriteria.Value.StartIdx); first = false; };
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EndIdx.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("EndIdx={0}", Model.SearchCriteria.Value.EndIdx); first = false; };
@@ -78,7 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (this.Model.DisplayAdvancedParams.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("DisplayAdvancedParams={0}", Model.DisplayAdvancedParams); first = false; };
             if (Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam); first = false; };
             if (this.Model.SearchExecuted.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("SearchExecuted={0}", Model.SearchExecuted); first = false; };
-            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name); first = false; };
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name))); first = false; };
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("State={0}", Model.SearchCriteria.Value.State); first = false; };
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogVersion.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("CatalogVersion={0}", Model.SearchCriteria.Value.CatalogVersion); first = false; };
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DocumentsCatalogVersion.HasValue) { hyperlink.Append(first ? '?' : '&'); hyperlink.AppendFormat("DocumentsCatalogVersion={0}", Model.SearchCriteria.Value.DocumentsCatalogVersion); first = false; };
