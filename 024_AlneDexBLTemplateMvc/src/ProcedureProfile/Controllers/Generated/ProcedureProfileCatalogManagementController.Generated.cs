@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 					sb.Append(startedParams ? '?' : '&');
 					// The wrapper itself is formatted, so the text written is whatever its string
 					// conversion yields.
-					sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+					sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 					startedParams = false;
 				}
 				if (Model.PageNumber.HasValue) {
@@ -111,7 +111,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 				}
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
 					sb.Append(startedParams ? '?' : '&');
-					sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+					sb.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 					startedParams = false;
 				}
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) {
