@@ -76,7 +76,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 // The key names here match the bound argument names, so following this link
                 // rebinds the same filters into the Activate action. For example, CatalogName "A"
                 // and PageNumber 2 give "...Activate?Perspective=P&CatalogName=A&PageNumber=2".
-                sb.AppendFormat("{0}={1}", "CatalogName", Model.SearchCriteria.Value.CatalogName);
+                sb.AppendFormat("{0}={1}", "CatalogName", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.CatalogName)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogVersion.HasValue)
@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append((isFirst ? '?' : '&'));
-                sb.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted live on the
@@ -139,13 +139,13 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append((isFirst ? '?' : '&'));
-                sb.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sb.Append((isFirst ? '?' : '&'));
-                sb.AppendFormat("{0}={1}", "Description", Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("{0}={1}", "Description", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Description)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
