@@ -37,9 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             if (base.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).CatalogName.HasValue)
             {
                 deactivateHrefReturnUrl.Append(useQuestionMark ? '?' : '&');
-                // Values are written through AppendFormat with no URL encoding, so a catalog name
-                // containing '&', '=' or spaces goes into the link exactly as stored.
-                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"CatalogName",((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).CatalogName);
+                // Text values are URL-encoded, so a catalog name containing '&', '=' or spaces
+                // does not change how the query string splits.
+                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"CatalogName",HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).CatalogName)));
                 useQuestionMark = false;
             }
             if (base.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).CatalogVersion.HasValue)
@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
                 // AllWords2Search is read through the common search-parameter base type, while the
                 // other filters are read through the procedure team search type. Both casts are
                 // applied to the same SearchCriteria value.
-                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"AllWords2Search",((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)base.Model.SearchCriteria.Value).AllWords2Search);
+                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"AllWords2Search",HttpUtility.UrlEncode(Convert.ToString(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)base.Model.SearchCriteria.Value).AllWords2Search)));
                 useQuestionMark = false;
             }
             // Paging and display flags come straight from the model, not from SearchCriteria. They
@@ -104,13 +104,13 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             if (base.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name.HasValue)
             {
                 deactivateHrefReturnUrl.Append(useQuestionMark ? '?' : '&');
-                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"Name",((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name);
+                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"Name",HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name)));
                 useQuestionMark = false;
             }
             if (base.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description.HasValue)
             {
                 deactivateHrefReturnUrl.Append(useQuestionMark ? '?' : '&');
-                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"Description",((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description);
+                deactivateHrefReturnUrl.AppendFormat(@"{0}={1}",@"Description",HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Description)));
                 useQuestionMark = false;
             }
             if (base.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated.ProcedureTeamIndexedSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).State.HasValue)
