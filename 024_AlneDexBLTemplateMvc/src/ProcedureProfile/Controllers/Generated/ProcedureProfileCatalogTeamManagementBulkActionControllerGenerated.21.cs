@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 			// they are all left out and only the model-level paging and display fields can follow.
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogName.HasValue)) {
 				_deleteHyperLink.Append((_hasDeleteHyperLinkParam ? '?' : '&'));
-				_deleteHyperLink.AppendFormat("CatalogName={0}", Model.SearchCriteria.Value.CatalogName);
+				_deleteHyperLink.AppendFormat("CatalogName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.CatalogName)));
 				_hasDeleteHyperLinkParam = false;
 			}
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogVersion.HasValue)) {
@@ -57,7 +57,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 			}
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)) {
 				_deleteHyperLink.Append((_hasDeleteHyperLinkParam ? '?' : '&'));
-				_deleteHyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				_deleteHyperLink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				_hasDeleteHyperLinkParam = false;
 			}
 			// PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted sit on the
@@ -100,12 +100,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 			}
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)) {
 				_deleteHyperLink.Append((_hasDeleteHyperLinkParam ? '?' : '&'));
-				_deleteHyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				_deleteHyperLink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
 				_hasDeleteHyperLinkParam = false;
 			}
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)) {
 				_deleteHyperLink.Append((_hasDeleteHyperLinkParam ? '?' : '&'));
-				_deleteHyperLink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				_deleteHyperLink.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Description)));
 				_hasDeleteHyperLinkParam = false;
 			}
 			if ((Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)) {
