@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             // goes through AppendFormat, so its string form is what lands in the link.
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogName.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("CatalogName={0}", this.Model.SearchCriteria.Value.CatalogName);
+                sb.AppendFormat("CatalogName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CatalogName)));
                 isFirst = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogVersion.HasValue) {
@@ -92,7 +92,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted live on the
@@ -135,12 +135,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 isFirst = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Description.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 isFirst = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue) {
