@@ -63,8 +63,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	
 		/// <summary>
 		/// Rebuilds the Index return link with the current perspective and every search or paging
-		/// value that is set, so the list reopens in the same state. Values are written unencoded,
-		/// so a search text holding '&amp;' or '=' changes the query string it lands in.
+		/// value that is set, so the list reopens in the same state. Text values are URL-encoded,
+		/// so a search text holding '&amp;' or '=' does not change the query string it lands in.
 		/// </summary>
 		protected virtual String GetIndexHyperLink()
 		{
@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 		{
 			hyperLink.Append(isFirstElement ? '?' : '&');
-			hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+			hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 			isFirstElement = false;
 		}
 
@@ -140,14 +140,14 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 		if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier.HasValue)
 		{
 			hyperLink.Append(isFirstElement ? '?' : '&');
-			hyperLink.AppendFormat("UniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier);
+			hyperLink.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier)));
 			isFirstElement = false;
 		}
 
 		if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CatalogName.HasValue)
 		{
 			hyperLink.Append(isFirstElement ? '?' : '&');
-			hyperLink.AppendFormat("CatalogName={0}", ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CatalogName);
+			hyperLink.AppendFormat("CatalogName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ProcedureProfileInstanceIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CatalogName)));
 			isFirstElement = false;
 		}
 
