@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
         {
           hyperLinkBuilder.Append(isFirstParam ? '?' : '&');
-          hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+          hyperLinkBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
           isFirstParam = false;
         }
         if (Model.PageNumber.HasValue)
@@ -103,19 +103,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
         {
           hyperLinkBuilder.Append(isFirstParam ? '?' : '&');
-          hyperLinkBuilder.AppendFormat("{0}={1}", "UniqueIdentifier", Model.SearchCriteria.Value.UniqueIdentifier);
+          hyperLinkBuilder.AppendFormat("{0}={1}", "UniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
           isFirstParam = false;
         }
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.HasValue)
         {
           hyperLinkBuilder.Append(isFirstParam ? '?' : '&');
-          hyperLinkBuilder.AppendFormat("{0}={1}", "BuyerDossierUniqueIdentifier", Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier);
+          hyperLinkBuilder.AppendFormat("{0}={1}", "BuyerDossierUniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier)));
           isFirstParam = false;
         }
         if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestUniqueIdentifier.HasValue)
         {
           hyperLinkBuilder.Append(isFirstParam ? '?' : '&');
-          hyperLinkBuilder.AppendFormat("{0}={1}", "RequestUniqueIdentifier", Model.SearchCriteria.Value.RequestUniqueIdentifier);
+          hyperLinkBuilder.AppendFormat("{0}={1}", "RequestUniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestUniqueIdentifier)));
           isFirstParam = false;
         }
         // Dates are written with their default string form. This is the same text that
