@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 directUrl.Append(isFirstParameter ? '?' : '&');
-                directUrl.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                directUrl.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
 
@@ -97,21 +97,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 directUrl.Append(isFirstParameter ? '?' : '&');
-                directUrl.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                directUrl.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 isFirstParameter = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.HasValue)
             {
                 directUrl.Append(isFirstParameter ? '?' : '&');
-                directUrl.AppendFormat("BuyerDossierUniqueIdentifier={0}", Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier);
+                directUrl.AppendFormat("BuyerDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier)));
                 isFirstParameter = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestUniqueIdentifier.HasValue)
             {
                 directUrl.Append(isFirstParameter ? '?' : '&');
-                directUrl.AppendFormat("RequestUniqueIdentifier={0}", Model.SearchCriteria.Value.RequestUniqueIdentifier);
+                directUrl.AppendFormat("RequestUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestUniqueIdentifier)));
                 isFirstParameter = false;
             }
 
