@@ -52,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				stringBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				first = false;
 			}
 
@@ -113,14 +113,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogTitle.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("CatalogTitle={0}", Model.SearchCriteria.Value.CatalogTitle);
+				stringBuilder.AppendFormat("CatalogTitle={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CatalogTitle)));
 				first = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogReference.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("CatalogReference={0}", Model.SearchCriteria.Value.CatalogReference);
+				stringBuilder.AppendFormat("CatalogReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CatalogReference)));
 				first = false;
 			}
 
@@ -130,56 +130,56 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainCategoryCPV.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("MainCategoryCPV={0}", Model.SearchCriteria.Value.MainCategoryCPV);
+				stringBuilder.AppendFormat("MainCategoryCPV={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.MainCategoryCPV)));
 				first = false;
 			}
 
 			if(Model.MainCategoryCPVText.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("MainCategoryCPVText={0}", Model.MainCategoryCPVText);
+				stringBuilder.AppendFormat("MainCategoryCPVText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.MainCategoryCPVText)));
 				first = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainCategoryCALVALIO.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("MainCategoryCALVALIO={0}", Model.SearchCriteria.Value.MainCategoryCALVALIO);
+				stringBuilder.AppendFormat("MainCategoryCALVALIO={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.MainCategoryCALVALIO)));
 				first = false;
 			}
 
 			if(Model.MainCategoryCALVALIOText.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("MainCategoryCALVALIOText={0}", Model.MainCategoryCALVALIOText);
+				stringBuilder.AppendFormat("MainCategoryCALVALIOText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.MainCategoryCALVALIOText)));
 				first = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.SupplierName.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("SupplierName={0}", Model.SearchCriteria.Value.SupplierName);
+				stringBuilder.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.SupplierName)));
 				first = false;
 			}
 
 			if(Model.SupplierNameText.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("SupplierNameText={0}", Model.SupplierNameText);
+				stringBuilder.AppendFormat("SupplierNameText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SupplierNameText)));
 				first = false;
 			}
 
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ContractingAuthName.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("ContractingAuthName={0}", Model.SearchCriteria.Value.ContractingAuthName);
+				stringBuilder.AppendFormat("ContractingAuthName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ContractingAuthName)));
 				first = false;
 			}
 
 			if(Model.ContractingAuthNameText.HasValue)
 			{
 				stringBuilder.Append(first ? '?' : '&');
-				stringBuilder.AppendFormat("ContractingAuthNameText={0}", Model.ContractingAuthNameText);
+				stringBuilder.AppendFormat("ContractingAuthNameText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractingAuthNameText)));
 				first = false;
 			}
 
