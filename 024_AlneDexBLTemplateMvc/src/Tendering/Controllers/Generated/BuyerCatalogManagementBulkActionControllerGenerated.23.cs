@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                stbHyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 hasParameter = false;
             }
             if (Model.PageNumber.HasValue)
@@ -89,19 +89,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogTitle.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("CatalogTitle={0}", Model.SearchCriteria.Value.CatalogTitle);
+                stbHyperLink.AppendFormat("CatalogTitle={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.CatalogTitle)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CatalogReference.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("CatalogReference={0}", Model.SearchCriteria.Value.CatalogReference);
+                stbHyperLink.AppendFormat("CatalogReference={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.CatalogReference)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainCategoryCPV.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("MainCategoryCPV={0}", Model.SearchCriteria.Value.MainCategoryCPV);
+                stbHyperLink.AppendFormat("MainCategoryCPV={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.MainCategoryCPV)));
                 hasParameter = false;
             }
             // The display text properties such as MainCategoryCPVText are read from the model
@@ -110,43 +110,43 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.MainCategoryCPVText.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("MainCategoryCPVText={0}", Model.MainCategoryCPVText);
+                stbHyperLink.AppendFormat("MainCategoryCPVText={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.MainCategoryCPVText)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.MainCategoryCALVALIO.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("MainCategoryCALVALIO={0}", Model.SearchCriteria.Value.MainCategoryCALVALIO);
+                stbHyperLink.AppendFormat("MainCategoryCALVALIO={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.MainCategoryCALVALIO)));
                 hasParameter = false;
             }
             if (Model.MainCategoryCALVALIOText.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("MainCategoryCALVALIOText={0}", Model.MainCategoryCALVALIOText);
+                stbHyperLink.AppendFormat("MainCategoryCALVALIOText={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.MainCategoryCALVALIOText)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.SupplierName.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("SupplierName={0}", Model.SearchCriteria.Value.SupplierName);
+                stbHyperLink.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.SupplierName)));
                 hasParameter = false;
             }
             if (Model.SupplierNameText.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("SupplierNameText={0}", Model.SupplierNameText);
+                stbHyperLink.AppendFormat("SupplierNameText={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SupplierNameText)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ContractingAuthName.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("ContractingAuthName={0}", Model.SearchCriteria.Value.ContractingAuthName);
+                stbHyperLink.AppendFormat("ContractingAuthName={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.ContractingAuthName)));
                 hasParameter = false;
             }
             if (Model.ContractingAuthNameText.HasValue)
             {
                 stbHyperLink.Append(hasParameter ? '?' : '&');
-                stbHyperLink.AppendFormat("ContractingAuthNameText={0}", Model.ContractingAuthNameText);
+                stbHyperLink.AppendFormat("ContractingAuthNameText={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.ContractingAuthNameText)));
                 hasParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
