@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// and unset ones are left out entirely. For example, Perspective AllBuyerCatalogs with
         /// PageNumber 3 and nothing else set gives
         /// "Tendering/BuyerCatalogManagement/Index?Perspective=AllBuyerCatalogs&amp;PageNumber=3".
-        /// Values are written with their default string form, and no encoding is applied here.
+        /// Values are written with their default string form; text values are URL-encoded.
         /// </summary>
         protected virtual string GetIndexHyperLink() {
             StringBuilder sb = new StringBuilder();
@@ -97,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // guard.
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             
@@ -147,19 +147,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogTitle.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("CatalogTitle={0}", this.Model.SearchCriteria.Value.CatalogTitle);
+                sb.AppendFormat("CatalogTitle={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CatalogTitle)));
                 isFirst = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogReference.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("CatalogReference={0}", this.Model.SearchCriteria.Value.CatalogReference);
+                sb.AppendFormat("CatalogReference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CatalogReference)));
                 isFirst = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.MainCategoryCPV.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("MainCategoryCPV={0}", this.Model.SearchCriteria.Value.MainCategoryCPV);
+                sb.AppendFormat("MainCategoryCPV={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.MainCategoryCPV)));
                 isFirst = false;
             }
             
@@ -168,43 +168,43 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // again without a lookup.
             if (this.Model.MainCategoryCPVText.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("MainCategoryCPVText={0}", this.Model.MainCategoryCPVText);
+                sb.AppendFormat("MainCategoryCPVText={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.MainCategoryCPVText)));
                 isFirst = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.MainCategoryCALVALIO.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("MainCategoryCALVALIO={0}", this.Model.SearchCriteria.Value.MainCategoryCALVALIO);
+                sb.AppendFormat("MainCategoryCALVALIO={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.MainCategoryCALVALIO)));
                 isFirst = false;
             }
             
             if (this.Model.MainCategoryCALVALIOText.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("MainCategoryCALVALIOText={0}", this.Model.MainCategoryCALVALIOText);
+                sb.AppendFormat("MainCategoryCALVALIOText={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.MainCategoryCALVALIOText)));
                 isFirst = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.SupplierName.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("SupplierName={0}", this.Model.SearchCriteria.Value.SupplierName);
+                sb.AppendFormat("SupplierName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.SupplierName)));
                 isFirst = false;
             }
             
             if (this.Model.SupplierNameText.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("SupplierNameText={0}", this.Model.SupplierNameText);
+                sb.AppendFormat("SupplierNameText={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SupplierNameText)));
                 isFirst = false;
             }
             
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ContractingAuthName.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("ContractingAuthName={0}", this.Model.SearchCriteria.Value.ContractingAuthName);
+                sb.AppendFormat("ContractingAuthName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ContractingAuthName)));
                 isFirst = false;
             }
             
             if (this.Model.ContractingAuthNameText.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
-                sb.AppendFormat("ContractingAuthNameText={0}", this.Model.ContractingAuthNameText);
+                sb.AppendFormat("ContractingAuthNameText={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ContractingAuthNameText)));
                 isFirst = false;
             }
             
