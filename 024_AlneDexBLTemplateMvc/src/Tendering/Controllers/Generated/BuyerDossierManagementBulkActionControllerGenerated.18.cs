@@ -147,14 +147,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             // Each criterion is added only when SearchCriteria exists and that value is set, so
             // absent criteria leave no empty key in the link. Values are written through
-            // AppendFormat's default formatting, with no URL encoding.
+            // AppendFormat's default formatting; text values are URL-encoded.
             if (this.Model.SearchCriteria.HasValue &&
                               this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
                 // For example, with Perspective Delete, PageNumber 2 and Name set, the link reads
                 // "Tendering/BuyerDossierManagementBulkAction/Delete?Perspective=Delete&PageNumber=2&Name=...".
-                queryBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                queryBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 parameterAppended = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -206,28 +206,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                               this.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                queryBuilder.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                               this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("UniqueIdentifier={0}", this.Model.SearchCriteria.Value.UniqueIdentifier);
+                queryBuilder.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.UniqueIdentifier)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                               this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                queryBuilder.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                               this.Model.SearchCriteria.Value.Description.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("Description={0}", this.Model.SearchCriteria.Value.Description);
+                queryBuilder.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Description)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
@@ -242,14 +242,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (this.Model.BusinessOperationIdText.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("BusinessOperationIdText={0}", this.Model.BusinessOperationIdText);
+                queryBuilder.AppendFormat("BusinessOperationIdText={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.BusinessOperationIdText)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                               this.Model.SearchCriteria.Value.ProcedureProfileType.HasValue)
             {
                 queryBuilder.Append(parameterAppended ? '?' : '&');
-                queryBuilder.AppendFormat("ProcedureProfileType={0}", this.Model.SearchCriteria.Value.ProcedureProfileType);
+                queryBuilder.AppendFormat("ProcedureProfileType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ProcedureProfileType)));
                 parameterAppended = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
