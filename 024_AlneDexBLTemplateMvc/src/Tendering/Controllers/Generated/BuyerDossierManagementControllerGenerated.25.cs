@@ -33,10 +33,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				// Values are written exactly as their string form with no encoding, and the format
+				// Values are written as their string form (text values URL-encoded), and the format
 				// uses the current culture. Dates and numbers therefore appear in that culture's
 				// format.
-				hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstAttribute = false;
 			}
 			
@@ -97,28 +97,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference);
+				hyperLink.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
 				isFirstAttribute = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("UniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier);
+				hyperLink.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).UniqueIdentifier)));
 				isFirstAttribute = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("Name={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name);
+				hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name)));
 				isFirstAttribute = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("Description={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+				hyperLink.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
 				isFirstAttribute = false;
 			}
 			
@@ -134,14 +134,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (Model.BusinessOperationIdText.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("BusinessOperationIdText={0}", Model.BusinessOperationIdText);
+				hyperLink.AppendFormat("BusinessOperationIdText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.BusinessOperationIdText)));
 				isFirstAttribute = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ProcedureProfileType.HasValue)
 			{
 				hyperLink.Append(isFirstAttribute ? '?' : '&');
-				hyperLink.AppendFormat("ProcedureProfileType={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ProcedureProfileType);
+				hyperLink.AppendFormat("ProcedureProfileType={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ProcedureProfileType)));
 				isFirstAttribute = false;
 			}
 			
