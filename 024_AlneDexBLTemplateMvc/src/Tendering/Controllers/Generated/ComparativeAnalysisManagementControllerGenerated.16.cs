@@ -280,7 +280,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                url.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
             if (Model.PageNumber.HasValue)
@@ -328,13 +328,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("{0}={1}", "UniqueIdentifier", Model.SearchCriteria.Value.UniqueIdentifier);
+                url.AppendFormat("{0}={1}", "UniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                url.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
@@ -354,7 +354,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PPI.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("{0}={1}", "PPI", Model.SearchCriteria.Value.PPI);
+                url.AppendFormat("{0}={1}", "PPI", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PPI)));
                 first = false;
             }
             
