@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			// exist; unset filters are left out of the link rather than sent empty.
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 				url.Append(first ? '?' : '&');
-				url.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				url.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				first = false;
 			}
 			if (this.Model.PageNumber.HasValue) {
@@ -58,12 +58,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue) {
 				url.Append(first ? '?' : '&');
-				url.AppendFormat("UniqueIdentifier={0}", this.Model.SearchCriteria.Value.UniqueIdentifier);
+				url.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.UniqueIdentifier)));
 				first = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue) {
 				url.Append(first ? '?' : '&');
-				url.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+				url.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.Name)));
 				first = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreateDateFrom.HasValue) {
