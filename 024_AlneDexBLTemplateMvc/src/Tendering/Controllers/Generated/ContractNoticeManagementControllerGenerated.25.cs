@@ -37,10 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // throws.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 // Values go in through AppendFormat with no URL encoding, so free text containing
-                 // '&', '=', '#' or spaces reaches the link as it stands and may split or cut
-                 // short the query when parsed.
-                 urlBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                 // Text values are URL-encoded, so free text containing '&', '=', '#' or spaces
+                 // does not split or cut short the query when parsed.
+                 urlBuilder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                  isFirstParam = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams, SearchExecuted and
@@ -93,17 +92,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("RequestReference={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference);
+                 urlBuilder.AppendFormat("RequestReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference)));
                  isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("RequestName={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName);
+                 urlBuilder.AppendFormat("RequestName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName)));
                  isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestDescription.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("RequestDescription={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestDescription);
+                 urlBuilder.AppendFormat("RequestDescription={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestDescription)));
                  isFirstParam = false;
             }
             // MainCategory holds the filter value and MainCategoryText, which comes from the model
@@ -111,17 +110,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // so the link can hold either one alone.
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).MainCategory.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("MainCategory={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).MainCategory);
+                 urlBuilder.AppendFormat("MainCategory={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).MainCategory)));
                  isFirstParam = false;
             }
             if (Model.MainCategoryText.HasValue) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("MainCategoryText={0}", Model.MainCategoryText);
+                 urlBuilder.AppendFormat("MainCategoryText={0}", HttpUtility.UrlEncode(Convert.ToString(Model.MainCategoryText)));
                  isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Region.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("Region={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Region);
+                 urlBuilder.AppendFormat("Region={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Region)));
                  isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestStatus.HasValue)) {
@@ -131,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             if (Model.SearchCriteria.HasValue && (((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Market.HasValue)) {
                  urlBuilder.Append(isFirstParam ? '?' :'&');
-                 urlBuilder.AppendFormat("Market={0}", ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Market);
+                 urlBuilder.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractIndexedSearchQueryQueryParametersModelGenerated)Model.SearchCriteria.Value).Market)));
                  isFirstParam = false;
             }
             // The date range bounds below are each written only when set, so a range with one open
