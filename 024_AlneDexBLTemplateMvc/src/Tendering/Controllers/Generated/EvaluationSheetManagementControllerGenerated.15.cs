@@ -67,9 +67,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		    if(Model.SearchCriteria.HasValue && (Model.SearchCriteria.Value as MVCManSearchQueryParametersModelBase).AllWords2Search.HasValue)
 		    {
 		        result.Append(isFirstParameter ? '?' : '&');
-                // Values are appended as their string form without URL encoding, so search text
-                // holding '&' or '=' changes how the query string splits.
-                result.AppendFormat("AllWords2Search={0}", (Model.SearchCriteria.Value as MVCManSearchQueryParametersModelBase).AllWords2Search);
+                // Text values are URL-encoded, so search text holding '&' or '=' does not change
+                // how the query string splits.
+                result.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString((Model.SearchCriteria.Value as MVCManSearchQueryParametersModelBase).AllWords2Search)));
 
                 isFirstParameter = false;
             }
@@ -125,14 +125,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		    if(Model.SearchCriteria.HasValue && (Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).UniqueIdentifier.HasValue)
 		    {
 		        result.Append(isFirstParameter ? '?' : '&');
-                result.AppendFormat("UniqueIdentifier={0}", (Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).UniqueIdentifier);
+                result.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString((Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).UniqueIdentifier)));
 
                 isFirstParameter = false;
             }
 		    if(Model.SearchCriteria.HasValue && (Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).Name.HasValue)
 		    {
 		        result.Append(isFirstParameter ? '?' : '&');
-                result.AppendFormat("Name={0}", (Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).Name);
+                result.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString((Model.SearchCriteria.Value as EvaluationSheetIndexedSearchQueryParametersModelGenerated).Name)));
 
                 isFirstParameter = false;
             }
