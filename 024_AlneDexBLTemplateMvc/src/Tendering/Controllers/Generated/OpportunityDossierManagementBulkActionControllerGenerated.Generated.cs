@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
                 // Each optional parameter is written only when it has a value. An unset filter is
                 // left out of the link rather than sent empty.
-                hyperlink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperlink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -93,43 +93,43 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).UniqueIdentifier.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("UniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).UniqueIdentifier);
+                hyperlink.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).UniqueIdentifier)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference);
+                hyperlink.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("Name={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name);
+                hyperlink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("Description={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description);
+                hyperlink.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ProcedureProfileLabel.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("ProcedureProfileLabel={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ProcedureProfileLabel);
+                hyperlink.AppendFormat("ProcedureProfileLabel={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ProcedureProfileLabel)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ManagingAuthorityCompanyName.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("ManagingAuthorityCompanyName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ManagingAuthorityCompanyName);
+                hyperlink.AppendFormat("ManagingAuthorityCompanyName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ManagingAuthorityCompanyName)));
                 belongsToFirstParameter = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Location.HasValue)
             {
                 hyperlink.Append(belongsToFirstParameter ? '?' : '&');
-                hyperlink.AppendFormat("Location={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Location);
+                hyperlink.AppendFormat("Location={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Location)));
                 belongsToFirstParameter = false;
             }
             // Each date filter is sent as a pair of From and To bounds. Either bound may appear
