@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// needs, because the Perspective pair has already opened the query string with
 				// '?'.
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				_builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				
 				_hasParamBefore = false;
 			}
@@ -126,49 +126,49 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("UniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier);
+				_builder.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference);
+				_builder.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("Name={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name);
+				_builder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Description.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("Description={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Description);
+				_builder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Description)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcedureProfileLabel.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("ProcedureProfileLabel={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcedureProfileLabel);
+				_builder.AppendFormat("ProcedureProfileLabel={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcedureProfileLabel)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ManagingAuthorityCompanyName.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("ManagingAuthorityCompanyName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ManagingAuthorityCompanyName);
+				_builder.AppendFormat("ManagingAuthorityCompanyName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ManagingAuthorityCompanyName)));
 				
 				_hasParamBefore = false;
 			}
 			if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Location.HasValue)
 			{
 				_builder.Append(_hasParamBefore ? '?' : '&');
-				_builder.AppendFormat("Location={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Location);
+				_builder.AppendFormat("Location={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpportunityDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Location)));
 				
 				_hasParamBefore = false;
 			}
