@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             // keys therefore sit flat beside the top-level keys such as
                             // PageNumber. Two criteria or model members with the same final name
                             // would produce duplicate keys.
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.AllWords2Search), Model.SearchCriteria.Value.AllWords2Search);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.AllWords2Search), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                             firstParameter = false;
                         }
                     }
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.UniqueIdentifier), Model.SearchCriteria.Value.UniqueIdentifier);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.UniqueIdentifier), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                             firstParameter = false;
                         }
                     }
@@ -145,7 +145,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.ReplyReference.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.ReplyReference), Model.SearchCriteria.Value.ReplyReference);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.ReplyReference), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.ReplyReference)));
                             firstParameter = false;
                         }
                     }
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.Name.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.Name), Model.SearchCriteria.Value.Name);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.Name), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
                             firstParameter = false;
                         }
                     }
@@ -165,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.RequestUniqueIdentifier.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.RequestUniqueIdentifier), Model.SearchCriteria.Value.RequestUniqueIdentifier);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.RequestUniqueIdentifier), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.RequestUniqueIdentifier)));
                             firstParameter = false;
                         }
                     }
@@ -198,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.RequestName.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.RequestName), Model.SearchCriteria.Value.RequestName);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.RequestName), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.RequestName)));
                             firstParameter = false;
                         }
                     }
@@ -208,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.OpportunityType.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.OpportunityType), Model.SearchCriteria.Value.OpportunityType);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.OpportunityType), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.OpportunityType)));
                             firstParameter = false;
                         }
                     }
@@ -248,7 +248,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if (Model.SearchCriteria.Value.BuyerCompany.HasValue)
                         {
                             result.Append(firstParameter ? '?' : '&');
-                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.BuyerCompany), Model.SearchCriteria.Value.BuyerCompany);
+                            result.AppendFormat("{0}={1}", nameof(Model.SearchCriteria.Value.BuyerCompany), HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.BuyerCompany)));
                             firstParameter = false;
                         }
                     }
