@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+            hyperlinkStr.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 currentParameterAppended = false;
             }
 
@@ -150,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "UniqueIdentifier", Model.SearchCriteria.Value.UniqueIdentifier);
+            hyperlinkStr.AppendFormat("{0}={1}", "UniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 currentParameterAppended = false;
             }
 
@@ -159,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "ReplyReference", Model.SearchCriteria.Value.ReplyReference);
+            hyperlinkStr.AppendFormat("{0}={1}", "ReplyReference", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ReplyReference)));
                 currentParameterAppended = false;
             }
 
@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+            hyperlinkStr.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 currentParameterAppended = false;
             }
 
@@ -177,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "RequestUniqueIdentifier", Model.SearchCriteria.Value.RequestUniqueIdentifier);
+            hyperlinkStr.AppendFormat("{0}={1}", "RequestUniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestUniqueIdentifier)));
                 currentParameterAppended = false;
             }
 
@@ -209,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "RequestName", Model.SearchCriteria.Value.RequestName);
+            hyperlinkStr.AppendFormat("{0}={1}", "RequestName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestName)));
                 currentParameterAppended = false;
             }
 
@@ -218,7 +218,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "OpportunityType", Model.SearchCriteria.Value.OpportunityType);
+            hyperlinkStr.AppendFormat("{0}={1}", "OpportunityType", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OpportunityType)));
                 currentParameterAppended = false;
             }
 
@@ -256,7 +256,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             hyperlinkStr.Append(currentParameterAppended ? '?' : '&');
 
-            hyperlinkStr.AppendFormat("{0}={1}", "BuyerCompany", Model.SearchCriteria.Value.BuyerCompany);
+            hyperlinkStr.AppendFormat("{0}={1}", "BuyerCompany", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerCompany)));
                 currentParameterAppended = false;
             }
 
