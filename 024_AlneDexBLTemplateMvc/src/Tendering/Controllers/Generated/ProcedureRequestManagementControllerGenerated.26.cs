@@ -36,8 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.DocUniqueIdentifier.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    // Values are inserted with AppendFormat and no URL encoding, so the text of
-                    // each value goes into the address exactly as formatted.
+                    // Values are inserted with AppendFormat; free-text values are URL-encoded.
                     result.AppendFormat("DocUniqueIdentifier={0}", this.Model.DocUniqueIdentifier);
                     IsFirst = false;
                 }
@@ -48,9 +47,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    // A free-text value containing '&', '=' or '#' is not escaped here and would
-                    // split or cut off the query when the address is parsed.
-                    result.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                    // A free-text value is URL-encoded, so '&', '=' or '#' in it does not split or
+                    // cut off the query when the address is parsed.
+                    result.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                     IsFirst = false;
                 }
                 
@@ -124,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+                    result.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
                     IsFirst = false;
                 }
                 
@@ -132,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                    result.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                     IsFirst = false;
                 }
                 
@@ -140,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("UniqueIdentifier={0}", this.Model.SearchCriteria.Value.UniqueIdentifier);
+                    result.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.UniqueIdentifier)));
                     IsFirst = false;
                 }
                 
@@ -148,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("BuyerDossierUniqueIdentifier={0}", this.Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier);
+                    result.AppendFormat("BuyerDossierUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier)));
                     IsFirst = false;
                 }
                 
@@ -156,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ProcedureType.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("ProcedureType={0}", this.Model.SearchCriteria.Value.ProcedureType);
+                    result.AppendFormat("ProcedureType={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ProcedureType)));
                     IsFirst = false;
                 }
                 
@@ -164,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ProcedureCountry.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("ProcedureCountry={0}", this.Model.SearchCriteria.Value.ProcedureCountry);
+                    result.AppendFormat("ProcedureCountry={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.ProcedureCountry)));
                     IsFirst = false;
                 }
                 
@@ -172,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.BusinessOperation.HasValue)
                 {
                     result.Append(IsFirst ? '?' : '&');
-                    result.AppendFormat("BusinessOperation={0}", this.Model.SearchCriteria.Value.BusinessOperation);
+                    result.AppendFormat("BusinessOperation={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.BusinessOperation)));
                     IsFirst = false;
                 }
                 
