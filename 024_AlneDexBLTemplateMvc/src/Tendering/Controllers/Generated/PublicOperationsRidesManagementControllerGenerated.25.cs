@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+            urlBuilder.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
             hadParam = true;
           }
           if (Model.PageNumber.HasValue)
@@ -94,31 +94,31 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PublicOperationName.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "PublicOperationName", Model.SearchCriteria.Value.PublicOperationName);
+            urlBuilder.AppendFormat("{0}={1}", "PublicOperationName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PublicOperationName)));
             hadParam = true;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.POCompanyCode.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "POCompanyCode", Model.SearchCriteria.Value.POCompanyCode);
+            urlBuilder.AppendFormat("{0}={1}", "POCompanyCode", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.POCompanyCode)));
             hadParam = true;
           }
           if (Model.POCompanyCodeText.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "POCompanyCodeText", Model.POCompanyCodeText);
+            urlBuilder.AppendFormat("{0}={1}", "POCompanyCodeText", HttpUtility.UrlEncode(Convert.ToString(Model.POCompanyCodeText)));
             hadParam = true;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+            urlBuilder.AppendFormat("{0}={1}", "Name", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
             hadParam = true;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "Description", Model.SearchCriteria.Value.Description);
+            urlBuilder.AppendFormat("{0}={1}", "Description", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
             hadParam = true;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PublishDateFrom.HasValue)
@@ -136,19 +136,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RideCompanyCode.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "RideCompanyCode", Model.SearchCriteria.Value.RideCompanyCode);
+            urlBuilder.AppendFormat("{0}={1}", "RideCompanyCode", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RideCompanyCode)));
             hadParam = true;
           }
           if (Model.RideCompanyCodeText.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "RideCompanyCodeText", Model.RideCompanyCodeText);
+            urlBuilder.AppendFormat("{0}={1}", "RideCompanyCodeText", HttpUtility.UrlEncode(Convert.ToString(Model.RideCompanyCodeText)));
             hadParam = true;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CategoryCode.HasValue)
           {
             urlBuilder.Append(hadParam ? '&' : '?');
-            urlBuilder.AppendFormat("{0}={1}", "CategoryCode", Model.SearchCriteria.Value.CategoryCode);
+            urlBuilder.AppendFormat("{0}={1}", "CategoryCode", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CategoryCode)));
             hadParam = true;
           }
       
