@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Builds the relative Index URL that reproduces the current list view: perspective, paging
         /// and every search filter that has a value. Values are written with their default string
-        /// form and are not URL-encoded.
+        /// form; text values are URL-encoded.
         /// </summary>
         protected virtual string GetIndexHyperLink()
         {
@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 addAnd = false;
             }
             if (Model.PageNumber.HasValue)
@@ -93,7 +93,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                hyperLink.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 addAnd = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentType.HasValue)
@@ -105,13 +105,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentReference.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("DocumentReference={0}", Model.SearchCriteria.Value.DocumentReference);
+                hyperLink.AppendFormat("DocumentReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DocumentReference)));
                 addAnd = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DocumentDescription.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("DocumentDescription={0}", Model.SearchCriteria.Value.DocumentDescription);
+                hyperLink.AppendFormat("DocumentDescription={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DocumentDescription)));
                 addAnd = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EventType.HasValue)
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PPI.HasValue)
             {
                 hyperLink.Append(addAnd ? '?' : '&');
-                hyperLink.AppendFormat("PPI={0}", Model.SearchCriteria.Value.PPI);
+                hyperLink.AppendFormat("PPI={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PPI)));
                 addAnd = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ReceiptSide.HasValue)
