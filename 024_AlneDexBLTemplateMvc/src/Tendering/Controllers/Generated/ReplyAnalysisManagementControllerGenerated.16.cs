@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     // Values are formatted with AppendFormat's default ToString, so dates and
                     // enums appear in their current-culture or name form as produced by that
                     // formatting.
-                    builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     addQuestionMark = false;
                 }
             }
@@ -111,14 +111,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             if (Model.SearchCriteria.HasValue) {
                 if (Model.SearchCriteria.Value.Reference.HasValue) {
                     builder.Append((addQuestionMark ? '?' : '&'));
-                    builder.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                    builder.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                     addQuestionMark = false;
                 }
             }
             if (Model.SearchCriteria.HasValue) {
                 if (Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.HasValue) {
                     builder.Append((addQuestionMark ? '?' : '&'));
-                    builder.AppendFormat("BuyerDossierUniqueIdentifier={0}", Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier);
+                    builder.AppendFormat("BuyerDossierUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier)));
                     addQuestionMark = false;
                 }
             }
