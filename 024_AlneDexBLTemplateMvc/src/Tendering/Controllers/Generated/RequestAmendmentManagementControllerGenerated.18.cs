@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search.HasValue)
             {
                 stringBuilder.Append(isFirstStep ? '?' : '&');
-                stringBuilder.AppendFormat("AllWords2Search={0}", ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search);
+                stringBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search)));
                 isFirstStep = false;
             }
             // Each optional value is appended only when it has a value, so absent state leaves no
@@ -106,19 +106,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(isFirstStep ? '?' : '&');
-                stringBuilder.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                stringBuilder.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 isFirstStep = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcedureRequestRef.HasValue)
             {
                 stringBuilder.Append(isFirstStep ? '?' : '&');
-                stringBuilder.AppendFormat("ProcedureRequestRef={0}", Model.SearchCriteria.Value.ProcedureRequestRef);
+                stringBuilder.AppendFormat("ProcedureRequestRef={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ProcedureRequestRef)));
                 isFirstStep = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestTitle.HasValue)
             {
                 stringBuilder.Append(isFirstStep ? '?' : '&');
-                stringBuilder.AppendFormat("RequestTitle={0}", Model.SearchCriteria.Value.RequestTitle);
+                stringBuilder.AppendFormat("RequestTitle={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestTitle)));
                 isFirstStep = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
