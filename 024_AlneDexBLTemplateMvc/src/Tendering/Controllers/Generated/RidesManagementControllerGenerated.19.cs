@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(questionMarkWasUsed ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 questionMarkWasUsed = false;
             }
             // The paging state (page number, index range and paging style) goes into the link so
@@ -150,19 +150,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(questionMarkWasUsed ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 questionMarkWasUsed = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {
                 sb.Append(questionMarkWasUsed ? '?' : '&');
-                sb.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                sb.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 questionMarkWasUsed = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CategoryCode.HasValue)
             {
                 sb.Append(questionMarkWasUsed ? '?' : '&');
-                sb.AppendFormat("CategoryCode={0}", Model.SearchCriteria.Value.CategoryCode);
+                sb.AppendFormat("CategoryCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CategoryCode)));
                 questionMarkWasUsed = false;
             }
             // Dates are written with the default DateTime formatting, which ChangePagingStyle
