@@ -66,7 +66,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// when its node has a value; absent filters are left out instead of being sent empty. For
 		/// example, with only PageNumber 3 and Title "road" set, the order of the checks below
 		/// gives "...Index?Perspective=Default&amp;PageNumber=3&amp;Title=road". AllWords2Search,
-		/// Title and Description are URL-encoded; other values are written as they stand.
+		/// Title, Description and the text and code filters are URL-encoded; other values are written as they stand.
 		/// </summary>
 		protected virtual String GetIndexHyperLink()
 		{
@@ -153,25 +153,25 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.CompanyCode).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "CompanyCode", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.CompanyCode));
+				hyperLink.AppendFormat("{0}={1}", "CompanyCode", HttpUtility.UrlEncode(Convert.ToString((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.CompanyCode))));
 				needQuestionMark = false;
 			}
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).CompanyCodeText).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "CompanyCodeText", ((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).CompanyCodeText);
+				hyperLink.AppendFormat("{0}={1}", "CompanyCodeText", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).CompanyCodeText)));
 				needQuestionMark = false;
 			}
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.MarketCode).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "MarketCode", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.MarketCode));
+				hyperLink.AppendFormat("{0}={1}", "MarketCode", HttpUtility.UrlEncode(Convert.ToString((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.MarketCode))));
 				needQuestionMark = false;
 			}
 			if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).HasValue == true) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.String,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.ProcedureProfileName).HasValue == true))
 			{
 				hyperLink.Append(needQuestionMark ? '?' : '&');
-				hyperLink.AppendFormat("{0}={1}", "ProcedureProfileName", (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.ProcedureProfileName));
+				hyperLink.AppendFormat("{0}={1}", "ProcedureProfileName", HttpUtility.UrlEncode(Convert.ToString((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetIndexedSearchQueryParametersModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Community.Tendering.Models.OpportunitiesWidgetManagementModel)Model).SearchCriteria).Value.ProcedureProfileName))));
 				needQuestionMark = false;
 			}
 			return hyperLink.ToString();
