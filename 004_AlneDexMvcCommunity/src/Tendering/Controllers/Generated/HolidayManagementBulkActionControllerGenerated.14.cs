@@ -93,13 +93,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				link.Append(isFirst ? '?' : '&');
-				link.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				link.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CountryCode.HasValue)
 			{
 				link.Append(isFirst ? '?' : '&');
-				link.AppendFormat("CountryCode={0}", Model.SearchCriteria.Value.CountryCode);
+				link.AppendFormat("CountryCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CountryCode)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PublisDateTo.HasValue)
