@@ -105,13 +105,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 firstParam = false;
             }
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CountryCode.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("CountryCode={0}", this.Model.SearchCriteria.Value.CountryCode);
+                sb.AppendFormat("CountryCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CountryCode)));
                 firstParam = false;
             }
 
