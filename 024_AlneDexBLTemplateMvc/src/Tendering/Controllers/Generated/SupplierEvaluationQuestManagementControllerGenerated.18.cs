@@ -122,7 +122,7 @@ public abstract partial class SupplierEvaluationQuestManagementControllerGenerat
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
                 { 
                     builder.Append(isFirstParameter ? '?' : '&');
-                    builder.AppendFormat("UniqueIdentifier={0}", this.Model.SearchCriteria.Value.UniqueIdentifier);
+                    builder.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.UniqueIdentifier)));
                     isFirstParameter = false;
                 }
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
