@@ -186,9 +186,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) 
 			{
 				builder.Append(first ? '?' : '&');
-				// Values are written using their default string form, so enum values appear as
-				// their names.
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// Text values are URL-encoded; the others are written in their default string
+				// form, so enum values appear as their names.
+				builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.AllWords2Search.Value));
 				first = false;
 			}
 			if(Model.PageNumber.HasValue) 
@@ -236,13 +236,13 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProviderName.HasValue) 
 			{
 				builder.Append(first ? '?' : '&');
-				builder.AppendFormat("ProviderName={0}", Model.SearchCriteria.Value.ProviderName);
+				builder.AppendFormat("ProviderName={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ProviderName.Value));
 				first = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ServerURL.HasValue) 
 			{
 				builder.Append(first ? '?' : '&');
-				builder.AppendFormat("ServerURL={0}", Model.SearchCriteria.Value.ServerURL);
+				builder.AppendFormat("ServerURL={0}", HttpUtility.UrlEncode(Model.SearchCriteria.Value.ServerURL.Value));
 				first = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.TimeStampMode.HasValue) 
