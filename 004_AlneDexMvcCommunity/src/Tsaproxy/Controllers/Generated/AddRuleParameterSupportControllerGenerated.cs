@@ -522,9 +522,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		{
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan retObj = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("");
 			retObj.Controller = this;
-			// The format string has no placeholder, so every autocomplete span gets this same id
-			// whatever the row index.
-			retObj.Id = string.Format("lkpEvent_acplAutoComplete4_spnItemTSAEventDescription", rowIdxAutoComplete4);
+			// The row index ends the id, so each autocomplete span gets its own id.
+			retObj.Id = string.Format("lkpEvent_acplAutoComplete4_spnItemTSAEventDescription_{0}", rowIdxAutoComplete4);
 			retObj.ValueNode = (() => 
 			{
 				return item.Value.Description;
@@ -546,9 +545,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
 			{
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Description);
-				// The node name is built from the same fixed string as the span id, so it matches
-				// that id for every row.
-				nodeId.Name = string.Format("lkpEvent_acplAutoComplete4_spnItemTSAEventDescription", rowIdxAutoComplete4);
+				// The node name is built from the same format as the span id, so it matches that
+				// row's id.
+				nodeId.Name = string.Format("lkpEvent_acplAutoComplete4_spnItemTSAEventDescription_{0}", rowIdxAutoComplete4);
 				item.Value.Description.NodeId = nodeId;
 			}
 			return retObj;
@@ -903,7 +902,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		{
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan retObj = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("");
 			retObj.Controller = this;
-			retObj.Id = string.Format("lkpProvider_acplAutoComplete5_spnItemTSAProviderProviderName", rowIdxAutoComplete5);
+			retObj.Id = string.Format("lkpProvider_acplAutoComplete5_spnItemTSAProviderProviderName_{0}", rowIdxAutoComplete5);
 			retObj.ValueNode = (() => 
 			{
 				return item.Value.ProviderName;
@@ -923,7 +922,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             if (item.HasValue && item.Value.ProviderName != null && item.Value.ProviderName.IsEnabled)
 			{
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.ProviderName);
-				nodeId.Name = string.Format("lkpProvider_acplAutoComplete5_spnItemTSAProviderProviderName", rowIdxAutoComplete5);
+				nodeId.Name = string.Format("lkpProvider_acplAutoComplete5_spnItemTSAProviderProviderName_{0}", rowIdxAutoComplete5);
 				item.Value.ProviderName.NodeId = nodeId;
 			}
 			return retObj;
