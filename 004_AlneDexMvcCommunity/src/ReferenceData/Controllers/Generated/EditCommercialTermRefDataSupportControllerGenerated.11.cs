@@ -214,7 +214,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 _editCode = code; 
             // Perspective and context URL are set only when model storage is enabled. Without
             // storage the model is not created here, so the null check below closes the modal.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_EditCommercialTermRefData = ReferenceDataEditEditCommercialTermRefDataPerspectiveEnum.Edit;
                 ProcessEditBoundArguments();
@@ -288,7 +288,7 @@ _editCode = code;
         public ActionResult Add(ReferenceDataTypeDataContract? refenceDataType)
         {
             _addRefenceDataType = refenceDataType; 
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_EditCommercialTermRefData = ReferenceDataEditEditCommercialTermRefDataPerspectiveEnum.Add;
                 ProcessAddBoundArguments();
