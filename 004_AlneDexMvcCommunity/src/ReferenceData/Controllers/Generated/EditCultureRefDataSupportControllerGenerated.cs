@@ -1743,7 +1743,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 			_editCode = code;
 			// The Edit perspective is set only when model storage is enabled. Without storage, the
 			// perspective is whatever the model already holds.
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				Model.CurrentPerspective_EditCultureRefData = AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataEditEditCultureRefDataPerspectiveEnum.Edit;
 				ProcessEditBoundArguments();
@@ -1815,7 +1815,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 		public ActionResult Add(ReferenceDataTypeDataContract? refenceDataType)
 		{
 			_addRefenceDataType = refenceDataType;
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				Model.CurrentPerspective_EditCultureRefData = AlneDex.Mvc.Community.ReferenceData.Models.ReferenceDataEditEditCultureRefDataPerspectiveEnum.Add;
 				ProcessAddBoundArguments();
