@@ -2700,7 +2700,7 @@ public abstract class EditCurrencyRefDataSupportControllerGenerated : AlneDexMVC
 
 		// The perspective is set to Edit and the bound arguments are processed only when model
 		// storage is enabled.
-		if (this.ModelStorageEnabled)
+		if (this.ModelStorageEnabled && this.Model != null)
 		{
 			#region Update model with Value bound actions, params: refenceDataType, code
 
@@ -2780,7 +2780,7 @@ public abstract class EditCurrencyRefDataSupportControllerGenerated : AlneDexMVC
 
 		// The Add perspective is set only when model storage is enabled. Because the code box
 		// reads the perspective, it is editable only after this step.
-		if (this.ModelStorageEnabled)
+		if (this.ModelStorageEnabled && this.Model != null)
 		{
 			#region Update model with Value bound actions, params: refenceDataType
 
