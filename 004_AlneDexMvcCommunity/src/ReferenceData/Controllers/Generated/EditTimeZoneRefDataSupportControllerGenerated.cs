@@ -1745,7 +1745,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
 
             // Perspective and bound arguments are only applied when model storage is on. Otherwise
             // Model may be null and the modal closes just below.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 // The perspective must be set before InitializeElements. The code text box's
                 // IsEnabled and the title and save captions are read from it when those elements
@@ -1813,7 +1813,7 @@ namespace AlneDex.Mvc.Community.ReferenceData.Controllers.Generated
             _addRefenceDataType = refenceDataType;
             // Mirrors Edit with the Add perspective. Setting the perspective enables the code text
             // box and switches the captions to "Add Element"/"Create".
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_EditTimeZoneRefData = ReferenceDataEditEditTimeZoneRefDataPerspectiveEnum.Add;
                 ProcessAddBoundArguments();
