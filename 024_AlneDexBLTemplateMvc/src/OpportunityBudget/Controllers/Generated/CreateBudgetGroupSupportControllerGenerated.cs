@@ -1801,7 +1801,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
         {
             // The perspective is set before the null check, and only while model storage is on. It
             // decides the title and the save text.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_CreateBudgetGroup = OpportunityBudgetEditCreateBudgetGroupPerspectiveEnum.Create;
             }
@@ -1869,7 +1869,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             // through UpdateBudgetGroupId.
             _updateBudgetGroupId = budgetGroupId;
 
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_CreateBudgetGroup = OpportunityBudgetEditCreateBudgetGroupPerspectiveEnum.Update;
                 // Bound arguments are processed and the context URL is refreshed only while model
