@@ -1409,7 +1409,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // The document name is kept only on this controller instance, for the lifetime of the
             // request.
             this._indexProcedureTeamDocumentName = procedureTeamDocumentName;
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 // Index always resets the screen to the Default perspective.
                 // SearchUsersDocumentAccess switches it to UserDocumentAccess instead, and that
                 // switch decides which Add button shows.
@@ -1464,7 +1464,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         /// <returns>An action result.</returns>
         [HttpGet()]
         public ActionResult SearchUsersDocumentAccess() {
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.Model.CurrentPerspective_ProcedureTeamAddUser = ProcedureProfileCatalogEditTeamProcedureTeamAddUserPerspectiveEnum.UserDocumentAccess;
             }
             if ((this.Model == null)) {
@@ -1593,7 +1593,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         /// <returns>An action result.</returns>
         [HttpPost()]
         public ActionResult Add(string grdUsersSearchMatchingResultsSelection) {
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 // The selection is stored before the null-model check and only when model storage
                 // is on. Otherwise the selected codes are not recorded before AddInternal runs.
                 this.ProcessAddSelectionArguments(grdUsersSearchMatchingResultsSelection);
@@ -1647,7 +1647,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         /// <returns>An action result.</returns>
         [HttpPost()]
         public ActionResult AddUsersAccessDocument(string grdUsersSearchMatchingResultsSelection) {
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && this.Model != null) {
                 this.ProcessAddUsersAccessDocumentSelectionArguments(grdUsersSearchMatchingResultsSelection);
                 this.UpdateCurrentContextUrl();
             }
