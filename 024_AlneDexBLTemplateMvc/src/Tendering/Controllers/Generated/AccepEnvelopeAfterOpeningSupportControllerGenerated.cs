@@ -1098,7 +1098,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this._indexPhaseIndex = phaseIndex;
             // The ids reach the model only when model storage is on. Otherwise they stay in the
             // fields and nothing in this class copies them over.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.ProcessIndexBoundArguments();
                 this.UpdateCurrentContextUrl();
