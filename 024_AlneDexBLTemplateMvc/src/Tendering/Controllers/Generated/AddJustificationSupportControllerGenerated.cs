@@ -998,7 +998,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_indexSelectedProcedure = selectedProcedure;
 
 				// NOTF:Order is important
-				if (ModelStorageEnabled)
+				if (ModelStorageEnabled && Model != null)
 				{
 					ProcessIndexBoundArguments();
 					UpdateCurrentContextUrl();
