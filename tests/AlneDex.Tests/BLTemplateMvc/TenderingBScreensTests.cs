@@ -1162,8 +1162,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
-        // The award edit's bill of quantities dialog works on the award edit's stored model: without it, its Index fails (500, as the
-        // first commit's Index sets the model's perspective without a check); on it, opened as the
+        // The award edit's bill of quantities dialog works on the award edit's stored model: without it, its Index closes the dialog
+        // (as the other support dialogs do); on it, opened as the
         // award's lot rows open it (Index with the lot and the reply, read-only), it takes the analysis that the business-line Tendering
         // service keeps for the award's lot and warns that the reply has no items there (its stand-in knows no supplier's items); with
         // a supplier's items current, confirming the basket is refused with its message while the service finds no item selected.
@@ -1171,8 +1171,9 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheBillOfQuantitiesDialogTakesTheLotsAnalysisAndRefusesAnEmptyBasket()
         {
             HttpStatusCode status;
-            WebApplication.Get("Tendering/BillOfQuantitiesSupport/Index?lotIdentifier=LOT-1&replyUniqueIdentifier=R-1&forceReadOnlyMode=true", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+            string closed = WebApplication.Get("Tendering/BillOfQuantitiesSupport/Index?lotIdentifier=LOT-1&replyUniqueIdentifier=R-1&forceReadOnlyMode=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+            StringAssert.Contains("window.close()", closed);
 
             var controller = InRequest(new BillOfQuantitiesSupportController());
             controller.Model = new AwardEditModel(AwardEditInitActionEnum.Update, AwardEditPerspectiveEnum.UpdateAward);

@@ -721,7 +721,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			// Only when model storage is on does Index set the perspective to UpdateAward and run
 			// the bound-argument hook. Without storage, the query arguments are just stored in the
 			// fields above.
-			if (this.ModelStorageEnabled) {
+			if (this.ModelStorageEnabled && this.Model != null) {
                 Model.CurrentPerspective_BillOfQuantities = AwardEditBillOfQuantitiesPerspectiveEnum.UpdateAward;
 
 				ProcessIndexBoundArguments();
