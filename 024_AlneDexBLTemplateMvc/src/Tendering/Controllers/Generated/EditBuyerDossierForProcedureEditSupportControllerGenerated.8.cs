@@ -477,7 +477,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			// Switches the screen to the edit perspective. This happens only when model storage is
 			// on, and before the null check that follows.
-			if(this.ModelStorageEnabled)
+			if(this.ModelStorageEnabled && this.Model != null)
 			{
 				Model.CurrentPerspective_EditBuyerDossierForProcedureEdit = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditEditBuyerDossierForProcedureEditPerspectiveEnum.UpdateDossier;
 				}
@@ -548,7 +548,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			// Switches the screen to the read-only perspective. This happens only when model
 			// storage is on.
-			if(this.ModelStorageEnabled)
+			if(this.ModelStorageEnabled && this.Model != null)
 			{
 				Model.CurrentPerspective_EditBuyerDossierForProcedureEdit = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditEditBuyerDossierForProcedureEditPerspectiveEnum.ViewDossier;
 				}
