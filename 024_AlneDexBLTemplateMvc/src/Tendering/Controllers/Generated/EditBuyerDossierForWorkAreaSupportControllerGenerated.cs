@@ -1416,7 +1416,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // UpdateInternal builds the elements. The Save button's text, help text and tooltip
             // all read CurrentPerspective_EditBuyerDossierForWorkArea during element
             // initialization.
-            if (ModelStorageEnabled) {
+            if (ModelStorageEnabled && Model != null) {
                 this.Model.CurrentPerspective_EditBuyerDossierForWorkArea = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaEditBuyerDossierForWorkAreaPerspectiveEnum.UpdateDossier;
             }
             // Without a model the GET actions close the modal instead of rendering a screen that
@@ -1467,7 +1467,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // This sets the ViewDossier perspective before ViewInternal builds the elements, so
             // the Save button picks up the ViewDossier sentence code. In that perspective the
             // Title key has no entry, so it resolves to null.
-            if (ModelStorageEnabled) {
+            if (ModelStorageEnabled && Model != null) {
                 this.Model.CurrentPerspective_EditBuyerDossierForWorkArea = AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaEditBuyerDossierForWorkAreaPerspectiveEnum.ViewDossier;
             }
             if (this.Model == null) {
