@@ -1215,7 +1215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The perspective is set only when model storage is enabled. With storage disabled,
             // the perspective keeps whatever value the model already has, and the fieldset title
             // follows that value.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
 
                 Model.CurrentPerspective_ProcedureAddEditLot = ProcedureEditProcedureAddEditLotPerspectiveEnum.Create;
@@ -1290,7 +1290,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // LotInEditionId.
             this._editLotId = lotId;
             
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
 
                 Model.CurrentPerspective_ProcedureAddEditLot = ProcedureEditProcedureAddEditLotPerspectiveEnum.Edit;
@@ -1373,7 +1373,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // it into LotInEditionId. Both actions share that one model value.
             this._viewLotId = lotId;
             
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
 
                 Model.CurrentPerspective_ProcedureAddEditLot = ProcedureEditProcedureAddEditLotPerspectiveEnum.View;
