@@ -563,7 +563,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             // The reply identifier and supplier name are copied into the model only when model
             // storage is on; without it these arguments do not reach the model here.
-            if(ModelStorageEnabled)
+            if(ModelStorageEnabled && Model != null)
             {
                 ProcessUpdateBoundArguments();
 
