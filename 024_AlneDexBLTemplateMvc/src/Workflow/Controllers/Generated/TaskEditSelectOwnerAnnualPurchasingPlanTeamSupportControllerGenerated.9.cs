@@ -442,7 +442,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             // Bound arguments are pushed into the Model only when the model is stored. Without
             // storage, the task id and hook type are kept in fields but never reach the Model
             // here.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessSelectBoundArguments();
                 UpdateCurrentContextUrl();
