@@ -322,7 +322,7 @@ this.Model.OwnerSearchParameters.Value = resStr7622;		}
 			// them from there, and only when model storage is enabled.
 			this._selectTaskId = taskId;
 			this._selectWorkflowHookType = workflowHookType;
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				this.ProcessSelectBoundArguments();
 				this.UpdateCurrentContextUrl();
