@@ -333,7 +333,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             _selectTaskId = taskId;
             _selectWorkflowHookType = workflowHookType;
 
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessSelectBoundArguments();
                 UpdateCurrentContextUrl();
