@@ -972,7 +972,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			
 			// Perspective and bound arguments are written to the model only when model storage is
 			// on; without it the arguments stay in the private fields alone.
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				// Setting the perspective before the bound arguments lets the later placeholder
 				// lookups switch on the create perspective.
@@ -1052,7 +1052,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			_updateConfigIdentifier = configIdentifier;
 			
 			
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				this.Model.CurrentPerspective_AddCategorizationItem = UModel::CategorizationEditAddCategorizationItemPerspectiveEnum.UpdateItem;
 				ProcessUpdateBoundArguments();
@@ -1125,7 +1125,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
         {
 			_viewItemId = itemId;
 			
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				this.Model.CurrentPerspective_AddCategorizationItem = UModel::CategorizationEditAddCategorizationItemPerspectiveEnum.ViewItem;
 				ProcessViewBoundArguments();
@@ -1389,7 +1389,7 @@ namespace AlneDex.CommonBusiness.Mvc.Categories.Controllers.Generated
 			_removeSelectedConfigIdentifier = configIdentifier;
 			
 			
-			if(ModelStorageEnabled)
+			if(ModelStorageEnabled && Model != null)
 			{
 				ProcessRemoveSelectedBoundArguments();
 				UpdateCurrentContextUrl();
