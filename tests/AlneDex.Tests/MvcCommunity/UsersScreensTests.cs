@@ -1061,7 +1061,7 @@ namespace AlneDex.Tests.MvcCommunity
             return Regex.Matches(list, "<li>(.*?)</li>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
         }
 
-        // Issue 128, G2: a file that is not a certificate is refused on the certificate association screen with its message.
+        // A file that is not a certificate is refused on the certificate association screen with its message.
         [Test]
         public void CertificateAssociateRefusesAFileThatIsNotACertificate()
         {
@@ -1096,7 +1096,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Model.SelectedUsers.ToNonNullableValueList(), Is.EqualTo(new[] { 5L }));
         }
 
-        // Issue 128, G5: a cloned blocking policy holds company entries of its own; changing one leaves the source's as it was.
+        // A cloned blocking policy holds company entries of its own; changing one leaves the source's as it was.
         [Test]
         public void AClonedBlockingPolicyKeepsItsOwnCompanyEntries()
         {
@@ -1111,7 +1111,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(policy.CompaniesIds.Value.Single().ParentNode, Is.SameAs(policy.CompaniesIds.Value));
         }
 
-        // Issue 128, G5: with the company-defaults flag unset, the user edit's time zone, language and culture are optional, as its
+        // With the company-defaults flag unset, the user edit's time zone, language and culture are optional, as its
         // validator has them; once the flag is false they are required.
         [Test]
         public void TheUserEditsSettingsAreOptionalWhileTheCompanyDefaultsFlagIsUnset()
@@ -1129,7 +1129,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(model.CurrentUser.Value.CultureCode.IsRequiredAttribute.Value, Is.True);
         }
 
-        // Issue 128, G4: validating the Portuguese registration's certificate with none chosen (no certificate data) answers
+        // Validating the Portuguese registration's certificate with none chosen (no certificate data) answers
         // "not recognized" (result 6), as the Spanish registration does.
         [Test]
         public void ThePortugueseRegistrationAnswersAMissingCertificateAsNotRecognized()
@@ -1143,7 +1143,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("<ValidateCertificateResponse result=\"6\"", answer);
         }
 
-        // Issue 128, G4: the user bulk action's advanced search writes its search form back with the results, as its quick search does.
+        // The user bulk action's advanced search writes its search form back with the results, as its quick search does.
         [Test]
         public void UserBulkActionAdvancedSearchWritesItsFormBack()
         {
@@ -1155,7 +1155,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm\"", advanced);
         }
 
-        // Issue 128, G3: the login's certificate button calls its action with the user name alone; the typed password does not go
+        // The login's certificate button calls its action with the user name alone; the typed password does not go
         // into the action's URL.
         [Test]
         public void LoginCertificateButtonSendsNoPassword()

@@ -140,7 +140,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("This pageId already has a video tutorial", body);
         }
 
-        // Issue 128, G5: two tutorials whose page and portal ids run together alike (page 1 on portal 23, page 12 on portal 3, one
+        // Two tutorials whose page and portal ids run together alike (page 1 on portal 23, page 12 on portal 3, one
         // language) are activated together, neither taken for a repeat of the other.
         [Test]
         public void TheBulkActivationTakesPageOneOnPortal23AndPage12OnPortal3ForTwoTutorials()
