@@ -226,6 +226,8 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
             RefreshMatchingResultsGrid(0);
             // Advanced search clears the quick-search title, mirroring the quick-search action.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
 
             return new EmptyResult();
         }
