@@ -450,6 +450,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			// The quick-search title is cleared so it does not remain visible after switching to
 			// an advanced search.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 
 			// Return action result
 			return new EmptyResult();
