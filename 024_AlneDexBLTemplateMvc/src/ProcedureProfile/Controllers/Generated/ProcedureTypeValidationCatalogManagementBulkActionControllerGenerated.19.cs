@@ -90,6 +90,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             this.RefreshMatchingResultsGrid(0);
             // The quick-search title is cleared so that only the advanced title shows.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
+            this.UpdateSearchWidget();
+            this.WriteFieldsPartial();
             return new global::System.Web.Mvc.EmptyResult();
         }
 
