@@ -70,6 +70,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
           // Here the quick-search title is cleared instead, so the title matches the search mode
           // that produced the grid.
           _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+          UpdateSearchWidget();
+          WriteFieldsPartial();
           return new EmptyResult();
       }
       
