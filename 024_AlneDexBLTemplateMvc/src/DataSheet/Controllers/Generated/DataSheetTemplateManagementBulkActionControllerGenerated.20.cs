@@ -383,6 +383,8 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated {
 
             // The quick search title is cleared so only the advanced search title shows.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            this.UpdateSearchWidget();
+            this.WriteFieldsPartial();
 
             return new EmptyResult();
         }
