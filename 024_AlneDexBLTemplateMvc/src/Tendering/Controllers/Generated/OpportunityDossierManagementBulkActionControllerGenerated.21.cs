@@ -468,6 +468,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
       //this is done on the generated because a user overriesd method (i.e. the inheritor) will call it. This should be changed once a better pattern is identified.
       _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+      UpdateSearchWidget();
+      WriteFieldsPartial();
 
       return new EmptyResult();
     }
