@@ -293,6 +293,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 			// An advanced search clears the quick-search title.
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			this.UpdateSearchWidget();
+			this.WriteFieldsPartial();
 			
 			return new EmptyResult();
 		}
