@@ -303,6 +303,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this.RefreshMatchingResultsGrid(0);
             // The quick-search title is cleared so it does not remain beside the advanced results.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            this.UpdateSearchWidget();
+            this.WriteFieldsPartial();
             
             return new EmptyResult();
         }
