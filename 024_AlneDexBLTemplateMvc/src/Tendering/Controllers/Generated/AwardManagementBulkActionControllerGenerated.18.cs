@@ -361,6 +361,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			
 			// Clears the quick-search title so that only advanced-search results are described.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+			UpdateSearchWidget();
+			WriteFieldsPartial();
 			
 			return new EmptyResult();
 		}
