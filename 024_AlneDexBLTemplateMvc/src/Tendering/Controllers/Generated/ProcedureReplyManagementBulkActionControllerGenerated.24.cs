@@ -206,6 +206,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The quick title is cleared so only the advanced search title shows.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text =
                 new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
 
