@@ -192,6 +192,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             // Hides unwanted titles
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
 			
             return new EmptyResult();
         }
