@@ -368,9 +368,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             InitializeFieldsPartial();
             RefreshMatchingResultsGrid(0);
-            // Clears the quick-search title so only the advanced one is shown; unlike the quick
-            // search, the search widget is not rewritten here.
+            // Clears the quick-search title so only the advanced one is shown.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            UpdateSearchWidget();
+            WriteFieldsPartial();
 
             return new EmptyResult();
         }
