@@ -196,6 +196,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             // Advanced search clears the quick search title, mirroring the quick search path,
             // which clears the advanced one.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper();
+            this.UpdateSearchWidget();
+            this.WriteFieldsPartial();
             return new System.Web.Mvc.EmptyResult();
         }
         
