@@ -72,8 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
                 // The query string is already opened by the Perspective pair, and mlcHlInit is
                 // never set to true, so every optional pair below is joined with '&'.
                 mlcHlBuilder.Append(mlcHlInit ? '?' : '&');
-                // The wrapper is formatted as it stands, so the text after '=' is whatever its
-                // ToString produces.
+                // The wrapper's ToString is URL-encoded before it is written after '='.
                 mlcHlBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 mlcHlInit = false;
             }

@@ -1799,7 +1799,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Create()
         {
-            // The perspective is set before the null check, and only while model storage is on. It
+            // The perspective is set only while model storage is on and a model is stored. It
             // decides the title and the save text.
             if (ModelStorageEnabled && Model != null)
             {

@@ -79,8 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             // have a value before it is read.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 res.Append(isFirstParam ? '?' : '&');
-                // The wrapper is passed to AppendFormat, so the text in the link is whatever that
-                // wrapper's ToString gives.
+                // The wrapper's ToString is URL-encoded before it is written to the link.
                 res.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParam = false;
             }

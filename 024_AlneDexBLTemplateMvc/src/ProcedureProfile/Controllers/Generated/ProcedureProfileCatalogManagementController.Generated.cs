@@ -69,8 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			// empty container.
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 					sb.Append(startedParams ? '?' : '&');
-					// The wrapper itself is formatted, so the text written is whatever its string
-					// conversion yields.
+					// The wrapper's string conversion is URL-encoded before it is written.
 					sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 					startedParams = false;
 				}

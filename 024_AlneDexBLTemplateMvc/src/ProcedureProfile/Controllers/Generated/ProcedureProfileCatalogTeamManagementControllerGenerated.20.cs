@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             bool isFirst = false;
             // A parameter is written only when the search criteria and that field both hold a
             // value. Unset filters are left out of the query rather than written empty. Each value
-            // goes through AppendFormat, so its string form is what lands in the link.
+            // goes through AppendFormat; text values are URL-encoded first.
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CatalogName.HasValue) {
                 sb.Append(isFirst ? '?' : '&');
                 sb.AppendFormat("CatalogName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CatalogName)));

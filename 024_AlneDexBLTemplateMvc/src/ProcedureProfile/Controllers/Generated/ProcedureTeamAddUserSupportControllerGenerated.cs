@@ -1594,7 +1594,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         [HttpPost()]
         public ActionResult Add(string grdUsersSearchMatchingResultsSelection) {
             if (this.ModelStorageEnabled && this.Model != null) {
-                // The selection is stored before the null-model check and only when model storage
+                // The selection is stored only when a model is stored and model storage
                 // is on. Otherwise the selected codes are not recorded before AddInternal runs.
                 this.ProcessAddSelectionArguments(grdUsersSearchMatchingResultsSelection);
                 this.UpdateCurrentContextUrl();

@@ -476,7 +476,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		public ActionResult Update()
 		{
 			// Switches the screen to the edit perspective. This happens only when model storage is
-			// on, and before the null check that follows.
+			// on and a model is stored.
 			if(this.ModelStorageEnabled && this.Model != null)
 			{
 				Model.CurrentPerspective_EditBuyerDossierForProcedureEdit = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditEditBuyerDossierForProcedureEditPerspectiveEnum.UpdateDossier;

@@ -339,9 +339,8 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
                 UpdateCurrentContextUrl();
             }
 
-            // A missing model closes the modal instead of rendering. This check comes after the
-            // arguments are bound, so a storage-backed model gets the task id and hook type before
-            // it is tested.
+            // A missing model closes the modal instead of rendering; the arguments above are bound
+            // only when a model is stored.
             if (Model == null) return CloseModal();
             ActionResult result = new System.Web.Mvc.EmptyResult();
             if (HasCreditsToPerformAction("TaskEditSelectOwnerProcedureTeamSupport.Select"))
