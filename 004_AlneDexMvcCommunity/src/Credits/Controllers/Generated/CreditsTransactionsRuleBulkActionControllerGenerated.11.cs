@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreditTransactionRuleEvent.HasValue)
             {
                 sb.Append(hasQueryStringParams ? '?' : '&');
-                sb.AppendFormat("CreditTransactionRuleEvent={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
+                sb.AppendFormat("CreditTransactionRuleEvent={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
                 hasQueryStringParams = false;
             }
 

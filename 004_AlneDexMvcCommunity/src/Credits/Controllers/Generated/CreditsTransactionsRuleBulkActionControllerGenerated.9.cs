@@ -90,7 +90,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.CreditTransactionRuleEvent.HasValue){
                     builder.Append(isFirstCriteria ? '?' : '&');
-                    builder.AppendFormat("CreditTransactionRuleEvent={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
+                    builder.AppendFormat("CreditTransactionRuleEvent={0}", Uri.EscapeDataString(Convert.ToString(Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
                     isFirstCriteria = false;
                 }
                 };{ if( Model.SearchCriteria.HasValue  &&  Model.SearchCriteria.Value.CreditsType.HasValue){

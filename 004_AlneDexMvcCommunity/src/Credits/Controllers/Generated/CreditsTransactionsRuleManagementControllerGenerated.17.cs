@@ -109,7 +109,7 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated {
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CreditTransactionRuleEvent.HasValue )
 			{
 				currentHyperLink.Append(isFirstParameter?'?':'&');
-				currentHyperLink.AppendFormat("CreditTransactionRuleEvent={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
+				currentHyperLink.AppendFormat("CreditTransactionRuleEvent={0}", Uri.EscapeDataString(Convert.ToString(this.Model.SearchCriteria.Value.CreditTransactionRuleEvent)));
 				isFirstParameter = false;
 			}
 			
