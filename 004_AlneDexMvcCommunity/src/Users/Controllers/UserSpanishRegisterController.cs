@@ -153,7 +153,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 }
             }
             var val = 0;
-            var errorMessage = translatorValues["ValidationError"];
+            var errorMessage = SelectCertificateHelper.GetBaseCertificateTranslatorValues()["ValidationError"];
             if (cert != null && cert.IsRecognized)
             {
                 if (cert.RegisterUser)
