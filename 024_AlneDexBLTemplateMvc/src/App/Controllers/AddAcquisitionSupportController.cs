@@ -411,8 +411,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 
         /// <summary>
         /// Clears every location field first. The previous location's country, city or province
-        /// names therefore never survive into a new choice or a clear. The location tag is always
-        /// re-rendered, even when the code is null or empty.
+        /// names therefore never survive into a new choice or a clear. The location tag is
+        /// re-rendered when refreshOtherFields is true, even when the code is null or empty.
         /// </summary>
         private void UpdateLocationFields(string selectedLocationCode, bool refreshOtherFields = true)
         {
@@ -438,13 +438,16 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 UpdateLocationFieldsStrings(locationModel);
             }
 
-            // Initialize Tag Location Element
-            InitializeLocationTagElement();
-
-            // Render
-            using (HtmlTextWriter vHtmlTextWriter = CreateHtmlTextWriter())
+            if (refreshOtherFields)
             {
-                _tagLocationTag.Render(vHtmlTextWriter);
+                // Initialize Tag Location Element
+                InitializeLocationTagElement();
+
+                // Render
+                using (HtmlTextWriter vHtmlTextWriter = CreateHtmlTextWriter())
+                {
+                    _tagLocationTag.Render(vHtmlTextWriter);
+                }
             }
         }
 
@@ -502,9 +505,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
         /// <returns></returns>
         protected override ActionResult DeleteLocationTagInternal()
         {
-            // UpdateLocationFields already builds and renders the tag, so the tag markup is
-            // written a second time here.
-            UpdateLocationFields(null);
+            // UpdateLocationFields is told not to render, so the tag markup is written once here.
+            UpdateLocationFields(null, false);
             InitializeLocationTagElement();
 
             using (var htmlWriter = CreateHtmlTextWriter())
@@ -805,7 +807,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
 
             // This is reached only when the model is invalid. At that point responseMessage is
             // still null.
-            AddMessageToPanel(MessageType.Error, GetGlobalSentenceValue(responseMessage.ErrorCode, @"Validations"));
+            if (responseMessage != null)
+                AddMessageToPanel(MessageType.Error, GetGlobalSentenceValue(responseMessage.ErrorCode, @"Validations"));
             return new EmptyResult();
         }
 
