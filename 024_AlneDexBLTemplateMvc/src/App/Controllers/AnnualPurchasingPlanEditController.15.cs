@@ -250,9 +250,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                         _cmPlannedAcquisitionsExcelContextMenu.Links.Add(lnkExportCSVAcquisitions);
 
                         MVCViewLink lnkExportHeaderAcquisitions = new MVCViewLink();
-                        // This Id is the same as the CSV export link's Id, so both links carry the
-                        // same element id.
-                        lnkExportHeaderAcquisitions.Id = "exportCSVAcquistionsLink";
+                        // This Id differs from the CSV export link's Id, so each link carries its
+                        // own element id.
+                        lnkExportHeaderAcquisitions.Id = "exportHeaderAcquistionsLink";
                         lnkExportHeaderAcquisitions.Text = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.AnnualPurchasingPlanMessages.ExportHeaderAcquisitionsOption;
                         lnkExportHeaderAcquisitions.OnClick.Add(new MVCViewElementCallActionTrigger
                         {
