@@ -116,21 +116,21 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers {
                                         hasErrors = true;
                                         Model.AddValidationMessages(node.ValidationMessages);
                                     }
-                                    else {
-                                        // A null UsingTeams value counts as false, so the workflow
-                                        // path requires both a workflow hook on the Close action
-                                        // and an explicit true.
-                                        var usingTeams = Model.UsingTeams.Value != null && Model.UsingTeams.Value.Value ? true : false;
-                                        if (profileActionModel.Value.WorkflowHook.HasValue && usingTeams) {
-                                            return ChangeAppDocState(form);
-                                        }
-                                        else {
-                                            return FinishAPP();
-                                        }
-                                    }
                                 }
 
                                 Model.IsValid = !hasErrors;
+                                if (!hasErrors) {
+                                    // A null UsingTeams value counts as false, so the workflow
+                                    // path requires both a workflow hook on the Close action
+                                    // and an explicit true.
+                                    var usingTeams = Model.UsingTeams.Value != null && Model.UsingTeams.Value.Value ? true : false;
+                                    if (profileActionModel.Value.WorkflowHook.HasValue && usingTeams) {
+                                        return ChangeAppDocState(form);
+                                    }
+                                    else {
+                                        return FinishAPP();
+                                    }
+                                }
                             }
                         }
                     }
