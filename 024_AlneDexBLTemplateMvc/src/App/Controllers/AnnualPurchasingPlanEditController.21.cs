@@ -268,13 +268,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                 }
                 catch (Exception exception)
                 {
-                    // Exceptions from any dispatched action are logged and swallowed. The client
-                    // receives an empty result with no panel message from this method.
+                    // Exceptions from any dispatched action are logged and then passed on, so the
+                    // client does not receive an empty result for a failed action.
                     LogHelper.Instance.Error(exception);
+                    throw;
                 }
             }
 
-            // Also reached after an exception or an unhandled action type.
+            // Also reached for an unhandled action type.
             return new EmptyResult();
         }   
     }
