@@ -83,11 +83,11 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
                     }
                 }
 
-                // Related notices are merged or replaced the same way as the acquisition rows,
-                // keeping both lists aligned.
+                // Notices are fetched above for every loaded acquisition row, so the list is
+                // rebuilt from them each time, keeping both lists aligned.
                 if (acquisitionsMaintainPreviousValues)
                     Model.ListRelatedNotices.Value =
-                        AlneDex.Mvc.Community.App.Models.AppModelsAdapter.Transform(Model.ListRelatedNotices.Value, ListRelatedNotices);
+                        AlneDex.Mvc.Community.App.Models.AppModelsAdapter.Transform(null, ListRelatedNotices);
                 else
                     Model.ListRelatedNotices.Value =
                         AlneDex.Mvc.Community.App.Models.AppModelsAdapter.Transform(null, ListRelatedNotices);
