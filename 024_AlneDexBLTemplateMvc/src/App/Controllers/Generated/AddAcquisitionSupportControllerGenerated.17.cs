@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
             MVCViewSpan returnSpan = new MVCViewSpan();
 
             returnSpan.Controller = this;
-            returnSpan.Id = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+            returnSpan.Id = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
             // The value node is a lambda, so it reads item.Value.Name each time it is evaluated
             // rather than once at build time. It does not repeat the HasValue guard used for Text
             // below.
@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated {
                 MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
                 // The identifier name is built the same way as the span Id, so the model node and
                 // the rendered element share one name.
-                nodeIdentifier.Name = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+                nodeIdentifier.Name = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
                 item.Value.Name.NodeId = nodeIdentifier;
             }
             return returnSpan;
