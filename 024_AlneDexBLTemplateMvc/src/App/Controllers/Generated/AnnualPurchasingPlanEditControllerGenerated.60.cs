@@ -241,9 +241,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 // appendAmpersand is false here, so the separator is always '&'. The result is
                 // "...?Perspective=X&ProfileName=Y", joined after the perspective pair.
                 url.Append(appendAmpersand ? '?' : '&');
-                // The ProfileName value is appended as it stands, with no URL encoding. Characters
-                // such as '&' or '=' in the name would change how the query string is read.
-                url.AppendFormat("ProfileName={0}", this.Model.ProfileName);
+                // The ProfileName value is URL encoded, so characters such as '&' or '=' in the
+                // name do not change how the query string is read.
+                url.AppendFormat("ProfileName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.ProfileName)));
                 appendAmpersand = false;
             }
             return url.ToString();
