@@ -117,10 +117,10 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             // created.
             spnGridAcqFutureBudgetSpan1.ValueNode = () => item.Value.FutureBudgetRequired;
             
-            // This is visible only when the node is not null and does not equal the empty string.
+            // This is visible only when the node is not null and has a value.
             // Span2 uses the opposite test, so for a given row one of the two spans shows a value
             // and the other shows the dash.
-            spnGridAcqFutureBudgetSpan1.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.FutureBudgetRequired != null && !object.Equals(item.Value.FutureBudgetRequired, String.Empty));
+            spnGridAcqFutureBudgetSpan1.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.FutureBudgetRequired != null && item.Value.FutureBudgetRequired.HasValue);
             spnGridAcqFutureBudgetSpan1.ParentElement = gridAcqFutureBudgetColumnColumn;
             MVCViewSpan returnValue = spnGridAcqFutureBudgetSpan1;
             // Only a row with a FutureBudgetRequired value gets Yes or No. Text is null when the
