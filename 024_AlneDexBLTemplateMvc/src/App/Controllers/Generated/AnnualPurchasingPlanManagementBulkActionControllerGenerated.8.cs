@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         {
 			MVCViewSpan returnElement = new MVCViewSpan(null) {
 				Controller = this,
-                Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1),
+                Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1),
                 ValueNode = () => { return (item.Value as KeyValuePairModel).Value; },
 				ParentElement = parent
 			}; 
@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 				// The identifier is attached to the value node itself, so the value can later be
 				// matched back to this span's name.
 				MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier((item.Value as KeyValuePairModel).Value);
-				nodeIdentifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+				nodeIdentifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
 				(item.Value as KeyValuePairModel).Value.NodeId = nodeIdentifier;
 			}
 			return returnElement;
