@@ -236,19 +236,19 @@ public ActionResult ResultListOrderBy(string columnId, string sort, AnnualPurcha
 				
 				int defaultEndIndex = (Model.EndIndex.HasValue) ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 				
-				// Tests MatchingResult, not CustomQueryResult, so custom-grid paging decides on
-				// and refreshes the standard result set.
-				if (Model.MatchingResult.Value == null ||
-					(lastMatchingIndex > Model.MatchingResult.Value.ChildNodesCount &&
+				// Tests CustomQueryResult, so custom-grid paging decides on and refreshes the
+				// custom result set.
+				if (Model.CustomQueryResult.Value == null ||
+					(lastMatchingIndex > Model.CustomQueryResult.Value.ChildNodesCount &&
 					lastMatchingIndex > defaultEndIndex))
 				{
 					// The same one-higher index shift as ResultListGoToPageInternal; a null
 					// StartIdx throws here.
 					Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 					Model.EndIndex.Value = (int)lastMatchingIndex + 1;
-					PerformSearch(ModelStorageEnabled);
+					PerformCustomSearch();
 				}
-				RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+				RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 					return new EmptyResult();
 }
 
