@@ -201,7 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             var element = new MVCViewSpan
             {
                 Controller = this,
-                Id = $"lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", 
+                Id = $"lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{rowIdxAutoComplete1}", 
                 ValueNode = () => item.Value.Value,
                 ParentElement = parent,
             };
@@ -228,7 +228,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             if(item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled)
             {
                 var nodeId = new MVCViewElementNodeIdentifier(item.Value.Value);
-                nodeId.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+                nodeId.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
                 item.Value.Value.NodeId = nodeId;
             }
             return element;
