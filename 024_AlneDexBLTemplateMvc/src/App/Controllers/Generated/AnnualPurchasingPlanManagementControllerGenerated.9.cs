@@ -66,6 +66,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 };
                 					                
 					this.Model.SearchCriteria.Value.BudgetGlobalValueTo.NodeId = viewModelBudgetGlobalValueToNodeId;
+                viewModelBudgetGlobalValueToNodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Maximum total budget");
 					
 				#region Label
 				// The label text is the identifier's Label wrapper as it stands at this point.
