@@ -253,10 +253,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 }),
                 IsVisible = new DelegateValueWrapper<bool?>(delegate
                 {
-                    // Visibility compares the node object itself with the empty string, not its
-                    // value. Because a node is never equal to "", the span stays visible whenever
-                    // the node exists, even if its flag has no value.
-                    return item.Value.TenderAssociatedToSMEs != null && !Object.Equals(item.Value.TenderAssociatedToSMEs, "");
+                    // Visibility requires the node to exist and its flag to hold a value, so a
+                    // row whose flag has no value does not show an empty cell.
+                    return item.Value.TenderAssociatedToSMEs != null && item.Value.TenderAssociatedToSMEs.HasValue;
                 }),
                 ParentElement = gridAcqTenderAssociatedToSMEsColumnColumn
             };
