@@ -88,6 +88,8 @@ namespace AlneDex.BLTemplate.Mvc.Eauctions.Controllers.Generated
                 // Storing the new model key on the parent lets the next request reach the branch
                 // above instead of creating a second questionnaire model.
                 ParentModel.IncQuestionnaireModelKey.Value = includeElement.IncludedController.Model.ModelKey.Value;
+
+                this.InitIncludeModel(includeElement);
             }
 
             // The enabled state is copied from the parent on every load, so disabling the request
