@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Eauctions.Models
                     // selection is made.
                     node.ParticipantsList.Value.StepName = new TranslatorValueWrapper { ScreenCode = "BusinessLine.Eauctions.EAuctionRequestEdit.stpParticipants", ScopeCode = SentenceTypeDataContract.Step, DefaultValue = new StringValueWrapper("EAuction Participants") }.Value;
 
-                    ValidationHelper.AddValidationErrorMessage(node.ParticipantsList.Value, ValidationMessagesTypeEnum.CommonError, "node.CurrentEAuctionRequest.Value.ParticipantsList", BusinessLineSentences.EauctionsMessages.EAuctionChooseParticipants.Value);
+                    ValidationHelper.AddValidationErrorMessage(node.ParticipantsList.Value, ValidationMessagesTypeEnum.CommonError, "node.ParticipantsList", BusinessLineSentences.EauctionsMessages.EAuctionChooseParticipants.Value);
                 }
 
                 // A back-end service call is made each time this validation runs with a current
