@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -20,10 +21,12 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
             var intPart = string.Empty;
             var decimalPart = string.Empty;
             var numberFormatInfo = CultureHelper.DecimalPlacesConfig;
-            // The value is formatted with the current culture but split on the configured currency
-            // separators, so both must use the same symbols; otherwise the whole text parses as
-            // one part and the decimals are lost.
-            var numberArray = value.ToString().Replace(numberFormatInfo.CurrencyGroupSeparator, "")
+            // The value is formatted with the invariant culture and its decimal mark is mapped to the
+            // configured currency decimal separator, so the split below matches whatever the
+            // current thread culture is.
+            var numberArray = value.ToString(CultureInfo.InvariantCulture)
+                .Replace(CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator, numberFormatInfo.CurrencyDecimalSeparator)
+                .Replace(numberFormatInfo.CurrencyGroupSeparator, "")
                 .Split(new[] { numberFormatInfo.CurrencyDecimalSeparator }, StringSplitOptions.None);
             long convertedValueInt = 0;
             long convertedValueDecimal = 0;
