@@ -45,8 +45,10 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
             using (var reader = XmlReader.Create(timelineXmlFilePath))
             using (var writer = XmlWriter.Create(ctrl.HttpContext.Response.OutputStream, writerSet))
             {
-                while (reader.Read())
+                var advanced = false;
+                while (advanced ? !reader.EOF : reader.Read())
                 {
+                    advanced = false;
                     if (reader.IsStartElement("TimeEvents"))
                     {
                         // Only the start tag is copied here. The generated events are written
@@ -91,10 +93,12 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                                 // never sees the Months end tag, and it must not be copied
                                 // separately.
                                 GetMonthsXml(currentUserContext, reader, writer);
+                                advanced = true;
                             }
                             else if (reader.IsStartElement("WeekDays"))
                             {
                                 GetWeekDaysXml(currentUserContext, reader, writer);
+                                advanced = true;
                             }
                             else
                             {
