@@ -169,7 +169,8 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers
         public ActionResult GetCategories(string inputText)
         {
             // The autocomplete shows at most 10 matches from the CALVALIO tree for the typed text.
-            this.Model.FoundCategories.Value = CategoryTreeViewSearch(inputText, "CALVALIO", 10).Value;
+            var found = CategoryTreeViewSearch(inputText, "CALVALIO", 10);
+            this.Model.FoundCategories.Value = found != null ? found.Value : new NodeBase<CategoryRefDataModelValueNode>();
             if (this._lkpCalvalioCategory == null)
             {
                 this.InitializeCalvalioCategoryElement();
