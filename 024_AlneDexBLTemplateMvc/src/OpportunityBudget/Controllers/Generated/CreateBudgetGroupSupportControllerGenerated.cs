@@ -1099,7 +1099,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             MVCViewSpan _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode = new MVCViewSpan();
             _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode.Controller = this;
 
-            _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode.Id = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemCode3", rowIdxAutoComplete6);
+            _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode.Id = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemCode3_{0}", rowIdxAutoComplete6);
 
 
             _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode.ValueNode = () => item.Value.Code;
@@ -1125,7 +1125,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
             {
                 var _lkpCalvalioCategoryAcplAutoComplete6SpnItemCodeNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Code);
-                _lkpCalvalioCategoryAcplAutoComplete6SpnItemCodeNodeIdentifier.Name = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemCode3", rowIdxAutoComplete6);
+                _lkpCalvalioCategoryAcplAutoComplete6SpnItemCodeNodeIdentifier.Name = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemCode3_{0}", rowIdxAutoComplete6);
                 item.Value.Code.NodeId = _lkpCalvalioCategoryAcplAutoComplete6SpnItemCodeNodeIdentifier;
             }
             return _lkpCalvalioCategoryAcplAutoComplete6SpnItemCode;
@@ -1167,7 +1167,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             MVCViewSpan _lkpCalvalioCategoryAcplAutoComplete6SpnItemName = new MVCViewSpan();
             _lkpCalvalioCategoryAcplAutoComplete6SpnItemName.Controller = this;
 
-            _lkpCalvalioCategoryAcplAutoComplete6SpnItemName.Id = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemName3", rowIdxAutoComplete6);
+            _lkpCalvalioCategoryAcplAutoComplete6SpnItemName.Id = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemName3_{0}", rowIdxAutoComplete6);
 
 
             _lkpCalvalioCategoryAcplAutoComplete6SpnItemName.ValueNode = () => item.Value.Description;
@@ -1193,7 +1193,7 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
             if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
             {
                 var _lkpCalvalioCategoryAcplAutoComplete6SpnItemNameNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Description);
-                _lkpCalvalioCategoryAcplAutoComplete6SpnItemNameNodeIdentifier.Name = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemName3", rowIdxAutoComplete6);
+                _lkpCalvalioCategoryAcplAutoComplete6SpnItemNameNodeIdentifier.Name = string.Format("lkpCalvalioCategory_acplAutoComplete6_spnItemName3_{0}", rowIdxAutoComplete6);
                 item.Value.Description.NodeId = _lkpCalvalioCategoryAcplAutoComplete6SpnItemNameNodeIdentifier;
             }
             return _lkpCalvalioCategoryAcplAutoComplete6SpnItemName;
