@@ -270,18 +270,18 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 			var resultSetEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			int currentPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-			// Uses the same test as ResultListGoToPageInternal, and acts on MatchingResult and
-			// RefreshMatchingResultsGrid rather than the custom query result.
-			if (Model.MatchingResult.Value == null || ((resultSetEndIdx > Model.MatchingResult.Value.ChildNodesCount) && (resultSetEndIdx > currentPageSize)))
+			// Uses the same test as ResultListGoToPageInternal, applied to the custom query result
+			// and RefreshCustomSearchGrid.
+			if (Model.CustomQueryResult.Value == null || ((resultSetEndIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (resultSetEndIdx > currentPageSize)))
 			{
 				// Get the next ResultSet
 				Model.StartIndex.Value = (int)(Model.SearchCriteria.Value.StartIdx.Value + 1);
 				Model.EndIndex.Value = (int)resultSetEndIdx + 1;
 
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 
 			return new EmptyResult();
 		}	
