@@ -259,8 +259,8 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 			var pageSizeTmp = base.Model.EndIndex.HasValue ? base.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 			//check if we should execute the call
-			if (base.Model.MatchingResult.Value == null
-				|| (idxTmp > base.Model.MatchingResult.Value.ChildNodesCount && idxTmp > pageSizeTmp))
+			if (base.Model.CustomQueryResult.Value == null
+				|| (idxTmp > base.Model.CustomQueryResult.Value.ChildNodesCount && idxTmp > pageSizeTmp))
 			{
 				//First we set the search start and end idx parameters
 				base.Model.StartIndex.Value = (int)base.Model.SearchCriteria.Value.StartIdx.Value + 1;
@@ -269,12 +269,12 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 				base.Model.EndIndex.Value = (int)idxTmp + 1;
 
 				//Then we call perform search and refresh the control
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
 
-			// This refreshes the matching-results grid, and PageNumber must hold a value or the
+			// This refreshes the custom search grid, and PageNumber must hold a value or the
 			// read throws.
-			RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
 
 			//Return the generated json result and update grid content
 			return new EmptyResult();
