@@ -295,7 +295,7 @@ public abstract partial class ProcedureProfileCatalogManagementControllerGenerat
 				var desiredRecord = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 				//if endIndex has a greater value than endIdx something's gotta give
-				if(Model.MatchingResult.Value == null || (maxAvailableRecord > Model.MatchingResult.Value.ChildNodesCount && maxAvailableRecord > desiredRecord))
+				if(Model.CustomQueryResult.Value == null || (maxAvailableRecord > Model.CustomQueryResult.Value.ChildNodesCount && maxAvailableRecord > desiredRecord))
 				{
 					// Same widening as the result list: zero-based criteria bounds plus one give
 					// the one-based StartIndex and EndIndex; the cast to int assumes the long
@@ -303,11 +303,11 @@ public abstract partial class ProcedureProfileCatalogManagementControllerGenerat
 					Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value+1;
 					Model.EndIndex.Value = (int)maxAvailableRecord+1;
 
-					this.PerformSearch(this.ModelStorageEnabled);
+					this.PerformCustomSearch();
 				}
-				// The custom query grid action still redraws the matching results grid with the
+				// The custom query grid action redraws the custom search grid with the
 				// current page number, which must be set.
-				RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+				RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 					return new EmptyResult();
 			}
 
