@@ -142,17 +142,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
             // since the span's resource key sits under that screen code.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The span is built with a resource key "CommonLibrary.Common.BaseState." plus the
-            // state, so the cell shows the translated label rather than the raw value. This reads
-            // item.Value.State before any HasValue check, so it runs even when the row has no
-            // value; the Text guard further down does not protect this line.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan anonVarMVCViewSpan10 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State);
+            // state, so the cell shows the translated label rather than the raw value. A row with
+            // no value gets a plain span with no resource key.
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan anonVarMVCViewSpan10 = item.HasValue ? new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State) : new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             anonVarMVCViewSpan10.Controller = this;
             // Same row-index pattern, so the state id is unique per row.
             anonVarMVCViewSpan10.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}",rowIdxResultList);
             anonVarMVCViewSpan10.ValueNode = () => item.Value.State;
             anonVarMVCViewSpan10.ParentElement = stateColColumn;
             // Text uses the same HasValue guard as the other cells. The resource key built above
-            // does not get this guard.
+            // checks only the row.
             anonVarMVCViewSpan10.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
             if(anonVarMVCViewSpan10.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                 List<object> lst = new List<object>();
