@@ -117,9 +117,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.BaseState");
 			MVCViewSpan _temp_Element;
 
-			// The span key is the BaseState prefix followed by the state's text, so each state
-			// value selects its own entry under that prefix.
-			MVCViewSpan element59 = new MVCViewSpan(@"CommonLibrary.Common.BaseState."+item.Value.State);
+			// When the row has a value, the span key is the BaseState prefix followed by the
+			// state's text, so each state value selects its own entry under that prefix.
+			MVCViewSpan element59 = new MVCViewSpan(item.HasValue ? @"CommonLibrary.Common.BaseState."+item.Value.State : null);
 			element59.Controller = this;
 			element59.Id = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList);
 			element59.ValueNode = ()=>item.Value.State;
