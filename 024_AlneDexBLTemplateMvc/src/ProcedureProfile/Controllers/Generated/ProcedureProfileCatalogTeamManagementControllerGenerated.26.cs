@@ -200,16 +200,16 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 
             int numItemsPage = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // This checks MatchingResult rather than CustomQueryResult, so paging the custom grid
-            // decides whether to search again from the standard result set.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > numItemsPage))
+            // This checks CustomQueryResult, so paging the custom grid decides whether to search
+            // again from the custom result set.
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > numItemsPage))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
