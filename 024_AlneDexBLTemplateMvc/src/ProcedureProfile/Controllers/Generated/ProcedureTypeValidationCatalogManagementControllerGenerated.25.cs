@@ -221,17 +221,17 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
                 : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
             // Same refetch rule as the results list, and it reads the advanced search criteria and
-            // MatchingResult rather than the custom query result.
-            if (Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > newEndIndex))
+            // the custom query result.
+            if (Model.CustomQueryResult.Value == null || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > newEndIndex))
             {
                 // StartIdx and endIdx are long and are cast to int, so values past int.MaxValue
                 // would overflow.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdx.Value + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 	        return new EmptyResult();
         }
 
