@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             }
             else if (defaultTeam != null)
             {
-                if (defaultTeam.Id == Model.CurrentTeam.Value.Id.Value.Value)
+                if (defaultTeam.Id == Model.CurrentTeam.Value.Id.Value)
                 {
                     defaultTeam = null;
                 }
@@ -133,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 
             foreach (var group in Model.CurrentTeam.Value.UsersGroupsIds.Value)
             {
-                if(!Model.UsersGroups.Value.Exists(t=>t.Value.Id.Value.Value == group.Value.Value))
+                if(!Model.UsersGroups.Value.Exists(t=>t.Value.Id.Value == group.Value.Value))
                 {
                     toRemoveIds.Add(group);
                 }
