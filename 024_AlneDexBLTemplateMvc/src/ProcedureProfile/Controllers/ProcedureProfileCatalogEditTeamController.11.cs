@@ -70,10 +70,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers {
                 if (req.Id > 0) {
                     var teamNameResponse = marketplaceProcedureTeamsServiceClient.ProcedureTeamGetById(req);
 
-                    // True when the service finds no team for this id or its stored version number
-                    // differs from the one held in the model, so true means the team was changed
+                    // True when the service finds the team for this id and its stored version number
+                    // matches the one held in the model, so false means the team was changed
                     // or removed since this model was loaded.
-                    return teamNameResponse.QueryResult == null || (teamNameResponse.QueryResult.VersionNumber != base.Model.CurrentTeam.Value.VersionNumber.Value.Value);
+                    return teamNameResponse.QueryResult != null && (teamNameResponse.QueryResult.VersionNumber == base.Model.CurrentTeam.Value.VersionNumber.Value.Value);
                 }
             }
 
