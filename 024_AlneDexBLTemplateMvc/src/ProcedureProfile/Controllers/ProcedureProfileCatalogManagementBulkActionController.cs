@@ -106,6 +106,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             {
                 foreach (Int64ValueNode id in Model.ProcedureProfileCatalogsSelected.Value)
                 {
+                    if (Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value) == null)
+                    {
+                        continue;
+                    }
                     // One client and one call are made per catalog. If a call throws partway, the
                     // earlier catalogs stay changed and are already gone from MatchingResult, and
                     // no success message is added.
