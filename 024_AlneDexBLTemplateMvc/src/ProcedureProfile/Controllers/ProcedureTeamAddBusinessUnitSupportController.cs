@@ -232,6 +232,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             UpdateCurrentContextUrl();
             InitializeBUsSearchMatchingResultsElement();
             SetGridState();
+            if (_grdBUsSearchMatchingResults.ActivePaginator != null)
+            {
+                _grdBUsSearchMatchingResults.ActivePaginator.CurrentPage = pageNumber;
+                _grdBUsSearchMatchingResults.ActivePaginator.PageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+            }
             using (HtmlTextWriter writer = CreateHtmlTextWriter())
             {
                 _grdBUsSearchMatchingResults.Render(writer);
