@@ -165,15 +165,15 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 
 			// Past the loaded rows, fetch the next batch and append it. The batch starts one past
 			// the previous end index, and a first batch with no stored end is treated as ending at
-			// DefaultGridDatasourceSize - 1. Example with size 50: start = 50, end = 100, then
+			// DefaultGridDatasourceSize. Example with size 50: start = 50, end = 100, then
 			// FillQueryParameters asks for rows 51..100.
 			if (endIdx > Model.UsersToAddSearchResult.Value.ChildNodesCount)
 			{
 				Model.UsersToAddEndIndex.Value = Model.UsersToAddEndIndex.Value == null 
-					? int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]) - 1 
+					? int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]) 
 					: Model.UsersToAddEndIndex.Value;
 
-				Model.UsersToAddStartIndex.Value = Model.UsersToAddEndIndex.Value + 1;
+				Model.UsersToAddStartIndex.Value = Model.UsersToAddEndIndex.Value;
 
 				Model.UsersToAddEndIndex.Value = Model.UsersToAddStartIndex.Value
 													+ int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
