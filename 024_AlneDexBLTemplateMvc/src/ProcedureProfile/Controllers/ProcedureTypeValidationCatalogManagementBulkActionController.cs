@@ -52,10 +52,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
                         // for 2 and 3 are removed without activation.
                         if (currentProcedureProfile[procedureProfileToBeDeleted.UniqueName.Value].CatalogVersion.Value < procedureProfileToBeDeleted.CatalogVersion.Value)
                         {
-                            // This removes the row of the newer entry being stored, and the row of
-                            // the older entry it replaces stays in the list; the row of the kept
-                            // entry is removed after activation.
-                            this.Model.MatchingResult.Value.RemoveChildNode(this.Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == id.Value));
+                            // This removes the row of the older entry being replaced; the row of
+                            // the newer entry being stored stays in the list and is removed after
+                            // activation.
+                            this.Model.MatchingResult.Value.RemoveChildNode(this.Model.MatchingResult.Value.FirstOrDefault(obj => obj.Value.Id.Value == currentProcedureProfile[procedureProfileToBeDeleted.UniqueName.Value].Id.Value));
                             currentProcedureProfile[procedureProfileToBeDeleted.UniqueName.Value] = procedureProfileToBeDeleted;
                         }
                         else
