@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.FlatTreeRowCreators.TeamAccess
             cell.ChildElements.Add(gridTable);
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell buttonUserHeaderCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
-            buttonUserHeaderCell.Id = string.Format("TeamDocumentButtonAddUserHeaderCellName");
+            buttonUserHeaderCell.Id = string.Format("TeamDocumentButtonUserHeaderCellName");
             buttonUserHeaderCell.CssClass = "NoBorder";            
             gridTable.Rows[0].Cells.Add(buttonUserHeaderCell);
             buttonUserHeaderCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
@@ -201,7 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.FlatTreeRowCreators.TeamAccess
                 cell.ChildElements.Add(gridTable);
 
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell buttonUserCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
-                buttonUserCell.Id = string.Format("TeamDocumentButtonAddUser{0}CellName", currentRowCreator.Tag.DocumentName);
+                buttonUserCell.Id = string.Format("TeamDocumentButtonUser{0}CellName", currentRowCreator.Tag.DocumentName);
                 buttonUserCell.CssClass = "NoBorder";
                 gridTable.Rows[0].Cells.Add(buttonUserCell);
                 buttonUserCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
