@@ -165,8 +165,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override System.Web.Mvc.ActionResult FoundFrameworkAgreementsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            // Paging only re-renders the grid; the start and end indexes are not used and no new
-            // search is run.
+            // A page past the rows loaded fetches the next window, from one after the last fetched
+            // index, and adds it to the existing list; other pages are redrawn from the loaded rows.
+            if (endIdx > this.Model.FoundFrameworkAgreements.Value.ChildNodesCount)
+            {
+                int previousEndIndex = this.Model.FoundFrameworkAgreementEndIndex.Value ?? 0;
+                this.Model.FoundFrameworkAgreementStartIndex.Value = previousEndIndex + 1;
+                this.Model.FoundFrameworkAgreementEndIndex.Value = Math.Max(endIdx + 1, previousEndIndex + int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]));
+                this.Model.FoundFrameworkAgreementPageNumber.Value = pageNumber;
+                this.PerformProcessSearch(true);
+            }
             this.RefreshGrid(pageNumber);
 
             return new EmptyResult();
