@@ -131,8 +131,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 
                 var response = serviceClient.RemoveNoteFromProcedureInboxEnvelope(request);
 
-                // A failed removal is reported as an error message, but the notes are reloaded and
-                // the removal element is written anyway.
+                // A failed removal is reported as an error message only: the page keeps the note
+                // and the opener is not called.
                 if (!String.IsNullOrEmpty(response.ErrorMessage))
                 {
                     this.Messages.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage()
@@ -140,10 +140,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         Text = response.ErrorMessage,
                         MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error
                     });
+                    return new EmptyResult();
                 }
             }
-            // Reloading after the call makes the list show what the service kept, whether or not
-            // removal succeeded.
+            // Reloading after the call makes the list show what the service kept.
             this.LoadNotes();
             
             // A fresh note model carrying only the removed id and position is enough to rebuild
