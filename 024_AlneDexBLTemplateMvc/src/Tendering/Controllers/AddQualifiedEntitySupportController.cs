@@ -67,11 +67,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
           // CurrentCatalog.CatalogSupplierData, while authorities go to CurrentQualifiedCntAuth.
           if (Model.CurrentPerspective_AddQualifiedEntity == BuyerCatalogEditAddQualifiedEntityPerspectiveEnum.QualifiedSupplier)
           {
-            // This ensures CurrentQualifiedCntAuth exists on the supplier path, although
+            // This ensures CatalogSupplierData exists on the supplier path, since
             // AddCompaniesToSuppliersList itself writes to CatalogSupplierData.
-            if (Model.CurrentQualifiedCntAuth.Value == null)
+            if (Model.CurrentCatalog.Value.CatalogSupplierData.Value == null)
             {
-              Model.CurrentQualifiedCntAuth.Value = new NodeBase<QualifiedCntAuthModelValueNode>();
+              Model.CurrentCatalog.Value.CatalogSupplierData.Value = new NodeBase<CatalogSupplierDataModelValueNode>();
             }
 
             this.AddCompaniesToSuppliersList();
@@ -86,9 +86,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             return CloseModalAndCallOpenerAction("Tendering", "BuyerCatalogEdit", "RefreshSuppliersList");
                 
           }
-          else if (Model.CurrentCatalog.Value.QualifiedCntAuth.Value == null)
+          else if (Model.CurrentQualifiedCntAuth.Value == null)
           {
-                Model.CurrentCatalog.Value.QualifiedCntAuth.Value = new NodeBase<QualifiedCntAuthModelValueNode>();
+                Model.CurrentQualifiedCntAuth.Value = new NodeBase<QualifiedCntAuthModelValueNode>();
           }
 
           this.AddCompaniesToContractAuthsList();
@@ -199,6 +199,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     protected override ActionResult SearchCompaniesInternal()
     {
       // A new search replaces earlier results and shows the first page.
+      Model.CompaniesToInviteStartIndex.Value = null;
+      Model.CompaniesToInviteEndIndex.Value = null;
       this.PerformSearch(false);
       this.RefreshCompaniesGrid(0);
 
