@@ -15,12 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     public class AmortizationPlanEditController : AmortizationPlanEditControllerGenerated
     {
         /// <summary>
-        /// Static, so these totals are shared by every instance of this controller. They hold what
-        /// GetParentModel last computed, adjusted by UpdatePlanInternal, until ConfirmInternal
+        /// Per instance, so each request keeps its own totals. They hold what GetParentModel last
+        /// computed, adjusted by UpdatePlanInternal or ConfirmInternal, until ConfirmInternal
         /// reads them.
         /// </summary>
-        private static decimal amortizationPlansTotal = 0;
-        private static decimal paymentPlansTotal = 0;
+        private decimal amortizationPlansTotal = 0;
+        private decimal paymentPlansTotal = 0;
         FinancialSettingsModel fs = null;
 
         public override void OnBeforeInitializeElements() {
@@ -59,12 +59,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     this.Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value = this.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value;
                 }
                 CheckRulesAmortizationPlan();
-                // Takes this entry's stored share back out of both totals, so the confirm check
-                // adds only its edited value and the entry is never counted twice. Example: totals
+                // Takes this entry's stored share back out of both totals, as the confirm check
+                // does, so the entry is never counted twice. Example: totals
                 // 60 and 40, entry amortization 20 gives 40 before the check. An entry with no
-                // amortization value reaches .Value on an empty nullable here.
-                amortizationPlansTotal -= this.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value.Value;
-                paymentPlansTotal -= this.Model.CurrentAmortizationPlan.Value.PaymentPlanValue.Value.Value;
+                // value counts as zero here.
+                amortizationPlansTotal -= this.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value ?? 0;
+                paymentPlansTotal -= this.Model.CurrentAmortizationPlan.Value.PaymentPlanValue == null ? 0
+                    : this.Model.CurrentAmortizationPlan.Value.PaymentPlanValue.Value ?? 0;
             }
             return base.UpdatePlanInternal();
         }
@@ -104,9 +105,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     if(fs.AmortizationPlan != null && fs.AmortizationPlan.Value != null) {//Check if have have Amortization Plan defined
                         var tmpPlan = fs.AmortizationPlan.Value.FirstOrDefault();
                         if(tmpPlan != null && tmpPlan.Value != null) {
-                            // Every entry must hold an amortization value; unlike the payment sum
-                            // just below, an entry without one is not treated as zero.
-                            amortizationPlansTotal = fs.AmortizationPlan.Value.Sum(v => v.Value.AmortizationValue.Value.Value);
+                            // Entries without an amortization value count as zero in this sum,
+                            // as in the payment sum just below.
+                            amortizationPlansTotal = fs.AmortizationPlan.Value.Sum(v => v.Value.AmortizationValue.Value ?? 0);
                             // Entries without a payment value count as zero in this sum.
                             paymentPlansTotal = fs.AmortizationPlan.Value.Sum(v => v.Value.PaymentPlanValue == null
                                 || !v.Value.PaymentPlanValue.HasValue ? 0 : v.Value.PaymentPlanValue.Value.Value);
@@ -119,8 +120,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             return this.CloseModal();
         }
         /// <summary>
-        /// Confirm refetches the financial settings but not the totals, so it relies on the totals
-        /// from the Create or UpdatePlan pass that opened this dialog.
+        /// Confirm refetches the financial settings and the totals, and takes the stored share of
+        /// the entry being edited back out of them.
         /// </summary>
         protected override ActionResult ConfirmInternal(FormCollection frmData) {
             bool amortValid, payValid;
@@ -129,6 +130,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             ProcedureEditModel tmpModel = GetModelInstance<ProcedureEditModel>(this.Model.ModelKey.Value);
             fs = tmpModel.CurrentPerspective != ProcedureEditPerspectiveEnum.AmendmentRequest ? tmpModel.CurrentRequest.Value.FinancialSettings.Value
                     : tmpModel.CurrentAmendment.Value.FinancialSettings.Value;
+            GetParentModel();
+            if(fs != null && fs.AmortizationPlan != null && fs.AmortizationPlan.Value != null) {
+                var tmpStored = fs.AmortizationPlan.Value.FirstOrDefault(plan => plan.Value.PaymentId.Value
+                    == this.Model.CurrentAmortizationPlan.Value.PaymentId.Value);
+                if(tmpStored != null) {
+                    amortizationPlansTotal -= tmpStored.Value.AmortizationValue.Value ?? 0;
+                    paymentPlansTotal -= tmpStored.Value.PaymentPlanValue == null ? 0
+                        : tmpStored.Value.PaymentPlanValue.Value ?? 0;
+                }
+            }
             if(this.Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.HasValue &&
                                    this.Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value.HasValue) {
                 tmpAmortizationUpd = this.Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value.Value;
