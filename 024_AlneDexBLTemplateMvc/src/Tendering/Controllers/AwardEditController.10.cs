@@ -138,6 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 
                 #line 7628 "C:\AlneDex.Solution\AlneDex.BLTemplate\AlneDex.BLTemplate.Mvc\Tendering\Controllers\AwardEditController.cs"
                 unsortedItemList.AddRange(base.Model.AwardQualificationItems.Value);
+                allItemsList = new NodeBase<GetAwardQualificationItemsByAwardUniqueIdentifierQueryResultSetModelValueNode>();
                 
                 #line default
                 #line hidden
