@@ -254,9 +254,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, "Tendering", "AwardEdit", "OnPreliminarReportUploaded")
             });
 
-            // Configured against SelectCompanyDocs.Index although the link opens
-            // DocumentAlternateUpload.MultiInclude.
-            GetServiceActionConfiguration(new[] { "SelectCompanyDocs.Index" }, llnkUploadDocuments);
+            // Configured against DocumentAlternateUpload.MultiInclude, the action the popup opens.
+            GetServiceActionConfiguration(new[] { "DocumentAlternateUpload.MultiInclude" }, llnkUploadDocuments);
 
             _cmPreliminaryReportAttachDocuments.Links.Add(llnkUploadDocuments);
 
