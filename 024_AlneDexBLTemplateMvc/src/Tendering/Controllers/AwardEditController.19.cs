@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
           if (base.Model.CurrentAnalysis.HasValue) comparativeAnalysisId = base.Model.CurrentAnalysis.Value.Id.Value.Value;
           // RemoveReportAndContract asks the service to delete the supplier's report and contract
           // together with the awarded items.
-          var request = new AlneDex.BLTemplate.Services.Contracts.Tendering.RemoveBillOfQuantitiesAwardItemsRequestMessage(CurrentUserContext) { AwardId = base.Model.CurrentAward.Value.Id.Value.Value, ComparativeAnalysisId = comparativeAnalysisId, LotIdentifier = reportNode.Value.LotIdentifier.Value, SourceIdentifier = RemoveSupplierAwardItemsReplyUniqueIdentifier, SupplierCode = reportNode.Value.SupplierCode.Value, RemoveReportAndContract = true, LastReport = base.Model.CurrentAwardedSuppliers.Value.Select(item => item.Value.LotIdentifier.Value == reportNode.Value.LotIdentifier.Value).Count() > 1 };
+          var request = new AlneDex.BLTemplate.Services.Contracts.Tendering.RemoveBillOfQuantitiesAwardItemsRequestMessage(CurrentUserContext) { AwardId = base.Model.CurrentAward.Value.Id.Value.Value, ComparativeAnalysisId = comparativeAnalysisId, LotIdentifier = reportNode.Value.LotIdentifier.Value, SourceIdentifier = RemoveSupplierAwardItemsReplyUniqueIdentifier, SupplierCode = reportNode.Value.SupplierCode.Value, RemoveReportAndContract = true, LastReport = base.Model.CurrentAwardedSuppliers.Value.Where(item => item.Value.LotIdentifier.Value == reportNode.Value.LotIdentifier.Value).Count() > 1 };
           var response = serviceClient.RemoveBillOfQuantitiesAwardItems(request);
           // On failure the model, messages and rank stay unchanged. Only the totals and lot
           // refresh at the end still run.
