@@ -100,8 +100,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Creation needs a request reference, the award identifier and a market code. If
                 // any of them is missing, a generic error goes to the panel and no service call is
                 // made.
-                if ((Model.CurrentRequest.HasValue && Model.CurrentRequest.Value != null
-                     && Model.CurrentRequest.Value.Reference.HasValue && string.IsNullOrEmpty(Model.CurrentRequest.Value.Reference.Value))
+                if (!(Model.CurrentRequest.HasValue && Model.CurrentRequest.Value != null
+                     && Model.CurrentRequest.Value.Reference.HasValue && !string.IsNullOrEmpty(Model.CurrentRequest.Value.Reference.Value))
                     || Model.CurrentAward.Value.UniqueIdentifier == null || !Model.CurrentAward.Value.UniqueIdentifier.HasValue
                     || !Model.MarketCode.HasValue || string.IsNullOrEmpty(Model.MarketCode.Value))
                 {
