@@ -91,9 +91,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     {
                         Model.CurrentAward.Value.FinalReports.Value = new NodeBase<FinalReportModelValueNode>();
                     }
-                    // The current final report node is appended on every successful print,
-                    // whatever the report type. A final report that was already added to
-                    // FinalReports is therefore added again.
+                    // The current final report node replaces the award's copy of it (matched by unique
+                    // identifier), so a report printed again is not listed twice.
+                    FinalReportModelValueNode printedFinalReport = Model.CurrentAward.Value.FinalReports.Value.SingleOrDefault(o => o.HasValue && o.Value.UniqueIdentifier.Value == Model.CurrentFinalReport.Value.UniqueIdentifier.Value);
+                    if (printedFinalReport != null)
+                    {
+                        Model.CurrentAward.Value.FinalReports.Value.RemoveChildNode(printedFinalReport);
+                    }
                     Model.CurrentAward.Value.FinalReports.Value.AddChildNode(Model.CurrentFinalReport);
                 }
                 else if (!String.IsNullOrEmpty(response.ErrorMessage))
