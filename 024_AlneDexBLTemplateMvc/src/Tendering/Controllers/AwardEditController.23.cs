@@ -67,9 +67,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         documentId = (long?)item.Value.Id.Value;
 
                     // Every final document is checked, even after one fails. msgType and message
-                    // hold the outcome of the last call, and that is what the panel shows.
-                    if (!DocHelper.DocumentAvailableWithMessage(documentId, null, out msgType, out message))
+                    // hold the outcome of the first failing call, and that is what the panel shows.
+                    MessageType docMsgType;
+                    string docMessage;
+                    if (!DocHelper.DocumentAvailableWithMessage(documentId, null, out docMsgType, out docMessage))
                     {
+                        if (validDocuments)
+                        {
+                            msgType = docMsgType;
+                            message = docMessage;
+                        }
                         validDocuments = false;
                     }
                 }
