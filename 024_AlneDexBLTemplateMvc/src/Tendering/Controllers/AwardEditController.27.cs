@@ -61,14 +61,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
                 if (docModelNode != null)
                 {    
-                    // The entry at index 0 is the report file being replaced; it is read before
-                    // any removal so the log below records the outgoing file. This throws if the
-                    // list is empty.
-                    var docModel = Model.PreliminaryReportFinalDocuments.Value[0].Value;
+                    // The entry matching the caller document id is the report file being replaced;
+                    // it is read before any removal so the log below records the outgoing file.
+                    // Nothing is logged when no entry is replaced.
+                    var docModel = Model.PreliminaryReportFinalDocuments.Value.FirstOrDefault(o => OnPreliminarReportChangedCallerDocumentId.HasValue && o.Value.Id.Value.Value == OnPreliminarReportChangedCallerDocumentId.Value)?.Value;
 
-                    string attachment = $"FileID: {docModel.FileId.Value}; FileName: {docModel.Name.Value}; From: {Model.CurrentAward.Value.UniqueIdentifier} ({"Award - PreliminaryReport"})";
-                    //LogEvents
-                    EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "RemoveDocuments.IndividualDocumentRemove", docModel.UniqueIdentifier.Value, "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Success, null, Model.CurrentAward.Value.PPI, null, attachment);
+                    if (docModel != null)
+                    {
+                        string attachment = $"FileID: {docModel.FileId.Value}; FileName: {docModel.Name.Value}; From: {Model.CurrentAward.Value.UniqueIdentifier} ({"Award - PreliminaryReport"})";
+                        //LogEvents
+                        EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "RemoveDocuments.IndividualDocumentRemove", docModel.UniqueIdentifier.Value, "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Success, null, Model.CurrentAward.Value.PPI, null, attachment);
+                    }
 
                     // Both the wrapper and its nullable value are checked, so a missing flag or a
                     // null value counts as "not generated" and leaves ReportDocumentToRemove
@@ -84,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             Model.CurrentAward.Value.PreliminarReportGeneratedFromTemplate.Value = false;
                         }
                     }
-                    // Without a caller document id nothing is removed from the list, so the chosen
+                    // Without a caller document id no existing entry is replaced, so the chosen
                     // document is appended next to the existing ones rather than replacing one.
                     if (OnPreliminarReportChangedCallerDocumentId.HasValue)
                     {
@@ -93,13 +96,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                             Model.PreliminaryReportFinalDocuments.Value.RemoveChildNode(oldChildNode);
                         }
-                        // Removing any entry that already has the chosen id keeps the add below
-                        // from listing the same document twice.
-                        var removeChildNode = Model.PreliminaryReportFinalDocuments.Value.FirstOrDefault(o => o.Value.Id.Value.Value == docModelNode.Value.Id.Value);
-                        if (removeChildNode != null)
-                        {
-                            Model.PreliminaryReportFinalDocuments.Value.RemoveChildNode(removeChildNode);
-                        }
+                    }
+                    // Removing any entry that already has the chosen id keeps the add below
+                    // from listing the same document twice.
+                    var removeChildNode = Model.PreliminaryReportFinalDocuments.Value.FirstOrDefault(o => o.Value.Id.Value.Value == docModelNode.Value.Id.Value);
+                    if (removeChildNode != null)
+                    {
+                        Model.PreliminaryReportFinalDocuments.Value.RemoveChildNode(removeChildNode);
                     }
 
                     Model.PreliminaryReportFinalDocuments.Value.AddChildNode(docModelNode);
