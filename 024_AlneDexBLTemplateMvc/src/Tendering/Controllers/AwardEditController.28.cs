@@ -50,11 +50,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     DocumentModel document = null;
                     string documentJson = string.Empty;
-                    // Assumes at least one final report document already exists; with an empty
-                    // list the index throws before anything is logged or saved.
-                    document = this.Model.FinalReportDocuments.Value[0].Value;
-                    documentJson = string.Format("FileID: {0}; FileName: {1}; From: {2} ({3})",
-                        document.FileId.Value, document.Name.Value, Model.CurrentAward.Value.UniqueIdentifier, "Award - FinalReport");
+                    // The final report document matching the caller document id, if any, is the one
+                    // replaced and logged below.
+                    document = this.Model.FinalReportDocuments.Value.FirstOrDefault(o => OnFinalReportChangedCallerDocumentId != null && o.Value.Id.Value.Value == OnFinalReportChangedCallerDocumentId.Value)?.Value;
+                    if (document != null)
+                    {
+                        documentJson = string.Format("FileID: {0}; FileName: {1}; From: {2} ({3})",
+                            document.FileId.Value, document.Name.Value, Model.CurrentAward.Value.UniqueIdentifier, "Award - FinalReport");
+                    }
 
                     // A final report generated from a template is dropped once the user picks
                     // their own document, so the generated document is queued for removal and the
@@ -73,12 +76,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     // The removal is logged as successful before the list changes and before Save
                     // runs, so a failed save still leaves this log entry.
-                    EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "RemoveDocuments.IndividualDocumentRemove", document.UniqueIdentifier.Value,
-                       "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Successful,
-                        null, Model.CurrentAward.Value.PPI, null, documentJson, string.Empty);
+                    if (document != null)
+                    {
+                        EventsHelper.LogEvent(CommonSettings.ApplicationName.ToString(), "RemoveDocuments.IndividualDocumentRemove", document.UniqueIdentifier.Value,
+                           "Fenlalio.CommonLibrary.Entities.Documents.Document", BTResultDataContract.Successful,
+                            null, Model.CurrentAward.Value.PPI, null, documentJson, string.Empty);
+                    }
 
-                    // Without a caller document id, the new document is only appended and the
-                    // existing documents stay in the list.
+                    // Without a caller document id, no existing document is replaced and the new
+                    // one is appended.
                     if (OnFinalReportChangedCallerDocumentId != null)
                     {
                         DocumentModelValueNode docModel = Model.FinalReportDocuments.Value.FirstOrDefault(o => o.Value.Id.Value.Value == OnFinalReportChangedCallerDocumentId.Value);
@@ -86,14 +92,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         {
                            Model.FinalReportDocuments.Value.RemoveChildNode(docModel);
                         }
-
-                        // The match is looked up in the preliminary report list but removed from
-                        // the final report list; a node from another list may not be found there.
-                        docModel = Model.PreliminaryReportFinalDocuments.Value.FirstOrDefault(o => o.Value.Id.Value.Value == docModelNode.Value.Id.Value);
-                        if (docModel != null)
-                        {
-                            Model.FinalReportDocuments.Value.RemoveChildNode(docModel);
-                        }
+                    }
+                    // Removing any entry that already has the chosen id keeps the add below from
+                    // listing the same document twice.
+                    DocumentModelValueNode sameDocument = Model.FinalReportDocuments.Value.FirstOrDefault(o => o.Value.Id.Value.Value == docModelNode.Value.Id.Value);
+                    if (sameDocument != null)
+                    {
+                        Model.FinalReportDocuments.Value.RemoveChildNode(sameDocument);
                     }
                     Model.FinalReportDocuments.Value.AddChildNode(docModelNode);
 
