@@ -131,7 +131,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // The shown document is mapped to the matching entry in the report's ID
                         // list, which is what the removal works on.
                         selectedPreliminary = Model.CurrentPreliminaryReport.Value.PreliminarReportFinalDocumentIds.Value.FirstOrDefault(o => o.Value.Value == docNode.Value.Id.Value.Value);
-                        RemoveSelectedPreliminaryReports(new Fenlalio.CommonLibrary.Collections.CustomList<long>() { selectedPreliminary.Value.Value });
+                        if (selectedPreliminary != null)
+                            RemoveSelectedPreliminaryReports(new Fenlalio.CommonLibrary.Collections.CustomList<long>() { selectedPreliminary.Value.Value });
                     }
                 }
             }
