@@ -225,13 +225,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Fenlalio.CommonLibrary.Services.Contracts.Documents.GetDocumentsByIdRequestMessage getDocumentsByIdMessage = new Fenlalio.CommonLibrary.Services.Contracts.Documents.GetDocumentsByIdRequestMessage(this.CurrentUserContext);
                     getDocumentsByIdMessage.IdList = new EntityIdListDataRecord(documentIdList);
                     Fenlalio.CommonLibrary.Services.Contracts.Documents.GetDocumentsByIdResponseMessage response = client.GetDocumentsById(getDocumentsByIdMessage);
-                    if (response != null && response.QueryResult != null && response.QueryResult.Items != null)
+                    if (response != null && response.QueryResult != null && response.QueryResult.Items != null && response.QueryResult.Items.Any())
                     {
                         // Only the first uploaded document is used. Its value is replaced with the
                         // service record at the first returned item. The method returns null when
                         // the popup carries no document list or the service returns no items.
                         docModelVNode = popupModel.DocumentList.Value.FirstOrDefault();
-                        docModelVNode.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(docModelVNode.Value, response.QueryResult.Items[0]);
+                        if (docModelVNode != null)
+                        {
+                            docModelVNode.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(docModelVNode.Value, response.QueryResult.Items[0]);
+                        }
                     }
                 }
             }
