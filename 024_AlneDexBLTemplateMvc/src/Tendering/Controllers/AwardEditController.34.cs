@@ -133,11 +133,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             docIds.AddRange(Model.FinalReportDocuments.Value.Select(o => o.Value.Id.Value.Value));
             docsAvailable = DocHelper.DocumentsAvailableWithMessage(docIds, out docMessageType, out docMessage);
 
-            // When documents are unavailable, the message is only shown and sending still goes
-            // ahead.
+            // When documents are unavailable, the message is shown and the call stops.
             if (!docsAvailable)
             {
                 AddMessageToPanel(docMessageType, docMessage);
+                return new EmptyResult();
             }
 
             // The cleaned announcement is written back and re-rendered, but the call still stops,
