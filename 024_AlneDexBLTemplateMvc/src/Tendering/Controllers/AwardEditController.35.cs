@@ -99,10 +99,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					}
 
 					// The current final report is taken out of the award's list by unique
-					// identifier after its documents are removed; SingleOrDefault throws if two
+					// identifier once no documents remain in it; SingleOrDefault throws if two
 					// entries share that identifier.
 					var finalReport = Model.CurrentAward.Value.FinalReports.Value.SingleOrDefault(o => o.HasValue && o.Value.UniqueIdentifier.Value == Model.CurrentFinalReport.Value.UniqueIdentifier.Value);
-					if (finalReport != null)
+					if (finalReport != null && !(Model.FinalReportDocuments.HasValue && Model.FinalReportDocuments.Value.Any()))
 					{
 						Model.CurrentAward.Value.FinalReports.Value.RemoveChildNode(finalReport);
 					}
