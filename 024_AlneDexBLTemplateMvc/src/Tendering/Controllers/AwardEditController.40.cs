@@ -79,8 +79,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.AwardId = Model.CurrentAward.Value.Id.Value.Value;
                 UpdateAwardQualificationAndLotAssessmentStateResponseMessage res = sc.UpdateAwardQualificationAndLotAssessmentState(request);
                 // This error code is matched by its exact string, so renaming it on the service
-                // side stops this branch from running. Any other failure falls through with no
-                // message and no save.
+                // side stops this branch from running. Any other failure shows the service's
+                // error message and saves nothing.
                 if (!res.Success && res.ErrorMessage == "UpdateLotAssessmentStateAndAwardQualification_ExistingFinishedAward")
                 {
                     AddMessageToPanel(MessageType.Informational, BusinessLineSentences.TenderingMessages.UpdateLotAssessmentStateAndAwardQualification_ExistingFinishedAward.Value);
@@ -92,6 +92,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     {
                         _fltClassificationFlatTree.Render(htw);
                     }
+                    this.avoidFlatTreeRender = true;
+                }
+                else if (!res.Success)
+                {
+                    AddMessageToPanel(MessageType.Error, res.ErrorMessage);
                     this.avoidFlatTreeRender = true;
                 }
                 if (res.Success)
