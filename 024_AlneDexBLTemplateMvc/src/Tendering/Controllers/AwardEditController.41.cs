@@ -211,9 +211,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             else
             {
                 // If the popup model is neither upload model (this includes a missing model),
-                // nothing is added or saved. The error message is posted with the Poll type here,
-                // whereas the company-docs path posts it as Error.
-                AddMessageToPanel(MessageType.Poll, TenderingMessages.AwardAttachmentaddedWithError.Value);
+                // nothing is added or saved. The error message is posted with the Error type here,
+                // as in the company-docs path.
+                AddMessageToPanel(MessageType.Error, TenderingMessages.AwardAttachmentaddedWithError.Value);
                 return new EmptyResult();
             }
 
