@@ -56,8 +56,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // The dialog opens only on a first pass: no warning or error already on the model,
                 // no state held in NewState yet, and a non-empty target state to remember.
-                // SingleOrDefault throws if more than one warning or error message is present.
-                if (Model.Messages.SingleOrDefault(msg => msg.MessageType.Equals(MessageType.Warning) || msg.MessageType.Equals(MessageType.Error)) == null && String.IsNullOrEmpty(Model.NewState.Value) && Model.ChangeDocStatePostbackArguments.HasValue && !String.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
+                // FirstOrDefault finds any warning or error message that is present.
+                if (Model.Messages.FirstOrDefault(msg => msg.MessageType.Equals(MessageType.Warning) || msg.MessageType.Equals(MessageType.Error)) == null && String.IsNullOrEmpty(Model.NewState.Value) && Model.ChangeDocStatePostbackArguments.HasValue && !String.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
                 {
                     // The target state is parked in NewState and the request ends, so the state
                     // change waits on the preliminary-report dialog instead of running now.
@@ -111,7 +111,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             if (Model.DisplayPreliminaryReportRegion.Value.Value)
             {
-                if (Model.Messages.SingleOrDefault(msg => msg.MessageType.Equals(MessageType.Warning) || msg.MessageType.Equals(MessageType.Error)) == null && String.IsNullOrEmpty(Model.NewState.Value) && Model.ChangeDocStatePostbackArguments.HasValue && !String.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
+                if (Model.Messages.FirstOrDefault(msg => msg.MessageType.Equals(MessageType.Warning) || msg.MessageType.Equals(MessageType.Error)) == null && String.IsNullOrEmpty(Model.NewState.Value) && Model.ChangeDocStatePostbackArguments.HasValue && !String.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
                 {
                     Model.NewState.Value = Model.ChangeDocStatePostbackArguments.Value;
                     ValidatePreliminaryReportNotSend();
