@@ -100,6 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             string filename = Model.CurrentAward.Value.UniqueIdentifier.Value.Replace(".", "_") + ".pdf";
             MVCViewFieldSet billOfQuantities = null;
             MVCViewElementCollection<MVCViewElement> billOfQuantitiesChilid = null;
+            MVCViewFieldSet printedBillOfQuantities = null;
             using (Html2PdfConverter converter = new Html2PdfConverter(Request))
             {
                 converter.StartFillHeader(Request, ControllerContext, base.ViewData, true);
@@ -128,9 +129,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     // The original children are kept here so they can be put back
                                     // once this area has been written to the PDF body.
                                     billOfQuantitiesChilid = billOfQuantities.ChildElements;
+                                    printedBillOfQuantities = billOfQuantities;
                                     // The fieldset is emptied so that only the literal built below
                                     // is printed in its place.
-                                    billOfQuantities.ChildElements.Clear();
+                                    billOfQuantities.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
                                     StringWriter stringWriter = new StringWriter();
                                     using (HtmlTextWriter htw = new HtmlTextWriter(stringWriter))
@@ -168,7 +170,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         // Puts back the children saved above, so the page renders as before after
                         // printing.
-                        billOfQuantities.ChildElements = billOfQuantitiesChilid;
+                        if (printedBillOfQuantities != null)
+                        {
+                            printedBillOfQuantities.ChildElements = billOfQuantitiesChilid;
+                        }
                     }
                     else
                     {
