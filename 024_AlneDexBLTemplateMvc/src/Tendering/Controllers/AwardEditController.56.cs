@@ -52,9 +52,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         var items = Model.CurrentAward.Value.SIIFIntegration.Value.Items.Value;
                         // Only the first selected identifier is checked here, so with several
                         // items selected the others are not tested for a PCI code. If no item
-                        // matches that identifier, FirstOrDefault yields a default node, and
-                        // reading its PCICode depends on what that default holds.
-                        if (items.FirstOrDefault(item => item.Value.UniqueIdentifier.Value == Model.SelectedSIIFIntegrationItems.Value.First().Value).Value.PCICode.Value != null)
+                        // matches that identifier, no PCI code is found and the empty PCI code
+                        // message is shown.
+                        if (items.Where(item => item.Value.UniqueIdentifier.Value == Model.SelectedSIIFIntegrationItems.Value.First().Value).Select(item => item.Value.PCICode.Value).FirstOrDefault() != null)
                         {
                             using (var client = new ExternalIntegrationServiceClient())
                             {
@@ -156,6 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // list of identifiers is still sent to the service.
             if (Model.SelectedSIIFIntegrationItems != null && Model.SelectedSIIFIntegrationItems.Value != null)
             {
+                bool removed = false;
                 using (var client = new ExternalIntegrationServiceClient())
                 {
                     var req = new RemoveSIIFIntegrationItemsRequestMessage(CurrentUserContext);
@@ -172,16 +173,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // failure the local model, including the selection, stays as it was.
                     if (response != null && response.Success && response.UpdatedSIIFIntegration != null)
                     {
+                        removed = true;
                         Model.SelectedSIIFIntegrationItems.Value = new NodeBase<StringValueNode>();
 
                         Model.CurrentAward.Value.SIIFIntegration.Value = ExternalIntegrationModelsAdapter.Transform((SIIFIntegrationModel)null, response.UpdatedSIIFIntegration);
                     }
                 }
                 
-                // Selection flags are cleared whether or not removal succeeded, so after a failure
-                // the checkboxes appear unchecked while SelectedSIIFIntegrationItems still holds
-                // the old identifiers.
-                if (Model.CurrentAward.Value.SIIFIntegration.Value != null && Model.CurrentAward.Value.SIIFIntegration.Value.Items != null && Model.CurrentAward.Value.SIIFIntegration.Value.Items.Value != null)
+                // Selection flags are cleared only when removal succeeded, so the checkboxes stay
+                // in step with SelectedSIIFIntegrationItems.
+                if (removed && Model.CurrentAward.Value.SIIFIntegration.Value != null && Model.CurrentAward.Value.SIIFIntegration.Value.Items != null && Model.CurrentAward.Value.SIIFIntegration.Value.Items.Value != null)
                 {
                     foreach (var item in Model.CurrentAward.Value.SIIFIntegration.Value.Items.Value)
                     {
