@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var param = new ImportSelectionFromComparativeMapRequestMessage(CurrentUserContext)
                 {
                     LotUniqueIdentifier = lotUniqueIdentifier,
-                    ComparativeAnalysisId = Model.CurrentAward.Value.Id.Value.Value
+                    ComparativeAnalysisId = comparativeAnalysisId
                 };
 
                 response = client.ImportSelectionFromComparativeMap(param);
@@ -150,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                    SourceIdentifier = awdReport.Value.ReplyAnalysisUniqueIdentifier.Value,
                                    SupplierCode = awdReport.Value.SupplierCode.Value,
                                    RemoveReportAndContract = true,
-                                   LastReport = Model.CurrentAwardedSuppliers.Value.Select(item => item.Value.LotIdentifier.Value == awdReport.Value.LotIdentifier.Value).Count() > 1
+                                   LastReport = Model.CurrentAwardedSuppliers.Value.Where(item => item.Value.LotIdentifier.Value == awdReport.Value.LotIdentifier.Value).Count() > 1
                             };
                                 var response = client.RemoveBillOfQuantitiesAwardItems(param);
                                 // Local lists change only after the service confirms the removal,
