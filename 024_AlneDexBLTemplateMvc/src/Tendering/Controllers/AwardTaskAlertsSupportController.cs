@@ -61,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Reached when there is no current step, it has no options, or no target state was
                 // posted.
                 throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.",
-                    Model.CurrentStep.Value.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+                    Model.CurrentStep.HasValue ? (object)Model.CurrentStep.Value.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
             }
 
             if (option != null && option.HasValue && option.Value.WorkflowHook.HasValue)
