@@ -30,11 +30,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 res.Text = Helpers.BusinessLineSentences.TenderingMessages.ReceiptNoLots;
             }
-            else
+            else if (item.Value.LotsRepliedTo.HasValue)
             {
-                // Reached when the value is neither marker, including when LotsRepliedTo has no
-                // value; then .Value is read anyway. Entries are ';'-separated, e.g. "a/1;a/3"
-                // renders as "1, 3".
+                // Reached when a value is present and is neither marker. Entries are
+                // ';'-separated, e.g. "a/1;a/3" renders as "1, 3".
                 string[] lotsSplit = item.Value.LotsRepliedTo.Value.Split(';');                
 
                 int i = 0;
