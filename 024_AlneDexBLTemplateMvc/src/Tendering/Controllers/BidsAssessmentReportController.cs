@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -214,15 +215,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     assesmentReportDocumentModel = uploadedFile.Value;
 
+                    long technicalDocumentId = GetProcedureAssessmentReportTechnicalDocumentId();
+                    if (technicalDocumentId == 0)
+                    {
+                        AddMessageToPanel(MessageType.Error, "No technical document is configured for procedure assessment reports.");
+                        return new EmptyResult();
+                    }
+
                     //Create print template
                     PDocPrintTemplateModel pDocPrintTemplateModel = new PDocPrintTemplateModel();
                     pDocPrintTemplateModel.CompanyCode.Value = this.CurrentUserContext.CurrentCompanyCode;
                     pDocPrintTemplateModel.Description.Value = assesmentReportDocumentModel.Description;
                     pDocPrintTemplateModel.Name.Value = assesmentReportDocumentModel.Name;
                     // This takes the first technical document returned for the procedure
-                    // assessment report object type; an empty result throws here, after nothing
-                    // has been persisted yet.
-                    pDocPrintTemplateModel.TechnicalDocumentId.Value = GetProcedureAssessmentReportTechnicalDocumentId();
+                    // assessment report object type; an empty result was reported above, before
+                    // anything was persisted.
+                    pDocPrintTemplateModel.TechnicalDocumentId.Value = technicalDocumentId;
                     pDocPrintTemplateModel.Type.Value = PDocPrintTemplateTypeDataContract.WordTempplate; //Word template
                     pDocPrintTemplateModel.Target.Value = PDocTargetDataContract.ProcedureAssessmentReport;
                     pDocPrintTemplateModel.IsDefaultTemplate.Value = false;
@@ -290,8 +298,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 replyMessage = offCli.TechnicalDocumentGetByObjectType(getRequest);
             }
 
-            // The first matching item is used; an empty result list throws here.
-            return replyMessage.QueryResult.Items[0].Id;
+            // The first matching item is used; an empty result list yields 0.
+            if (replyMessage == null || replyMessage.QueryResult == null || replyMessage.QueryResult.Items == null || !replyMessage.QueryResult.Items.Any())
+                return 0;
+            return replyMessage.QueryResult.Items.First().Id;
         }
     }
 }
