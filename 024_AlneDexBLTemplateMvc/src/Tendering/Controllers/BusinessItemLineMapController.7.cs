@@ -59,8 +59,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     analysisRow.Tag.Model = TenderingSupportModelsAdapter.Transform(null, resp.BuyerAnalysisLine);
                     // The analysis row keeps a reference to the total row's tag, so the total row
-                    // must be looked up and filled first in this method.
-                    analysisRow.Tag.TotalLineRowModel = totalRow.Tag;
+                    // must be looked up and filled first in this method; without it in the tree,
+                    // the reference kept from the load stays.
+                    if (totalRow != null)
+                        analysisRow.Tag.TotalLineRowModel = totalRow.Tag;
                     analysisRow.MapModel = Model;
 
                     if (resp.SuppliersAnalysisLines != null && resp.SuppliersAnalysisLines.Count > 0)
