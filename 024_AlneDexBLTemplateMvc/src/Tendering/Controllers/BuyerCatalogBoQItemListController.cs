@@ -117,10 +117,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // culture. For offers of 120.5 and 98 the cell reads "98€ - 120.5€".
             cells.Add(this.CreateAnswerCell(this._tblAnswersTable, $"{minPrice}€ - {maxPrice}€", "BuyerDetail_BasePriceRange", 3, rowIndex));
             cells.Add(this.CreateAnswerCell(this._tblAnswersTable, norlaRen.Value.Values.Value.First(lineVal => lineVal.Value.Key.Value == "Unit").Value.Value, "BuyerDetail_Unit", 4, rowIndex));
-            // The quantity goes through int.Parse and back to a string, so a value that isn't a
-            // whole number (for example "2.5") throws FormatException here, even though the
-            // supplier rows below show their quantity text unparsed.
-            var quantity = int.Parse(norlaRen.Value.Values.Value.First(lineVal => lineVal.Value.Key.Value == "Quantity").Value.Value);
+            // The quantity text is shown unparsed, in the same way as the supplier rows below.
+            var quantity = norlaRen.Value.Values.Value.First(lineVal => lineVal.Value.Key.Value == "Quantity").Value.Value;
             cells.Add(this.CreateAnswerCell(this._tblAnswersTable, quantity.ToString(), "BuyerDetail_Quantities", 5, rowIndex));
 
             return cells;
