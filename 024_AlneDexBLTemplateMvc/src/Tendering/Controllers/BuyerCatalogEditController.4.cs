@@ -137,9 +137,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     evaluationModel.CurrentEval.Value.AwardWillBeMadeByLot.Value = false;
                 }
                 var questionnaireModel = GetModelInstance<DataSheetManagerModel>(Model.QuestionnaireModelKey);
-                if (evaluationModel != null)
+                if (questionnaireModel != null)
                 {
-                    evaluationModel.QuestionsList.Value = Model.QuestionsList.Value;
+                    questionnaireModel.QuestionsList.Value = Model.QuestionsList.Value;
                 }
             }
 
