@@ -84,6 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The request lot outline returned by the service drives the questionnaire row
                 // refresh below; if it stays null, no row is refreshed.
                 reqLotOutline = reqLotOutline.Transform(resMessage.RequestLotOutline);
+                resLotOutline = resLotOutline.Transform(resMessage.ReplyLotOutline);
 
                 // The saved lot replaces the local one so later renders show the values the
                 // service persisted.
