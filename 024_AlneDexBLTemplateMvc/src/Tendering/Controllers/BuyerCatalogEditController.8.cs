@@ -25,8 +25,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The supplier is matched on Id against the selected price list supplier; the
                 // first match wins.
                 CatalogSupplierDataModelValueNode currentSupplier = Model.CurrentCatalog.Value.CatalogSupplierData.Value.FirstOrDefault(item => item.Value.Id.Value == Model.SelectedPriceListSupplierId.Value);
-                Model.CurrentQuotationSupplier.Value = currentSupplier.Value;
-                if (currentSupplier.Value != null && !String.IsNullOrEmpty(currentSupplier.Value.CompanyCode.Value))
+                Model.CurrentQuotationSupplier.Value = currentSupplier != null ? currentSupplier.Value : null;
+                if (currentSupplier != null && currentSupplier.Value != null && !String.IsNullOrEmpty(currentSupplier.Value.CompanyCode.Value))
                 {   //displays lot quoation fieldset only for suppliers with specified company code
                     // For a supplier without a company code, CompanyCode keeps the value from an
                     // earlier selection.
