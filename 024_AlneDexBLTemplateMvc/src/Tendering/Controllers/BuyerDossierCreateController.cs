@@ -10,6 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditModel previousModel = base.GetModelInstance<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditModel>(CreateMigrationPreviousModelKey);
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CurrentDossier).Value = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)previousModel.CurrentDossier).Value;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CurrentDossier).Value).ProfileDocUniqueName).Value = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.StepMetaDataModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CurrentStep).Value).DocUniqueName).Value;
+                if (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<long>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CurrentDossier).Value).OperationId).Value.HasValue) {
                 using (AlneDex.Services.Marketplace.Contracts.Operations.OperationsServiceClient operationsClient = new AlneDex.Services.Marketplace.Contracts.Operations.OperationsServiceClient()) {
                     AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdRequestMessage operationRequest = new AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdRequestMessage((Fenlalio.CommonLibrary.SOA.IRequestCaller)this.CurrentUserContext);
                     ((AlneDex.Services.Marketplace.Contracts.Operations.Generated.OperationGetByIdRequestMessageGenerated)operationRequest).Id = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<long>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerDossierModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CurrentDossier).Value).OperationId).Value.Value;
@@ -29,6 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                         }
                     }
                 }
+                }
             }
             ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this).InitializeElements();
             return base.View(ViewName, (object)base.Model);
@@ -43,12 +45,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeRequestMessageGenerated)request).QueryParameters = new AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryParametersDataContract();
                 ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryParametersDataContractGenerated)((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeRequestMessageGenerated)request).QueryParameters).Code = this.CurrentUserContext.CurrentCompanyCode;
                 AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage response = ((AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClientGenerated)companiesClient).GetCompanyDefaultValuesByCodeGateway(request);
-                // The first row of company defaults is used. An empty result gives null, and the
-                // field reads that follow then throw.
+                // The first row of company defaults is used; an empty result leaves the defaults empty.
                 AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract companyDefaults = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeResponseMessageGenerated)response).QueryResult.FirstOrDefault();
                 // The language code is read here but never stored.
-                _ = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultLanguageCode;
-                companyCurrencyCode = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultCurrencyCode;
+                _ = companyDefaults != null ? ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultLanguageCode : null;
+                companyCurrencyCode = companyDefaults != null ? ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultCurrencyCode : null;
             }
             // One company currency fills the procedure, range and localization currency codes
             // independently. Only the fields that are still empty are filled.
@@ -642,11 +643,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeRequestMessageGenerated)request).QueryParameters = new AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryParametersDataContract();
                 ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryParametersDataContractGenerated)((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeRequestMessageGenerated)request).QueryParameters).Code = this.CurrentUserContext.CurrentCompanyCode;
                 AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage response = ((AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClientGenerated)companiesClient).GetCompanyDefaultValuesByCodeGateway(request);
-                // The first row is used as in FillModel, and an empty result leads to a null
-                // dereference in the same way.
+                // The first row is used as in FillModel, and an empty result leaves the defaults empty in the same way.
                 AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract companyDefaults = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeResponseMessageGenerated)response).QueryResult.FirstOrDefault();
-                defaultLanguageCode = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultLanguageCode;
-                defaultCurrencyCode = ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultCurrencyCode;
+                defaultLanguageCode = companyDefaults != null ? ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultLanguageCode : null;
+                defaultCurrencyCode = companyDefaults != null ? ((AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyDefaultValuesByCodeQueryResultSetDataContractGenerated)companyDefaults).DefaultCurrencyCode : null;
             }
         }
         protected override void AddValidationNodesForSave() {
