@@ -58,8 +58,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				response = compSvc.GetCompanyDefaultValuesByCodeGateway(request);
 				// Only the first row of the query result is used for the company defaults.
 				var companyResponse = response.QueryResult.FirstOrDefault();
-				cc = companyResponse.DefaultLanguageCode;
-				crc = companyResponse.DefaultCurrencyCode;
+				cc = companyResponse != null ? companyResponse.DefaultLanguageCode : null;
+				crc = companyResponse != null ? companyResponse.DefaultCurrencyCode : null;
 			}
 
 			// Each currency field is filled only when it has no value, so values already stored on
