@@ -160,9 +160,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         if (assoc.ProfileUniqueName == Model.CurrentStep.Value.ProfileName.Value &&
                             Model.AvaiableTeams.HasValue && Model.AvaiableTeams.Value.Exists(t => t.Value.UniqueIdentifier.Value == assoc.BuyerProcedureTeamUniqueIdentifier))
                         {
-                            // No break follows, so when several associations match, the last one
-                            // wins and the process element is re-initialized and rendered once per
-                            // match.
+                            // The loop stops after the first match, so the first matching association
+                            // sets the team and the process element is re-initialized and rendered
+                            // once.
                             Model.CurrentDossier.Value.Team.Value = Model.AvaiableTeams.Value
                                 .FirstOrDefault(t => t.Value.UniqueIdentifier.Value == assoc.BuyerProcedureTeamUniqueIdentifier)
                                 .Value;
@@ -174,6 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             {
                                 _incBuyerDossierConfigureProcess.Render(writer);
                             }
+                            break;
                         }
                     }
                 }
