@@ -28,13 +28,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 Model.CurrentDossier.Value = previousModel.CurrentDossier.Value;
                 Model.CurrentDossier.Value.ProfileDocUniqueName.Value = this.Model.CurrentStep.Value.DocUniqueName;
 
+                // A migrated dossier without an operation keeps its carried-over values.
+                if (Model.CurrentDossier.Value.OperationId.HasValue)
                 using (AlneDex.Services.Marketplace.Contracts.Operations.OperationsServiceClient servicesOrders = new AlneDex.Services.Marketplace.Contracts.Operations.OperationsServiceClient())
                 {
                     AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdRequestMessage requestMessage = new AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdRequestMessage(CurrentUserContext);
                     AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdResponseMessage responseMessage = new AlneDex.Services.Marketplace.Contracts.Operations.OperationGetByIdResponseMessage();
 
-                    // OperationId is dereferenced without a null check, so a migrated dossier must
-                    // carry an operation id or this throws.
                     requestMessage.Id = Model.CurrentDossier.Value.OperationId.Value.Value;
                     responseMessage = servicesOrders.OperationGetById(requestMessage);
 
@@ -60,9 +60,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // The contract location is set from the operation whether or not the
                             // location lookup succeeded.
                             Model.CurrentDossier.Value.ContractLocationUniqueIdentifier.Value = responseMessage.QueryResult.LocationUniqueIdentifier;
-                            // Runs even when the location lookup returned nothing, so
-                            // DossierMainLocation must already hold a value or this throws.
-                            Model.DossierLocationStreetAddress.Value = Model.DossierMainLocation.Value.StreetAddress;
+                            // Runs even when the location lookup returned nothing, so it is
+                            // skipped when DossierMainLocation holds no value.
+                            if (Model.DossierMainLocation.Value != null)
+                            {
+                                Model.DossierLocationStreetAddress.Value = Model.DossierMainLocation.Value.StreetAddress;
+                            }
 
                         }
                     }//responseMessage != null && responseMessage.QueryResult != null
