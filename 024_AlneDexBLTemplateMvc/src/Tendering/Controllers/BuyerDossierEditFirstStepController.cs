@@ -805,6 +805,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (mainLocation != null)
                 {
                     this.Model.DossierMainLocation.Value = mainLocation;
+                    this.Model.CurrentDossier.Value.ContractLocationUniqueIdentifier.Value = mainLocation.UniqueIdentifier.Value;
                     this.Model.DossierLocationStreetAddress.Value = mainLocation.GetFullLocation();
 
                     if (this.Model.ParentModel is BuyerDossierEditModel)
@@ -1203,11 +1204,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         // Without a posted id or any found locations the address is cleared.
         if (this.FillContactLocationLocationId.HasValue && this.Model.FoundLocations.ChildNodesCount > 0)
         {
-            // First throws if the posted id is not among the found locations.
+            // A posted id that is not among the found locations clears the address.
             location = this.Model.FoundLocations.Value
-                .First(loc => loc.Value.Id.Value.Equals(this.FillContactLocationLocationId.Value));
+                .FirstOrDefault(loc => loc.Value.Id.Value.Equals(this.FillContactLocationLocationId.Value));
 
-            if (location.HasValue)
+            if (location != null && location.HasValue)
             {
                 this.CommonLocation(location.Value);
             }
