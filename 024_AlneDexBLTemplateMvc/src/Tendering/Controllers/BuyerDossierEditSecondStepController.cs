@@ -100,8 +100,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 					// FirstOrDefault takes the first entry returned for the current company code
 					// as its default values.
 					var companyDataDC = companyResp.QueryResult.FirstOrDefault();
-					defaultLanguage = companyDataDC.DefaultLanguageCode;
-					string defaultCurrency = companyDataDC.DefaultCurrencyCode;
+					if (companyDataDC != null) {
+						defaultLanguage = companyDataDC.DefaultLanguageCode;
+						string defaultCurrency = companyDataDC.DefaultCurrencyCode;
+					}
 				}
 				// The dossier already has languages, so the options list is rebuilt from them. An
 				// entry is added only when no option has the same key and the same HTML code,
