@@ -712,7 +712,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The lookup is re-initialized so its autocomplete uses the new datasource before it
             // is rendered.
             InitializeBusinessOperationIdElement();
-            this._lkpBusinessOperationId.AutoComplete.Render(this.CreateHtmlTextWriter());
+            using (HtmlTextWriter htmlTextWriter = this.CreateHtmlTextWriter())
+            {
+                this._lkpBusinessOperationId.AutoComplete.Render(htmlTextWriter);
+            }
 
             return new EmptyResult();
         }
