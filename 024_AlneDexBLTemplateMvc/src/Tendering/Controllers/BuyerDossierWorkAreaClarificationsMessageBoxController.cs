@@ -46,9 +46,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 CustomListDataContract<MessageRecipientDataContract> originalMessageRecipients = new CustomListDataContract<MessageRecipientDataContract>();
                 CustomListDataContract<long> messageIds = new CustomListDataContract<long>();
 
-                // In questions mode only the one selected message is quoted; otherwise every
-                // selected recipient entry is treated as a message id and quoted in turn.
-                if (someMessageIsChecked) {
+                // In questions mode with one message selected only that message is quoted; otherwise
+                // every selected recipient entry is treated as a message id and quoted in turn.
+                if (selectedMessageCheckedToReply) {
                     GetInfoFromSelectedMessageToReply(ref messageBody, ref messageSubject, originalMessageRecipients, messageIds, this.Model.MessageQuestionsSelectedMessage.Value.Value);
                 } else {
 
@@ -68,9 +68,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     request.MessageSubject = messageSubject;
                     request.OriginalRecipients = originalMessageRecipients;
                     request.ReplyMessagesIds = messageIds;
-                    // This read has no null checks; getting here without recipients requires the
-                    // flag to be set, while the recipients path expects it to be filled in.
-                    request.MessageQuestionsEnabled = this.Model.MessageQuestionsEnabled.Value.Value;
+                    // The checked flag value is sent, so a missing flag is sent as false.
+                    request.MessageQuestionsEnabled = someMessageIsChecked;
 
                     response = ws.BuyerDossierWorkAreaClarificationsMessageBoxReply(request);
                 }
