@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	{
 		public override MVCViewLink InitializeReplyAnalysisEditViewLinkElement(MVCViewElement parent, ReplyAnalysisWidgetSearchQueryResultSetModelValueNode replyAnalysisListItem, int rowIdxReplyAnalysisList, StepMetaDataRegionModelValueNode item, int rowIdxWidgets)
 		{
-			var link = base.InitializeReplyAnalysisEditViewLinkElement(parent, replyAnalysisListItem, rowIdxReplyAnalysisList, item, rowIdxReplyAnalysisList);
+			var link = base.InitializeReplyAnalysisEditViewLinkElement(parent, replyAnalysisListItem, rowIdxReplyAnalysisList, item, rowIdxWidgets);
 
 			var actionName = "Update";
 
