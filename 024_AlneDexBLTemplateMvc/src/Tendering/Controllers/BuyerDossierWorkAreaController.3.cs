@@ -62,10 +62,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         };
 
                 var result = t.GetProcedureRequestByBuyerDossierUniqueIdentifier(r);
-                if ((result != null) && (result.QueryResult != null))
+                if ((result != null) && (result.QueryResult != null) && result.QueryResult.Items.Any())
                 {
-                    // Last() throws when the query result has no items; a null result or null
-                    // QueryResult instead leaves both values empty. When several procedure
+                    // A null result, a null QueryResult or a query result with no items leaves
+                    // both values empty. When several procedure
                     // requests exist, the last one in the returned order is used.
                     var lastProcedureData = result.QueryResult.Items.Last();
                     procedureRequestUniqueIdentifier = lastProcedureData.UniqueIdentifier;
