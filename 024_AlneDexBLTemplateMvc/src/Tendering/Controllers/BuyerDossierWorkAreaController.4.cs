@@ -151,6 +151,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 // service again.
                                 if (isExternalProposal)
                             {
+                                //Store the value of the reply unique identifier before setting it to null.
+                                uniqueIdentifier = Model.ReplyUIdBeingCreated.Value;
+
                                 //Clear the internal state.
                                 Model.ReplyUIdBeingCreated.Value = null;
 
@@ -221,12 +224,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     //If the clone is done, reload the state element and notify the user.
                     if ( Model.HasRequestCloningFinished.Value.Value )
                     {
-                        // The state element is rebuilt before its span is rendered, so the
-                        // rendered markup reflects the updated dossier state.
-                        InitializeDetailsAreaCellDetailDossierDetailDetailRow5Cell2StateElement();
                         // The dossier label is replaced with the state label returned by the
                         // cloning check.
                         Model.CurrentDossier.Value.StateLabel.Value = response.BuyerDossierStateLabel;
+                        // The state element is rebuilt before its span is rendered, so the
+                        // rendered markup reflects the updated dossier state.
+                        InitializeDetailsAreaCellDetailDossierDetailDetailRow5Cell2StateElement();
 
                         using (HtmlTextWriter writer = CreateHtmlTextWriter())
                         {
