@@ -30,10 +30,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult BusinessOperationLookupAutoCompleteInternal()
         {
-            // Type filtering applies only when allowed-type filters are set and the model already
-            // holds at least one operation node; otherwise no type filter is sent and the allowed
-            // list stays null.
-            bool hasAllowedOperationTypes = this.Model.AllowedOperationTypeFilters.HasValue && this.Model.AllOperations.Value.ChildNodesCount > 0;
+            // Type filtering applies only when allowed-type filters are set and hold at least one
+            // type; otherwise no type filter is sent and the allowed list stays null.
+            bool hasAllowedOperationTypes = this.Model.AllowedOperationTypeFilters.HasValue && this.Model.AllowedOperationTypeFilters.Value.ChildNodesCount > 0;
 
             // prepare the allowed oparation types filter.
             StringListDataRecord allowedOperationTypes = new StringListDataRecord();
