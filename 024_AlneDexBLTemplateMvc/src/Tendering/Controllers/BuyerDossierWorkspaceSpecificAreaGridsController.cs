@@ -199,7 +199,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Cancelled phase whose estimated opening time has already passed: the link is
             // disabled only when no replies were loaded. Once replies exist, the link stays
             // enabled so they can still be reached.
-            if (isOpeningPhasedFailed)
+            if (isOpeningPhasedFailed || isOpeningPhaseUnconfirmed)
             {
                 if (!isOpeningPhasedPending || isOpeningPhaseUnconfirmed)
                 {
@@ -233,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // Cancelled phase whose estimated opening time is still in the future: the link is
             // always disabled, whether or not replies exist. When the time equals UtcNow exactly,
             // neither block applies and the link is left as built.
-            if (isOpeningPhasedFailed)
+            if (isOpeningPhasedFailed || isOpeningPhaseUnconfirmed)
             {
                 if (!isOpeningPhasedPending || isOpeningPhaseUnconfirmed)
                 {
