@@ -97,8 +97,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // the container stays hidden.
             if (_txtDossierTimeZone.Value.HasValue && _txtDossierTimeZone.Value.Value != "")
             {
-                // This cast has no null guard, unlike the other flag checks.
-                if ((bool)(Model.IsCanceledRequest.Value).Value == false)
+                // A null flag counts as false, as in the other flag checks.
+                if (Model.IsCanceledRequest == null || Model.IsCanceledRequest.Value == null || Model.IsCanceledRequest.Value.Value == false)
                 {
                     _spnTimezoneValue.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)_txtDossierTimeZone.Value;
                     _divRequestTimezoneContainer.IsVisible = new BooleanValueWrapper(true);                
