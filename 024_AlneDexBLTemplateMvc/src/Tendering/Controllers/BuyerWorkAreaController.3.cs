@@ -356,6 +356,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 });
 
                 GetServiceActionConfiguration(new[] { "BuyerWorkArea.CopyBuyerDossier" }, copyBuyerDossierLink);
+
+                _cmActionsContextMenu.Links.Add(copyBuyerDossierLink);
             }
 
             // The negotiation entry needs both the availability flag and an explicit
