@@ -51,7 +51,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 if (shortLabelFormatted.HasValue)
                 {
-                    return new StringValueWrapper(HttpUtility.HtmlDecode(shortLabelFormatted.Value));
+                    string description = HttpUtility.HtmlEncode(HttpUtility.HtmlDecode(selectedObject.Value));
+                    return new StringValueWrapper("<p title=\"" + description + "\">" + description + "</p>");
                 }
             }
 
@@ -213,7 +214,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 this._divToolBarDiv.Render(writer);
                 this._divWorkAreaMainInfoContainerDiv.Render(writer);
                 this._divWorkAreaTimelineContainerDiv.Render(writer);
-                this._divDossierMainInfoDetailBoxContainerTopRightAreaTop.Render(writer);
                 this.RefreshEAuctionWidget();
                 this._divDossierMainInfoDetailBoxContainerTopRightAreaTop.Render(writer);
 
