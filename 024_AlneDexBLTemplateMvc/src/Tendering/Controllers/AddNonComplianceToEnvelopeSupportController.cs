@@ -87,8 +87,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     };
                     var response = proxy.RemoveNonComplianceFromProcedureInboxEnvelope(request);
 
-                    // An error message is shown to the user, but processing continues with the
-                    // reload and redraw.
+                    // A failed removal is reported as an error message only: the page keeps the
+                    // finding and the opener is not called.
                     if (!string.IsNullOrEmpty(response.ErrorMessage))
                     {
                         Messages.Add(new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage()
@@ -96,11 +96,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             Text = response.ErrorMessage,
                             MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error
                         });
+                        return new EmptyResult();
                     }
                 }
 
-                // Findings are reloaded even when the service returned an error, so the list shows
-                // what the server holds rather than what was requested.
+                // Findings are reloaded after the removal, so the list shows what the server holds
+                // rather than what was requested.
                 LoadNonCompliances();
 
                 // A blank finding holding only the removed id and index stands in as the edit
