@@ -1349,6 +1349,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // Confirm checks an entry against the plan of its own procedure: a dialog opened meanwhile on another procedure (its plan empty)
+        // changes nothing, and a payment kept without an amortization percentage counts as none. On a plan holding a first payment at
+        // 80% amortization and a second one without, a third at 30% is refused with the screen's amortization total message.
+        [Test]
+        public void TheAmortizationPlanEntryIsCheckedAgainstItsOwnProceduresPlan()
+        {
+            var third = OnAmortizationPlanOfAProcedure(30, 10);
+            var settings = third.Model.ChildModels.OfType<ProcedureEditModel>().Single().CurrentRequest.Value.FinancialSettings.Value;
+            settings.AmortizationPlan.Value = new NodeBase<AmortizationPlanModelValueNode>();
+            foreach (decimal? amortization in new decimal?[] { 80, null })
+            {
+                var payment = new AmortizationPlanModel();
+                payment.PaymentId.Value = settings.AmortizationPlan.Value.ChildNodesCount + 1;
+                payment.AmortizationValue.Value = amortization;
+                payment.PaymentPlanValue.Value = 40;
+                settings.AmortizationPlan.Value.AddChildNode(new AmortizationPlanModelValueNode(payment));
+            }
+            third.Model.CurrentAmortizationPlan.Value.PaymentId.Value = 3;
+            OnAmortizationPlanOfAProcedure(30, 10);
+
+            Assert.That(third.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(third.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AmortizationPlanTotalValue.Value));
+            Assert.That(third.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value, Is.Null);
+        }
+
         // The amortization plan dialog in a request, opened (Create) on a new entry, with as a child of its model the procedure edit's
         // model (an update of a procedure) whose request defines a payment plan and advance payments, and the entry's percentages typed.
         // (Its own init transaction, the service's plain stand-in, is skipped; the edit's model is not kept in the application's cache:
@@ -1502,7 +1527,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
-        // Its paging redraws the grid from the catalogues found (no new search): each row shows the catalogue's reference and title
+        // Its paging redraws the grid from the catalogues found (a page past them searches for more): each row shows the catalogue's reference and title
         // as the marketplace search answered them.
         [Test]
         public void TheActiveFrameworkAgreementsPagingShowsTheCataloguesFound()
