@@ -80,9 +80,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var dataSheetModel =
                     GetModelInstance<AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel>(
                         Model.QuestionnaireModelKey);
-                if (evaluationModel != null)
+                if (dataSheetModel != null)
                 {
-                    evaluationModel.QuestionsList.Value = Model.QuestionsList.Value;
+                    dataSheetModel.QuestionsList.Value = Model.QuestionsList.Value;
                 }
             }
             else
