@@ -42,9 +42,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var msg = new GetCompanyByCodeRequestMessage(this.CurrentUserContext);
                 msg.Code = value;
                 var response = client.GetCompanyByCode(msg);
-                // The search criterion keeps the raw selected value, while the display text shows
-                // the name the service returns for it.
-                this.Model.SearchCriteria.Value.SupplierName.Value = value;
+                // The search criterion and the display text both take the name the service
+                // returns for the selected value.
+                this.Model.SearchCriteria.Value.SupplierName.Value = response.QueryResult.Name;
                 this.Model.SupplierNameText.Value = response.QueryResult.Name;
             }
         }
@@ -141,9 +141,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var msg = new GetCompanyByCodeRequestMessage(this.CurrentUserContext);
                 msg.Code = value;
                 var response = client.GetCompanyByCode(msg);
-                // The criterion stores the selected value; the text box shows the name the service
-                // returns.
-                this.Model.SearchCriteria.Value.ContractingAuthName.Value = value;
+                // The criterion and the text box both take the name the service returns.
+                this.Model.SearchCriteria.Value.ContractingAuthName.Value = response.QueryResult.Name;
                 this.Model.ContractingAuthNameText.Value = response.QueryResult.Name;
             }
         }
