@@ -37,10 +37,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var previousModel = this.GetModelInstance<ProcedureEditModel>(this.UpdateMigrationPreviousModelKey);
                 this.Model.CurrentDossier.Value = previousModel.CurrentDossier.Value;
 
+                // A migrated dossier without an operation keeps its carried-over values.
+                if (this.Model.CurrentDossier.Value.OperationId.HasValue)
                 using (var client = new OperationsServiceClient())
                 {
-                    // Reads the operation id through two Value layers with no null check, so it
-                    // assumes the migrated dossier always carries an operation id.
                     var request = new OperationGetByIdRequestMessage(this.CurrentUserContext) { Id = this.Model.CurrentDossier.Value.OperationId.Value.Value };
                     var response = client.OperationGetById(request);
                     if (response != null && response.QueryResult != null)
