@@ -212,6 +212,15 @@ namespace AlneDex.Tests.BLTemplateMvc
             return span.Text.Value;
         }
 
+        // A reply that names no lots at all (no value, not even a marker) shows an empty lots cell.
+        [Test]
+        public void AReplyWithoutLotsShowsAnEmptyLotsCell()
+        {
+            var reply = new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModel();
+            var span = new BiddersRepliesListItemsController().InitializeLotsRepliedToElement(new MVCViewGridColumn(null, null), new GetProcedureBiddersRepliesListItemByListIdQueryResultSetModelValueNode(reply), 0);
+            Assert.That(span.Text, Is.Null);
+        }
+
         // The buyer catalogue management opens on its last modified folder; its quick search asks the marketplace Tendering service,
         // whose stand-in finds no catalogue holding the word, so the grid shows its columns and no row; another folder opens selected.
         [Test]
@@ -307,6 +316,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<li>The field txtBusinessOperationText is required.", body);
         }
 
+        // The creation of a buyer dossier opened from a dossier edit (its migration) carries that dossier over; with no business
+        // operation chosen in it, the form opens without asking for an operation.
+        [Test]
+        public void TheBuyerDossierCreationOpensFromADossierWithoutBusinessOperation()
+        {
+            SignedInCompanyReference();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierEdit/Create?pPI=PPI-1&profileName=Open&profileVersion=1&docUniqueName=BuyerDossier", out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Get("Tendering/BuyerDossierCreate/Create?pPI=PPI-1&profileName=Open&profileVersion=1&docUniqueName=BuyerDossier&migrationPreviousModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtProcedureName\" maxlength=\"200\" id=\"txtProcedureName\"", body);
+        }
+
         // The task alerts dialog of a buyer dossier's approval works on the dossier edit's model (its screen is out of the build):
         // without it, it closes. On it, Index shows the dialog; Confirm finds no task unassigned and no owner to attend to (the
         // dossier's team holds no task), so the dossier takes the team of the workflow tree and the dialog closes, telling the dossier
@@ -398,6 +421,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>" + BusinessLineSentences.TenderingMessages.ProcedureAssessmentReportSendSuccess.Value + "</li>", body);
             StringAssert.Contains("<div id=\"grdGeneratedReportsGrid\">", body);
+        }
+
+        // A report template uploaded through the page's upload button (Documents/DocumentAlternateUpload/SingleFileUploader) while no
+        // technical document is configured for assessment reports (the office service's plain stand-in knows none) is refused with a
+        // message, and no template is added.
+        [Test]
+        public void TheBidsAssessmentReportRefusesATemplateWithoutTechnicalDocument()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/BidsAssessmentReport/Index?procedureRequest=R1", out status);
+            string upload = WebApplication.Get(Regex.Match(WebUtility.HtmlDecode(page).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/SingleFileUploader[^']*)").Groups[1].Value, out status);
+            byte[] docx = System.Text.Encoding.ASCII.GetBytes("PK template " + System.Guid.NewGuid());
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", "__ModelKey=" + Regex.Match(upload, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value, "template.docx", docx, out status);
+            string body = WebApplication.Get(Regex.Match(uploaded, "'/(Tendering/BidsAssessmentReport/OnReportTemplateUploaded[^']*)'").Groups[1].Value, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>No technical document is configured for procedure assessment reports.</li>", body);
+            StringAssert.DoesNotContain("id=\"selReportTemplate\"", body);
         }
 
         // The bidders list of a request's bidders' replies list: the service host's stand-in answers the request's first list with no
