@@ -223,13 +223,8 @@ namespace AlneDex.Mvc.Community.App.Controllers
 
         protected override ActionResult DeleteLocationTagInternal()
         {
+            // UpdateLocationFields builds and renders the tag.
             UpdateLocationFields(null);
-            InitializeLocationTagElement();
-
-            using (var writer = CreateHtmlTextWriter())
-            {
-                _tagLocationTag.Render(writer);
-            }
 
             return new EmptyResult();
         }
