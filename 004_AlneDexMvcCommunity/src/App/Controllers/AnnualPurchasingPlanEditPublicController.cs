@@ -340,7 +340,7 @@ namespace AlneDex.Mvc.Community.App.Controllers
                 }
                 if (acquisitionsMaintainPreviousValues)
                 {
-                    this.Model.ListRelatedNotices.Value = AppModelsAdapter.Transform(this.Model.ListRelatedNotices.Value, ListRelatedNotices);
+                    this.Model.ListRelatedNotices.Value = AppModelsAdapter.Transform((NodeBase<AcquisitionRelatedNoticesModelValueNode>)null, ListRelatedNotices);
                 }
                 else
                 {
