@@ -1730,7 +1730,7 @@ private String _searchInputText;
             if(this.Model.ProfileName.HasValue)
 			{
 				hyperLink.Append(hasParameters ? '&' : '?');
-				hyperLink.AppendFormat("ProfileName={0}", this.Model.ProfileName);
+				hyperLink.AppendFormat("ProfileName={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.ProfileName)));
 				hasParameters = true;
 			}
             if(this.Model.ParentController.HasValue)
