@@ -258,6 +258,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("grdProceduresSearchMatchingResults", filter);
         }
 
+        // The acquisition dialog's location tag, deleted (its tag item's link), is cleared and drawn again once.
+        [Test]
+        public void TheAcquisitionDialogsLocationTagDeletedIsDrawnOnce()
+        {
+            HttpStatusCode status;
+            string key = NewPlan(out string page);
+            WebApplication.Get("App/AddAcquisitionSupport/CreateACQ?__ModelKey=" + key, out status);
+
+            string tag = WebApplication.Post("App/AddAcquisitionSupport/DeleteLocationTag", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), tag);
+            Assert.That(Regex.Matches(tag, "id=\"tagLocationTag\"").Count, Is.EqualTo(1), tag);
+        }
+
         // Under a credits rule on the plan edit's View, a company without the credits is refused with the insufficient-credits message
         // before the edit asks the App service for the plan (the refused view then builds its steps on the flags no init gave, which its
         // code reads unchecked).
