@@ -218,12 +218,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             resp = companiesService.GetCompanyDefaultValuesByCodeGateway(req);
 
-            // Uses the first matching row only; the code assumes the company code returns at least
-            // one row.
+            // Uses the first matching row only; with no row the defaults stay empty.
             var res = resp.QueryResult.FirstOrDefault();
 
-            this.defaultLanguageCode = res.DefaultLanguageCode;
-            this.defaultCurrencyCode = res.DefaultCurrencyCode;
+            if (res != null)
+            {
+                this.defaultLanguageCode = res.DefaultLanguageCode;
+                this.defaultCurrencyCode = res.DefaultCurrencyCode;
+            }
         }
     }
 
