@@ -162,8 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 		/// <summary>
 		/// Also sets defaultLanguageCode as a side effect. Takes the first row returned for the
-		/// current company code; if the query returns no rows, FirstOrDefault yields null and
-		/// reading its properties throws.
+		/// current company code; if the query returns no rows, both codes are left as they are.
 		/// </summary>
 		private void GetDefaultCurrencyCode()
 		{
@@ -177,8 +176,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				requestMessage.QueryParameters.Code = CurrentUserContext.CurrentCompanyCode;
 				response = client.GetCompanyDefaultValuesByCodeGateway(requestMessage);
 				var companyDefaulValues = response.QueryResult.FirstOrDefault();
-				defaultLanguageCode =  companyDefaulValues.DefaultLanguageCode;
-				defaultCurrencyCode = companyDefaulValues.DefaultCurrencyCode;
+				if (companyDefaulValues != null)
+				{
+					defaultLanguageCode =  companyDefaulValues.DefaultLanguageCode;
+					defaultCurrencyCode = companyDefaulValues.DefaultCurrencyCode;
+				}
 			}
 		}
 		
