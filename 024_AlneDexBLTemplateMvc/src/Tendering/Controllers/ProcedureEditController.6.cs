@@ -100,11 +100,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.QueryParameters = new GetCompanyDefaultValuesByCodeQueryParametersDataContract();
                 request.QueryParameters.Code = CurrentUserContext.CurrentCompanyCode;
                 response = companiesClient.GetCompanyDefaultValuesByCodeGateway(request);
-                    // FirstOrDefault gives null when no company matches the code, and the next
-                    // line then throws.
+                    // FirstOrDefault gives null when no company matches the code, and the
+                    // defaults then stay null.
                     var company = response.QueryResult.FirstOrDefault();
-                defLangCode = company.DefaultLanguageCode;
-                var defCurrencyCode = company.DefaultCurrencyCode;
+                defLangCode = company != null ? company.DefaultLanguageCode : null;
+                var defCurrencyCode = company != null ? company.DefaultCurrencyCode : null;
             }
 
             // Like the document block above, this checks CurrentDossier.Value for null first.
