@@ -263,6 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             {
                                 _incBuyerDossierConfigureProcess.Render(treeViewFrmDataTextWriter);
                             }
+                            break;
                         }
                     }
                 }
