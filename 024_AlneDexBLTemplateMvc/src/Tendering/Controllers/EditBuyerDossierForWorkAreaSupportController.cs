@@ -274,6 +274,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                         {
                                         this._incBuyerDossierConfigureProcess.Render(htmlWriter);
                                         }
+                                    break;
                                 }
                             }
 
