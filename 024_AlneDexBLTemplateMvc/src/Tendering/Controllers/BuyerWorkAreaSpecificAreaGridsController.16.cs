@@ -278,10 +278,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             {
                                 if (externalProposal)
                                 {
+                                    // The reply identifier is kept for the message before it is
+                                    // cleared.
+                                    replyReference = Model.ReplyUIdBeingCreated.Value;
                                     Model.ReplyUIdBeingCreated.Value = null;
-                                    // replyReference is never assigned on this branch, so it is
-                                    // still null here and the message is formatted with an empty
-                                    // placeholder.
                                     AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, String.Format(CreateExternalProposalSucessMessage.Value, replyReference));
                                 }
                             }
