@@ -487,7 +487,10 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             }
 
             InitializeBusinessOperationIdElement();
-            _lkpBusinessOperationId.AutoComplete.Render(CreateHtmlTextWriter());
+            using (HtmlTextWriter writer = CreateHtmlTextWriter())
+            {
+                _lkpBusinessOperationId.AutoComplete.Render(writer);
+            }
 
             return new EmptyResult();
         }
