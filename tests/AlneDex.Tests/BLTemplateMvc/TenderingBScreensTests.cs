@@ -627,6 +627,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("ProcedureMessage/Edit", body);
         }
 
+        // In the clarifications message box's questions mode, a reply to the messages ticked in the grid with no single question chosen
+        // quotes them and goes on to the message editor of the reply the business-line Tendering service creates.
+        [Test]
+        public void TheClarificationsMessageBoxRepliesInQuestionsModeToTheTickedMessages()
+        {
+            var output = new System.IO.StringWriter();
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var controller = InRequest(new BuyerDossierWorkAreaClarificationsMessageBoxController());
+            Mock.Get(controller.HttpContext).Setup(c => c.Response).Returns(response.Object);
+            controller.Model = new BuyerDossierWorkAreaClarificationsMessageBoxModel(null, null);
+            controller.Model.BuyerDossierUniqueIdentifier.Value = "D1";
+            controller.Model.ProcedureRequest.Value = new ProcedureRequestModel();
+            controller.Model.MessageQuestionsEnabled.Value = true;
+            var message = new GetMessagesByBuyerDossierUniqueIdentifierQueryResultSetModel();
+            message.Id.Value = 7;
+            message.Subject.Value = "Deadline";
+            message.MessageDate.Value = new System.DateTime(2026, 1, 5);
+            message.From.Value = "MB-1";
+            message.FromFriendlyname.Value = "Supplier";
+            message.MessageBody.Value = "When?";
+            controller.Model.Clarifications.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<GetMessagesByBuyerDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            controller.Model.Clarifications.Value.AddChildNode(new GetMessagesByBuyerDossierUniqueIdentifierQueryResultSetModelValueNode(message));
+
+            // The quoted message's date is shown in the user's time zone (the test run's Windows zone name is unknown here).
+            string zone = controller.CurrentUserContext.UserTimeZoneCode;
+            controller.CurrentUserContext.UserTimeZoneCode = "UTC";
+            try
+            {
+                Assert.That(controller.Reply("7"), Is.InstanceOf<EmptyResult>());
+            }
+            finally
+            {
+                controller.CurrentUserContext.UserTimeZoneCode = zone;
+            }
+            StringAssert.Contains("/Tendering/ProcedureMessage/Edit", output.ToString());
+        }
+
         // The procedure edit's dialog on a base price above the plan's contract limit (BasePriceHigherThanContractLimitSupport): without
         // its opener's stored model (the procedure edit stays out), Index closes it.
         [Test]
