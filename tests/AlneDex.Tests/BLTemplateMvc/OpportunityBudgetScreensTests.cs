@@ -79,6 +79,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(existing.State.Value, Is.Null);
         }
 
+        // The group dialog's category autocomplete on a text that matches no category (the web application's category cache holds
+        // none) answers the autocomplete with no row.
+        [Test]
+        public void TheBudgetGroupCategoryAutocompleteAnswersATextMatchingNoCategory()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("OpportunityBudget/OpportunityBudgetEdit/Edit?budgetUniqueIdentifier=B-9&opportunityDossierUniqueIdentifier=D-9", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Get("OpportunityBudget/CreateBudgetGroupSupport/Create?__ModelKey=" + key, out status);
+
+            string body = WebApplication.Get("OpportunityBudget/CreateBudgetGroupSupport/GetCategories?inputText=Painting&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("lkpCalvalioCategory_acplAutoComplete6_spnItemCode3", body);
+        }
+
         // The budget edit opens on the budget its callers name; a group created through its dialog shows in its groups' grid; the
         // budget items the page posts are kept by the data sheet manager (a row posted again takes its new values) and shown when the
         // budget is saved, and the budget saved with a new name comes back so when the edit opens it again.
