@@ -72,8 +72,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         public virtual MVCViewSpan InitializeGridAcqFutureBudgetSpan1Element(MVCViewElement gridAcqFutureBudgetColumnColumn, AlneDex.Mvc.Marketplace.App.Models.AcquisitionsSearchQueryResultSetModelValueNode item, System.Int32 rowIdxTempAcqGrid)
         {
             // The visibility delegate reads the row at render time, while Text is fixed here when
-            // the span is built. The visibility test is "not null and not equal to the empty
-            // string", but Text also needs item.HasValue and a set value; otherwise Text is null.
+            // the span is built. The visibility test is "not null and has a value", the reverse of
+            // Span2's, but Text also needs item.HasValue; otherwise Text is null.
             // A true value picks the global "Yes" sentence and a false value picks "No", each with
             // an English default.
             var ele = new MVCViewSpan()
@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
             Controller = this, // Indicates controller that provides context for element evaluation.
             Id = string.Format("spnGridAcqFutureBudgetSpan1_{0}", rowIdxTempAcqGrid), // Constant identifier from the markup.
             ValueNode = () => item.Value.FutureBudgetRequired, // Specific node model item from the underlying model for the element.
-            IsVisible = new DelegateValueWrapper<System.Boolean?>(delegate() { return (item.Value.FutureBudgetRequired != null && !object.Equals(item.Value.FutureBudgetRequired, "")); }), // Specifies visibility of element in form of value wrapper.
+            IsVisible = new DelegateValueWrapper<System.Boolean?>(delegate() { return (item.Value.FutureBudgetRequired != null && item.Value.FutureBudgetRequired.HasValue); }), // Specifies visibility of element in form of value wrapper.
             ParentElement = gridAcqFutureBudgetColumnColumn, // Reference to parent UI component
             Text = (item.HasValue && item.Value.FutureBudgetRequired.HasValue) ? ( item.Value.FutureBudgetRequired.Value == true ? new TranslatorValueWrapper() { ScreenCode = "Global.Actions.Yes", ScopeCode = SentenceTypeDataContract.Global, DefaultValue = new StringValueWrapper("Yes") } : new TranslatorValueWrapper() { ScreenCode = "Global.Actions.No", ScopeCode = SentenceTypeDataContract.Global, DefaultValue = new StringValueWrapper("No") } ) : null, // Specifies default rendering value for element
             };
