@@ -230,7 +230,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
     return item.Value.FutureBudgetRequired;
 }
 ,
-                IsVisible = new DelegateValueWrapper<bool?>(() => (item.Value.FutureBudgetRequired != null && !object.Equals(item.Value.FutureBudgetRequired, string.Empty))),
+                IsVisible = new DelegateValueWrapper<bool?>(() => (item.Value.FutureBudgetRequired != null && item.Value.FutureBudgetRequired.HasValue)),
                 ParentElement = gridAcqFutureBudgetColumnColumn
             }
             ;
