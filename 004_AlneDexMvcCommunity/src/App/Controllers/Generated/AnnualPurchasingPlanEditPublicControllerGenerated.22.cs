@@ -44,13 +44,13 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 				,Id = string.Format("spnGridAcqTenderAssociatedToSMEsSpan1_{0}", rowIdxTempAcqGrid)
 				,ValueNode = () => 	item.Value.TenderAssociatedToSMEs				,IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => 
 				{
-					// Shown when the flag node exists. Comparing a boolean node with "" is
-					// expected to be false whenever the node is set, so this acts as a null check.
+					// Shown when the flag node exists and holds a value, the reverse of the dash
+					// span, so each row shows either Yes/No or the dash.
 					return
 					
 						item.Value.TenderAssociatedToSMEs != null &&
 					
-					!object.Equals(item.Value.TenderAssociatedToSMEs, "");
+					item.Value.TenderAssociatedToSMEs.HasValue;
 				})
 				
 				,ParentElement =  gridAcqTenderAssociatedToSMEsColumnColumn
