@@ -207,7 +207,7 @@ namespace AlneDex.Mvc.Community.App.Controllers.Generated
 				Controller = this,
 				Id = string.Format("spnGridNeedTenderAssociatedToSMEsSpan1_{0}", rowIdxTempNeedsGrid),
 				ValueNode = () => item.Value.TenderAssociatedToSMEs,
-				IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.TenderAssociatedToSMEs != null && !object.Equals(item.Value.TenderAssociatedToSMEs, "")),
+				IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.TenderAssociatedToSMEs != null && item.Value.TenderAssociatedToSMEs.HasValue),
 				ParentElement = gridNeedTenderAssociatedToSMEsColumnColumn
 			};
 			
