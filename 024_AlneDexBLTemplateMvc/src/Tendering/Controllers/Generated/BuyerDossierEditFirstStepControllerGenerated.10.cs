@@ -149,13 +149,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual MVCViewSpan InitializeBusinessOperationAutoComplete1ItemOperationNameElement(MVCViewElement parent, OperationModelValueNode item, int rowIdxAutoComplete1 )
 		{
-		// The format string has no placeholder, so rowIdxAutoComplete1 does not change the id. The
+		// The row index ends the id, so each row's span has its own id. The
 		// identifier name set further down uses the same string, so the span id and the node name
 		// stay equal only while both are edited together.
 		var _spnItemBusinessOperationAutoComplete1OperationName = new MVCViewSpan(null)
 				{
 			Controller = this, 
-			Id = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1), 
+			Id = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1), 
 			ValueNode = delegate 
 					{
 						// This delegate reads item.Value.Name whenever the value is asked for, not
@@ -187,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				if(item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier _spnItemBusinessOperationAutoComplete1OperationNameIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
-					_spnItemBusinessOperationAutoComplete1OperationNameIdentifier.Name = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+					_spnItemBusinessOperationAutoComplete1OperationNameIdentifier.Name = string.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
 					item.Value.Name.NodeId = _spnItemBusinessOperationAutoComplete1OperationNameIdentifier;
 				}
 				return _spnItemBusinessOperationAutoComplete1OperationName;
