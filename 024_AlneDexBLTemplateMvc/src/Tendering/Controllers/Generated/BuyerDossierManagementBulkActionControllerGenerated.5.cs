@@ -57,9 +57,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 /// </summary>
                 public virtual MVCViewSpan InitializeBusinessOperationIdAutoComplete1ItemOperationNameElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode item, int rowIdxAutoComplete1)
                 {
-                    // The Id format string has no "{0}" placeholder, so rowIdxAutoComplete1 is
-                    // ignored and every row's span gets the same Id.
-                    MVCViewSpan spnItemOperationName1 = new MVCViewSpan(){Controller = this, Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1), ValueNode = () => item.Value.Value, ParentElement = parent};
+                    // The Id ends in rowIdxAutoComplete1, so every row's span gets its own Id.
+                    MVCViewSpan spnItemOperationName1 = new MVCViewSpan(){Controller = this, Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1), ValueNode = () => item.Value.Value, ParentElement = parent};
                     // Text stays null when the pair or its inner value is empty, so no text is
                     // rendered for that row.
                     spnItemOperationName1.Text = item.HasValue && item.Value.Value.HasValue? item.Value.Value : null;
@@ -86,9 +85,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     if (item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled)
                     {
                         MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Value);
-						// The name has no placeholder, just like the span Id, so all rows share
-						// one identifier name.
-						identifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+						// The name ends in the row index, just like the span Id.
+						identifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
 						item.Value.Value.NodeId = identifier;
                     }
                     return spnItemOperationName1;
