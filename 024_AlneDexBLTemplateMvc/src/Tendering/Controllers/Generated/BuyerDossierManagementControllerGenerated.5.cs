@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewSpan elm = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1),
+                Id = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1),
                 ValueNode = () => item.Value.Value,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.Value.HasValue ? item.Value.Value : null
@@ -84,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The identifier is tied to the item's own value node, so elements created later
                 // under this identifier can be found and removed along with this item.
                 var identifier = new MVCViewElementNodeIdentifier(item.Value.Value);
-                identifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+                identifier.Name = string.Format("lkpBusinessOperationId_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
                 // Only an enabled value node that is present receives the identifier. A missing,
                 // null or disabled value keeps whatever NodeId it already had.
                 item.Value.Value.NodeId = identifier;
