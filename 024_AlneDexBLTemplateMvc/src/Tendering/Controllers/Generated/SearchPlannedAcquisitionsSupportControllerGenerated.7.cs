@@ -140,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         public virtual MVCViewSpan InitializeBusinessOperationAutoComplete1ItemOperationNameElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Operations.Models.OperationModelValueNode item, int rowIdxAutoComplete1) {
             MVCViewSpan itemOperationNameElement = new MVCViewSpan(null);
             itemOperationNameElement.Controller = this;
-            itemOperationNameElement.Id = String.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+            itemOperationNameElement.Id = String.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
             // ValueNode is evaluated lazily, so it reads item's name when the delegate is called,
             // not when the span is built.
             itemOperationNameElement.ValueNode = () => {return item.Value.Name;};
@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // exists and is enabled.
             if ((item.HasValue && !object.ReferenceEquals(item.Value.Name, null) && item.Value.Name.IsEnabled)) {
                 MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
-                nodeIdentifier.Name = String.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName", rowIdxAutoComplete1);
+                nodeIdentifier.Name = String.Format("lkpBusinessOperation_acplAutoComplete1_spnItemOperationName_{0}", rowIdxAutoComplete1);
                 item.Value.Name.NodeId = nodeIdentifier;
             }
             return itemOperationNameElement;
