@@ -275,6 +275,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.BudgetGlobalValueFrom);
                 nodeId.Name = "nbxBudgetGlobalValueFrom";
                 this.Model.SearchCriteria.Value.BudgetGlobalValueFrom.NodeId = nodeId;
+                nodeId.Label = new StringValueWrapper("Minimum total budget");
                 // The label text comes from the node identifier's Label, so it reflects whatever
                 // the identifier holds right after it is created.
                 var lblLabel = new MVCViewLabel("BusinessLine.App.AnnualPurchasingPlanManagement.nbxBudgetGlobalValueFrom")
