@@ -213,6 +213,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
 			    nodeIdentifier = new MVCViewElementNodeIdentifier(((AnnualPurchasingPlanSearchQueryParametersModel)Model.SearchCriteria.Value).BudgetGlobalValueFrom);
 				nodeIdentifier.Name = "nbxBudgetGlobalValueFrom";
                 ((AnnualPurchasingPlanSearchQueryParametersModel)Model.SearchCriteria.Value).BudgetGlobalValueFrom.NodeId = nodeIdentifier;
+                nodeIdentifier.Label = new StringValueWrapper("Minimum total budget");
                 // The label text comes from the node identifier, so the identifier has to be built
                 // before the label.
                 MVCViewLabel labelNbxBudgetGlobalValueFrom = new MVCViewLabel("BusinessLine.App.AnnualPurchasingPlanManagementBulkAction.nbxBudgetGlobalValueFrom") { 
