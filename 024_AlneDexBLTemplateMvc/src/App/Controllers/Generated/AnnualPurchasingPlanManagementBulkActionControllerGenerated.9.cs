@@ -104,6 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.BudgetGlobalValueTo);
                 nodeId.Name = "nbxBudgetGlobalValueTo";
                 this.Model.SearchCriteria.Value.BudgetGlobalValueTo.NodeId = nodeId;
+                nodeId.Label = new StringValueWrapper("Maximum total budget");
 
 
                 // The label's text is taken from the node identifier, so it shows whatever label
