@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DivisionName.HasValue)
 			{
 				activateHyperLink.Append(removeChar ? '?' : '&');
-				activateHyperLink.AppendFormat("{0}={1}", "DivisionName", Model.SearchCriteria.Value.DivisionName);
+				activateHyperLink.AppendFormat("{0}={1}", "DivisionName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DivisionName)));
 				removeChar = false;
 			}
 			
