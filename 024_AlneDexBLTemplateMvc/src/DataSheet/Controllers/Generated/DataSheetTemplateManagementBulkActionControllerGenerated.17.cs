@@ -166,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.DivisionName.HasValue)
             {
                 mlcHlBuilder.Append(mlcHlInit ? '?' : '&');
-                mlcHlBuilder.AppendFormat("DivisionName={0}", this.Model.SearchCriteria.Value.DivisionName);
+                mlcHlBuilder.AppendFormat("DivisionName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.DivisionName)));
                 mlcHlInit = false;
             }
             
