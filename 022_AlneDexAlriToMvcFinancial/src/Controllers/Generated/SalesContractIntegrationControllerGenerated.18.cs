@@ -123,15 +123,15 @@ namespace AlneDex.AlriTo.Mvc.Financial.Controllers.Generated
         {
             var endIdx = Model.SearchCriteria.Value.EndIdx.Value == null ? null : (long?)Model.SearchCriteria.Value.EndIdx.Value;
             int pageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null
-                || (endIdx > Model.MatchingResult.Value.ChildNodesCount
+            if (Model.CustomQueryResult.Value == null
+                || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount
                 && endIdx > pageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)endIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }		
 
