@@ -131,19 +131,19 @@ namespace AlneDex.CommonBusiness.Mvc.Events.Controllers.Generated
 			
 			long? startIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int endIdx = (Model.EndIndex.Value == null) ? int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]) : Model.EndIndex.Value.Value;
-            if (Model.MatchingResult.Value == null
-                || (startIdx > Model.MatchingResult.Value.ChildNodesCount && startIdx > endIdx))
+            if (Model.CustomQueryResult.Value == null
+                || (startIdx > Model.CustomQueryResult.Value.ChildNodesCount && startIdx > endIdx))
             {
                 int nextStartIdx = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
                 Model.StartIndex.Value = nextStartIdx;
 			
                 int nextEndIdx = (int)startIdx.Value + 1;
                 Model.EndIndex.Value = nextEndIdx;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 			
 
-	        RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+	        RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 	
             return new EmptyResult();
         }
