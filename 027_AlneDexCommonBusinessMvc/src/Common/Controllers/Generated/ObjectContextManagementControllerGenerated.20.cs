@@ -99,15 +99,15 @@ namespace AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated
         {
             long? _lastResultEndIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
             int currentGridSize = ((this.Model.EndIndex.HasValue) ? this.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
-            if (((this.Model.MatchingResult.Value == null) 
-                        || ((_lastResultEndIdx > this.Model.MatchingResult.Value.ChildNodesCount) 
+            if (((this.Model.CustomQueryResult.Value == null) 
+                        || ((_lastResultEndIdx > this.Model.CustomQueryResult.Value.ChildNodesCount) 
                         && (_lastResultEndIdx > currentGridSize))))
             {
                 this.Model.StartIndex.Value = ((int)(this.Model.SearchCriteria.Value.StartIdx.Value + 1));
                 this.Model.EndIndex.Value = ((int)(_lastResultEndIdx.Value + 1));
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
         
