@@ -192,15 +192,15 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 			
 			Int32 itemsPerPage = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse( ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 					
-	        if (this.Model.MatchingResult.Value == null || (prevEndIdx > (this.Model.MatchingResult.Value.ChildNodesCount) && prevEndIdx > (itemsPerPage)))
+	        if (this.Model.CustomQueryResult.Value == null || (prevEndIdx > (this.Model.CustomQueryResult.Value.ChildNodesCount) && prevEndIdx > (itemsPerPage)))
 	        {
 		        this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
 		        this.Model.EndIndex.Value = (int)prevEndIdx.Value + 1;
 
-		        PerformSearch(ModelStorageEnabled);
+		        PerformCustomSearch();
 	        }
 
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
