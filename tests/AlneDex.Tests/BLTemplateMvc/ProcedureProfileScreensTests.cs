@@ -129,6 +129,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultList_tdNameCol", body);
         }
 
+        // The procedure type validation catalog bulk activation of two ticked versions of one catalog: only the later version is
+        // activated, and the rows of both leave the results (the superseded one with the warning that fewer catalogs were activated).
+        [Test]
+        public void TheProcedureTypeValidationCatalogBulkActivationOfTwoVersionsListsNeitherAfter()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = new AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.ProcedureTypeValidationCatalogManagementBulkActionController();
+            var request = new Moq.Mock<System.Web.HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new System.Collections.Specialized.NameValueCollection());
+            request.Setup(r => r.Form).Returns(new System.Collections.Specialized.NameValueCollection());
+            var response = new Moq.Mock<System.Web.HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Moq.Mock<System.Web.HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            controller.ControllerContext = new System.Web.Mvc.ControllerContext(context.Object, new System.Web.Routing.RouteData(), controller);
+            controller.Model = new AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionModel(
+                AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionInitActionEnum.Activate,
+                AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionPerspectiveEnum.Activate);
+            controller.Model.SearchCriteria.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryParametersModel();
+            for (int version = 1; version <= 2; version++)
+            {
+                var row = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModel();
+                row.Id.Value = version;
+                row.UniqueName.Value = "PTV-1";
+                row.CatalogVersion.Value = version;
+                controller.Model.MatchingResult.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureTypeValidationCatalogIndexedSearchQueryResultSetModelValueNode(row));
+                controller.Model.ProcedureTypeValidationCatalogsSelected.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(version));
+            }
+
+            controller.ActivateProcedureTypeValidationCatalogs(AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureTypeValidationCatalogManagementBulkActionPerspectiveEnum.Activate, "1,2");
+
+            Assert.That(controller.Model.MatchingResult.Value.ChildNodesCount, Is.EqualTo(0));
+        }
+
         // The procedure profile catalog edit: a new catalog opens at version 1, build 1, Active; its Save is refused while the documents
         // catalog version is empty, then, with one chosen, while no configuration file is uploaded.
         [Test]
@@ -178,6 +213,23 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("Catalogs successfully Inactivated!", body);
+        }
+
+        // The procedure profile catalog bulk action, in its Activate perspective: a ticked id that the results listed no longer hold (the
+        // plain stand-in finds none) is passed over, and the activation ends with its message.
+        [Test]
+        public void TheProcedureProfileCatalogBulkActivationPassesOverATickedRowTheResultsNoLongerHold()
+        {
+            HttpStatusCode status;
+            const string screen = "ProcedureProfile/ProcedureProfileCatalogManagementBulkAction/";
+            string body = WebApplication.Get(screen + "Activate?perspective=Activate&initAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get(screen + "ActivateProcedureProfileCatalogs?perspective=Activate&currentInitAction=Activate&__ModelKey=" + key + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=7", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Catalogs successfully Activated!", body);
         }
 
         // The procedure profile admin team management: it opens on all the teams, and its quick search keeps the words and lists no

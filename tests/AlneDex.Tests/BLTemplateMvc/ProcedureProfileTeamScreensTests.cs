@@ -266,6 +266,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The Save of a stored team first asks the procedure teams service for the team's stored version: a team the service no longer
+        // has (the plain stand-in has none) was removed by another user meanwhile, and the Save is refused with the outdated message
+        // (the page keeps the team as it is).
+        [Test]
+        public void TheTeamEditSaveRefusesAStoredTeamTheServiceNoLongerHas()
+        {
+            var controller = AjaxTeamEdit();
+            ProcedureTeamModel team = controller.Model.CurrentTeam.Value;
+            team.Id.Value = 5;
+            team.VersionNumber.Value = 1;
+            team.Name.Value = "Buyers";
+            team.AllControl.Value = true;
+            team.BelongsTo.Value = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract.Buyer;
+
+            Assert.That(controller.Save(new FormCollection()), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Has.Member("The team was changed by another user meanwhile; open it again."));
+            Assert.That(controller.Model.CurrentTeam.Value, Is.SameAs(team));
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]
