@@ -230,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                 }
             }
-            // Cancelled phase whose estimated opening time is still in the future: the link is
+            // Cancelled or Unconfirmed phase whose estimated opening time is still in the future: the link is
             // always disabled, whether or not replies exist. When the time equals UtcNow exactly,
             // neither block applies and the link is left as built.
             if (isOpeningPhasedFailed || isOpeningPhaseUnconfirmed)
