@@ -160,8 +160,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
             }
 
-            // The kind is Utc whenever IsUTC holds any value, and Local only when it is unset.
-            var dateTimeKind = this.Model.IsUTC.HasValue && this.Model.IsUTC.Value.HasValue ? DateTimeKind.Utc : DateTimeKind.Local;
+            // The kind is Utc only when IsUTC is set to true, and Local otherwise.
+            var dateTimeKind = this.Model.IsUTC.HasValue && this.Model.IsUTC.Value == true ? DateTimeKind.Utc : DateTimeKind.Local;
             
             // Each date goes out to text with the current culture and is parsed straight back.
             // This keeps the clock time but drops anything below a second. A value of 10:15:30.750
