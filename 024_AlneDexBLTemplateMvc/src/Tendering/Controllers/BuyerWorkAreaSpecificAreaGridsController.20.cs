@@ -206,13 +206,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         if (opgndcFilteredBySubmitInReplyToInvitationPhasesAsListOpGnDC != null && opgndcFilteredBySubmitInReplyToInvitationPhasesAsListOpGnDC.Count() > 0)
                         {
                             // Only non-negotiation phases count, and the one with the latest
-                            // effective opening time is used; Last() throws if every opened phase
+                            // effective opening time is used; nothing is set if every opened phase
                             // is a negotiation phase.
-                            var opGnDCFlinalSubmitInReplyToInvitationPhase = opgndcFilteredBySubmitInReplyToInvitationPhasesAsListOpGnDC.Where(o => o.IsNegotiation is null || o.IsNegotiation.Value == false).ToList().OrderBy(i => i.EffectiveOpeningDateTime).Last();
+                            var opGnDCFlinalSubmitInReplyToInvitationPhase = opgndcFilteredBySubmitInReplyToInvitationPhasesAsListOpGnDC.Where(o => o.IsNegotiation is null || o.IsNegotiation.Value == false).ToList().OrderBy(i => i.EffectiveOpeningDateTime).LastOrDefault();
                             // The assessment state is copied by name from the service enum into
                             // the model enum, so both enums must keep the same member names or
                             // Enum.Parse throws.
-                            Model.AssessmentState.Value = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract), opGnDCFlinalSubmitInReplyToInvitationPhase.AssessmentState.Value.ToString());
+                            if (opGnDCFlinalSubmitInReplyToInvitationPhase != null)
+                            {
+                                Model.AssessmentState.Value = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract), opGnDCFlinalSubmitInReplyToInvitationPhase.AssessmentState.Value.ToString());
+                            }
                         }
                     }
                 }
