@@ -38,11 +38,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             InitializeAwardsElement();
 
-            // The PDF is printed from the evaluation sheets element; when it was not created, an
+            // The PDF is printed from the awards element; when it was not created, an
             // empty result is returned.
-            if (_sumEvaluationSheets != null)
+            if (_sumAwards != null)
             {
-                return PrintPdfGeneric(_sumEvaluationSheets);
+                return PrintPdfGeneric(_sumAwards);
             }
             return new EmptyResult();
         }
