@@ -441,8 +441,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				});
 			}
 
-			// The lambda casts SimulationResult to ExpressionSimulationResult unconditionally, so
-			// a result of another type, or a null result, throws while building the response.
+			// The lambda reads SimulationResult as an ExpressionSimulationResult; a result of
+			// another type, or a null result, leaves the price and name fields null.
 			return CallInstanceMethodAs(RequestHttpMethod.NoBody, nameof(DataSheetManagerController.SimulationCall), new InstanceMethodInvocationModel(new BusinessItemForContracting(Id.Null,
 																																																 String.Empty,
 																																																 // no need to provide
@@ -453,9 +453,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			{
 				Success                 = res.InvokeSuccessful,
 				Message                 = res.Exception?.InnerException?.Message ?? res.Message,
-				TotalPriceAmount        = ((ExpressionSimulationResult) res.SimulationResult).ResultForeseenFinalPrice.ResultUnitPriceAmount.ToString(DecimalFormatString),
-				TotalPrice              = ((ExpressionSimulationResult) res.SimulationResult).ResultForeseenFinalPrice.ResultUnitPrice.ToString(),
-				AttributeDefinitionName = ((ExpressionSimulationResult) res.SimulationResult).BusinessItemForContracting.AttributeDefinitionName
+				TotalPriceAmount        = (res.SimulationResult as ExpressionSimulationResult)?.ResultForeseenFinalPrice.ResultUnitPriceAmount.ToString(DecimalFormatString),
+				TotalPrice              = (res.SimulationResult as ExpressionSimulationResult)?.ResultForeseenFinalPrice.ResultUnitPrice.ToString(),
+				AttributeDefinitionName = (res.SimulationResult as ExpressionSimulationResult)?.BusinessItemForContracting.AttributeDefinitionName
 			});
 		}
 
@@ -658,9 +658,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		        }
 
 		        // Every query string parameter is copied into the initial model's additional
-		        // properties; Add rather than an overwrite means a name already present from an
-		        // earlier call may throw.
-		        Request.QueryString.AllKeys.ToList().ForEach( param => DataModels[ MW_INITIAL_MODEL_KEY ].AdditionalProperties.Add( param, Request.QueryString[ param ] ) );
+		        // properties; a name already present from an earlier call is overwritten.
+		        Request.QueryString.AllKeys.ToList().ForEach( param => DataModels[ MW_INITIAL_MODEL_KEY ].AdditionalProperties[ param ] = Request.QueryString[ param ] );
 		        return View( CONTRACTS_AWARD_DETAILS_AWARD_VIEW, GetBuyerDossierProcurementContractAwardDetailsDataview( key, DataModels[ MW_INITIAL_MODEL_KEY ] ) );
 		    }
 		}
