@@ -558,16 +558,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     IEnumerable<OpeningPhaseDataContract> openingPhases = response.QueryResult.Items;
                                     if (openingPhases != null && openingPhases.Count() > 0)
                                     {
-                                        // Notified phases are excluded, so the envelope index is
-                                        // looked up among the remaining phases. The index is
-                                        // assumed to be within that list.
+                                        // Notified phases are never locked here. The envelope index
+                                        // is looked up among all phases, so it keeps matching its
+                                        // phase when an earlier phase is notified.
                                         IEnumerable<OpeningPhaseDataContract> openingPhasesApplicable = openingPhases.Where(o => o.BaseState != OpeningPhaseStateDataContract.Notified);
                                         List<OpeningPhaseDataContract> openingPhasesApplicableList = openingPhasesApplicable.ToList();
+                                        List<OpeningPhaseDataContract> openingPhasesList = openingPhases.ToList();
 
-                                        OpeningPhaseDataContract phase = openingPhasesApplicableList[item.Value.OpeningEnvelopeIndex.Value.Value];
-                                        if ( phase.BaseState == OpeningPhaseStateDataContract.Finished )
+                                        if (item.Value.OpeningEnvelopeIndex.Value.Value < openingPhasesList.Count)
                                         {
-                                            item.IsEnabled = false;
+                                            OpeningPhaseDataContract phase = openingPhasesList[item.Value.OpeningEnvelopeIndex.Value.Value];
+                                            if ( phase.BaseState == OpeningPhaseStateDataContract.Finished )
+                                            {
+                                                item.IsEnabled = false;
+                                            }
                                         }
                                     }
                                 }
