@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Text = message
                 });
             }
-            else
+            else if (success)
             {
                 Messages.Add(new MVCViewMessage
                 {
