@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.EditingLot.Value = new LotModel();
 
             long maxLotNumberPersisted = 0;
-            if (Model.CurrentAmendmentLots != null && Model.CurrentAmendmentLots.HasValue)
+            if (Model.CurrentAmendmentLots != null && Model.CurrentAmendmentLots.HasValue && Model.CurrentAmendmentLots.Value.ChildNodesCount > 0)
             {
                 // The name follows the highest lot number, not the count, so gaps are not reused.
                 // With lots 1, 2 and 5 the maximum is 5.
@@ -193,7 +193,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     newRowIndex = 0;
                 }
 
-                lotsListData.AddRow(newRowTemplate, newRowIndex, this, true);
+                if (lotsListData != null)
+                {
+                    lotsListData.AddRow(newRowTemplate, newRowIndex, this, true);
+                }
 
                 if (jsItem != null)
                 {
