@@ -84,14 +84,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         // The six origin amounts must add up exactly to the service total. For
                         // example, 600 + 200 + 0 + 0 + 100 + 100 = 1000 passes against a total of
-                        // 1000. Each inner .Value is read without a HasValue check, so all six
-                        // fields need a value whenever they are visible.
-                        decimal sumBugetOrigin = Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralNationalBudget.Value.Value +
-                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value.Value +
-                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value.Value +
-                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value.Value +
-                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.CreditResources.Value.Value +
-                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.Value.Value;
+                        // 1000. An empty field counts as 0.
+                        decimal sumBugetOrigin = Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralNationalBudget.Value.GetValueOrDefault() +
+                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value.GetValueOrDefault() +
+                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value.GetValueOrDefault() +
+                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value.GetValueOrDefault() +
+                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.CreditResources.Value.GetValueOrDefault() +
+                                                 Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.Value.GetValueOrDefault();
                         // Exact decimal equality: any difference at all, even one hundredth over
                         // or under, fails, although the message keys speak of the origin being
                         // greater than the base price.
@@ -147,12 +146,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.IsVisible &&
                     Model.CurrentAmendment.Value.BasePrice.HasValue)
                 {
-                    decimal sumBugetOrigin = Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralNationalBudget.Value.Value +
-                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value.Value +
-                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value.Value +
-                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value.Value +
-                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.CreditResources.Value.Value +
-                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.Value.Value;
+                    decimal sumBugetOrigin = Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralNationalBudget.Value.GetValueOrDefault() +
+                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value.GetValueOrDefault() +
+                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value.GetValueOrDefault() +
+                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value.GetValueOrDefault() +
+                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.CreditResources.Value.GetValueOrDefault() +
+                                                Model.CurrentAmendment.Value.SIIFIntegration.Value.OwnResources.Value.GetValueOrDefault();
 
                     // This total comes from the base price, not from items, even though the
                     // variable has the same name as in the price-list branch.
