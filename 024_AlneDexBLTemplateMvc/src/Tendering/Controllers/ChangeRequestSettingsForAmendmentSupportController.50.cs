@@ -101,6 +101,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             var existingSelectedItem = Model.SelectedSIIFIntegrationItems.Value.FirstOrDefault(o => o.Value == UpdateSelectedSIIFIntegrationItemsItemUI);
             if (existingSelectedItem == null)
             {
+                Model.SelectedSIIFIntegrationItems.Value = new NodeBase<StringNode>();
                 Model.SelectedSIIFIntegrationItems.Value.AddChildNode(new StringNode(UpdateSelectedSIIFIntegrationItemsItemUI));
                 // Exactly one item ends up true and all others false, matching the single
                 // identifier just added to the selection.
