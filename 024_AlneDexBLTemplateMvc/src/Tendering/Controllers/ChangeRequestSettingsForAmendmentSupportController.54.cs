@@ -35,6 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             StringValueNode node = Model.SelectedSPGRIntegrationItems.Value.FirstOrDefault(o => o.Value == UpdateSelectedSPGRIntegrationItemsItemUI);
             if (node == null)
             {
+                Model.SelectedSPGRIntegrationItems.Value = new NodeBase<StringValueNode>();
                 Model.SelectedSPGRIntegrationItems.Value.AddChildNode(new StringValueNode(UpdateSelectedSPGRIntegrationItemsItemUI));
                 // Every other row is set to false, which unchecks it in the redrawn grid, so at
                 // most one row shows as checked after a selection.
