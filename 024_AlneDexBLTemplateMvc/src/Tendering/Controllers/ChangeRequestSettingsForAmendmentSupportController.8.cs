@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult AllowAuctionChangedInternal(FormCollection frmData)
         {
-            // Unlike the other handlers, visibility is not recalculated here before rendering.
+            Model.ShowHideProperties();
             InitializeTableNegotiationAndAuctionsElement();
             using (HtmlTextWriter htw = this.CreateHtmlTextWriter())
                 _tblTableNegotiationAndAuctions.Render(htw);
