@@ -227,9 +227,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.FoundLocations.Value.AddChildNode(new LocationRefDataModelValueNode(location));
 					countNodes++;
 
-					// The check comes after the add, so the loop stops only once the count reaches
-					// 11. A search with 30 hits therefore shows 11 nodes, not 10.
-					if (countNodes > 10)
+					// The check comes after the add, so the loop stops once the count reaches
+					// 10. A search with 30 hits therefore shows 10 nodes.
+					if (countNodes >= 10)
 						break;
 				}
                 InitializeLocationElement1Element();
@@ -282,8 +282,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // Walk from the selected location up through its parents until there are none.
                 // Level 1 must match the contact's country or the request throws. Level 2 fills
-                // City and level 3 fills Province, each wrapped in one leading and one trailing
-                // space.
+                // City and level 3 fills Province.
                 do
                 {
                     if (location.Level.Value == 1)
@@ -292,9 +291,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             throw new Exception("It is not allowed to select locations outside your country");
                     }
                     else if (location.Level.Value == 2)
-                        Model.Company.Value.Contact.Value.City.Value = " " + location.Description.Value + " ";
+                        Model.Company.Value.Contact.Value.City.Value = location.Description.Value;
                     else if (location.Level.Value == 3)
-                        Model.Company.Value.Contact.Value.Province.Value = " " + location.Description.Value + " ";
+                        Model.Company.Value.Contact.Value.Province.Value = location.Description.Value;
 
                     location = location.ParentLocation.Value;
                 }
