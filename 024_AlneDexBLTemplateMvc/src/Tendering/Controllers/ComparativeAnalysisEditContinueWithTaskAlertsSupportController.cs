@@ -45,8 +45,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 
             // Every path through the else branch throws, so a step without options or a postback
-            // without a target state never reaches the team check. The message names the step, so
-            // CurrentStep must still have a value there.
+            // without a target state never reaches the team check. The message names the step when
+            // CurrentStep has a value.
             if (Model.CurrentStep.HasValue && Model.CurrentStep.Value.Options.HasValue && !string.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
             {
                 AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode[] options = Model.CurrentStep.Value.Options.Value;
@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.Value.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.HasValue ? Model.CurrentStep.Value.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
             }
 
             // No matching option or no workflow hook leaves workflowName empty, and the team check
