@@ -283,11 +283,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     saveRequest.BusinessItemLineValues = dictBusinessItemLineValues;
                     saveRequest.Info.ProcessCode = ppiNumber;
 
-                    // The result is read but never acted on, so a failed save does not reach the
-                    // caller.
+                    // A failed save throws, so the caller does not carry on as if it had been
+                    // saved.
                     var saveResult = tenderingServiceClient.UpdateBusinessItemLineValues(saveRequest);
 
                     bool sucess = saveResult.Sucess;
+                    if (!sucess)
+                        throw new InvalidOperationException("The business item line values could not be saved.");
                 }
             }
         }
