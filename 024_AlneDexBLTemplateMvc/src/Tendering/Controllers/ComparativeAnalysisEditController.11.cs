@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                             this.Model.OptionsToShow.Value.ClearChildNodes();
                             TenderingModelsAdapter.Transform(this.Model.OptionsToShow.Value, getOptions4ComparativeAnalysisResponseMessage.QueryResult);
                         }
-                        else
+                        else if (this.Model.OptionsToShow.Value != null)
                         {
                             this.Model.OptionsToShow.Value.ClearChildNodes();
                         }
