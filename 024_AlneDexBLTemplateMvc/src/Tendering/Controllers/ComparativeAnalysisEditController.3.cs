@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             else
             {
                 throw new Exception(
-                    $"PPC Configuration Error: Could not find any option in step (unique name: '{this.CurrentStep.StepUniqueName.Value}') with NextDocStateName equals to '{this.Model.ChangeDocStatePostbackArguments.Value}'.");
+                    $"PPC Configuration Error: Could not find any option in step (unique name: '{this.CurrentStep?.StepUniqueName.Value}') with NextDocStateName equals to '{this.Model.ChangeDocStatePostbackArguments.Value}'.");
             }
 
             SaveAllValuesFromViewModel(ChangeDocStateviewModelsDataJSONStringAnalysisValues, ChangeDocStateviewModelsDataJSONStringBusinessItemLineValues);
