@@ -177,11 +177,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Render(writer);
                 _tbToolBarPlaceHolder.Render(writer);
                 this.WriteRow(writer, _trRowWarnig);
-
-                if (this.ApprovalArea != null)
-                {
-                    this.ApprovalArea.Render(writer);
-                }
             }
         }
         #endregion
