@@ -385,9 +385,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         saveBusinessItemLineValuesReqMessage.Info.ProcessCode = ppiNumber;
                         var result = serviceClient.UpdateBusinessItemLineValues(saveBusinessItemLineValuesReqMessage);
-                        // The success flag is read but not acted on, so a failed update does not
-                        // stop the caller.
+                        // A failed update throws, so the caller does not go on to save or
+                        // recalculate.
                         var success = result.Sucess;
+                        if (success != true)
+                        {
+                            throw new InvalidOperationException("The business item line values could not be updated.");
+                        }
                     }
                 }
             }
