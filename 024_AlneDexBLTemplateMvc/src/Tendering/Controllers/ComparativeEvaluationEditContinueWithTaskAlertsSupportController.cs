@@ -82,9 +82,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                // This message reads CurrentStep.Value, so a step without a value can fail inside
-                // the message itself before this exception is thrown.
-                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.Value.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+                // This message reads the step's unique name only when the step has a value.
+                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.HasValue ? Model.CurrentStep.Value.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
             }
 
             if (item != null && item.HasValue && item.Value.WorkflowHook.HasValue)
