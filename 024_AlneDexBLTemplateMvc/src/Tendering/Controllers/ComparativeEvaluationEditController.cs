@@ -194,20 +194,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 							Identifier = "ComparativeEvaluationItemHeader"
 						}
 					};
-
-					// First, the title and total rows.
-					retVal.AddItem(
-						new ComparativeEvaluationModelTitleRowCreator()
-						{
-							Tag = new ComparativeEvaluationRowCreatorTag<ComparativeEvaluationModel>(this.Model.CurrentEvaluation.Value),
-						});
 			
-					retVal.AddItem(
-						new ComparativeEvaluationModelTotalRowCreator()
-						{
-							Tag = new ComparativeEvaluationRowCreatorTag<ComparativeEvaluationModel>(this.Model.CurrentEvaluation.Value),
-						});
-
 					// Recalculating the evaluations and updating the comparative evaluation with them.
 					using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 					{
@@ -254,6 +241,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 							}
 						}
 					}
+
+					// First, the title and total rows.
+					retVal.AddItem(
+						new ComparativeEvaluationModelTitleRowCreator()
+						{
+							Tag = new ComparativeEvaluationRowCreatorTag<ComparativeEvaluationModel>(this.Model.CurrentEvaluation.Value),
+						});
+
+					retVal.AddItem(
+						new ComparativeEvaluationModelTotalRowCreator()
+						{
+							Tag = new ComparativeEvaluationRowCreatorTag<ComparativeEvaluationModel>(this.Model.CurrentEvaluation.Value),
+						});
 
 					if (this.Model.Evaluations.HasValue && this.Model.Evaluations.Value.ChildNodesCount > 0)
 					{
@@ -684,9 +684,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				};
 				request.Info.ProcessCode = this.Model.CurrentEvaluation.Value.PPI.Value;
 				SaveComparativeEvaluationResponseMessage response = client.SaveComparativeEvaluation(request);
-				// Unlike Save, this path does not check response or its error message before
-				// mapping the saved evaluation.
-				this.Model.CurrentEvaluation.Value = TenderingModelsAdapter.Transform(null, response.SavedComparativeEvaluation);
+				// The saved evaluation is mapped only when a response without an error message
+				// is returned.
+				if (response != null && !string.IsNullOrEmpty(response.ErrorMessage))
+				{
+					this.Messages.Add(new MVCViewMessage()
+					{
+						Text = response.ErrorMessage,
+						MessageType = MessageType.Error
+					});
+				}
+				else if (response != null)
+				{
+					this.Model.CurrentEvaluation.Value = TenderingModelsAdapter.Transform(null, response.SavedComparativeEvaluation);
+				}
 			}
 
 			// The cached tree is dropped after the saved document replaces the model, so the
@@ -842,7 +853,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			else
 			{
 				throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.",
-													this.CurrentStep.StepUniqueName.Value,
+													this.CurrentStep != null ? this.CurrentStep.StepUniqueName.Value : null,
 													this.Model.ChangeDocStatePostbackArguments.Value));
 			}
 
