@@ -93,7 +93,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                                     .And(publishDateDrFromElement().getFilterParams())
                                                     .And(publishDateDrToElement().getFilterParams())
                                                     .And(publishDateJoueFromElement().getFilterParams())
-                                                    .And(publishDateJoueToElement().getFilterParams())));
+                                                    .And(publishDateJoueToElement().getFilterParams())
+                                                    .And(estimatedOpeningDateFromElement().getFilterParams())
+                                                    .And(estimatedOpeningDateToElement().getFilterParams())));
 		}
 
 		#endregion
