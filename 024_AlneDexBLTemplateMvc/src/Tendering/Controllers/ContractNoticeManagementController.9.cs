@@ -79,8 +79,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (IsCCE() && !Model.SearchCriteria.Value.Market.HasValue)
                 {
                     // Value is set only when the service returned a result, so it stays unset when
-                    // the call yields nothing, and FirstOrDefault then has no collection to read.
-                    var loggedInUserMarket = GetContractNoticeMarkets().Value.FirstOrDefault();
+                    // the call yields nothing, and no market is then taken.
+                    var contractNoticeMarkets = GetContractNoticeMarkets().Value;
+                    var loggedInUserMarket = contractNoticeMarkets != null ? contractNoticeMarkets.FirstOrDefault() : null;
                     // With no active markets the query keeps no market filter and the criteria
                     // stay empty.
                     if (loggedInUserMarket != null && loggedInUserMarket.HasValue)
