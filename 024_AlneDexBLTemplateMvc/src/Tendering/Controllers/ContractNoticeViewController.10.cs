@@ -183,7 +183,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.BuyerPPI = Model.CurrentNotice.Value.PPI.Value;
                 request.CompanyCode = CurrentUserContext.CurrentCompanyCode;
                 // Restricts the dossier lookup to the configured opportunity system company. The
-                // toolbar version below does not set this field.
+                // toolbar version below sets the same field.
                 request.SystemCompanyCode = CommonSettings.OpportunitySystemCompanyCode;
                 AlneDex.Services.Marketplace.Contracts.Tendering.GetOpportunityDossierByBuyerPPIAndTypeResponseMessage response = tenderingClnt.GetOpportunityDossierByBuyerPPIAndType(request);
 
@@ -221,6 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     new AlneDex.Services.Marketplace.Contracts.Tendering.GetOpportunityDossierByBuyerPPIAndTypeRequestMessage(CurrentUserContext);
                 request.BuyerPPI = Model.CurrentNotice.Value.PPI.Value;
                 request.CompanyCode = CurrentUserContext.CurrentCompanyCode;
+                request.SystemCompanyCode = CommonSettings.OpportunitySystemCompanyCode;
                 AlneDex.Services.Marketplace.Contracts.Tendering.GetOpportunityDossierByBuyerPPIAndTypeResponseMessage response = tenderingClnt.GetOpportunityDossierByBuyerPPIAndType(request);
 
                 if (response != null && response.QueryResult != null)
