@@ -210,6 +210,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     #region NW-8272 defensive approach for retrieving the required documents - group tasks and handle errors
                     var envelopeNameList = new CustomList<string>();
                     var tasks = new List<Task>();
+                    var listLock = new object();
                     // An envelope is skipped when its name was already queued or when any level of
                     // its document list is null. With two envelopes named the same, only the first
                     // one in the response is zipped.
@@ -244,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     var fileValueNode = new FileValueNode();
                                     fileValueNode.Value.FileId.Value = document.DocUniqueIdentifier.Value;
                                     fileValueNode.Value.FileName.Value = document.UserFilename.HasValue &&
-                                      !string.IsNullOrEmpty(document.UserFilename.Value) ? document.DocUniqueIdentifier.Value :
+                                      !string.IsNullOrEmpty(document.UserFilename.Value) ? document.UserFilename.Value :
                                       document.OriginalFileName.Value;
                                     fileList.Add(fileValueNode);
                                 }
@@ -258,7 +259,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 foreach (var item in fileList)
                                 {
                                     var enumerable = envelope.Documents.ExistingEntities.Items.Where<DocumentDataContract>(x => (x.UserFilename.HasValue && !string.IsNullOrEmpty(x.UserFilename.Value) 
-                                        && x.UserFilename.Value.Equals(item.Value.FileId.Value)) || x.OriginalFileName.Value.Equals(item.Value.FileId.Value));
+                                        && x.UserFilename.Value.Equals(item.Value.FileName.Value)) || x.OriginalFileName.Value.Equals(item.Value.FileName.Value));
                                     if (!enumerable.Any<DocumentDataContract>())
                                     {
                                         continue;
@@ -323,6 +324,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             if (docsZipResponse != null && docsZipResponse.DocumentID > 0)
                             {
                                 // add the contract notice reference as, in case insensitive, to prevent senseless duplications
+                                lock (listLock)
                                 if (!fileIdList.Exists(x => string.Equals(x, Model.CurrentNotice.Value.PPI.Value, StringComparison.InvariantCultureIgnoreCase)))
                                 {
                                     fileIdList.Add(docsZipResponse.DocumentID.ToString());
