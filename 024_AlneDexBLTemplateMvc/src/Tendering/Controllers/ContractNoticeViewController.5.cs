@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     webContent = clientArchive.RetrievePublicFileData(Model.CurrentNotice.Value.QuestionnaireHTMLHash.Value);
 
             }
-            catch (Exception ex) { LogHelper.Instance.Error(ex); }
+            catch (Exception ex) { LogHelper.Instance.Error(ex); throw; }
 
             if (webContent != null)
             {
