@@ -185,7 +185,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 						// keeps whatever IsVisible value it already had.
 						if(!item.IsVisible)
 						{
-							envelopesToRemove.Add(item);
+							lock(envelopesToRemove)
+							{
+								envelopesToRemove.Add(item);
+							}
 						}
 					});
 
@@ -195,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				// Envelope visibility is checked in parallel, one task per envelope. Removal waits
 				// until every task has finished, because removing nodes while the loop still
 				// enumerates ChildNodes would change the collection mid-iteration.
-				// envelopesToRemove is filled from several threads at once.
+				// envelopesToRemove is filled from several threads at once, so each add takes its lock.
 				Task.WaitAll(executingTasks.ToArray());
 				foreach(var item in envelopesToRemove)
 				{
