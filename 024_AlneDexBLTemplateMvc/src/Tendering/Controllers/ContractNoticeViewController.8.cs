@@ -65,8 +65,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     
                 }
             }
-            // Unlike the messages and interested list grids, the receipts grid is not set to
-            // pageNumber, so the paginator keeps whatever page its initialization gives it.
+            // Like the messages and interested list grids, the receipts grid is set to pageNumber
+            // after its initialization.
             RefreshReceiptsResultsGrid(pageNumber);    
             
             return new EmptyResult();
@@ -78,6 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private void RefreshReceiptsResultsGrid(int pageNumber)
         {
             InitializeReceiptsGridP2GenElement();
+            _grdReceiptsGridP2Gen.ActivePaginator.CurrentPage = pageNumber;
             using (HtmlTextWriter writer = CreateHtmlTextWriter())
             {
                 this._grdReceiptsGridP2Gen.Render(writer);
@@ -219,8 +220,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // asked for a replace.
             if (result.QueryResult != null && result.QueryResult.Count > 0)
             {
+                int previouslyLoaded = 0;
                 if (maintainPreviousValues)
                 {
+                    previouslyLoaded = Model.CurrentPublishedInterestedListItems.Value.ChildNodesCount;
                     // In append mode the adapter is given the existing node, and its return value
                     // is not assigned, so the new rows must end up in that node.
                     TenderingModelsAdapter.Transform(Model.CurrentPublishedInterestedListItems.Value, result.QueryResult);
@@ -230,9 +233,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.CurrentPublishedInterestedListItems.Value = TenderingModelsAdapter.Transform(null, result.QueryResult);
                 }
   
-                // This loop walks every child node, including ones loaded by earlier calls, so in
-                // append mode the flag of earlier rows is flipped again on each append.
-                foreach (var newItem in Model.CurrentPublishedInterestedListItems.Value.ChildNodes)
+                // This loop walks only the child nodes added by this call, so in append mode the
+                // flag of earlier rows is left as it is.
+                foreach (var newItem in Model.CurrentPublishedInterestedListItems.Value.ChildNodes.Skip(previouslyLoaded))
                 {
                     // Inverts the service flag; a missing value becomes true.
                     if (newItem.Value.ExcludedByBuyer.HasValue) newItem.Value.ExcludedByBuyer.Value = !newItem.Value.ExcludedByBuyer.Value;
