@@ -117,6 +117,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 requestMessageToGetRequest.UniqueIdentifier = responseMessage.NewProcedureRequestUniqueIdentifier;
                                 GetProcedureRequestByUniqueIdentifierResponseMessage responseRequest = tenderingClient.GetProcedureRequestByUniqueIdentifier(requestMessageToGetRequest);
 
+                                // The auction is only created when the new request could be read back.
+                                if (responseRequest.QueryResult != null)
                                 using (EauctionsServiceClient eauctionClient = new EauctionsServiceClient())
                                 {
                                     //Create the new eauction
