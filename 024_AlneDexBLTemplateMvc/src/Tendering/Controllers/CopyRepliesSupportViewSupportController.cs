@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         else
                         {
                             string messageError = BusinessLineSentences.TenderingMessages.CopyOfReplyError.Value;
-                            messageError = string.Format(messageError, response.ReplyReference);
+                            messageError = string.Format(messageError, (string)copyUniqueIdentifier);
                             this.AddMessageToPanel(MessageType.Error, messageError);
                         }
                     }
