@@ -71,12 +71,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				Messages.Add(new MVCViewMessage { MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Success, Text = success });
 			}
 
-			Dictionary<string, object> dictionary = new Dictionary<string, object>();
-			dictionary.Add("IsAjaxRequest", true);
-			// Only the last selected identifier is passed to Cancel_External, even when several
-			// rounds were cancelled.
-			dictionary.Add("CancelExternal_NegotiationUniqueIdentifier", Model.SelectedNegotiationsForDeletion.Value.Last());
-			CallAction("Tendering", "NegotiationRequestEdit", "Cancel_External", null, dictionary);
+			foreach (var item in Model.SelectedNegotiationsForDeletion.Value)
+			{
+				Dictionary<string, object> dictionary = new Dictionary<string, object>();
+				dictionary.Add("IsAjaxRequest", true);
+				// Every selected identifier is passed to Cancel_External, one call per
+				// cancelled round.
+				dictionary.Add("CancelExternal_NegotiationUniqueIdentifier", item);
+				CallAction("Tendering", "NegotiationRequestEdit", "Cancel_External", null, dictionary);
+			}
 
 			return CloseModalAndCallOpenerAction("Tendering", "BuyerWorkArea", "RefreshFullDetail", null);
 
