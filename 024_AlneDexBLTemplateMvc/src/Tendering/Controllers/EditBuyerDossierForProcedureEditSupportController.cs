@@ -268,6 +268,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
 
                 SaveProcedureResponseMessage response = serviceClient.SaveProcedure(request);
+                if (response == null)
+                {
+                    return false;
+                }
                 if (response != null && !string.IsNullOrEmpty(response.ErrorMessage))
                 {
                     saveProcedureErrorMessage = response.ErrorMessage;
@@ -277,8 +281,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 else
                 {
                     // When the service reports no error the local dossier is replaced by the saved
-                    // copy, so later edits start from the stored state; a null response also
-                    // reaches this branch.
+                    // copy, so later edits start from the stored state.
                     Model.CurrentDossier.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(null, response.SavedDossier);
                     if (updateRequest)
                     {
@@ -538,7 +541,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // For the request open in this dialog, the local version number is
                             // raised by one and the operation copied, so the model follows what
                             // the service changed without loading it again.
-                            if (changeRequestOperationResult != null && item.UniqueIdentifier == Model.CurrentRequest.Value.UniqueIdentifier.Value)
+                            if (changeRequestOperationResult != null && Model.CurrentRequest.HasValue && item.UniqueIdentifier == Model.CurrentRequest.Value.UniqueIdentifier.Value)
                             {
                                 Model.CurrentRequest.Value.VersionNumber.Value = Model.CurrentRequest.Value.VersionNumber.Value + 1;
                                 Model.CurrentRequest.Value.OperationId.Value = Model.CurrentDossier.Value.OperationId.Value;
