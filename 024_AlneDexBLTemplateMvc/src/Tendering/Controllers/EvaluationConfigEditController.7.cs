@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             if(response != null && response.Success) {
                 // Switching the rules on creates an empty rule container if none exists. Switching
                 // them off empties the existing one.
-                if(Model.CurrentEvalItem.Value.DefineTieBreakingRules.Value.Value) {
+                if(Model.CurrentEvalItem.Value.DefineTieBreakingRules.HasValue && Model.CurrentEvalItem.Value.DefineTieBreakingRules.Value.HasValue && Model.CurrentEvalItem.Value.DefineTieBreakingRules.Value.Value) {
                     if(!Model.CurrentEvalItem.Value.TieBreakingRules.HasValue) {
                         Model.CurrentEvalItem.Value.TieBreakingRules.Value = new NodeBase<TieBreakingRuleModelValueNode>();
                     }
