@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // is removed from the options.
             if (Model.HasAccessToEvaluationModule.Value.Value == false)
             {
-                var itemForRemove = Model.EvaluationConfigMethods.Value.ChildNodes.Where(o => o.Value.Value == (EvaluationConfigMethodDataContract)EvaluationConfigMethodEnum.Manual).First();
+                var itemForRemove = Model.EvaluationConfigMethods.Value.ChildNodes.Where(o => o.Value.Value == (EvaluationConfigMethodDataContract)EvaluationConfigMethodEnum.Manual).FirstOrDefault();
 
                 if (itemForRemove != null)
                 {
