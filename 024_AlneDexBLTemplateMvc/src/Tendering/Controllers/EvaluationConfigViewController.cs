@@ -252,9 +252,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         public override Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeEvaluationVariableNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement nameColumnColumn, MathFunctionVariableModelValueNode variablesGridItem, int rowIdxVariablesGrid, EvaluationConfigItemModelValueNode item, int rowIdxRepeaterEvaluationItems)
         {
-            // The variables-grid row index is passed where the repeater row index is expected;
-            // rowIdxRepeaterEvaluationItems is not used.
-            var result = base.InitializeEvaluationVariableNameElement(nameColumnColumn, variablesGridItem, rowIdxVariablesGrid, item, rowIdxVariablesGrid);
+            // The variables-grid row index and the repeater row index are passed in their own
+            // positions.
+            var result = base.InitializeEvaluationVariableNameElement(nameColumnColumn, variablesGridItem, rowIdxVariablesGrid, item, rowIdxRepeaterEvaluationItems);
 
             try
             {
