@@ -81,8 +81,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             else
             {
                 // Reached when the step, its options or the postback argument is missing. The
-                // message reads CurrentStep.Value, which also runs when CurrentStep has no value.
-                throw new Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{Model.CurrentStep.Value.StepUniqueName.Value}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
+                // message reads the step name only when CurrentStep has a value.
+                throw new Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{(Model.CurrentStep.HasValue ? (object)Model.CurrentStep.Value.StepUniqueName.Value : null)}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
             }
 
             if (stepOption != null && stepOption.HasValue && stepOption.Value.WorkflowHook.HasValue)
