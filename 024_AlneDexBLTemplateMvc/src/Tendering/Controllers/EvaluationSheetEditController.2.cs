@@ -150,6 +150,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.ChangeEffectiveDate = DateTime.UtcNow;
                 request.Document = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileModelsAdapter.Transform(CurrentDocument);
                 request.CurrentStep = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileModelsAdapter.Transform(CurrentStep);
+
+                procedureProfileClient.CommitDocumentInstanceChange(request);
             }
 
             Dictionary<string, object> routeValues = new Dictionary<string, object>();
