@@ -113,10 +113,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 						}
 					}
 					
-					// A failed print with an empty or null ErrorMessage falls through instead of
-					// warning, and the modal still closes below.
-					if(!printResponse.Success && !string.IsNullOrEmpty(printResponse.ErrorMessage)) {
-						AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, printResponse.ErrorMessage);
+					// A failed print keeps the modal open; the service's ErrorMessage is shown
+					// when it has one.
+					if(!printResponse.Success) {
+						if(!string.IsNullOrEmpty(printResponse.ErrorMessage)) {
+							AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, printResponse.ErrorMessage);
+						}
 						return new EmptyResult();
 					}
 					
