@@ -647,9 +647,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _actEnvelopeIndex = envelopeIndex;
             _actPhaseIndex = phaseIndex;
             _actSelectedAcceptanceState = selectedAcceptanceState;
-            // The arguments must be bound before the Model null check and before the credit check,
+            // When a model exists, the arguments must be bound before the credit check,
             // so that ActInternal renders with the requested lot, envelope and phase.
-            if (ModelStorageEnabled) {
+            if (ModelStorageEnabled && Model != null) {
                 ProcessActBoundArguments();
                 UpdateCurrentContextUrl();
             }
