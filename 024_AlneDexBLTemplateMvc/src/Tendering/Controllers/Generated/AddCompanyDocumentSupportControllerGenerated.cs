@@ -1241,10 +1241,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult GridAddCompanyDocumentsGoToPage(int startIdx, int endIdx, int pageNumber, AwardEditInitActionEnum? currentInitAction, String grdGridAddCompanyDocumentsSelection)
         {
-            // The posted grid selection is stored before the page changes. Row checkboxes read
-            // AddDocumentsFileSelection, so documents the buyer ticked on one page stay ticked
-            // when they come back to it.
-            Model.AddDocumentsFileSelection.SetValueFromSelectionList(base.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
             if (!this.ModelStorageEnabled)
             {
                 if (Model == null)
@@ -1253,6 +1249,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     this.InitializeModel(false, null, null, null);
                 }                  
             }              
+            if(Model == null)
+                return CloseModal();
+            // The posted grid selection is stored before the page changes. Row checkboxes read
+            // AddDocumentsFileSelection, so documents the buyer ticked on one page stay ticked
+            // when they come back to it.
+            Model.AddDocumentsFileSelection.SetValueFromSelectionList(base.ParseGridSelection(grdGridAddCompanyDocumentsSelection));
             // Paging is handed to GridAddCompanyDocumentsGoToPageInternal with the raw indexes.
             // Unlike the other actions, this one runs no credit check and no before or after meta
             // action.
