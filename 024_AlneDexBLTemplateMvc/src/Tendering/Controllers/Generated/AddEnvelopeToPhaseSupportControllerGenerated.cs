@@ -716,10 +716,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// posted selection is never copied into the model.
 			if (ModelStorageEnabled)
 			{
-				// Selection arguments are applied before the null-model check and before the
-				// credit and pre-action checks. A request that is later refused still records what
-				// the user selected, so a non-Ajax re-render shows the same ticks.
-				ProcessConfirmSelectionArguments(grdEnvelopesListGridSelection);
+				// When a model exists, selection arguments are applied before the credit and
+				// pre-action checks. A request that is later refused still records what the user
+				// selected, so a non-Ajax re-render shows the same ticks.
+				if (this.Model != null)
+					ProcessConfirmSelectionArguments(grdEnvelopesListGridSelection);
 				this.UpdateCurrentContextUrl();
 			}
 			if (this.Model == null)
