@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                     _btnCancel1Gen.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceLabelReferenceValues);
                 }
-                // Cancel is an ajax POST that blocks the form. It posts no form data and calls the
+                // Cancel is an ajax GET that blocks the form. It sends no form data and calls the
                 // Cancel action. Note that the Cancel action shown here accepts only GET.
                 MVCViewElementCallActionTrigger cancel1GenOnClickTrigger = new MVCViewElementCallActionTrigger();
                 cancel1GenOnClickTrigger.AreaName = AREA_NAME;
@@ -83,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 cancel1GenOnClickTrigger.ActionName = "Cancel";
                 cancel1GenOnClickTrigger.UseAjax = true;
                 cancel1GenOnClickTrigger.BlockForm = true;
-                cancel1GenOnClickTrigger.Method = HttpVerbs.Post;
+                cancel1GenOnClickTrigger.Method = HttpVerbs.Get;
                 _btnCancel1Gen.OnClick.Add(cancel1GenOnClickTrigger);
                 // Attaches the service-action configuration under the same key that the Cancel
                 // action uses for its credit check.
@@ -352,11 +352,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult Add(long? envelopeId, int? envelopeIndex, int? phaseIndex)
         {
             // The route arguments are kept in fields because ProcessAddBoundArguments copies them
-            // into the model. That copy happens only when model storage is enabled.
+            // into the model. That copy happens only when model storage is enabled and a model is kept.
             _addEnvelopeId = envelopeId;
             _addEnvelopeIndex = envelopeIndex;
             _addPhaseIndex = phaseIndex;
-            if ((ModelStorageEnabled == true))
+            if ((ModelStorageEnabled == true) && (Model != null))
             {
                 ProcessAddBoundArguments();
                 UpdateCurrentContextUrl();
