@@ -290,7 +290,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
             this._addNoteAwardQualificationItemId = awardQualificationItemId;
 
             //Check if controller has data storing enabled
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 // The perspective is stored on the model before the bound-argument hook runs, so
                 // the hook and the view both see the AddNote perspective.
@@ -391,7 +391,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
             this._addNoteAndCompliancesAwardQualificationItemId = awardQualificationItemId;
 
             //Check if controller has data storing enabled
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 // This selects the AddNoteAndCompliances perspective, which is the one that shows
                 // the non-compliance fields validated in Confirm.
