@@ -1181,7 +1181,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
             // The arguments reach the model only when model storage is enabled. Otherwise the
             // selection in the model is left unchanged.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessAddNoteBoundArguments();
                 UpdateCurrentContextUrl();
