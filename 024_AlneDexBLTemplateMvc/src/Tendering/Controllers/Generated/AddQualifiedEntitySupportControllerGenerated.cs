@@ -1880,9 +1880,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		public ActionResult IndexQualified()
 		{
 			// The perspective is set before the null check on Model and only when model storage is
-			// on. The title, help text and the lots row visibility all read this perspective, so
-			// it must be set before InitializeElements runs.
-			if (ModelStorageEnabled)
+			// on and a model is present. The title, help text and the lots row visibility all read
+			// this perspective, so it must be set before InitializeElements runs.
+			if (ModelStorageEnabled && Model != null)
 			{
 				// IndexQualified selects the contracting-authority perspective. The lots grid row
 				// stays hidden in this perspective because its visibility tests for
@@ -1943,7 +1943,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		[HttpGet]
 		public ActionResult IndexSupplier()
 		{
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				// The supplier perspective makes the lots row visible, so lots can be chosen
 				// together with the companies.
@@ -2002,7 +2002,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				this._searchCompaniesName = name;
 			// The search name is copied into the criteria only when model storage is on. Otherwise
 			// the criteria keep their previous value.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessSearchCompaniesBoundArguments();
 				this.UpdateCurrentContextUrl();
@@ -2061,7 +2061,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		[HttpPost]
 		public ActionResult AddSuppliers(string grdCompaniesMatchingResultsSelection)
 		{
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessAddSuppliersSelectionArguments (grdCompaniesMatchingResultsSelection);
 				this.UpdateCurrentContextUrl();
@@ -2118,7 +2118,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		[HttpPost]
 		public ActionResult RefreshSelectedLots(string grdAddSupplierLotsGridSelection)
 		{
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessRefreshSelectedLotsSelectionArguments (grdAddSupplierLotsGridSelection);
 				this.UpdateCurrentContextUrl();
@@ -2177,10 +2177,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		[HttpPost]
 		public ActionResult CompaniesSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, BuyerCatalogEditInitActionEnum? currentInitAction, string grdCompaniesMatchingResultsSelection)
 		{
-			// This copies the current selection into the model before the page changes, so ticked
-			// companies stay checked when the rows are rebuilt. It runs before the null check
-			// below, so it assumes a model is present whenever storage is on.
-			Model.SelectedCompaniesToInvite.SetValueFromSelectionList(ParseGridSelection(grdCompaniesMatchingResultsSelection));
 			// Only when there is no stored model is a fresh one built, with the init transaction
 			// skipped.
 			if (!ModelStorageEnabled && Model == null)
@@ -2188,6 +2184,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			// This copies the current selection into the model before the page changes, so ticked
+			// companies stay checked when the rows are rebuilt. It runs after a missing model has
+			// been built.
+			Model.SelectedCompaniesToInvite.SetValueFromSelectionList(ParseGridSelection(grdCompaniesMatchingResultsSelection));
 				return CompaniesSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
