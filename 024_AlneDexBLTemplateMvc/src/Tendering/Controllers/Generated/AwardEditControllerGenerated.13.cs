@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblRequestSummaryInfoTable_trRow1",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => ((NodeBase<INode>)((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcedureRequestModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<global::AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)Model.CurrentRequest).Value).Name).IsVisible),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => ((NodeBase<INode>)((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcedureRequestModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<global::AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)Model.CurrentRequest).Value).Reference).IsVisible),
                     ParentElement = this._tblRequestSummaryInfoTable
                 };
                 // Assigned before the cells are created so each cell's ParentElement points at
