@@ -329,10 +329,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					{ 
 						// Shown only when BasePrice exists, is visible and has a value, and budget
 						// settings are explicitly hidden. If BudgetSettingsVisible itself is null,
-						// the row is hidden. If it is set with no inner value, reading
-						// .Value.Value throws.
+						// the row is hidden. If it is set with no inner value, the row is
+						// also hidden.
 						return 
-							Model.CurrentRequest.Value.BasePrice != null && Model.CurrentRequest.Value.BasePrice.IsVisible && Model.CurrentRequest.Value.BasePrice.HasValue && Model.BudgetSettingsVisible != null && !Model.BudgetSettingsVisible.Value.Value;
+							Model.CurrentRequest.Value.BasePrice != null && Model.CurrentRequest.Value.BasePrice.IsVisible && Model.CurrentRequest.Value.BasePrice.HasValue && Model.BudgetSettingsVisible != null && Model.BudgetSettingsVisible.Value.HasValue && !Model.BudgetSettingsVisible.Value.Value;
 					 }
 				);
 				obj.ParentElement = _tblObjectOfTheContractTable;
