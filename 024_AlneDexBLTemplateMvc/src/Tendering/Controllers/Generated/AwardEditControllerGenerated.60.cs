@@ -67,14 +67,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             viewNonCompliancesLinkElement1.Controller = this;
             viewNonCompliancesLinkElement1.Id = string.Format("lnkViewNonCompliancesLink_{0}", rowIdxPartyAndItemsQualificationList);
             viewNonCompliancesLinkElement1.ParentElement = viewNonCompliancesColColumn;
-            // The text is built from the "({0})" pattern plus the item's notes and non-compliance
-            // count, so a count of 3 shows as "(3)".
+            // The text wraps the item's notes and non-compliance count in parentheses, so a count
+            // of 3 shows as "(3)".
             viewNonCompliancesLinkElement1.Text = new StringBuilderValueWrapper
                 {
                     Values = new CustomList<IValueWrapper<String>> 
                     {
-                        new StringValueWrapper("({0})"),
-                        item.Value.NotesAndNonCompliancesCount
+                        new StringValueWrapper("("),
+                        item.Value.NotesAndNonCompliancesCount,
+                        new StringValueWrapper(")")
                     }
                 };
             // The link always opens in the current window.
