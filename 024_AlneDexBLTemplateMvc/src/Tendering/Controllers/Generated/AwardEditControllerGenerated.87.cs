@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			#region Element Configuration
 			MVCViewSpan viewElementInstance_1 = new MVCViewSpan(null);
 			viewElementInstance_1.Controller = this; 
-			viewElementInstance_1.Id = string.Format("lkpPreliminaryReportTemplate_acplAutoComplete_spnItemPreliminaryReportTemplateName", rowIdxAutoComplete); 
+			viewElementInstance_1.Id = string.Format("lkpPreliminaryReportTemplate_acplAutoComplete_spnItemPreliminaryReportTemplateName_{0}", rowIdxAutoComplete); 
 			// Evaluated when the value is read, not here; the cast throws if item.Value is not a
 			// PDocPrintTemplateModelGenerated.
 			viewElementInstance_1.ValueNode = (() => { return ((PDocPrintTemplateModelGenerated)item.Value).Description; }); 
@@ -166,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (item.HasValue && !object.ReferenceEquals(((PDocPrintTemplateModelGenerated)item.Value).Description, null) && ((PDocPrintTemplateModelGenerated)item.Value).Description.IsEnabled)
 			{
 				MVCViewElementNodeIdentifier identifier_0 = new MVCViewElementNodeIdentifier(((PDocPrintTemplateModelGenerated)item.Value).Description);
-				identifier_0.Name = string.Format("lkpPreliminaryReportTemplate_acplAutoComplete_spnItemPreliminaryReportTemplateName", rowIdxAutoComplete); 
+				identifier_0.Name = string.Format("lkpPreliminaryReportTemplate_acplAutoComplete_spnItemPreliminaryReportTemplateName_{0}", rowIdxAutoComplete); 
 				((PDocPrintTemplateModelGenerated)item.Value).Description.NodeId = identifier_0; 
 			}
 			#endregion Register nodes
