@@ -102,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 								Controller = this,
 								CssClass = "BreadCrumbLabel"
 							};
-							((MVCViewSpan)_breadcrumbViewSpan).Text = new StringValueWrapper("Marketplace");
+							((MVCViewSpan)_breadcrumbViewSpan).Text = new StringValueWrapper("Award Management");
 							_breadcrumb._list.Add(_breadcrumbViewSpan);
 						}
 						var _breadcrumbViewLink = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb")
