@@ -273,21 +273,20 @@ var viewObjectionDecisionDocsLinkElement = new MVCViewLink(null)
 };
 column5Column.ChildElements.Add(viewObjectionDecisionDocsLinkElement); 
 						#endregion
-				        // Row cells are listed as name, signature and view. The check column is
-				        // appended last here, after the other cells.
+				        // Row cells are listed as check, name, signature and view. The check column
+				        // comes first here, matching the check header.
 				        var item1 = new MVCViewGridRow()
 				        {
 				            ChildElements = new MVCViewElementCollection<MVCViewElement>()
 				            {
+							#region  Show Row row checkbox
+							checkColumn,
+							#endregion
 							column3Column,
 							column4Column,
 							column5Column,
 				            },
 				        };
-
-				        #region  Show Row row checkbox
-				        item1.ChildElements.Add(checkColumn);
-                        #endregion
 				        return item1;
 				    }
 				);
