@@ -577,6 +577,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			_fdsRegionP2GenTblMain = null;
 			_trAwardTreeViewRow = null;
 			_trAwardTreeViewRowTdTreeViewCell = null;
+			_incAwardTreeView = null;
 			_fdsRegionP2GenTblMainTrRow2 = null;
 			_fdsRegionP2GenTblMainTrRow2TdCell1 = null;
 			_fdsRegionP2GenTblMainTrRow2TdCell1DivButtons = null;
