@@ -269,18 +269,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				// prefixed with '&' after the Perspective pair. Example:
 				// "...BiddersList?Perspective=X&PhaseId=5".
 				link.Append(ampersandSeparator ? '?' : '&');
-				// Values are formatted through the wrapper's ToString and are not URL-encoded.
+				// Values are formatted through the wrapper's ToString. Free-text values are URL-encoded.
 				link.AppendFormat("RequestUniqueIdentifier={0}", Model.RequestUniqueIdentifier);
 				ampersandSeparator = false;
 			}
 			if(Model.Disclaimer.HasValue) {
 				link.Append(ampersandSeparator ? '?' : '&');
-				link.AppendFormat("Disclaimer={0}", Model.Disclaimer);
+				link.AppendFormat("Disclaimer={0}", Uri.EscapeDataString(Model.Disclaimer.Value));
 				ampersandSeparator = false;
 			}
 			if(Model.SupplierBusinessCardName.HasValue) {
 				link.Append(ampersandSeparator ? '?' : '&');
-				link.AppendFormat("SupplierBusinessCardName={0}", Model.SupplierBusinessCardName);
+				link.AppendFormat("SupplierBusinessCardName={0}", Uri.EscapeDataString(Model.SupplierBusinessCardName.Value));
 				ampersandSeparator = false;
 			}
 			if(Model.IsPublic.HasValue) {
@@ -394,12 +394,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			}
 			if(Model.Disclaimer.HasValue) {
 				link.Append(ampersandSeparator ? '?' : '&');
-				link.AppendFormat("Disclaimer={0}", Model.Disclaimer);
+				link.AppendFormat("Disclaimer={0}", Uri.EscapeDataString(Model.Disclaimer.Value));
 				ampersandSeparator = false;
 			}
 			if(Model.SupplierBusinessCardName.HasValue) {
 				link.Append(ampersandSeparator ? '?' : '&');
-				link.AppendFormat("SupplierBusinessCardName={0}", Model.SupplierBusinessCardName);
+				link.AppendFormat("SupplierBusinessCardName={0}", Uri.EscapeDataString(Model.SupplierBusinessCardName.Value));
 				ampersandSeparator = false;
 			}
 			if(Model.IsPublic.HasValue) {
