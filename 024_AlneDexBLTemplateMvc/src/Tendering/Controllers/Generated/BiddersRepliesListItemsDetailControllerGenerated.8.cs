@@ -597,10 +597,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.InitAction == BiddersRepliesListItemsDetailInitActionEnum.Index)
             {
 
-                // Throws InvalidOperationException when Index was called without itemId, because
-                // _indexItemId has no value then. _indexProcessCodeBuyer may still be null and is
+                // The item id is set only when Index was called with itemId; otherwise the request
+                // keeps its default. _indexProcessCodeBuyer may still be null and is
                 // passed as is.
-                req.ItemId = _indexItemId.Value;
+                if (_indexItemId.HasValue)
+                {
+                    req.ItemId = _indexItemId.Value;
+                }
                 req.ProcessCodeBuyer = _indexProcessCodeBuyer;
                 req.ControllerInitActionName = BiddersRepliesListItemsDetailInitActionEnum.Index.ToString();
             }
