@@ -16,10 +16,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// Registers the party type screen code once, however many authority rows call this, so
 			// its resources are available to the page.
 			this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.PartyType");
-			// The resource key is built from PartyType.Value straight away, so item, PartyData and
-			// PartyType must all carry values before this runs. For example, a party type of 3
+			// The resource key is built from PartyType.Value only when item, PartyData and
+			// PartyType all carry values; otherwise no key is used. For example, a party type of 3
 			// gives the key "Marketplace.Tendering.PartyType.3".
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.PartyType." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType.Value.ToString())
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(((item.HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType.HasValue)) ? ("Marketplace.Tendering.PartyType." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType.Value.ToString()) : null)
 			{
 				Controller = this,
 				Id = string.Format("tdCompanyTypeColumnP2Gen_tblLotsInfoTable_{0}_trRow1_tdCell1_spnCompanyTypeSpan", rowIdxCntAuthsGrid),
@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			};
 			// Any missing link in the chain (item, party data or party type) leaves the text null
 			// instead of throwing.
-			result.Text = ((item.HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType.HasValue) ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType : null);
+			result.Text = ((item.HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.HasValue) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType.HasValue) ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.PartyModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.QualifiedCntAuthModelGenerated)item.Value).PartyData.Value).PartyType : null);
 			// Only format wrappers get a data-sentencevalues attribute. Each placeholder value is
 			// written with an empty name, and a placeholder without a value becomes an empty
 			// string.
