@@ -743,6 +743,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       _frmContractDocuments = null;
 		_frmContractDocumentsDivContractDocumentsField = null;
 		_fdsDocumentListP2Gen = null;
+		_grdGridDocumentList = null;
 		_fdsDocumentListP2GenDivButtons = null;
 		_btnAddDocumentsGen = null;
 		_btnRemoveSelectedGen = null;
