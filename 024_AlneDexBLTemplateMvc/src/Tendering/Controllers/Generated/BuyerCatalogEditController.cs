@@ -52,6 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 else {
                     includeElement.IncludedController.ViewCatalog(ParentModel.CurrentCatalog.Value.Id.Value);
                 }
+                InitIncludeModel(includeElement);
                 // The child is registered on the parent before its key is copied back. Both steps
                 // are needed for the next request to find this same model.
                 this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
