@@ -79,6 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
 
 
+                this.InitIncludeModel(includeElement);
                 this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 // The client id becomes the element prefix, so field names stay tied to this
                 // include on the page.
