@@ -351,10 +351,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if(this.ModelStorageEnabled)
             {
               this.BeforeModelInstanciation();
-              // This path falls back to ActiveBuyerCatalogs when no perspective is given. The path
-              // without model storage below falls back to LastModifiedBuyerCatalogs.
+              // This path falls back to LastModifiedBuyerCatalogs when no perspective is given, as
+              // does the path without model storage below.
               Model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, 
-                                                    (BuyerCatalogManagementPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : BuyerCatalogManagementPerspectiveEnum.ActiveBuyerCatalogs));
+                                                    (BuyerCatalogManagementPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : BuyerCatalogManagementPerspectiveEnum.LastModifiedBuyerCatalogs));
               this.AfterModelInstanciation();
               // Order matters here. Attribute nodes must exist before the bound arguments are
               // copied into them, and defaults run last so they only fill what the arguments left
