@@ -236,9 +236,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			Model.SelectedFolder.Value = GetSelectedFolder(FolderFolderName, FolderFolderCode);
 			SetSelectedFolderAdvancedSearchParameters();
-			// Any folder that is not a saved search URL, or no folder at all, resets the
+			// Any folder that is not an advanced search, or no folder at all, resets the
 			// management view to its standard state.
-			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.searchUrl)
+			if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.advancedSearch)
 			{
 			    ResetManagement(true);
 			}
