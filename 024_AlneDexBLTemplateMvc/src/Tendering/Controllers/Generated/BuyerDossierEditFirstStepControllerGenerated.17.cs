@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual MVCViewSpan InitializeContractingAuthorityGroupAutoComplete3ItemContractAuthNameElement(MVCViewElement parent, GetAllGroupCompaniesQueryResultSetModelValueNode item, System.Int32 rowIdxAutoComplete3)
 		{
-			MVCViewSpan _spnItemContractAuthName = new MVCViewSpan(null) { Controller = this, Id = string.Format("lkpContractingAuthorityGroup_acplAutoComplete3_spnItemContractAuthName", rowIdxAutoComplete3) };
+			MVCViewSpan _spnItemContractAuthName = new MVCViewSpan(null) { Controller = this, Id = string.Format("lkpContractingAuthorityGroup_acplAutoComplete3_{0}_spnItemContractAuthName", rowIdxAutoComplete3) };
 			// The lambda holds on to item and reads Name each time it runs, so later changes to
 			// the entry are seen. Text, set on the next line, is taken once, now.
 			_spnItemContractAuthName.ValueNode = () => {return ((GetAllGroupCompaniesQueryResultSetModelGenerated)item.Value).Name; };
@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The identifier wraps the Name node itself and is attached back onto it, so the
 				// node and the span share one Name.
 				MVCViewElementNodeIdentifier _spnItemContractAuthName_nodeId = new MVCViewElementNodeIdentifier(((GetAllGroupCompaniesQueryResultSetModelGenerated)item.Value).Name);
-				_spnItemContractAuthName_nodeId.Name = string.Format("lkpContractingAuthorityGroup_acplAutoComplete3_spnItemContractAuthName", rowIdxAutoComplete3);
+				_spnItemContractAuthName_nodeId.Name = string.Format("lkpContractingAuthorityGroup_acplAutoComplete3_{0}_spnItemContractAuthName", rowIdxAutoComplete3);
 				((GetAllGroupCompaniesQueryResultSetModelGenerated)item.Value).Name.NodeId = _spnItemContractAuthName_nodeId;
 			}
 			return _spnItemContractAuthName;
