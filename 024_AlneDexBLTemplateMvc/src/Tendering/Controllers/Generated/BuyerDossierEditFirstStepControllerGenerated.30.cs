@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewSpan element = new MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation),
                 ValueNode = () => item.Value.StreetAddress,
                 ParentElement = parent
             };
@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     		{
     		
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.StreetAddress);
-                nodeId.Name = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation);
+                nodeId.Name = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation);
                 // This attaches the identifier to the model node itself, not to the span, so the
                 // model value can be matched back to this label by name.
                 item.Value.StreetAddress.NodeId = nodeId;
