@@ -334,7 +334,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The performer comment element is visible only while no PerformerCommentId exists;
 			// once a comment has been saved it is hidden here and shown by the view-section
 			// expression instead.
-			return !Model.PerformerCommentId.HasValue;
+			return Model.PerformerCommentId.HasValue;
 		}
 		
 		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement get_SECTION_COMMUNICATION_ON_MODIFY_Viewelement_2_ViewelementReference_1_ViewProperty()
