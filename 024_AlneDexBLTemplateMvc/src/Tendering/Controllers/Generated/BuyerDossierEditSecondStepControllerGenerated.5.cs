@@ -198,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     {
                         Id = "tdLanguageCol",
                     };
-                    InitializeChosenLanguagesLanguageColLanguageNameElement(languageColColumn_4, item, iph.ItemIndex);
+                    languageColColumn_4.Elements.Add(InitializeChosenLanguagesLanguageColLanguageNameElement(languageColColumn_4, item, iph.ItemIndex));
                     iph.RowSelector.Columns.Add(languageColColumn_4);
                 });
                 // Rows are produced from Model.LanguageOptions at render time, one per
