@@ -169,9 +169,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
 			base.Model.SelectedFolder.Value = GetSelectedFolder(this.FolderFolderName, this.FolderFolderCode);
             SetSelectedFolderAdvancedSearchParameters();
-            // Every folder that is not a Search folder, including the case where no folder is
+            // Every folder that is not a Custom folder, including the case where no folder is
             // selected, resets the management view.
-            if (!base.Model.SelectedFolder.HasValue || (base.Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.Search))
+            if (!base.Model.SelectedFolder.HasValue || (base.Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.Custom))
                 ResetManagement(true);
             else if (base.Model.SelectedFolder.HasValue && (base.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.Custom))
                 ResetCustomFolderManagement();
