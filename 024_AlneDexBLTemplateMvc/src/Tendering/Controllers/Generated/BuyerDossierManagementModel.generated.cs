@@ -362,10 +362,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             {
                                 new MVCViewHtmlAttribute("attributename_SelectedCreatedUserCode_CreatedUserCode", ((UserRefModelValueNode)ixr).ValueNode.Value.Code ?? string.Empty)
                             }));
-                    // The plain-text formatted name is put into the cell first, then replaced by
-                    // the raw UserName. The cell therefore ends up holding the unformatted name.
+                    // The plain-text formatted name is put into the cell first, then set again to
+                    // the plain-text formatted UserName. The cell therefore ends up holding the formatted name.
                     addCellAndGetIt(FormatHelper.FormatPlainText(((UserRefModelValueNode)ixr).ValueNode.Value.UserName)).Content =
-                                ((UserRefModelValueNode)ixr).ValueNode.Value.UserName;
+                                FormatHelper.FormatPlainText(((UserRefModelValueNode)ixr).ValueNode.Value.UserName);
                     return row;
                 });
                 // Rows are produced from the SelectedCreatedUserCode collection itself. The grid
