@@ -137,6 +137,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						MVCViewTableRow frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgetsRequests = InitializeWidgetRequestsElement(frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgets, item, rowIdxWidgets);
 						frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgets.Elements.Add(frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgetsRequests);
 					}
+					if("BuyerDossier_Widget_EAuction".Equals(item.Value.Name.Value) && true.Equals(item.Value.Visible.Value))
 					{
 						var frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgets = new MVCViewRepeaterElementItem(frmWidgetsFormTblTableWidgetsRptWidgetsElement);
 						frmWidgetsFormTblTableWidgetsRptWidgetsItemWidgets.ParentElement = frmWidgetsFormTblTableWidgetsRptWidgetsElement;
