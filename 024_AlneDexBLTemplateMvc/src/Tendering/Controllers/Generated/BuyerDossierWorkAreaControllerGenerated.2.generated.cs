@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv();
       returnValue.Controller = this;
-      returnValue.Id = string.Format("divCloningRequestDiv", rowIdxWidgets, rowIdxRequestList);
+      returnValue.Id = string.Format("divCloningRequestDiv_{0}_{1}", rowIdxWidgets, rowIdxRequestList);
       returnValue.ParentElement = parent;
       returnValue.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable tblTableCloningRequestGenElement = InitializeTableCloningRequestGenElement(returnValue, requestListItem, rowIdxRequestList, item, rowIdxWidgets);
@@ -210,7 +210,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable();
       returnValue.Controller = this;
-      returnValue.Id = string.Format("tblTableRequest", rowIdxWidgets, rowIdxRequestList);
+      returnValue.Id = string.Format("tblTableRequest_{0}_{1}", rowIdxWidgets, rowIdxRequestList);
       returnValue.ParentElement = parent;
       returnValue.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tblTableRequestTrRow1Element = InitializeTableRequestRow1Element(returnValue, requestListItem, rowIdxRequestList, item, rowIdxWidgets);
@@ -226,7 +226,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow();
       returnValue.Controller = this;
-      returnValue.Id = string.Format("tblTableRequest_trRow1", rowIdxWidgets, rowIdxRequestList);
+      returnValue.Id = string.Format("tblTableRequest_trRow1_{0}_{1}", rowIdxWidgets, rowIdxRequestList);
       returnValue.ParentElement = parent;
       returnValue.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tblTableRequestTrRow1Cell1Element = InitializeTableRequestRow1Cell1Element(returnValue, requestListItem, rowIdxRequestList, item, rowIdxWidgets);
@@ -246,7 +246,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
       returnValue.Controller = this;
-      returnValue.Id = string.Format("tblTableRequest_trRow1_tdCell1", rowIdxWidgets, rowIdxRequestList);
+      returnValue.Id = string.Format("tblTableRequest_trRow1_tdCell1_{0}_{1}", rowIdxWidgets, rowIdxRequestList);
       // 99% width leaves the second cell only the remaining space.
       returnValue.Width = new System.Web.UI.WebControls.Unit("99%");
       returnValue.ParentElement = parent;
