@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnUniqueIdentifier2", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnUniqueIdentifier2_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				CssClass = "Bold",
     				ParentElement = parent,
     			};
@@ -122,7 +122,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnStateLabel2", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnStateLabel2_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				CssClass = "Bold",
     				ParentElement = parent,
     			};
@@ -156,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnRightParenthesis2", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell1_spnRightParenthesis2_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				CssClass = "Bold",
     				ParentElement = parent,
     			};
@@ -188,7 +188,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell1_brkbr02", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell1_brkbr02_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				ParentElement = parent,
     			};
     			
@@ -205,7 +205,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell1_lnkViewLink2", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell1_lnkViewLink2_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				ParentElement = parent,
     				Text = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelGenerated)(requestListItem.Value)).Name,
     				OpenInNewWindow = new DelegateValueWrapper<bool>(
@@ -282,7 +282,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell22", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell22_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				CssClass = "SummaryWidgetOptionsContainer NoBreakLine",
     				ParentElement = parent,
     			};
@@ -312,7 +312,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewContentZone()
                 {
     				Controller = this,
-    				Id = string.Format("tblTableRequest_trRow1_tdCell22_ctzContentItem2", rowIdxWidgets, rowIdxRequestList),
+    				Id = string.Format("tblTableRequest_trRow1_tdCell22_ctzContentItem2_{0}_{1}", rowIdxWidgets, rowIdxRequestList),
     				Mode = ContentZoneModeEnum.Vertical,
     				ValueNode = ()=>requestListItem,
     				ParentElement = parent,
@@ -330,7 +330,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     	var nodeIdentifier = new MVCViewElementNodeIdentifier(requestListItem);
                         	
                     	// The node name is the same Id string that the zone uses.
-                    	nodeIdentifier.Name = string.Format("tblTableRequest_trRow1_tdCell22_ctzContentItem2", rowIdxWidgets, rowIdxRequestList);
+                    	nodeIdentifier.Name = string.Format("tblTableRequest_trRow1_tdCell22_ctzContentItem2_{0}_{1}", rowIdxWidgets, rowIdxRequestList);
                         	
                     	requestListItem.NodeId = nodeIdentifier;
                   }
