@@ -233,12 +233,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <returns>An instance of the specified Div element</returns>
 		public virtual MVCViewDiv InitializeCreatingReplyDivElement(MVCViewElement parent, ReplyAnalysisWidgetSearchQueryResultSetModelValueNode replyAnalysisListItem, int rowIdxReplyAnalysisList, StepMetaDataRegionModelValueNode item, int rowIdxWidgets)
 		{
-			// This id has no row indexes, unlike its sibling elements. If several rows are still
-			// being created at the same time, each of them renders a div with the same id.
+			// This id carries the row indexes, like its sibling elements. If several rows are still
+			// being created at the same time, each of them renders a div with its own id.
 			MVCViewDiv result = new MVCViewDiv()
 				{
 					Controller = this,
-					Id = $"divCreatingReplyDiv",
+					Id = $"divCreatingReplyDiv_{rowIdxWidgets}_{rowIdxReplyAnalysisList}",
 					ParentElement = parent
 				};
 
