@@ -36,11 +36,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // widgets each list messages.
             result.Id = string.Format("imgReadMessageReplyIcon2P2Gen_{0}_{1}", rowIdxWidgets, rowIdxClarifications);
             result.CssClass = "WidgetIcon";
-            // Shown only for a processed message that is also a reply. IsReply is read through two
-            // Value steps, so a reply flag with no value makes this throw when visibility is
-            // evaluated, whereas a missing state simply compares unequal.
+            // Shown only for a processed message that is also a reply. A reply flag with no value
+            // counts as not a reply, and a missing state simply compares unequal.
             result.IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(clarificationsItem.Value.MessageState.Value, MessageStateDataContract.Processed) &&
-                                                                     clarificationsItem.Value.IsReply.Value.Value);
+                                                                     clarificationsItem.Value.IsReply.Value == true);
             result.Alt = new StringValueWrapper("Read Reply");
             result.ParentElement = parent;
             result.HelpText = imageAlternateValue;
