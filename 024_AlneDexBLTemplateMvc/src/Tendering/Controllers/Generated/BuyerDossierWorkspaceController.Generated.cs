@@ -137,13 +137,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 
         /// <summary>
         /// Builds the operation-name span for one row of the lookup's item template. The format
-        /// string has no placeholder, so every row gets the same Id regardless of
-        /// rowIdxItemTemplate.
+        /// string carries rowIdxItemTemplate, so each row gets its own Id.
         /// </summary>
         public virtual MVCViewSpan InitializeBusinessOperationLookupItemTemplateItemOperationNameElement(MVCViewElement parent, OperationModelValueNode item, int rowIdxItemTemplate) {
             var itemOperationName = new MVCViewSpan(null) {
                 Controller = this,
-                Id = string.Format(@"lkpBusinessOperationLookup_acplItemTemplate_spnItemOperationName", rowIdxItemTemplate),
+                Id = string.Format(@"lkpBusinessOperationLookup_acplItemTemplate_spnItemOperationName_{0}", rowIdxItemTemplate),
                 ValueNode = () => {
                     return item.Value.Name;
                 },
@@ -167,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.Name);
                     // Uses the same format as the span Id, so the node identifier name matches the
                     // rendered element name.
-                    nodeId.Name = string.Format(@"lkpBusinessOperationLookup_acplItemTemplate_spnItemOperationName", rowIdxItemTemplate);
+                    nodeId.Name = string.Format(@"lkpBusinessOperationLookup_acplItemTemplate_spnItemOperationName_{0}", rowIdxItemTemplate);
                     item.Value.Name.NodeId = nodeId;
                 }
             }
