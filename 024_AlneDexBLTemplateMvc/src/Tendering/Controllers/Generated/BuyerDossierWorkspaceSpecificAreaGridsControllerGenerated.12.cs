@@ -116,6 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         HelpText = tooltipTextWrapper,
         Title = tooltipTextWrapper,
         Value = item.Value.CreateDate,
+        TimeZoneCode = base.Model.TimeZoneCode,
         Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateTime
       };
       // Working-hours validation is evaluated once here with the key item_CreateDate, and the
