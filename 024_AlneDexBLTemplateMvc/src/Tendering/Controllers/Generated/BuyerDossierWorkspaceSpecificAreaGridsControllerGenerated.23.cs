@@ -197,30 +197,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // always pick '&'.
             bool isFirstArgument = false;
 
-            // Each value is written through AppendFormat, so it appears in the link in its string
-            // form exactly as formatted.
+            // Each value is written through AppendFormat. Text values are URL-encoded from their
+            // formatted string form before they go into the link.
             if (this.Model.GlobalKeyword.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("GlobalKeyword={0}", this.Model.GlobalKeyword);
+                sb.AppendFormat("GlobalKeyword={0}", EncodeLinkValue(this.Model.GlobalKeyword));
                 isFirstArgument = false;
             }
             if (this.Model.NameToSearch.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("NameToSearch={0}", this.Model.NameToSearch);
+                sb.AppendFormat("NameToSearch={0}", EncodeLinkValue(this.Model.NameToSearch));
                 isFirstArgument = false;
             }
             if (this.Model.ReferenceToSearch.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("ReferenceToSearch={0}", this.Model.ReferenceToSearch);
+                sb.AppendFormat("ReferenceToSearch={0}", EncodeLinkValue(this.Model.ReferenceToSearch));
                 isFirstArgument = false;
             }
             if (this.Model.DescriptionToSearch.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("DescriptionToSearch={0}", this.Model.DescriptionToSearch);
+                sb.AppendFormat("DescriptionToSearch={0}", EncodeLinkValue(this.Model.DescriptionToSearch));
                 isFirstArgument = false;
             }
             if (this.Model.BusinessOperationToSearchId.HasValue)
@@ -232,7 +232,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (this.Model.ProcedureProfileToSearchUniqueName.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("ProcedureProfileToSearchUniqueName={0}", this.Model.ProcedureProfileToSearchUniqueName);
+                sb.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeLinkValue(this.Model.ProcedureProfileToSearchUniqueName));
                 isFirstArgument = false;
             }
             if (this.Model.RepliesNumberFromToSearch.HasValue)
@@ -247,18 +247,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 sb.AppendFormat("RepliesNumberToToSearch={0}", this.Model.RepliesNumberToToSearch);
                 isFirstArgument = false;
             }
-            // The date bounds are written in their formatted DateTime form. When the link is
-            // followed, they pass through the same TryParse step in the action.
+            // The date bounds are written URL-encoded in their formatted DateTime form. When the
+            // link is followed, they pass through the same TryParse step in the action.
             if (this.Model.CreateDateFromToSearch.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("CreateDateFromToSearch={0}", this.Model.CreateDateFromToSearch);
+                sb.AppendFormat("CreateDateFromToSearch={0}", EncodeLinkValue(this.Model.CreateDateFromToSearch));
                 isFirstArgument = false;
             }
             if (this.Model.CreateDateToToSearch.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("CreateDateToToSearch={0}", this.Model.CreateDateToToSearch);
+                sb.AppendFormat("CreateDateToToSearch={0}", EncodeLinkValue(this.Model.CreateDateToToSearch));
                 isFirstArgument = false;
             }
             if (this.Model.StateToSearch.HasValue)
@@ -270,13 +270,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (this.Model.CreateByUserListJSON.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("CreateByUserListJSON={0}", this.Model.CreateByUserListJSON);
+                sb.AppendFormat("CreateByUserListJSON={0}", EncodeLinkValue(this.Model.CreateByUserListJSON));
                 isFirstArgument = false;
             }
             if (this.Model.PublishedByUserListJSON.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("PublishedByUserListJSON={0}", this.Model.PublishedByUserListJSON);
+                sb.AppendFormat("PublishedByUserListJSON={0}", EncodeLinkValue(this.Model.PublishedByUserListJSON));
                 isFirstArgument = false;
             }
             if (this.Model.SelectedSort.HasValue)
@@ -313,28 +313,33 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (this.Model.SelectedBuyerDossierUniqueIdentifier.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", this.Model.SelectedBuyerDossierUniqueIdentifier);
+                sb.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeLinkValue(this.Model.SelectedBuyerDossierUniqueIdentifier));
                 isFirstArgument = false;
             }
             if (this.Model.SelectedBusinessOperationName.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("SelectedBusinessOperationName={0}", this.Model.SelectedBusinessOperationName);
+                sb.AppendFormat("SelectedBusinessOperationName={0}", EncodeLinkValue(this.Model.SelectedBusinessOperationName));
                 isFirstArgument = false;
             }
             if (this.Model.SelectedRequestUniqueIdentifier.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("SelectedRequestUniqueIdentifier={0}", this.Model.SelectedRequestUniqueIdentifier);
+                sb.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeLinkValue(this.Model.SelectedRequestUniqueIdentifier));
                 isFirstArgument = false;
             }
             if (this.Model.TimeZoneCode.HasValue)
             {
                 sb.Append(isFirstArgument ? '?' : '&');
-                sb.AppendFormat("TimeZoneCode={0}", this.Model.TimeZoneCode);
+                sb.AppendFormat("TimeZoneCode={0}", EncodeLinkValue(this.Model.TimeZoneCode));
                 isFirstArgument = false;
             }
             return sb.ToString();
+        }
+
+        private static string EncodeLinkValue(object value)
+        {
+            return System.Web.HttpUtility.UrlEncode(string.Format("{0}", value));
         }
         /// <summary>
         /// Same flow as OpeningPhasesBlock, taking two extra arguments: procedure currency and the
