@@ -73,30 +73,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.GlobalKeyword.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                // Values are written with their default string form and are appended to the link
-                // as they are.
-                hyperLink.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+                // Values are written with their default string form and are URL-encoded before
+                // being appended to the link.
+                hyperLink.AppendFormat("GlobalKeyword={0}", HttpUtility.UrlEncode(Convert.ToString(Model.GlobalKeyword)));
                 firstParameter = false;
             }
 
             if (Model.NameToSearch.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+                hyperLink.AppendFormat("NameToSearch={0}", HttpUtility.UrlEncode(Convert.ToString(Model.NameToSearch)));
                 firstParameter = false;
             }
 
             if (Model.ReferenceToSearch.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+                hyperLink.AppendFormat("ReferenceToSearch={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ReferenceToSearch)));
                 firstParameter = false;
             }
 
             if (Model.DescriptionToSearch.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+                hyperLink.AppendFormat("DescriptionToSearch={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DescriptionToSearch)));
                 firstParameter = false;
             }
 
@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.ProcedureProfileToSearchUniqueName.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+                hyperLink.AppendFormat("ProcedureProfileToSearchUniqueName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ProcedureProfileToSearchUniqueName)));
                 firstParameter = false;
             }
 
@@ -133,14 +133,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.CreateDateFromToSearch.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateFromToSearch={0}", Model.CreateDateFromToSearch);
+                hyperLink.AppendFormat("CreateDateFromToSearch={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CreateDateFromToSearch)));
                 firstParameter = false;
             }
 
             if (Model.CreateDateToToSearch.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateToToSearch={0}", Model.CreateDateToToSearch);
+                hyperLink.AppendFormat("CreateDateToToSearch={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CreateDateToToSearch)));
                 firstParameter = false;
             }
 
@@ -155,14 +155,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.CreateByUserListJSON.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+                hyperLink.AppendFormat("CreateByUserListJSON={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CreateByUserListJSON)));
                 firstParameter = false;
             }
 
             if (Model.PublishedByUserListJSON.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+                hyperLink.AppendFormat("PublishedByUserListJSON={0}", HttpUtility.UrlEncode(Convert.ToString(Model.PublishedByUserListJSON)));
                 firstParameter = false;
             }
 
@@ -192,49 +192,49 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SelectedFolder.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("SelectedFolder={0}", Model.SelectedFolder);
+                hyperLink.AppendFormat("SelectedFolder={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SelectedFolder)));
                 firstParameter = false;
             }
 
             if (Model.FindingInSelectedFolder.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("FindingInSelectedFolder={0}", Model.FindingInSelectedFolder);
+                hyperLink.AppendFormat("FindingInSelectedFolder={0}", HttpUtility.UrlEncode(Convert.ToString(Model.FindingInSelectedFolder)));
                 firstParameter = false;
             }
 
             if (Model.SelectedBuyerDossierUniqueIdentifier.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+                hyperLink.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SelectedBuyerDossierUniqueIdentifier)));
                 firstParameter = false;
             }
 
             if (Model.SelectedBusinessOperationName.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+                hyperLink.AppendFormat("SelectedBusinessOperationName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SelectedBusinessOperationName)));
                 firstParameter = false;
             }
 
             if (Model.SelectedRequestUniqueIdentifier.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+                hyperLink.AppendFormat("SelectedRequestUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SelectedRequestUniqueIdentifier)));
                 firstParameter = false;
             }
 
             if (Model.TimeZoneCode.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+                hyperLink.AppendFormat("TimeZoneCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.TimeZoneCode)));
                 firstParameter = false;
             }
 
             if (Model.ProcedureCurrency.HasValue)
             {
                 hyperLink.Append(firstParameter ? '?' : '&');
-                hyperLink.AppendFormat("ProcedureCurrency={0}", Model.ProcedureCurrency);
+                hyperLink.AppendFormat("ProcedureCurrency={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ProcedureCurrency)));
                 firstParameter = false;
             }
 
