@@ -135,24 +135,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // are left out of the link.
             if(Model.GlobalKeyword.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				// Values are written through AppendFormat with the value's own string form and no
-				// escaping. Example: GlobalKeyword "abc" gives "&GlobalKeyword=abc".
-				urlBuilder.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+				// Values are written through AppendFormat with the value's own string form, escaped
+				// for the query string. Example: GlobalKeyword "abc" gives "&GlobalKeyword=abc".
+				urlBuilder.AppendFormat("GlobalKeyword={0}", EncodeLinkValue(Model.GlobalKeyword));
 				questionMarkAdded = false;
             }
             if(Model.NameToSearch.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+				urlBuilder.AppendFormat("NameToSearch={0}", EncodeLinkValue(Model.NameToSearch));
 				questionMarkAdded = false;
             }
             if(Model.ReferenceToSearch.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+				urlBuilder.AppendFormat("ReferenceToSearch={0}", EncodeLinkValue(Model.ReferenceToSearch));
 				questionMarkAdded = false;
             }
             if(Model.DescriptionToSearch.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+				urlBuilder.AppendFormat("DescriptionToSearch={0}", EncodeLinkValue(Model.DescriptionToSearch));
 				questionMarkAdded = false;
             }
             if(Model.BusinessOperationToSearchId.HasValue) {
@@ -162,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if(Model.ProcedureProfileToSearchUniqueName.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+				urlBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeLinkValue(Model.ProcedureProfileToSearchUniqueName));
 				questionMarkAdded = false;
             }
             if(Model.RepliesNumberFromToSearch.HasValue) {
@@ -179,12 +179,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
 				// Dates are formatted with the current culture, so the target action must parse
 				// them under the same culture to read them back.
-				urlBuilder.AppendFormat("CreateDateFromToSearch={0}", Model.CreateDateFromToSearch);
+				urlBuilder.AppendFormat("CreateDateFromToSearch={0}", EncodeLinkValue(Model.CreateDateFromToSearch));
 				questionMarkAdded = false;
             }
             if(Model.CreateDateToToSearch.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("CreateDateToToSearch={0}", Model.CreateDateToToSearch);
+				urlBuilder.AppendFormat("CreateDateToToSearch={0}", EncodeLinkValue(Model.CreateDateToToSearch));
 				questionMarkAdded = false;
             }
             if(Model.StateToSearch.HasValue) {
@@ -196,12 +196,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // not re-serialised.
             if(Model.CreateByUserListJSON.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+				urlBuilder.AppendFormat("CreateByUserListJSON={0}", EncodeLinkValue(Model.CreateByUserListJSON));
 				questionMarkAdded = false;
             }
             if(Model.PublishedByUserListJSON.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+				urlBuilder.AppendFormat("PublishedByUserListJSON={0}", EncodeLinkValue(Model.PublishedByUserListJSON));
 				questionMarkAdded = false;
             }
             if(Model.SelectedSort.HasValue) {
@@ -221,32 +221,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if(Model.SelectedFolder.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("SelectedFolder={0}", Model.SelectedFolder);
+				urlBuilder.AppendFormat("SelectedFolder={0}", EncodeLinkValue(Model.SelectedFolder));
 				questionMarkAdded = false;
             }
             if(Model.FindingInSelectedFolder.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("FindingInSelectedFolder={0}", Model.FindingInSelectedFolder);
+				urlBuilder.AppendFormat("FindingInSelectedFolder={0}", EncodeLinkValue(Model.FindingInSelectedFolder));
 				questionMarkAdded = false;
             }
             if(Model.SelectedBuyerDossierUniqueIdentifier.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+				urlBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedBuyerDossierUniqueIdentifier));
 				questionMarkAdded = false;
             }
             if(Model.SelectedBusinessOperationName.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+				urlBuilder.AppendFormat("SelectedBusinessOperationName={0}", EncodeLinkValue(Model.SelectedBusinessOperationName));
 				questionMarkAdded = false;
             }
             if(Model.SelectedRequestUniqueIdentifier.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+				urlBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedRequestUniqueIdentifier));
 				questionMarkAdded = false;
             }
             if(Model.TimeZoneCode.HasValue) {
                 urlBuilder.Append(questionMarkAdded ? '?' : '&');
-				urlBuilder.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+				urlBuilder.AppendFormat("TimeZoneCode={0}", EncodeLinkValue(Model.TimeZoneCode));
 				questionMarkAdded = false;
             }
             return urlBuilder.ToString();
