@@ -54,25 +54,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	        if (Model.GlobalKeyword.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+	            urlBuilder.AppendFormat("GlobalKeyword={0}", EncodeQueryValue(Model.GlobalKeyword));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.NameToSearch.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+	            urlBuilder.AppendFormat("NameToSearch={0}", EncodeQueryValue(Model.NameToSearch));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.ReferenceToSearch.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+	            urlBuilder.AppendFormat("ReferenceToSearch={0}", EncodeQueryValue(Model.ReferenceToSearch));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.DescriptionToSearch.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+	            urlBuilder.AppendFormat("DescriptionToSearch={0}", EncodeQueryValue(Model.DescriptionToSearch));
 	            isFirstArgHyperlink = false;
 	        }
 	        // MVC binds query-string arguments by name, not by position. The order of the
@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	        if (Model.ProcedureProfileToSearchUniqueName.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+	            urlBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeQueryValue(Model.ProcedureProfileToSearchUniqueName));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.RepliesNumberFromToSearch.HasValue)
@@ -125,13 +125,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	        if (Model.CreateByUserListJSON.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+	            urlBuilder.AppendFormat("CreateByUserListJSON={0}", EncodeQueryValue(Model.CreateByUserListJSON));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.PublishedByUserListJSON.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+	            urlBuilder.AppendFormat("PublishedByUserListJSON={0}", EncodeQueryValue(Model.PublishedByUserListJSON));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.SelectedSort.HasValue)
@@ -167,34 +167,39 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	        if (Model.SelectedBuyerDossierUniqueIdentifier.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+	            urlBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeQueryValue(Model.SelectedBuyerDossierUniqueIdentifier));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.SelectedBusinessOperationName.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+	            urlBuilder.AppendFormat("SelectedBusinessOperationName={0}", EncodeQueryValue(Model.SelectedBusinessOperationName));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.SelectedRequestUniqueIdentifier.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+	            urlBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeQueryValue(Model.SelectedRequestUniqueIdentifier));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.TimeZoneCode.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+	            urlBuilder.AppendFormat("TimeZoneCode={0}", EncodeQueryValue(Model.TimeZoneCode));
 	            isFirstArgHyperlink = false;
 	        }
 	        if (Model.ProcedureCurrency.HasValue)
 	        {
 	            urlBuilder.Append((isFirstArgHyperlink) ? '?' : '&');
-	            urlBuilder.AppendFormat("ProcedureCurrency={0}", Model.ProcedureCurrency);
+	            urlBuilder.AppendFormat("ProcedureCurrency={0}", EncodeQueryValue(Model.ProcedureCurrency));
 	            isFirstArgHyperlink = false;
 	        }
 	        return urlBuilder.ToString();
+        }
+
+        private static string EncodeQueryValue(object value)
+        {
+            return Uri.EscapeDataString(Convert.ToString(value) ?? string.Empty);
         }
 
         #endregion
