@@ -45,124 +45,124 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // The value is written through its default string formatting. How it appears in
                 // the link depends on the type's ToString, as with the dates and the JSON lists
                 // below.
-                link.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+                link.AppendFormat("GlobalKeyword={0}", EncodeLinkValue(Model.GlobalKeyword));
                 firstArgument = false;
             }
             if (Model.NameToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+                link.AppendFormat("NameToSearch={0}", EncodeLinkValue(Model.NameToSearch));
                 firstArgument = false;
             }
             if (Model.ReferenceToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+                link.AppendFormat("ReferenceToSearch={0}", EncodeLinkValue(Model.ReferenceToSearch));
                 firstArgument = false;
             }
             if (Model.DescriptionToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+                link.AppendFormat("DescriptionToSearch={0}", EncodeLinkValue(Model.DescriptionToSearch));
                 firstArgument = false;
             }
             if (Model.BusinessOperationToSearchId.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("BusinessOperationToSearchId={0}", Model.BusinessOperationToSearchId);
+                link.AppendFormat("BusinessOperationToSearchId={0}", EncodeLinkValue(Model.BusinessOperationToSearchId));
                 firstArgument = false;
             }
             if (Model.ProcedureProfileToSearchUniqueName.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+                link.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeLinkValue(Model.ProcedureProfileToSearchUniqueName));
                 firstArgument = false;
             }
             if (Model.RepliesNumberFromToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("RepliesNumberFromToSearch={0}", Model.RepliesNumberFromToSearch);
+                link.AppendFormat("RepliesNumberFromToSearch={0}", EncodeLinkValue(Model.RepliesNumberFromToSearch));
                 firstArgument = false;
             }
             if (Model.RepliesNumberToToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("RepliesNumberToToSearch={0}", Model.RepliesNumberToToSearch);
+                link.AppendFormat("RepliesNumberToToSearch={0}", EncodeLinkValue(Model.RepliesNumberToToSearch));
                 firstArgument = false;
             }
             // The date bounds are written in their default string form. Any change to the date
             // type or the culture changes the text placed in the link.
             if (Model.CreateDateFromToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("CreateDateFromToSearch={0}", Model.CreateDateFromToSearch);
+                link.AppendFormat("CreateDateFromToSearch={0}", EncodeLinkValue(Model.CreateDateFromToSearch));
                 firstArgument = false;
             }
             if (Model.CreateDateToToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("CreateDateToToSearch={0}", Model.CreateDateToToSearch);
+                link.AppendFormat("CreateDateToToSearch={0}", EncodeLinkValue(Model.CreateDateToToSearch));
                 firstArgument = false;
             }
             if (Model.StateToSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("StateToSearch={0}", Model.StateToSearch);
+                link.AppendFormat("StateToSearch={0}", EncodeLinkValue(Model.StateToSearch));
                 firstArgument = false;
             }
-            // The user lists are already JSON text and are placed in the link as they stand.
+            // The user lists are already JSON text and are URL-encoded before being placed in the link.
             if (Model.CreateByUserListJSON.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+                link.AppendFormat("CreateByUserListJSON={0}", EncodeLinkValue(Model.CreateByUserListJSON));
                 firstArgument = false;
             }
             if (Model.PublishedByUserListJSON.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+                link.AppendFormat("PublishedByUserListJSON={0}", EncodeLinkValue(Model.PublishedByUserListJSON));
                 firstArgument = false;
             }
             if (Model.SelectedSort.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("SelectedSort={0}", Model.SelectedSort);
+                link.AppendFormat("SelectedSort={0}", EncodeLinkValue(Model.SelectedSort));
                 firstArgument = false;
             }
             if (Model.ShowAdvancedSearch.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("ShowAdvancedSearch={0}", Model.ShowAdvancedSearch);
+                link.AppendFormat("ShowAdvancedSearch={0}", EncodeLinkValue(Model.ShowAdvancedSearch));
                 firstArgument = false;
             }
             if (Model.ShowAdvancedSearchFields.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("ShowAdvancedSearchFields={0}", Model.ShowAdvancedSearchFields);
+                link.AppendFormat("ShowAdvancedSearchFields={0}", EncodeLinkValue(Model.ShowAdvancedSearchFields));
                 firstArgument = false;
             }
             if (Model.SelectedFolder.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("SelectedFolder={0}", Model.SelectedFolder);
+                link.AppendFormat("SelectedFolder={0}", EncodeLinkValue(Model.SelectedFolder));
                 firstArgument = false;
             }
             if (Model.FindingInSelectedFolder.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("FindingInSelectedFolder={0}", Model.FindingInSelectedFolder);
+                link.AppendFormat("FindingInSelectedFolder={0}", EncodeLinkValue(Model.FindingInSelectedFolder));
                 firstArgument = false;
             }
             // The selection parameters and the filters travel together, so the reloaded block also
             // restores which dossier, operation and request are selected.
             if (Model.SelectedBuyerDossierUniqueIdentifier.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+                link.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedBuyerDossierUniqueIdentifier));
                 firstArgument = false;
             }
             if (Model.SelectedBusinessOperationName.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+                link.AppendFormat("SelectedBusinessOperationName={0}", EncodeLinkValue(Model.SelectedBusinessOperationName));
                 firstArgument = false;
             }
             if (Model.SelectedRequestUniqueIdentifier.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+                link.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedRequestUniqueIdentifier));
                 firstArgument = false;
             }
             // The time zone and currency are carried along so that the reloaded block can format
             // dates and amounts as the current view does.
             if (Model.TimeZoneCode.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+                link.AppendFormat("TimeZoneCode={0}", EncodeLinkValue(Model.TimeZoneCode));
                 firstArgument = false;
             }
             if (Model.ProcedureCurrency.HasValue) {
                 link.Append(firstArgument ? '?' : '&');
-                link.AppendFormat("ProcedureCurrency={0}", Model.ProcedureCurrency);
+                link.AppendFormat("ProcedureCurrency={0}", EncodeLinkValue(Model.ProcedureCurrency));
                 firstArgument = false;
             }
             // The link is relative, with no leading slash. The caller is expected to resolve it
