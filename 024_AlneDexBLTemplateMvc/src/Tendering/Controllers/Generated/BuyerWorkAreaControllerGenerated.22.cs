@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 // New item row element: Widget_Messages
 
                     if (object.Equals(item.Value.Name.Value, "BuyerDossier_Widget_Messages") && object.Equals(item.Value.Visible.Value, true) &&
-                         Model.SelectedRequest != null
+                         Model.SelectedRequest.Value != null
                     ){
 
                        // Setting ParentElement and adding to row.Items must both happen before the
