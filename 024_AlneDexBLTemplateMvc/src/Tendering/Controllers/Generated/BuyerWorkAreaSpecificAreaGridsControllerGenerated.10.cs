@@ -88,13 +88,13 @@ return cbxRepliesTotalValue;
 
 public virtual MVCViewLabel InitializeRepliesTotalValueLabelElement(MVCViewElement repliesTotalValueColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierWorkAreaProposalListModelValueNode item, int rowIdxRepliesListGrid) {
 
-// The dash is shown instead of the currency box when TotalValue is null.
+// The dash is shown instead of the currency box when TotalValue is null or holds no value.
 StringValueWrapper lblRepliesTotalValueLabelText = new StringValueWrapper(" - ");
 MVCViewLabel lblRepliesTotalValueLabel = new MVCViewLabel("BusinessLine.Tendering.BuyerWorkAreaSpecificAreaGrids.lblRepliesTotalValueLabel@") {
 Controller = this,
 Id = string.Format("lblRepliesTotalValueLabel_{0}", rowIdxRepliesListGrid),
 CssClass = "TextAlignRight",
-IsVisible = new DelegateValueWrapper<bool?>(()=>item.Value.TotalValue==null),
+IsVisible = new DelegateValueWrapper<bool?>(()=>item.Value.TotalValue==null||!item.Value.TotalValue.HasValue),
 ParentElement = repliesTotalValueColColumn,
 HelpText = lblRepliesTotalValueLabelText,
 Title = lblRepliesTotalValueLabelText,
