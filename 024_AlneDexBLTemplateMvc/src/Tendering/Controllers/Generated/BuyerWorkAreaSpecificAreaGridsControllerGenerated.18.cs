@@ -56,10 +56,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan tempValue_2;
             System.Collections.Generic.List<object> tempValue_6;
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper tempValue_8;
-            // The element key is built from ActivationState.Value before any HasValue check, so a
-            // row whose value node or ActivationState is empty fails here rather than falling back
-            // to the null Text assigned below.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerCatalogByPPIQueryResultSetModelGenerated) item.Value).ActivationState.Value.ToString());
+            // The element key is built from ActivationState.Value only when ActivationState
+            // carries a value; otherwise the key ends at the prefix and the span falls back to
+            // the null Text assigned below.
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.BaseState." + (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerCatalogByPPIQueryResultSetModelGenerated) item.Value).ActivationState.HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerCatalogByPPIQueryResultSetModelGenerated) item.Value).ActivationState.Value.ToString() : string.Empty));
             result.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this;
             result.Id = string.Format("tdCatalogStateCol_spnCatalogStateSpan_{0}", rowIdxCatalogGrid);
             result.ParentElement = catalogStateColColumn;
