@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
                     {
                         Controller = this,
-                        Id = $"lkpReplyingAuthoritySelectText_acplAutoCompleteReplyingAuthoritySelect_spnitem",
+                        Id = $"lkpReplyingAuthoritySelectText_acplAutoCompleteReplyingAuthoritySelect_spnitem_{rowIdxAutoCompleteReplyingAuthoritySelect}",
                         ValueNode = () => item.Value.Name,
                         ParentElement = parent
                     };
@@ -136,10 +136,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 if(item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
                 {
                     var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name);
-                    // Every autocomplete row uses the same fixed node name and element Id, so rows
-                    // are not told apart by id; the rowIdxAutoCompleteReplyingAuthoritySelect
-                    // parameter is not used in building either.
-                    nodeId.Name = $"lkpReplyingAuthoritySelectText_acplAutoCompleteReplyingAuthoritySelect_spnitem";
+                    // The node name, like the element Id set above, carries the
+                    // rowIdxAutoCompleteReplyingAuthoritySelect row index, so rows are told apart.
+                    nodeId.Name = $"lkpReplyingAuthoritySelectText_acplAutoCompleteReplyingAuthoritySelect_spnitem_{rowIdxAutoCompleteReplyingAuthoritySelect}";
                     item.Value.Name.NodeId = nodeId;
                 }
                 return returnValue;
