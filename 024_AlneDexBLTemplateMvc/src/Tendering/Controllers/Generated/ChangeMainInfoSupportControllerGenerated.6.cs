@@ -43,6 +43,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				InitializeModel(false);
 			}
+			if (Model == null)
+			{
+				return CloseModal();
+			}
 			UpdateValueNodes(frmData);
 			// Runs after the form values are bound and before validation, so anything it adjusts
 			// is what gets validated.
