@@ -102,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			var element = new MVCViewSpan(null)
 			{
 				Controller = this, 
-				Id = string.Format("lkpReplyingAuthoritySelect_acplAutoCompleteReplyingAuthoritySelect_spnitem", rowIdxAutoCompleteReplyingAuthoritySelect),
+				Id = string.Format("lkpReplyingAuthoritySelect_acplAutoCompleteReplyingAuthoritySelect_spnitem_{0}", rowIdxAutoCompleteReplyingAuthoritySelect),
 				ValueNode = ()=> {return ((CompanyRefModelGenerated)item.Value).Name;},
 				ParentElement = parent, 
 			};
@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (item.HasValue && ((CompanyRefModelGenerated)item.Value).Name != null && ((CompanyRefModelGenerated)item.Value).Name.IsEnabled)
 			{
 				var nodeID_ = new MVCViewElementNodeIdentifier(((CompanyRefModelGenerated)item.Value).Name);
-				nodeID_.Name = string.Format("lkpReplyingAuthoritySelect_acplAutoCompleteReplyingAuthoritySelect_spnitem", rowIdxAutoCompleteReplyingAuthoritySelect);
+				nodeID_.Name = string.Format("lkpReplyingAuthoritySelect_acplAutoCompleteReplyingAuthoritySelect_spnitem_{0}", rowIdxAutoCompleteReplyingAuthoritySelect);
 				((CompanyRefModelGenerated)item.Value).Name.NodeId = nodeID_;
 			}
 			#endregion
