@@ -168,7 +168,7 @@ SentenceCode = "BusinessLine.Tendering.ChangeRequestSettingsForAmendment.fdsDocu
                     HelpText = labelText,
                     Title = labelText,
                     Text = labelText,
-                    AssociatedElementId = "lblHasDocumentsTypeClassLabel"
+                    AssociatedElementId = "rdbgHasDocumentsTypeClassP2Gen"
                 };
                 // This runs only when the label text is a format wrapper. Each format value is
                 // written into the data-sentencevalues attribute as JSON, and a value with no
