@@ -96,8 +96,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 localLblFrameworkAgreementAmendmentPointsLabel.HelpText = labelText;
                 localLblFrameworkAgreementAmendmentPointsLabel.Title = labelText;
                 localLblFrameworkAgreementAmendmentPointsLabel.Text = labelText;
-                // The label points to its own id and not to the select element in the next cell.
-                localLblFrameworkAgreementAmendmentPointsLabel.AssociatedElementId = "lblFrameworkAgreementAmendmentPointsLabel";
+                // The label points to the select element in the next cell.
+                localLblFrameworkAgreementAmendmentPointsLabel.AssociatedElementId = "selFrameworkAgreementAmendmentPointsSelect";
                 thisController._lblFrameworkAgreementAmendmentPointsLabel = localLblFrameworkAgreementAmendmentPointsLabel;
                 // The text is built here from a plain StringValueWrapper, so this branch does not
                 // run as the code stands; it only fills data-sentencevalues if Text is later made
