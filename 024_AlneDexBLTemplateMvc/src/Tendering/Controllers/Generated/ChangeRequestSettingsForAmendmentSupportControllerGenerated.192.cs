@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					this._lblBudgetOriginTotalLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsonObject);
 				}
 
-				this._lblBudgetOriginTotalLabel.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("text-align:right%; width:100%");	
+				this._lblBudgetOriginTotalLabel.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("text-align:right; width:100%");	
 				this.AddViewElementInstance("BudgetOriginTotalLabel", this._lblBudgetOriginTotalLabel);
 			}
         }
