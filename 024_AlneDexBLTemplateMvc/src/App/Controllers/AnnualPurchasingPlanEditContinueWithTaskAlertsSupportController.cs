@@ -193,9 +193,8 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers
             }
             else
             {
-                // Message builds on CurrentStep.Value even when CurrentStep has no value, so that
-                // case may fail here with a different exception.
-                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.Value.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+                // The message reads the step name only when CurrentStep has a value.
+                throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", Model.CurrentStep.HasValue ? Model.CurrentStep.Value.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
             }
 
             if (option != null && option.HasValue && option.Value.WorkflowHook.HasValue)
