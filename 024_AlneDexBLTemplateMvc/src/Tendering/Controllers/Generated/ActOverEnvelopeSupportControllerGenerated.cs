@@ -746,9 +746,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this._refuseAllPhaseId = phaseId;
             this._refuseAllPhaseIndex = phaseIndex;
             
-            // Only with model storage are the arguments bound onto the model and the context URL
+            // Only with model storage and a model are the arguments bound onto it and the context URL
             // refreshed. Without storage the fields are set but never copied onto the model here.
-            if(ModelStorageEnabled)
+            if(ModelStorageEnabled && Model != null)
             {
                 ProcessRefuseAllBoundArguments();
                 UpdateCurrentContextUrl();
@@ -833,7 +833,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this._refusePhaseId = phaseId;
             this._refusePhaseIndex = phaseIndex;
             
-            if(ModelStorageEnabled)
+            if(ModelStorageEnabled && Model != null)
             {
                 ProcessRefuseBoundArguments();
                 UpdateCurrentContextUrl();
