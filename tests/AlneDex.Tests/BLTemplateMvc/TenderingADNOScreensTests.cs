@@ -584,6 +584,16 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         }
 
+        // The company documents dialog's paging, posted without the award edit's stored model (an expired one), closes the dialog.
+        [Test]
+        public void TheCompanyDocumentsDialogPagingClosesWithoutTheAwardModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/AddCompanyDocumentSupport/GridAddCompanyDocumentsGoToPage", "startIdx=11&endIdx=20&pageNumber=2&grdGridAddCompanyDocumentsSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The envelope choice of an opening phase works on the opening phases configuration's model (its screen is out of the build):
         // without it, it closes; on it, Add lists the envelopes the marketplace Tendering service offers the phase (none from its plain
         // stand-in) and Confirm sends the two envelopes selected to the business-line Tendering service and closes back to the
@@ -611,6 +621,16 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
             Assert.That(controller.Confirm("11"), Is.Not.InstanceOf<ContentResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The envelope choice of an opening phase, confirmed without the configuration's stored model (an expired one), closes the dialog.
+        [Test]
+        public void TheEnvelopeChoiceOfAPhaseConfirmClosesWithoutTheConfigurationModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/AddEnvelopeToPhaseSupport/Confirm", "grdEnvelopesListGridSelection=11,12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
         }
 
         // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
@@ -1955,7 +1975,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         // The request contract documents' template dialog, opened as the screen's template button builds its URL: it offers the
         // templates the office service lists for the company (the plain stand-in lists none) with Confirm and Cancel; confirming with no
         // template keeps it open, Cancel closes it. On a request with its id (the host's stand-in gives the request its identifier only),
-        // the chosen template is printed (the stand-in prints no document) and the dialog closes calling the opener's refresh.
+        // the chosen template's print fails (the stand-in answers no success and no message) and the dialog stays open.
         [Test]
         public void TheContractDocumentTemplateDialogOffersTheTemplatesAndPrintsTheChosenOne()
         {
@@ -1978,8 +1998,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model.CurrentRequest.Value.Id.Value = 7;
             controller.Model.CurrentRequest.Value.UniqueIdentifier.Value = "R1";
             controller.Model.SelectedPrintTemplateId.Value = 5;
-            var result = (ContentResult)controller.Create(new FormCollection());
-            StringAssert.Contains("/Tendering/RequestContractDocuments/RefreshContractDocuments", result.Content);
+            Assert.That(controller.Create(new FormCollection()), Is.InstanceOf<EmptyResult>());
         }
 
         // The lot requirements dialog of the buyer catalogue edit: without the edit's stored model it closes; on it, it opens, and

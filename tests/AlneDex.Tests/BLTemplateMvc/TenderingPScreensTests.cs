@@ -460,12 +460,22 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The lot acceptance dialog of the procedure inbox works on the procedure assessment edit's model (its screen is out of the
-        // build): without it, its Cancel closes it (its Act sets the lot on that model unchecked).
+        // build): without it, its Cancel closes it.
         [Test]
         public void TheLotAcceptanceDialogClosesWithoutTheAssessmentModel()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/ActOverLotSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The lot acceptance dialog's Act, asked for a lot without the assessment's stored model (an expired one), closes the dialog.
+        [Test]
+        public void TheLotAcceptanceDialogActClosesWithoutTheAssessmentModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ActOverLotSupport/Act?lotId=5&lotIndex=0&envelopeId=11&envelopeIndex=0&phaseIndex=1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
         }
