@@ -252,6 +252,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", ((ContentResult)findings.Confirm(form)).Content);
         }
 
+        // The envelope notes dialog opened with no inbox model kept (none yet, or expired) closes instead of failing.
+        [Test]
+        public void TheEnvelopeNotesDialogClosesWithoutAnInboxModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AddNoteToEnvelopeSupport/AddNote?envelopeId=11&envelopeIndex=0&phaseIndex=1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The evaluation input dialog works on the comparative evaluation edit's model (its screen is out of the build): without it, it
         // closes; on it, it shows the input of the criterion (found among the sub-criteria too) in the evaluation asked for.
         [Test]
@@ -841,7 +852,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The award edit's notes and non-compliances dialog of a qualification item works on the award edit's model (its screen is out of
-        // the build): without it, AddNote fails (500: the given code sets the perspective on it unchecked); on an open award, AddNote opens it on the item with the item's notes and
+        // the build): without it, AddNote closes; on an open award, AddNote opens it on the item with the item's notes and
         // non-compliances and those of its inbox envelope (none from the marketplace Tendering service's plain stand-in), and Confirm
         // refuses a non-compliance of type Other without its text, then one without its justification, with the screen's messages; with
         // both, it goes to the business-line Tendering service, whose plain stand-in adds nothing, and the dialog closes.
@@ -849,8 +860,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheQualificationItemNotesDialogRefusesANonComplianceWithoutItsTextOrJustification()
         {
             HttpStatusCode status;
-            WebApplication.Get("Tendering/AddNoteAndNonComplianceToQualificationItemSupport/AddNote?awardQualificationItemId=3", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddNoteAndNonComplianceToQualificationItemSupport/AddNote?awardQualificationItemId=3", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
 
             var controller = InRequest(new AddNoteAndNonComplianceToQualificationItemSupportController(), new NameValueCollection());
             controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
@@ -872,6 +883,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             nonCompliance.Notes.Value = "Not signed by the company's representative";
             var result = (ContentResult)controller.Confirm(new FormCollection());
             StringAssert.Contains("window.close()", result.Content);
+        }
+
+        // The award edit's base price row: on a request with a base price, it stays hidden while the service gives no budget settings flag.
+        [Test]
+        public void TheAwardEditBasePriceRowIsHiddenWithoutTheBudgetSettingsFlag()
+        {
+            var controller = InRequest(new AwardEditController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Update, AwardEditPerspectiveEnum.UpdateAward);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.BasePrice.Value = 1000m;
+            controller.InitializeObjectOfTheContractTableRow6Element();
+
+            Assert.That(controller.ViewElementInstances["ObjectOfTheContractTableRow6"].IsVisible.Value, Is.False);
         }
 
         // The award's task alerts dialog (the confirmation of a change of the award's state with the tasks of its team's workflow)
