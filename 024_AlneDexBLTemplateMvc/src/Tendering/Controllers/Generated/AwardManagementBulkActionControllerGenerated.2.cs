@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				AwardManagementBulkActionControllerGenerated me = this;
 				me._breadcrumb = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewBreadCrumb(null) { Id = "breadcrumb", Controller = this, _list = new List<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>() };
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tdBreadcrumb_Tendering_AwardManagementBulkAction_BreadCrumb = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.AwardManagementBulkAction.BreadCrumb") { Controller = this, CssClass = "BreadCrumbLabel" };
-                tdBreadcrumb_Tendering_AwardManagementBulkAction_BreadCrumb.Text = new StringValueWrapper("Marketplace");
+                tdBreadcrumb_Tendering_AwardManagementBulkAction_BreadCrumb.Text = new StringValueWrapper("Award Management");
                 // Elements are added in the order they are created. ScreenCodes gets one entry for
                 // each link, not for this plain label, which has no click target.
                 _breadcrumb._list.Add(tdBreadcrumb_Tendering_AwardManagementBulkAction_BreadCrumb);
