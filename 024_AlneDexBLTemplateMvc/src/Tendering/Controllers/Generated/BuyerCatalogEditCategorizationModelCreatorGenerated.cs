@@ -58,6 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     includeElement.IncludedController.Update(null);
                 }
+                this.InitIncludeModel(includeElement);
 
                 // The child model is registered with the parent before its prefix and key are
                 // read, so it is kept alongside the parent's state.
