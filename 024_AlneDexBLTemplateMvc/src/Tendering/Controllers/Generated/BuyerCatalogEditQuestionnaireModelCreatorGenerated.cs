@@ -62,6 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 else {
                     includeElement.IncludedController.Edit();
                 }
+                InitIncludeModel(includeElement);
                 ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 // The include's client id becomes the element prefix, so field names from the
                 // embedded editor do not clash with the parent page.
