@@ -972,6 +972,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The objection reply dialog's attachments grid starts each document's row with its check box, under the check header, before
+        // the document's name.
+        [Test]
+        public void TheObjectionReplyAttachmentsStartEachRowWithItsCheckBox()
+        {
+            var controller = InRequest(new ObjectionReplyDialog(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            var document = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+            document.Name.Value = "Decision.pdf";
+            controller.Model.CurrentObjectionDecisionDocuments.AddValueItem(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(document));
+
+            var writer = new System.IO.StringWriter();
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                controller.Attachments().Render(html);
+            string row = writer.ToString().Substring(writer.ToString().LastIndexOf("<tr"));
+            Assert.That(row.IndexOf("GridSelectionCell"), Is.GreaterThan(0).And.LessThan(row.IndexOf("Decision.pdf")), row);
+        }
+
         // The evaluation sheet's task alerts dialog works on the evaluation sheet edit's model: without it, it closes; on the edit's
         // key it opens on the sheet's workflow tree, and Confirm, with the approval workflow tree's model among the sheet's and on the option of the
         // step that leads to the state asked for, saves the team through the marketplace procedure teams service and closes back to the
@@ -1895,6 +1914,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             finally
             {
                 CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The objection reply dialog with its attachments grid built.
+        private class ObjectionReplyDialog : AwardObjectionReplySupportController
+        {
+            public Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid Attachments()
+            {
+                InitializeAttachmentsGridElement();
+                return _grdAttachmentsGrid;
             }
         }
 

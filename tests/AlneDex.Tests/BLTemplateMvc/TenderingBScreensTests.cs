@@ -118,6 +118,15 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The catalogue details' contracting authority without party data shows no company type instead of failing the page.
+        [Test]
+        public void ACatalogueAuthorityWithoutPartyDataShowsNoCompanyType()
+        {
+            var authority = new QualifiedCntAuthModelValueNode(new QualifiedCntAuthModel());
+            var span = new BuyerCatalogDetailsController().InitializeCompanyTypeColumnP2GenLotsInfoTableRow1Cell1CompanyTypeSpanElement(new MVCViewGridColumn(null, null), authority, 0);
+            Assert.That(span.Text, Is.Null);
+        }
+
         // The documents of a buyer catalogue: the plain stand-in gives the catalogue no document, so the grid opens empty; removing with
         // nothing selected is refused with the screen's warning, and a call back from a selection dialog whose model is gone adds nothing.
         [Test]
@@ -157,6 +166,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/BiddersRepliesListItemsDetail/DownloadAll?__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>" + CommonLibrarySentences.DocumentsMessages.AllDocumentsAreConfidential.Value + "</li>", body);
+        }
+
+        // A reply's detail asked for without its item opens on its empty form instead of failing.
+        [Test]
+        public void TheBiddersRepliesListItemsDetailOpensWithoutAnItem()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BiddersRepliesListItemsDetail/Index?processCodeBuyer=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<fieldset id=\"fdsSubmissionInformationP2Gen\"", body);
         }
 
         // A reply's document shows its extra information only when it carries the tag of a document the buyer added from a message.
