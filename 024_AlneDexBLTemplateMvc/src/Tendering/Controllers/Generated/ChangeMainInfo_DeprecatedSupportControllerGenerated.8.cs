@@ -64,12 +64,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public ActionResult Update(FormCollection frmData)
         {
-			// When model storage is enabled a null Model is left as is here, so UpdateValueNodes
-			// and the steps after it run against whatever the base class provides; only without
-			// storage is a fresh model built.
+			// Only without model storage is a fresh model built; with storage, a missing Model
+			// closes the pop-up as the other actions do.
 			if (Model == null && !ModelStorageEnabled)
 			{
 				InitializeModel();
+			}
+			if (Model == null)
+			{
+				return CloseModal();
 			}
 
 			// Form values are applied before the credit and before-action checks, so even a
