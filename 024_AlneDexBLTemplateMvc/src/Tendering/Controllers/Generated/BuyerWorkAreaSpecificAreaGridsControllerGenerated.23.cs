@@ -185,12 +185,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The label key is built from the state value, so each state needs a matching entry
             // under the EvaluationSheetBaseState screen code, which is registered on the line
             // above.
-            MVCViewSpan evaluationBaseStateColBaseStateSpan = new MVCViewSpan("Marketplace.Tendering.EvaluationSheetBaseState." + item.Value.BaseState.Value.ToString());
+            MVCViewSpan evaluationBaseStateColBaseStateSpan = new MVCViewSpan("Marketplace.Tendering.EvaluationSheetBaseState." + (item.Value.BaseState.HasValue ? item.Value.BaseState.Value.ToString() : string.Empty));
             evaluationBaseStateColBaseStateSpan.Controller = this;
             evaluationBaseStateColBaseStateSpan.Id = string.Format("tdEvaluationBaseStateCol_spnBaseStateSpan_{0}", rowIdxEvaluationSheetListGrid);
             evaluationBaseStateColBaseStateSpan.ParentElement = evaluationBaseStateColColumn;
-            // The span gets no text when the row or its state is empty. The resource key is still
-            // built from BaseState above.
+            // The span gets no text when the row or its state is empty.
             evaluationBaseStateColBaseStateSpan.Text = item.HasValue && item.Value.BaseState.HasValue ? item.Value.BaseState : null;
             // A format-string text sends its arguments to the client as JSON in
             // data-sentencevalues. Missing values become empty strings, so positions stay aligned
