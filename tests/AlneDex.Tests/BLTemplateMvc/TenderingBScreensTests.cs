@@ -523,6 +523,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<div id=\"cmNegotiationsActionsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\">", body);
         }
 
+        // A row of the buyer work area's catalogues or evaluation sheets block whose state is empty gets its state span, with no text.
+        [Test]
+        public void TheBuyerWorkAreaRowsWithoutStateShowNoState()
+        {
+            var controller = InRequest(new BuyerWorkAreaSpecificAreaGridsController());
+            var catalogue = new BuyerCatalogByPPIQueryResultSetModelValueNode(new BuyerCatalogByPPIQueryResultSetModel());
+            var span = controller.InitializeCatalogStateColCatalogStateSpanElement(null, catalogue, 0);
+            Assert.That(span.Id, Is.EqualTo("tdCatalogStateCol_spnCatalogStateSpan_0"));
+            Assert.That(span.Text, Is.Null);
+
+            var sheet = new GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode(new GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModel());
+            span = controller.InitializeEvaluationBaseStateColBaseStateSpanElement(null, sheet, 0);
+            Assert.That(span.Id, Is.EqualTo("tdEvaluationBaseStateCol_spnBaseStateSpan_0"));
+            Assert.That(span.Text, Is.Null);
+        }
+
         // A block is written only into the work area's content zone: the negotiation requests block asked outside it answers nothing.
         [Test]
         public void TheNegotiationBlockWritesNothingOutsideTheContentZone()

@@ -926,6 +926,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.No.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.OpportunityDossierChangeMainInfoError.Value));
         }
 
+        // The main information dialog and its deprecated version, updated without their work area's model (no longer stored), close as
+        // their other actions do rather than failing.
+        [Test]
+        public void TheMainInfoDialogsCloseOnAnUpdateWithoutTheirModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/ChangeMainInfoSupport/Update", "txtTitleField=Roads+2027&txtReferenceField=R-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Post("Tendering/ChangeMainInfo_DeprecatedSupport/Update", "txtTitleField=Roads+2027", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The controller in a request, on an opportunity work area's model with a dossier and its replying company.
         private static ChangeMainInfoSupportController OnDossier(ChangeMainInfoSupportController controller)
         {
