@@ -80,27 +80,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.GlobalKeyword.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                // Each value goes in through its own ToString via the format string, so the text
-                // in the link is whatever that conversion produces.
-                stringBuilder.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+                // Each value goes in through its own ToString via the format string; text values
+                // are then URL-encoded, so the link carries them whole.
+                stringBuilder.AppendFormat("GlobalKeyword={0}", EncodeLinkValue(Model.GlobalKeyword));
                 nextParameterIsFirst = false;
             }
             if (Model.NameToSearch.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+                stringBuilder.AppendFormat("NameToSearch={0}", EncodeLinkValue(Model.NameToSearch));
                 nextParameterIsFirst = false;
             }
             if (Model.ReferenceToSearch.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+                stringBuilder.AppendFormat("ReferenceToSearch={0}", EncodeLinkValue(Model.ReferenceToSearch));
                 nextParameterIsFirst = false;
             }
             if (Model.DescriptionToSearch.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+                stringBuilder.AppendFormat("DescriptionToSearch={0}", EncodeLinkValue(Model.DescriptionToSearch));
                 nextParameterIsFirst = false;
             }
             if (Model.BusinessOperationToSearchId.HasValue)
@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.ProcedureProfileToSearchUniqueName.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+                stringBuilder.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeLinkValue(Model.ProcedureProfileToSearchUniqueName));
                 nextParameterIsFirst = false;
             }
             if (Model.RepliesNumberFromToSearch.HasValue)
@@ -130,13 +130,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.CreateDateFromToSearch.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("CreateDateFromToSearch={0}", Model.CreateDateFromToSearch);
+                stringBuilder.AppendFormat("CreateDateFromToSearch={0}", EncodeLinkValue(Model.CreateDateFromToSearch));
                 nextParameterIsFirst = false;
             }
             if (Model.CreateDateToToSearch.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("CreateDateToToSearch={0}", Model.CreateDateToToSearch);
+                stringBuilder.AppendFormat("CreateDateToToSearch={0}", EncodeLinkValue(Model.CreateDateToToSearch));
                 nextParameterIsFirst = false;
             }
             if (Model.StateToSearch.HasValue)
@@ -148,13 +148,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.CreateByUserListJSON.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+                stringBuilder.AppendFormat("CreateByUserListJSON={0}", EncodeLinkValue(Model.CreateByUserListJSON));
                 nextParameterIsFirst = false;
             }
             if (Model.PublishedByUserListJSON.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+                stringBuilder.AppendFormat("PublishedByUserListJSON={0}", EncodeLinkValue(Model.PublishedByUserListJSON));
                 nextParameterIsFirst = false;
             }
             if (Model.SelectedSort.HasValue)
@@ -190,31 +190,31 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.SelectedBuyerDossierUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+                stringBuilder.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedBuyerDossierUniqueIdentifier));
                 nextParameterIsFirst = false;
             }
             if (Model.SelectedBusinessOperationName.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+                stringBuilder.AppendFormat("SelectedBusinessOperationName={0}", EncodeLinkValue(Model.SelectedBusinessOperationName));
                 nextParameterIsFirst = false;
             }
             if (Model.SelectedRequestUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+                stringBuilder.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedRequestUniqueIdentifier));
                 nextParameterIsFirst = false;
             }
             if (Model.TimeZoneCode.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+                stringBuilder.AppendFormat("TimeZoneCode={0}", EncodeLinkValue(Model.TimeZoneCode));
                 nextParameterIsFirst = false;
             }
             if (Model.ProcedureCurrency.HasValue)
             {
                 stringBuilder.Append(nextParameterIsFirst ? '?' : '&');
-                stringBuilder.AppendFormat("ProcedureCurrency={0}", Model.ProcedureCurrency);
+                stringBuilder.AppendFormat("ProcedureCurrency={0}", EncodeLinkValue(Model.ProcedureCurrency));
                 nextParameterIsFirst = false;
             }
             if (Model.HideCompanyNamesOnRepliesList.HasValue)
