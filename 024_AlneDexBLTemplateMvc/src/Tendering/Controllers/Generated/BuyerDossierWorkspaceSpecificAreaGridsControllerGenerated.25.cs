@@ -46,28 +46,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
          		// The ternary picks between a question mark and an ampersand. Because the flag
          		// stays false, this always appends an ampersand.
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+            	url.AppendFormat("GlobalKeyword={0}", EncodeLinkValue(Model.GlobalKeyword));
             	hasArgument = false;
          	}
          	
          	if(Model.NameToSearch.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+            	url.AppendFormat("NameToSearch={0}", EncodeLinkValue(Model.NameToSearch));
             	hasArgument = false;
          	}
          	
          	if(Model.ReferenceToSearch.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("ReferenceToSearch={0}", Model.ReferenceToSearch);
+            	url.AppendFormat("ReferenceToSearch={0}", EncodeLinkValue(Model.ReferenceToSearch));
             	hasArgument = false;
          	}
          	
          	if(Model.DescriptionToSearch.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("DescriptionToSearch={0}", Model.DescriptionToSearch);
+            	url.AppendFormat("DescriptionToSearch={0}", EncodeLinkValue(Model.DescriptionToSearch));
             	hasArgument = false;
          	}
          	
@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
          	if(Model.ProcedureProfileToSearchUniqueName.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("ProcedureProfileToSearchUniqueName={0}", Model.ProcedureProfileToSearchUniqueName);
+            	url.AppendFormat("ProcedureProfileToSearchUniqueName={0}", EncodeLinkValue(Model.ProcedureProfileToSearchUniqueName));
             	hasArgument = false;
          	}
          	
@@ -105,14 +105,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
          	if(Model.CreateDateFromToSearch.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("CreateDateFromToSearch={0}", Model.CreateDateFromToSearch);
+            	url.AppendFormat("CreateDateFromToSearch={0}", EncodeLinkValue(Model.CreateDateFromToSearch));
             	hasArgument = false;
          	}
          	
          	if(Model.CreateDateToToSearch.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("CreateDateToToSearch={0}", Model.CreateDateToToSearch);
+            	url.AppendFormat("CreateDateToToSearch={0}", EncodeLinkValue(Model.CreateDateToToSearch));
             	hasArgument = false;
          	}
          	
@@ -128,14 +128,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
          	if(Model.CreateByUserListJSON.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("CreateByUserListJSON={0}", Model.CreateByUserListJSON);
+            	url.AppendFormat("CreateByUserListJSON={0}", EncodeLinkValue(Model.CreateByUserListJSON));
             	hasArgument = false;
          	}
          	
          	if(Model.PublishedByUserListJSON.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("PublishedByUserListJSON={0}", Model.PublishedByUserListJSON);
+            	url.AppendFormat("PublishedByUserListJSON={0}", EncodeLinkValue(Model.PublishedByUserListJSON));
             	hasArgument = false;
          	}
          	
@@ -179,35 +179,35 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
          	if(Model.SelectedBuyerDossierUniqueIdentifier.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", Model.SelectedBuyerDossierUniqueIdentifier);
+            	url.AppendFormat("SelectedBuyerDossierUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedBuyerDossierUniqueIdentifier));
             	hasArgument = false;
          	}
          	
          	if(Model.SelectedBusinessOperationName.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("SelectedBusinessOperationName={0}", Model.SelectedBusinessOperationName);
+            	url.AppendFormat("SelectedBusinessOperationName={0}", EncodeLinkValue(Model.SelectedBusinessOperationName));
             	hasArgument = false;
          	}
          	
          	if(Model.SelectedRequestUniqueIdentifier.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("SelectedRequestUniqueIdentifier={0}", Model.SelectedRequestUniqueIdentifier);
+            	url.AppendFormat("SelectedRequestUniqueIdentifier={0}", EncodeLinkValue(Model.SelectedRequestUniqueIdentifier));
             	hasArgument = false;
          	}
          	
          	if(Model.TimeZoneCode.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("TimeZoneCode={0}", Model.TimeZoneCode);
+            	url.AppendFormat("TimeZoneCode={0}", EncodeLinkValue(Model.TimeZoneCode));
             	hasArgument = false;
          	}
          	
          	if(Model.ProcedureCurrency.HasValue)
          	{
          		url.Append(hasArgument ? '?' : '&');
-            	url.AppendFormat("ProcedureCurrency={0}", Model.ProcedureCurrency);
+            	url.AppendFormat("ProcedureCurrency={0}", EncodeLinkValue(Model.ProcedureCurrency));
             	hasArgument = false;
          	}
         
