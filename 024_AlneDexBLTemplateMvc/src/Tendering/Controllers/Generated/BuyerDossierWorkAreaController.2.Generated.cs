@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// An unset phase hides the link, just as the opening phase itself does.
 			var tempVar2 = new MVCViewLink(null)
 			{
-				Controller = tempVar, Id = String.Format("lnkViewLink", rowIdxWidgets, rowIdxReplyAnalysisList), CssClass = "Bold", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true))), ParentElement = parent, Text = (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value)).Name, OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => false),
+				Controller = tempVar, Id = String.Format("lnkViewLink_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), CssClass = "Bold", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true))), ParentElement = parent, Text = (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value)).Name, OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => false),
 			};
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink resultElement = tempVar2;
 
@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// used for the alt text, the help text and the title.
 			var tempVar4 = new MVCViewImage("BusinessLine.Tendering.BuyerDossierWorkArea.imgwaningPECreatedAlt")
 			{
-				Controller = tempVar, Id = String.Format("imgwaningPECreated", rowIdxWidgets, rowIdxReplyAnalysisList), IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true)) && (Object.Equals (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).InvalidatedByAmendment.Value, true))), Alt = new StringValueWrapper("This proposal is invalid due to an amendment applied after its submission"), ParentElement = parent, HelpText = tempVar3, Title = tempVar3, Source = new StringValueWrapper((GenerateContentUrl("images/warning_small.png")))
+				Controller = tempVar, Id = String.Format("imgwaningPECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true)) && (Object.Equals (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).InvalidatedByAmendment.Value, true))), Alt = new StringValueWrapper("This proposal is invalid due to an amendment applied after its submission"), ParentElement = parent, HelpText = tempVar3, Title = tempVar3, Source = new StringValueWrapper((GenerateContentUrl("images/warning_small.png")))
 			};
 			var element = tempVar4;
 			return element;
@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			var tempVar5 = (this);
 			var tempVar6 = new MVCViewBreakline(null)
 			{
-				Controller = tempVar5, Id = String.Format("brkbr0PECreated", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
+				Controller = tempVar5, Id = String.Format("brkbr0PECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
 			};
 			var element = tempVar6;
 			return element;
@@ -140,7 +140,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// then empty rather than failing.
 			var tempVar8 = new MVCViewSpan(null)
 			{
-				Controller = tempVar7, Id = String.Format("spnReplyOriginatorPartyNamePECreated", rowIdxWidgets, rowIdxReplyAnalysisList), ValueNode = (Func<INode>)(() => 
+				Controller = tempVar7, Id = String.Format("spnReplyOriginatorPartyNamePECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), ValueNode = (Func<INode>)(() => 
 				(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value)).CommercialName), IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true))), ParentElement = parent, Text = (replyAnalysisListItem.HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).CommercialName).HasValue ? (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).CommercialName) : null),
 			};
 			var resultElement = tempVar8;
@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				var customNodeIdentifier = new MVCViewElementNodeIdentifier((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).CommercialName));
 				// The row index is copied into a local before it is passed to String.Format.
 				var rowIdxWidgetsOld_ = rowIdxWidgets;
-				customNodeIdentifier.Name = String.Format("spnReplyOriginatorPartyNamePECreated", rowIdxWidgetsOld_, rowIdxReplyAnalysisList);
+				customNodeIdentifier.Name = String.Format("spnReplyOriginatorPartyNamePECreated_{0}_{1}", rowIdxWidgetsOld_, rowIdxReplyAnalysisList);
 				(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisWidgetSearchQueryResultSetModelGenerated)replyAnalysisListItem.Value).CommercialName).NodeId = customNodeIdentifier;
 			}
 			return resultElement;
@@ -181,7 +181,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			var tempVar9 = (this);
 			var tempVar10 = new MVCViewBreakline(null)
 			{
-				Controller = tempVar9, Id = String.Format("brkbr1PECreated", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
+				Controller = tempVar9, Id = String.Format("brkbr1PECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
 			};
 			var element = tempVar10;
 			return element;
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// "(Open)".
 			var tempVar12 = new MVCViewSpan(null)
 			{
-				Controller = tempVar11, Id = String.Format("spnReplyAnalysisListItemStatePECreated", rowIdxWidgets, rowIdxReplyAnalysisList), IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true))), ParentElement = parent, Text = new StringFormatValueWrapper()
+				Controller = tempVar11, Id = String.Format("spnReplyAnalysisListItemStatePECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => this.Model.IsOpeningPhase.HasValue && !(Object.Equals (this.Model.IsOpeningPhase.Value.Value, true))), ParentElement = parent, Text = new StringFormatValueWrapper()
 				{
 					FormatString = new StringValueWrapper("({0})"), Values = new CustomList<IValueWrapper<String>>(new IValueWrapper<String>[]
 					{
@@ -233,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			var tempVar13 = (this);
 			var tempVar14 = new MVCViewBreakline(null)
 			{
-				Controller = tempVar13, Id = String.Format("brkbr2PECreated", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
+				Controller = tempVar13, Id = String.Format("brkbr2PECreated_{0}_{1}", rowIdxWidgets, rowIdxReplyAnalysisList), ParentElement = parent,
 			};
 			var element = tempVar14;
 			return element;
