@@ -32,10 +32,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // page.
             readMessageReplyIcon.Id = string.Format("imgReadMessageReplyIcon2P2Gen_{0}", rowIdxClarifications);
             readMessageReplyIcon.CssClass = "WidgetIcon";
-            // Shown only for a processed message that is also a reply. IsReply.Value.Value unwraps
-            // a nullable bool, so a processed row whose IsReply has no value throws when
-            // visibility is evaluated, not when the icon is built.
-            readMessageReplyIcon.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => object.Equals(item.Value.MessageState.Value, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Processed) && item.Value.IsReply.Value.Value);
+            // Shown only for a processed message that is also a reply. A reply flag with no value
+            // counts as not a reply.
+            readMessageReplyIcon.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => object.Equals(item.Value.MessageState.Value, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Processed) && item.Value.IsReply.Value == true);
             readMessageReplyIcon.Alt = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Read Reply");
             readMessageReplyIcon.ParentElement = parent;
             readMessageReplyIcon.HelpText = helpAndTitle;
