@@ -1308,6 +1308,43 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(BusinessLineSentences.TenderingMessages.AwardEditAddItemsToBasketSelectionValidation.Value));
         }
 
+        // The buyer dossier work area's and the clarifications widget's read-reply icons: a processed message that carries no reply flag
+        // shows no read-reply icon (its visibility is read without failing).
+        [Test]
+        public void AProcessedMessageWithoutAReplyFlagShowsNoReadReplyIcon()
+        {
+            var message = new Fenlalio.CommonLibrary.MvcBase.Messages.Models.GetMessagesByMessageBoxAddressQueryResultSetModel();
+            message.MessageState.Value = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Processed;
+            var row = new Fenlalio.CommonLibrary.MvcBase.Messages.Models.GetMessagesByMessageBoxAddressQueryResultSetModelValueNode(message);
+            Assert.That(new BuyerDossierWorkAreaController().InitializeReadMessageReplyIcon2P2GenElement(new MVCViewTableCell(), row, 0, null, 0).IsVisible.Value, Is.False);
+            Assert.That(new WidgetClarificationsController().InitializeReadMessageReplyIcon2P2GenElement(new MVCViewTableCell(), row, 0).IsVisible.Value, Is.False);
+        }
+
+        // The buyer dossier workspace's specific area grids: each block's reload link carries a search keyword holding '&' and spaces
+        // whole, as the block's action reads it back.
+        [Test]
+        public void TheBuyerWorkspaceGridsReloadLinksKeepAKeywordWithAnAmpersand()
+        {
+            // As for the other screens' links: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            foreach (BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum block in System.Enum.GetValues(typeof(BuyerDossierWorkspaceSpecificAreaGridsInitActionEnum)))
+            {
+                var grids = new WorkspaceGrids { Model = new BuyerDossierWorkspaceSpecificAreaGridsModel(block, BuyerDossierWorkspaceSpecificAreaGridsPerspectiveEnum.Buying) };
+                grids.Model.GlobalKeyword.Value = "roads & bridges";
+                string link = grids.Link();
+                Assert.That(HttpUtility.ParseQueryString(link.Substring(link.IndexOf('?')))["GlobalKeyword"], Is.EqualTo("roads & bridges"), link);
+            }
+        }
+
+        // The buyer work area's replies grid: a reply with no total value shows the dash in its total value cell.
+        [Test]
+        public void TheBuyerWorkAreaRepliesGridShowsADashForAReplyWithoutTotalValue()
+        {
+            var reply = new BuyerDossierWorkAreaProposalListModelValueNode(new BuyerDossierWorkAreaProposalListModel());
+            var dash = new BuyerWorkAreaSpecificAreaGridsController().InitializeRepliesTotalValueLabelElement(new MVCViewGridColumn(null, null), reply, 0);
+            Assert.That(dash.IsVisible.Value, Is.True);
+        }
+
         private static T InRequest<T>(T controller) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
@@ -1322,6 +1359,11 @@ namespace AlneDex.Tests.BLTemplateMvc
         private class DossierManagement : BuyerDossierManagementController
         {
             public void Fill(BuyerDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
+
+        private class WorkspaceGrids : BuyerDossierWorkspaceSpecificAreaGridsController
+        {
+            public string Link() => GetHyperLink();
         }
 
         private class CatalogManagement : BuyerCatalogManagementController
