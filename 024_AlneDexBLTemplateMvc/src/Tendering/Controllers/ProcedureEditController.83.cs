@@ -143,6 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 // Selecting marks only the item whose identifier matches as selected and every
                 // other item as not selected, so at most one item in the request shows as checked.
+                Model.SelectedSPGRIntegrationItems.Value = new NodeBase<StringValueNode>();
                 Model.SelectedSPGRIntegrationItems.Value.AddChildNode(new StringValueNode(this.UpdateSelectedSPGRIntegrationItemsItemUI));
                 foreach (var item in Model.CurrentRequest.Value.SPGRIntegration.Value.Items.Value)
                 {
