@@ -114,9 +114,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			var item = Model.SelectedSIIFIntegrationItems.Value.FirstOrDefault(o => o.Value == UpdateSelectedSIIFIntegrationItemsItemUI);
 			if(item == null)
 			{
+				Model.SelectedSIIFIntegrationItems.Value = new NodeBase<StringValueNode>();
 				Model.SelectedSIIFIntegrationItems.Value.AddChildNode(new StringValueNode(UpdateSelectedSIIFIntegrationItemsItemUI));
-				// Only the clicked item is flagged true and all others false, even when the list
-				// already holds earlier identifiers.
+				// Only the clicked item is flagged true and all others false, matching the single
+				// identifier left in the list.
 				foreach(var siifItem in Model.CurrentAward.Value.SIIFIntegration.Value.Items.Value)
 				{
 					if(siifItem.Value.UniqueIdentifier.Value == UpdateSelectedSIIFIntegrationItemsItemUI)
