@@ -121,6 +121,8 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
 
                         var response = serviceClient.UpdateBusinessItemLineValues(request);
                         var result = response.Sucess;
+                        if (!result)
+                            throw new System.InvalidOperationException("The business item line values could not be saved.");
                     }
                 }
             }
