@@ -112,9 +112,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				}
 				else
 				{
-					// Also reached when CurrentStep is null. In that case reading StepUniqueName
-					// throws a NullReferenceException before this message is built.
-					throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", this.CurrentStep.StepUniqueName.Value, this.Model.ChangeDocStatePostbackArguments.Value));
+					// Also reached when CurrentStep is null. In that case the step name is left
+					// empty in the message.
+					throw new Exception(string.Format("PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.", this.CurrentStep != null ? this.CurrentStep.StepUniqueName.Value : null, this.Model.ChangeDocStatePostbackArguments.Value));
 				}
 
 				// The event is recorded before the approval and supplier checks. It is therefore
