@@ -798,13 +798,13 @@ public override void InitializeElements()
 			// keeps equal to the contact country.
 			var results = LocationRefDataCache.Instance.SearchTreeNodes(this.GetLocationsInputText, Model.CurrentUser.Value.CountryCode.Value);
 			int i = 0;
-			// At most 11 results are returned. The counter is checked after each add and the loop
-			// stops once it passes 10, so results 1 to 11 are kept.
+			// At most 10 results are returned. The counter is checked after each add and the loop
+			// stops once it reaches 10, so results 1 to 10 are kept.
 			foreach (var loc in results)
 			{
 				this.Model.FoundLocations.Value.AddChildNode(new LocationRefDataModelValueNode(loc));
 				i++;
-				if (i > 10) break;
+				if (i >= 10) break;
 			}
 			this.InitializeLocationElement1Element();
 
