@@ -1597,5 +1597,48 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
+
+        // The amendment settings' SIIF items (the dialog on the procedure edit's model): choosing one item, then another, keeps only
+        // the last one chosen in the selection, checked, and the other unchecked; unchoosing it leaves no item chosen or held back.
+        [Test]
+        public void TheAmendmentSiifSelectionKeepsOnlyTheLastItemChosen()
+        {
+            // As for the e-auction copy: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new ChangeRequestSettingsForAmendmentSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new ProcedureEditModel(null, null);
+            controller.Model.CurrentAmendment.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel();
+            controller.Model.CurrentAmendment.Value.SIIFIntegration.Value = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel();
+            controller.Model.CurrentCurrency.Value = new Fenlalio.ReferenceData.Mvc.Core.Models.CurrencyRefDataModel();
+            foreach (string id in new[] { "A", "B" })
+            {
+                var item = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModel();
+                item.UniqueIdentifier.Value = id;
+                controller.Model.CurrentAmendment.Value.SIIFIntegration.Value.Items.AddValueItem(new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode(item));
+            }
+            var items = controller.Model.CurrentAmendment.Value.SIIFIntegration.Value.Items.Value;
+
+            controller.UpdateSelectedSIIFIntegrationItems("A", true);
+            controller.UpdateSelectedSIIFIntegrationItems("B", true);
+            Assert.That(controller.Model.SelectedSIIFIntegrationItems.Value.Select(id => id.Value), Is.EqualTo(new[] { "B" }));
+            Assert.That(items.Select(i => i.Value.IsSelected.Value), Is.EqualTo(new bool?[] { false, true }));
+
+            controller.UpdateSelectedSIIFIntegrationItems("B", false);
+            Assert.That(controller.Model.SelectedSIIFIntegrationItems.Value.Select(id => id.Value), Is.Empty);
+            Assert.That(items.Select(i => i.Value.IsSelected.Value), Is.EqualTo(new bool?[] { null, null }));
+        }
+
+        // The comparative evaluation's task alerts dialog confirmed on an edit's model with no current step is refused as a
+        // configuration error of the step, not with a null reference.
+        [Test]
+        public void TheEvaluationTaskAlertsConfirmWithoutAStepIsAConfigurationError()
+        {
+            var controller = InRequest(new ComparativeEvaluationEditContinueWithTaskAlertsSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new ComparativeEvaluationEditModel(null, null);
+            controller.Model.ChangeDocStatePostbackArguments.Value = "Approved";
+
+            var error = Assert.Throws<System.Exception>(() => controller.Confirm());
+            StringAssert.Contains("PPC Configuration Error", error.Message);
+        }
     }
 }
