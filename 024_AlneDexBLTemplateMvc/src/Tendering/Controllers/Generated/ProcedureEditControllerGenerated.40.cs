@@ -81,11 +81,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual MVCViewSpan InitializeContractingAuthorityGroupAutoComplete3ItemContractAuthNameElement(MVCViewElement parent, GetAllGroupCompaniesQueryResultSetModelValueNode item, int rowIdxAutoComplete3)
         {
-			// The Id format string has no placeholder, so every row gets the same Id and
-			// rowIdxAutoComplete3 is not used in it.
+			// The Id format string carries rowIdxAutoComplete3, so every row gets its own Id.
 			MVCViewSpan result = new MVCViewSpan(null) {
                 Controller = this,
-                Id = String.Format("lkpContractingAuthorityGroup_acplAutoComplete3_spnItemContractAuthName",rowIdxAutoComplete3),
+                Id = String.Format("lkpContractingAuthorityGroup_acplAutoComplete3_{0}_spnItemContractAuthName",rowIdxAutoComplete3),
                  ValueNode = () => item.Value.Name,
                  ParentElement = parent
             };
@@ -106,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			}
              // The Name node is tagged with this span's Id only when it exists and is enabled,
              // which links the value back to this element.
-             if (item.HasValue && (item.Value.Name != null) && item.Value.Name.IsEnabled) { var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name); nodeIdentifier.Name = String.Format("lkpContractingAuthorityGroup_acplAutoComplete3_spnItemContractAuthName",rowIdxAutoComplete3); item.Value.Name.NodeId = nodeIdentifier; }
+             if (item.HasValue && (item.Value.Name != null) && item.Value.Name.IsEnabled) { var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name); nodeIdentifier.Name = String.Format("lkpContractingAuthorityGroup_acplAutoComplete3_{0}_spnItemContractAuthName",rowIdxAutoComplete3); item.Value.Name.NodeId = nodeIdentifier; }
             return result;
         }
 		/// <summary>
