@@ -143,7 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		public virtual MVCViewSpan InitializeDossierLocationAutoCompleteLocationItemStreetAddressElement(MVCViewElement parent, LocationModelValueNode item, int rowIdxAutoCompleteLocation) {
 			MVCViewSpan exp_Variable_78 = new MVCViewSpan(null) {
 				Controller = this,
-				Id = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.StreetAddress,
 				ParentElement = parent
 			};
@@ -165,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The HasValue check runs first, so Value is never read on an empty suggestion item.
 			if (item.HasValue && !ReferenceEquals(item.Value.StreetAddress, null) && item.Value.StreetAddress.IsEnabled) {
 				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.StreetAddress);
-				nodeId.Name = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation);
+				nodeId.Name = string.Format("lkpDossierLocation_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation);
 				item.Value.StreetAddress.NodeId = nodeId;
 			}
 			return exp_Variable_78;
