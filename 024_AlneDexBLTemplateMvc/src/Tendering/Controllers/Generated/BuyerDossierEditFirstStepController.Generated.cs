@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// autocomplete row. ValueNode is a delegate, so it reads item.Value.Name each time it
 			// is evaluated, not when the span is built.
 			var element =
-				new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null) { Controller = this, Id = string.Format("lkpRelatedDossier_acplAutoComplete2_"+ "spnItemContractName", rowIdxAutoComplete2), ValueNode = ()=>item.Value.Name, ParentElement = parent };
+				new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null) { Controller = this, Id = string.Format("lkpRelatedDossier_acplAutoComplete2_"+ "spnItemContractName_{0}", rowIdxAutoComplete2), ValueNode = ()=>item.Value.Name, ParentElement = parent };
 			
 			// Text stays null when the row has no value or the name has no value, so an empty
 			// result row renders no text instead of failing on a missing name.
@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				var identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name);
 				
-				identifier.Name = string.Format(string.Format("lkpRelatedDossier_acplAutoComplete2_"+ "spnItemContractName", rowIdxAutoComplete2));
+				identifier.Name = string.Format(string.Format("lkpRelatedDossier_acplAutoComplete2_"+ "spnItemContractName_{0}", rowIdxAutoComplete2));
 				item.Value.Name.NodeId = identifier;
 			}
 			
