@@ -1345,6 +1345,84 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(dash.IsVisible.Value, Is.True);
         }
 
+        // The buyer dossier's process configuration: its chosen languages grid shows each chosen language's name in its row.
+        [Test]
+        public void TheBuyerDossierChosenLanguagesGridShowsEachLanguagesName()
+        {
+            var step = InRequest(new ChosenLanguagesStep());
+            step.Model = new BuyerDossierEditSecondStepModel(BuyerDossierEditSecondStepInitActionEnum.Edit, null);
+            var language = new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel();
+            language.Key.Value = "pt";
+            language.Value.Value = "Portuguese";
+            step.Model.LanguageOptions.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode>();
+            step.Model.LanguageOptions.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode(language));
+
+            string grid = step.ChosenLanguages();
+
+            StringAssert.Contains("grdChosenLanguages_tdLanguageCol_spnLanguageName_0", grid);
+            StringAssert.Contains("Portuguese", grid);
+        }
+
+        // The buyer dossier work area draws the e-auction panel only for the step's e-auction region: a hidden region of another
+        // widget draws no panel.
+        [Test]
+        public void TheBuyerDossierWorkAreaDrawsNoEAuctionPanelForAnotherRegion()
+        {
+            var workArea = InRequest(new WorkAreaWidgets());
+            workArea.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            workArea.Model.CurrentStep.Value = new StepMetaDataModel();
+            var region = new StepMetaDataRegionModel();
+            region.Name.Value = "BuyerDossier_Widget_Statistics";
+            region.Visible.Value = false;
+            workArea.Model.CurrentStep.Value.Regions.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<StepMetaDataRegionModelValueNode>();
+            workArea.Model.CurrentStep.Value.Regions.Value.AddChildNode(new StepMetaDataRegionModelValueNode(region));
+
+            StringAssert.DoesNotContain("trWidgetEAuction", workArea.Widgets());
+        }
+
+        // A search saved in the buyer catalogue management opens from its folder: the catalogues are searched again with its words and
+        // the result grid is drawn under the folder's label.
+        [Test]
+        public void ASavedBuyerCatalogueSearchOpensFromItsFolder()
+        {
+            // An encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.Url).Returns(new System.Uri("http://localhost/Tendering/BuyerCatalogManagement/Folder?folderName=Roads&folderCode=F-1"));
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var management = new CatalogManagement();
+            management.ControllerContext = new ControllerContext(context.Object, new RouteData(), management);
+            management.Model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, BuyerCatalogManagementPerspectiveEnum.AllBuyerCatalogs);
+            management.Model.SearchCriteria.Value = new BuyerCatalogIndexedSearchQueryParametersModel();
+            management.Model.CustomSearchMode.Value = false;
+            var folder = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModel();
+            folder.Name.Value = "Roads";
+            folder.Label.Value = "Roads";
+            folder.FolderCode.Value = "F-1";
+            folder.FolderType.Value = FolderTypeDataContract.searchUrl;
+            folder.Owner.Value.OwnerType.Value = OwnerTypeDataContract.companyUser;
+            var words = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModel();
+            words.Name.Value = "AllWords2Search";
+            words.Value.Value = "roads";
+            folder.Arguments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModelValueNode>();
+            folder.Arguments.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderArgumentModelValueNode(words));
+            management.Model.ExtraFolders.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode>();
+            management.Model.ExtraFolders.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode(folder));
+
+            management.Folder(BuyerCatalogManagementPerspectiveEnum.AllBuyerCatalogs, "Roads", "F-1");
+
+            Assert.That(management.Model.SearchCriteria.Value.AllWords2Search.Value, Is.EqualTo("roads"));
+            StringAssert.Contains("grdResultList_thCatalogReferenceCol", output.ToString());
+            StringAssert.Contains("ROADS", output.ToString());
+        }
+
         private static T InRequest<T>(T controller) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
@@ -1354,6 +1432,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             context.Setup(c => c.Request).Returns(request.Object);
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
+        }
+
+        private sealed class ChosenLanguagesStep : BuyerDossierEditSecondStepController
+        {
+            public string ChosenLanguages()
+            {
+                // An encoder set keeps Mono from reading the web configuration as this process's.
+                System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+                InitializeChosenLanguagesElement();
+                var writer = new System.IO.StringWriter();
+                using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                    _grdChosenLanguages.Render(html);
+                return writer.ToString();
+            }
+        }
+
+        private sealed class WorkAreaWidgets : BuyerDossierWorkAreaController
+        {
+            public string Widgets()
+            {
+                // An encoder set keeps Mono from reading the web configuration as this process's.
+                System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+                InitializeWidgetsFormTableWidgetsWidgetsElement();
+                var writer = new System.IO.StringWriter();
+                using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                    _frmWidgetsFormTblTableWidgetsRptWidgets.Render(html);
+                return writer.ToString();
+            }
         }
 
         private class DossierManagement : BuyerDossierManagementController
