@@ -116,13 +116,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                         {
                             // Only non-negotiation openings count here, and the one with the
                             // latest effective opening time decides. If every completed opening is
-                            // a negotiation, Last() on the empty list throws.
+                            // a negotiation, the state stays InProgress.
                             // AssessmentState.Value is read without a null check.
-                            OpeningPhaseDataContract openingPhase = openedOpeningPhases.Where(o=> o.IsNegotiation == null || o.IsNegotiation == false).ToList().OrderBy(i => i.EffectiveOpeningDateTime).Last();
+                            OpeningPhaseDataContract openingPhase = openedOpeningPhases.Where(o=> o.IsNegotiation == null || o.IsNegotiation == false).ToList().OrderBy(i => i.EffectiveOpeningDateTime).LastOrDefault();
                             // The state is converted by its name through Enum.Parse. The
                             // assessment enum must therefore have a member with the same name as
                             // each value the opening's state can hold, or this throws.
-                            openingPhaseAssessmentStateDataContract = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract),openingPhase.AssessmentState.Value.ToString());
+                            if(openingPhase != null)
+                            {
+                                openingPhaseAssessmentStateDataContract = (OpeningPhaseAssessmentStateDataContract)Enum.Parse(typeof(OpeningPhaseAssessmentStateDataContract),openingPhase.AssessmentState.Value.ToString());
+                            }
                         }
                     }
                 }
