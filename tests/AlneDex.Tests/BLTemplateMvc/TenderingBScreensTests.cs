@@ -549,6 +549,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(body, Is.Empty);
         }
 
+        // The replies block on a work area whose dates are not in UTC: the due date for replies stays local.
+        [Test]
+        public void TheRepliesBlockKeepsTheDueDateLocalOnAWorkAreaNotInUtc()
+        {
+            var workArea = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            workArea.IsUTC.Value = false;
+            workArea.DueDateForReceivingReplies.Value = new System.DateTime(2027, 3, 1, 18, 0, 0);
+            var blocks = RepliesBlockOn(workArea);
+            Assert.That(blocks.Model.DueDateForReceivingReplies.Value.Value, Is.EqualTo(new System.DateTime(2027, 3, 1, 18, 0, 0)));
+            Assert.That(blocks.Model.DueDateForReceivingReplies.Value.Value.Kind, Is.EqualTo(System.DateTimeKind.Local));
+        }
+
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
         {
             var model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, folder);
@@ -1421,6 +1433,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(management.Model.SearchCriteria.Value.AllWords2Search.Value, Is.EqualTo("roads"));
             StringAssert.Contains("grdResultList_thCatalogReferenceCol", output.ToString());
             StringAssert.Contains("ROADS", output.ToString());
+        }
+
+        // The replies block (outside the content zone, so it writes nothing) on a buyer work area on a dossier, its procedure profile
+        // instance and a selected request, with one reply already loaded (so no service is asked for them).
+        private static WorkAreaBlocks RepliesBlockOn(BuyerWorkAreaModel workArea)
+        {
+            workArea.RepliesList.Value.AddChildNode(new BuyerDossierWorkAreaProposalListModelValueNode(new BuyerDossierWorkAreaProposalListModel()));
+            workArea.CurrentDossier.Value = new BuyerDossierModel();
+            workArea.CurrentDossier.Value.UniqueIdentifier.Value = "BD-1";
+            workArea.CurrentPPI.Value = new ProcedureProfileInstanceModel();
+            workArea.CurrentPPI.Value.UniqueIdentifier.Value = "PPI-1";
+            workArea.SelectedRequest.Value = new ProcedureRequestModel();
+            workArea.SelectedRequest.Value.UniqueIdentifier.Value = "R-1";
+            var blocks = InRequest(new WorkAreaBlocks { WorkArea = workArea });
+            blocks.RepliesBlock();
+            return blocks;
+        }
+
+        // The work area's blocks, finding the work area's model under its key WA-1 (the web application keeps it in its cache).
+        private sealed class WorkAreaBlocks : BuyerWorkAreaSpecificAreaGridsController
+        {
+            public BuyerWorkAreaModel WorkArea;
+
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                return modelKey == "WA-1" ? WorkArea as TModel : base.GetModelInstance<TModel>(modelKey);
+            }
+
+            // The blocks' model is not loaded from the business-line Tendering service here: the test process's clients of the
+            // services are no longer configured once a screen has been written out in the process (as a test before may do).
+            protected override void InitModelInternal()
+            {
+            }
+
+            public void RepliesBlock()
+            {
+                Model = new BuyerWorkAreaSpecificAreaGridsModel(BuyerWorkAreaSpecificAreaGridsInitActionEnum.RepliesBlock, BuyerWorkAreaSpecificAreaGridsPerspectiveEnum.BuyerWorkAreaSpecificAreaGrids);
+                Model.BuyerDossierModelKey.Value = "WA-1";
+                Model.IsContentZone.Value = false;
+                RepliesBlockInternal();
+            }
         }
 
         private static T InRequest<T>(T controller) where T : ControllerBase
