@@ -193,9 +193,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // makes its translations available to the page.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemTypeEnum");
             // The translation key is the enum screen code plus the value's name. For example, a
-            // value named Service gives CommonLibrary.Common.ItemTypeEnum.Service. This line reads
-            // ItemType.Value directly, so the row must have an item type here.
-            var spnSPGRIntegrationType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value.ToString()) 
+            // value named Service gives CommonLibrary.Common.ItemTypeEnum.Service. When the row has
+            // no item type, the key is empty.
+            var spnSPGRIntegrationType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue && item.Value.ItemType.HasValue ? "CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value.ToString() : string.Empty) 
  
 			{
                 Controller = this,
