@@ -194,7 +194,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = @"btnRequestCodeButton",
                     ParentElement = _trRequestButtonRowTdCell2,
-                    IsEnabled = Model.BudgetSettingsEditable != null && Model.BudgetSettingsEditable.Value.HasValue && Model.BudgetSettingsEditable.Value.Value && Model.WaitingForSiifResponse != null && Model.WaitingForSiifResponse.Value.HasValue && !Model.WaitingForSiifResponse.Value.Value && Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode != null && Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode.Value != null && Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode.Value != "",
+                    IsEnabled = Model.BudgetSettingsEditable != null && Model.BudgetSettingsEditable.Value.HasValue && Model.BudgetSettingsEditable.Value.Value && Model.WaitingForSiifResponse != null && Model.WaitingForSiifResponse.Value.HasValue && !Model.WaitingForSiifResponse.Value.Value && (Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode == null || Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode.Value == null || Model.CurrentAmendment.Value.SIIFIntegration.Value.AuthorizationCode.Value == ""),
                     HelpText = valueWrapper,
                     Title = valueWrapper,
                     Text = valueWrapper,
