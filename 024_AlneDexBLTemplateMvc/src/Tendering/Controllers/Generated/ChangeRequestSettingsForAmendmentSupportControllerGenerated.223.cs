@@ -104,10 +104,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // integration state are available to this screen; AddIfNew keeps repeated
                 // initialization from adding duplicates.
                 IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.ItemIntegrationStateEnum");
-                // The resource key is built by dereferencing CurrentAmendment, SIIFIntegration and
-                // IntegrationState before the HasValue checks below run, so this line needs all
-                // three present; the null guards that follow do not protect it.
-                _spnSIIFIntegrationStateValue = new MVCViewSpan(@"CommonLibrary.Common.ItemIntegrationStateEnum."+Model.CurrentAmendment.Value.SIIFIntegration.Value.IntegrationState.Value.ToString())
+                // The resource key is built from the amendment's integration state only when the
+                // amendment and its SIIF integration are present; otherwise no key is used.
+                _spnSIIFIntegrationStateValue = new MVCViewSpan((Model.CurrentAmendment.HasValue && Model.CurrentAmendment.Value.SIIFIntegration.HasValue)?@"CommonLibrary.Common.ItemIntegrationStateEnum."+Model.CurrentAmendment.Value.SIIFIntegration.Value.IntegrationState.Value.ToString():null)
                 {
                     Controller = this,
                     Id = "spnSIIFIntegrationStateValue",
