@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (_trOpeningOfProposalsIsAPublicEventRow == null)
 			{
 				var element = this._trOpeningOfProposalsIsAPublicEventRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this,
-					Id = "trOpeningOfProposalsIsAPublicEventRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentAmendment.Value.OpeningOfProposalsIsAPublicEvent.IsVisible && Model.CurrentAmendment.Value.OpeningOfProposalsIsAPublicEvent.HasValue),
+					Id = "trOpeningOfProposalsIsAPublicEventRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentAmendment.Value.OpeningOfProposalsIsAPublicEvent.IsVisible),
 					ParentElement = _tblBiddingRulesTable};
 				// The collection has to exist before the Add calls below. Cells are added in
 				// display order: label, field, then validation.
