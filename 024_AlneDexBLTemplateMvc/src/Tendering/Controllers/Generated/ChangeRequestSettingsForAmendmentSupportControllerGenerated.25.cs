@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 				// The box shows the cached description for the currency code, while ValueNode
 				// binds the code itself; with no code the displayed value is an empty string
 				// instead of a lookup.
-				element.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.CurrentCurrency.Value.Code.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(this.Model.CurrentCurrency.Value.Code.Value).Description.Value : string.Empty);
+				element.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.CurrentCurrency.HasValue && this.Model.CurrentCurrency.Value.Code.HasValue ? AlneDex.ReferenceData.Mvc.Client.Helpers.CurrencyRefDataCache.Instance.Get(this.Model.CurrentCurrency.Value.Code.Value).Description.Value : string.Empty);
 				element.MaxLength = 100;
 				// The node identifier is attached only when the currency exists, has a code node
 				// and that node is enabled, so a disabled or absent code is never mapped back to
