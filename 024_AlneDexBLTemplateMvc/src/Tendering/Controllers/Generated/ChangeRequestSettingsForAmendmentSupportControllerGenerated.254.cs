@@ -73,10 +73,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The value is stashed in a field so that the overridable Process...BoundArguments
             // method can read it without a parameter.
             this._budgetOriginSFPCheckChangedBudgetOriginSFPCheckValue = budgetOriginSFPCheckValue;
-            // The posted value is written onto the amendment before the Model null check and
-            // before the credit and rule checks. A tick is therefore kept on the stored model even
-            // if the action is later refused for lack of credits or by a before-action rule.
-            if (ModelStorageEnabled)
+            // The posted value is written onto the amendment, when a model is loaded, before the
+            // credit and rule checks. A tick is therefore kept on the stored model even if the
+            // action is later refused for lack of credits or by a before-action rule.
+            if (ModelStorageEnabled && Model != null)
             {
                 // The value is written to the amendment only when model storage is on. Otherwise
                 // the tick reaches the rules and the redraw only as the stashed field value.
@@ -172,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginMBMRCheckChanged(bool? budgetOriginMBMRCheckValue)
         {
             this._budgetOriginMBMRCheckChangedBudgetOriginMBMRCheckValue = budgetOriginMBMRCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginMBMRCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -233,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginDWBSCheckChanged(bool? budgetOriginDWBSCheckValue)
         {
             this._budgetOriginDWBSCheckChangedBudgetOriginDWBSCheckValue = budgetOriginDWBSCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginDWBSCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -293,7 +293,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginCECCCheckChanged(bool? budgetOriginCECCCheckValue)
         {
             this._budgetOriginCECCCheckChangedBudgetOriginCECCCheckValue = budgetOriginCECCCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginCECCCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -353,7 +353,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginGRSCheckChanged(bool? budgetOriginGRSCheckValue)
         {
             this._budgetOriginGRSCheckChangedBudgetOriginGRSCheckValue = budgetOriginGRSCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginGRSCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -413,7 +413,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginOwnResourcesAGRICheckChanged(bool? budgetOriginOwnResourcesAGRICheckValue)
         {
             this._budgetOriginOwnResourcesAGRICheckChangedBudgetOriginOwnResourcesAGRICheckValue = budgetOriginOwnResourcesAGRICheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginOwnResourcesAGRICheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -474,7 +474,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginCreditResourcesCheckChanged(bool? budgetOriginCreditResourcesCheckValue)
         {
             this._budgetOriginCreditResourcesCheckChangedBudgetOriginCreditResourcesCheckValue = budgetOriginCreditResourcesCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginCreditResourcesCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -534,7 +534,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public System.Web.Mvc.ActionResult BudgetOriginOwnResourcesCheckChanged(bool? budgetOriginOwnResourcesCheckValue)
         {
             this._budgetOriginOwnResourcesCheckChangedBudgetOriginOwnResourcesCheckValue = budgetOriginOwnResourcesCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginOwnResourcesCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
