@@ -724,7 +724,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // then in normal execution
             // model will be restored and
             // then changes will persist
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 // The grid selection string is parsed into the model's selected warranty documents
                 // before the hooks run. This lets the Internal override act on the posted
