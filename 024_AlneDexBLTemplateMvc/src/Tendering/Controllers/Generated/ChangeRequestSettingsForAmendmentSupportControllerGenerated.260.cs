@@ -212,7 +212,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult OnlyPublicityAmendmentChanged(bool? value)
         {
             _onlyPublicityAmendmentChangedValue = value;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessOnlyPublicityAmendmentChangedBoundArguments();
                 UpdateCurrentContextUrl();
