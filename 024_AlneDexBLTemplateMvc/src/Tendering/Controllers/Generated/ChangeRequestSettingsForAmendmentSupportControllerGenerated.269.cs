@@ -72,14 +72,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// True when HasBudgetSettingsDetails is unset or false, or when the company is
 			// registered in SIIF. For example, with the flag true and the registration null, the
 			// result is false. With the flag true and the registration true, the result is true.
-			return new System.Nullable<bool>(((!base.Model.HasBudgetSettingsDetails.HasValue || ( base.Model.HasBudgetSettingsDetails.HasValue && object.Equals(base.Model.HasBudgetSettingsDetails.Value.Value, false)) || ( base.Model.CompanyRegisterInSIIF != null && base.Model.CompanyRegisterInSIIF.Value.Value))));
+			return new System.Nullable<bool>(((!base.Model.HasBudgetSettingsDetails.HasValue || ( base.Model.HasBudgetSettingsDetails.HasValue && object.Equals(base.Model.HasBudgetSettingsDetails.Value.Value, false)) || ( base.Model.CompanyRegisterInSIIF.HasValue && base.Model.CompanyRegisterInSIIF.Value.Value))));
 		}
 		
 		private System.Nullable<bool> IsBudgetSettingsApplicableB()
 		{
 			// Same rule as IsBudgetSettingsApplicableA: an unset or false budget-details flag, or
 			// a SIIF registration, makes it true.
-			return new System.Nullable<bool>(((!base.Model.HasBudgetSettingsDetails.HasValue || ( base.Model.HasBudgetSettingsDetails.HasValue && object.Equals(base.Model.HasBudgetSettingsDetails.Value.Value, false)) || ( base.Model.CompanyRegisterInSIIF != null && base.Model.CompanyRegisterInSIIF.Value.Value))));
+			return new System.Nullable<bool>(((!base.Model.HasBudgetSettingsDetails.HasValue || ( base.Model.HasBudgetSettingsDetails.HasValue && object.Equals(base.Model.HasBudgetSettingsDetails.Value.Value, false)) || ( base.Model.CompanyRegisterInSIIF.HasValue && base.Model.CompanyRegisterInSIIF.Value.Value))));
 		}
 
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetDefineAdvancedSettingsNode()
