@@ -61,7 +61,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ParentElement = _tblTableNegotiationAndAuctionsTrRowAllowAuctionTdCell1,
 					HelpText = helpAndTitleTextExpression,
 					Title = helpAndTitleTextExpression,
-					Text = helpAndTitleTextExpression
+					Text = helpAndTitleTextExpression,
+					AssociatedElementId = "rdbgOnlineNegotiation3P2Gen"
 					
 				};
 
