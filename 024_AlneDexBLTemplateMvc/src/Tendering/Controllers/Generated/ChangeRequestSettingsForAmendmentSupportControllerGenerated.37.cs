@@ -99,14 +99,14 @@ IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<b
 delegate() 
 						{
 // IsVisible is a delegate, so visibility is checked against the current model each time. The row
-// shows only when AdvancePayments is true and the AmortizationPlan node is not visible.
+// shows only when AdvancePayments is true and the AmortizationPlan node is visible.
 return base.Model.CurrentAmendment.Value.FinancialSettings.Value.AdvancePayments.HasValue &&
 	
 					base.Model.CurrentAmendment.Value.FinancialSettings.Value.AdvancePayments != null &&
 	
 					base.Model.CurrentAmendment.Value.FinancialSettings.Value.AdvancePayments.Value.Value &&
 	
-					!base.Model.CurrentAmendment.Value.FinancialSettings.Value.AmortizationPlan.IsVisible;
+					base.Model.CurrentAmendment.Value.FinancialSettings.Value.AmortizationPlan.IsVisible;
 						}
 )
 ,ParentElement = _tblFinancialSettingsAmendmentTable};
