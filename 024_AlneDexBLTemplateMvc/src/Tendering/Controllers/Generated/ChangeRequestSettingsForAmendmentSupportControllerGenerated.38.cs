@@ -95,9 +95,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 repaymentPlanAmendmentDocNameElement.IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.FinancialSettingsDoc.HasValue && Model.FinancialSettingsDoc.Value.Name.HasValue; });
                 repaymentPlanAmendmentDocNameElement.ParentElement = _tdRepaymentPlanAmendmentFieldCell;
                 // Read once, when the link is built: the shown name does not follow later changes
-                // to FinancialSettingsDoc. It is also read regardless of visibility, so this runs
-                // only when FinancialSettingsDoc has a value.
-                repaymentPlanAmendmentDocNameElement.Text = Model.FinancialSettingsDoc.Value.Name;
+                // to FinancialSettingsDoc. It is also read regardless of visibility, so an empty
+                // name is used when FinancialSettingsDoc has no value.
+                repaymentPlanAmendmentDocNameElement.Text = Model.FinancialSettingsDoc.HasValue ? Model.FinancialSettingsDoc.Value.Name : new StringValueWrapper(string.Empty);
                 repaymentPlanAmendmentDocNameElement.OpenInNewWindow = new DelegateValueWrapper<bool>(() => { return false; });
                 _lnkRepaymentPlanAmendmentDocName = repaymentPlanAmendmentDocNameElement;
 
@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ShowScrollBars = true,
                     PopupResizable = true,
                     Arguments = new MVCViewArgumentCollection(
-                    new MVCViewArgument() { Name = "id" , Value = Model.FinancialSettingsDoc.Value.Id },
+                    new MVCViewArgument() { Name = "id" , Value = Model.FinancialSettingsDoc.HasValue ? Model.FinancialSettingsDoc.Value.Id : null },
                     new MVCViewArgument() { Name = "processCodeBuyer" , Value = Model.CurrentDossier.Value.PPI }
                     
                     ),
