@@ -119,7 +119,7 @@ public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated
 		var _spnItemLocationCodeElement1 = new MVCViewSpan(null) 
 		{
 				Controller = this,
-				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Code,
 				ParentElement = parent,
 			};
@@ -144,7 +144,7 @@ public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated
 		if (item.HasValue && !ReferenceEquals(item.Value.Code, null) && item.Value.Code.IsEnabled)
 		{
 			var nodeId = new MVCViewElementNodeIdentifier(item.Value.Code);
-			nodeId.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation);
+			nodeId.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation);
 			item.Value.Code.NodeId = nodeId;
 		}
 		return _spnItemLocationCodeElement1;
@@ -158,7 +158,7 @@ public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated
 		var _spnLocationSeparatorElement1 = new MVCViewSpan(null) 
 		{
 				Controller = this,
-				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnLocationSeparator", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnLocationSeparator_{0}", rowIdxAutoCompleteLocation),
 				ParentElement = parent,
 			};
 		// The separator is a fixed " - " placed between the code and the name. It carries no
@@ -188,7 +188,7 @@ public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated
 		var _spnItemLocationNameElement1 = new MVCViewSpan(null) 
 		{
 				Controller = this,
-				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Description,
 				ParentElement = parent,
 			};
@@ -212,7 +212,7 @@ public abstract partial class CompanyCreateWithoutResponsibleControllerGenerated
 		if (item.HasValue && !ReferenceEquals(item.Value.Description, null) && item.Value.Description.IsEnabled)
 		{
 			var nodeId = new MVCViewElementNodeIdentifier(item.Value.Description);
-			nodeId.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation);
+			nodeId.Name = string.Format("lkpLocationElement1_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation);
 			item.Value.Description.NodeId = nodeId;
 		}
 		return _spnItemLocationNameElement1;
