@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             IncludedScreenCodes.AddIfNew("Marketplace.Tendering.LotAssessmentStateEnum");
             
                 // begin child element creation (CellElement) [LotAssessmentState] via void InitializeLotAssessmentStateElement(MVCViewElement colQualificationStatusColumn, GetOptions4ComparativeAnalysisQueryResultSetModelValueNode item, int rowIdxOptions)
-                var ctx_spnLotAssessmentState = new MVCViewSpan("Marketplace.Tendering.LotAssessmentStateEnum" + "." + item.Value.LotAssessmentState.Value.ToString())
+                var ctx_spnLotAssessmentState = new MVCViewSpan("Marketplace.Tendering.LotAssessmentStateEnum" + "." + ((item.HasValue && item.Value.LotAssessmentState.HasValue) ? item.Value.LotAssessmentState.Value.ToString() : string.Empty))
                 {
                     Controller = this,
                     Id = string.Format("spnLotAssessmentState_{0}", rowIdxOptions),
