@@ -103,9 +103,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
           // Each row copies the grid's IsVisible when it is built, so a later change to the grid's
           // visibility does not reach rows already created.
           var grdBudgetGroupOptions_grdBudgetGroupOptions_tdRdb = new MVCViewGridRow(_grdBudgetGroupOptions, rowIdxBudgetGroupOptions){ Controller = this, IsVisible = _grdBudgetGroupOptions.IsVisible };
-          // HeaderId points to "grdBudgetGroupOptions_thRdb", while the selection header column
-          // added above has Id "grdBudgetGroupOptions_thCheck".
-          var grdBudgetGroupOptions_tdRdb = new MVCViewGridColumn(grdBudgetGroupOptions_grdBudgetGroupOptions_tdRdb){Id = "grdBudgetGroupOptions_tdRdb", HeaderId = "grdBudgetGroupOptions_thRdb", CssClass = "GridSelectionCell" };
+          // HeaderId points to the selection header column added above, with Id
+          // "grdBudgetGroupOptions_thCheck".
+          var grdBudgetGroupOptions_tdRdb = new MVCViewGridColumn(grdBudgetGroupOptions_grdBudgetGroupOptions_tdRdb){Id = "grdBudgetGroupOptions_tdRdb", HeaderId = "grdBudgetGroupOptions_thCheck", CssClass = "GridSelectionCell" };
           grdBudgetGroupOptions_grdBudgetGroupOptions_tdRdb.Columns.Add(grdBudgetGroupOptions_tdRdb);
           // The radio is checked only when SelectedBudgetGroup has a value holding an entry equal
           // to this row's UniqueIdentifier; an empty selection leaves every row unchecked.
