@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // the row shows only when a lot name exists and HasLots is true. The null check
                 // comes first and && short-circuits, so HasLots is read only when a lot name is
                 // present; HasLots.Value.Value then throws if HasLots holds no value.
-                _trLotRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this, Id = "trLotRow", IsVisible = new DelegateValueWrapper<bool?>(() => Model.SelectedLotName != null && Model.HasLots.Value.Value), ParentElement =  _tblComparativeAnalysisResumeLeftSide };
+                _trLotRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this, Id = "trLotRow", IsVisible = new DelegateValueWrapper<bool?>(() => Model.SelectedLotName != null && Model.SelectedLotName.HasValue && Model.HasLots.Value.Value), ParentElement =  _tblComparativeAnalysisResumeLeftSide };
                 _trLotRow.Cells = new MVCViewTableCellCollection();
                 InitializeLotRowCell1Element();
                 _trLotRow.Cells.Add(_trLotRowTdCell1);
