@@ -263,7 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _tableHeader2 = new MVCViewGridHeaderColumn("BusinessLine.Tendering.ComparativeEvaluationEdit.tdArrivalOrderGen@")
                 {
                     Id = "grdRankTable_thArrivalOrder",
-                    Text = new StringValueWrapper("RankArrival Order"),
+                    Text = new StringValueWrapper("Arrival Order"),
                     DisplayOrderBy = false,
                 };
                 _grdRankTable.HeaderColumns.Add(_tableHeader2);
