@@ -576,7 +576,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                       // '&' when it is false.
                       sbHyperLink.Append(hasParameters ? '?' : '&');
 
-                      sbHyperLink.AppendFormat("PPI={0}", Model.PPI);
+                      sbHyperLink.AppendFormat("PPI={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PPI)));
                       hasParameters = false;
                   }
 
@@ -584,7 +584,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                   {
                       sbHyperLink.Append(hasParameters ? '?' : '&');
 
-                      sbHyperLink.AppendFormat("SupplierBusinessCardName={0}", Model.SupplierBusinessCardName);
+                      sbHyperLink.AppendFormat("SupplierBusinessCardName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SupplierBusinessCardName)));
                       hasParameters = false;
                   }
 
@@ -616,7 +616,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                   {
                       sbHyperLink.Append(hasParameters ? '?' : '&');
 
-                      sbHyperLink.AppendFormat("CategorizationSystem={0}", Model.CategorizationSystem);
+                      sbHyperLink.AppendFormat("CategorizationSystem={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.CategorizationSystem)));
                       hasParameters = false;
                   }
 
@@ -634,7 +634,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                       // The query key is RootCode, not CountryRootCode, so that the link binds
                       // back to the rootCode action parameter, which is stored in CountryRootCode.
-                      sbHyperLink.AppendFormat("RootCode={0}", Model.CountryRootCode);
+                      sbHyperLink.AppendFormat("RootCode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.CountryRootCode)));
                       hasParameters = false;
                   }
 
