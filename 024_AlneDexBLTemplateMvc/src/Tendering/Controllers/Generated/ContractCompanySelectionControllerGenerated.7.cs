@@ -98,9 +98,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     {
                         // A row is visible only while the grid itself is visible.
                         var _rowgrdSingleCompaniesMatchingResults = new MVCViewGridRow(_grdSingleCompaniesMatchingResults, rowIdxSingleCompaniesSearchMatchingResults) { Controller = this, IsVisible = _grdSingleCompaniesMatchingResults.IsVisible };
-                        // This selection cell's HeaderId "grdSingleCompaniesMatchingResults_thRdb"
-                        // does not match the Id of the first header column.
-                        var _tdgrdSingleCompaniesMatchingResultstd_tdRdb = new MVCViewGridColumn(_rowgrdSingleCompaniesMatchingResults) { Id = "grdSingleCompaniesMatchingResults_tdRdb", HeaderId = "grdSingleCompaniesMatchingResults_thRdb", CssClass = "GridSelectionCell" };
+                        // This selection cell's HeaderId "grdSingleCompaniesMatchingResults_thCheck"
+                        // matches the Id of the first header column.
+                        var _tdgrdSingleCompaniesMatchingResultstd_tdRdb = new MVCViewGridColumn(_rowgrdSingleCompaniesMatchingResults) { Id = "grdSingleCompaniesMatchingResults_tdRdb", HeaderId = "grdSingleCompaniesMatchingResults_thCheck", CssClass = "GridSelectionCell" };
                         _rowgrdSingleCompaniesMatchingResults.Columns.Add(_tdgrdSingleCompaniesMatchingResultstd_tdRdb);
                         // All radio buttons share one Name, so the browser lets only one row be
                         // chosen at a time, matching IsMultiSelection = false. A row starts
