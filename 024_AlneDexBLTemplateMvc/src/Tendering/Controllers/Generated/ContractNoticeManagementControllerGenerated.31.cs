@@ -187,10 +187,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // place when the reset runs.
             SetSelectedFolderAdvancedSearchParameters();
 
-            // Any folder that is not a server folder, or no folder, resets the whole management.
-            // The custom folder branch below runs only if a folder can be both a server folder and
-            // a custom folder; otherwise nothing is reset for server folders.
-            if (!Model.SelectedFolder.HasValue || (Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.ServerFolder))
+            // A server folder, or no folder, resets the whole management.
+            // A custom folder gets the custom folder reset.
+            if (!Model.SelectedFolder.HasValue || (Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.ServerFolder))
             {
                 ResetManagement(true);
             }
