@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						// The span's key joins the resource prefix and the state value with a dot,
 						// giving one translation key per state. The screen code added just above
 						// must cover this prefix, or the key has nothing to resolve against.
-						this._fdsRequestSummaryInfoP2GenTblDetailTrRowStateTdCell2SpnTitle = new MVCViewSpan(String.Concat("CommonLibrary.Common.ContractNoticeState.", this.Model.CurrentNotice.Value.ContractNoticeState))
+						this._fdsRequestSummaryInfoP2GenTblDetailTrRowStateTdCell2SpnTitle = new MVCViewSpan(this.Model.CurrentNotice.HasValue ? String.Concat("CommonLibrary.Common.ContractNoticeState.", this.Model.CurrentNotice.Value.ContractNoticeState) : null)
 						{
 							Controller = this,
 							Id = "fdsRequestSummaryInfoP2Gen_tblDetail_trRowState_tdCell2_spnTitle",
