@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							Model.UserActionsAvailable.Value == true &&
 								(
 									(
-										Model.CanUnConfirmInterest.Value.Value == true &&
+										Model.CanUnConfirmInterest.Value == true &&
 										Model.OpportunityDossierInterestState.Value == RelatedPPIStateDataContract.ConfirmInterest
 									) ||
 									Model.OpportunityDossierInterestState.Value == RelatedPPIStateDataContract.UnConfirmInterest
@@ -184,7 +184,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 								Model.HasOpportunityDossier.Value == true
 							) &&
 							(
-								Model.HasOpportunityDossier.Value.Value == false ||
+								Model.HasOpportunityDossier.Value == false ||
 								Model.OpportunityDossierInterestState.Value == RelatedPPIStateDataContract.NoInterest
 							);
 					}),
