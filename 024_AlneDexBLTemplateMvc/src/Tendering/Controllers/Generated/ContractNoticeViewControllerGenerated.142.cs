@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = "trNationalOfficialNoticeNumberRow",
-					IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentNotice.Value.NationalOfficialPlatformOriginated.HasValue && Model.CurrentNotice.Value.NationalOfficialNoticeNumber.HasValue),
+					IsVisible = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentNotice.HasValue && Model.CurrentNotice.Value.NationalOfficialPlatformOriginated.HasValue && Model.CurrentNotice.Value.NationalOfficialNoticeNumber.HasValue),
 					ParentElement = _fdsAnnouncementFieldsetTblAnnouncementTable,
 				};
 				
