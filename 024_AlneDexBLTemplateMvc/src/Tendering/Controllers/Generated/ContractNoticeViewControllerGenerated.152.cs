@@ -208,12 +208,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					HelpText = txtNoWrapper,
 					Title = txtNoWrapper,
 				};
-				// The Yes/No items are built from AllowAutomaticAuctionExtraTime read directly
-				// through CurrentEAuctionRequest.Value, without the HasValue check used further
-				// down. The ValueNode lambda above is only evaluated later, but this line reads
-				// the model during initialization, so the request must already be present when
-				// this method runs.
-				this._rdbgAllowAutomaticExtraTime_Field.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgAllowAutomaticExtraTime_Field, Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ContractNoticeView.rdbgAllowAutomaticExtraTime_FieldTrueText", "BusinessLine.Tendering.ContractNoticeView.rdbgAllowAutomaticExtraTime_FieldFalseText");
+				// The Yes/No items are built from AllowAutomaticAuctionExtraTime read through
+				// CurrentEAuctionRequest.Value when the request has a value; otherwise null is
+				// passed. The ValueNode lambda above is only evaluated later, but this line reads
+				// the model during initialization.
+				this._rdbgAllowAutomaticExtraTime_Field.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgAllowAutomaticExtraTime_Field, Model.CurrentEAuctionRequest.HasValue ? Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime : null, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.ContractNoticeView.rdbgAllowAutomaticExtraTime_FieldTrueText", "BusinessLine.Tendering.ContractNoticeView.rdbgAllowAutomaticExtraTime_FieldFalseText");
 				
 				// A node id is attached only when the model field exists and is enabled. Otherwise
 				// the field keeps whatever NodeId it had, and the radio group is not linked back
