@@ -81,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this,
                     Id = "trExtraTimeLastMinutesStartPeriod_Container",
                     IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
-                            { return Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime.HasValue && Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime.Value == true; }
+                            { return Model.CurrentEAuctionRequest.HasValue && Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime.HasValue && Model.CurrentEAuctionRequest.Value.AllowAutomaticAuctionExtraTime.Value == true; }
                     ),
                     ParentElement = _fdsAuctionDetailsFieldSetTblExtraTimeLastMinutesStartPeriod_Container,
                 };
