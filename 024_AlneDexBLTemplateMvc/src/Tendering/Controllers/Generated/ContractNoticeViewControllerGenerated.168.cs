@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ContractNoticeViewControllerGenerated co = this;
 
                 MVCViewSpan _tdProceduralInstrumentTypeLabelCellElemSpnSpecialProceduralInstrumentTypeValue = 
-                    new MVCViewSpan(string.Format("Community.Tendering.SpecialProceduralInstrumentType.{0}", this.Model.CurrentNotice.Value.SpecialProceduralInstrumentType));
+                    new MVCViewSpan(string.Format("Community.Tendering.SpecialProceduralInstrumentType.{0}", this.Model.CurrentNotice.HasValue ? (object) this.Model.CurrentNotice.Value.SpecialProceduralInstrumentType : null));
                 _tdProceduralInstrumentTypeLabelCellElemSpnSpecialProceduralInstrumentTypeValue.Controller = this;
                 _tdProceduralInstrumentTypeLabelCellElemSpnSpecialProceduralInstrumentTypeValue.Id = "tdProceduralInstrumentTypeLabelCellElem_spnSpecialProceduralInstrumentTypeValue";
                 ((MVCViewElement) _tdProceduralInstrumentTypeLabelCellElemSpnSpecialProceduralInstrumentTypeValue).ValueNode = () => { return this.Model.CurrentNotice.Value.SpecialProceduralInstrumentType; };
