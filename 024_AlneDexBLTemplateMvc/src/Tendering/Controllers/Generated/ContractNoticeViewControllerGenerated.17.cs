@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             IncludedScreenCodes.AddIfNew($"Community.Tendering.AssessmentState");
             // The translation key is the screen code plus the current state value. For example, a
             // state "X" yields "Community.Tendering.AssessmentState.X".
-            MVCViewSpan result = new MVCViewSpan("Community.Tendering.AssessmentState." + item.Value.AssessmentState)
+            MVCViewSpan result = new MVCViewSpan("Community.Tendering.AssessmentState." + (item.HasValue ? (object)item.Value.AssessmentState : null))
             {
                 Controller = this,
                 Id = $"spnAssessmentStateWaitingLabel_{rowIdxBiddersList}",
