@@ -74,7 +74,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				myElement.HelpText = myString;
 				myElement.Title = myString;
 				myElement.DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.Number;
-				myElement.Value = ((ContractNoticeModelGenerated)Model.CurrentNotice.Value).NationalOfficialNoticeYear;
+				if ((Model.CurrentNotice).HasValue)
+				{
+					myElement.Value = ((ContractNoticeModelGenerated)Model.CurrentNotice.Value).NationalOfficialNoticeYear;
+				}
 				// A MaxLength of 4 fits a four-digit year, for example 2024.
 				myElement.MaxLength = 4;
 				controller._txtNationalOfficialInfoNoticeYearBox = myElement;
