@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// least one round. A null flag hides the row, and so do zero or negative rounds.
 				// The test is a delegate, so it is checked against the current Model each time
 				// visibility is read, not once at construction.
-				this._trRoundsRow = new MVCViewTableRow(null /* trRoundsRow */) { Controller = this, Id = "trRoundsRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>( () => this.Model.ProcessWillAllowAuction.Value != null && this.Model.ProcessWillAllowAuction.Value.Value && this.Model.Auction.Value.NumberOfRounds.Value > 0 ), ParentElement = this._tblAuctionSettingsTable };
+				this._trRoundsRow = new MVCViewTableRow(null /* trRoundsRow */) { Controller = this, Id = "trRoundsRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>( () => this.Model.ProcessWillAllowAuction.Value != null && this.Model.ProcessWillAllowAuction.Value.Value && this.Model.Auction.HasValue && this.Model.Auction.Value.NumberOfRounds.Value > 0 ), ParentElement = this._tblAuctionSettingsTable };
 				
 				// The cell collection has to exist before the child initializer runs, because the
 				// child's result is added to it straight afterwards.
