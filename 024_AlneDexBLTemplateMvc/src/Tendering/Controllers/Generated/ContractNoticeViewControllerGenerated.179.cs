@@ -197,9 +197,10 @@ System.Func<int, AuctionRoundModelValueNode, MVCViewGridRow> rowIdxRoundsGridCre
 	return gridRow;
 };
 			// Rows are built from the same AuctionRound node the ValueNode lambda reads, but this
-			// line reads it at once, so Model.Auction must already hold a value when the grid is
-			// first initialized.
-			_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AuctionRoundModelValueNode, AuctionRoundModel>(Model.Auction.Value.AuctionRound, rowIdxRoundsGridCreator);
+			// line reads it at once, so no row creator is set while Model.Auction has no value
+			// when the grid is first initialized.
+			if (Model.Auction.HasValue)
+				_grdRoundsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AuctionRoundModelValueNode, AuctionRoundModel>(Model.Auction.Value.AuctionRound, rowIdxRoundsGridCreator);
 // The node identifier is attached only when Auction has a value, AuctionRound is not null and the
 // node is enabled; otherwise the collection keeps whatever NodeId it had.
 if (Model.Auction.HasValue && !ReferenceEquals(Model.Auction.Value.AuctionRound, null) && Model.Auction.Value.AuctionRound.IsEnabled)
