@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesField.ItemCreator = new MVCViewRadioButtonBooleanCreator
                 (
                     _rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesField, 
-                    this.Model.Auction.Value.AllowEachBidderToViewOtherParticipantsSubmittedValues,
+                    Model.Auction.HasValue ? this.Model.Auction.Value.AllowEachBidderToViewOtherParticipantsSubmittedValues : null,
                     new StringValueWrapper("Yes"), 
                     new StringValueWrapper("No"), 
                     "BusinessLine.Tendering.ContractNoticeView.rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesFieldTrueText", 
@@ -175,7 +175,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 );
                 
 				
-                // The ItemCreator above reads Model.Auction.Value without a HasValue check, so
+                // The ItemCreator above checks HasValue on its own, so
                 // this guard only protects the node binding. The node gets an identifier only when
                 // the auction exists, the flag object is non-null and the flag is enabled;
                 // otherwise its NodeId is left as it was.
