@@ -151,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trAwardInformationRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.WorkflowAccess.Equals(Model.OpportunityDossierInterestState.Value) || Model.DisplayAwardInformation.Value.Value),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.WorkflowAccess.Equals(Model.OpportunityDossierInterestState.Value) || (Model.DisplayAwardInformation.Value ?? false)),
                     ParentElement = _tblContainerTrRow2TdCell1TblForm,
                     
                 };
