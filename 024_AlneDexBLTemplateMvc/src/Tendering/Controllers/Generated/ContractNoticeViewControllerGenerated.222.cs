@@ -206,9 +206,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // for every row.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Messages.MessageType");
             // The label code is "CommonLibrary.Messages.MessageType." followed by the item's
-            // message type, so it changes from row to row. This line reads item.Value without
-            // checking HasValue, whereas the Text line below does check it.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel typeElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(string.Concat("CommonLibrary.Messages.MessageType.", item.Value.MessageType));
+            // message type, so it changes from row to row. Like the Text line below, this line
+            // checks HasValue before reading item.Value.
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel typeElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(string.Concat("CommonLibrary.Messages.MessageType.", (item.HasValue ? item.Value.MessageType : null)));
             typeElement.Controller = this;
             typeElement.Id = string.Format("tdTypeColP2Gen_lblType_{0}", rowIdxPublicMessagesGrid);
             typeElement.ParentElement = typeColColumn;
