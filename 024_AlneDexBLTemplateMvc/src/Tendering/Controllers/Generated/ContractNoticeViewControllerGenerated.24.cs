@@ -123,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 };
                 // The boolean creator builds the two items. Each has a default text ("Yes"/"No")
                 // and a sentence code.
-                _rdbgMipymeRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgMipymeRadioButton, Model.CurrentNotice.Value.LimitRepliesToSmallCompanies, new StringValueWrapper(@"Yes"), new StringValueWrapper(@"No"), @"BusinessLine.Tendering.ContractNoticeView.rdbgMipymeRadioButtonTrueText", @"BusinessLine.Tendering.ContractNoticeView.rdbgMipymeRadioButtonFalseText");
+                _rdbgMipymeRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgMipymeRadioButton, Model.CurrentNotice.HasValue ? Model.CurrentNotice.Value.LimitRepliesToSmallCompanies : null, new StringValueWrapper(@"Yes"), new StringValueWrapper(@"No"), @"BusinessLine.Tendering.ContractNoticeView.rdbgMipymeRadioButtonTrueText", @"BusinessLine.Tendering.ContractNoticeView.rdbgMipymeRadioButtonFalseText");
                 // The node is tagged with the element name only when a notice is present, the
                 // field node exists and it is enabled. Otherwise NodeId is left as it was, so a
                 // disabled or absent field is never linked to this radio group.
