@@ -49,10 +49,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Shown only when the user may see the notice, user actions are on, no dossier
                 // exists yet and the interest state is NoInterest. Because HasOpportunityDossier
                 // must be false, the AllowShowInterest-or-HasOpportunityDossier clause reduces to
-                // AllowShowInterest in practice. HasOpportunityDossier.Value.Value throws if the
-                // inner nullable is empty, but the earlier && clauses are evaluated first and stop
-                // on the first one that is not true.
-                this._btnShowInterest.IsVisible = new DelegateValueWrapper<bool?>(() => Model.HasAccessToContractNotice.Value == true && Model.UserActionsAvailable.Value == true && (Model.AllowShowInterest.Value == true || Model.HasOpportunityDossier.Value == true) && Model.HasOpportunityDossier.Value.Value == false && Model.OpportunityDossierInterestState.Value == RelatedPPIStateDataContract.NoInterest);
+                // AllowShowInterest in practice. An empty HasOpportunityDossier value counts as
+                // not false, and the && clauses are evaluated in order and stop on the first one
+                // that is not true.
+                this._btnShowInterest.IsVisible = new DelegateValueWrapper<bool?>(() => Model.HasAccessToContractNotice.Value == true && Model.UserActionsAvailable.Value == true && (Model.AllowShowInterest.Value == true || Model.HasOpportunityDossier.Value == true) && Model.HasOpportunityDossier.Value == false && Model.OpportunityDossierInterestState.Value == RelatedPPIStateDataContract.NoInterest);
                 // _tbToolBar is read here, so it has to be initialised before this method runs.
                 // Otherwise the button is attached to a null parent.
                 this._btnShowInterest.ParentElement = this._tbToolBar;
