@@ -381,8 +381,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this._tblLotsListTableTrLotsRepeaterRow == null)
 			{
 				
-				// No child collection is created on this row before the add below, so the add
-				// relies on the row supplying one itself.
+				// The child collection is created on this row before the repeater is built and
+				// added below.
 				_tblLotsListTableTrLotsRepeaterRow = new MVCViewTableRow(null)
 				{
 					Controller = this,
@@ -390,6 +390,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = _tblLotsListTable
 				};
 				
+				_tblLotsListTableTrLotsRepeaterRow.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				// Initialize and add child elements of object tblLotsListTable_trLotsRepeaterRow
 				InitializeLotsListTableLotsRepeaterRowLotsRepeaterElement();
 				// The repeater field is added after its initializer runs; if that initializer
