@@ -128,12 +128,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             spnScheduleDateMiddleStart.Controller = this;
             spnScheduleDateMiddleStart.Id = string.Format("spnScheduleDateMiddleStart_{0}", rowIdxSchedule);
             spnScheduleDateMiddleStart.IsVisible = new DelegateValueWrapper<bool?>(delegate {
-                // Both wrappers are dereferenced with .Value.Value, so this expects
-                // TimeZoneAreDifferent and SelectedDateTime to hold values when visibility is
-                // evaluated. The note is shown only when the time zones differ and the row has a
-                // selected date.
+                // TimeZoneAreDifferent is dereferenced with .Value.Value, so this expects it to
+                // hold a value when visibility is evaluated. The note is shown only when the time
+                // zones differ and the row has a selected date.
                 return (base.Model.TimeZoneAreDifferent.Value.Value 
-                            && (!object.Equals(((ContractNoticeDateModelGenerated)item.Value).SelectedDateTime.Value.Value, null)));
+                            && (item.HasValue && ((ContractNoticeDateModelGenerated)item.Value).SelectedDateTime.HasValue));
             });
             spnScheduleDateMiddleStart.ParentElement = parent;
             spnScheduleDateMiddleStart.Text = spnScheduleDateMiddleStartText;
