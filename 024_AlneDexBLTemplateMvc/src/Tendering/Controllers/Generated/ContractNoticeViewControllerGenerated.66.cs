@@ -157,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// (IsDefinePaymentPlanVisible is null, has no value, or is false). Otherwise it is
 				// visible only when DefinePaymentPlan is true. The delegate is stored here and
 				// evaluated against the model later, not while the row is being built.
-				__impl__4029.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible == null || !base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible.HasValue || !base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible.Value.Value || base.Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value);
+				__impl__4029.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Boolean?>(() => base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible == null || !base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible.HasValue || !base.Model.CurrentNotice.Value.FinancialSettings.Value.IsDefinePaymentPlanVisible.Value.Value || (base.Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue && base.Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value));
 				// _tblFinancialSettingsTable must already be initialized. Otherwise this row is
 				// attached to a null parent.
 				__impl__4029.ParentElement = _tblFinancialSettingsTable;
