@@ -1141,7 +1141,7 @@ grdBusinessItemLineSearchMatchingResultsthTitleDescription.DisplayOrderBy = fals
 		{
 			 
 						
-			if (this.ModelStorageEnabled)
+			if (this.ModelStorageEnabled && this.Model != null)
             {
                 // The posted grid selection is applied to the model before the credit and meta
                 // action checks. A request refused for lack of credits still leaves the new
@@ -1222,13 +1222,7 @@ grdBusinessItemLineSearchMatchingResultsthTitleDescription.DisplayOrderBy = fals
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult BusinessItemLineSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, Nullable<BusinessItemLineMapInitActionEnum> currentInitAction, string grdBusinessItemLineSearchMatchingResultsSelection)
 		{
-			// The selection is written into the model before the null check below, so this line
-			// assumes a model is already present; posting a page change without stored model state
-			// would fail here before InitializeModel can run.
-			this.Model.SelectedBusinessItemLine.SetValueFromSelectionList(this.ParseGridSelection(grdBusinessItemLineSearchMatchingResultsSelection));						
-			// A model is rebuilt only when storage is disabled and none exists. With storage
-			// enabled and no model, execution continues to the internal page handler with a null
-			// model.
+			// A model is rebuilt only when storage is disabled and none exists.
 			if (!this.ModelStorageEnabled && this.Model == null)
 			{
 				// Set before InitializeModel so the rebuild for a page change does not start the
@@ -1236,6 +1230,9 @@ grdBusinessItemLineSearchMatchingResultsthTitleDescription.DisplayOrderBy = fals
 				this.AvoidCallingInitTransaction = true; 
 				this.InitializeModel();
 			}
+			// The selection is written into the model after the rebuild above, so a model
+			// rebuilt for a page change receives it.
+			this.Model.SelectedBusinessItemLine.SetValueFromSelectionList(this.ParseGridSelection(grdBusinessItemLineSearchMatchingResultsSelection));
 			
 			return this.BusinessItemLineSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
