@@ -1193,14 +1193,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// CopyEAuction is the only action that posts the grid selection, so the only one here that
 		/// updates Model.SelectedIds before running. The selection is applied only when
-		/// ModelStorageEnabled is true, and it happens before the null-model check and the
+		/// ModelStorageEnabled is true and a model is present, and it happens before the
 		/// before-action meta step. Code in CopyEAuctionInternal therefore already sees the new
 		/// selection.
 		/// </summary>
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult CopyEAuction(string grdCopyEAuctionGridSelection)
 		{
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessCopyEAuctionSelectionArguments(grdCopyEAuctionGridSelection);
 				// This runs after the selection is stored, so the current context URL reflects the
