@@ -1053,7 +1053,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The posted grid selection is written into Model.SelectedIds before the before-action
             // meta step runs, so that step and CopyRepliesInternal see the ticked replies. When
             // model storage is off, the selection argument is not applied here.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessCopyRepliesSelectionArguments(grdCopyRepliesGridSelection);
                 this.UpdateCurrentContextUrl();
