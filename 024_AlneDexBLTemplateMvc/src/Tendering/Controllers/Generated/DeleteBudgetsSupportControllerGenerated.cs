@@ -1097,7 +1097,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			// When model storage is off, the posted selection is ignored and SelectedIds keeps
 			// whatever the model already held.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				// The posted selection is written into Model.SelectedIds before any credit or
 				// before-action check, so the checkbox state is re-rendered from the new selection
@@ -1177,8 +1177,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <param name="grdDeleteMyBudgetsGridSelection">Re-Arranged grdDeleteMyBudgetsGrid id values</param>
 		protected virtual void ProcessDeleteSelectionArguments(string grdDeleteMyBudgetsGridSelection)
 		{
-			// Runs before the Model null check in Delete, so with model storage enabled a missing
-			// Model fails here rather than closing the modal. A null SelectedIds node fails here
+			// Delete only calls this when a Model is present. A null SelectedIds node fails here
 			// as well.
 			Model.SelectedIds.SetValueFromSelectionList(ParseGridSelection(grdDeleteMyBudgetsGridSelection));
 		}
