@@ -1139,7 +1139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult DeleteEAuctions(string grdDeleteEAuctionsGridSelection)
         {
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessDeleteEAuctionsSelectionArguments(grdDeleteEAuctionsGridSelection);
                 UpdateCurrentContextUrl();
