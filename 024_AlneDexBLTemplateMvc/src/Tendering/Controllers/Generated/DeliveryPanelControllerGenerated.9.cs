@@ -121,9 +121,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             // Adds one "DeliveryPanel.Submit" entry per proposal to submit, so the permission and
             // cost check sees the whole batch: with ToSubmit at 3 the list holds the action three
-            // times, and with 0 or less it stays empty. ToSubmit must hold a value here, as
-            // .Value.Value is read without a HasValue check.
-            for (int i = 0; i < Model.ToSubmit.Value.Value; i++)
+            // times, and with 0 or less, or no value, it stays empty.
+            for (int i = 0; Model.ToSubmit.HasValue && i < Model.ToSubmit.Value.Value; i++)
                 actions_.Add("DeliveryPanel.Submit");
 
             // Runs only after the trigger is attached and the element is stored in the field, so
