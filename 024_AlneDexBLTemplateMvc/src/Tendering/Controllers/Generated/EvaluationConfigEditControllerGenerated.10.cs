@@ -93,7 +93,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("{0}_{1}_{2}",@"lkpEvalSystemSelect",@"acplAutocompleteEvalSystemSelect",@"spnitem",rowIdxAutocompleteEvalSystemSelect),
+                Id = string.Format("{0}_{1}_{2}_{3}",@"lkpEvalSystemSelect",@"acplAutocompleteEvalSystemSelect",@"spnitem",rowIdxAutocompleteEvalSystemSelect),
                 ValueNode = () => { return item.Value.TemplateName; },
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.TemplateName.HasValue ? item.Value.TemplateName : null,            
@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if(item.HasValue && !object.ReferenceEquals(item.Value.TemplateName, null) && item.Value.TemplateName.IsEnabled)
             {
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier itemNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.TemplateName);
-                itemNodeIdentifier.Name = string.Format("{0}_{1}_{2}", @"lkpEvalSystemSelect", @"acplAutocompleteEvalSystemSelect", @"spnitem", rowIdxAutocompleteEvalSystemSelect);
+                itemNodeIdentifier.Name = string.Format("{0}_{1}_{2}_{3}", @"lkpEvalSystemSelect", @"acplAutocompleteEvalSystemSelect", @"spnitem", rowIdxAutocompleteEvalSystemSelect);
                 item.Value.TemplateName.NodeId = itemNodeIdentifier;
             }
 
