@@ -336,7 +336,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		private INode Model_CurrentEvalItem_EvaluationSystemIdentifier()
 		{
-			return ((EvaluationConfigItemModelGenerated)Model.CurrentEvalItem.Value).WeightingModelIdentifier;
+			return ((EvaluationConfigItemModelGenerated)Model.CurrentEvalItem.Value).EvaluationSystemIdentifier;
 		}
 
 		private INode Model_CurrentEvalItem_DefineTieBreakingRules()
