@@ -88,10 +88,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _trRowSelectEvalSystem = new MVCViewTableRow();
                 _trRowSelectEvalSystem.Controller = this;
                 _trRowSelectEvalSystem.Id = "trRowSelectEvalSystem";
-                // The && chain evaluates left to right, so CurrentEvalItem.Value is read before
-                // CurrentEvalItem.HasValue is tested; the HasValue check at the end guards nothing
-                // that precedes it. Reordering terms changes which wrapper is dereferenced first.
-                _trRowSelectEvalSystem.IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentEvalItem.Value.EvaluationSystemIdentifier.IsVisible && Model.CurrentEval.Value.EvaluationMethod.HasValue && Model.CurrentEval.Value.EvaluationMethod.Value == EvaluationConfigMethodDataContract.MultiCriteria && Model.CurrentEval.Value.DefinitionType.HasValue && Model.CurrentEval.Value.DefinitionType.Value != EvaluationConfigDefinitionTypeDataContract.None && Model.CurrentEvalItem.HasValue); 
+                // The && chain evaluates left to right, so CurrentEvalItem.HasValue is tested
+                // before CurrentEvalItem.Value is read. Reordering terms changes which wrapper is
+                // dereferenced first.
+                _trRowSelectEvalSystem.IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentEvalItem.HasValue && Model.CurrentEvalItem.Value.EvaluationSystemIdentifier.IsVisible && Model.CurrentEval.Value.EvaluationMethod.HasValue && Model.CurrentEval.Value.EvaluationMethod.Value == EvaluationConfigMethodDataContract.MultiCriteria && Model.CurrentEval.Value.DefinitionType.HasValue && Model.CurrentEval.Value.DefinitionType.Value != EvaluationConfigDefinitionTypeDataContract.None); 
                 _trRowSelectEvalSystem.ParentElement = _fdsEvalRulesTblEvalCriteria;
                 _trRowSelectEvalSystem.Cells = new MVCViewTableCellCollection();
                 InitializeRowSelectEvalSystemCell1Element();
