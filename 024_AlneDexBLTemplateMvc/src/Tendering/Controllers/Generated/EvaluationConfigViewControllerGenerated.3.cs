@@ -157,12 +157,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             chkCheckToSelect.HelpText = emptyStringValueWrapper;
             chkCheckToSelect.Title = emptyStringValueWrapper;
             chkCheckToSelect.Value = new BooleanValueWrapper(true);
-        chkCheckToSelect.AddAttributes[new StringValueWrapper("checked")] = new StringValueWrapper("checked");
         // The box counts as checked only when IsSelected has a value equal to the box's own Value
         // (true here). A null IsSelected or false leaves it unchecked. For example, with
         // IsSelected = true and Value = true the result is true.
         chkCheckToSelect.IsChecked = (((EvaluationConfigItemModelGenerated)(item.Value)).IsSelected.HasValue 
                     && ((EvaluationConfigItemModelGenerated)(item.Value)).IsSelected.Value.Equals(chkCheckToSelect.Value.Value));
+        if (chkCheckToSelect.IsChecked)
+        chkCheckToSelect.AddAttributes[new StringValueWrapper("checked")] = new StringValueWrapper("checked");
             // The node id is attached only when the row has an item and IsSelected exists and is
             // enabled. A disabled or missing node keeps whatever NodeId it had, so no posted value
             // is bound to it.
