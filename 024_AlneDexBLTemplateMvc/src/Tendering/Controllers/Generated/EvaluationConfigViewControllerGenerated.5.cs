@@ -198,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 Controller = this,
                 Id = $"trRowSelectEvalSystem_{rowIdxRepeaterEvaluationItems}",
-                IsVisible = new DelegateValueWrapper<bool?>(()=> {  return item.Value.EvaluationSystemIdentifier.IsVisible && Model.CurrentEval.Value.EvaluationMethod.HasValue && Model.CurrentEval.Value.EvaluationMethod.Value == EvaluationConfigMethodDataContract.Quadrants && Model.CurrentEval.Value.DefinitionType.HasValue && Model.CurrentEval.Value.DefinitionType.Value != EvaluationConfigDefinitionTypeDataContract.trafficLight && item.HasValue; }),
+                IsVisible = new DelegateValueWrapper<bool?>(()=> {  return item.HasValue && item.Value.EvaluationSystemIdentifier.IsVisible && Model.CurrentEval.Value.EvaluationMethod.HasValue && Model.CurrentEval.Value.EvaluationMethod.Value == EvaluationConfigMethodDataContract.Quadrants && Model.CurrentEval.Value.DefinitionType.HasValue && Model.CurrentEval.Value.DefinitionType.Value != EvaluationConfigDefinitionTypeDataContract.trafficLight; }),
                 ParentElement = parent,
                 Cells = new MVCViewTableCellCollection(),
             };
