@@ -37,15 +37,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         public virtual MVCViewRadioButton InitializeEvaluationsGridColumnSelectSelectElement(MVCViewElement columnSelectColumn, ComparativeEvaluationSimpleDataModelValueNode evaluationsGridItem, int rowIdxEvaluationsGrid, EvaluationSheetPhaseModelValueNode phasesItem, int rowIdxPhases, EvaluationSheetItemModelValueNode item, int rowIdxTabItems)
 		{
-			// Builds the award-selection radio button for one evaluation row. All rows share the
-			// name "EvaluationSelection", so at most one evaluation per group can be checked. It
+			// Builds the award-selection radio button for one evaluation row. Rows of the same item
+			// and phase share one "EvaluationSelection" name, so at most one evaluation per group can be checked. It
 			// is enabled only while the sheet is not Closed, the evaluation is Active and the
 			// screen is not in the ViewEvaluationSheet perspective.
 			var rdbSelect = new MVCViewRadioButton
 			{
 				Controller = this,
 				Id = $"grdEvaluationsGrid_{rowIdxTabItems}_{rowIdxPhases}_tdColumnSelect_rdbSelect_{rowIdxEvaluationsGrid}",
-				Name = $"EvaluationSelection",
+				Name = $"EvaluationSelection_{rowIdxTabItems}_{rowIdxPhases}",
 				ValueNode = () => evaluationsGridItem.Value.SelectedToAward,
 				IsEnabled = ! Equals(Model.CurrentSheet.Value.BaseState.Value, EvaluationSheetBaseStateDataContract.Closed)&& Equals(evaluationsGridItem.Value.BaseState.Value, ComparativeEvaluationBaseStateDataContract.Active) && ! Equals(Model.CurrentPerspective, EvaluationSheetEditPerspectiveEnum.ViewEvaluationSheet),
 				ParentElement = columnSelectColumn,
