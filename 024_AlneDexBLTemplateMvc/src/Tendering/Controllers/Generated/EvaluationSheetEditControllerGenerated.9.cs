@@ -54,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// Associated Label for Tab1
 			MVCViewLabel evaluationSheetItemTabLabelElement = new MVCViewLabel("BusinessLine.Tendering.EvaluationSheetEdit.tabSheetItemTab@")
             {
-				Id = "SheetItemTabLabel",
+				Id = string.Format("tabSheetItemTab_{0}_SheetItemTabLabel", rowIdxTabItems),
 				Controller = this,
                 Text = new StringValueWrapper("Evaluation Sheet Analysis")
 			};
