@@ -98,14 +98,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 StringValueWrapper tempToolBarPlaceHolderBtnEncryptSubmit_Text = new StringValueWrapper("Encrypt & Submit");
                 // Visible only when the questionnaire is locked and EnvelopeFinshedEncryption
-                // holds true. Both values are read through .Value without checks, so the model
-                // must supply them whenever this button is rendered.
+                // holds true. Both flags are checked for a value before they are read, but the
+                // model must supply the reply and its negotiation data whenever this button is
+                // rendered.
                 this._tbToolBarPlaceHolderBtnEncryptSubmit = new MVCViewButton("BusinessLine.Tendering.NegotiationReplyEdit.btnEncryptSubmit")
                 {
                     Controller = this,
                     Id = "tbToolBarPlaceHolder_btnEncryptSubmit",
                     CssClass = "btn btn-secondary btn-sm",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => ((this.Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.HasValue) && object.Equals(this.Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.Value.Value, true) && object.Equals(this.Model.EnvelopeFinshedEncryption.Value.Value, true))),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => ((this.Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.HasValue) && object.Equals(this.Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.Value.Value, true) && this.Model.EnvelopeFinshedEncryption.HasValue && object.Equals(this.Model.EnvelopeFinshedEncryption.Value.Value, true))),
                     ParentElement = this._tbToolBarPlaceHolder,
                     HelpText = tempToolBarPlaceHolderBtnEncryptSubmit_Text,
                     Text = tempToolBarPlaceHolderBtnEncryptSubmit_Text,
