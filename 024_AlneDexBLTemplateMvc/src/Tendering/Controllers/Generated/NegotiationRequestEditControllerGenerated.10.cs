@@ -263,7 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdRoundNumberColP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdRoundNumberCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdRoundNumberCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					row.AddColumn(_grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd);
@@ -279,7 +279,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdExpectedRoundStartDateColP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd2 = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdExpectedRoundStartDateCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdExpectedRoundStartDateCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					// Columns must be added in the same order as the header columns so each cell
@@ -290,7 +290,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdExpectedRoundEndDateColP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd3 = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdExpectedRoundEndDateCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdExpectedRoundEndDateCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					row.AddColumn(_grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd3);
@@ -299,7 +299,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdRoundExtensionTimeColP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd4 = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdRoundExtensionTimeCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdRoundExtensionTimeCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					row.AddColumn(_grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd4);
@@ -308,7 +308,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdMaximumNumberOfRoundExtensionsP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd5 = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdMaximumNumberOfRoundExtensionsCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdMaximumNumberOfRoundExtensionsCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					row.AddColumn(_grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd5);
@@ -317,7 +317,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// Create column for control [BusinessLine.Tendering.NegotiationRequestEdit.tdPeriodForRoundExtensionActivatP2Gen@]
 					MVCViewGridColumn _grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd6 = new MVCViewGridColumn()
 					{
-						Id = "grdRoundsGrid_tdPeriodForRoundExtensionActivationCol_@rowIdxRoundsGrid",
+						Id = $"grdRoundsGrid_tdPeriodForRoundExtensionActivationCol_{rowIdxRoundsGrid}",
 						HorizontalAlign = new EnumValueWrapper<HorizontalAlign>(HorizontalAlign.NotSet)
 					};
 					row.AddColumn(_grdRoundsGridColumnBusinessLineTenderingNegotiationRequestEdittd6);
