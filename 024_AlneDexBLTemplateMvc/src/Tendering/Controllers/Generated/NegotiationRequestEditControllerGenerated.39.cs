@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The boolean item creator gets the same value node as ValueNode, with "Yes" and
 				// "No" as fallback texts and a sentence code for each choice. Assigning it after
 				// the field is set lets it be handed the finished group.
-				this._rdbgScoreAfterNegotiationKnown.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgScoreAfterNegotiationKnown, base.Model.CurrentNegotiationRequest.Value.ScoreAfterNegotiationKnown, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.NegotiationRequestEdit.rdbgScoreAfterNegotiationKnownTrueText", "BusinessLine.Tendering.NegotiationRequestEdit.rdbgScoreAfterNegotiationKnownFalseText");
+				this._rdbgScoreAfterNegotiationKnown.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgScoreAfterNegotiationKnown, (base.Model.CurrentNegotiationRequest.HasValue ? base.Model.CurrentNegotiationRequest.Value.ScoreAfterNegotiationKnown : null), new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.NegotiationRequestEdit.rdbgScoreAfterNegotiationKnownTrueText", "BusinessLine.Tendering.NegotiationRequestEdit.rdbgScoreAfterNegotiationKnownFalseText");
 				// The node id is attached only when a current request exists and its
 				// ScoreAfterNegotiationKnown value is present and enabled; otherwise the radio
 				// group is still built and registered, but the value carries no node id.
