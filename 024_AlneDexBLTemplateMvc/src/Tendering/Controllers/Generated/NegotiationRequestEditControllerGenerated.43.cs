@@ -139,7 +139,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ParentElement = this._fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow0TdCell2,
                     HelpText = txtTimeZoneRefDataHelpText,
                     Title = txtTimeZoneRefDataHelpText,
-                    Value = new StringValueWrapper(base.Model.CurrentNegotiationRequest.Value.TimeZoneRefDataCode.HasValue
+                    Value = new StringValueWrapper(base.Model.CurrentNegotiationRequest.HasValue
+                        && base.Model.CurrentNegotiationRequest.Value.TimeZoneRefDataCode.HasValue
                         ? TimeZoneRefDataCache.Instance.Get(base.Model.CurrentNegotiationRequest.Value.TimeZoneRefDataCode.Value).Description.Value
                         : String.Empty),
                     MaxLength = 100
