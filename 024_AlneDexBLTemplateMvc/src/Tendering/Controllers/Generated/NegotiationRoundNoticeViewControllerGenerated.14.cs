@@ -135,11 +135,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				this._rdbgScoreBeforeNegotiationKnownP2Gen.ParentElement = this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRulesTrRow11TdCell2;
 				this._rdbgScoreBeforeNegotiationKnownP2Gen.HelpText = scoreBeforeNegotiationKnownP2GenHelpText;
 				this._rdbgScoreBeforeNegotiationKnownP2Gen.Title = scoreBeforeNegotiationKnownP2GenHelpText;
-				// CurrentRoundNotice.Value is read here before the HasValue test on the next
-				// statement, so that test never guards this read. The two StringValueWrapper texts
-				// "Yes" and "No" are paired in that order with the TrueText and FalseText resource
-				// keys.
-				this._rdbgScoreBeforeNegotiationKnownP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgScoreBeforeNegotiationKnownP2Gen, this.Model.CurrentRoundNotice.Value.ScoreBeforeNegotiationKnown, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), "BusinessLine.Tendering.NegotiationRoundNoticeView.rdbgScoreBeforeNegotiationKnown" +
+				// CurrentRoundNotice.Value is read here only when the notice has a value; otherwise
+				// null is passed. The two StringValueWrapper texts "Yes" and "No" are paired in that
+				// order with the TrueText and FalseText resource keys.
+				this._rdbgScoreBeforeNegotiationKnownP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgScoreBeforeNegotiationKnownP2Gen, (this.Model.CurrentRoundNotice.HasValue ? this.Model.CurrentRoundNotice.Value.ScoreBeforeNegotiationKnown : null), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), "BusinessLine.Tendering.NegotiationRoundNoticeView.rdbgScoreBeforeNegotiationKnown" +
 						"P2GenTrueText", "BusinessLine.Tendering.NegotiationRoundNoticeView.rdbgScoreBeforeNegotiationKnown" +
 						"P2GenFalseText");
 				// The node identifier is attached only when the notice is present, its
