@@ -212,7 +212,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{ this._fdsAuctionSettings = new EntityElements.MVCViewFieldSet("BusinessLine.Tendering.NegotiationRoundNoticeView.fdsAuctionSettings")
 			{
 				Controller = this, Id = "fdsAuctionSettings"
-				, IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.ProcessWillAllowAuction.HasValue || Model.ProcessWillAllowAuction.Value.HasValue), ParentElement = this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRowAuctionSettingsTdCell1
+				, IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.ProcessWillAllowAuction.HasValue && Model.ProcessWillAllowAuction.Value == true), ParentElement = this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRowAuctionSettingsTdCell1
 			}; 
 			this._fdsAuctionSettings.HelpText = new StringValueWrapper("Auction Settings"); 
 			this._fdsAuctionSettings.Title = new StringValueWrapper("Auction Settings"); 
