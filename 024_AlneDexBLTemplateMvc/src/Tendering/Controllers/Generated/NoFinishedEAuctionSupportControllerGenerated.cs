@@ -630,6 +630,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Model.AvailableRequestLots.Value = new NodeBase<LotModelValueNode>();
             Model.AvailableRequestLots.Value.InitializeChildNodes();
             Model.BuyerCatalogDetails.Value = new NodeBase<BuyerCatalogIndexedSearchQueryResultSetModelValueNode>();
+            Model.BuyerCatalogDetails.Value.InitializeChildNodes();
             Model.FilteredReplies.Value = new NodeBase<KeyValuePairModelValueNode>();
             Model.FilteredReplies.Value.InitializeChildNodes();
             Model.CurrentLots.Value = new NodeBase<LotModelValueNode>();
