@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			var _element = new MVCViewSpan()
 			{
 				Controller = this,
-				Id = string.Format("lkpCompany_acplCompanyAutoComplete_spnItemCompanyName", rowIdxCompanyAutoComplete),				
+				Id = string.Format("lkpCompany_acplCompanyAutoComplete_spnItemCompanyName_{0}", rowIdxCompanyAutoComplete),				
 				ValueNode = () => item.Value.Name,
 				ParentElement = parent
 			};			
@@ -165,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					var _identifier = new MVCViewElementNodeIdentifier(item.Value.Name);
 					// The identifier name is built the same way as the span Id, so the node maps
 					// back to that element.
-					_identifier.Name = string.Format("lkpCompany_acplCompanyAutoComplete_spnItemCompanyName", rowIdxCompanyAutoComplete);
+					_identifier.Name = string.Format("lkpCompany_acplCompanyAutoComplete_spnItemCompanyName_{0}", rowIdxCompanyAutoComplete);
 					item.Value.Name.NodeId = _identifier;
 				}			
 				return _element;			
@@ -208,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Id = "stpStepGeneralInformation_fdsContractingEntityFieldSet_tblContractingEntityTable_trRow1",
 					
 					IsVisible = new DelegateValueWrapper<bool?>((delegate {
-						return !object.Equals(new StringValueWrapper("Model.OpportunityDossier.ContractingEntityCode"), null);
+						return Model.OpportunityDossier.Value.ContractingEntityCode.HasValue;
 					})),
 						
 					ParentElement = _stpStepGeneralInformationFdsContractingEntityFieldSetTblContractingEntityTable					
