@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			MVCViewSpan viewElement = new MVCViewSpan(null)
 			{
 				Controller = this,
-				Id = string.Format("lkpBusinessOperation_acplBusinessOperationAutoComplete_spnItemOperationName", rowIdxBusinessOperationAutoComplete),
+				Id = string.Format("lkpBusinessOperation_acplBusinessOperationAutoComplete_spnItemOperationName_{0}", rowIdxBusinessOperationAutoComplete),
 
 				// setup the value node for the entire item collection
 				ValueNode = () => item.Value.Name,
@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				var identifier = new MVCViewElementNodeIdentifier(item.Value.Name)
 				{
-					Name = string.Format("lkpBusinessOperation_acplBusinessOperationAutoComplete_spnItemOperationName", rowIdxBusinessOperationAutoComplete)
+					Name = string.Format("lkpBusinessOperation_acplBusinessOperationAutoComplete_spnItemOperationName_{0}", rowIdxBusinessOperationAutoComplete)
 				};
 
 				// Linking the value node to the span's name lets later binding find the element
