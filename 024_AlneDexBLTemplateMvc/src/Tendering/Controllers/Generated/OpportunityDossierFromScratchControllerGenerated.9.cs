@@ -30,7 +30,7 @@ public virtual MVCViewSpan InitializeRelatedLeadLeadAutoCompleteItemLeadTitleEle
 	result = new MVCViewSpan(null)
 	{
 		Controller = (this),
-		Id = String.Format("lkpRelatedLead_acplLeadAutoComplete_spnItemLeadTitle", rowIdxLeadAutoComplete),
+		Id = String.Format("lkpRelatedLead_acplLeadAutoComplete_spnItemLeadTitle_{0}", rowIdxLeadAutoComplete),
 		ValueNode = () => ((global::AlneDex.Mvc.Marketplace.Crm.Models.Generated.LeadSimpleSearchQueryResultSetModelGenerated)item.Value).Title,
 		ParentElement = (parent),
 	};
@@ -60,7 +60,7 @@ public virtual MVCViewSpan InitializeRelatedLeadLeadAutoCompleteItemLeadTitleEle
 	if (((item.HasValue == true && !ReferenceEquals(((global::AlneDex.Mvc.Marketplace.Crm.Models.Generated.LeadSimpleSearchQueryResultSetModelGenerated)item.Value).Title, null)) && ((global::AlneDex.Mvc.Marketplace.Crm.Models.Generated.LeadSimpleSearchQueryResultSetModelGenerated)item.Value).Title.IsEnabled))
 	{
 		var nodeId = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Crm.Models.Generated.LeadSimpleSearchQueryResultSetModelGenerated)item.Value).Title);
-		nodeId.Name = String.Format("lkpRelatedLead_acplLeadAutoComplete_spnItemLeadTitle", rowIdxLeadAutoComplete);
+		nodeId.Name = String.Format("lkpRelatedLead_acplLeadAutoComplete_spnItemLeadTitle_{0}", rowIdxLeadAutoComplete);
 		((global::AlneDex.Mvc.Marketplace.Crm.Models.Generated.LeadSimpleSearchQueryResultSetModelGenerated)item.Value).Title.NodeId = nodeId;
 	}
 	return result;
