@@ -771,7 +771,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // refused action still leaves the new selection in the stored model.
             if (ModelStorageEnabled)
             {
-                ProcessSelectBusinessOperationBoundArguments();
+                if (Model != null)
+                    ProcessSelectBusinessOperationBoundArguments();
                 UpdateCurrentContextUrl();
             }
 
@@ -856,7 +857,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _selectLeadId = id;
             if (ModelStorageEnabled)
             {
-                ProcessSelectLeadBoundArguments();
+                if (Model != null)
+                    ProcessSelectLeadBoundArguments();
                 UpdateCurrentContextUrl();
             }
 
@@ -942,7 +944,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _selectCompanyCode = code;
             if (ModelStorageEnabled)
             {
-                ProcessSelectCompanyBoundArguments();
+                if (Model != null)
+                    ProcessSelectCompanyBoundArguments();
                 UpdateCurrentContextUrl();
             }
 
