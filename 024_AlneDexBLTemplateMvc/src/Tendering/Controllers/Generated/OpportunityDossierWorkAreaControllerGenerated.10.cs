@@ -199,13 +199,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if ((object)_trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow6 == null)
             {
-                // This row is always built. The contracting entity code only controls whether it
-                // is shown.
+                // This row is always built. The loaded dossier and its contracting entity code
+                // only control whether it is shown.
                 var viewElement = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Id = "trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRow6",
-                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentDossier.Value.ContractingEntityCode.HasValue),
+                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentDossier.HasValue && Model.CurrentDossier.Value.ContractingEntityCode.HasValue),
                     ParentElement = _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail
                 };
                 // As in row 5, the row field is assigned before its cells are built, because the
