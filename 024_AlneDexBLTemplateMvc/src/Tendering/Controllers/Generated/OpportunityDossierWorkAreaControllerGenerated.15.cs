@@ -55,11 +55,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Add to resource list a screen referenced in the view
                 IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ContractNoticeState");
 
-                // The resource key is built by appending the state to the screen prefix, and
-                // Model.ContractNotice.Value is read without checking HasValue, unlike the Text
-                // assignment below. This constructor therefore expects a contract notice to be
-                // present when the element is first built.
-                MVCViewSpan obj = new MVCViewSpan("CommonLibrary.Common.ContractNoticeState." + Model.ContractNotice.Value.ContractNoticeState)
+                // The resource key is built by appending the state to the screen prefix. As in the
+                // Text assignment below, Model.ContractNotice.Value is read only when HasValue is
+                // set; otherwise the prefix alone is used.
+                MVCViewSpan obj = new MVCViewSpan("CommonLibrary.Common.ContractNoticeState." + (Model.ContractNotice.HasValue ? Model.ContractNotice.Value.ContractNoticeState : null))
                 {
                     Controller = this,
                     Id = "trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRow81_tdRow81Cell2_spnRequestStatus",
