@@ -75,10 +75,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     rptOptionsElementElementItem.Elements.Add(divButtonsRptOptionsRpteElemTdCellOption);
                     return rptOptionsElementElement;
                 });
-                // Unlike ValueNode above, this reads Options once, right now, and throws if
-                // CurrentStep has no value, even though the block below checks HasValue and a null
-                // Options node.
-                this._divButtonsRptOptions.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel>(this.Model.CurrentStep.Value.Options, rptOptionsElementCreator);
+                // Unlike ValueNode above, this reads Options once, right now, so it is bound only
+                // when CurrentStep has a value.
+                if (this.Model.CurrentStep.HasValue)
+                {
+                    this._divButtonsRptOptions.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel>(this.Model.CurrentStep.Value.Options, rptOptionsElementCreator);
+                }
                 // The node id is attached only when the step has an enabled Options node;
                 // otherwise the repeater still exists but its value node carries no identifier
                 // named after it.
