@@ -139,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // When ShowAdvancedSearchFields is false or null, the bar gets a top border to
                 // separate it from the form; the two style checks are exclusive, so only one style
                 // is ever set.
-                if(!(Model.ShowAdvancedSearchFields.Value.Value == true))
+                if(!(Model.ShowAdvancedSearchFields.Value == true))
                 {
                     _divAdvancedSearchActionsDiv.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("border-top:1px solid #CCCCCC;padding-top:0px;");
                 }
