@@ -159,10 +159,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Shown only while the opportunity has no confirmed interest in replying
                         // (null or false), no reply has been submitted, the user can both confirm
                         // and withdraw interest, the state is Interested or NotInterested, and the
-                        // source is not ManuallyCreated. CanUnConfirmInterest.Value.Value is read
-                        // directly and would throw if that value is null, so the earlier && terms
-                        // must stay in front of it.
-                        return (!Model.CurrentOpportunity.Value.ConfirmedInterestInReplying.HasValue || (bool)Model.CurrentOpportunity.Value.ConfirmedInterestInReplying.Value == false) && (Model.HasSubmittedReplies.Value == false && (Model.CanConfirmInterest.Value == true && (Model.CanUnConfirmInterest.Value.Value == true &&
+                        // source is not ManuallyCreated. A null CanUnConfirmInterest value counts
+                        // as no withdraw right.
+                        return (!Model.CurrentOpportunity.Value.ConfirmedInterestInReplying.HasValue || (bool)Model.CurrentOpportunity.Value.ConfirmedInterestInReplying.Value == false) && (Model.HasSubmittedReplies.Value == false && (Model.CanConfirmInterest.Value == true && (Model.CanUnConfirmInterest.Value == true &&
                                (object.Equals(Model.CurrentOpportunity.Value.InterestState.Value,
                                              RelatedPPIStateDataContract.Interested) || object.Equals(Model.CurrentOpportunity.Value.InterestState.Value,
                                              RelatedPPIStateDataContract.NotInterested)) &&
