@@ -119,13 +119,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (Model.GlobalKeyword.HasValue)
 			{
 				hyperLink.Append(isFirstParameterInHyperLink ? '?' : '&');
-				hyperLink.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+				hyperLink.AppendFormat("GlobalKeyword={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.GlobalKeyword)));
 				isFirstParameterInHyperLink = false;
 			}
 			if (Model.NameToSearch.HasValue)
 			{
 				hyperLink.Append(isFirstParameterInHyperLink ? '?' : '&');
-				hyperLink.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+				hyperLink.AppendFormat("NameToSearch={0}", System.Uri.EscapeDataString(System.Convert.ToString(Model.NameToSearch)));
 				isFirstParameterInHyperLink = false;
 			}
 			if (Model.BuyerToSearch.HasValue)
