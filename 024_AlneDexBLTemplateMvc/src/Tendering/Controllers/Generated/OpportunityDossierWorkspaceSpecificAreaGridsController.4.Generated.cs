@@ -89,14 +89,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.GlobalKeyword.HasValue)
             {
                 strBuilderEAuctionInvitationsBlockUrl.Append(showQuestionMark ? '?' : '&');
-                strBuilderEAuctionInvitationsBlockUrl.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+                strBuilderEAuctionInvitationsBlockUrl.AppendFormat("GlobalKeyword={0}", HttpUtility.UrlEncode(Model.GlobalKeyword.ToString()));
                 showQuestionMark = false;
             }
 
             if (Model.NameToSearch.HasValue)
             {
                 strBuilderEAuctionInvitationsBlockUrl.Append(showQuestionMark ? '?' : '&');
-                strBuilderEAuctionInvitationsBlockUrl.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+                strBuilderEAuctionInvitationsBlockUrl.AppendFormat("NameToSearch={0}", HttpUtility.UrlEncode(Model.NameToSearch.ToString()));
                 showQuestionMark = false;
             }
 
