@@ -737,7 +737,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             _divRepliesNoResultsDiv.Controller = this;
             _divRepliesNoResultsDiv.Id = "divRepliesNoResultsDiv";
             _divRepliesNoResultsDiv.CssClass = "WorkspaceDetailGridNoResults";
-            _divRepliesNoResultsDiv.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (!Model.Replies.HasValue || Model.Replies.Value.ChildNodesCount < 0) && Model.IsCreateReplyActionAvailable.Value.Value.Equals(true) && !Model.OpportunityDossierBaseState.Value.Equals(OpportunityDossierStateDataContract.AppealPhase) && !Model.OpportunityDossierBaseState.Value.Equals(OpportunityDossierStateDataContract.ClarificationsPhase));
+            _divRepliesNoResultsDiv.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => (!Model.Replies.HasValue || Model.Replies.Value.ChildNodesCount == 0) && Model.IsCreateReplyActionAvailable.Value.Value.Equals(true) && !Model.OpportunityDossierBaseState.Value.Equals(OpportunityDossierStateDataContract.AppealPhase) && !Model.OpportunityDossierBaseState.Value.Equals(OpportunityDossierStateDataContract.ClarificationsPhase));
             _divRepliesNoResultsDiv.ParentElement = _divRepliesContent;
             this._divRepliesNoResultsDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
