@@ -39,7 +39,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             bool isFirstParameter = false;
             // Each filter is appended only when it has a value, so unset filters leave no empty
             // "Name=" pairs in the link. The value is written through AppendFormat, meaning its
-            // ToString output goes into the URL as is.
+            // ToString output goes into the URL as is, except the free-text keyword and name,
+            // which are URL-encoded.
             if (Model.FindingInSelectedFolderCode.HasValue)
             {
                 url.Append(isFirstParameter ? '?' : '&');
@@ -79,13 +80,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (Model.GlobalKeyword.HasValue)
             {
                 url.Append(isFirstParameter ? '?' : '&');
-                url.AppendFormat("GlobalKeyword={0}", Model.GlobalKeyword);
+                url.AppendFormat("GlobalKeyword={0}", HttpUtility.UrlEncode(Model.GlobalKeyword.ToString()));
                 isFirstParameter = false;
             }
             if (Model.NameToSearch.HasValue)
             {
                 url.Append(isFirstParameter ? '?' : '&');
-                url.AppendFormat("NameToSearch={0}", Model.NameToSearch);
+                url.AppendFormat("NameToSearch={0}", HttpUtility.UrlEncode(Model.NameToSearch.ToString()));
                 isFirstParameter = false;
             }
             if (Model.BuyerToSearch.HasValue)
