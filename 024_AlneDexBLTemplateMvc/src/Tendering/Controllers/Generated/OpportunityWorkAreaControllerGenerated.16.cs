@@ -165,15 +165,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Id = string.Format("trRowNegotiationNotices_{0}", rowIdxWidgetsRepeater),
                 IsVisible= new DelegateValueWrapper<bool?>(delegate(){
                     // The delegate runs when visibility is evaluated, not when the row is built,
-                    // so it reads the model as it is at that moment. HasNegotiationNotice must
-                    // hold a value by then, because taking .Value of an empty bool? throws.
+                    // so it reads the model as it is at that moment. An unset HasNegotiationNotice
+                    // counts as not true.
                     bool? hasNegotNotice = this.Model.HasNegotiationNotice.Value;
 
                     // The row is visible when either flag is true. The auction flag is read only
-                    // when the notice flag is not true, so it needs a value only in that case.
-                    // Object.Equals compares the boxed bools, so false on both sides hides the
-                    // row.
-                    return (Object.Equals(hasNegotNotice.Value, (Object)true) || Object.Equals(this.Model.HasNegotiationAuction.Value.Value, (Object)true));
+                    // when the notice flag is not true, and an unset auction flag counts as not true.
+                    // Object.Equals compares the boxed bools, so false or unset on both sides hides
+                    // the row.
+                    return (Object.Equals(hasNegotNotice, (Object)true) || Object.Equals(this.Model.HasNegotiationAuction.Value, (Object)true));
 
                 }),
                 ParentElement = parent};
