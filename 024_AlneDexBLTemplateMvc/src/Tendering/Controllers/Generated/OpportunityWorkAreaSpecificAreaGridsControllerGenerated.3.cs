@@ -246,9 +246,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             if (Model.PrevCtxUrl.HasValue) {
                 url.Append(urlArgContainsQuestion ? '?' : '&');
-                // The previous context URL is appended as raw text. Any '&' or '=' inside it is
-                // read as further query parameters on reload.
-                url.AppendFormat(@"PrevCtxUrl={0}", Model.PrevCtxUrl);
+                // The previous context URL is URL-encoded, so any '&' or '=' inside it stays part
+                // of this one value on reload.
+                url.AppendFormat(@"PrevCtxUrl={0}", HttpUtility.UrlEncode(Model.PrevCtxUrl.ToString()));
                 urlArgContainsQuestion = false;
             }
             if (Model.LimitRepliesToSmallCompanies.HasValue) {
