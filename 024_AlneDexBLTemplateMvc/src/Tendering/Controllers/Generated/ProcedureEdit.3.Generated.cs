@@ -59,9 +59,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				if (_lblCurrency_Label == null)
 				{
 					// The same wrapper instance serves as help text, title and text, so all three
-					// show the same string. The "{0}" placeholder is left in the literal as it
-					// stands.
-					var StringValueWrapper_9 = new StringValueWrapper("Currency{0}");
+					// show the same string. The literal holds plain text with no placeholder.
+					var StringValueWrapper_9 = new StringValueWrapper("Currency");
 					_lblCurrency_Label = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.Tendering.ProcedureEdit.lblCurrency_Label")
 					{
 						Controller = this,
