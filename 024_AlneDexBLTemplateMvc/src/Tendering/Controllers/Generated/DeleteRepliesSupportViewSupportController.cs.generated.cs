@@ -906,10 +906,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         [HttpPost]
         public ActionResult DeleteReplies(string grdDeleteRepliesGridSelection)
         {
-            // The selection is parsed before the model is checked and before elements are built,
-            // so rows render their boxes ticked from the posted selection. This step runs only
-            // when model storage is enabled.
-            if (ModelStorageEnabled)
+            // The selection is parsed before elements are built, so rows render their boxes
+            // ticked from the posted selection. This step runs only when model storage is enabled
+            // and a model is present.
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessDeleteRepliesSelectionArguments(grdDeleteRepliesGridSelection);
                 UpdateCurrentContextUrl();
