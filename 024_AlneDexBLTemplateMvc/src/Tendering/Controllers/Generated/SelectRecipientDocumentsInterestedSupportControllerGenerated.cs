@@ -845,10 +845,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		[HttpPost]
 		public System.Web.Mvc.ActionResult Add(string grdCompaniesMatchingResultsSelection)
 		{
-			// The grid selection is folded into the model before the null-model check, and only
-			// when model storage is enabled; with storage off, an Add post leaves the selection
-			// unchanged.
-			if (this.ModelStorageEnabled)
+			// The grid selection is folded into the model only when model storage is enabled and
+			// a model is present; with storage off, an Add post leaves the selection unchanged.
+			if (this.ModelStorageEnabled && this.Model != null)
 			{
 				this.ProcessAddSelectionArguments(grdCompaniesMatchingResultsSelection);
 				// The context URL is refreshed after the selection changes so that later
