@@ -442,10 +442,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult Add(string grdCompaniesMatchingResultsSelection ) 
         {        
                 
-                // Selection arguments are applied only when model storage is enabled; otherwise
-                // the posted selection is ignored and the Add view renders with the model as it
-                // stands.
-                if (ModelStorageEnabled)
+                // Selection arguments are applied only when model storage is enabled and a model
+                // is present; otherwise the posted selection is ignored and the Add view renders
+                // with the model as it stands.
+                if (ModelStorageEnabled && Model != null)
                 {
                     // Replaces the selected recipients with the parsed grid selection, so the list
                     // holds only what was checked when Add was clicked.
