@@ -158,7 +158,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var ret = new MVCViewSpan
             {
                 Controller = this
-                ,Id = string.Format("lkpAwardedCompanyA_acplAwardedCompanyAutoComplete_spnAwardedCompanyNameA", rowIdxAwardedCompanyAutoComplete)
+                ,Id = string.Format("lkpAwardedCompanyA_acplAwardedCompanyAutoComplete_spnAwardedCompanyNameA_{0}", rowIdxAwardedCompanyAutoComplete)
                 ,ValueNode = () => item.Value.Name
                 ,ParentElement = parent
                 
@@ -195,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
             {
                 var nodeId = new MVCViewElementNodeIdentifier(item.Value.Name);
-                nodeId.Name = string.Format("lkpAwardedCompanyA_acplAwardedCompanyAutoComplete_spnAwardedCompanyNameA", rowIdxAwardedCompanyAutoComplete);
+                nodeId.Name = string.Format("lkpAwardedCompanyA_acplAwardedCompanyAutoComplete_spnAwardedCompanyNameA_{0}", rowIdxAwardedCompanyAutoComplete);
                 item.Value.Name.NodeId = nodeId;
             }
             
