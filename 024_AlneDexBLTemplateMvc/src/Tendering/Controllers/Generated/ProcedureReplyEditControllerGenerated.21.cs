@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             MVCViewSpan initializedElement = new MVCViewSpan(null);
             initializedElement.Controller = this;
-            initializedElement.Id = string.Format("lkpPublicOperation_acplAutoCompletePublicOperation_spnItemName", rowIdxAutoCompletePublicOperation);
+            initializedElement.Id = string.Format("lkpPublicOperation_acplAutoCompletePublicOperation_spnItemName_{0}", rowIdxAutoCompletePublicOperation);
             initializedElement.ValueNode = () => item.Value.PublicOperationName;
             initializedElement.ParentElement = parent;
             // Text stays null unless both the item and its operation name have a value, so an
@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (item.HasValue && item.Value.PublicOperationName != null && item.Value.PublicOperationName.IsEnabled)
             {
                 MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.PublicOperationName);
-                nodeId.Name = string.Format("lkpPublicOperation_acplAutoCompletePublicOperation_spnItemName", rowIdxAutoCompletePublicOperation);
+                nodeId.Name = string.Format("lkpPublicOperation_acplAutoCompletePublicOperation_spnItemName_{0}", rowIdxAutoCompletePublicOperation);
                 item.Value.PublicOperationName.NodeId = nodeId;
             }
             return initializedElement;
