@@ -1043,6 +1043,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdGridEvaluationItems_", body);
         }
 
+        // The evaluation system lookup's result rows: each row's span has its own id, with the row's index.
+        [Test]
+        public void TheEvaluationSystemLookupsRowsHaveTheirOwnIds()
+        {
+            var controller = InRequest(new EvaluationConfigEditController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var ids = new[] { "Price only", "Price and quality" }.Select((name, row) =>
+            {
+                var system = new EvaluationSystemSearchQueryResultSetModel();
+                system.TemplateName.Value = name;
+                return controller.InitializeEvalSystemSelectAutocompleteEvalSystemSelectitemElement(null, new EvaluationSystemSearchQueryResultSetModelValueNode(system), row).Id;
+            });
+            Assert.That(ids, Is.EqualTo(new[] { "lkpEvalSystemSelect_acplAutocompleteEvalSystemSelect_spnitem_0", "lkpEvalSystemSelect_acplAutocompleteEvalSystemSelect_spnitem_1" }));
+        }
+
         // The edit's check of an item's criteria weights (CheckSum): the weights of the criteria of one level must add up to 100%; a
         // level that does not is refused with the screen's own warning on the item's criteria, naming the level and the sum; with
         // them at 100% the screen says all sums are correct.

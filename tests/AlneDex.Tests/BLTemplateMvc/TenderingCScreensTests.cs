@@ -1045,6 +1045,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             HttpStatusCode status;
             StringAssert.Contains("window.close()", WebApplication.Get("Tendering/CopyRepliesSupportViewSupport/Edit", out status));
+            // A copy posted with no model kept (its session gone) closes the dialog too.
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/CopyRepliesSupportViewSupport/CopyReplies", "grdCopyRepliesGridSelection=R1", out status));
 
             var controller = InRequest(new CopyRepliesSupportViewSupportController(), new NameValueCollection());
             controller.Model = new WidgetRepliesForSupplierModel(null, null);
