@@ -170,7 +170,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Controller = this, 
 					Id = "btnEditReply",
 					CssClass = "btn btn-secondary btn-sm",
-					IsVisible = new DelegateValueWrapper<bool?>(()=> { return Model.EnvelopeFinshedEncryption.Value.Value == true; }) ,
+					IsVisible = new DelegateValueWrapper<bool?>(()=> { return Model.EnvelopeFinshedEncryption.Value == true; }) ,
 					ParentElement = _frmMainFormTblMainTableTrRow1TdCell1TbToolBar,
 					HelpText = vwTooltip, Title = vwTooltip, Text = vwTooltip
 				};
