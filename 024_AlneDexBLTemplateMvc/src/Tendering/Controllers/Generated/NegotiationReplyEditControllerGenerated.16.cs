@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "btnEncryptSubmit",
                     CssClass = "btn btn-secondary btn-sm",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return (Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.HasValue && (Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.Value.Equals(true) && Model.EnvelopeFinshedEncryption.Value.Value.Equals(true))); }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return (Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.HasValue && (Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.Value.Equals(true) && Model.EnvelopeFinshedEncryption.HasValue && Model.EnvelopeFinshedEncryption.Value.Value.Equals(true))); }),
                     ParentElement = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar,
                     HelpText = textValue,
                     Title = textValue,
