@@ -2333,6 +2333,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
 
+        // The negotiation reply edit's tool bars on a locked questionnaire before the envelopes' encryption has answered: its encrypt &
+        // submit buttons and its edit button stay hidden instead of failing the tool bars.
+        [Test]
+        public void TheNegotiationReplyEditHidesEncryptAndEditUntilTheEncryptionAnswers()
+        {
+            var controller = InRequest(new NegotiationReplyEditController(), new NameValueCollection());
+            controller.Model = new NegotiationReplyEditModel(NegotiationReplyEditInitActionEnum.Update, NegotiationReplyEditPerspectiveEnum.UpdateReply);
+            controller.Model.CurrentNegotiationReply.Value = new NegotiationReplyModel();
+            controller.Model.CurrentNegotiationReply.Value.NegotiationData.Value.QuestionnaireLocked.Value = true;
+
+            controller.InitializeToolBarPlaceHolderEncryptSubmitElement();
+            controller.InitializeEncryptSubmitElement();
+            controller.InitializeEditReplyElement();
+            Assert.That(controller.ViewElementInstances["ToolBarPlaceHolderEncryptSubmit"].IsVisible.Value, Is.False);
+            Assert.That(controller.ViewElementInstances["EncryptSubmit"].IsVisible.Value, Is.False);
+            Assert.That(controller.ViewElementInstances["EditReply"].IsVisible.Value, Is.False);
+        }
+
         [Test]
         public void TheNegotiationRequestEditOpensOnTheRequestAndRefusesSaveWithoutTheStepsActions()
         {
@@ -2449,6 +2467,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Is.Empty);
             Assert.That(controller.Model.ApprovalWorkflowUniqueIdentifier.Value, Is.EqualTo("AW-7"));
             StringAssert.Contains("EvaluationSheetEditContinueWithTaskAlertsSupport", output.ToString());
+        }
+
+        // The evaluation sheet edit's award selection on a sheet of two items: each item's phase has its own radio group, so selecting
+        // an evaluation of one item leaves the other item's selection as it is.
+        [Test]
+        public void TheEvaluationSheetEditGroupsTheAwardSelectionByItemAndPhase()
+        {
+            var controller = InRequest(new EvaluationSheetEditController(), new NameValueCollection());
+            controller.Model = new EvaluationSheetEditModel(EvaluationSheetEditInitActionEnum.Update, EvaluationSheetEditPerspectiveEnum.UpdateEvaluationSheet);
+            controller.Model.CurrentSheet.Value = new EvaluationSheetModel();
+            var evaluation = new ComparativeEvaluationSimpleDataModelValueNode(new ComparativeEvaluationSimpleDataModel());
+            var phase = new EvaluationSheetPhaseModelValueNode(new EvaluationSheetPhaseModel());
+
+            var first = controller.InitializeEvaluationsGridColumnSelectSelectElement(null, evaluation, 0, phase, 0, new EvaluationSheetItemModelValueNode(new EvaluationSheetItemModel()), 0);
+            var second = controller.InitializeEvaluationsGridColumnSelectSelectElement(null, evaluation, 0, phase, 0, new EvaluationSheetItemModelValueNode(new EvaluationSheetItemModel()), 1);
+            Assert.That(second.Name, Is.Not.EqualTo(first.Name));
         }
 
         [Test]
