@@ -116,7 +116,7 @@ using System;
                         Controller = this,
                         Id = "spnNoAccessContactAdmin2",
                         CssClass = "BoldGrey_12 FontSize17",
-                        IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.OpportunityPointPerUse.Value.Value, 0)),
+                        IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.OpportunityPointPerUse.Value, 0)),
                         ParentElement = _divWidgetOpportunityDossierNoAccess,
                         HelpText = wrapper,
                         Title = wrapper,
@@ -212,7 +212,7 @@ using System;
                         Controller = this,
                         Id = "divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage",
                         CssClass = "TextAlignCenter",
-                        IsVisible = new DelegateValueWrapper<bool?>(() => (Model.OpportunityPointPerUse.Value.Value > 0)),
+                        IsVisible = new DelegateValueWrapper<bool?>(() => (Model.OpportunityPointPerUse.Value > 0)),
                         ParentElement = _divWidgetOpportunityDossierNoAccess,
                     };
                     // The child collection must exist before the children are added. Each child is
