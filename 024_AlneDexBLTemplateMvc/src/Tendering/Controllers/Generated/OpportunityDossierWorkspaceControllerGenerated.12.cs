@@ -57,9 +57,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     IsVisible = new DelegateValueWrapper<bool?>(delegate
                     {
                         // Visibility is read each time the delegate is evaluated, not once at
-                        // construction. Both Value hops are dereferenced, so an unset
-                        // ShowAdvancedSearchFields throws rather than hiding the button.
-                        return Model.ShowAdvancedSearchFields.Value.Value;
+                        // construction. An unset ShowAdvancedSearchFields hides the button.
+                        return Model.ShowAdvancedSearchFields.Value == true;
                     }),
                     ParentElement = this._divAdvancedSearchActionsDiv,
                     HelpText = _btnHideAdvancedSearchButtonHelpTextNormalizedValue,
@@ -135,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Negation of the Hide button's condition, so exactly one of the two
                         // toggle buttons is visible for any stored value of
                         // ShowAdvancedSearchFields.
-                        return !Model.ShowAdvancedSearchFields.Value.Value;
+                        return Model.ShowAdvancedSearchFields.Value != true;
                     }),
                     ParentElement = this._divAdvancedSearchActionsDiv,
                     HelpText = _btnShowAdvancedSearchButtonHelpTextNormalizedValue,
@@ -196,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "btnSearchButton",
                     CssClass = "btn btn-main pull-right",
-                    IsEnabled = Model.ShowAdvancedSearchFields.Value.Value,
+                    IsEnabled = Model.ShowAdvancedSearchFields.Value == true,
                     ParentElement = this._divAdvancedSearchActionsDiv,
                     HelpText = _btnSearchButtonHelpTextNormalizedValue,
                     Title = _btnSearchButtonHelpTextNormalizedValue,
