@@ -39,11 +39,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._divAdvancedSearchDiv.Id = "divAdvancedSearchDiv";
                 // Visibility is a delegate, so it is worked out again from the model each time it
                 // is read, not fixed when the panel is built. The panel shows only when both
-                // ShowAdvancedSearch and ShowAdvancedSearchFields are true. Both must hold a
-                // value, because `.Value` on an empty nullable bool throws.
+                // ShowAdvancedSearch and ShowAdvancedSearchFields are true. ShowAdvancedSearch must
+                // hold a value, because `.Value` on an empty nullable bool throws; an unset
+                // ShowAdvancedSearchFields counts as false.
                 this._divAdvancedSearchDiv.IsVisible = new DelegateValueWrapper<bool?>( () => {
                     bool? value = base.Model.ShowAdvancedSearch.Value;
-                    return value.Value && base.Model.ShowAdvancedSearchFields.Value.Value;
+                    return value.Value && base.Model.ShowAdvancedSearchFields.Value == true;
                  });
                 // The parent link is whatever `_frmAdvancedSearchForm` holds right now. The form
                 // must be set before this runs, or the link stays null.
