@@ -133,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Controller = this, 
 					Id = "btnImNotInterestedGen",
 					CssClass = "btn btn-sm btn-secondary",
-					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.HasSubmittedReplies.Value.Value, false) && object.Equals(Model.CanConfirmInterest.Value, true) && Model.CanUnConfirmInterest.Value.Value && (object.Equals(RelatedPPIStateDataContract.Interested, Model.CurrentDossier.Value.InterestState.Value) || object.Equals(RelatedPPIStateDataContract.None, Model.CurrentDossier.Value.InterestState.Value)) && !object.Equals(Model.CurrentDossier.Value.Source.Value, OpportunitySourceDataContract.External) && Model.HasAccessToContractNotice.Value.Value), 
+					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.HasSubmittedReplies.Value.Value, false) && object.Equals(Model.CanConfirmInterest.Value, true) && Model.CanUnConfirmInterest.Value == true && (object.Equals(RelatedPPIStateDataContract.Interested, Model.CurrentDossier.Value.InterestState.Value) || object.Equals(RelatedPPIStateDataContract.None, Model.CurrentDossier.Value.InterestState.Value)) && !object.Equals(Model.CurrentDossier.Value.Source.Value, OpportunitySourceDataContract.External) && Model.HasAccessToContractNotice.Value.Value), 
 					ParentElement = _trMainInfoAreaTdCellMainInfoSumMainInfoTblMainInfoHeaderTrRow1TdCell1,
 					HelpText = displayText4,
 					
