@@ -1298,9 +1298,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("id=\"divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage\"", body);
         }
 
+        // The no-access block as the work area asks it for an opportunity whose point-per-use the service left unset: it opens with
+        // the upgrade route hidden and no credits message, rather than failing on the unset value.
+        [Test]
+        public void TheOpportunityNoAccessBlockOpensWithoutAPointPerUse()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityWorkAreaSpecificAreaGrids/OpportunityDossierNoAccessBlock", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetOpportunityDossierNoAccess\"", body);
+            StringAssert.DoesNotContain("id=\"divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage\"", body);
+        }
+
+        // The supplier's opportunity dossier workspace's specific area grids: each block's reload link carries a search keyword and
+        // name holding '&' and spaces whole, as the block's action reads them back.
+        [Test]
+        public void TheOpportunityWorkspaceGridsReloadLinksKeepAKeywordWithAnAmpersand()
+        {
+            // As for the other screens' links: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            foreach (OpportunityDossierWorkspaceSpecificAreaGridsInitActionEnum block in System.Enum.GetValues(typeof(OpportunityDossierWorkspaceSpecificAreaGridsInitActionEnum)))
+            {
+                var grids = new OpportunityWorkspaceGrids { Model = new OpportunityDossierWorkspaceSpecificAreaGridsModel(block, OpportunityDossierWorkspaceSpecificAreaGridsPerspectiveEnum.Default) };
+                grids.Model.GlobalKeyword.Value = "roads & bridges";
+                grids.Model.NameToSearch.Value = "A=B #1";
+                var query = HttpUtility.ParseQueryString(grids.Link().Substring(grids.Link().IndexOf('?')));
+                Assert.That(query["GlobalKeyword"], Is.EqualTo("roads & bridges"), grids.Link());
+                Assert.That(query["NameToSearch"], Is.EqualTo("A=B #1"), grids.Link());
+            }
+        }
+
         // The supplier's opportunity dossier workspace's specific area grids, each block as the workspace asks it for a request of a
         // dossier: the host's plain stand-in knows no replies, contracts or e-auction invitations, so each block shows its empty grid
-        // (the replies block with its create button, the contracts and e-auctions blocks with their counts at 0).
+        // (the replies block with its create button and its no-results panel, the contracts and e-auctions blocks with their counts
+        // at 0).
         [Test]
         public void TheOpportunityWorkspaceGridsShowTheirEmptyBlocks()
         {
@@ -1309,7 +1341,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             string replies = WebApplication.Get(screen + "RepliesBlock?selectedRequestUniqueIdentifier=R-1&opportunityDossierUniqueIdentifier=OD-1&pPI=P-1&isCreateReplyActionAvailable=true", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), replies);
             StringAssert.Contains("id=\"btnCreateProcedureReply\"", replies);
-            StringAssert.DoesNotContain("<tr", replies);
+            StringAssert.Contains("id=\"divRepliesNoResultsDiv\"", replies);
+            StringAssert.IsMatch("id=\"grdReplies\"[^>]*>\\s*<table[^>]*>\\s*</table>", replies);
 
             string contracts = WebApplication.Get(screen + "SalesContractsBlock?opportunityDossierUniqueIdentifier=OD-1&selectedRequestUniqueIdentifier=R-1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), contracts);
@@ -2587,6 +2620,11 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/DataSheetTest/View?dataKey=DS-1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("id=\"MainFormDataSheet\"", body);
+        }
+
+        private class OpportunityWorkspaceGrids : OpportunityDossierWorkspaceSpecificAreaGridsController
+        {
+            public string Link() => GetHyperLink();
         }
     }
 }
