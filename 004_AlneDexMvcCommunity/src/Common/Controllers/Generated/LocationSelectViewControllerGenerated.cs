@@ -1170,7 +1170,7 @@ namespace AlneDex.Mvc.Community.Common.Controllers.Generated
                     var checkTd = new MVCViewGridColumn(trDataRow, null)
                     {
                         Id = "grdLocations_tdRdb",
-                        HeaderId = "grdLocations_thRdb",
+                        HeaderId = "grdLocations_thCheck",
                         CssClass = "GridSelectionCell",
                     };
                     trDataRow.Columns.Add(checkTd);
