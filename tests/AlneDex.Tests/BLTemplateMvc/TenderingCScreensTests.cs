@@ -332,6 +332,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("window.close()", body);
         }
 
+        // The company creation's location autocomplete gives each row's code and name spans (and their nodes) ids of their own.
+        [Test]
+        public void TheCompanyCreationLocationAutocompleteRowsHaveIdsOfTheirOwn()
+        {
+            var controller = new CompanyCreateWithoutResponsibleController();
+            var rows = new[] { new Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModel(), new Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModel() }.Select(location => new Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModelValueNode(location)).ToList();
+            var codes = rows.Select((row, i) => controller.InitializeLocationElement1AutoCompleteLocationItemLocationCodeElement(null, row, i).Id);
+            var names = rows.Select((row, i) => controller.InitializeLocationElement1AutoCompleteLocationItemLocationNameElement(null, row, i).Id);
+            Assert.That(codes.Concat(names).Distinct().Count(), Is.EqualTo(4));
+        }
+
         // The reply assessment dialog of the inbox's envelopes opens on the inbox's stored model (its key as the inbox's links pass it),
         // keeps the envelope's and phase's arguments for its call back, and includes the reply assessment change.
         [Test]
@@ -1556,6 +1567,15 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.Save(null, null), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member("Comparative Analysis: the operation was successful."));
+        }
+
+        // A reply option of an analysis without lots (its lot assessment state empty) gets its lot assessment span, hidden.
+        [Test]
+        public void AnAnalysisOptionWithoutALotAssessmentStateHidesItsLotAssessmentSpan()
+        {
+            var option = new AlneDex.Mvc.Marketplace.Tendering.Models.GetOptions4ComparativeAnalysisQueryResultSetModel();
+            var span = new ComparativeAnalysisEditController().InitializeLotAssessmentStateElement(null, new AlneDex.Mvc.Marketplace.Tendering.Models.GetOptions4ComparativeAnalysisQueryResultSetModelValueNode(option), 0);
+            Assert.That(span.IsVisible.Value, Is.False);
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
