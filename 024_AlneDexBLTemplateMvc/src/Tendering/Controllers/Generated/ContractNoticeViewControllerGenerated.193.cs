@@ -334,7 +334,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = "trAwardAnchorRow",
-					IsVisible = new DelegateValueWrapper<bool?>(() => RelatedPPIStateDataContract.Submitted.Equals(Model.OpportunityDossierInterestState.Value) || Model.DisplayAwardInformation.Value.Value),				
+					IsVisible = new DelegateValueWrapper<bool?>(() => RelatedPPIStateDataContract.Submitted.Equals(Model.OpportunityDossierInterestState.Value) || (Model.DisplayAwardInformation.Value ?? false)),				
 					ParentElement = _tblContainerTrRow2TdCell1TblForm,
 					
 				};
