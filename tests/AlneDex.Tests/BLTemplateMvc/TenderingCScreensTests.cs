@@ -103,6 +103,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("href=\"#Questionnaire\"", body);
         }
 
+        // The contract notice view of a notice whose init leaves the award information flag unset: it opens, its award rows hidden.
+        [Test]
+        public void TheContractNoticeViewOpensWithTheAwardInformationFlagUnset()
+        {
+            var controller = InRequest(new NoticeViewWithoutAwardFlag(), new NameValueCollection(), new System.IO.StringWriter());
+
+            Assert.That(controller.Index("41", null, null), Is.InstanceOf<ViewResult>());
+            string form = RenderedForm(controller);
+
+            StringAssert.Contains("id=\"frmMainForm\"", form);
+            StringAssert.DoesNotContain("id=\"trAwardAnchorRow\"", form);
+            StringAssert.DoesNotContain("id=\"trAwardInformationRow\"", form);
+        }
+
+        // The contract notice view, its init answered with the award information flag unset.
+        private sealed class NoticeViewWithoutAwardFlag : ContractNoticeViewController
+        {
+            protected override void FillModel(AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeViewModelResponseMessage resp)
+            {
+                resp.DisplayAwardInformation = null;
+                base.FillModel(resp);
+            }
+        }
+
         // On the notice view's stored model, the documents grid's paging shows the page asked for of the notice's (empty) documents
         // list, with its paginator.
         [Test]
