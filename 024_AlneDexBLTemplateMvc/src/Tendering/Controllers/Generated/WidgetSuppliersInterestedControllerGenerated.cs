@@ -881,7 +881,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if (Model.SupplierBusinessCardName.HasValue) {
                 r.Append(firstArgument ? '?' : '&');
-                r.AppendFormat("SupplierBusinessCardName={0}", Model.SupplierBusinessCardName);
+                r.AppendFormat("SupplierBusinessCardName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SupplierBusinessCardName)));
                 firstArgument = false;
             }
             return r.ToString();
