@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                     var selectionColumn = new MVCViewGridColumn(row, null);
                     selectionColumn.Id = "grdCatalogAvailableLotsGrid_tdRdb";
-                    selectionColumn.HeaderId = "grdCatalogAvailableLotsGrid_thRdb";
+                    selectionColumn.HeaderId = "grdCatalogAvailableLotsGrid_thCheck";
                     selectionColumn.CssClass = "GridSelectionCell";
                     row.Columns.Add(selectionColumn);
 
