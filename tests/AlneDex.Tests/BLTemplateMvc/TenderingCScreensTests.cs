@@ -198,6 +198,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(body, Is.Empty);
         }
 
+        // The notice view of a notice without an e-auction request builds its auction's extra time choice, and its last minutes row
+        // stays hidden.
+        [Test]
+        public void TheContractNoticeViewOfANoticeWithoutAnEAuctionRequestBuildsItsElements()
+        {
+            var controller = InRequest(new ContractNoticeViewController(), new NameValueCollection());
+            controller.Model = NoticeView();
+
+            controller.InitializeAllowAutomaticExtraTime_FieldElement();
+            controller.InitializeExtraTimeLastMinutesStartPeriod_ContainerElement();
+
+            var row = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)typeof(ContractNoticeViewController).GetField("_trExtraTimeLastMinutesStartPeriod_Container", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(controller);
+            Assert.That(row.IsVisible.Value, Is.False);
+        }
+
         // The reply assessment change dialog, opened from another screen than the comparative evaluation, shows its second message; its
         // Confirm closes it and calls back the action of the screen that opened it, on that screen's model.
         [Test]
