@@ -2154,6 +2154,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
 
+        // The opportunity dossier work area's request status and option buttons, built on a model holding no contract notice and no
+        // step: the status span is keyed on its screen alone and the buttons get no rows, instead of the build failing.
+        [Test]
+        public void TheOpportunityDossierWorkAreaBuildsItsStatusAndButtonsWithoutANoticeOrAStep()
+        {
+            var controller = InRequest(new OpportunityDossierWorkAreaController(), new NameValueCollection());
+            controller.Model = new OpportunityDossierWorkAreaModel(OpportunityDossierWorkAreaInitActionEnum.Index, OpportunityDossierWorkAreaPerspectiveEnum.Default);
+
+            Assert.DoesNotThrow(() => controller.InitializeMainInfoAreaCellMainInfoMainInfoDetailRow81Row81Cell2RequestStatusElement());
+            Assert.DoesNotThrow(() => controller.InitializeButtonsOptionsElement());
+        }
+
         // The supplier's opportunity dossier workspace: it opens on its search (simple and advanced), its filters and orderings and
         // the dossiers the marketplace Tendering service's search finds (the plain stand-in finds none), with no dossier selected.
         [Test]
@@ -2556,6 +2568,14 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"grdBusinessOperation\"", body);
 
             StringAssert.Contains("window.close()", WebApplication.Post("Tendering/OpportunityDossierFromScratchSupportViewSupport/BusinessOperation", "", out status));
+        }
+
+        // A choice of the creation's search dialog (SelectLead) posted with no creation's model closes the dialog, as its entry does.
+        [Test]
+        public void TheOpportunityDossierSearchDialogsChoiceClosesWithoutTheCreationsModel()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/OpportunityDossierFromScratchSupportViewSupport/SelectLead", "title=Bridge+works&id=7", out status));
         }
 
         // The award edit, opened as the award management's link builds it (View on an award's document): the host's init answers an
