@@ -488,7 +488,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult BudgetOriginGNBCheckChanged(System.Boolean? budgetOriginGNBCheckValue)
         { 
             _budgetOriginGNBCheckChangedBudgetOriginGNBCheckValue = budgetOriginGNBCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginGNBCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -555,7 +555,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult BudgetOriginGSPCheckChanged(System.Boolean? budgetOriginGSPCheckValue)
         { 
             _budgetOriginGSPCheckChangedBudgetOriginGSPCheckValue = budgetOriginGSPCheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginGSPCheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
@@ -623,7 +623,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         { 
             // Stored first so the parameterless bound-argument hook can read it.
             _budgetOriginPFECheckChangedBudgetOriginPFECheckValue = budgetOriginPFECheckValue;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 ProcessBudgetOriginPFECheckChangedBoundArguments();
                 UpdateCurrentContextUrl();
