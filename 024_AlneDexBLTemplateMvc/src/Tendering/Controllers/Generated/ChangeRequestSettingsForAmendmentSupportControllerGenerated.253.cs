@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// With model storage on, the tick is written into the model before the credit check
 			// and before the hooks run. It therefore stays recorded even when credits are short or
 			// the before hook refuses the action.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				// Applying the value before the screen is rebuilt lets InitializeElements and the
 				// view see the new tick state.
@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // the model when storage is on, and then credits are checked, hooks run, and the view
             // is redisplayed.
             _budgetOriginGPPCheckChangedBudgetOriginGPPCheckValue = budgetOriginGPPCheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginGPPCheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -210,7 +210,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The value is applied to the model before the credit check, so it is kept even if the
             // action is refused.
             _budgetOriginSARCheckChangedBudgetOriginSARCheckValue = budgetOriginSARCheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginSARCheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -275,7 +275,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The same order applies here: record, apply, check credits, run the hooks, then
             // credit the view.
             _budgetOriginCultureCheckChangedBudgetOriginCultureCheckValue = budgetOriginCultureCheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginCultureCheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -335,9 +335,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Post)]
         public ActionResult BudgetOriginGPFICheckChanged(bool? budgetOriginGPFICheckValue)
         {
-            // The posted value is applied before the model null check and the credit check.
+            // The posted value is applied, when a model is loaded, before the credit check.
             _budgetOriginGPFICheckChangedBudgetOriginGPFICheckValue = budgetOriginGPFICheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginGPFICheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -400,7 +400,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The posted value is applied before the credit check. AJAX callers get an EmptyResult
             // on refusal.
             _budgetOriginGPUCCheckChangedBudgetOriginGPUCCheckValue = budgetOriginGPUCCheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginGPUCCheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -463,7 +463,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The posted value is applied before the credit check, so a refused request still
             // leaves the tick in the model.
             _budgetOriginSACheckChangedBudgetOriginSACheckValue = budgetOriginSACheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginSACheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
@@ -526,7 +526,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The same flow applies. The IR value is applied through its bound-argument method
             // before credits are checked.
             _budgetOriginIRCheckChangedBudgetOriginIRCheckValue = budgetOriginIRCheckValue;
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessBudgetOriginIRCheckChangedBoundArguments();
 				UpdateCurrentContextUrl();
