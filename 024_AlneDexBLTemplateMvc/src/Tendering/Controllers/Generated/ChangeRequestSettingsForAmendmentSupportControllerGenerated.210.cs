@@ -61,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // missing node leaves the condition false instead of throwing. The lambda is
                     // evaluated when visibility is read, so later changes to the model still
                     // count.
-                    _trPCICodeRow = new MVCViewTableRow((string)null) {Controller = this, Id = "trPCICodeRow" , IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => Model.CompanyRegisterInSIIF != null && Model.CompanyRegisterInSIIF.Value.Value), ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable };
+                    _trPCICodeRow = new MVCViewTableRow((string)null) {Controller = this, Id = "trPCICodeRow" , IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => Model.CompanyRegisterInSIIF != null && Model.CompanyRegisterInSIIF.Value.HasValue && Model.CompanyRegisterInSIIF.Value.Value), ParentElement = _fdsBudgetSettingsAmendmentTblBugetSettingsTable };
                     // Each cell initializer runs before its field is added, because Add stores
                     // whatever the field holds at that moment. Adding first would store null.
                     _trPCICodeRow.Cells = new MVCViewTableCellCollection();
