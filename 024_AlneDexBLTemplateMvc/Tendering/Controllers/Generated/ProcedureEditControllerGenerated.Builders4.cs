@@ -494,7 +494,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Controller = this, 
                             Id = "btnValidateSIIFIntegrationButton", 
                             CssClass = "pull-right btn btn-secondary btn-sm", 
-                            IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.HasBudgetSettingsDetails.HasValue && !Model.HasBudgetSettingsDetails.Value.Equals(false) || Model.CompanyRegisterInSIIF != null && Model.CompanyRegisterInSIIF.Value.Value; }), 
+                            IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.HasBudgetSettingsDetails.HasValue && !Model.HasBudgetSettingsDetails.Value.Equals(false) || Model.CompanyRegisterInSIIF != null && Model.CompanyRegisterInSIIF.Value.HasValue && Model.CompanyRegisterInSIIF.Value.Value; }), 
                             IsEnabled = Model.BudgetSettingsEditable != null && Model.BudgetSettingsEditable.Value.HasValue && Model.BudgetSettingsEditable.Value.Value, 
                             ParentElement = _trActionsRowTdCell1, 
                             HelpText = nullStringValueWrapper, 
