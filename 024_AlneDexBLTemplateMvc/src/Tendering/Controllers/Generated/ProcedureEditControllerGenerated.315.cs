@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // also stays visible once it has been answered true, so an answer of "yes" is not
                 // hidden after budget details are later set. The CompanyRegisterInSIIF null test
                 // must come before reading .Value, or a null node would throw.
-                return !this.Model.HasBudgetSettingsDetails.HasValue || (this.Model.HasBudgetSettingsDetails.HasValue && object.Equals(this.Model.HasBudgetSettingsDetails.Value.Value, false)) || (this.Model.CompanyRegisterInSIIF != null && object.Equals(this.Model.CompanyRegisterInSIIF.Value.Value, true)); 
+                return !this.Model.HasBudgetSettingsDetails.HasValue || (this.Model.HasBudgetSettingsDetails.HasValue && object.Equals(this.Model.HasBudgetSettingsDetails.Value.Value, false)) || (this.Model.CompanyRegisterInSIIF != null && object.Equals(this.Model.CompanyRegisterInSIIF.Value, true)); 
             }
         
 			/// <summary>
@@ -179,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // MoreInfoP1_CommonShowCompanyRegisterInSIIFLogicPredicategenerated. If one of the
                 // two changes, the other has to change with it, or the two visibility checks will
                 // disagree.
-                return !this.Model.HasBudgetSettingsDetails.HasValue || (this.Model.HasBudgetSettingsDetails.HasValue && object.Equals(this.Model.HasBudgetSettingsDetails.Value.Value, false)) || (this.Model.CompanyRegisterInSIIF != null && object.Equals(this.Model.CompanyRegisterInSIIF.Value.Value, true)); 
+                return !this.Model.HasBudgetSettingsDetails.HasValue || (this.Model.HasBudgetSettingsDetails.HasValue && object.Equals(this.Model.HasBudgetSettingsDetails.Value.Value, false)) || (this.Model.CompanyRegisterInSIIF != null && object.Equals(this.Model.CompanyRegisterInSIIF.Value, true)); 
             }
         
 			/// <summary>
