@@ -73,6 +73,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The amendment settings' budget origin tick and publicity option, sent without the procedure edit's stored model (no model
+        // key): the dialog closes, writing nothing.
+        [Test]
+        public void TheAmendmentSettingsTicksCloseWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/ChangeRequestSettingsForAmendmentSupport/BudgetOriginSFPCheckChanged", "budgetOriginSFPCheckValue=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/ChangeRequestSettingsForAmendmentSupport/OnlyPublicityAmendmentChanged?value=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The replies list of a comparative analysis: its init operation (the business-line Tendering service's plain stand-in)
         // gives no reply options, and the page shows its options grid empty.
         [Test]
