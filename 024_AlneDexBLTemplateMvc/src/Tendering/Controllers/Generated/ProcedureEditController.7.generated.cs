@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 };
                 __spn.IsVisible = new DelegateValueWrapper<bool?>( ((System.Func<bool?>)(delegate () {
                         return ((((!this.Model.DocumentsList.HasValue) 
-                                    || (this.Model.DocumentsList.Value.ChildNodesCount == 0)) == false));
+                                    || (this.Model.DocumentsList.Value.ChildNodesCount == 0))));
                     })) );
                 // Reads the parent cell field as it is at this moment, so the cell should be
                 // initialized first or the span gets no parent.
