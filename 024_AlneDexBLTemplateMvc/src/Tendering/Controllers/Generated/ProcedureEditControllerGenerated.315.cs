@@ -75,9 +75,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             /// </summary>
             private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode MoreInfoP1_OwnResourcesCheck_Get()
             {
-                // Returns OwnResources and not OwnResourcesCheck, so the node and the view element
-                // it is paired with refer to different fields.
-                return this.Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResources; 
+                // Returns OwnResourcesCheck, so the node and the view element it is paired with
+                // refer to the same field.
+                return this.Model.CurrentRequest.Value.SIIFIntegration.Value.OwnResourcesCheck; 
             }
         
 			/// <summary>
