@@ -171,7 +171,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // must all hold before the selector shows.
                 documentsTypeClassSelDiv.IsVisible = new DelegateValueWrapper<bool?>(() => (((Model.CurrentRequest != null) 
                             && (((this.Model.CurrentRequest.Value.BaseState.HasValue && object.Equals(this.Model.CurrentRequest.Value.BaseState.Value, AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateDataContract.EditableDraft))
-                            && object.Equals(this.Model.RequestSettingsEditable.Value.Value, true))))));
+                            && (this.Model.RequestSettingsEditable.Value.HasValue && object.Equals(this.Model.RequestSettingsEditable.Value.Value, true)))))));
                 documentsTypeClassSelDiv.ParentElement = this._trDocumentsTypeClassRowTdCell2;
                 @this._divDocumentsTypeClassSelDiv = documentsTypeClassSelDiv;
                 this._divDocumentsTypeClassSelDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
