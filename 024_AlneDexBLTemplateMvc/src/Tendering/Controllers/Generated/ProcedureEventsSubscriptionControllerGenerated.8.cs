@@ -38,7 +38,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     // The Id embeds the event row then the group row, so with 3 events and 4 groups the boxes run
     // from chkGroupSelectedP3Gen_0_0 to chkGroupSelectedP3Gen_2_3. Each Id is unique on the page.
     viewCheckBoxresult.Id = string.Format("chkGroupSelectedP3Gen_{0}_{1}", rowIdxAvailableEvents, rowIdxAlertGroups);
-    viewCheckBoxresult.Name = string.Format("chkGroupSelectedP3Gen_{1}", rowIdxAvailableEvents, rowIdxAlertGroups);
+    viewCheckBoxresult.Name = string.Format("chkGroupSelectedP3Gen_{0}_{1}", rowIdxAvailableEvents, rowIdxAlertGroups);
     // Every checkbox of one event points at the same list node. The group rows of that event
     // therefore all feed a single multi-valued selection, with each box contributing its own
     // Value.
