@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             StringValueWrapper emptyString = new StringValueWrapper("");
             var selAssessmentState = new MVCViewSelect("BusinessLine.Tendering.ProcedureInboxEdit.selAssessmentState@@@")
             {
-                Controller = this, Id = String.Format("{0}_{1}_{2}_{3}", "selAssessmentState", rowIdxOpeningPhases, rowIdxEnvelopes, rowIdxReplyAnalysisLotsGrid), Name = String.Format("{0}_{1}_{2}", "selAssessmentState", rowIdxOpeningPhases, rowIdxEnvelopes, rowIdxReplyAnalysisLotsGrid), ValueNode = () => replyAnalysisLotsGridItem.Value.LotAssessmentState,
+                Controller = this, Id = String.Format("{0}_{1}_{2}_{3}", "selAssessmentState", rowIdxOpeningPhases, rowIdxEnvelopes, rowIdxReplyAnalysisLotsGrid), Name = String.Format("{0}_{1}_{2}_{3}", "selAssessmentState", rowIdxOpeningPhases, rowIdxEnvelopes, rowIdxReplyAnalysisLotsGrid), ValueNode = () => replyAnalysisLotsGridItem.Value.LotAssessmentState,
                 IsVisible = new DelegateValueWrapper<bool?>(() => replyAnalysisLotsGridItem.Value.LotReplied.Value.Value),
                 ParentElement = lotStateColumn,
                 HelpText = emptyString,
