@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var result = new MVCViewDiv(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown", rowIdxOpeningPhases),
+                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_{0}", rowIdxOpeningPhases),
                 CssClass = "NextPhaseCountdown",
                 IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(Object.Equals(item.Value.BaseState.Value, (OpeningPhaseStateDataContract)0) && !Object.Equals(item.Value.Order.Value.Value, 1))),
                 ParentElement = parent,
@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var result = new MVCViewDiv(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer", rowIdxOpeningPhases),
+                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer_{0}", rowIdxOpeningPhases),
                 CssClass = "NextPhaseCountdownContainer",
                 IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(!Model.ShowOpenEnvelope.IsVisible)),
                 ParentElement = parent,
@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var result = new MVCViewDiv(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer_divPhaseCountdownContainer", rowIdxOpeningPhases),
+                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer_divPhaseCountdownContainer_{0}", rowIdxOpeningPhases),
                 CssClass = "CountdownContainer",
                 ParentElement = parent,
             };
@@ -147,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             var result = new MVCViewCountdown(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer_divPhaseCountdownContainer_ctdCountdown", rowIdxOpeningPhases),
+                Id = string.Format("tbwOpeningPhases_divTableSinglePhase_divNextPhaseCountdown_divNextPhaseCountdownContainer_divPhaseCountdownContainer_ctdCountdown_{0}", rowIdxOpeningPhases),
                 ValueNode = () => Model.NextOpeningDateTime,
                 ParentElement = parent,
             };
