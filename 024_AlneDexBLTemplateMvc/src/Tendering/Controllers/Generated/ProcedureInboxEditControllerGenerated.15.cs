@@ -190,7 +190,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Id = string.Format("spnArrivalSituationLabel_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
                 ValueNode = () => ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalSituation, 
                 CssClass = "pull-right GrayFont SmallerText", 
-                IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(this.Model.UserOverrideEnvelopeState.Value.Value, true)), 
+                IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(this.Model.UserOverrideEnvelopeState.Value, true)), 
                 ParentElement = parent 
             };
 
