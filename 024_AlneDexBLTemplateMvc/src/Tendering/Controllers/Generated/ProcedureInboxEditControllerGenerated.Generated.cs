@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             MvcViewCurrencyBox result = new MvcViewCurrencyBox("BusinessLine.Tendering.ProcedureInboxEdit.cbxEnvelopeValueValue@@") {
                     Controller = this, 
                     Id = String.Format("cbxEnvelopeValueValue_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
-                    Name = String.Format("cbxEnvelopeValueValue_{0}", rowIdxOpeningPhases, rowIdxEnvelopes), 
+                    Name = String.Format("cbxEnvelopeValueValue_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
                     ValueNode = new Func<INode>(() => envelopesItem.Value.ReplyAnalysisTotalValue), 
                     CssClass = "GrayFont Bold", 
                     IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate () {
