@@ -80,6 +80,7 @@ private ReplyStateDataContract? _indexBaseState;
         public ActionResult Index(ProcedureReplyManagementPerspectiveEnum? perspective,String docUniqueIdentifier,String allWords2Search,Int32? pageNumber,Int64? startIdx,Int64? endIdx,Int32? currentPagingStyle,Boolean? displayAdvancedParams,ProcedureReplyIndexedSearchOrderParamDataContract? orderParam,Boolean? searchExecuted,String uniqueIdentifier,String replyReference,String name,String requestUniqueIdentifier,String createDateFrom,String createDateTo,String requestName,String opportunityType,String replySubmissionDeadlineFrom,String replySubmissionDeadlineTo,ReplyTypeDataContract? replyType,String buyerCompany,String submissionDateFrom,String submissionDateTo,ReplyStateDataContract? baseState)
         {
             _currentPerspective = perspective;
+            _givenPerspective = perspective;
             _indexDocUniqueIdentifier = docUniqueIdentifier;
             _indexAllWords2Search = allWords2Search;
             _indexPageNumber = pageNumber;
