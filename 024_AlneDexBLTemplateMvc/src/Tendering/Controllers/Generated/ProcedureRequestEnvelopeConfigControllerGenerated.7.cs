@@ -261,7 +261,7 @@ instance._btnAddEnvelopeGen = elementButton;
                         ModalClose = true,
                         ShowTitle = true,
                         IframeScrollBar = true,
-                        AreaName = "Controller",
+                        AreaName = AREA_NAME,
                         ControllerName = "AddEnvelopeToRequestSupport",
                         ActionName = "Create",
                     });
