@@ -330,9 +330,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
             // These three form fields are read by name from the raw request, not from frmData;
             // Convert.ToString turns a missing field into an empty string rather than null.
-            this._saveAllContractUniqueIdentifier = Convert.ToString(this.Request.Form["contractUniqueIdentifier"]);
-            this._saveAllBuyerComment = Convert.ToString(this.Request.Form["buyerComment"]);
-            this._saveAllListDocIds = Convert.ToString(this.Request.Form["listDocIds"]); 
+            this._saveAllContractUniqueIdentifier = Convert.ToString(this.Request.Form["procurementContractUniqueIdentifier"]);
+            this._saveAllBuyerComment = Convert.ToString(this.Request.Form["currentComment"]);
+            this._saveAllListDocIds = Convert.ToString(this.Request.Form["listOfAttachmentsIds"]); 
             this.MainFormUpdateReferenceDataVersionNorm();
 
             ActionResult returnValue = new EmptyResult();
