@@ -189,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_trEvalMatrixRow = new MVCViewTableRow(null) {
 					Controller = this,
 					Id = "trEvalMatrixRow",
-					IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.EvalMatrix.HasValue && Model.CurrentEval.Value.ConsiderQuestionTotalValueOnly.Value.Value.Equals(false); } ),
+					IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.EvalMatrix.HasValue && Model.CurrentEval.Value.ConsiderQuestionTotalValueOnly.Value.HasValue && Model.CurrentEval.Value.ConsiderQuestionTotalValueOnly.Value.Value.Equals(false); } ),
 					ParentElement = _tblRenderElementTrRow1TdCell1TblMainTable
 				};
 				_trEvalMatrixRow.Cells = new MVCViewTableCellCollection();
