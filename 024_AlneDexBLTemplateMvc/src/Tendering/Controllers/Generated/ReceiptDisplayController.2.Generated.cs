@@ -52,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// Visibility is a delegate, so the signatures table is shown or hidden from the
 			// attachment's state at render time. The Id carries the attachment row index so each
 			// attachment row gets its own table.
-			MVCViewTable tdRFileIsSignedP2GenTblRTableSignaturesElem = new MVCViewTable(null) {Controller = this, Id = string.Format("tdRFileIsSignedP2Gen_tblRTableSignatures_{0}",rowIdxRG), Width = new System.Web.UI.WebControls.Unit("100%"), IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && !(item.Value.Signatures.Value.ChildNodesCount < 0)), ParentElement = rFileIsSignedColumn };
+			MVCViewTable tdRFileIsSignedP2GenTblRTableSignaturesElem = new MVCViewTable(null) {Controller = this, Id = string.Format("tdRFileIsSignedP2Gen_tblRTableSignatures_{0}",rowIdxRG), Width = new System.Web.UI.WebControls.Unit("100%"), IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && !(item.Value.Signatures.Value.ChildNodesCount <= 0)), ParentElement = rFileIsSignedColumn };
 			tdRFileIsSignedP2GenTblRTableSignaturesElem.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			MVCViewRepeater tdRFileIsSignedP2GenTblRTableSignaturesRptSignatures = InitializeRFileIsSignedP2GenRTableSignaturesSignaturesElement(tdRFileIsSignedP2GenTblRTableSignaturesElem, item, rowIdxRG);
 			tdRFileIsSignedP2GenTblRTableSignaturesElem.ChildElements.Add(tdRFileIsSignedP2GenTblRTableSignaturesRptSignatures);
