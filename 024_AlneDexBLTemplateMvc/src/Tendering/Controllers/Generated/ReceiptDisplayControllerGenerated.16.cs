@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             result.CssClass = "TableSignatures";
     
             // Set visibility for this element
-            result.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && !(item.Value.Signatures.Value.ChildNodesCount < 0));
+            result.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && item.Value.Signatures.Value.ChildNodesCount > 0);
             result.ParentElement = cDFileIsSignedColumn;
             result.ChildElements = new MVCViewElementCollection<MVCViewElement>();
     
