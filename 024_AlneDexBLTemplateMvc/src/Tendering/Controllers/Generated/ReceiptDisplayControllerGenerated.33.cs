@@ -37,12 +37,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				Width = new Unit("100%"),
 				IsVisible = new DelegateValueWrapper<bool?>(() => 
 				{
-					// Visible only when the attachment has a signatures node. A count below zero
-					// never occurs for a collection, so in practice an empty signatures node still
-					// leaves the table visible; only a missing node hides it.
+					// Visible only when the attachment has a signatures node that holds at least
+					// one signature; a missing or empty signatures node hides the table.
 					return item.Value.Signatures.HasValue &&
 					!(
-					item.Value.Signatures.Value.ChildNodesCount < 0
+					item.Value.Signatures.Value.ChildNodesCount == 0
 					);
 				}),
 				ParentElement = mAFileIsSignedColumn
