@@ -188,7 +188,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         ParentElement = _fdsFieldSetLitDSInformationP2GenTblTableLitDSInformationTrTableLitDSInformationRow4
                     };
 
-                // Cell 1 of row 4 holds only the second "Issuer :" label; its value sits in cell 2
+                // Cell 1 of row 4 holds only the "Valid until :" label; its value sits in cell 2
                 // beside it.
                 _fdsFieldSetLitDSInformationP2GenTblTableLitDSInformationTrTableLitDSInformationRow4TdTableLitDSInformationRow4Cell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeIssuer1GenElement();
@@ -203,7 +203,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_lblIssuer1Gen == null)
             {
-                StringValueWrapper labelText = new StringValueWrapper(@"Issuer :");
+                StringValueWrapper labelText = new StringValueWrapper(@"Valid until :");
                 _lblIssuer1Gen = new MVCViewLabel("BusinessLine.Tendering.ReceiptDisplay.lblIssuer1Gen")
                 {
                     Controller = this,
