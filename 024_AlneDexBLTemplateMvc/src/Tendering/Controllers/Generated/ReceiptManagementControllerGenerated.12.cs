@@ -310,12 +310,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     header1.OrderByButton.CssClass = "OrderByButton";
                 }
                 // This uses the same pattern as the Reference column, with the prefix
-                // "DocumentReference". The class check just below compares against the members
-                // spelled "DocumentRefence", so the prefix and the compared members are not the
+                // "DocumentRefence". The class check just below compares against the members
+                // spelled "DocumentRefence", so the prefix and the compared members are the
                 // same text.
                 trigger2.Arguments.Add(new MVCViewArgument {
                     Name = "sort",
-                    Value = new MVCViewLiteralArgumentValue() { Value = @"DocumentReference" + SwapSortOrder<ReceiptIndexedSearchOrderParamDataContract>(((ReceiptIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value) },
+                    Value = new MVCViewLiteralArgumentValue() { Value = @"DocumentRefence" + SwapSortOrder<ReceiptIndexedSearchOrderParamDataContract>(((ReceiptIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value) },
                 });
                 if (((ReceiptIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value == ReceiptIndexedSearchOrderParamDataContract.DocumentRefenceASC) {
                     header3.OrderByButton.CssClass = "OrderByButtonASC";
