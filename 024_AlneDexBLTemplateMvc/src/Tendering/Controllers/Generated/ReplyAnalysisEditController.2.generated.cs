@@ -153,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				Controller = this,
 				Id = @"trRTRow3",
-				IsVisible = new DelegateValueWrapper<bool?>( () => Model.TelematicRegisterInfo.Value.IntegrationDate.HasValue),
+				IsVisible = new DelegateValueWrapper<bool?>( () => Model.TelematicRegisterInfo.HasValue && Model.TelematicRegisterInfo.Value.IntegrationDate.HasValue),
 				ParentElement = _tblTelematicRegisterInfoTable,
 			};
 			
@@ -259,7 +259,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				ParentElement = _tdRTCell32,
 				HelpText = _dtmbRTDate_48f71572c01a24ae56446215ba859a8f_1066796eb64c8f725e1fa4a17893193d,
 				Title = _dtmbRTDate_48f71572c01a24ae56446215ba859a8f_1066796eb64c8f725e1fa4a17893193d,
-				Value = Model.TelematicRegisterInfo.Value.IntegrationDate,
+				Value = Model.TelematicRegisterInfo.HasValue ? Model.TelematicRegisterInfo.Value.IntegrationDate : null,
 				Pattern = MVCViewDateBox.DatePattern.DateTimeISO,
 			};
 			// The working-hours flag is computed once here from the model path string, so the path
