@@ -33,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				 // The visibility check runs as a delegate, so it is evaluated when the page
 				 // renders rather than when the table is built. It assumes item.Value is not null
 				 // at that point.
-				 return item.Value.Signatures.HasValue && !(item.Value.Signatures.Value.ChildNodesCount < 0);
+				 return item.Value.Signatures.HasValue && item.Value.Signatures.Value.ChildNodesCount > 0;
 				}),
 				ParentElement = cDFileIsSignedColumn
             };
