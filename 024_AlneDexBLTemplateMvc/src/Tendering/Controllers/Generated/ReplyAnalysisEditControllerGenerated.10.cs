@@ -289,7 +289,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     {
                         Controller = this,
                         Id = "trRTRow2",
-                        IsVisible = new DelegateValueWrapper<bool?>(() => Model.TelematicRegisterInfo.Value.ExternalUniqueIdentifier.HasValue),
+                        IsVisible = new DelegateValueWrapper<bool?>(() => Model.TelematicRegisterInfo.HasValue && Model.TelematicRegisterInfo.Value.ExternalUniqueIdentifier.HasValue),
                         ParentElement = _tblTelematicRegisterInfoTable
                     };
                     _trRTRow2.Cells = new MVCViewTableCellCollection();
