@@ -522,7 +522,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Yields Yes only when IsConfidential has a value and that value is true.
                         // A missing value or false yields No. The item is read through the label's
                         // Visitor, which must be a GridItemArgs when this runs.
-                        l_lblClmnConfidentialityRequested.ValueProcessor = new MVCViewGridOneItemValueProcessor<Yes_NoEnumeration?>(((MVCViewGrid)l_elements).ValueNode as MVCModelValueNodeBase, l_lblClmnConfidentialityRequested, () =>  (((GridItemArgs) l_lblClmnConfidentialityRequested.Visitor).Item.Value.IsConfidential.Value && ((GridItemArgs) l_lblClmnConfidentialityRequested.Visitor).Item.Value.IsConfidential.Value.Value) ? Yes_NoEnumeration.Yes : Yes_NoEnumeration.No, (_text) => l_lblClmnConfidentialityRequested.Text = _text);
+                        l_lblClmnConfidentialityRequested.ValueProcessor = new MVCViewGridOneItemValueProcessor<Yes_NoEnumeration?>(((MVCViewGrid)l_elements).ValueNode as MVCModelValueNodeBase, l_lblClmnConfidentialityRequested, () =>  (((GridItemArgs) l_lblClmnConfidentialityRequested.Visitor).Item.Value.IsConfidential.Value.HasValue && ((GridItemArgs) l_lblClmnConfidentialityRequested.Visitor).Item.Value.IsConfidential.Value.Value) ? Yes_NoEnumeration.Yes : Yes_NoEnumeration.No, (_text) => l_lblClmnConfidentialityRequested.Text = _text);
                         l_lblClmnConfidentialityRequested.ParentElement = l_grdClmnConfidentialityRequested;l_lblClmnConfidentialityRequested.ToolTip = new StringValueWrapper("")
 ;
                         // This assignment replaces the label text with the item's
