@@ -168,10 +168,11 @@ item_elements.Elements.Add(_tblAssessmentContentTablePhasesContentRowcell1AllPha
 // The creator is given the same AssessmentPhases node that ValueNode reads. The repeater therefore
 // emits one element per phase, and vElementCreator receives each phase along with its zero-based
 // row index.
+if (Model.CurrentProcedureAssessment.HasValue)
 _tblAssessmentContentTableTrPhasesContentRowTdcell1RptAllPhases.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<AssessmentPhaseModelValueNode, AssessmentPhaseModel>(Model.CurrentProcedureAssessment.Value.AssessmentPhases, vElementCreator);
                 
-                // The ElementCreator above is built without this guard, so it already dereferences
-                // CurrentProcedureAssessment.Value; this check only governs whether the phase
+                // The ElementCreator above is built only when CurrentProcedureAssessment has a
+                // value; this check only governs whether the phase
                 // collection gets a node identifier. A missing collection or a disabled one is
                 // left without a NodeId.
                 if (Model.CurrentProcedureAssessment.HasValue && Model.CurrentProcedureAssessment.Value.AssessmentPhases != null && Model.CurrentProcedureAssessment.Value.AssessmentPhases.IsEnabled)
