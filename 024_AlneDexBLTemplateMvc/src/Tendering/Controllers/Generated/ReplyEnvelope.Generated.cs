@@ -228,7 +228,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			returnElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan() {
 				Controller = this,
 				Id = string.Format("trReplyEnvelopeDocumentRow_{0}_{1}_tdCell5_spnQuestionnaireObservations", rowIdxEnvelopeItemRepeater, rowIdxDocuments),
-				IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(delegate { return Equals(documentsItem.Value.IsQuestionnaire.Value, false) && documentsItem.Value.OriginalDocumentId.HasValue && documentsItem.Value.Observations != null && !Equals(documentsItem.Value.Observations, ""); }),
+				IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(delegate { return Equals(documentsItem.Value.IsQuestionnaire.Value, false) && documentsItem.Value.OriginalDocumentId.HasValue && documentsItem.Value.Observations.Value != null && !Equals(documentsItem.Value.Observations.Value, ""); }),
 				ParentElement = parent,
 				Text = (documentsItem.HasValue && documentsItem.Value.Observations.HasValue ? documentsItem.Value.Observations : null),
 			};
