@@ -51,9 +51,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // this gives "btnAddSignQuestionnaire_2_0".
             returnViewElement.Id = string.Format("btnAddSignQuestionnaire_{0}_{1}", rowIdxEnvelopeItemRepeater, rowIdxDocuments);
             // The button shows when the row is an unsubmitted signed questionnaire (HTML or PDF)
-            // that is encrypted or not part of a counter-proposal, or, through the final OR,
-            // whenever the current envelope is not submitted, which alone is enough to make it
-            // visible. The test runs lazily in the delegate, so it sees the model as it is at
+            // that is encrypted or not part of a counter-proposal, and, through the final AND,
+            // only while the current envelope is not submitted, which alone is not enough to make
+            // it visible. The test runs lazily in the delegate, so it sees the model as it is at
             // render time, not when the button is built.
             returnViewElement.IsVisible = new DelegateValueWrapper<bool?>(() => (((((documentsItem.Value.IsQuestionnaire.Value == true) 
                             || (documentsItem.Value.IsQuestionnairePDF.HasValue 
@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                             || (this.Model.CalledByInstanceName.Value == null))) 
                             && ((this.Model.CurrentEnvelope.Value.IsSubmitted.HasValue 
                             && (this.Model.CurrentEnvelope.Value.IsSubmitted.Value.Value == true)) == false))))) == true) 
-                        || ((this.Model.CurrentEnvelope.Value.IsSubmitted.HasValue 
+                        && ((this.Model.CurrentEnvelope.Value.IsSubmitted.HasValue 
                         && (this.Model.CurrentEnvelope.Value.IsSubmitted.Value.Value == true)) == false))));
             returnViewElement.ParentElement = parent;
             returnViewElement.HelpText = addSignatureText;
