@@ -64,6 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					includeElement.IncludedController.Update((bool? )true);
 				}
+				this.InitIncludeModel(includeElement);
 				// The new model's key is written back to the parent, so the next request goes down
 				// the key branch and reuses this model.
 				this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
