@@ -46,21 +46,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>A <see cref="T:Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> view element with id cell1.</returns>
         public virtual MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpenRepliesChangedDateForOpenRepliesCell1Element(MVCViewElement parent, RequestAmendmentDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            // The local is declared before assignment so the initializer can pass the cell itself
+            // The local is assigned before its children are built so the cell itself can be passed
             // as the parent of its child image.
-            MVCViewTableCell cell1;
-            return cell1 = new MVCViewTableCell(null)
+            MVCViewTableCell cell1 = new MVCViewTableCell(null)
                            {
                                Controller = this,
                                Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedDateForOpenReplies_trChangedDateForOpenReplies_{0}_tdCell1", rowIdxRepeaterChanges),
                                ParentElement = parent,
                    
-                               ChildElements = new MVCViewElementCollection<MVCViewElement>
+                           };
+            cell1.ChildElements = new MVCViewElementCollection<MVCViewElement>
                                                     {
                                                         InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpenRepliesChangedDateForOpenRepliesCell1ImgChangeElement(cell1, item, rowIdxRepeaterChanges),
 						
-                                                    }
-                           };
+                                                    };
+            return cell1;
         }
 
         
@@ -99,21 +99,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>A <see cref="T:Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> view element with id cell2.</returns>
         public virtual MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpenRepliesChangedDateForOpenRepliesCell2Element(MVCViewElement parent, RequestAmendmentDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            // The cell is named before the initializer finishes so the span it contains can point
+            // The cell is assigned before its children are built so the span it contains can point
             // back to it as its parent.
-            MVCViewTableCell cell2;
-            return cell2 = new MVCViewTableCell(null)
+            MVCViewTableCell cell2 = new MVCViewTableCell(null)
                            {
                                Controller = this,
                                Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedDateForOpenReplies_trChangedDateForOpenReplies_{0}_tdCell2", rowIdxRepeaterChanges),
                                ParentElement = parent,
                    
-                               ChildElements = new MVCViewElementCollection<MVCViewElement>
+                           };
+            cell2.ChildElements = new MVCViewElementCollection<MVCViewElement>
                                                     {
                                                         InitializeTheRequestsLimitDateForOpeningGenElement(cell2, item, rowIdxRepeaterChanges),
 						
-                                                    }
-                           };
+                                                    };
+            return cell2;
         }
 
         
@@ -185,22 +185,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public virtual MVCViewTableRow InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpeningEnvelopesChangedDateForOpeningEnvelopesElement(
             MVCViewElement parent,RequestAmendmentDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            // The row variable is assigned by the same expression that builds it, letting both
-            // cells receive the row as their parent while the row is being created.
-            MVCViewTableRow trChangedDateForOpeningEnvelopes;
-            return trChangedDateForOpeningEnvelopes = new MVCViewTableRow(null)
+            // The row variable is assigned before its cells are built, letting both cells receive
+            // the row as their parent.
+            MVCViewTableRow trChangedDateForOpeningEnvelopes = new MVCViewTableRow(null)
                                                 {
                                                     Controller = this,
                                                     Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedDateForOpeningEnvelopes_trChangedDateForOpeningEnvelopes_{0}", rowIdxRepeaterChanges),
                                                     ParentElement = parent,
                                         
-                                                    Cells = new MVCViewTableCellCollection
+                                                    };
+            trChangedDateForOpeningEnvelopes.Cells = new MVCViewTableCellCollection
                                                                 {
                                                                     InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpeningEnvelopesChangedDateForOpeningEnvelopesCell1Element(trChangedDateForOpeningEnvelopes, item, rowIdxRepeaterChanges),
                                                                     InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpeningEnvelopesChangedDateForOpeningEnvelopesCell2Element(trChangedDateForOpeningEnvelopes, item, rowIdxRepeaterChanges),
 							
-                                                                }
-                                                    };
+                                                                };
+            return trChangedDateForOpeningEnvelopes;
         }
         
         /// <summary>
@@ -212,21 +212,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>A <see cref="T:Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> view element with id cell1.</returns>
         public virtual MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpeningEnvelopesChangedDateForOpeningEnvelopesCell1Element(MVCViewElement parent, RequestAmendmentDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            // Same parent-passing pattern as the other cells: the variable is filled in by the
-            // initializer and handed to the child image.
-            MVCViewTableCell cell1;
-            return cell1 = new MVCViewTableCell(null)
+            // Same parent-passing pattern as the other cells: the variable is assigned first and
+            // then handed to the child image.
+            MVCViewTableCell cell1 = new MVCViewTableCell(null)
                            {
                                Controller = this,
                                Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedDateForOpeningEnvelopes_trChangedDateForOpeningEnvelopes_{0}_tdCell1", rowIdxRepeaterChanges),
                                ParentElement = parent,
                    
-                               ChildElements = new MVCViewElementCollection<MVCViewElement>
+                           };
+            cell1.ChildElements = new MVCViewElementCollection<MVCViewElement>
                                                     {
                                                         InitializeChangesP2GenTableChangesRepeaterChangesChangedDateForOpeningEnvelopesChangedDateForOpeningEnvelopesCell1ImgChangeElement(cell1, item, rowIdxRepeaterChanges),
 						
-                                                    }
-                           };
+                                                    };
+            return cell1;
         }
 
         
@@ -267,20 +267,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // The envelope sentence comes first and the second span follows it in this cell; child
             // order here is the order they appear on the page.
-            MVCViewTableCell cell2;
-            return cell2 = new MVCViewTableCell(null)
+            MVCViewTableCell cell2 = new MVCViewTableCell(null)
                            {
                                Controller = this,
                                Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedDateForOpeningEnvelopes_trChangedDateForOpeningEnvelopes_{0}_tdCell2", rowIdxRepeaterChanges),
                                ParentElement = parent,
                    
-                               ChildElements = new MVCViewElementCollection<MVCViewElement>
+                           };
+            cell2.ChildElements = new MVCViewElementCollection<MVCViewElement>
                                                     {
                                                         InitializeOpeningEnvelopeChangedDateElement(cell2, item, rowIdxRepeaterChanges),
 InitializeTheRequestsDateForOpeningEnvelGenElement(cell2, item, rowIdxRepeaterChanges),
 						
-                                                    }
-                           };
+                                                    };
+            return cell2;
         }
 
         
