@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Models.Generated;
 
-	public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
 {
 		/// <summary>
 		/// Builds the table row for a change to the court-order process field. The icon cell is
