@@ -597,7 +597,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         /// <summary>
         /// For View, the document identifier, the id and the action name are sent. For
-        /// CommunityView, only the action name is sent.
+        /// CommunityView, the document identifier and the action name are sent.
         /// </summary>
         protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.Tendering.InitRequestAmendmentViewModelRequestMessage req)
         {
@@ -609,6 +609,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if ((this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewInitActionEnum.CommunityView))
             {
+                req.DocUniqueIdentifier = this._communityViewDocUniqueIdentifier;
                 req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewInitActionEnum.CommunityView.ToString();
             }
         }
