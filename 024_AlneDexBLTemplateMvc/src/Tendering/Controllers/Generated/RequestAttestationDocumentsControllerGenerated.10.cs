@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Name = "rdbgOtherDocumentsRequiredP2Gen",
                     ValueNode = () => this.Model.OtherDocumentsRequired,
                     IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => this.Model.OtherDocumentsRequired.IsVisible),
-                    IsEnabled = (this.Model.OtherDocumentsList.IsEnabled && (this.Model.CurrentPerspective != RequestAttestationDocumentsPerspectiveEnum.ViewProcedure)),
+                    IsEnabled = (this.Model.OtherDocumentsRequired.IsEnabled && (this.Model.CurrentPerspective != RequestAttestationDocumentsPerspectiveEnum.ViewProcedure)),
                     ParentElement = this._divOtherDocsP2GenTblOtherDocsTableTrRow1TdCell2,
                     HelpText = ((IValueWrapper<string>)(new StringValueWrapper(""))),
                     Title = ((IValueWrapper<string>)(new StringValueWrapper("")))
