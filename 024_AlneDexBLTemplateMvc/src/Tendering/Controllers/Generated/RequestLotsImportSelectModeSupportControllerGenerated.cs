@@ -591,6 +591,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 InitializeModel();
             }
+            if(Model == null)
+            {
+                return CloseModal();
+            }
             // The posted values are bound first, so validation below sees the selected import
             // mode.
             this.UpdateValueNodes(frmData);
