@@ -1446,10 +1446,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
             if ((this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.RequestProposalListInitActionEnum.Index))
             {
                 req.BusinessType = this._indexBusinessType;
-                // Index stores processInstanceId as nullable, but this reads .Value, so an Index
-                // request without processInstanceId throws InvalidOperationException here, during
-                // model initialisation.
-                req.ProcessInstanceId = this._indexProcessInstanceId.Value;
+                // Index stores processInstanceId as nullable, so it is copied only when the
+                // request supplied it.
+                if (this._indexProcessInstanceId.HasValue)
+                {
+                    req.ProcessInstanceId = this._indexProcessInstanceId.Value;
+                }
                 req.ControllerInitActionName = RequestProposalListInitActionEnum.Index.ToString();
             }
         }
