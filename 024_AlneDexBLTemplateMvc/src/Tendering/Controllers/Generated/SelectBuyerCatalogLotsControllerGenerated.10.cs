@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this.Model.SelectedBuyerCatalogName.HasValue)
 			{
 				linkText.Append(hadArgument ? '?' : '&');
-				linkText.AppendFormat("BuyerCatalogName={0}", this.Model.SelectedBuyerCatalogName);
+				linkText.AppendFormat("BuyerCatalogName={0}", System.Uri.EscapeDataString(this.Model.SelectedBuyerCatalogName.Value));
 				hadArgument = false;
 			}
 			return linkText.ToString();
