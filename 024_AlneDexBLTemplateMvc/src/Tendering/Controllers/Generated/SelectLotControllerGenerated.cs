@@ -899,9 +899,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         
         [System.Web.Mvc.AcceptVerbsAttribute(System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult AvailableLotsGoToPage(int startIdx, int endIdx, int pageNumber        , System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectLotPerspectiveEnum> currentPerspective        , System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectLotInitActionEnum> currentInitAction                    , string grdAvailableLotsSelection) {
-            // The selection posted from the page being left is stored before the new page is
-            // built. Reordering this would drop the ticks made on the current page.
-            this.Model.SelectedLotsUniqueIdentifiers.SetValueFromSelectionList(ParseGridSelection(grdAvailableLotsSelection));
             if ((!this.ModelStorageEnabled && (this.Model == null))) {
                 this._currentPerspective = currentPerspective;
                 // The paged fetch is rebuilt without calling the init service again, so
@@ -909,6 +906,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 this.AvoidCallingInitTransaction = true;
                 this.InitializeModel(false, null, null, null);
             }
+            // The selection posted from the page being left is stored before the new page is
+            // built. Reordering this would drop the ticks made on the current page.
+            this.Model.SelectedLotsUniqueIdentifiers.SetValueFromSelectionList(ParseGridSelection(grdAvailableLotsSelection));
             return this.AvailableLotsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
         
