@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 _txaFriendlyFormula.ParentElement = this._trRowMathFunctionTdCell2; 				
                 _txaFriendlyFormula.HelpText = helpTextValueWrapper;
                 _txaFriendlyFormula.Title = helpTextValueWrapper;
-                _txaFriendlyFormula.Value= Model.VariableInEdition.Value.AssociatedFunction.Value.FriendlyFormula;					
+                _txaFriendlyFormula.Value= Model.VariableInEdition.HasValue && Model.VariableInEdition.Value.AssociatedFunction.HasValue ? Model.VariableInEdition.Value.AssociatedFunction.Value.FriendlyFormula : null;					
                 _txaFriendlyFormula.Rows = new ShortValueWrapper(3);
                 if(Model.VariableInEdition.HasValue && Model.VariableInEdition.Value.AssociatedFunction.HasValue && 
 						!object.ReferenceEquals(Model.VariableInEdition.Value.AssociatedFunction.Value.FriendlyFormula, null) && 
