@@ -111,10 +111,10 @@ public abstract partial class SelectQuestionForVariableSupportControllerGenerate
 	    // passed on unchanged.
 	    _defineTopBoundaryChangedValue = value;
 		
-        // The checkbox value is written into the model and the context URL updated before the
-        // null-model, credit and before-action checks, so it is stored even when the action is
-        // then refused.
-        if (ModelStorageEnabled)
+        // The checkbox value is written into the model and the context URL updated, when a model
+        // exists, before the credit and before-action checks, so it is stored even when the
+        // action is then refused.
+        if (ModelStorageEnabled && Model != null)
         {
             ProcessDefineTopBoundaryChangedBoundArguments();
             UpdateCurrentContextUrl();
@@ -182,8 +182,8 @@ public abstract partial class SelectQuestionForVariableSupportControllerGenerate
 
 	protected virtual void ProcessDefineTopBoundaryChangedBoundArguments()
 	{
-		// Requires Model and VariableInEdition to hold a value; it runs before the null-model
-		// check in the action.
+		// Requires Model and VariableInEdition to hold a value; the action calls it only when a
+		// model exists.
 		Model.VariableInEdition.Value.DefineTopBoundary.Value = _defineTopBoundaryChangedValue;
 	}
 	[AcceptVerbs(HttpVerbs.Get)]
@@ -193,10 +193,10 @@ public abstract partial class SelectQuestionForVariableSupportControllerGenerate
 	    // passed on unchanged.
 	    _defineBottomBoundaryChangedValue = value;
 		
-        // The checkbox value is written into the model and the context URL updated before the
-        // null-model, credit and before-action checks, so it is stored even when the action is
-        // then refused.
-        if (ModelStorageEnabled)
+        // The checkbox value is written into the model and the context URL updated, when a model
+        // exists, before the credit and before-action checks, so it is stored even when the
+        // action is then refused.
+        if (ModelStorageEnabled && Model != null)
         {
             ProcessDefineBottomBoundaryChangedBoundArguments();
             UpdateCurrentContextUrl();
@@ -262,8 +262,8 @@ public abstract partial class SelectQuestionForVariableSupportControllerGenerate
 
 	protected virtual void ProcessDefineBottomBoundaryChangedBoundArguments()
 	{
-		// Requires Model and VariableInEdition to hold a value; it runs before the null-model
-		// check in the action.
+		// Requires Model and VariableInEdition to hold a value; the action calls it only when a
+		// model exists.
 		Model.VariableInEdition.Value.DefineBottomBoundary.Value = _defineBottomBoundaryChangedValue;
 	}
 	[AcceptVerbs(HttpVerbs.Get)]
