@@ -108,7 +108,7 @@ Selected = Model.CurrentRequest.Value.DocumentsTypeClass.HasValue &&
                                     !this.Model.CurrentPerspective.Equals(AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditPerspectiveEnum.AmendmentRequest)) && 
                                     (Model.CurrentRequest == null || !Model.CurrentRequest.Value.BaseState.HasValue ||
                                     !Model.CurrentRequest.Value.BaseState.Value.Equals(
-                                        ProcedureRequestStateDataContract.Rejected))) ? Model.RequestSettingsEditable.Value.Value.Equals(false) : true; return new bool?(temp);});
+                                        ProcedureRequestStateDataContract.Rejected))) ? Model.RequestSettingsEditable.Value != true : true; return new bool?(temp);});
                 elementDocumentsTypeClassSpan80626877519f4e9ea980c4c4a98d7821.ParentElement = _trDocumentsTypeClassRowTdCell2;
                 
                 _spnDocumentsTypeClassSpan = elementDocumentsTypeClassSpan80626877519f4e9ea980c4c4a98d7821;
