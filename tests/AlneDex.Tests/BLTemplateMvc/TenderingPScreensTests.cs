@@ -178,6 +178,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The procedure edit's documents type class of a request in editable draft whose request settings' editability the init
+        // left unknown: the class's selector is hidden and its value shown read-only, neither failing on the unknown flag.
+        [Test]
+        public void TheDocumentsTypeClassOfAnEditableDraftWithUnknownSettingsEditabilityIsShownReadOnly()
+        {
+            var controller = InRequest(new ProcedureEditController(), new ProcedureEditModel(null, null), new System.IO.StringWriter());
+            controller.Model.CurrentPerspective = ProcedureEditPerspectiveEnum.UpdateProcedure;
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.BaseState.Value = ProcedureRequestStateDataContract.EditableDraft;
+            controller.InitializeDocumentsTypeClassSelDivElement();
+            controller.InitializeDocumentsTypeClassSpanElement();
+
+            Assert.That(controller.ViewElementInstances["DocumentsTypeClassSelDiv"].IsVisible.Value, Is.False);
+            Assert.That(controller.ViewElementInstances["DocumentsTypeClassSpan"].IsVisible.Value, Is.True);
+        }
+
         // The procedure edit's lot dialog, on the procedure edit's stored model: Create opens the lot's form (the lot edit's lot
         // information) and Save refuses a lot without a name with the name's required message, else closes back to the procedure
         // edit's OnLotUpdated, which adds the lot to the request and shows it in the edit's lots (chosen to be defined); Edit opens on a lot the request holds (added through the business-line Tendering service, as the
