@@ -150,6 +150,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.RequestProposalListFinishTaskSuccess", body);
         }
 
+        // The proposal list opened from its own link, which carries the task but no process instance: it opens on the task.
+        [Test]
+        public void TheRequestProposalListOpensWithoutAProcessInstance()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestProposalList/Index?userTaskId=42&businessType=Request", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdRequestListGridP2Gen_thTaskCode\"", body);
+        }
+
         // The buyer catalog selection: it opens on a search of the company's active catalogs (the marketplace Tendering service's plain
         // stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing a catalog closes the dialog and
         // has its opener reload.
@@ -2711,6 +2721,16 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/RequestLotsImportSelectModeSupport/SelectMode", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The lots import mode selection of the procedure edit: without its opener's model, the chosen mode's confirmation closes it.
+        [Test]
+        public void TheLotsImportModeConfirmationClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/RequestLotsImportSelectModeSupport/ImportModeSelect", "fdsSelectImportModeFS_rdbgRBG1=1", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
         }
