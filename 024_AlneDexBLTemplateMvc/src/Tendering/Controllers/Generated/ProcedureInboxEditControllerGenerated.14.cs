@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Id = $"spnAcceptanceStateLabel_{rowIdxOpeningPhases}_{rowIdxEnvelopes}",
                 ValueNode = () => envelopesItem.Value.AcceptanceState,
                 CssClass = "Bold pull-right",
-                IsVisible = new DelegateValueWrapper<bool?>(() => base.Model.UserOverrideEnvelopeState.Value.Value.Equals(true) && !envelopesItem.Value.AssessmentState.HasValue),
+                IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(base.Model.UserOverrideEnvelopeState.Value, true) && !envelopesItem.Value.AssessmentState.HasValue),
                 ParentElement = parent
             };
             // Text stays null when the envelope or its acceptance state has no value, so no label
