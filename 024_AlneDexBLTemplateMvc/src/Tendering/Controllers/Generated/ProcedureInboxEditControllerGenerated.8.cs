@@ -283,7 +283,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ,
                 Width = new Unit("100%")
                 ,
-                IsVisible = new DelegateValueWrapper<bool?>(() => OpeningPhaseStateDataContract.PostCold.Equals((item.Value.BaseState.Value)) && (((Model.AllowAcceptanceStateEnvelopeAfterOpeningPhase.Value.HasValue && Model.AllowAcceptanceStateEnvelopeAfterOpeningPhase.Value.Value)) || ((item.Value.Order.Value.Value == 1))) && (Model.UserOverrideEnvelopeState.Value.Value == true))
+                IsVisible = new DelegateValueWrapper<bool?>(() => OpeningPhaseStateDataContract.PostCold.Equals((item.Value.BaseState.Value)) && (((Model.AllowAcceptanceStateEnvelopeAfterOpeningPhase.Value.HasValue && Model.AllowAcceptanceStateEnvelopeAfterOpeningPhase.Value.Value)) || ((item.Value.Order.Value.Value == 1))) && (Model.UserOverrideEnvelopeState.Value == true))
                 ,
                 ParentElement = parent
             };
