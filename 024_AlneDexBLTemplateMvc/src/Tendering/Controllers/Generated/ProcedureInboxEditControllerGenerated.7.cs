@@ -59,7 +59,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv In
 {
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv tbwOpeningPhases_divOpenedDiv = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv();
 tbwOpeningPhases_divOpenedDiv.Controller = this;
-tbwOpeningPhases_divOpenedDiv.Id = string.Format("tbwOpeningPhases_divOpenedDiv", rowIdxOpeningPhases);
+tbwOpeningPhases_divOpenedDiv.Id = string.Format("tbwOpeningPhases_divOpenedDiv_{0}", rowIdxOpeningPhases);
 tbwOpeningPhases_divOpenedDiv.ParentElement = parent;
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv __result = tbwOpeningPhases_divOpenedDiv;
 __result.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
@@ -82,7 +82,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage 
 {
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage tbwOpeningPhases_divOpenedDiv_imgPhaseLocked = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage();
 tbwOpeningPhases_divOpenedDiv_imgPhaseLocked.Controller = this;
-tbwOpeningPhases_divOpenedDiv_imgPhaseLocked.Id = string.Format("tbwOpeningPhases_divOpenedDiv_imgPhaseLocked", rowIdxOpeningPhases);
+tbwOpeningPhases_divOpenedDiv_imgPhaseLocked.Id = string.Format("tbwOpeningPhases_divOpenedDiv_imgPhaseLocked_{0}", rowIdxOpeningPhases);
 // Visible for every state other than Opened, including when the state holds no value. It is the
 // exact negation of the unlocked icon's test, so exactly one padlock shows per row.
 tbwOpeningPhases_divOpenedDiv_imgPhaseLocked.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>{ return !object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseStateDataContract>,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpeningPhaseModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).BaseState).Value.Value, AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseStateDataContract.Opened);});
@@ -99,7 +99,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage 
 {
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage();
 tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked.Controller = this;
-tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked.Id = string.Format("tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked", rowIdxOpeningPhases);
+tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked.Id = string.Format("tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked_{0}", rowIdxOpeningPhases);
 // Visible only when the phase state equals Opened. Any other state shows the locked icon instead.
 tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>{ return object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseStateDataContract>,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.OpeningPhaseModelGenerated)((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseModel,Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value).BaseState).Value.Value, AlneDex.Services.Marketplace.Contracts.Tendering.OpeningPhaseStateDataContract.Opened);});
 tbwOpeningPhases_divOpenedDiv_imgPhaseUnlocked.ParentElement = parent;
@@ -155,7 +155,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv In
 {
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv tbwOpeningPhases_divOpeningDateTimeDiv = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv();
 tbwOpeningPhases_divOpeningDateTimeDiv.Controller = this;
-tbwOpeningPhases_divOpeningDateTimeDiv.Id = string.Format("tbwOpeningPhases_divOpeningDateTimeDiv", rowIdxOpeningPhases);
+tbwOpeningPhases_divOpeningDateTimeDiv.Id = string.Format("tbwOpeningPhases_divOpeningDateTimeDiv_{0}", rowIdxOpeningPhases);
 tbwOpeningPhases_divOpeningDateTimeDiv.CssClass = "PhaseOpenDates";
 tbwOpeningPhases_divOpeningDateTimeDiv.ParentElement = parent;
 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv __result = tbwOpeningPhases_divOpeningDateTimeDiv;
