@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewDiv element = new MVCViewDiv(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv"
+                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 ParentElement = parent
@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewImage element = new MVCViewImage(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv_imgUnopenedState"
+                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv_imgUnopenedState_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 IsVisible = new DelegateValueWrapper<bool?>(() => !OpeningPhaseStateDataContract.OpOfferAcceptedByProvider.Equals((item.Value.BaseState.Value.Value)))
@@ -123,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewImage element = new MVCViewImage(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv_imgOpenedState"
+                Id = string.Format("tbwOpeningPhases_divPhaseStateDiv_imgOpenedState_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 IsVisible = new DelegateValueWrapper<bool?>(() => OpeningPhaseStateDataContract.OpOfferAcceptedByProvider.Equals((item.Value.BaseState.Value.Value)))
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTable element = new MVCViewTable(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 Width = new Unit("100%")
@@ -223,7 +223,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableRow element = new MVCViewTableRow(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 ParentElement = parent
@@ -249,7 +249,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableCell element = new MVCViewTableCell(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 ParentElement = parent
@@ -278,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTable element = new MVCViewTable(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 Width = new Unit("100%")
@@ -308,7 +308,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableRow element = new MVCViewTableRow(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 ParentElement = parent
@@ -335,7 +335,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableCell element = new MVCViewTableCell(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1_tdTitle"
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1_tdTitle_{0}"
                     , rowIdxOpeningPhases)
                 ,
                 ParentElement = parent
