@@ -93,7 +93,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableCell openingPhasesTableSinglePhaseOffersAdmissionAndQualificationsOffersAdmissionAndQualificationsOffersAdmissionOffersAdmissionRow1Cell0 = new MVCViewTableCell(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1_tdCell0", rowIdxOpeningPhases), 
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersAdmission_trRow1_tdCell0_{0}", rowIdxOpeningPhases), 
 
                 ParentElement = parent
             };
@@ -252,7 +252,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTable openingPhasesTableSinglePhaseOffersAdmissionAndQualificationsOffersAdmissionAndQualificationsOffersAdmissionOffersQualification = new MVCViewTable(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification", rowIdxOpeningPhases), 
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_{0}", rowIdxOpeningPhases), 
                 Width = new Unit("100%"), 
                 IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.BaseState.Value == OpeningPhaseStateDataContract.Published && (base.Model.HasAssessmentInProcedureInbox.Value.Value && (item.Value.AssessmentState).HasValue && item.Value.AssessmentState.Value == OpeningPhaseAssessmentStateDataContract.Ongoing) && !item.Value.IsNegotiation.Value.Value),
 
@@ -280,7 +280,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableRow openingPhasesTableSinglePhaseOffersAdmissionAndQualificationsOffersAdmissionAndQualificationsOffersAdmissionOffersQualificationRow1 = new MVCViewTableRow(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1", rowIdxOpeningPhases), 
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_{0}", rowIdxOpeningPhases), 
 
                 ParentElement = parent
             };
@@ -306,7 +306,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             MVCViewTableCell openingPhasesTableSinglePhaseOffersAdmissionAndQualificationsOffersAdmissionAndQualificationsOffersAdmissionOffersQualificationRow1Title = new MVCViewTableCell(null)
             {
                 Controller = this,
-                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdTitle", rowIdxOpeningPhases), 
+                Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdTitle_{0}", rowIdxOpeningPhases), 
 
                 ParentElement = parent
             };
