@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			MVCViewTableCell tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0 = new MVCViewTableCell(null);
 			tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0.Controller = this;
-			tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0.Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0", rowIdxOpeningPhases);
+			tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0.Id = string.Format("tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0_{0}", rowIdxOpeningPhases);
 			tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0.ParentElement = parent;
 			tbwOpeningPhases_tblTableSinglePhaseOffersAdmissionAndQualifications_trOffersAdmissionAndQualifications_tdOffersAdmission_tblOffersQualification_trRow1_tdCell0.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			// Children render in the order they are added, so qualify comes before disqualify in
@@ -247,7 +247,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			MVCViewDiv tbwOpeningPhases_divTableSinglePhase = new MVCViewDiv(null);
 			tbwOpeningPhases_divTableSinglePhase.Controller = this;
-			tbwOpeningPhases_divTableSinglePhase.Id = string.Format("tbwOpeningPhases_divTableSinglePhase", rowIdxOpeningPhases);
+			tbwOpeningPhases_divTableSinglePhase.Id = string.Format("tbwOpeningPhases_divTableSinglePhase_{0}", rowIdxOpeningPhases);
 			tbwOpeningPhases_divTableSinglePhase.CssClass = "SinglePhaseView";
 			tbwOpeningPhases_divTableSinglePhase.Display = MVCViewElementDisplay.Default;
 			tbwOpeningPhases_divTableSinglePhase.ParentElement = parent;
