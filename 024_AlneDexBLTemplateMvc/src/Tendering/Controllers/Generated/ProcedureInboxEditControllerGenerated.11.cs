@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				new MVCViewDiv(null)
 				{
 					   Controller = this,
-					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown_divCountdownContainer", rowIdxOpeningPhases),
+					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown_divCountdownContainer_{0}", rowIdxOpeningPhases),
 					   CssClass = "CountdownContainer",
 					   ParentElement = parent,
 				};
@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				new MVCViewCountdown(null)
 				{
 					   Controller = this,
-					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown_divCountdownContainer_ctdCountdown", rowIdxOpeningPhases),
+					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown_divCountdownContainer_ctdCountdown_{0}", rowIdxOpeningPhases),
 					   ValueNode = () =>
 					   {
 							// This lambda reads Model.NextOpeningDateTime each time it is invoked,
@@ -253,7 +253,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				new MVCViewDiv(null)
 				{
 					   Controller = this,
-					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divOpenEnvelopeButtonContainer", rowIdxOpeningPhases),
+					   Id=string.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divOpenEnvelopeButtonContainer_{0}", rowIdxOpeningPhases),
 					   ValueNode = () =>
 					   {
 							return this.Model.ShowOpenEnvelope;
