@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             	Controller = this
             	,
-            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage", rowIdxOpeningPhases)
+            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_{0}", rowIdxOpeningPhases)
             	,
             	CssClass = "EnvelopeImage"
             	,
@@ -102,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             	Controller = this
             	,
-            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer", rowIdxOpeningPhases)
+            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_{0}", rowIdxOpeningPhases)
             	,
             	CssClass = "EnvelopeImageContainer"
             	,
@@ -130,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             	Controller = this
             	,
-            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divHelpText", rowIdxOpeningPhases)
+            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divHelpText_{0}", rowIdxOpeningPhases)
             	,
             	CssClass = "HelpText"
             	,
@@ -245,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             	Controller = this
             	,
-            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divHelpText_brkBr1", rowIdxOpeningPhases)
+            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divHelpText_brkBr1_{0}", rowIdxOpeningPhases)
             	,
             	ParentElement = parent                
             });
@@ -292,7 +292,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
             	Controller = this
             	,
-            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown", rowIdxOpeningPhases)
+            	Id = String.Format("tbwOpeningPhases_divTableSinglePhase_divEnvelopeImage_divEnvelopeImageContainer_divEnvelopeCountdown_{0}", rowIdxOpeningPhases)
             	,				
 				ValueNode = () => Model.ShowEnvelopeCountdown
             	,
