@@ -115,7 +115,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	        {
 	            Controller = this,
 	            Id = string.Format("dtmbArrivalDatetime_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes),
-	            Name = string.Format("dtmbArrivalDatetime_{0}", rowIdxOpeningPhases, rowIdxEnvelopes), 
+	            Name = string.Format("dtmbArrivalDatetime_{0}_{1}", rowIdxOpeningPhases, rowIdxEnvelopes), 
 	            ValueNode = () => ((InboxEnvelopeModelGenerated)envelopesItem.Value).ArrivalDatetime, 
 	            CssClass = "pull-right GrayFont SmallerText", 
 	            ParentElement = parent, 
