@@ -309,6 +309,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             public ActionResult RedirectToComparativeAnalysisOf() => RedirectToComparativeAnalysisInternal();
         }
 
+        // A late envelope of an inbox whose init says nothing of the user's override of the envelopes' state: its arrival situation's
+        // label stays hidden, the envelope's row is drawn.
+        [Test]
+        public void AnEnvelopesArrivalSituationStaysHiddenWithoutTheOverrideState()
+        {
+            var controller = new ProcedureInboxEditController();
+            controller.Model = new ProcedureInboxEditModel(ProcedureInboxEditInitActionEnum.View, ProcedureInboxEditPerspectiveEnum.PhasesView);
+            var envelope = new InboxEnvelopeModelValueNode(new InboxEnvelopeModel());
+            envelope.Value.ArrivalSituation.Value = InboxEnvelopeArrivalSituationDataContract.Late;
+            var label = controller.InitializeArrivalSituationLabelElement(null, envelope, 0, new OpeningPhaseModelValueNode(new OpeningPhaseModel()), 0);
+
+            Assert.That(label.IsVisible.Value, Is.False);
+        }
+
         // The procedure events subscription of a procedure profile instance: the business-line Tendering service's stand-in answers
         // the instance asked for with no event saved for it yet and no alert group: the page shows the instance and its subscription
         // table with its header alone; saving it answers with its Save buttons redrawn.
@@ -350,6 +364,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             var next = InRequest(new ProcedureEventsSubscriptionController(), (ProcedureEventsSubscriptionModel)null, new System.IO.StringWriter());
             next.Subscribe("PPI-EV2");
             Assert.That(next.Model.AvailableEvents.Value.Select(e => e.Value.EventName.Value + "/" + e.Value.Subscribe.Value), Is.EqualTo(new[] { "Published/True" }));
+        }
+
+        // Two events offering the same alert group: each event's box of the group posts under its own name, the name of that event's
+        // selected groups.
+        [Test]
+        public void EachEventsAlertGroupBoxPostsUnderItsOwnName()
+        {
+            var controller = InRequest(new ProcedureEventsSubscriptionController(), EventsSubscription("PPI-EV4"), new System.IO.StringWriter());
+            var group = new Fenlalio.CommonLibrary.MvcBase.Alerts.Models.AlertGroupSearchQueryResultSetModelValueNode(new Fenlalio.CommonLibrary.MvcBase.Alerts.Models.AlertGroupSearchQueryResultSetModel());
+            group.Value.UniqueIdentifier.Value = "AG-1";
+            var events = new[] { 0, 1 }.Select(i => new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode(new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModel())).ToArray();
+
+            var names = events.Select((ev, i) => controller.InitializeGroupSelectedP3GenElement(null, group, 0, ev, i).Name).ToArray();
+            Assert.That(names, Is.EqualTo(new[] { "chkGroupSelectedP3Gen_0_0", "chkGroupSelectedP3Gen_1_0" }));
         }
 
         // Under a credits rule on saving, a company without the credits is refused with the insufficient-credits message, and nothing
