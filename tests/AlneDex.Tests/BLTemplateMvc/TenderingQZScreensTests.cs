@@ -1609,6 +1609,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // A tick of its top boundary's check box, without its opener's model, closes it at once too.
+        [Test]
+        public void TheQuestionSelectionOfAVariableClosesOnABoundaryTickWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectQuestionForVariableSupport/DefineTopBoundaryChanged?value=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // A variable assigned by a function that has none chosen yet still opens the question selection.
+        [Test]
+        public void TheQuestionSelectionOfAFunctionVariableOpensBeforeItsFunctionIsChosen()
+        {
+            var controller = OnVariableOfAnEvaluation(VariableDataTypeDataContract.Number);
+            controller.Model.CurrentEvalItem.Value.Variables.Value.ChildNodes.First().Value.ValueAssignment.Value = ValueAssignmentTypeDataContract.Function;
+
+            Assert.That(controller.Update(3), Is.InstanceOf<ViewResult>());
+            StringAssert.Contains("Variable Settings", Rendered(controller, "frmMainForm"));
+        }
+
         // On its opener's model, the question selection of a number variable lists the questions whose answer gives a number (a number
         // box, a date), not a text box, and draws them in its grid, one radio button each.
         [Test]
