@@ -116,6 +116,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
         }
 
+        // The procedure edit's internal documents of a dossier with none (DOS-1): their refresh shows the list's "No items found." note.
+        [Test]
+        public void TheProcedureEditInternalDocumentsRefreshSaysNoItemsFoundWithoutDocuments()
+        {
+            LoadTheCompanyReference();
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureEdit/Update?docUniqueIdentifier=DOS-1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ProcedureEdit/RefreshInternalDocuments", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("id=\"spnNoInternalDocsList\"[^>]*>No items found.", body);
+        }
+
         // The procedure edit's Save, past its authorization rule, in the tests' process: the edit of DOS-1 opened as its Update opens it
         // (through the business-line Tendering service's stand-in; the company's defaults through the service host's Community companies
         // stand-in, served here at the address the tests' configuration gives that service), the step's save action enabled by the test
