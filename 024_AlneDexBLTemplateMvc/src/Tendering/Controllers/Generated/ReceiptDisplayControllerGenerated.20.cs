@@ -111,10 +111,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			result.Controller = this;
 			result.Id = string.Format("tdADFileIsSignedP2Gen_tblADTableSignatures_{0}", rowIdxADG);
 			result.Width = new Unit("100%");
-			// The table stays visible whenever Signatures has a value and its child count is not
-			// negative, so an empty signature list still shows the table. The delegate is read
-			// each time visibility is checked, not once here.
-			result.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && !(item.Value.Signatures.Value.ChildNodesCount < 0));
+			// The table is visible only when Signatures has a value holding at least one
+			// signature. The delegate is read each time visibility is checked, not once here.
+			result.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && item.Value.Signatures.Value.ChildNodesCount > 0);
 			result.ParentElement = aDFileIsSignedColumn;
 			result.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			var rptSignatures = InitializeADFileIsSignedP2GenADTableSignaturesSignaturesElement(result, item, rowIdxADG);
