@@ -760,6 +760,21 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages.Select(m => m.ToString()), Has.Member("Assessment could not be saved."));
         }
 
+        // The reply assessment edit on a model whose procedure assessment the service left out builds its page, with no phase.
+        [Test]
+        public void TheReplyAssessmentEditBuildsWithoutAProcedureAssessment()
+        {
+            var controller = InRequest(new ReplyAssessmentEditController(), new ReplyAssessmentEditModel(ReplyAssessmentEditInitActionEnum.Update, ReplyAssessmentEditPerspectiveEnum.UpdateAssessment), new System.IO.StringWriter());
+            controller.Model.CurrentReplyAnalysis.Value = Analysis("R-1");
+            controller.Model.CurrentReplyAssessment.Value = new ReplyAssessmentModel();
+
+            controller.InitializeElements();
+
+            string form = RenderedElement(controller, "frmMainForm");
+            StringAssert.Contains("id=\"tblAssessmentContentTable_trPhasesContentRow_tdcell1\"", form);
+            StringAssert.DoesNotContain("rptePhases_tblPhaseTable", form);
+        }
+
         // The envelope configuration of a request, as the procedure edit's links open it (Update?requestId=..): the business-line
         // Tendering service's plain stand-in gives no envelope, and the page shows its form with no envelope table in it.
         [Test]

@@ -3792,6 +3792,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"fdsHeaderP2Gen\"", body);
         }
 
+        // A reply analysis whose telematic register information the service left out: the reply analysis edit still builds its page.
+        [Test]
+        public void TheReplyAnalysisEditBuildsWithoutTelematicRegisterInformation()
+        {
+            var controller = InRequest(new ReplyAnalysisEditController(), new NameValueCollection());
+            controller.Model = new ReplyAnalysisEditModel(ReplyAnalysisEditInitActionEnum.Update, ReplyAnalysisEditPerspectiveEnum.UpdateReply);
+            var response = new AlneDex.BLTemplate.Services.Contracts.Tendering.InitReplyAnalysisEditModelResponseMessage
+            {
+                CurrentReply = new ReplyAnalysisDataContract { UniqueIdentifier = "R1", BaseState = ReplyAnalysisStateDataContract.InTreatment },
+                ShowTelematicRegisterInfo = false, LotsEnabled = false, HasEvaluationConfig = false, IsAssessmentClosed = false, UseDataSheetSummary = false,
+                DataSheetSummaryDisplayed = false, IsCreateCounterProposalActionAvailable = false, IsExportableToExcel = false, IsConfitialColumnVisible = false,
+                BiddersRepliesListIsPublished = false, IsWarrantyNumberVisible = false, IsWarrantyValueVisible = false, IsWarrantyValidUntilVisible = false,
+            };
+            typeof(ReplyAnalysisEditController).GetMethod("FillModel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                new[] { response.GetType() }, null).Invoke(controller, new object[] { response });
+
+            StringAssert.Contains("id=\"fdsHeaderP2Gen\"", Rendered(controller, "frmMainForm"));
+        }
+
         // The ride edit, opened as the rides management's Edit link builds its URL: the business-line Tendering service's stand-in answers
         // the ride asked for with nothing filled and no request, and every authorization type to choose from; Save keeps the
         // description typed and the authorization type chosen, and shows the page again with them.
