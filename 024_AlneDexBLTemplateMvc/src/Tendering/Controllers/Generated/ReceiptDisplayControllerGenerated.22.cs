@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // Visibility is a delegate, so it is evaluated against the current signatures node
             // each time it is read, not fixed when the table is built.
             iDFileIsSignedP2GenIDTableSignaturesTable.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => {
-                return (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount >= 0));
+                return (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount > 0));
             });
             iDFileIsSignedP2GenIDTableSignaturesTable.ParentElement = iDFileIsSignedColumn;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable tdIDFileIsSignedP2GenTblIDTableSignatures = iDFileIsSignedP2GenIDTableSignaturesTable;
