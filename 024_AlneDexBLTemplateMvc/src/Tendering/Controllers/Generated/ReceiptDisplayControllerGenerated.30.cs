@@ -47,9 +47,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // attachments each render their own signatures table.
             element.Id = string.Format("tdALFileIsSignedP2Gen_tblALTableSignatures_{0}", rowIdxALG);
             element.Width = new Unit("100%");
-            // ChildNodesCount is never negative, so this reduces to Signatures having a value: the
-            // table still shows, with no rows, when the attachment has zero signatures.
-            element.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && item.Value.Signatures.Value.ChildNodesCount >= 0);
+            // The table shows only when the attachment has at least one signature.
+            element.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Signatures.HasValue && item.Value.Signatures.Value.ChildNodesCount > 0);
             element.ParentElement = aLFileIsSignedColumn;
             #endregion
 
