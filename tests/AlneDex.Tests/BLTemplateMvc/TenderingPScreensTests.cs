@@ -789,6 +789,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<td id=\"tdEnvelopesRepeaterContainer\" class=\"RequestEnvelopesTableContainer\"></td>", body);
         }
 
+        // The page's Add Envelope button opens the envelope dialog of the Tendering area.
+        [Test]
+        public void TheEnvelopeConfigurationsAddEnvelopeButtonOpensTheTenderingEnvelopeDialog()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/AddEnvelopeToRequestSupport/Create", body);
+        }
+
         // An envelope added while the page already shows envelope tables (the last one numbered 3) is drawn as table 4, put after
         // table 3, and the request's envelope count goes to 4.
         [Test]

@@ -1129,6 +1129,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.CurrentEval.Value.AllowManualIntervention.Value, Is.True);
         }
 
+        // A question evaluation whose total-value-only choice is not made yet hides the evaluation matrix row.
+        [Test]
+        public void TheEvaluationMatrixRowIsHiddenWhileTheTotalValueOnlyChoiceIsUnset()
+        {
+            var controller = InRequest(new QuestionEvaluationConfigController(), new NameValueCollection());
+            controller.Model = new QuestionEvaluationConfigModel(QuestionEvaluationConfigInitActionEnum.Update, null);
+            controller.Model.CurrentQuestion.Value = new PriceListQuestionModel();
+            controller.Model.CurrentEval.Value = new EvaluationSystemAssociatedQuestionModel();
+            controller.Model.EvalMatrix.Value = new EvaluationMatrixModel();
+            controller.Model.EvalMatrix.Value.Name.Value = "Matrix.1";
+
+            controller.InitializeEvalMatrixRowElement();
+            var row = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)typeof(QuestionEvaluationConfigController)
+                .GetField("_trEvalMatrixRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(controller);
+            Assert.That(row.IsVisible.Value, Is.False);
+        }
+
         // The question evaluation configuration's evaluation matrix: with the same scoring for all items it keeps the first scale and
         // scores every item with it; switched back while one scale is left, each item after the first gets its own copy of it (a new
         // scale). Either way the matrix is redrawn (a price list question without requirements: an empty table).
