@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// BusinessLine.Tendering.RequestAmendmentView
 	/// the business line ViewController
 	/// for view  - basic operational template - is generated in this class</summary>
-	public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
 	{
 		/// <summary>
 		/// Builds the icon cell of the 'Own Resources' change row. Every id carries
