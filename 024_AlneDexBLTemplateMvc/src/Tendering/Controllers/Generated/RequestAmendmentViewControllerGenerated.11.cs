@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Represents the controller for the <see cref="T:AlneDex.BLTemplate.Mvc.Tendering.Views.RequestAmendmentView"/>.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
     {
         /// <summary>
         /// Initializes the view element <see cref="T:AlneDex.BLTemplate.Mvc.Tendering.Views.ViewGenerated.RequestAmendmentViewGenerated.RequestAmendmentViewGeneratedElements.tdCell1"/> with id cell1.
