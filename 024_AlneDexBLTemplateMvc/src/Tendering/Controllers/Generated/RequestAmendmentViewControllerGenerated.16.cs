@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// The generated class for the RequestAmendmentViewController controller class.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel> {
+    public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel> {
         
         /// <summary>
         /// Builds one repeater row for a changed schedule date: cell 1 holds the change icon and
