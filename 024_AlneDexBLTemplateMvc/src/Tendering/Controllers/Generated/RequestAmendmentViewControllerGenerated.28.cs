@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 
 	// GENERATION CODE - START
-	public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<Tendering.Models.RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<Tendering.Models.RequestAmendmentViewModel>
 	{	           
 		     
            /// <summary>
