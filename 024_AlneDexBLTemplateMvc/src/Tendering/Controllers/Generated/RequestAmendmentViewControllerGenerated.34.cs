@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Describes a base BusinessLine controller for the Request Amendment view.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
     {
         /// <summary>
         /// Initializes the MVCViewImage element in the ChangesP2Gen.tblTableChanges.rptRepeaterChanges.rpteOwnResourcesAGRIChanged.trChangedOwnResourcesAGRI.tdCell1OwnResourcesAGRI.imgImgChange path.
