@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   /// rowIdxRepeaterChanges, so each repeater row gets distinct Ids, and the Ids of added, removed
   /// and changed rows also differ by their rpte/tr segment.
   /// </summary>
-  public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel> 
+  public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel> 
   {
 
     #region ChangesP2GenTableChangesRepeaterChangesAddedSIIFItemAddedSIIFItemElement
