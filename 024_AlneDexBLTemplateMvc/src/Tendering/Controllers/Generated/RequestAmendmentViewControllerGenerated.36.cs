@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Controller class for request amendment view
 	/// </summary>
 	/// <remarks>Generated class, DO NOT EDIT!!! It will be overwritten by the generator and all changes WILL BE LOST</remarks>
-	public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel>
 	{
 		/// <summary>
 		/// Method for initializing MVCViewTableCell for #fdsChangesP2Gen table-->#tblTableChanges table-->#rptRepeaterChanges repeater-->#trChangedSIIFItem row-->#tdCell1 element
