@@ -8,7 +8,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentViewModel>
     {
         #region MethodsByInstance
 
