@@ -24,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Representation of BLTAutoView 'Request amendment (RequestAmendmentView)'.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : BusinessLineControllerBase<RequestAmendmentViewModel>
     {
         /// <summary>
         /// Screen Code.
