@@ -285,8 +285,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
-                // The init action is fixed to CommunityView; the document identifier and the
-                // community fetch flag bound here are not put on the init request.
+                // The init action is fixed to CommunityView; the community fetch flag bound here
+                // is not put on the init request.
                 this.Model = new RequestAmendmentViewModel(RequestAmendmentViewInitActionEnum.CommunityView, _currentPerspective.HasValue ? _currentPerspective.Value : RequestAmendmentViewPerspectiveEnum.Default);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
@@ -539,8 +539,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// <param name="req">Init model request message</param>
         protected virtual void FillInitModelRequestMessage(InitRequestAmendmentViewModelRequestMessage req)
         {
-            // Only the View action sends the document identifier and id; CommunityView sends just
-            // its action name.
+            // The View action sends the document identifier and id; CommunityView sends the
+            // document identifier and its action name.
             if (this.Model.InitAction == RequestAmendmentViewInitActionEnum.View)
             {
                 req.DocUniqueIdentifier = _viewDocUniqueIdentifier;
@@ -551,6 +551,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
             if (this.Model.InitAction == RequestAmendmentViewInitActionEnum.CommunityView)
             {                                
+                req.DocUniqueIdentifier = _communityViewDocUniqueIdentifier;
                 req.ControllerInitActionName = RequestAmendmentViewInitActionEnum.CommunityView.ToString();
             }
         }
