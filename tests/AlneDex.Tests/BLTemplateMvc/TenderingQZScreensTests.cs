@@ -4012,6 +4012,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.CurrentEnvelope.Value.Items.Value.First().Value.Documents.Value, Is.Empty);
             Assert.That(global::ServiceHost.LoggingServiceStandIn.Kept.Last().Name, Is.EqualTo("RemoveDocuments.IndividualDocumentRemove"));
         }
+        // A plain document (no questionnaire) in an envelope not yet submitted shows among the envelope's documents without the
+        // questionnaire's Add Signature button, and with no observations, without their span.
+        [Test]
+        public void TheReplyEnvelopeOffersNoQuestionnaireSignatureOnAPlainDocument()
+        {
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                long itemId = client.InitReplyEnvelopeModel(new AlneDex.BLTemplate.Services.Contracts.Tendering.InitReplyEnvelopeModelRequestMessage(info) { ProcedureRequestUID = "REQ-ENV-3" }).CurrentEnvelope.Items.Items[0].Id.Value;
+                var documents = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentGroupDocumentDataContract>();
+                documents.Add(new DocumentGroupDocumentDataContract { DocumentId = 43, Name = "offer.pdf", Description = "Technical offer" });
+                client.AddDocumentToReplyEnvelope(new AlneDex.BLTemplate.Services.Contracts.Tendering.AddDocumentToReplyEnvelopeRequestMessage(info) { ReplyEnvelopeItemId = itemId, Documents = documents });
+            }
+
+            var controller = InRequest(new ReplyEnvelopeController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.IsIncludedController = true;
+            controller.AvoidInitializingElements = true;
+            controller.Edit("REQ-ENV-3");
+            new ProcedureReplyEditModel(ProcedureReplyEditInitActionEnum.Update, ProcedureReplyEditPerspectiveEnum.UpdateReply).AddChildModel(controller.Model);
+            string page = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Technical offer", page);
+            StringAssert.DoesNotContain("id=\"btnAddSignQuestionnaire_0_0\"", page);
+            StringAssert.DoesNotContain("id=\"trReplyEnvelopeDocumentRow_0_0_tdCell5_spnQuestionnaireObservations\"", page);
+        }
         // An evaluation system saved through the evaluation edit is found by the business-line picker's search for its name.
         [Test]
         public void TheEvaluationSystemPickerFindsASavedSystemByItsName()
