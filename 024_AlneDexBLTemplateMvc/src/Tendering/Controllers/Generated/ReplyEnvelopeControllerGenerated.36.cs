@@ -215,7 +215,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			        // Shown only when IsCounterProposal is explicitly false (null hides it), there
 			        // is no calling instance, and at least one document has a signed original.
 			        // That document must also be encrypted or of unknown state, or the current
-			        // envelope must be unsubmitted. An empty Documents list hides the action.
+			        // envelope must be unsubmitted. A signed sales contract or an empty Documents list hides
+			        // the action.
 			        if(Model.IsCounterProposal.HasValue && Model.IsCounterProposal == false && Model.CalledByInstanceName == null && Model.Documents.Any( documentsItem => documentsItem.Value.OriginalDocumentId != null && documentsItem.Value.OriginalDocumentAux.Value.IsSigned != null && documentsItem.Value.OriginalDocumentAux.Value.IsSigned != false && ((Model.CurrentEnvelope.Value.IsSubmitted == null || Model.CurrentEnvelope.Value.IsSubmitted != true) || (documentsItem.Value.IsEncrypted == null || documentsItem.Value.IsEncrypted == true)) && ( (Model.SalesContractState == null || Model.SalesContractState != AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.SIGNED))))
 {return true ;}return false;
 		}
