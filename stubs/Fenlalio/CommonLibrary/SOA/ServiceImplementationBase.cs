@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.SOA
     public abstract class ServiceImplementationBase
     {
         /// <summary>
-        /// Runs the operation's implementation for the request. Sign-in is not rebuilt (PLAN.md): the
+        /// Runs the operation's implementation for the request. Sign-in (STS) is not rebuilt: the
         /// caller is who the request's Info names.
         /// </summary>
         protected TResponse Execute<TRequest, TResponse>(TRequest request, Func<TRequest, TResponse> implementation)

@@ -1,6 +1,6 @@
 // Stand-in for the maker's framework: the web application's access to the translator's sentences. The translator
-// service is not rebuilt (PLAN.md: backends the first commit does not hold), so no sentence is found: callers fall
-// back to their default texts.
+// service is not rebuilt (a backend the first commit does not hold), so no sentence is found: callers fall back to
+// their default texts.
 namespace Fenlalio.Translator.Services.Contracts.Core
 {
     public static class TranslatorManager
