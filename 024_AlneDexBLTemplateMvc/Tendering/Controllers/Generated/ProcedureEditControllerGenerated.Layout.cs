@@ -1459,7 +1459,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
 
         // The suppliers step of the step manager (the view of a procedure shows it; generated piece 4 calls it), built as the edit's
-        // other steps are (Builders9's opening phases step); it holds the bidders table (SuppliersStep's builders).
+        // other steps are (the opening phases step of Builders.StepsGridsAndAmendmentOptions); it holds the bidders table (SuppliersStep's
+        // builders).
         public virtual void InitializeSuppliersStepElement()
         {
             if (_stpSuppliersStep == null)

@@ -1,5 +1,5 @@
 // Stand-in for the product's own generated code (not in the first commit): the builders of the procedure edit's elements that its
-// pieces call and no piece holds, and that the earlier pieces beside src/ left out (pe39c, h3bld): the step manager's steps and their
+// pieces call and no piece holds, and that the other builder pieces beside src/ leave out: the step manager's steps and their
 // includes (the pieces' getters of the includes give their types and model creators), the grids' row functions (on the row
 // templates the pieces hold under other names), the bidders and more auction settings rounds grids' cells, the amendment options'
 // rows, and the rows, cells and panels the edit's pieces rebuild. Each builds the element the callers and the reset piece's element
