@@ -677,7 +677,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				  return this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceGoodsStartDate;
         			}
         		),
-        		IsEnabled = (bool)(false),
+        		IsEnabled = false,
         		ParentElement = _tdComplianceGoodsStartDateFieldCell,
         		HelpText = (IValueWrapper<string>)(helpTextValue),
         		Title = (IValueWrapper<string>)(helpTextValue),

@@ -1614,14 +1614,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                             Id = @"tdAdvancePayBankAccountFieldCell",
                             CssClass = @"Field",
                             ParentElement = _trAdvancePayBankAccountRow,
-                            ColumnSpan = new IntValueWrapper((int)4)
+                            ColumnSpan = new IntValueWrapper(4)
                         };
                         _tdAdvancePayBankAccountFieldCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                         InitializeAdvancePayBankAccountFieldTrueElement();
                         _tdAdvancePayBankAccountFieldCell.ChildElements.Add(_spnAdvancePayBankAccountFieldTrue);
                         InitializeAdvancePayBankAccountFieldFalseElement();
                         _tdAdvancePayBankAccountFieldCell.ChildElements.Add(_spnAdvancePayBankAccountFieldFalse);
-                        _tdAdvancePayBankAccountFieldCell.ColumnSpan = new IntValueWrapper((int)4);
+                        _tdAdvancePayBankAccountFieldCell.ColumnSpan = new IntValueWrapper(4);
                     }
                 }
 

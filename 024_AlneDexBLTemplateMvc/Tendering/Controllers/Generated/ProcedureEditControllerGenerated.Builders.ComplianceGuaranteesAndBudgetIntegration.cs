@@ -1464,9 +1464,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                                     IsVisible = new DelegateValueWrapper<Boolean?>(
                                                         expression: () =>
                                                         {
-                                                                              var result = ((bool?)(Model.ProcessWillAllowAuction.Value == true && Model.Auction.Value.NumberOfRounds.Value > 0));
-                                                                              return 
-                                                               result;
+                                                                              return Model.ProcessWillAllowAuction.Value == true && Model.Auction.Value.NumberOfRounds.Value > 0;
                                                           }        
                                                     ),
                                                     ParentElement = _tblAuctionSettingsTable
@@ -2794,7 +2792,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				}
         				else
         				{
-        					this._nbxComplianceWorksPercentageField.MinValue = new DecimalValueWrapper((decimal)0);
+        					this._nbxComplianceWorksPercentageField.MinValue = new DecimalValueWrapper(0m);
         				}
         				if (this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue != null && this.Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceWorksPercentage.MaxValue.HasValue)
         				{
@@ -2802,7 +2800,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				}
         				else
         				{
-        					this._nbxComplianceWorksPercentageField.MaxValue = new DecimalValueWrapper((decimal)100);
+        					this._nbxComplianceWorksPercentageField.MaxValue = new DecimalValueWrapper(100m);
         				}
         				this._nbxComplianceWorksPercentageField.DecimalDigits = new ShortValueWrapper((short)2);
         				this._nbxComplianceWorksPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
@@ -3330,8 +3328,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         					_nbxComplianceOtherPercentageField.MaxValue = new DecimalValueWrapper(100);
         				
         				_nbxComplianceOtherPercentageField.DecimalDigits = new ShortValueWrapper(((short)(2)));
-        				_nbxComplianceOtherPercentageField.AllowNegativeValues = new BooleanValueWrapper((bool)(false));
-        				_nbxComplianceOtherPercentageField.FixedDecimalDigits = new BooleanValueWrapper((bool)(true));
+        				_nbxComplianceOtherPercentageField.AllowNegativeValues = new BooleanValueWrapper(false);
+        				_nbxComplianceOtherPercentageField.FixedDecimalDigits = new BooleanValueWrapper(true);
         				
         				if(Model.CurrentRequest.HasValue && Model.CurrentRequest.Value.FinancialSettings.HasValue && (Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage != null) && Model.CurrentRequest.Value.FinancialSettings.Value.ComplianceOtherPercentage.IsEnabled)
         				{
