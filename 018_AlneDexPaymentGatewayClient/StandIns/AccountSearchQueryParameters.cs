@@ -1,4 +1,4 @@
-// Stand-in for the rest of the part's generated client: AccountSearchQueryParameters, the known type that its generated base in Reference.2.cs names.
+// Stand-in for the rest of the part's generated client: AccountSearchQueryParameters, the known type that its generated base in Reference.ChannelSearchQueryParametersDataContractGenerated.cs names.
 namespace AlneDex.PaymentGateway.Client
 {
     using System.Runtime.Serialization;

@@ -1,6 +1,7 @@
 // The piece of the ad zone management's generated controller that its quick, advanced and reset searches call (PerformSearch,
-// RefreshMatchingResultsGrid and ResetManagement with no arguments; piece 19, of another generator version) and no file holds: a new
-// search (not added to the rows already loaded), the grid written at the model's page, and the reset that keeps the perspective.
+// RefreshMatchingResultsGrid and ResetManagement with no arguments; its piece AdZoneManagementControllerGenerated.Methods.cs, of
+// another generator version) and no file holds: a new search (not added to the rows already loaded), the grid written at the
+// model's page, and the reset that keeps the perspective.
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Advertising.Models;

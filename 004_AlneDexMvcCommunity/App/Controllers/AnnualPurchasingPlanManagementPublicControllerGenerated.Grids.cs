@@ -1,5 +1,6 @@
 // Stand-in for the product's own generated code: the paging and ordering steps of the plan management screen's two grids, which
-// its generated piece 21 calls and the screen's controller overrides; no piece of the first commit declares them.
+// its generated piece AnnualPurchasingPlanManagementPublicControllerGenerated.ExportSearch.cs calls and the screen's controller
+// overrides; no piece of the first commit declares them.
 namespace AlneDex.Mvc.Community.App.Controllers.Generated
 {
     using System.Web.Mvc;

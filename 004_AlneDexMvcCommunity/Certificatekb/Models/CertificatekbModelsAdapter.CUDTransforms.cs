@@ -1,7 +1,10 @@
 // Transforms that the models adapter's CUD list pieces call and no piece holds, written as the adapter's pieces write the others: the
-// certificate info model put into its create and update data contracts (piece 21, beside the CUD lists of the validation rules and
-// issuers that the recognized certificate model saves with, calls them; see 19 for the drivers'), and an updated EldeDex logging entry
-// put into its model (CertificatekbModels.Adapter.cs, beside the drivers' and recognized certificates' CUD lists; see 11 for a created one).
+// certificate info model put into its create and update data contracts (the piece
+// CertificatekbModelsAdapter.TransformToCUDListCertificateValidationRulesModelValueNodeCollectionValueNode.cs, beside the CUD lists of
+// the validation rules and issuers that the recognized certificate model saves with, calls them; see its piece
+// .TransformRecognizedCertificateIssuersCreateDataContract for the drivers'), and an updated EldeDex logging entry put into its model
+// (CertificatekbModels.Adapter.cs, beside the drivers' and recognized certificates' CUD lists; see its piece
+// .TransformToUpdateEldeDexLoggingModel for a created one).
 namespace AlneDex.Mvc.Community.Certificatekb.Models
 {
     using AlneDex.Services.Community.Contracts.Certificatekb;

@@ -1,6 +1,6 @@
 // Stand-in for the product's own code: the piece of part 004's common models adapter that turns the screens' locations back into
 // their data contracts (the buyer dossier edit of part 024 saves its additional locations so); the first commit holds only the
-// other way (CommonModelsAdapter.32), whose members this one gives back.
+// other way (CommonModelsAdapter.TransformLocationDataContract.cs), whose members this one gives back.
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;

@@ -1,9 +1,12 @@
 // Stand-in for the product's own code: the piece of the company registration confirmations' bulk action generated controller that
 // its other pieces call and no first-commit piece holds: the page and grid titles of each perspective (written as the generator
 // writes them for the Companies area's other bulk actions, the company type's and the company type profile's) and the bottom
-// bar's Cancel link (as the top bar's, piece .3: back to the opener, else to the management), and the model's attributes made
-// before a request's values are bound into them, their defaults (the order its reset search sets) and the elements' building (as the management's, its piece .13; the buttons of
-// each perspective show themselves).
+// bar's Cancel link (as the top bar's, in the piece
+// CompanyRegistrationConfirmationManagementBulkActionControllerGenerated.InitializeMainTableRowTopCell1PerpectiveFoldersTopDelete.cs:
+// back to the opener, else to the management), and the model's attributes made before a request's values are bound into them,
+// their defaults (the order its reset search sets) and the elements' building (as the management's, its piece
+// CompanyRegistrationConfirmationManagementControllerGenerated.InitializeMainTableRowBottomCell1FormBoxesBoxToolsCell.cs; the
+// buttons of each perspective show themselves).
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Companies.Models;

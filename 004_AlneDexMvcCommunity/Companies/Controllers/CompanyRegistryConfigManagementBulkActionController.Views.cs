@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the piece of the company registry configuration bulk action's controller that its
 // generator nests in it and no first-commit file holds: the typed tree of the view's elements (down to the elements a piece
-// names: the result grid's detail link, .14) and its actions, whose paths the framework's route node semantic id builder reads.
+// names: the result grid's detail link, CompanyRegistryConfigManagementBulkActionControllerGenerated.ElementInitialization.cs) and
+// its actions, whose paths the framework's route node semantic id builder reads.
 namespace AlneDex.Mvc.Community.Companies.Controllers
 {
     public partial class CompanyRegistryConfigManagementBulkActionController

@@ -1,6 +1,7 @@
 // The part's own code that no file holds: the Companies models adapter's transforms of a registry configuration's field group to
-// its create and update data contracts, which the field groups' list transform of piece .106 calls for each group (piece .25
-// holds the transforms the other way).
+// its create and update data contracts, which the field groups' list transform of the piece
+// CompaniesModelsAdapter.TransformToCUDListMainSubjectOfActivityModelValueNodeCollectionValueNode.cs calls for each group
+// (CompaniesModelsAdapter.CompanyRegistryFieldGroupModel.cs holds the transforms the other way).
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies;

@@ -1,6 +1,8 @@
 // Stand-in for the product's own code: the search criteria of the company registration confirmations' indexed search (name,
-// description, state, dates, result window and order), which the Companies models adapter (pieces 10 and 11) and the
-// registration confirmations' management name and no file declares (its value node beside it).
+// description, state, dates, result window and order), which the Companies models adapter (its pieces
+// CompaniesModelsAdapter.TransformGetCompanyByTextforNewMembershipQueryParametersModel.cs and
+// .TransformCompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract.cs) and the registration confirmations'
+// management name and no file declares (its value node beside it).
 namespace AlneDex.Mvc.Community.Companies.Models
 {
     using System;

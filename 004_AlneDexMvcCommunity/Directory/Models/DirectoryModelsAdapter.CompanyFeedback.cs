@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the company feedback model's read-back from the contracts that its Persist sends and gets
 // back (CompanyFeedbackModel.Persist calls them; no models adapter piece holds them) and from the record that the company feedback
-// review reads and saves (its Init, send and change of state answer it), written as piece 7 reads a feedback history
-// entry back: each value copied and taken as the original, so the model reads as unchanged.
+// review reads and saves (its Init, send and change of state answer it), written as the adapter's piece
+// DirectoryModelsAdapter.TransformCompanyFeedbackLogDataContract.cs reads a feedback history entry back: each value copied and
+// taken as the original, so the model reads as unchanged.
 namespace AlneDex.Mvc.Community.Directory.Models
 {
     using AlneDex.Services.Community.Contracts.Directory;

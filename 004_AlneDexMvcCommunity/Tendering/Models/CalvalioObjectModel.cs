@@ -1,5 +1,6 @@
 // The part's own code that no file holds: the Tendering area's CALVALIO object model (one of a company's main categories,
-// which its adapter piece .139 transforms), with the members the Companies area's company model and the Tendering adapter piece .139 call.
+// which its adapter piece TenderingModelsAdapter.TransformCalvalioObjectModel.cs transforms), with the members the Companies area's
+// company model and that Tendering adapter piece call.
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using System;

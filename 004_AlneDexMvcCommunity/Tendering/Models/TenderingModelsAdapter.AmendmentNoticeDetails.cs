@@ -1,6 +1,8 @@
-// Beside src/: the amendment notice details' CUD list transforms (the lists to create, update and delete, and back), which piece
-// .173 of the models adapter holds beside the contract notice dates' and static terms', whose models are out of the build; the
-// request amendment view's adapter pieces (.44) call them. Their two methods as .173 gives them.
+// Beside src/: the amendment notice details' CUD list transforms (the lists to create, update and delete, and back), which the
+// models adapter's piece TenderingModelsAdapter.TransformToCUDListContractNoticeDateModelValueNodeCollectionValueNode.cs holds
+// beside the contract notice dates' and static terms', whose models are out of the build; the request amendment view's adapter
+// pieces (TenderingModelsAdapter.TransformToUpdateAmendmentNoticeModel.cs) call them. Their two methods as that first piece gives
+// them.
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

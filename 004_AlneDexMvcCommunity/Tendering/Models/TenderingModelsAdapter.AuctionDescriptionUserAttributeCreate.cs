@@ -1,6 +1,7 @@
 // The part's own code that no file holds: the Tendering models adapter's transform of an auction description's user attribute to
-// its create data contract, which the attribute model's persistence and the list transform of piece .186 call (the update
-// transform of piece .72 copies the same fields).
+// its create data contract, which the attribute model's persistence and the list transform of the piece
+// TenderingModelsAdapter.TransformToCUDListCalvalioObjectModelValueNodeCollectionValueNode.cs call (the update transform of the
+// piece TenderingModelsAdapter.AuctionDescriptionUserAttribute.cs copies the same fields).
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Tendering;
 

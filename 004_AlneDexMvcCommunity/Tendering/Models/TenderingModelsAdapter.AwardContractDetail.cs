@@ -1,6 +1,7 @@
 // Beside src/: the transform of an award detail's contract (AwardContractDetailDataContract) to its model, which
 // AwardContractDetailModel.Persist calls on the created or updated contract the service answers and no TenderingModelsAdapter
-// piece holds (piece .160 holds the transforms the other way).
+// piece holds (TenderingModelsAdapter.TransformHolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract.cs holds the
+// transforms the other way).
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;

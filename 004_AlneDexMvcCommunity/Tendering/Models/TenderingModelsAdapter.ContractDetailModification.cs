@@ -1,5 +1,7 @@
 // Beside src/: the transform of a contract detail modification's data contract into its model, which the contract detail
-// modification view's FillModel calls and no TenderingModelsAdapter piece holds (piece .112/.113 transform its changes).
+// modification view's FillModel calls and no TenderingModelsAdapter piece holds (the pieces
+// TenderingModelsAdapter.TransformContractDetailModificationDetailDataContract.cs and
+// .TransformContractDetailModificationDetailModelValueNode.cs transform its changes).
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;

@@ -1,10 +1,17 @@
-// Beside src/: the Tendering models adapter's transforms of the contract detail view's models (the contract detail, its reply envelope,
-// user approval, payment authorization, bank information, attestation and assignation histories and their items, its execution plans',
-// execution documents' and assignation history items' query results) to and from their data contracts, which the screen's FillModel and
-// the models' Save, Delete and GetById call and no TenderingModelsAdapter piece in the build holds (pieces .49, .52, .61, .67, .69, .71,
-// .99, .101-.106, .122, .123 and .138 hold them with other models' transforms and the fields of 26 data contracts no file holds): each
-// field of the model that the data contract holds is copied, and the contract detail's financial settings (through their transform,
-// piece .19); the nested models' lists are not.
+// Beside src/: the Tendering models adapter's transforms of the contract detail view's models (the contract detail, its reply
+// envelope, user approval, payment authorization, bank information, attestation and assignation histories and their items, its
+// execution plans', execution documents' and assignation history items' query results) to and from their data contracts, which
+// the screen's FillModel and the models' Save, Delete and GetById call and no TenderingModelsAdapter piece in the build holds
+// (the pieces TenderingModelsAdapter.TransformContractNoticeUserApprovalDataContract,
+// .TransformGetContractNoticeReceiptsQueryQueryParametersDataContract, .TransformContractDetailModel,
+// .TransformContractDetailDataContract, .TransformContractDetailUpdateDataContract, .TransformContractDetailCreateDataContract,
+// .TransformReplyEnvelopeModel, .TransformReplyEnvelopeDataContract, .ReplyEnvelope, .TransformReplyEnvelopeCreateDataContract,
+// .TransformToUpdateProcedureLanguageModel, .TransformProcedureLanguageCreateDataContract,
+// .TransformAttestationDocumentHistoryItemCreateDataContract, .TransformToUpdateResponsibleForPaymentAuthorizationModel,
+// .TransformResponsibleForPaymentAuthorizationUpdateDataContract and .TransformReplyEnvelopeItemUpdateDataContract hold them with
+// other models' transforms and the fields of 26 data contracts no file holds): each field of the model that the data contract
+// holds is copied, and the contract detail's financial settings (through their transform,
+// TenderingModelsAdapter.TransformContractNoticeViewFinancialSettingsDataContract.cs); the nested models' lists are not.
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using Fenlalio.CommonLibrary.Collections;

@@ -1,6 +1,6 @@
 // Stand-in for the product's own code: the transform of the contract notices' due dates into notice models, which no
-// TenderingModelsAdapter piece holds (piece 85 holds the other way); part 024's opportunity dossier management fills its notices
-// with it.
+// TenderingModelsAdapter piece holds (TenderingModelsAdapter.TransformContractNoticeModelValueNode.cs holds the other way); part
+// 024's opportunity dossier management fills its notices with it.
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;

@@ -1,5 +1,7 @@
 // The part's own code that no file holds: the Tendering models adapter's transform of the ContractNoticeViewAmortizationPlan data contract (its get by id's
-// answer) to its model, which the model's GetById and the financial settings' transform (piece .19, the list) call: each field the answer holds is set on the model's node of that name.
+// answer) to its model, which the model's GetById and the financial settings' transform
+// (TenderingModelsAdapter.TransformContractNoticeViewFinancialSettingsDataContract.cs, the list) call: each field the answer
+// holds is set on the model's node of that name.
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;

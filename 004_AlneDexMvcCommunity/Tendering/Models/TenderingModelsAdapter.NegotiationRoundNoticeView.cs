@@ -1,9 +1,10 @@
 // The part's own code that no built file holds: the Tendering models adapter's transform of the negotiation round notice that part
-// 024's negotiation round notice view calls on its init, written as the adapter's piece 35 writes it (each member of the data
-// contract into the model's node, its original value the same), without the notice's invited parties, replies to negotiate,
-// required envelopes and managing and contracting authorities: piece 35 reads them through transforms of the parties, the notice's
-// items and the contract envelopes that no file of the part holds for these contracts (no file gives the Community contracts of the
-// notice's items and envelopes), so piece 35 stays out and those nodes are left as the model makes them.
+// 024's negotiation round notice view calls on its init, written as the adapter's piece
+// TenderingModelsAdapter.TransformNegotiationRoundNoticeDataContract.cs writes it (each member of the data contract into the model's
+// node, its original value the same), without the notice's invited parties, replies to negotiate, required envelopes and managing
+// and contracting authorities: that piece reads them through transforms of the parties, the notice's items and the contract
+// envelopes that no file of the part holds for these contracts (no file gives the Community contracts of the notice's items and
+// envelopes), so that piece stays out and those nodes are left as the model makes them.
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -1,7 +1,7 @@
-// The part's own code that no file holds: the transforms the opportunity detail's generated controller calls (FillModel, .146) on
-// its Init response's financial settings document, the buyer's annual purchasing plan and its commercial agreements, each into
-// the model's node value it is given (a new one when there is none): the document and the agreements through the framework's
-// and the support data adapter's transforms, the plan member by member.
+// The part's own code that no file holds: the transforms the opportunity detail's generated controller calls (FillModel,
+// OpportunityDetailControllerGenerated.FillModel.cs) on its Init response's financial settings document, the buyer's annual
+// purchasing plan and its commercial agreements, each into the model's node value it is given (a new one when there is none): the
+// document and the agreements through the framework's and the support data adapter's transforms, the plan member by member.
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Services.Community.Contracts.SupportData;

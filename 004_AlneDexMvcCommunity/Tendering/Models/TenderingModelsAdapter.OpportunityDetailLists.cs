@@ -503,7 +503,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return list;
         }
 
-        /// <summary>The extension methods of an answer, as the enum nodes of the model's list (as adapter piece .195 holds it).</summary>
+        /// <summary>The extension methods of an answer, as the enum nodes of the model's list (as the adapter's piece
+        /// TenderingModelsAdapter.SearchModelsTransformations.cs holds it).</summary>
         public static NodeBase<ExtensionMethodEnumValueNode> Transform(NodeBase<ExtensionMethodEnumValueNode> list, CustomListDataContract<ExtensionMethodEnumDataContract> enumDcList)
         {
             if (list == null)
@@ -524,7 +525,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return list;
         }
 
-        // As adapter piece .151 holds them, beside transforms of models out of the build.
+        // As the adapter's piece TenderingModelsAdapter.TransformContractNoticePublicSearchQueryParametersModelValueNode.cs holds
+        // them, beside transforms of models out of the build.
         /// <summary>
         /// All four fields are overwritten and rebaselined together. A reused model therefore
         /// reflects exactly this contract after the call.

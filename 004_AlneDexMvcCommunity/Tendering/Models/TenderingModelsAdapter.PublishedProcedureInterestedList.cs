@@ -1,5 +1,6 @@
 // The part's own code that no file holds: the Tendering models adapter's transforms of a published procedure's interested list
-// between its model and its create and update data contracts, which the list transform of piece .186 calls for each row.
+// between its model and its create and update data contracts, which the list transform of the piece
+// TenderingModelsAdapter.TransformToCUDListCalvalioObjectModelValueNodeCollectionValueNode.cs calls for each row.
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Services.Community.Contracts.Tendering;
 

@@ -1,6 +1,8 @@
 // The part's own code, for the supplier warranty view: the Tendering models adapter's transforms of its init's warranty types, subtypes
-// and purpose types (lists of their enums) to the model's nodes. Pieces .192, .195 and .193 hold them among transforms of other screens'
-// models that are not in the build, so those pieces stay out and these three are here: a non-empty list gives a new list of its values.
+// and purpose types (lists of their enums) to the model's nodes. The pieces
+// TenderingModelsAdapter.TransformAmendmentNoticeDetailPimTypeDataContract.cs, .SearchModelsTransformations.cs and
+// .TransformAssessmentStateValueNode.cs hold them among transforms of other screens' models that are not in the build, so those
+// pieces stay out and these three are here: a non-empty list gives a new list of its values.
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -1,8 +1,9 @@
-// The part's own code that no file holds: the login's initializers that the main login area (piece 1 of the controller) and the
-// captcha area (piece 4) call by these names, and that the controller (LoginController.cs) overrides: the captcha container
-// (the captcha image with its refresh link, which calls RefreshCaptcha, and the text box bound to the model's captcha text),
-// the captcha warning and missed areas, and the action buttons area (the sign-in button and the client certificate field set,
-// which name it as their parent). Their fields are in piece 1, which also clears them (piece 9).
+// The part's own code that no file holds: the login's initializers that the main login area (the controller's main piece,
+// LoginControllerGenerated.cs) and the captcha area (LoginControllerGenerated.InitializelblPortalAccessFailureTextElement.cs) call
+// by these names, and that the controller (LoginController.cs) overrides: the captcha container (the captcha image with its
+// refresh link, which calls RefreshCaptcha, and the text box bound to the model's captcha text), the captcha warning and missed
+// areas, and the action buttons area (the sign-in button and the client certificate field set, which name it as their parent).
+// Their fields are in the main piece, which also clears them (LoginControllerGenerated.CleanElements.cs).
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using System.Web.Mvc;

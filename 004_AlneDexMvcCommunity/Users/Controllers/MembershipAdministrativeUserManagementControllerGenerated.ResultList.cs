@@ -1,7 +1,9 @@
-// The part's own code that no file holds: the administrative users management's result grid, which its grid row's cell (piece
-// 1 of the controller) builds by this name; its columns are the row cells that piece 8 and 9 build (name, company name,
-// administrative user, portals, date, edit and detail links), its paging goes to ResultListGoToPage, written as the custom query
-// grid of the same screen and the blocking policy management's result grid build theirs.
+// The part's own code that no file holds: the administrative users management's result grid, which its grid row's cell (the
+// controller's main piece, MembershipAdministrativeUserManagementControllerGenerated.cs) builds by this name; its columns are the
+// row cells that the pieces MembershipAdministrativeUserManagementControllerGenerated
+// .InitializeGridRowCell1ResultListNameColMatchingResultName and .InitializationOfViewElementDeclarations build (name, company
+// name, administrative user, portals, date, edit and detail links), its paging goes to ResultListGoToPage, written as the custom
+// query grid of the same screen and the blocking policy management's result grid build theirs.
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using System.Web.UI.WebControls;

@@ -1,9 +1,11 @@
-// The part's own code that no file holds: the Portuguese registration's initializers that its main left area (piece 3), its user
-// name container and its suggested user names' auto-complete rows (piece 7) call by these names: the password validation area (the
-// password and its confirmation, each with its label and mandatory mark, bound to the model's Password and RepeatPassword), the
-// user name's mandatory mark and a suggested user name's row text. Written as the general registration's pieces hold the same
-// initializers (UserRegisterControllerGenerated.12.cs, UserRegisterControllerGenerated.cs.2.cs). Their fields are in the first
-// piece, which also clears them (piece 16).
+// The part's own code that no file holds: the Portuguese registration's initializers that its main left area
+// (UserPortugueseRegisterControllerGenerated.InitializeContent_Title_ValueElement.cs), its user name container and its suggested
+// user names' auto-complete rows (UserPortugueseRegisterControllerGenerated.InitializeContainer_Email_MandatoryElement.cs) call by
+// these names: the password validation area (the password and its confirmation, each with its label and mandatory mark, bound to
+// the model's Password and RepeatPassword), the user name's mandatory mark and a suggested user name's row text. Written as the
+// general registration's pieces hold the same initializers (UserRegisterControllerGenerated.CreateActionViewElements.cs,
+// UserRegisterControllerGenerated.Initializers.cs). Their fields are in the first piece, which also clears them
+// (UserPortugueseRegisterControllerGenerated.InitializeRegisterPortugueseCardActionElement.cs).
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;

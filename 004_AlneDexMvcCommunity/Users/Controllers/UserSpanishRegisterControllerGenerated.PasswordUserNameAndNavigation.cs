@@ -1,10 +1,11 @@
-// The part's own code that no file holds: the Spanish registration's initializers that its main left area (piece 3) and its user
-// name container (the unnumbered piece) call by these names: the password validation area (the password and its confirmation,
-// each with its label and mandatory mark, bound to the model's Password and RepeatPassword) and the user name's mandatory mark,
-// as the Portuguese registration's are written beside src/ (their fields are in the first piece, which also clears them: piece 15);
-// a suggested user name's row text, as the Portuguese one's; and the screen that a registration done without a certificate to add
-// goes to, which the controller reads as NavigationArea and NavigationAction: the registration confirmation, as the Portuguese
-// registration names it.
+// The part's own code that no file holds: the Spanish registration's initializers that its main left area
+// (UserSpanishRegisterControllerGenerated.InitializeContent_Title_ValueElement.cs) and its user name container
+// (UserSpanishRegisterControllerGenerated.generated.cs) call by these names: the password validation area (the password and its
+// confirmation, each with its label and mandatory mark, bound to the model's Password and RepeatPassword) and the user name's
+// mandatory mark, as the Portuguese registration's are written beside src/ (their fields are in the first piece, which also
+// clears them: UserSpanishRegisterControllerGenerated.CleanElements.cs); a suggested user name's row text, as the Portuguese
+// one's; and the screen that a registration done without a certificate to add goes to, which the controller reads as
+// NavigationArea and NavigationAction: the registration confirmation, as the Portuguese registration names it.
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;

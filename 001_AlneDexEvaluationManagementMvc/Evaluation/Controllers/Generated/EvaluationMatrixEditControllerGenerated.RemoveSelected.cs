@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the piece of the generated evaluation matrix edit controller that holds the two actions its
 // Remove selected button calls (PostData, which takes the posted form into the model, then RemoveSelectedCriteria), which the first
-// commit's piece names but does not hold; written as the piece's other actions are (AddItemUnder in piece 7) and as the evaluation
-// system edit's piece 37 holds the same two.
+// commit's piece names but does not hold; written as the piece's other actions are (AddItemUnder in
+// EvaluationMatrixEditControllerGenerated.Save.cs) and as the evaluation system edit's piece
+// EvaluationSystemEditControllerGenerated.ValidateInternal.cs holds the same two.
 namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers.Generated
 {
     using System;

@@ -1,7 +1,9 @@
-// Stand-in for the product's own generated code: the element tree (Elements.<screen>.<element>...) through which piece 12 of the
-// company feedback management's generated controller (another generator version) gives the sentence codes of the elements it builds,
-// which no file of the first commit holds. Each element answers the screen's code and its own name, as the other pieces write
-// their sentence codes ("Community.Directory.CompanyFeedbackManagement.btnSearchButton"); only the elements piece 12 names.
+// Stand-in for the product's own generated code: the element tree (Elements.<screen>.<element>...) through which the company
+// feedback management's generated controller, in its piece
+// CompanyFeedbackManagementControllerGenerated.InitializeTableRowMiddleCell1FormTitleRowCell1FilteringOver.cs (another generator
+// version), gives the sentence codes of the elements it builds, which no file of the first commit holds. Each element answers the
+// screen's code and its own name, as the other pieces write their sentence codes
+// ("Community.Directory.CompanyFeedbackManagement.btnSearchButton"); only the elements that piece names.
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     /// <summary>An element's sentence code; a parent element also holds its children.</summary>

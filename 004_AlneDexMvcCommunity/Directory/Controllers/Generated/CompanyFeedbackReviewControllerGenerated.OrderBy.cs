@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the piece of the company feedback review's generated controller that its target companies
-// grid's OrderBy action calls and no file holds, written as piece 24 carries its other grids' (no sorting).
+// grid's OrderBy action calls and no file holds, written as CompanyFeedbackReviewControllerGenerated.ProcessReviewBoundArguments.cs
+// carries its other grids' (no sorting).
 namespace AlneDex.Mvc.Community.Directory.Controllers.Generated
 {
     using System.Web.Mvc;

@@ -23,9 +23,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             return new StringValueWrapper(string.Empty);
         }
 
-        // The paging and ordering steps of the planned acquisitions', bidders', interested and public messages' grids, which piece
-        // .145's actions call and no generated piece declares: as the screen's other grids' steps in .145, no paging or sorting of
-        // their own (the grids show the rows the model holds).
+        // The paging and ordering steps of the planned acquisitions', bidders', interested and public messages' grids, which the
+        // actions of the piece OpportunityDetailControllerGenerated.DownloadReplyDocument.cs call and no generated piece declares: as
+        // the screen's other grids' steps in that piece, no paging or sorting of their own (the grids show the rows the model holds).
         protected virtual ActionResult PlannedAcquisitionsGridGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
             return new EmptyResult();

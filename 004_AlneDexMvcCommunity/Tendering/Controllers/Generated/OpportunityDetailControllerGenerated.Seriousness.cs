@@ -1,7 +1,9 @@
 // Beside src/: the opportunity detail's generated initializers of the seriousness value row's radio button and value cell, which
-// piece .53 calls and no generated piece declares; written as the contract detail view's same row (its pieces .48 and .49), over
-// the current notice's financial settings, with this screen's element codes. The value box (.54) and the currency cell (.54) are
-// the screen's own.
+// the piece OpportunityDetailControllerGenerated.InitializeSeriousnessMinWagesFieldElement.cs calls and no generated piece
+// declares; written as the contract detail view's same row (its pieces ContractDetailViewControllerGenerated
+// .InitializeSeriousnessValueRowElement and .InitializeValueFieldCellSeriousnessValueTableRow1Cell1), over the current notice's
+// financial settings, with this screen's element codes. The value box and the currency cell
+// (OpportunityDetailControllerGenerated.InitializeSeriousnessValueFieldElement.cs) are the screen's own.
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,10 +1,10 @@
 // Stand-in for the product's own generated code: the piece of the generated request amendment view controller that builds its
-// change list's repeater (InitializeChangesP2GenTableChangesRepeaterChangesElement), which piece .3 calls and no file of either
-// part holds. It builds the repeater as the part's other repeater initializers build theirs: one row for each change of the
-// amendment notice (the model's RequestAmendment details). Which of the 150 repeater entries (rpteAddedLot,
-// rpteChangedFinancialSettings ...) a change shows is picked on conditions that no file gives (no file names a value of the change
-// type, and the entries' names are not made of a change's values), so none is invented here: each row holds no entry, and the
-// changes list shows none of its entries.
+// change list's repeater (InitializeChangesP2GenTableChangesRepeaterChangesElement), which the piece
+// RequestAmendmentViewControllerGenerated.InitializeEffectiveDateGenElement.cs calls and no file of either part holds. It builds
+// the repeater as the part's other repeater initializers build theirs: one row for each change of the amendment notice (the
+// model's RequestAmendment details). Which of the 150 repeater entries (rpteAddedLot, rpteChangedFinancialSettings ...) a change
+// shows is picked on conditions that no file gives (no file names a value of the change type, and the entries' names are not made
+// of a change's values), so none is invented here: each row holds no entry, and the changes list shows none of its entries.
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -22,7 +22,8 @@ namespace AlneDex.Mvc.Community.Advertising.Models
         /// </summary>
         Default,
 
-        // The name the display's generated piece .8 (another version) reads the same perspective under.
+        // The name the display's generated piece AdCampaignDisplayControllerGenerated.InitializePerspectivePlaceholderValue.cs
+        // (another version) reads the same perspective under.
         Index = Default
     }
 }

@@ -21,7 +21,9 @@ namespace AlneDex.Mvc.Community.Advertising.Models
        /// </summary>
        Default,
 
-       // The name the display's generated piece .10 reads the same perspective under.
+       // The name the display's generated piece
+       // AdInstanceDisplayControllerGenerated.InitializeButtonRowButtonCellToolBarPlaceHolderBackElement.cs reads the same
+       // perspective under.
        Master = Default
     }
 

@@ -29,7 +29,8 @@ using System.ServiceModel;
 
 namespace AlneDex.Mvc.Community.Common.Models
 {
-    // LocationSelectViewPerspectiveEnum (Default = 1 here) is in LocationSelectViewModel.2.cs, with Search too.
+    // LocationSelectViewPerspectiveEnum (Default = 1 here) is in LocationSelectViewModel.LocationSelectViewInitActionEnum.cs,
+    // with Search too.
 
     [Serializable]
     public partial class LocationSelectViewModel : Generated.LocationSelectViewModelGenerated

@@ -21,7 +21,8 @@ namespace AlneDex.Mvc.Community.Operations.Models
         /// namesake.
         /// </summary>
         Default, Create, Update, View,
-        // The name piece 8 of the generated controller gives the default perspective (the page id it shares with no model).
+        // The name the generated controller's piece PublicOperationEditControllerGenerated.CleanElements.cs gives the default
+        // perspective (the page id it shares with no model).
         Main = Default
     }
 }

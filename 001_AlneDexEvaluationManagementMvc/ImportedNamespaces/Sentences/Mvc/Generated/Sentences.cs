@@ -1,5 +1,5 @@
-// Stand-in for the product: the generated sentence constants class that piece 6 of the matrix edit screen's generated controller
-// names by an alias (and reads nothing of).
+// Stand-in for the product: the generated sentence constants class that the matrix edit screen's generated controller names by an
+// alias in its piece EvaluationMatrixEditControllerGenerated.InitializeMainFormContainerRow3Element.cs (and reads nothing of).
 namespace Sentences.Mvc.Generated
 {
     internal static class Sentences

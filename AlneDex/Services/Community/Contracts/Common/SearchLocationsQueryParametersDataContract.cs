@@ -24,7 +24,8 @@ namespace AlneDex.Services.Community.Contracts.Common
         [DataMember]
         public int? EndIdx { get; set; }
 
-        // The members the models adapter's piece 38 fills besides (part 004's directory management reads that piece).
+        // The members the models adapter's piece CommonModelsAdapter.TransformErrorMessageDataContract.cs fills besides (part
+        // 004's directory management reads that piece).
         [DataMember]
         public Guid InternalUID { get; set; }
 

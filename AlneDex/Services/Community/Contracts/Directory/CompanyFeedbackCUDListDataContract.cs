@@ -1,4 +1,6 @@
-// Stand-in for the product's own code: the data contract CompanyFeedbackCUDListDataContract of the Community Directory service, which no part ships (the company feedback records to create, update and delete, as models adapter piece 12 fills and reads them).
+// Stand-in for the product's own code: the data contract CompanyFeedbackCUDListDataContract of the Community Directory service,
+// which no part ships (the company feedback records to create, update and delete, as the models adapter's piece
+// DirectoryModelsAdapter.TransformToCUDListCompanyFeedbackModelValueNodeCollectionValueNode.cs fills and reads them).
 namespace AlneDex.Services.Community.Contracts.Directory
 {
     using System;

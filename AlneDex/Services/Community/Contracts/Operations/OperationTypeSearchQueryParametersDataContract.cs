@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the criteria of the Community Operations service's operation type search, which no part
-// ships (the members the models adapter's piece 10 transforms).
+// ships (the members the models adapter's piece OperationsModelsAdapter.TransformOperationTypeSearchQueryParametersModel.cs
+// transforms).
 namespace AlneDex.Services.Community.Contracts.Operations
 {
     using System;

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: a row of the Community Operations service's operation type search, which no part ships
-// (the members the models adapter's pieces 11 and 12 transform).
+// (the members the models adapter's pieces OperationsModelsAdapter.TransformSearchPublicOperationsQueryParametersDataContract.cs
+// and .TransformOperationTypeSearchQueryResultSetDataContract.cs transform).
 namespace AlneDex.Services.Community.Contracts.Operations
 {
     using System;

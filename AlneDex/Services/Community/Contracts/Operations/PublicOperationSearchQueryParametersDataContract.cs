@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the criteria of the Community Operations service's public operation search, which no part
-// ships (the members the operations models adapter's piece 12 transforms).
+// ships (the members the operations models adapter's piece
+// OperationsModelsAdapter.TransformOperationTypeSearchQueryResultSetDataContract.cs transforms).
 namespace AlneDex.Services.Community.Contracts.Operations
 {
     using System;

@@ -1,5 +1,7 @@
 // Stand-in for the product's own code: the criteria of the Community Operations service's public operations search, which no part
-// ships (the members the operations models adapter's pieces 10 and 11 transform).
+// ships (the members the operations models adapter's pieces
+// OperationsModelsAdapter.TransformOperationTypeSearchQueryParametersModel.cs and
+// .TransformSearchPublicOperationsQueryParametersDataContract.cs transform).
 namespace AlneDex.Services.Community.Contracts.Operations
 {
     using System;

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: a row of the Community Operations service's public operations search, which no part ships
-// (the members the operations models adapter's piece 11 transforms).
+// (the members the operations models adapter's piece
+// OperationsModelsAdapter.TransformSearchPublicOperationsQueryParametersDataContract.cs transforms).
 namespace AlneDex.Services.Community.Contracts.Operations
 {
     using System;

@@ -1,5 +1,6 @@
 // Stand-in for the product's own contracts (no part ships them): a type of document item to update, as part 004's support data adapter
-// (its pieces 118 and 119) writes and reads it.
+// (its pieces SupportDataModelsAdapter.TransformTypeOfDocumentItemModel.cs and .TransformTypeOfDocumentItemDataContract.cs)
+// writes and reads it.
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;

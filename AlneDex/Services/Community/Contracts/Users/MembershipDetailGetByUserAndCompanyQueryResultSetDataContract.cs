@@ -1,5 +1,7 @@
 // Stand-in for the product's own code: a row of the membership detail by user and company of the community users service (the
-// members adapter piece 55 copies), which no part ships.
+// members the adapter's piece
+// UsersModelsAdapter.TransformMembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract.cs copies), which no part
+// ships.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;

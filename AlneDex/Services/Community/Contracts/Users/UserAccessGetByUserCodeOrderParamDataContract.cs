@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the orders of the user accesses by user code query of the community users service, which no part ships; no file names a value
-// (adapter piece 100 transforms lists of it), so it declares none.
+// (UsersModelsAdapter.TransformUserMarketplaceSearchOrderParamDataContract.cs transforms lists of it), so it declares none.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System.Runtime.Serialization;

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the parameters of the latest access log search of a user in a company, of the community users service (the members
-// adapter piece 30 reads), which no part ships.
+// the adapter's piece UsersModelsAdapter.TransformUserAccessLoggingGetLatestByUserCodeAndCompanyCodeQueryParametersModel.cs
+// reads), which no part ships.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the orders of the users search by name of the community users service, which no part ships;
-// no file names a value (adapter piece 55 copies it), so it declares none.
+// no file names a value (UsersModelsAdapter.TransformMembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract.cs
+// copies it), so it declares none.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System.Runtime.Serialization;

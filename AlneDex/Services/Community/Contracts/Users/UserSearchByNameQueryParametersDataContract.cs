@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the parameters of the users search by name of the community users service (the members
-// adapter piece 55 copies), which no part ships.
+// the adapter's piece UsersModelsAdapter.TransformMembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract.cs
+// copies), which no part ships.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System;

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the orders of the user search for migration of the community users service, which no part ships; no file names a value
-// (adapter piece 101 transforms lists of it), so it declares none.
+// (UsersModelsAdapter.TransformBlockingPeriodValueNode.cs transforms lists of it), so it declares none.
 namespace AlneDex.Services.Community.Contracts.Users
 {
     using System.Runtime.Serialization;

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: the mark its code generator leaves on a generated member (the tool, its version and the
-// hashes of the generation and of the code, as the plan edit's piece 30 carries them); kept only.
+// hashes of the generation and of the code, as the plan edit's piece
+// AnnualPurchasingPlanEditPublicControllerGenerated.InitializeGridNeedTenderAssociatedToSMEsSpan2Element.cs carries them); kept only.
 namespace Fenlalio.CommonLibrary.MvcLib.ReferenceData
 {
     using System;
