@@ -1,5 +1,6 @@
-// Stand-in for the product's own code: the codes of the business-line sentences that src/Helpers/BusinessLineSentences.30.cs reads
-// from BusinessLineSentenceCodes (a code and its default text per sentence). A code follows the convention of the pieces that hold
+// Stand-in for the product's own code: the codes of the business-line sentences that
+// src/Helpers/BusinessLineSentences.TenderingMessagesModificationsDatesCantBeDefinedInThePast.cs reads from
+// BusinessLineSentenceCodes (a code and its default text per sentence). A code follows the convention of the pieces that hold
 // theirs ("BusinessLine.<area>.<class>.<property>"); the default texts are not in the first commit, so there are none (the
 // framework's translator then shows the sentence by its code). No text is made up here.
 namespace AlneDex.BLTemplate.Mvc.Helpers

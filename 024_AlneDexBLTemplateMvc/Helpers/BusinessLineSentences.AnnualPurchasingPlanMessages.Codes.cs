@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the codes (and default texts) of the business-line sentences of AnnualPurchasingPlanMessages whose
-// properties the pieces in src/Helpers (BusinessLineSentences.2.cs, BusinessLineSentences.cs) hold without the fields they read. A code follows the convention of the pieces
-// that hold theirs ("BusinessLine.<area>.<class>.<property>"); a default text is the one the property's comment gives, else none
-// (the framework's translator then shows the sentence by its code). No text is made up here.
+// properties the pieces in src/Helpers (BusinessLineSentences.AnnualPurchasing.cs, BusinessLineSentences.cs) hold without the
+// fields they read. A code follows the convention of the pieces that hold theirs ("BusinessLine.<area>.<class>.<property>"); a
+// default text is the one the property's comment gives, else none (the framework's translator then shows the sentence by its
+// code). No text is made up here.
 namespace AlneDex.BLTemplate.Mvc.Helpers
 {
     using Fenlalio.Translator.Services.Contracts.Core;

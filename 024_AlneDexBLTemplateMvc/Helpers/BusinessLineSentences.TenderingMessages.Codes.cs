@@ -1,7 +1,28 @@
 // Stand-in for the product's own code: the codes (and default texts) of the business-line sentences of TenderingMessages whose
-// properties the pieces in src/Helpers (BusinessLineSentences.10.cs, BusinessLineSentences.11.cs, BusinessLineSentences.12.cs, BusinessLineSentences.13.cs, BusinessLineSentences.14.cs, BusinessLineSentences.15.cs, BusinessLineSentences.16.cs, BusinessLineSentences.17.cs, BusinessLineSentences.18.cs, BusinessLineSentences.19.cs, BusinessLineSentences.20.cs, BusinessLineSentences.21.cs, BusinessLineSentences.22.cs, BusinessLineSentences.24.cs, BusinessLineSentences.25.cs, BusinessLineSentences.26.cs, BusinessLineSentences.27.cs, BusinessLineSentences.28.cs, BusinessLineSentences.29.cs, BusinessLineSentences.31.cs, BusinessLineSentences.32.cs, BusinessLineSentences.33.cs, BusinessLineSentences.34.cs, BusinessLineSentences.7.cs, BusinessLineSentences.8.cs, BusinessLineSentences.9.cs, BusinessLineSentences_BL.cs) hold without the fields they read. A code follows the convention of the pieces
-// that hold theirs ("BusinessLine.<area>.<class>.<property>"); a default text is the one the property's comment gives, else none
-// (the framework's translator then shows the sentence by its code). No text is made up here.
+// properties the pieces in src/Helpers (BusinessLineSentences.CodegenAreaTenderingBlocksScreenCodesTenderingMessages.cs,
+// BusinessLineSentences.Tendering.cs, BusinessLineSentences.TenderingDossierWorkAreaCreateReplyTeamValidationExists.cs,
+// BusinessLineSentences.TenderingDossierWorkAreaNoQualifiedRepliesAnalysisForAward.cs,
+// BusinessLineSentences.TenderingFlatTreeRowCreatorsBusinessItemLineMapAwardTotal.cs, BusinessLineSentences.TenderingMessages.cs,
+// BusinessLineSentences.TenderingMessagesActionsContextMenuTitle.cs,
+// BusinessLineSentences.TenderingMessagesAttestationOtherDocumentsWithoutDescription.cs,
+// BusinessLineSentences.TenderingMessagesAwardAtLeastOneReplyNeedsEvaluation.cs,
+// BusinessLineSentences.TenderingMessagesDocumentGroupEditAddDocumentToGroupSuccess.cs,
+// BusinessLineSentences.TenderingMessagesFlatTreeRowCreatorsAddLineBellowText.cs,
+// BusinessLineSentences.TenderingMessagesGeneralPurposeFreeInvestmentInvalidValue.cs,
+// BusinessLineSentences.TenderingMessagesInsufficientTimestamps.cs,
+// BusinessLineSentences.TenderingMessagesPreliminaryReportsSentOnSpanLabel.cs,
+// BusinessLineSentences.TenderingMessagesProcedureProfileInstanceAlreadyExists.cs,
+// BusinessLineSentences.TenderingMessagesReceiptNoLots.cs, BusinessLineSentences.TenderingMessagesRegisterToReplyIsNotAvailable.cs,
+// BusinessLineSentences.TenderingMessagesReplyEnvelopeOnDocumentsUploadedError.cs,
+// BusinessLineSentences.TenderingMessagesSYSTEM.cs, BusinessLineSentences.TenderingMessagesSelectOnePlannedAcquisitions.cs,
+// BusinessLineSentences.TenderingMessagesShowInterestErrorNeedInterestBefore.cs,
+// BusinessLineSentences.TenderingNoContractingCompaniesAssociatedToTheCurrentCompany.cs,
+// BusinessLineSentences.TenderingRepliesListPublishRepliesListArchiveConnectionError.cs,
+// BusinessLineSentences.TenderingReplyStateChangeEventUnderNegotiationDescription.cs,
+// BusinessLineSentences.TenderingRidesManagementCreateReplyAnalysisFromRideError.cs, BusinessLineSentences.TenderingSentences.cs,
+// BusinessLineSentences_BL.cs) hold without the fields they read. A code follows the convention of the pieces that hold theirs
+// ("BusinessLine.<area>.<class>.<property>"); a default text is the one the property's comment gives, else none (the framework's
+// translator then shows the sentence by its code). No text is made up here.
 namespace AlneDex.BLTemplate.Mvc.Helpers
 {
     using Fenlalio.Translator.Services.Contracts.Core;

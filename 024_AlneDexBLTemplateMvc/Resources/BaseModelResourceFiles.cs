@@ -1,7 +1,7 @@
 // Stand-in for the part's own generated resources (not in the first commit): the base model resource files of the part
-// (BLTemplate_Mvc), whose procedure inbox members piece 25 of the inbox's generated controller reads for its lot buttons. The
-// resource files are not in the first commit, so no text is known: as in the part's other resource stand-ins, a member answers its
-// own name.
+// (BLTemplate_Mvc), whose procedure inbox members the inbox's generated controller's InitializeLotActionQualifyAllElement piece
+// reads for its lot buttons. The resource files are not in the first commit, so no text is known: as in the part's other resource
+// stand-ins, a member answers its own name.
 namespace AlneDex.BLTemplate.Mvc
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

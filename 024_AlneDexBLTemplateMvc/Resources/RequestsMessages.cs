@@ -1,7 +1,8 @@
 // Stand-in for the part's own generated resources (not in the first commit): the texts of the RequestsMessages resource file, which
-// the business-line sentences (src/Helpers/BusinessLineSentences.23.cs) read as a sentence's code and default text. The resource
-// files and their translations are not in the first commit, so no text is known: as the framework's translator stand-in shows a
-// sentence with no translation by its code, each member answers its own resource name. No text is made up here.
+// the business-line sentences (src/Helpers/BusinessLineSentences.TenderingMessages_RequestWithSameReferenceExists.cs) read as a
+// sentence's code and default text. The resource files and their translations are not in the first commit, so no text is known:
+// as the framework's translator stand-in shows a sentence with no translation by its code, each member answers its own resource
+// name. No text is made up here.
 namespace AlneDex.BLTemplate.Mvc.Resources
 {
     internal static class RequestsMessages

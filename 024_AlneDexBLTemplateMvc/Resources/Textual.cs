@@ -1,6 +1,7 @@
 // Stand-in for the part's own generated resources (not in the first commit): the texts of the metamodel that the buyer work area's
-// generated controller (piece 30) reads the help text and title of its suppliers' interest date from. The resource files are not
-// in the first commit, so no text is known: as in the part's other resource stand-ins, the member answers its own name.
+// generated controller (its PublicMethods piece) reads the help text and title of its suppliers' interest date from. The resource
+// files are not in the first commit, so no text is known: as in the part's other resource stand-ins, the member answers its own
+// name.
 namespace AlneDex.BLTemplate.Mvc
 {
     internal static class Textual

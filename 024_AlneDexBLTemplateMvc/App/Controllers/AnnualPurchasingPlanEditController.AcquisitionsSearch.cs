@@ -1,6 +1,6 @@
 // Stand-in for the product's own code (not in the first commit): the search of the plan's acquisitions that the plan edit's pieces
-// call (its load, its search and its grid's paging), done as the first commit's search of its needs (piece 12) does it: a new search
-// from the first rows unless the rows kept are extended, then the count of the plan's acquisitions.
+// call (its load, its search and its grid's paging), done as the first commit's search of its needs (its PerformNeedsSearch
+// piece) does it: a new search from the first rows unless the rows kept are extended, then the count of the plan's acquisitions.
 namespace AlneDex.BLTemplate.Mvc.App.Controllers
 {
     using System.Linq;

@@ -1,5 +1,6 @@
-// The part's own code that no file holds: the header details of an award detail, which piece 13 copies into the award's row.
-// No service operation of the repository gives them, so none are given.
+// The part's own code that no file holds: the header details of an award detail, which the controller's
+// GetEvaluationUniqueIdentifier piece copies into the award's row. No service operation of the repository gives them, so none are
+// given.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using System.Collections.Generic;

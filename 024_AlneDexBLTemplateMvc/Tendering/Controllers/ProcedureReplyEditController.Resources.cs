@@ -15,7 +15,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             return hasUnappliedAmendments == true;
         }
 
-        // The save its questionnaire lock runs (piece 16 calls it with the page's refresh only): the reply saved with no success message.
+        // The save its questionnaire lock runs (its LockQuestionnaireInternalAux piece calls it with the page's refresh only):
+        // the reply saved with no success message.
         private bool Save(bool refreshPageElements)
         {
             return Save(refreshPageElements, null);

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code (not in the first commit): what the comparative analysis edit's replies tab button tells of its
-// model, which its generated controller's piece 13 reads: whether a reply among the budget options shown is selected.
+// model, which its generated controller's InitializeUnderAnalysisTableRow5Cell1BudgetOptionsRow1Cell1 piece reads: whether a
+// reply among the budget options shown is selected.
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;

@@ -1,10 +1,10 @@
 // Stand-in for the product's own code: the piece of the award edit's generated controller that holds the internal steps of its
 // grids' paging and ordering actions and the preliminary reports' objections check, which the first commit's generated pieces call
-// and its controller overrides but no piece holds; the screens its links lead to (filled by piece 2 on the first read) and the css
-// class its context menus are given (as the class named); its model's fill from the init answer (which makes the award the screen's
-// procedure document and the answered step its current step, taken again from the kept model on each request); the name of its
-// model's root (the entity its success messages name) and the step that gives an element's text its sentence values (the texts these
-// pieces give are plain: they stay as they are).
+// and its controller overrides but no piece holds; the screens its links lead to (filled by its InitializeBreadCrumbElement piece
+// on the first read) and the css class its context menus are given (as the class named); its model's fill from the init answer
+// (which makes the award the screen's procedure document and the answered step its current step, taken again from the kept model
+// on each request); the name of its model's root (the entity its success messages name) and the step that gives an element's text
+// its sentence values (the texts these pieces give are plain: they stay as they are).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;

@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the piece of the generated award bulk action controller that holds what its grid's piece
-// (AwardManagementBulkActionControllerGenerated.11.cs) names and no piece holds: the text of an award's state in a row, and the
-// row's style rule, which this screen does not set (the row keeps the grid's style).
+// (AwardManagementBulkActionControllerGenerated.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultList.cs) names and no
+// piece holds: the text of an award's state in a row, and the row's style rule, which this screen does not set (the row keeps the
+// grid's style).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace.Tendering.Models;

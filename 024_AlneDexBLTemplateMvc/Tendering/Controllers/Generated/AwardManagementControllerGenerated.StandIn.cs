@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the piece of the generated award management controller that holds what the first
 // commit's pieces name but do not hold: its view name, the buttons of its perspective folders' tool bar (none selected by default),
-// the arguments its paginators post (those of its save search link, as piece 8 builds them), its folder actions' arguments read
-// as properties, the fields of its elements and of its actions' arguments (their types as the pieces' initializers and actions give them).
+// the arguments its paginators post (those of its save search link, as its _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow piece
+// builds them), its folder actions' arguments read as properties, the fields of its elements and of its actions' arguments (their
+// types as the pieces' initializers and actions give them).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;

@@ -1,9 +1,10 @@
 // Stand-in for the product's own code: the piece of the generated award objection reply dialog's controller that holds what the first
 // commit's pieces name but do not hold: its release and area names, the fields of its elements (in the order its clean-up names
-// them), the properties of its actions' arguments over the fields pieces 7 and 8 set, and the initializers of the main form, the reply
-// table and its decision row (its label and the first two cells; the third is piece 1's), which no piece holds: written as the
-// pieces write their other rows (a row, its cells as the pieces' initializers build them), the table's rows in the clean-up's order,
-// the form published in the view data under its id (the view reads it and the table).
+// them), the properties of its actions' arguments over the fields its CONTROLLER_NAME and AttachAttachmentsCompanyDocs pieces
+// set, and the initializers of the main form, the reply table and its decision row (its label and the first two cells;
+// AwardObjectionReplySupportControllerGenerated.cs holds the third), which no piece holds: written as the pieces write their
+// other rows (a row, its cells as the pieces' initializers build them), the table's rows in the clean-up's order, the form
+// published in the view data under its id (the view reads it and the table).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
@@ -62,7 +63,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLink _lnkCancel1Gen;
         protected MVCViewButton _btnSubmitObjectionReply;
 
-        // The popup model keys and document ids the call-backs' actions keep (their fields, set by pieces 7 and 8).
+        // The popup model keys and document ids the call-backs' actions keep (their fields, set by the CONTROLLER_NAME and
+        // AttachAttachmentsCompanyDocs pieces).
         private string _attachAttachmentsCompanyDocsPopupModelKey;
         private string _onAttachmentChangedPopupModelKey;
         private string _onDocumentsSignedPopupModelKey;

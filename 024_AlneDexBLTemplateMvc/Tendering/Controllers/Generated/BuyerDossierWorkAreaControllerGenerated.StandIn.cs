@@ -1,9 +1,9 @@
 // Stand-in for the product's own generated code: the piece of the generated buyer dossier work area controller that holds what the
 // first commit's pieces name but do not hold: the label and link hooks that the screen's controller overrides (the inbox items' state,
 // the receipts' event and document types, the e-auction link), and the request list's identifier and left parenthesis spans, built
-// as the first commit's piece 26 builds the state label and the right parenthesis beside them; the tasks widget's caching and last
-// touches hooks (none done); the request list's repeater and its rows' table (the first commit holds the rows' cells' contents), and
-// the reply analysis edit's service action names.
+// as the first commit's InitializeElementsRow1Cell1TableRequestRow1Cell1StateLabel piece builds the state label and the right
+// parenthesis beside them; the tasks widget's caching and last touches hooks (none done); the request list's repeater and its
+// rows' table (the first commit holds the rows' cells' contents), and the reply analysis edit's service action names.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;

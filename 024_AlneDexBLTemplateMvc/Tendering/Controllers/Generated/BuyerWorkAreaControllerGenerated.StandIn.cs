@@ -1,9 +1,9 @@
 // Stand-in for the product's own generated code: the piece of the generated buyer work area controller that holds what the first
 // commit's pieces name but do not hold: its release and view names, the description decoder that the screen's controller overrides,
-// and FillModel, which the init (piece 37 and the controller's CallInitTransactionToFillModel) calls with the business-line Tendering
-// service's InitBuyerWorkAreaModel answer: the answer's plain members (texts, flags, numbers, dates) that the model holds under the
-// same names, and the dossier, its procedure profile instance, the request selected, the steps and the timeline; and the fields of its elements
-// (their types as the pieces' initializers give them).
+// and FillModel, which the init (its AuctionsPrintPDF piece and the controller's CallInitTransactionToFillModel) calls with the
+// business-line Tendering service's InitBuyerWorkAreaModel answer: the answer's plain members (texts, flags, numbers, dates) that
+// the model holds under the same names, and the dossier, its procedure profile instance, the request selected, the steps and the
+// timeline; and the fields of its elements (their types as the pieces' initializers give them).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -212,7 +212,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
 
         // The central widgets form of the dossier's main information box: a form holding the table of the central workspace's widgets
-        // (the repeater of the current step's central regions, built by piece 17), as the side widgets form (piece 21) is built.
+        // (the repeater of the current step's central regions, built by its InitializeWorkSpaceTableWidgetsCentralWorkSpaceWidgets
+        // piece), as the side widgets form (its InitializeRowEauctionRequestsCellEauctionRequestsElement piece) is built.
         public virtual void InitializeDossierMainInfoDetailBoxContainerTopRightAreaTopCentralWorkSpaceWidgetsFormElement()
         {
             if (_divDossierMainInfoDetailBoxContainerTopRightAreaTopFrmCentralWorkSpaceWidgetsForm == null)

@@ -1,9 +1,11 @@
 // Stand-in for the product's own code: the piece of the generated buyer work area's specific area grids controller that holds what
-// the first commit's pieces name but do not hold: the ordering hooks of six of its grids, which piece 28's ordering actions call and
-// the controller overrides (the catalogues' hook piece 28 holds itself), and the replies flat tree's data key, which piece 17 reads
-// (the other version of the controller, out, holds it with this value); the names of its actions that its pieces read (ActionNames);
-// and FillModel, which piece 28's init calls with the business-line Tendering service's InitBuyerWorkAreaSpecificAreaGridsModel
-// answer and no piece holds: the answer's plain members (texts, flags, numbers, dates) that the model holds under the same names.
+// the first commit's pieces name but do not hold: the ordering hooks of six of its grids, which its
+// CreateNegotiationRequestInternal piece's ordering actions call and the controller overrides (the catalogues' hook that piece
+// holds itself), and the replies flat tree's data key, which the controller's RedirectToAwardInNewWindowInternal piece reads (the
+// other version of the controller, out, holds it with this value); the names of its actions that its pieces read (ActionNames);
+// and FillModel, which the CreateNegotiationRequestInternal piece's init calls with the business-line Tendering service's
+// InitBuyerWorkAreaSpecificAreaGridsModel answer and no piece holds: the answer's plain members (texts, flags, numbers, dates)
+// that the model holds under the same names.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;

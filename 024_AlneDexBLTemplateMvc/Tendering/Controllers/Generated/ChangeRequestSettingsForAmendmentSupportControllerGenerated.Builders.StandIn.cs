@@ -128,8 +128,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The warranty documents grid's row function, which its builder names: the row template piece 264 holds under another name
-        // (as the procedure edit's warranty documents grid's row function).
+        // The warranty documents grid's row function, which its builder names: the row template its PrivateMethods piece holds
+        // under another name (as the procedure edit's warranty documents grid's row function).
         protected virtual MVCViewGridRow CreateWarrantyDocsAmendmentGridRow(int rowIdxWarrantyDocsAmendmentGrid, WarrantyDocumentModelValueNode item)
         {
             return GrdWarrantyDocsAmendmentGridRowItem(rowIdxWarrantyDocsAmendmentGrid, item);

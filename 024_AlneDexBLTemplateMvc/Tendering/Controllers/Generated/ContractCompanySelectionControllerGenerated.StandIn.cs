@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the piece of the generated contract company selection controller that holds what the
-// first commit's pieces name but do not hold: the paging steps of its two result grids, which piece 11's paging actions call and
-// the concrete controller overrides, and the row creator piece 8 gives the invitation search's grid (its row is piece 13's
-// check column row).
+// first commit's pieces name but do not hold: the paging steps of its two result grids, which its GetHyperLink piece's paging
+// actions call and the concrete controller overrides, and the row creator its
+// InitializeSingleEvaluationColumnSupplierEvaluationElement piece gives the invitation search's grid (its row is its
+// DefinedMethods piece's check column row).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;

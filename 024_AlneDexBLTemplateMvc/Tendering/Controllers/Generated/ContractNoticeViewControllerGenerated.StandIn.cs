@@ -150,7 +150,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // The application log the controller writes a failed download's error to.
         protected Fenlalio.CommonLibrary.Helpers.LogHelper Log => Fenlalio.CommonLibrary.Helpers.LogHelper.Instance;
 
-        // The documents grid's cells as its other generator version names their initializers (piece 199): the pieces' own ones.
+        // The documents grid's cells as its other generator version names their initializers (its
+        // InitializeGridDocumentListElement piece): the pieces' own ones.
         public virtual MVCViewSpan InitializeColumnDocumentNameP2GenDocumentDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement column, AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode item, int rowIndex)
         {
             return InitializeColumnDocumentDescriptionP2GenDocumentDescriptionElement(column, item, rowIndex);

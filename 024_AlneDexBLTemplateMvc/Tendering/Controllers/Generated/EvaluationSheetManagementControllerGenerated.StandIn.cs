@@ -1,8 +1,8 @@
 // Stand-in for the product's own code: the piece of the generated evaluation sheet management controller that holds what the first
 // commit's pieces name but do not hold: its view and release names, the buttons of its perspective folders' tool bar (none selected
-// by default) and its folders' action names, the arguments its paginators post (those of its paging style link, as piece 10 builds
-// them), the list of its breadcrumb's screen codes, the fields of its elements and of its actions' arguments (their types as the
-// pieces' initializers and actions give them).
+// by default) and its folders' action names, the arguments its paginators post (those of its paging style link, as its
+// InitializeCell1FormGridRowCell1ResultListViewColViewColLink piece builds them), the list of its breadcrumb's screen codes, the
+// fields of its elements and of its actions' arguments (their types as the pieces' initializers and actions give them).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;

@@ -1,7 +1,8 @@
 // Stand-in for the product's own generated code: the negotiation reply edit's model creator of its questionnaire include (its
-// generated piece 11 names it; no part holds it), written as the procedure reply edit's generated creator of the same include: the
-// data sheet opened for editing unless the reply's questionnaire is locked, its model kept under the edit's model, given the reply's
-// data sheet, divisions and owners on every load (the members the negotiation reply edit's model holds).
+// generated InitializeReplyingAuthorityP2GenReplyingCompanyContentZone piece names it; no part holds it), written as the
+// procedure reply edit's generated creator of the same include: the data sheet opened for editing unless the reply's
+// questionnaire is locked, its model kept under the edit's model, given the reply's data sheet, divisions and owners on every
+// load (the members the negotiation reply edit's model holds).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -14,7 +14,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class NegotiationRequestEditControllerGenerated
     {
-        // Its name, the start of its elements' sentence codes (piece 32's elements are named after it).
+        // Its name, the start of its elements' sentence codes (its InitializePersonalizedMessageGenElement piece's elements are
+        // named after it).
         protected string Name => "BusinessLine.Tendering.NegotiationRequestEdit";
 
         // The screen codes of its breadcrumb, filled once.

@@ -1565,8 +1565,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         				this._tbToolBarPlaceHolder.LeftElements.Add(this._tbToolBarPlaceHolderLnkBack);
         				this._tbToolBarPlaceHolder.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
         
-        				// The edit's own buttons (its element reset, generated piece 274, lists them in this order), not the award edit's
-        				// (cancel/confirm/create award, update, print): those of them that have a builder.
+        				// The edit's own buttons (its element reset, the generated CleanElements piece, lists them in this order), not the
+        				// award edit's (cancel/confirm/create award, update, print): those of them that have a builder.
         				this.InitializeToolBarPlaceHolderApproveDossierElement();
         				this._tbToolBarPlaceHolder.RightElements.Add(this._tbToolBarPlaceHolderBtnApproveDossier);
         
@@ -1592,9 +1592,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         		}
 
         // The bidders grid's business card include for one bidder (the framework's company business cards screen, its element
-        // CardsTable), as the grid's row creator (generated piece 29) takes it, with the first commit's creator of this include
-        // (ProcedureEditSupplierBusinessCard2ModelCreator on the bidder and its row). (The suppliers interested support's builder of
-        // that name builds a content zone on its own query's rows.)
+        // CardsTable), as the grid's row creator (in the generated piece
+        // ProcedureEditController.RegionsCreateViewElementTreeBiddersInterestedInvitedGrid.Generated.cs) takes it, with the first
+        // commit's creator of this include (ProcedureEditSupplierBusinessCard2ModelCreator on the bidder and its row). (The
+        // suppliers interested support's builder of that name builds a content zone on its own query's rows.)
         public virtual MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel> InitializeSupplierBusinessCard2Element(MVCViewElement parent, RelatedPPIModelValueNode item, int rowIdxBiddersInterestedInvitedGrid)
                 {
                     var incSupplierBusinessCard2 = new MVCViewInclude<CompanyBusinessCardsController, CompanyBusinessCardsModel, ProcedureEditModel>(string.Empty)

@@ -1435,8 +1435,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     }
                 }
 
-        // The negotiation and auctions fieldset in the request settings' wrapper (generated piece 80 adds it there), holding its table,
-        // built as the bidding rules' fieldset is (generated piece 244).
+        // The negotiation and auctions fieldset in the request settings' wrapper (the generated _stpRequestSettings piece adds it
+        // there), holding its table, built as the bidding rules' fieldset is (the generated _fdsBiddingRules piece).
         public virtual void InitializeNegotiationAndAuctionsElement()
         {
             if (this._fdsNegotiationAndAuctions == null)
@@ -1458,9 +1458,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
         }
 
-        // The suppliers step of the step manager (the view of a procedure shows it; generated piece 4 calls it), built as the edit's
-        // other steps are (the opening phases step of Builders.StepsGridsAndAmendmentOptions); it holds the bidders table (SuppliersStep's
-        // builders).
+        // The suppliers step of the step manager (the view of a procedure shows it; the generated _ctdCountDown piece calls it),
+        // built as the edit's other steps are (the opening phases step of Builders.StepsGridsAndAmendmentOptions); it holds the
+        // bidders table (SuppliersStep's builders).
         public virtual void InitializeSuppliersStepElement()
         {
             if (_stpSuppliersStep == null)

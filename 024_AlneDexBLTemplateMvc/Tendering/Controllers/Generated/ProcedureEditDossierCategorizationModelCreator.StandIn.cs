@@ -1,8 +1,9 @@
 // Stand-in for the product's own generated code (not in the first commit): the model creator of the procedure edit's dossier
-// categorization include (part 027's categorization edit), which the edit's generated piece 20 names. It loads the include as the
-// edit's own piece does when it locks the categorization step (ProcedureEditController.13, DisabledStepUNSPSCCategory: the include's
-// model kept under DossierCategorizationModelKey), on the dossier's category (VirtualCategory, the node that step locks) and the
-// edit's categorization system, as the buyer dossier edit's first step loads the same include.
+// categorization include (part 027's categorization edit), which the edit's generated
+// _tblProcedureInformationTableTrCategorizationRow piece names. It loads the include as the edit's own piece does when it locks
+// the categorization step (ProcedureEditController.StepManagerGoToStep.cs, DisabledStepUNSPSCCategory: the include's model kept
+// under DossierCategorizationModelKey), on the dossier's category (VirtualCategory, the node that step locks) and the edit's
+// categorization system, as the buyer dossier edit's first step loads the same include.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -1,8 +1,8 @@
 // Stand-in for the product's own generated code (not in the first commit): the model creator of the procedure edit's dossier
-// location include (the marketplace's location edit, its element ContentTable), which the edit's generated piece 51 names. It loads
-// the include as the first commit's creator of the same include on the buyer dossier edit's first step does
-// (BuyerDossierEditFirstStepDossierLocationDetailsModelCreatorGenerated), on the edit's own DossierLocationDetailsModelKey and
-// DossierMainLocation.
+// location include (the marketplace's location edit, its element ContentTable), which the edit's generated
+// _tblSameAddressOfOperationDetailsTableTrRow3TdCell1 piece names. It loads the include as the first commit's creator of the same
+// include on the buyer dossier edit's first step does (BuyerDossierEditFirstStepDossierLocationDetailsModelCreatorGenerated), on
+// the edit's own DossierLocationDetailsModelKey and DossierMainLocation.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -426,7 +426,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return RenderStepManager();
         }
 
-        // Validates a step and renders the step manager again (as the procedure edit's generated piece 275 does).
+        // Validates a step and renders the step manager again (as the procedure edit's generated _stpmStepManager piece does).
         public virtual ActionResult StepManagerValidate(string stepId)
         {
             AvoidValidationSummary = true;

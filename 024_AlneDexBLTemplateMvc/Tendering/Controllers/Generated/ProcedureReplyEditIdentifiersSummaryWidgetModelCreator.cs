@@ -1,7 +1,7 @@
 // Stand-in for the product's own generated code: the procedure reply edit's model creator of its identifiers summary widget include
-// (its generated piece 6 names it; no part holds it), written as the award edit's generated creator of the same widget: the widget
-// opened on the current reply, its model kept under the edit's model, given the reply and its step on every load (the step model
-// holds no serial number display flag: the widget's own default stands).
+// (its generated InitializeProcessInformationRowElement piece names it; no part holds it), written as the award edit's generated
+// creator of the same widget: the widget opened on the current reply, its model kept under the edit's model, given the reply and
+// its step on every load (the step model holds no serial number display flag: the widget's own default stands).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

@@ -2,8 +2,9 @@
 // controller, which the first commit's pieces name and no file holds: its release, area, controller and view names, the perspective
 // asked for, its actions' arguments, the fields of its elements (as its clean-up names them, and the attachments grid), the main form
 // (published in the view data under the keys its view reads) with the comments fieldset, its table and the table's contract identifier
-// row that the other rows hang from, and the attachments grid's row builder (the row its piece 7 creates). The layout is written as
-// the first commit's generated contract detail view (part 004's ContractDetailView) builds its comments fieldset and identifier.
+// row that the other rows hang from, and the attachments grid's row builder (the row its OnContractAttachmentUploaded piece
+// creates). The layout is written as the first commit's generated contract detail view (part 004's ContractDetailView) builds its
+// comments fieldset and identifier.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
@@ -239,7 +240,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // The identifier's cell, with the contract's identifier (its label is built by piece 1).
+        // The identifier's cell, with the contract's identifier (its label is built by
+        // ProcurementContractAttachmentsAndObservationsPopUpControllerGenerated.cs).
         public virtual void InitializeTableCommentsGenContractUniqueidentifierInformationContractUniqueIdElement()
         {
             if (_tblTableCommentsGenTrContractUniqueidentifierInformationTdContractUniqueId == null)

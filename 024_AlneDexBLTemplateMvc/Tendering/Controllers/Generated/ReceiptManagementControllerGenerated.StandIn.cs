@@ -3,8 +3,8 @@
 // screen codes list, the fields of its elements and of its actions' arguments), as the supplier evaluation management's piece holds
 // them; and the members of its generated base that no piece holds: the search's query parameters, the redrawing of its grids, fields
 // and search widget, the search widget's update, its bottom row and second form separator and its custom grid's paging style link,
-// in the generator's form (the procedure documents catalog management's piece 21, this screen's middle row and first separator),
-// and the perspective a deleted folder falls back to.
+// in the generator's form (the procedure documents catalog management's PerformSearch piece, this screen's middle row and first
+// separator), and the perspective a deleted folder falls back to.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;

@@ -1,8 +1,11 @@
 // Stand-in for the product's own generated code: the piece of the reply analysis edit's generated controller that holds what its
 // other pieces name and no piece of the first commit holds (its tool bar's items, its elements' fields, its actions' kept values)
-// the questionnaire's controller getter, the init request's filling and the envelope name hook that piece 12 calls and the controller overrides (declared abstract: the derived controller supplies it),
-// the attachments grid's init (piece 17's is another framework version's: its rows come from piece 34's row creator here), the
-// evaluations grid's row creator txz (piece 22) made of pieces 22-24's cells, and the PDF of the page that PrintRequestToFile stores.
+// the questionnaire's controller getter, the init request's filling and the envelope name hook that its InstanceMembers piece
+// calls and the controller overrides (declared abstract: the derived controller supplies it), the attachments grid's init (the
+// one in ReplyAnalysisEditControllerGenerated.InitializeGridAttachmentsElement.cs is another framework version's: its rows come
+// from the grdGridAttachments_initRow piece's row creator here), the evaluations grid's row creator txz (its
+// InitializeGridEvaluationsElement piece names it) made of the cells of its InitializeGridEvaluationsElement,
+// InitializeReply0Lot0GenElement and Methods pieces, and the PDF of the page that PrintRequestToFile stores.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -208,8 +211,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _incQuestionnaire.ModelCreator.LoadModel(_incQuestionnaire);
             return _incQuestionnaire.IncludedController;
         }
-            // The attachments grid (its header columns as piece 17 names them, in the order of piece 34's cells), its rows made by piece
-        // 34's row creator for each of the reply's attachments.
+            // The attachments grid (its header columns as ReplyAnalysisEditControllerGenerated.InitializeGridAttachmentsElement.cs
+        // names them, in the order of the grdGridAttachments_initRow piece's cells), its rows made by that piece's row creator for
+        // each of the reply's attachments.
         public virtual void InitializeGridAttachmentsElement()
         {
             if (_grdGridAttachments != null)
@@ -266,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             AddViewElementInstance("GridAttachments", _grdGridAttachments);
         }
 
-        // The "#" cell of an attachment's row (piece 34): the attachment's order number.
+        // The "#" cell of an attachment's row (its grdGridAttachments_initRow piece's): the attachment's order number.
         public virtual MVCViewSpan InitializeGridAttachmentsOrderNumberDocumentNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement orderNumberColumn, DocumentModelValueNode item, int rowIdxGridAttachments)
         {
             return new MVCViewSpan(null)
@@ -278,8 +282,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             };
         }
 
-        // The row of an evaluation in the evaluations grid (piece 22), its cells under the grid's header columns: the selection's
-        // check box with the evaluation's id, then the cells of pieces 22-24 (name, author, evaluated object, score, edit link).
+        // The row of an evaluation in the evaluations grid (its InitializeGridEvaluationsElement piece names it), its cells under
+        // the grid's header columns: the selection's check box with the evaluation's id, then the cells of its
+        // InitializeGridEvaluationsElement, InitializeReply0Lot0GenElement and Methods pieces (name, author, evaluated object,
+        // score, edit link).
         private MVCViewGridRow txz(int rowIdxGridEvaluations, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModelValueNode item)
         {
             var row = new MVCViewGridRow(_grdGridEvaluations, rowIdxGridEvaluations) { Controller = this, IsVisible = _grdGridEvaluations.IsVisible };

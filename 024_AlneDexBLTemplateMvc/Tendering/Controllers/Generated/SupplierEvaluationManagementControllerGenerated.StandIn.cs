@@ -3,9 +3,11 @@
 // perspective folders' tool bar, none selected, the fields of its elements and of its actions' arguments, its screen codes list),
 // as the procedure reply management's piece holds them; and the members of its generated base that no piece holds: the bodies of
 // its Index, QuickSearchAjax, AdvancedSearchAjax, ResetSearchAjax and ChangePagingStyle and the advanced search's arguments'
-// processing, the Folder action that its perspective box links call (the buyer catalog management's piece 30 holds its like), in the form the same generator gives its sibling (the supplier evaluation questionnaire management's pieces 20, 21
-// and 25), and the members that render its grids, fields and search widget, in the generator's form (the evaluation matrix
-// management's piece 19).
+// processing, the Folder action that its perspective box links call (the buyer catalog management's
+// ProcessAdvancedSearchAjaxBoundArguments piece holds its like), in the form the same generator gives its sibling (the supplier
+// evaluation questionnaire management's QuickSearchAjax, ChangePagingStyleInternal and PerformSearch pieces), and the members
+// that render its grids, fields and search widget, in the generator's form (part 001's evaluation matrix management's
+// PerformSearch piece).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;

@@ -1,6 +1,6 @@
 // Stand-in for the product's own generated code: the steps of the wall flow's events grid (its paging and its ordering, which
-// generated piece 17's actions call), the print of the wall to a file and the company logo's address (generated piece 9), which
-// the controller overrides and no piece declares (declared abstract: the derived controller supplies them).
+// generated SwitchToWallView piece's actions call), the print of the wall to a file and the company logo's address (its generated
+// Methods piece), which the controller overrides and no piece declares (declared abstract: the derived controller supplies them).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;

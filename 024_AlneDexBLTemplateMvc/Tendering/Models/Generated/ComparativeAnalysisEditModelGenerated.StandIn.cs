@@ -1,6 +1,7 @@
 // Stand-in for the product's own generated code (not in the first commit): the piece of the comparative analysis edit's model that holds
-// what its generated controller's piece 13 reads and no piece declares: the screen's tabs (the replies' tab), the tab it shows, and the
-// business line's Tendering budget optimization (its source optimization and tendering contract options), empty until set.
+// what its generated controller's InitializeUnderAnalysisTableRow5Cell1BudgetOptionsRow1Cell1 piece reads and no piece declares:
+// the screen's tabs (the replies' tab), the tab it shows, and the business line's Tendering budget optimization (its source
+// optimization and tendering contract options), empty until set.
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,7 +1,8 @@
 // Stands in for the product's own generated code: the validator, value node and collection bases of the evaluation configuration edit's
 // model. The model's fullest generated piece (src/Tendering/Models/Generated/EvaluationConfigEditModelGenerated.cs) lacks them; the
-// other version (EvaluationConfigEditModelGenerated.2.cs, an older model on another base) stays out. Their callers are the model's
-// pieces in src/ (the validator "adds no rules of its own, so OnValidate in the generated base decides validity, which always passes").
+// other version (EvaluationConfigEditModelGenerated._validationErrors.cs, an older model on another base) stays out. Their
+// callers are the model's pieces in src/ (the validator "adds no rules of its own, so OnValidate in the generated base decides
+// validity, which always passes").
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,7 +1,8 @@
 // Stand-in for the product's own generated code (not in the first commit): the declarations of the procedure edit's model, the
 // backing fields that its generated pieces' properties (src/Tendering/Models/Generated/ProcedureEditModel*.cs) read and write and
 // that no piece declares, each of its property's type (derived from the pieces' property declarations), and the properties, with
-// their fields, that only its init piece (piece 5) builds and its change piece (piece 3) reads, each of the type the init piece gives it.
+// their fields, that only its init piece (ProcedureEditModelGenerated.Constructor.cs) builds and its change piece
+// (ProcedureEditModelGenerated.IsDirty.cs) reads, each of the type the init piece gives it.
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Common.Models;
@@ -709,7 +710,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 
         public virtual AlneDex.Mvc.Community.SupportData.Models.FrameworkAgreementPillarItemModelValueNodeCollectionValueNode FrameworkAgreementPillars { get { return _frameworkAgreementPillars; } protected set { _frameworkAgreementPillars = value; } }
 
-        // The model's own validation (its rules, piece 9), run after the tree's; the generated base holds no rule of its own.
+        // The model's own validation (its rules, ProcedureEditModel.OnValidate.cs), run after the tree's; the generated base
+        // holds no rule of its own.
         public override bool Validate()
         {
             bool valid = base.Validate();
@@ -723,7 +725,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             return true;
         }
 
-        // The time zones the screen offers; the model's own piece (piece 9) fills them from the reference data cache.
+        // The time zones the screen offers; the model's own piece (ProcedureEditModel.OnValidate.cs) fills them from the
+        // reference data cache.
         // The steps of the edit (the screen is in steps): its controller's step builders fill it, its pieces move between them.
         private Fenlalio.CommonLibrary.MvcLib.Models.MVCStepManager _stepManager;
 
@@ -735,9 +738,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 
         public abstract Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones();
 
-        // A text in the user's language (the edit's budget origin boxes show a node's description so, generated piece 191): a text
-        // held per language gives the user's one (the first held when it has none in that language), any other its text. No part
-        // gives the rule; written plain.
+        // A text in the user's language (the edit's budget origin boxes show a node's description so, the generated controller's
+        // BudgetOriginMBMRValueElementAccessors piece): a text held per language gives the user's one (the first held when it has
+        // none in that language), any other its text. No part gives the rule; written plain.
         public virtual string LocalizeInLanguage(object text)
         {
             string language = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.CurrentLanguage;

@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the piece of the generated controller of the full company search that holds what its first
-// commit pieces use and no piece holds: the prefix of its elements' names (piece 8) and its grid's paging action's internal step
-// (piece 12 calls it, the controller and the screens built on it override it).
+// commit pieces use and no piece holds: the prefix of its elements' names (its
+// InitializeTableRow1Cell1MainTableRow1Cell1SearchWidgetRow7 piece) and its grid's paging action's internal step (its Cancel
+// piece calls it, the controller and the screens built on it override it).
 namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 {
     using System.Web.Mvc;

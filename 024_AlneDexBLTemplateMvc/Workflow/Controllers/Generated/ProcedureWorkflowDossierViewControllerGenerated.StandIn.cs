@@ -1,4 +1,6 @@
-// Stand-in for the product's own code: the piece of the generated controller of the procedure dossier workflow view that declares the label of a task's number, which the first commit's piece 8 calls and the screen's controller overrides.
+// Stand-in for the product's own code: the piece of the generated controller of the procedure dossier workflow view that declares
+// the label of a task's number, which the first commit's InitializeTaskApprovedP2GenElement piece calls and the screen's
+// controller overrides.
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
