@@ -366,6 +366,7 @@ namespace AlneDex.BLTemplate.Mvc.Eauctions.Controllers.Generated
    /// <summary>
    /// Same flow as Save, with the Publish hooks, credit key and override method.
    /// </summary>
+   [EAuctionRequestEditPublishAuthorization]
    public ActionResult Publish(FormCollection frmData)
          {
              if(!ModelStorageEnabled && Model==null)
