@@ -337,6 +337,24 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("AdCampaign: select at least one to activate.", refused);
         }
 
+        // The ad campaign bulk action's second separator row, built by its initializer, is its cell's parent.
+        [Test]
+        public void TheAdCampaignBulkActionsSeparatorRowIsItsCellsParent()
+        {
+            var controller = new CampaignBulkAction();
+
+            controller.InitializeMainTableRowMiddleCell1FormFormSeparator2Element();
+
+            Assert.That(controller.SeparatorCell.ParentElement, Is.Not.Null.And.SameAs(controller.SeparatorRow));
+        }
+
+        private class CampaignBulkAction : AlneDex.Mvc.Community.Advertising.Controllers.AdCampaignManagementBulkActionController
+        {
+            public Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow SeparatorRow => _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
+
+            public Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell SeparatorCell => _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
+        }
+
         // The ad instance bulk Deactivate lists a campaign's active instances; run on two of them it deactivates those two only; with
         // none selected it is refused with its warning.
         [Test]

@@ -247,11 +247,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 tmp_this_var1.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblForm;
                 MVCViewTableRow tmp_rowToInit = tmp_this_var1;
                 tmp_rowToInit.Cells = new MVCViewTableCellCollection();
+                // The row is stored in its field before its cell is built, so the cell takes this
+                // row as its parent.
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = tmp_rowToInit;
                 // The cell is built before it is added to the row. Without this call the row would
                 // receive a null cell, unless the cell had been initialized earlier.
                 this.InitializeMainTableRowMiddleCell1FormFormSeparator2Cell1Element();
                 tmp_rowToInit.Cells.Add(this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1);
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = tmp_rowToInit;
             }
         }
 
@@ -286,15 +288,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 tmp_this_var1.Controller = this;
                 tmp_this_var1.Id = "tblMainTable_trRowBottom";
                 tmp_this_var1.ParentElement = this._tblMainTable;
-                // The row is stored in its field only after its cells are filled, so a non-null
-                // field always means the row's cell list is already populated.
+                // The row is stored in its field before its cell is built, so the cell takes this
+                // row as its parent.
                 MVCViewTableRow tmp_rowToInit5 = tmp_this_var1;
                 tmp_rowToInit5.Cells = new MVCViewTableCellCollection();
+                this._tblMainTableTrRowBottom = tmp_rowToInit5;
                 // The bottom cell and its toolbar have to exist before being added. Skipping this
                 // call would add whatever the field currently holds, which may be null.
                 this.InitializeMainTableRowBottomCell1Element();
                 tmp_rowToInit5.Cells.Add(this._tblMainTableTrRowBottomTdCell1);
-                this._tblMainTableTrRowBottom = tmp_rowToInit5;
             }
         }
         
@@ -314,11 +316,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // Each cell built here gets a new child collection, so its children are not shared
                 // with any other cell.
                 tmp_cellToInit.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                // The cell is stored in its field first, so the toolbar takes it as its parent.
+                this._tblMainTableTrRowBottomTdCell1 = tmp_cellToInit;
                 // The toolbar is built by its own initializer first, and only then added to the
                 // cell's children.
                 this.InitializeMainTableRowBottomCell1DivBottomButtonsDivElement();
                 tmp_cellToInit.ChildElements.Add(this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv);
-                this._tblMainTableTrRowBottomTdCell1 = tmp_cellToInit;
             }
         }
     }
