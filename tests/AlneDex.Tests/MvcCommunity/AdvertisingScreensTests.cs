@@ -423,6 +423,33 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to delete.", refused);
         }
 
+        // The ad type bulk Activate lists the types not active yet, its Deactivate the active ones.
+        [Test]
+        public void TheAdTypeBulkActivateAndDeactivateListTheTypesTheyCanChange()
+        {
+            using (var client = new AdvertisingServiceClient())
+            {
+                var types = new[]
+                {
+                    new AdTypeCreateDataContract { Name = "Tidepool live", ActivationState = BaseStateDataContract.Active },
+                    new AdTypeCreateDataContract { Name = "Tidepool idle", ActivationState = BaseStateDataContract.Inactive },
+                };
+                client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(types) });
+            }
+            HttpStatusCode status;
+            string activate = WebApplication.Get("Advertising/AdTypeManagementBulkAction/Activate?perspective=Activate", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), activate);
+            StringAssert.Contains("Tidepool idle", activate);
+            StringAssert.DoesNotContain("Tidepool live", activate);
+
+            string deactivate = WebApplication.Get("Advertising/AdTypeManagementBulkAction/Deactivate?perspective=Deactivate", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), deactivate);
+            StringAssert.Contains("Tidepool live", deactivate);
+            StringAssert.DoesNotContain("Tidepool idle", deactivate);
+        }
+
         // The ad type bulk action's name header sorts the types by name: the sort value the header gives is one the search knows.
         [Test]
         public void TheAdTypeBulkActionsNameHeaderSortsTheTypesByName()

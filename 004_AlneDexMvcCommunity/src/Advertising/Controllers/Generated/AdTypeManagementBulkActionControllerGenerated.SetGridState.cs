@@ -236,14 +236,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 }
             }
 
-            // Any perspective not listed here leaves State as the new contract holds it.
+            // Activate lists the types not active yet and Deactivate the active ones. Any
+            // perspective not listed here leaves State as the new contract holds it.
             if (this.Model.CurrentPerspective == AdTypeManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = BaseStateDataContract.Active;
+                queryPrms.State = BaseStateDataContract.Stopped;
             }
             else if (this.Model.CurrentPerspective == AdTypeManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                queryPrms.State = BaseStateDataContract.Stopped;
+                queryPrms.State = BaseStateDataContract.Active;
             }
             else if (this.Model.CurrentPerspective == AdTypeManagementBulkActionPerspectiveEnum.Delete)
             {
