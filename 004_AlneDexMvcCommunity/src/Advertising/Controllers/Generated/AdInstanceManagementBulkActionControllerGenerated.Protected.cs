@@ -198,13 +198,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 														req.InitialSearchParameters = new AdInstanceByCampaignIndexedSearchQueryParametersDataContract();
 																									if (Model.CurrentPerspective == AdInstanceManagementBulkActionPerspectiveEnum.Activate) {
-																// Both the Activate and Delete perspectives ask for
-																// Active ad instances, so only active ones are
-																// offered for deletion. Deactivate asks for Inactive
-																// ones.
-																req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
-															} else 																if (Model.CurrentPerspective == AdInstanceManagementBulkActionPerspectiveEnum.Deactivate) {
+																// Activate asks for Inactive ad instances and
+																// Deactivate for Active ones. Delete asks for
+																// Active ones.
 																req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
+															} else 																if (Model.CurrentPerspective == AdInstanceManagementBulkActionPerspectiveEnum.Deactivate) {
+																req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
 															} else 																if (Model.CurrentPerspective == AdInstanceManagementBulkActionPerspectiveEnum.Delete) {
 																req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
 															}

@@ -194,16 +194,16 @@ namespace AlneDex.Mvc.Community.Categories.Controllers.Generated
             // carries over.
             req.InitialSearchParameters = new CategoriesGroupsSearchQueryParametersDataContract();
                                     
-            // The chosen action sets which state the initial search asks for: Activate and Delete
-            // both request ACTIVE, Deactivate requests INACTIVE. Any other perspective leaves State
+            // The chosen action sets which state the initial search asks for: Activate requests
+            // INACTIVE, Deactivate and Delete request ACTIVE. Any other perspective leaves State
             // unset on the new parameters object.
             if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.ACTIVE;
+                req.InitialSearchParameters.State = BaseStateDataContract.INACTIVE;
             }
             else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.INACTIVE;
+                req.InitialSearchParameters.State = BaseStateDataContract.ACTIVE;
             }
             else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Categories.Models.CategoriesGroupsManagementBulkActionPerspectiveEnum.Delete)
             {
