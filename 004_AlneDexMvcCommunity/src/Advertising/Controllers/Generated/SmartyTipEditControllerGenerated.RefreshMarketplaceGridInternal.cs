@@ -445,10 +445,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         [AcceptVerbsAttribute(HttpVerbs.Post)]
         public ActionResult MarketplaceConfigurationsGridGoToPage(Int32 startIdx, Int32 endIdx, Int32 pageNumber, SmartyTipEditPerspectiveEnum? currentPerspective, SmartyTipEditInitActionEnum? currentInitAction, String grdMarketplaceConfigurationsGridSelection)
         {
-            // Runs before the null-Model check below, so it reads Model before any InitializeModel
-            // call; the selection string is parsed with ParseGridSelection and stored in
-            // SelectedMarketplaceConfigurations.
-            Model.SelectedMarketplaceConfigurations.SetValueFromSelectionList(ParseGridSelection(grdMarketplaceConfigurationsGridSelection));
             // The model is rebuilt here only when model storage is off and no Model exists; with
             // storage on, the stored model is used and the posted perspective and init action are
             // ignored.
@@ -462,6 +458,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+            // Runs after the model is rebuilt above, so a Model is there; the selection string is
+            // parsed with ParseGridSelection and stored in SelectedMarketplaceConfigurations.
+            Model.SelectedMarketplaceConfigurations.SetValueFromSelectionList(ParseGridSelection(grdMarketplaceConfigurationsGridSelection));
             // Paging skips the credit check and the before and after meta actions that the main
             // actions run, so a page change never charges credits.
             return MarketplaceConfigurationsGridGoToPageInternal( startIdx, endIdx, pageNumber );
@@ -531,9 +530,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         [AcceptVerbsAttribute(HttpVerbs.Post)]
         public ActionResult ResourcesGridGoToPage(Int32 startIdx, Int32 endIdx, Int32 pageNumber, SmartyTipEditPerspectiveEnum? currentPerspective, SmartyTipEditInitActionEnum? currentInitAction, String grdResourcesGridSelection)
         {
-            // Same order as the marketplace paging action: the selection is written into
-            // SelectedResources before the null-Model check and any InitializeModel call.
-            Model.SelectedResources.SetValueFromSelectionList(ParseGridSelection(grdResourcesGridSelection));
             if (!(ModelStorageEnabled) && Model == null)
             {
                 _currentPerspective = currentPerspective;
@@ -543,6 +539,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+            // Same order as the marketplace paging action: the selection is written into
+            // SelectedResources after the null-Model check and any InitializeModel call.
+            Model.SelectedResources.SetValueFromSelectionList(ParseGridSelection(grdResourcesGridSelection));
             return ResourcesGridGoToPageInternal( startIdx, endIdx, pageNumber );
         }
         
