@@ -191,6 +191,19 @@ namespace AlneDex
 			bool changeFound = true;
 			if(Model.TSAEvents.HasValue)
 			{
+				// Rejects the chosen event if the current rule already has a parameter for it,
+				// whether or not the last lookup's results still hold it. The warning is shown
+				// and nothing is added, so each event appears at most once per rule.
+				foreach(TSARuleParameterModelValueNode ruleParameter in Model.CurrentTSARule.Value.TSARuleParameters.Value)
+				{
+					if(ruleParameter.Value.EventUniqueId.Value.CompareTo(Model.CurrentTSAEvent.Value.UniqueIdentifier.Value) != 0)
+						continue;
+					
+					AddMessageToPanel(MessageType.Warning,CommunitySentences.TSAProxyMessages.AddRuleParameterAddRPDuplicateValidation.Value);
+					changeFound = false;
+					break;
+				}
+				
 				foreach(TSAEventSearchQueryResultSetModelValueNode tsaEvent in Model.TSAEvents.Value)
 				{
 					// Only the search result whose identifier matches the chosen event is used.
@@ -199,21 +212,7 @@ namespace AlneDex
 					if(tsaEvent.Value.UniqueIdentifier.Value.CompareTo(Model.CurrentTSAEvent.Value.UniqueIdentifier.Value) != 0)
 						continue;
 					
-					// Rejects the event if the current rule already has a parameter for it. The
-					// warning is shown and nothing is added, so each event appears at most once
-					// per rule.
-					foreach(TSARuleParameterModelValueNode ruleParameter in Model.CurrentTSARule.Value.TSARuleParameters.Value)
-					{
-						if(ruleParameter.Value.EventUniqueId.Value.CompareTo(tsaEvent.Value.UniqueIdentifier.Value) != 0)
-							continue;
-						
-						AddMessageToPanel(MessageType.Warning,CommunitySentences.TSAProxyMessages.AddRuleParameterAddRPDuplicateValidation.Value);
-						changeFound = false;
-						break;
-					}
-					
-					// The duplicate check breaks only the inner loop, so the flag is needed to
-					// stop the outer one too.
+					// A duplicate found above leaves the description as it is.
 					if(changeFound == false)
 						break;
 					
