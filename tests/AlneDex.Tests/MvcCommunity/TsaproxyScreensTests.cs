@@ -265,6 +265,38 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Quay Stamps North", reopened);
         }
 
+        // The provider edit's Update of a stored internal provider (certificate password) and of a stored external one (user and
+        // certificate passwords) shows none of the passwords; a Save with the password boxes left empty keeps the stored passwords.
+        [Test]
+        public void TheTsaProviderEditHidesTheStoredPasswordsAndKeepsThemOnASaveWithoutThem()
+        {
+            var internalProvider = new TSAProviderCreateDataContract { ProviderName = "Seal Stamps", ProviderCountryCode = "PT", ProviderContactPerson = "Rui Sal", NumberOfTries = 2, TimeStampMode = TimeStampModesDataContract.InternalTimeStamping, InternalCertFilePath = "C:\\certs\\seal.pfx", CertAlias = "seal", KeyCertAlias = "sealkey", CertPassword = "sealword7", UseBackupProviders = false, HasUserAuthentication = false, HasCertAuthentication = false };
+            var externalProvider = new TSAProviderCreateDataContract { ProviderName = "Gate Stamps", ProviderCountryCode = "PT", ProviderContactPerson = "Eva Porto", NumberOfTries = 2, ServerURL = "http://127.0.0.1/gate-tsa", TimeStampMode = TimeStampModesDataContract.ExternalTimeStamping, HasUserAuthentication = true, UserName = "gateuser", UserPassword = "gateword4", HasCertAuthentication = true, CertFilePath = "C:\\certs\\gate.pfx", CertPassword = "gatecert9", UseBackupProviders = false };
+            foreach (var provider in new[] { internalProvider, externalProvider })
+            {
+                long id;
+                using (var client = new TsaproxyServiceClient())
+                    id = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(new[] { provider }) }).CreatedEntities.Single().Id;
+                HttpStatusCode status;
+                string update = WebApplication.Get("Tsaproxy/TSAProviderEdit/Update?id=" + id, out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+                StringAssert.Contains(provider.ProviderName, update);
+                StringAssert.DoesNotContain(provider.CertPassword, update);
+                if (provider.UserPassword != null)
+                    StringAssert.DoesNotContain(provider.UserPassword, update);
+
+                string saved = WebApplication.Post("Tsaproxy/TSAProviderEdit/Save", ModelKey(update) + "&TSCPassword=&CAPassword=&UAPassword=", out status);
+                Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+                StringAssert.Contains("TSA Provider: the operation was successful.", saved);
+                using (var client = new TsaproxyServiceClient())
+                {
+                    TSAProviderDataContract stored = client.TSAProviderGetById(new TSAProviderGetByIdRequestMessage { Id = id }).QueryResult;
+                    Assert.That(stored.CertPassword, Is.EqualTo(provider.CertPassword));
+                    Assert.That(stored.UserPassword, Is.EqualTo(provider.UserPassword));
+                }
+            }
+        }
+
         // The rule edit's Create with nothing filled is refused with its validators' messages (name, parameters, scope); its Update
         // opens on a stored rule with its parameters.
         [Test]

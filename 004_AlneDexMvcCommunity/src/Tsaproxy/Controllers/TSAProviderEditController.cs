@@ -61,6 +61,20 @@
               // the elements exist.
               this.SetIsRequired();
           }
+
+          /// <summary>
+          /// The password boxes never show the stored passwords, so a password box posted empty
+          /// keeps the stored password instead of clearing it.
+          /// </summary>
+          public override void UpdateValueNodes(FormCollection frmData)
+          {
+              foreach (string name in new[] { "TSCPassword", "CAPassword", "UAPassword" })
+              {
+                  if (string.IsNullOrEmpty(frmData[name]))
+                      frmData.Remove(name);
+              }
+              base.UpdateValueNodes(frmData);
+          }
   
           protected override ActionResult RefreshFormInternal(System.Web.Mvc.FormCollection frmData)
           {

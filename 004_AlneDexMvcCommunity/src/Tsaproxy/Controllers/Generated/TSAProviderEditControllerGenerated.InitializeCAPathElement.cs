@@ -200,7 +200,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				StringValueWrapper MVCViewTextBoxDefaultValueElementWrapper = new StringValueWrapper("");
 			#region txtCAPassword
 				TSAProviderEditControllerGenerated thisElement = this;
-				this._txtCAPassword = new MVCViewTextBox("Community.Tsaproxy.TSAProviderEdit.txtCAPassword"){
+				this._txtCAPassword = new MVCViewPassword("Community.Tsaproxy.TSAProviderEdit.txtCAPassword"){
 				Controller = this,
 					Id = "txtCAPassword",
 					Name = "CAPassword",

@@ -55,7 +55,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				var helpTextTxtTSCPassword = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 				var titleTxtTSCPassword = helpTextTxtTSCPassword;
 				// The sentence code is the key used to find translated text for this element.
-				_txtTSCPassword = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("Community.Tsaproxy.TSAProviderEdit.txtTSCPassword")
+				_txtTSCPassword = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPassword("Community.Tsaproxy.TSAProviderEdit.txtTSCPassword")
 				{					Controller = this,
 					Id = "txtTSCPassword",
 					Name = "TSCPassword",

@@ -165,7 +165,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 var textTextBoxUAPasswordeValue = new StringValueWrapper("");
                 // ValueNode reads UserPassword each time it is called, while Value is copied once
                 // at build time. Input is limited to 100 characters, like the user name.
-                this._txtUAPassword = new MVCViewTextBox("Community.Tsaproxy.TSAProviderEdit.txtUAPassword") { Controller = this, Id = "txtUAPassword", Name = "UAPassword", ValueNode = () => { return this.Model.CurrentTSAProvider.Value.UserPassword; }, CssClass = "MVCViewTextBox", Width = new System.Web.UI.WebControls.Unit("250px"), ParentElement = this._fdsUAFSP2GenTblUATTrUAR2TdUAC5, HelpText = textTextBoxUAPasswordeValue, Title = textTextBoxUAPasswordeValue, Value = this.Model.CurrentTSAProvider.Value.UserPassword, MaxLength = 100 };
+                this._txtUAPassword = new MVCViewPassword("Community.Tsaproxy.TSAProviderEdit.txtUAPassword") { Controller = this, Id = "txtUAPassword", Name = "UAPassword", ValueNode = () => { return this.Model.CurrentTSAProvider.Value.UserPassword; }, CssClass = "MVCViewTextBox", Width = new System.Web.UI.WebControls.Unit("250px"), ParentElement = this._fdsUAFSP2GenTblUATTrUAR2TdUAC5, HelpText = textTextBoxUAPasswordeValue, Title = textTextBoxUAPasswordeValue, Value = this.Model.CurrentTSAProvider.Value.UserPassword, MaxLength = 100 };
                 this._txtUAPassword.AssociatedLabel = this._lblPasswordGen;
                 // The identifier is attached only for an existing, enabled password node on a
                 // loaded provider.
