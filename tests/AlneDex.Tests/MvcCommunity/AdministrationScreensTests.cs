@@ -421,6 +421,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Buyer " + word, page);
         }
 
+        // The terms of use management's results offer ordering by title, but none by published version, which the search cannot
+        // order by: the published version header does not order the results by title.
+        [Test]
+        public void TheTermsOfUseManagementsPublishedVersionHeaderDoesNotOrderByTitle()
+        {
+            string word = "P" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            StoreTermsOfUse("Supplier " + word);
+            HttpStatusCode status;
+            WebApplication.Get("Administration/TermsOfUseManagement/Index", out status);
+            string page = WebApplication.Get("Administration/TermsOfUseManagement/QuickSearchAjax?perspective=All&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Supplier " + word, page);
+
+            string title = Regex.Match(page, "<th id=\"[^\"]*_thNameCol\".*?</th>", RegexOptions.Singleline).Value;
+            string version = Regex.Match(page, "<th id=\"[^\"]*_thVersionCountCol\".*?</th>", RegexOptions.Singleline).Value;
+            StringAssert.Contains("ResultListOrderBy", title);
+            StringAssert.Contains("Published Version", version);
+            StringAssert.DoesNotContain("ResultListOrderBy", version);
+        }
+
         // The scope management opens on the horizontal languages; its advanced search finds the languages whose code holds the code given.
         [Test]
         public void TheScopeManagementFindsTheLanguagesByTheirCode()

@@ -380,7 +380,8 @@ public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListE
         {
             Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thVersionCountCol",
             Text = new StringValueWrapper("Published Version"),
-            DisplayOrderBy = true,
+            // The search has no order by published version, so this header offers no ordering.
+            DisplayOrderBy = false,
             OrderByButton = new MVCViewButton()
             {
                 Controller = this,
@@ -710,7 +711,8 @@ public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListE
 
         // Index 2 is the Published Version header.
         _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns[2].OrderByButton.CssClass = "OrderByButton";
-        // This header builds its sort value from the "Name" prefix.
+        // This header builds its sort value from the "Name" prefix; its button is not shown
+        // (DisplayOrderBy is false), so it never orders the grid by title.
         _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns[2].OrderByButton.OnClick[0].Arguments.Add(new MVCViewArgument()
             {
                 Name = "sort",
