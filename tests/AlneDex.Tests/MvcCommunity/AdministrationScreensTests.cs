@@ -441,6 +441,23 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("ResultListOrderBy", version);
         }
 
+        // A copy of skin contacts with a skin gives the copied skin the copy's id as its back reference: the id copied, or the copy's
+        // new id when it is marked new.
+        [Test]
+        public void ASkinContactsCopyGivesItsSkinTheCopysId()
+        {
+            var contacts = new AlneDex.Mvc.Community.Administration.Models.SkinContactsModel();
+            contacts.Id.Value = 41;
+            contacts.Skin.Value = new AlneDex.Mvc.Community.Administration.Models.SkinModel();
+
+            var copy = contacts.Clone(false);
+            var fresh = contacts.Clone(true);
+
+            Assert.That(copy.Skin.Value.SkinContactsSkinId.Value, Is.EqualTo(41));
+            Assert.That(fresh.Skin.Value.SkinContactsSkinId.Value, Is.EqualTo(fresh.Id.Value));
+            Assert.That(fresh.Id.Value, Is.Not.EqualTo(41));
+        }
+
         // The scope management opens on the horizontal languages; its advanced search finds the languages whose code holds the code given.
         [Test]
         public void TheScopeManagementFindsTheLanguagesByTheirCode()

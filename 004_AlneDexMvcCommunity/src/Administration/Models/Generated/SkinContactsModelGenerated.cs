@@ -206,8 +206,6 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
             result.PhoneNumber.Value = this.PhoneNumber.Value;
             result.Email.Value = this.Email.Value;
             result.ScheduleInfo.Value = this.ScheduleInfo.Value;
-            // A missing skin stays null in the copy instead of being cloned.
-            result.Skin.Value = (this.Skin.HasValue) ? (SkinModel)this.Skin.Value.Clone(markAsNew) : null;
             result.Id.Value = this.Id.Value;
             result.ActivationState.Value = this.ActivationState.Value;
             result.DefaultLanguage.Value = this.DefaultLanguage.Value;
@@ -216,6 +214,9 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
                 result.MarkNew();
                 result.Id = MVCEntityModelBase.GenerateRandomId();
             }
+            // A missing skin stays null in the copy instead of being cloned. The skin is set once the
+            // copy's id is final, so its back reference takes the copied or random id.
+            result.Skin.Value = (this.Skin.HasValue) ? (SkinModel)this.Skin.Value.Clone(markAsNew) : null;
             return result;
         }
     }
