@@ -999,10 +999,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Data;
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult MarketsGridGoToPage(int startIdx, int endIdx, int pageNumber, AssociateMarketPerspectiveEnum? currentPerspective, AssociateMarketInitActionEnum? currentInitAction, string grdMarketsGridSelection)
         {
-            // The posted checkbox selection is applied to SelectedMarketCodes before the
-            // model-null check below, so this line reads the Model property before any fallback
-            // initialization runs; each rendered row then takes its checked state from that list.
-            this.Model.SelectedMarketCodes.SetValueFromSelectionList(ParseGridSelection(grdMarketsGridSelection));
             // Only when model storage is off and no model exists is the model rebuilt here;
             // AvoidCallingInitTransaction keeps InitModelInternal from calling the service again
             // just to change page.
@@ -1014,6 +1010,9 @@ using Fenlalio.CommonLibrary.Services.Contracts.Data;
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+            // The posted checkbox selection is applied to SelectedMarketCodes once a model exists;
+            // each rendered row then takes its checked state from that list.
+            this.Model.SelectedMarketCodes.SetValueFromSelectionList(ParseGridSelection(grdMarketsGridSelection));
             return MarketsGridGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
