@@ -7,6 +7,7 @@ namespace AlneDex.Tests.EvaluationManagementMvc
     using System.Web.Routing;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers;
     using AlneDex.EvaluationManagement.Mvc.Evaluation.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Moq;
@@ -69,6 +70,23 @@ namespace AlneDex.Tests.EvaluationManagementMvc
             Assert.That(result, Is.Not.InstanceOf<ContentResult>());
             Assert.That(dialog.Model.IsValid, Is.False);
             Assert.That(dialog.Model.AllValidationMessages.Select(m => m.Message), Has.Member("The field Name is required."));
+        }
+
+        [Test]
+        public void UpdatingAPercentScaleOffersTheFormulaDefinitionType()
+        {
+            var dialog = ScaleNamed("Price scale");
+            var percentScale = new RelativeEvaluationScaleModel();
+            percentScale.Id.Value = 5;
+            percentScale.InputType.Value = ScaleInputTypeDataContract.Percent;
+            dialog.Model.Scales.Value.AddChildNode(new RelativeEvaluationScaleModelValueNode(percentScale));
+            var formula = new ScaleDefinitionTypeValueNode(ScaleDefinitionTypeDataContract.Formula);
+            dialog.Model.ScaleDefinitionTypes.Value.AddChildNode(formula);
+
+            dialog.Update(5);
+
+            Assert.That(dialog.Model.ScaleInEdition.Value, Is.SameAs(percentScale));
+            Assert.That(formula.IsVisible, Is.True);
         }
     }
 }

@@ -40,9 +40,6 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 		{
 			// The evaluation system row is hidden while this dialog edits a single scale.
 			this.Model.DisplayEvaluationSystemRow.Value = false;
-			// Runs before the scale is swapped for the one being updated, so formula visibility
-			// follows the scale in edition at this point.
-			this.InitializeDataTypes();
 
 			if (this.Model.EvaluationScaleIncludeModelKey.HasValue)
 			{
@@ -80,6 +77,9 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
 				}
 			}
 
+			// Runs after the scale is swapped for the one being updated, so formula visibility
+			// follows that scale's input type.
+			this.InitializeDataTypes();
 			UpdateDesiredLanguage();
 			return base.UpdateInternal();
 		}
