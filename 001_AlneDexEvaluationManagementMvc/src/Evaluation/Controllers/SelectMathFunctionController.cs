@@ -21,11 +21,13 @@ namespace AlneDex.EvaluationManagement.Mvc.Evaluation.Controllers
     {
 		
 		/// <summary>
-		/// The order matters: the search replaces the result set first, and then the grid is
-		/// rendered from the first page.
+		/// The order matters: the fetch window goes back to the first page, the search replaces
+		/// the result set, and then the grid is rendered from the first page.
 		/// </summary>
 		protected override ActionResult SearchInternal()
         {            
+            Model.StartIndex.Value = 1;
+            Model.EndIndex.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             PerformSearch(false);
             RefreshResults(0);
             return new EmptyResult();
