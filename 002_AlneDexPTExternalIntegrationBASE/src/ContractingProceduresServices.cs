@@ -871,7 +871,7 @@ namespace AlneDex.PTExternalIntegration.BASEExternalIntegrationServices.BASE
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("id-btd-obsalin", Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute("id-btd-incm", Order = 1)]
         public long idbtdincm
         {
             get

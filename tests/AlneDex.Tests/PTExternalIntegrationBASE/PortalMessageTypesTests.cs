@@ -109,6 +109,22 @@ namespace AlneDex.Tests.PTExternalIntegrationBASE
         }
 
         [Test]
+        public void AProcedureDetailReadsItsNoticeIdentifiers()
+        {
+            const string xml =
+                "<detalhe-procedimento xmlns='http://base.gov.pt/base2ws/types'>" +
+                "  <id-anuncio>31</id-anuncio><id-btd-incm>77</id-btd-incm><fec>true</fec>" +
+                "</detalhe-procedimento>";
+
+            var detail = (detalheprocedimentoType)Serializer<detalheprocedimentoType>("detalhe-procedimento").Deserialize(new StringReader(xml));
+
+            Assert.That(detail.idanuncio, Is.EqualTo(31));
+            Assert.That(detail.idbtdincmSpecified, Is.True);
+            Assert.That(detail.idbtdincm, Is.EqualTo(77));
+            Assert.That(detail.fec, Is.True);
+        }
+
+        [Test]
         public void ALotIsWrittenWithItsSummaryBasePriceAndCodes()
         {
             var lot = new loteType
