@@ -157,11 +157,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// by state.
 			if (Model.CurrentPerspective == AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionPerspectiveEnum.Activate)
 			{
-				req.InitialSearchParameters.State = BaseStateDataContract.Active;
+				req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
 			}
 			else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionPerspectiveEnum.Deactivate)
 			{
-				req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
+				req.InitialSearchParameters.State = BaseStateDataContract.Active;
 			}
 			else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Companies.Models.CompanyTypeManagementBulkActionPerspectiveEnum.Delete)
 			{

@@ -208,16 +208,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             // request carries over.
             req.InitialSearchParameters = new CompanyTypeProfileSearchQueryParametersDataContract();
             
-            // Activate and Delete both seed the first search with Active, and Deactivate seeds it
-            // with Deactive. Any other perspective leaves State unset, so that first search has no
+            // Activate seeds the first search with Deactive, Deactivate and Delete seed it with
+            // Active. Any other perspective leaves State unset, so that first search has no
             // state filter.
             if (Model.CurrentPerspective == CompanyTypeProfileManagementBulkActionPerspectiveEnum.Activate)
                         {
-                            req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
+                            req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deactive;
                         }
                         else if (Model.CurrentPerspective == CompanyTypeProfileManagementBulkActionPerspectiveEnum.Deactivate)
                         {
-                            req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deactive;
+                            req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
                         }
                         else if (Model.CurrentPerspective == CompanyTypeProfileManagementBulkActionPerspectiveEnum.Delete)
                         {
