@@ -5,6 +5,7 @@ namespace AlneDex.Tests.MvcCommunity
     using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
+    using Models = AlneDex.Mvc.Community.SimpleQuestionnaire.Models;
     using NUnit.Framework;
 
     // Part 004's SimpleQuestionnaire area in the web application.
@@ -94,6 +95,41 @@ namespace AlneDex.Tests.MvcCommunity
 
             WebApplication.Post("SimpleQuestionnaire/CompanyEvaluationInstanceView/ViewSupplier", "instUniqueIdentifier=unknown", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+        }
+
+        // A copy of a questionnaire (its groups, their questions, the answers' selected options linked as the service gives them)
+        // links its groups to the copy's id, the copied groups their questions and the copied answers their options to their own:
+        // the ids copied, or the copies' new ids when the copy is marked new.
+        [Test]
+        public void AQuestionnaireCopyLinksItsGroupsToTheCopysId()
+        {
+            var option = new Models.SelectedOptionModel();
+            option.QuestionAnswerSelectedOptionsId.Value = 44;
+            var answer = new Models.QuestionAnswerModel();
+            answer.Id.Value = 44;
+            answer.SelectedOptions.Value.AddChildNode(new Models.SelectedOptionModelValueNode(option));
+            var question = new Models.QuestionModel();
+            question.QuestionGroupQuestionsId.Value = 42;
+            question.QuestionAnswer.Value = answer;
+            var group = new Models.QuestionGroupModel();
+            group.Id.Value = 42;
+            group.CompanyEvaluationQuestionnaireQuestionGroupsId.Value = 41;
+            group.Questions.Value.AddChildNode(new Models.QuestionModelValueNode(question));
+            var questionnaire = new Models.CompanyEvaluationQuestionnaireModel();
+            questionnaire.Id.Value = 41;
+            questionnaire.QuestionGroups.Value.AddChildNode(new Models.QuestionGroupModelValueNode(group));
+
+            foreach (var copy in new[] { questionnaire.Clone(false), questionnaire.Clone(true) })
+            {
+                var groupCopy = copy.QuestionGroups.Value[0].Value;
+                var answerCopy = groupCopy.Questions.Value[0].Value.QuestionAnswer.Value;
+
+                Assert.That(groupCopy.CompanyEvaluationQuestionnaireQuestionGroupsId.Value, Is.EqualTo(copy.Id.Value));
+                Assert.That(groupCopy.Questions.Value[0].Value.QuestionGroupQuestionsId.Value, Is.EqualTo(groupCopy.Id.Value));
+                Assert.That(answerCopy.SelectedOptions.Value[0].Value.QuestionAnswerSelectedOptionsId.Value, Is.EqualTo(answerCopy.Id.Value));
+            }
+            Assert.That(questionnaire.Clone(false).Id.Value, Is.EqualTo(41));
+            Assert.That(questionnaire.Clone(true).Id.Value, Is.Not.EqualTo(41));
         }
     }
 }

@@ -261,9 +261,8 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 				foreach (var node in QuestionGroups.Value)
 				{
 					// Each group is cloned with the same markAsNew flag, so new questionnaires get
-					// new groups. Adding each one to the clone's collection fires the added
-					// handler, which sets the group's link to the clone's Id as it stands at that
-					// moment, that is, before any new Id is assigned below.
+					// new groups. Each group's link to the clone is set below, once the clone's Id
+					// is final.
 					clone.QuestionGroups.Value.AddChildNode(new QuestionGroupModelValueNode(node.Value.Clone(markAsNew)));
 				}
 			}
@@ -276,11 +275,14 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 			clone.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
 			if (markAsNew)
 			{
-				// Only after all values are set is the clone marked new and given a random Id. The
-				// cloned groups were linked earlier and still hold the source Id in
-				// CompanyEvaluationQuestionnaireQuestionGroupsId.
+				// Only after all values are set is the clone marked new and given a random Id.
 				clone.MarkNew();
 				clone.Id =  MVCEntityModelBase.GenerateRandomId();
+			}
+			// The cloned groups are linked to the clone's final Id: the copied one, or the new one.
+			foreach (var node in clone.QuestionGroups.Value)
+			{
+				node.Value.CompanyEvaluationQuestionnaireQuestionGroupsId.Value = clone.Id.Value;
 			}
 			return clone;
 		}

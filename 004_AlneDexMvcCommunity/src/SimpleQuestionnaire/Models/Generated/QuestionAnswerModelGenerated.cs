@@ -363,6 +363,12 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 
             }
 
+            // The copied options are linked to the copy's final Id: the copied one, or the new one.
+            foreach (var childNode in toReturn.SelectedOptions.Value)
+            {
+                childNode.Value.QuestionAnswerSelectedOptionsId.Value = toReturn.Id.Value;
+            }
+
             #endregion
 
 

@@ -340,6 +340,12 @@ namespace AlneDex.Mvc.Community.SimpleQuestionnaire.Models.Generated
 
             }
 
+            // The copied questions are linked to the copy's final Id: the copied one, or the new one.
+            foreach (var childNode in toReturn.Questions.Value)
+            {
+                childNode.Value.QuestionGroupQuestionsId.Value = toReturn.Id.Value;
+            }
+
             #endregion
 
 
