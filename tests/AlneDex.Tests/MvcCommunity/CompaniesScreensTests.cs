@@ -185,6 +185,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(folder, Does.Contain("spnGridTitle\">ACTIVE<"));
         }
 
+        // The registration confirmation management's advanced search link opens the advanced criteria and closes the quick ones, as the
+        // other managements' links do (it toggled the quick row alone, so the advanced criteria never showed).
+        [Test]
+        public void TheCompanyRegistrationConfirmationManagementsAdvancedSearchLinkOpensTheAdvancedCriteria()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagement/Index", out status);
+
+            string link = Regex.Match(page, "<a[^>]*id=\"lnkAdvancedSearch\"[^>]*>").Value;
+            Assert.That(link, Does.Contain("#trAdvancedSearchParams").And.Contain("#trQuickSearchParams"));
+        }
+
         [Test]
         public void TheCompanyRegistryConfigManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
         {

@@ -270,6 +270,18 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                         }
                     })
                 });
+				// The link closes the quick row above and opens the advanced row here, as the collapse link toggles both back.
+                _lnkAdvancedSearch.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger
+                {
+                    MethodName = "toggleVisibility",
+                    Arguments = new MVCViewArgumentCollection(new []
+                    {
+                        new MVCViewArgument
+                        {
+                            Value = new MVCViewLiteralArgumentValue("#trAdvancedSearchParams")
+                        }
+                    })
+                });
 				
 				// Add extra triggers, only trigger mandatory on complete success response from other elements
 				// If has already a trigger for the same method name, then do not add it again
