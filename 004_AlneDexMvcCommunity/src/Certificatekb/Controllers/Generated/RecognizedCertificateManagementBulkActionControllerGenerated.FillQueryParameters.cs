@@ -61,14 +61,14 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers.Generated
 				queryPrms.State = Model.SearchCriteria.Value.State.Value;
 		    }
 			// The perspective is applied after the criteria, so it overrides any State chosen at
-			// line 61. Activate lists active certificates, Deactivate lists inactive ones, and
+			// line 61. Activate lists inactive certificates, Deactivate lists active ones, and
 			// Delete lists active ones. Other perspectives keep the user's State.
 			if(Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.Activate)
 			{
-			    queryPrms.State = BaseStateDataContract.Active;
+			    queryPrms.State = BaseStateDataContract.Inactive;
 			} else if(Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.Deactivate)
 			{
-			    queryPrms.State = BaseStateDataContract.Inactive;
+			    queryPrms.State = BaseStateDataContract.Active;
 			} else if(Model.CurrentPerspective == RecognizedCertificateManagementBulkActionPerspectiveEnum.Delete)
 			{
 			    queryPrms.State = BaseStateDataContract.Active;
