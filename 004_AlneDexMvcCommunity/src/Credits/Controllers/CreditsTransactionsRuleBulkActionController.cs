@@ -320,16 +320,16 @@ namespace AlneDex.Mvc.Community.Credits.Controllers
             }
             #endregion
 
-            // Each perspective lists only the rules its action applies to. Activate and Delete
-            // show active rules, and Deactivate shows inactive ones. Any other perspective leaves
-            // State unset.
+            // Each perspective lists only the rules its action applies to. Activate shows
+            // inactive rules, and Deactivate and Delete show active ones. Any other perspective
+            // leaves State unset.
             switch (this.Model.CurrentPerspective)
             {
                 case CreditsTransactionsRuleBulkActionPerspectiveEnum.Activate:
-                    queryParameters.State = BaseStateDataContract.Active;
+                    queryParameters.State = BaseStateDataContract.Inactive;
                     break;
                 case CreditsTransactionsRuleBulkActionPerspectiveEnum.Deactivate:
-                    queryParameters.State = BaseStateDataContract.Inactive;
+                    queryParameters.State = BaseStateDataContract.Active;
                     break;
                 case CreditsTransactionsRuleBulkActionPerspectiveEnum.Delete:
                     queryParameters.State = BaseStateDataContract.Active;
