@@ -119,9 +119,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult MatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, CreditPackBulkActionPerspectiveEnum? currentPerspective, CreditPackBulkActionInitActionEnum? currentInitAction, string grdMatchingResultsSelection)
 		{
-			// Selection is applied before the model-null check below. If a subclass lets Model be
-			// null here, this line throws before InitializeModel can run.
-			Model.SelectedMatchingResults.SetValueFromSelectionList(ParseGridSelection(grdMatchingResultsSelection));
 			// Without model storage the model is rebuilt from the posted perspective and init
 			// action. The init service call is skipped, so paging reuses the posted selection and
 			// does not reload results.
@@ -134,6 +131,8 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			// The selection is applied once a model exists.
+			Model.SelectedMatchingResults.SetValueFromSelectionList(ParseGridSelection(grdMatchingResultsSelection));
 			return MatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 

@@ -449,8 +449,6 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult MatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, CreditsTransactionsRuleBulkActionPerspectiveEnum? currentPerspective, CreditsTransactionsRuleBulkActionInitActionEnum? currentInitAction, string grdMatchingResultsSelection)
         {
-            Model.SelectedMatchingResults.SetValueFromSelectionList(ParseGridSelection(grdMatchingResultsSelection));
-
             // When model storage is off and there is no model, the model is rebuilt from the
             // perspective and init action that the client posted back. Setting
             // AvoidCallingInitTransaction makes InitModelInternal skip the service call, so paging
@@ -463,6 +461,9 @@ namespace AlneDex.Mvc.Community.Credits.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false, null, null, null);
             }
+
+            // The selection is applied once a model exists.
+            Model.SelectedMatchingResults.SetValueFromSelectionList(ParseGridSelection(grdMatchingResultsSelection));
 
             return MatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
