@@ -1197,5 +1197,47 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
         }
+
+        // A copy of an attestation history, an auction description or a bidders and replies list links its copied children to the
+        // copy's own id: the id copied, or the copy's new id when the copy is marked new.
+        [Test]
+        public void ACopyLinksItsChildrenToTheCopysId()
+        {
+            var item = new TenderingModels.AttestationDocumentHistoryItemModel();
+            item.AttestationDocumentHistoryItemsId.Value = 51;
+            var history = new TenderingModels.AttestationDocumentHistoryModel();
+            history.Id.Value = 51;
+            history.Items.Value.AddChildNode(new TenderingModels.AttestationDocumentHistoryItemModelValueNode(item));
+            var round = new TenderingModels.AuctionRoundModel();
+            round.AuctionDescriptionAuctionRoundId.Value = 52;
+            var attribute = new TenderingModels.AuctionDescriptionUserAttributeModel();
+            attribute.AuctionDescriptionIdId.Value = 52;
+            var auction = new TenderingModels.AuctionDescriptionModel();
+            auction.Id.Value = 52;
+            auction.AuctionRound.Value.AddChildNode(new TenderingModels.AuctionRoundModelValueNode(round));
+            auction.AuctionDescriptionUserAttribute.Value.AddChildNode(new TenderingModels.AuctionDescriptionUserAttributeModelValueNode(attribute));
+            var replies = new TenderingModels.ProcedureBiddersRepliesListModel();
+            replies.Id.Value = 53;
+            replies.BiddersListDetail.Value = new TenderingModels.ProcedureBiddersRepliesListDetailModel();
+            replies.RepliesListDetail.Value = new TenderingModels.ProcedureBiddersRepliesListDetailModel();
+            var reply = new TenderingModels.ProcedureBiddersRepliesListItemModel();
+            reply.ProcedureBiddersRepliesListBiddersRepliesListId.Value = 53;
+            replies.BiddersRepliesList.Value.AddChildNode(new TenderingModels.ProcedureBiddersRepliesListItemModelValueNode(reply));
+
+            foreach (bool markAsNew in new[] { false, true })
+            {
+                var historyCopy = history.Clone(markAsNew);
+                var auctionCopy = auction.Clone(markAsNew);
+                var repliesCopy = replies.Clone(markAsNew);
+
+                Assert.That(historyCopy.Items.Value[0].Value.AttestationDocumentHistoryItemsId.Value, Is.EqualTo(historyCopy.Id.Value));
+                Assert.That(auctionCopy.AuctionRound.Value[0].Value.AuctionDescriptionAuctionRoundId.Value, Is.EqualTo(auctionCopy.Id.Value));
+                Assert.That(auctionCopy.AuctionDescriptionUserAttribute.Value[0].Value.AuctionDescriptionIdId.Value, Is.EqualTo(auctionCopy.Id.Value));
+                Assert.That(repliesCopy.BiddersListDetail.Value.ProcedureBiddersRepliesListBiddersListDetailId.Value, Is.EqualTo(repliesCopy.Id.Value));
+                Assert.That(repliesCopy.RepliesListDetail.Value.ProcedureBiddersRepliesListRepliesListDetailId.Value, Is.EqualTo(repliesCopy.Id.Value));
+                Assert.That(repliesCopy.BiddersRepliesList.Value[0].Value.ProcedureBiddersRepliesListBiddersRepliesListId.Value, Is.EqualTo(repliesCopy.Id.Value));
+                Assert.That(repliesCopy.Id.Value == 53, Is.EqualTo(!markAsNew));
+            }
+        }
     }
 }

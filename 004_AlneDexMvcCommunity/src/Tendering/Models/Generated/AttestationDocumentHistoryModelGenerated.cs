@@ -136,9 +136,8 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 				clone.Items.Value = new NodeBase<AttestationDocumentHistoryItemModelValueNode>();
 				foreach (AttestationDocumentHistoryItemModelValueNode child in Items.Value)
 				{
-					// Each child model is cloned with the same markAsNew flag, and adding it
-					// raises the clone's handler, which sets the child's parent id to the clone's
-					// id.
+					// Each child model is cloned with the same markAsNew flag; its parent id is
+					// set below, once the clone's id is final.
 					clone.Items.Value.AddChildNode(new AttestationDocumentHistoryItemModelValueNode(child.Value.Clone(markAsNew)));
 				}
 			}
@@ -146,12 +145,16 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 			clone.UniqueIdentifier.Value = UniqueIdentifier.Value;
 			clone.ContractDetailAttestationDocumentHistoryId.Value = ContractDetailAttestationDocumentHistoryId.Value;
 			// Marking new comes after the field copies and replaces the copied Id with a random
-			// one. Child items already hold the copied id, because they were added before the
-			// replacement.
+			// one.
 			if (markAsNew)
 			{
 				clone.MarkNew();
 				clone.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			// The cloned items are linked to the clone's final id: the copied one, or the new one.
+			foreach (AttestationDocumentHistoryItemModelValueNode child in clone.Items.Value)
+			{
+				child.Value.AttestationDocumentHistoryItemsId.Value = clone.Id.Value;
 			}
 			return clone;
 		}

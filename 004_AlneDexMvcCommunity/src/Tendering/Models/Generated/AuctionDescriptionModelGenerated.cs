@@ -399,13 +399,18 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 			}
 
 			// For a new record the target is flagged as new and its copied Id is swapped for a
-			// generated one. This runs after the children are built, so the cloned children are
-			// not given the new Id here.
+			// generated one.
 			if (markAsNew)
 			{
 				target.MarkNew();
 				target.Id = GenerateRandomId();
 			}
+			// The cloned rounds and user attributes are linked to the target's final Id: the
+			// copied one, or the new one.
+			foreach(var value in target.AuctionRound.Value)
+				value.Value.AuctionDescriptionAuctionRoundId.Value = target.Id.Value;
+			foreach(var value in target.AuctionDescriptionUserAttribute.Value)
+				value.Value.AuctionDescriptionIdId.Value = target.Id.Value;
 
 			return target;
 		}

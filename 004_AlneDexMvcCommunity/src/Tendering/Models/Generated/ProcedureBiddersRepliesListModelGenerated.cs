@@ -253,14 +253,10 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 clone.BiddersRepliesList.Value = new NodeBase<ProcedureBiddersRepliesListItemModelValueNode>();
                 foreach(ProcedureBiddersRepliesListItemModelValueNode subItem in this.BiddersRepliesList.Value)
                 {
-                    // Adding through the clone's collection fires its added-item handler, which
-                    // writes the clone's Id at that moment into each copied item.
+                    // Each copied item's key is set below, once the clone's Id is final.
                     clone.BiddersRepliesList.Value.AddChildNode(new ProcedureBiddersRepliesListItemModelValueNode(subItem.Value.Clone(markAsNew)));
                 }
             }
-            // The Id is copied after the items, so they were keyed with the clone's default Id
-            // rather than this one; with markAsNew the detail and item keys are not updated to the
-            // new random Id.
             clone.Id.Value = Id.Value;
             clone.ContractNoticeBiddersRepliesListId.Value = ContractNoticeBiddersRepliesListId.Value;
 
@@ -270,6 +266,16 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
                 // record with a fresh random key.
                 clone.MarkNew();
                 clone.Id = GenerateRandomId();
+            }
+            // The copied details and items are keyed with the clone's final Id: the copied one, or
+            // the new one.
+            if (clone.BiddersListDetail.HasValue)
+                clone.BiddersListDetail.Value.ProcedureBiddersRepliesListBiddersListDetailId.Value = clone.Id.Value;
+            if (clone.RepliesListDetail.HasValue)
+                clone.RepliesListDetail.Value.ProcedureBiddersRepliesListRepliesListDetailId.Value = clone.Id.Value;
+            foreach(ProcedureBiddersRepliesListItemModelValueNode subItem in clone.BiddersRepliesList.Value)
+            {
+                subItem.Value.ProcedureBiddersRepliesListBiddersRepliesListId.Value = clone.Id.Value;
             }
             return clone;
         }

@@ -1971,13 +1971,24 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
             returnObject.Id.Value = this.Id.Value;
 
             // For a copy that will be saved as a separate record, the entity is flagged as new and
-            // the copied Id is replaced. The replacement happens after the collections were
-            // filled, so the add handlers have already run before this Id is assigned.
+            // the copied Id is replaced.
             if (markAsNew)
             {
                 returnObject.MarkNew();
                 // The whole Id node is replaced with a generated one, not just its Value.
                 returnObject.Id = MVCEntityModelBase.GenerateRandomId();
+            }
+
+            // The cloned children are linked to the clone's final Id: the copied one, or the new
+            // one.
+            foreach (var node in returnObject.ClassificationOptions.Value)
+            {
+                node.Value.RequestExternalIntegrationDataClassificationOptionsId.Value = returnObject.Id.Value;
+            }
+
+            foreach (var node in returnObject.AdmissionCriteria.Value)
+            {
+                node.Value.RequestExternalIntegrationDataAdmissionCriteriaId.Value = returnObject.Id.Value;
             }
             
             return returnObject;
