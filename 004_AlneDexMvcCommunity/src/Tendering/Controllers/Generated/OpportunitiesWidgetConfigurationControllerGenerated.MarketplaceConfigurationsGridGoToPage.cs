@@ -41,10 +41,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			OpportunitiesWidgetConfigurationInitActionEnum? currentInitAction,
 			string grdMarketplaceConfigurationsGridSelection)
 		{
-			// The posted selection is applied to Model before the null check below, so this line
-			// relies on Model already being available when storage is disabled; InitializeModel
-			// only runs afterwards.
-			Model.SelectedMarketplace.SetValueFromSelectionList(ParseGridSelection(grdMarketplaceConfigurationsGridSelection));
 			if (!ModelStorageEnabled && Model == null)
 			{
 				// Perspective and init action come from the request because, without model
@@ -58,6 +54,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			// The posted selection is applied once a model exists.
+			Model.SelectedMarketplace.SetValueFromSelectionList(ParseGridSelection(grdMarketplaceConfigurationsGridSelection));
 			return MarketplaceConfigurationsGridGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
@@ -91,9 +89,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			OpportunitiesWidgetConfigurationInitActionEnum? currentInitAction,
 			string grdTargetCompaniesGridSelection)
 		{
-			// Same order as the marketplace grid: the posted company selection is written to Model
-			// before any rebuild, so a rebuilt model does not reflect this selection.
-			Model.SelectedCompany.SetValueFromSelectionList(ParseGridSelection(grdTargetCompaniesGridSelection));
 			if (!ModelStorageEnabled && Model == null)
 			{
 				_currentPerspective = currentPerspective;
@@ -101,6 +96,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			// As for the marketplace grid, the posted company selection is applied once a model
+			// exists.
+			Model.SelectedCompany.SetValueFromSelectionList(ParseGridSelection(grdTargetCompaniesGridSelection));
 			return TargetCompaniesGridGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
@@ -133,9 +131,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			OpportunitiesWidgetConfigurationInitActionEnum? currentInitAction,
 			string grdTargetProcedureProfileGridSelection)
 		{
-			// Same order as the other grids: procedure profile selection is written to Model
-			// before the rebuild check.
-			Model.SelectedProcedureProfiles.SetValueFromSelectionList(ParseGridSelection(grdTargetProcedureProfileGridSelection));
 			if (!ModelStorageEnabled && Model == null)
 			{
 				_currentPerspective = currentPerspective;
@@ -143,6 +138,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				AvoidCallingInitTransaction = true;
 				InitializeModel();
 			}
+			// As for the other grids, the procedure profile selection is applied once a model
+			// exists.
+			Model.SelectedProcedureProfiles.SetValueFromSelectionList(ParseGridSelection(grdTargetProcedureProfileGridSelection));
 			return TargetProcedureProfileGridGoToPageInternal(startIdx, endIdx, pageNumber);
 		}
 
