@@ -61,7 +61,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 						Title = assignStringValueWrapper1
 					};
 					
-					_nbxComplianceGoodsPercentageField.MaskType = NumberDataMask.Currency;
+					_nbxComplianceGoodsPercentageField.MaskType = NumberDataMask.Percentage2Digits;
 					// Value is read once here at build time, while ValueNode above re-reads the
 					// model through a lambda each time it is evaluated.
 					_nbxComplianceGoodsPercentageField.Value = Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsPercentage;

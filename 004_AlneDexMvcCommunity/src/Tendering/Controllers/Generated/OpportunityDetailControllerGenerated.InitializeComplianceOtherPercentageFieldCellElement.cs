@@ -90,7 +90,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
             };
 			// Value is read from the model once here, while ValueNode above re-reads the node
 			// through its delegate.
-			_nbxComplianceOtherPercentageField.MaskType = cm.NumberDataMask.CurrencyLong;
+			_nbxComplianceOtherPercentageField.MaskType = cm.NumberDataMask.Percentage2Digits;
 			_nbxComplianceOtherPercentageField.Value = base.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceOtherPercentage;
 			// A range given on the node wins; otherwise the range falls back to 0 as the minimum
 			// and 100 as the maximum. For example, a node with no MinValue and a MaxValue of 50
