@@ -658,6 +658,24 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(">LAST MODIFIED</span>", saved);
         }
 
+        // The certificate association's Save sends the uploaded certificate to be created and says it was.
+        [Test]
+        public void CertificateAssociateSaveCreatesTheUploadedCertificate()
+        {
+            var controller = new CertificateAssociate { Model = new AlneDex.Mvc.Community.Users.Models.CertificateAssociateModel(null, null) };
+            controller.Model.BusinessCertificate.Value = new Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models.BusinessCertificateModel();
+            controller.Model.BusinessCertificate.Value.BinaryData.Value = System.Convert.FromBase64String(TestCertificate);
+
+            controller.Save();
+
+            Assert.That(controller.Messages, Has.Member("Certificate: the operation was successful."));
+        }
+
+        private class CertificateAssociate : CertificateAssociateController
+        {
+            public void Save() => CertificateSaveInternal(new FormCollection());
+        }
+
         // A user access names its user unless it is an administrator's: a normal access without a user name is refused for
         // the name, an administrator's passes.
         [Test]

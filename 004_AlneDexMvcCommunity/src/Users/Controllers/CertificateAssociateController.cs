@@ -93,6 +93,16 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                 CUDBusinessCertificateRequestMessage requestMessage = new CUDBusinessCertificateRequestMessage(UserContext.CurrentUserContext);
                 requestMessage.EntitiesToCreate = new CustomListDataContract<BusinessCertificateCreateDataContract>();
                 requestMessage.EntitiesToCreate.Items = new CustomList<BusinessCertificateCreateDataContract>();
+                // The uploaded certificate, as the upload filled the screen, is the one created.
+                requestMessage.EntitiesToCreate.Items.Add(new BusinessCertificateCreateDataContract
+                {
+                    ThumbPrint = Model.BusinessCertificate.Value.ThumbPrint.Value,
+                    CertificateData = Model.BusinessCertificate.Value.BinaryData.Value,
+                    SerialNumber = Model.SerialNumber.Value,
+                    Subject = Model.Subject.Value,
+                    Issuer = Model.Issuer.Value,
+                    ValidTo = Model.ValidTo.Value
+                });
 
                 CUDBusinessCertificateResponseMessage responseMessage = serviceClientCertificateKB.CUDBusinessCertificate(requestMessage);
                 // A success message is added only when the service reports at least one created
