@@ -394,5 +394,47 @@ namespace AlneDex.Tests.MvcCommunity
             pack.OwnerCompanyCode.Value = "C1";
             Assert.That(new UnitOfMeasurementPackModelValidator().Validate(pack), Is.True);
         }
+
+        // A copy of a list links its items to the copy's id: the id copied, or the copy's new id when it is marked new.
+        [Test]
+        public void AListCopyLinksItsItemsToTheCopysId()
+        {
+            var companyTypes = new BaseCompanyTypeListModel();
+            companyTypes.Id.Value = 41;
+            companyTypes.BaseCompanyTypes.Value.AddChildNode(new BaseCompanyTypeItemModelValueNode(new BaseCompanyTypeItemModel()));
+            var contractTypes = new BaseContractTypeListModel();
+            contractTypes.Id.Value = 42;
+            contractTypes.BaseContractTypes.Value.AddChildNode(new BaseContractTypeItemModelValueNode(new BaseContractTypeItemModel()));
+            var sectors = new CompanySectorListModel();
+            sectors.Id.Value = 43;
+            sectors.Sectors.Value.AddChildNode(new CompanySectorItemModelValueNode(new CompanySectorItemModel()));
+            var pillars = new FrameworkAgreementPillarListModel();
+            pillars.Id.Value = 44;
+            pillars.FrameworkAgreementPillars.Value.AddChildNode(new FrameworkAgreementPillarItemModelValueNode(new FrameworkAgreementPillarItemModel()));
+            var scopes = new ScopeOfInfluenceListModel();
+            scopes.Id.Value = 45;
+            scopes.Scopes.Value.AddChildNode(new ScopeOfInfluenceItemModelValueNode(new ScopeOfInfluenceItemModel()));
+            var questionTypes = new ClarificationQuestionTypeListModel();
+            questionTypes.Id.Value = 46;
+            questionTypes.ClarificationQuestionTypes.Value.AddChildNode(new ClarificationQuestionTypeModelValueNode(new ClarificationQuestionTypeModel()));
+
+            foreach (var markAsNew in new[] { false, true })
+            {
+                var companyTypesCopy = companyTypes.Clone(markAsNew);
+                Assert.That(companyTypesCopy.BaseCompanyTypes.Value[0].Value.BaseCompanyTypesId.Value, Is.EqualTo(companyTypesCopy.Id.Value));
+                var contractTypesCopy = contractTypes.Clone(markAsNew);
+                Assert.That(contractTypesCopy.BaseContractTypes.Value[0].Value.BaseContractTypesId.Value, Is.EqualTo(contractTypesCopy.Id.Value));
+                var sectorsCopy = sectors.Clone(markAsNew);
+                Assert.That(sectorsCopy.Sectors.Value[0].Value.ParentId.Value, Is.EqualTo(sectorsCopy.Id.Value));
+                var pillarsCopy = pillars.Clone(markAsNew);
+                Assert.That(pillarsCopy.FrameworkAgreementPillars.Value[0].Value.FrameworkAgreementPillarsId.Value, Is.EqualTo(pillarsCopy.Id.Value));
+                var scopesCopy = scopes.Clone(markAsNew);
+                Assert.That(scopesCopy.Scopes.Value[0].Value.ParentId.Value, Is.EqualTo(scopesCopy.Id.Value));
+                var questionTypesCopy = questionTypes.Clone(markAsNew);
+                Assert.That(questionTypesCopy.ClarificationQuestionTypes.Value[0].Value.ClarificationQuestionTypesId.Value, Is.EqualTo(questionTypesCopy.Id.Value));
+            }
+            Assert.That(companyTypes.Clone(false).Id.Value, Is.EqualTo(41));
+            Assert.That(companyTypes.Clone(true).Id.Value, Is.Not.EqualTo(41));
+        }
     }
 }

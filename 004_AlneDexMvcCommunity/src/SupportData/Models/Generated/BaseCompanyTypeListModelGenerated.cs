@@ -257,14 +257,12 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				
 				foreach(BaseCompanyTypeItemModelValueNode cloneNode in BaseCompanyTypes.Value)
 				{
-					// Each entry is cloned with the same markAsNew flag, and adding it to the
-					// clone's collection sets its back-reference to the clone's Id at that moment.
+					// Each entry is cloned with the same markAsNew flag; its back-reference to the
+					// clone is set below, once the clone's Id is final.
 					clone.BaseCompanyTypes.Value.AddChildNode(new BaseCompanyTypeItemModelValueNode(cloneNode.Value.Clone(markAsNew)));
 				}
 			}
 			
-			// The Id is copied after the entries are added, so their back-references were taken
-			// before this assignment.
 			clone.Id.Value = Id.Value;
 			clone.Description.Value = Description.Value;
 			clone.AccessType.Value = AccessType.Value;
@@ -281,6 +279,15 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 			    // The new random Id replaces the copied one, so the copy cannot collide with the
 			    // source record.
 			    clone.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			
+			// The cloned entries are linked to the clone's final Id: the copied one, or the new one.
+			if(clone.BaseCompanyTypes.HasValue)
+			{
+				foreach(BaseCompanyTypeItemModelValueNode cloneNode in clone.BaseCompanyTypes.Value)
+				{
+					cloneNode.Value.BaseCompanyTypesId.Value = clone.Id.Value;
+				}
 			}
 			
 			return clone;

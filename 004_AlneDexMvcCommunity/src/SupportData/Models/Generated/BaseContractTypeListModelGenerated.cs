@@ -218,9 +218,15 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
 			if(markAsNew)
 			{
 				clone.MarkNew();
-				// The items cloned above already copied the old Id as parent id when added, so
-				// they are not updated to this new Id.
 				clone.Id = MVCEntityModelBase.GenerateRandomId();
+			}
+			// The cloned items are linked to the clone's final Id: the copied one, or the new one.
+			if(clone.BaseContractTypes.HasValue)
+			{
+				foreach(BaseContractTypeItemModelValueNode childValueMember_BaseContractTypes in clone.BaseContractTypes.Value)
+				{
+					childValueMember_BaseContractTypes.Value.BaseContractTypesId.Value = clone.Id.Value;
+				}
 			}
 			return clone;
 		}

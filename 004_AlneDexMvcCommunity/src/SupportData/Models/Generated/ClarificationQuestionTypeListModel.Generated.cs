@@ -380,8 +380,8 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             }
             #endregion
             #region Id.CodeGenerated
-            // Id is copied after the items were added, so the add handler stamps the items with
-            // the copy's Id from before this line, not the source Id.
+            // Id is copied after the items were added; the items are linked to the copy's final Id
+            // below.
             returnObj.Id.Value = Id.Value;
             #endregion
             #region Description.CodeGenerated
@@ -416,9 +416,16 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             if (markAsNew)
             {
                 returnObj.MarkNew();
-                // The Id node is replaced, not its Value set, so the items of the copy keep the Id
-                // they were stamped with during the item loop.
                 returnObj.Id = GenerateRandomId();
+            }
+
+            // The cloned items are linked to the copy's final Id: the copied one, or the new one.
+            if (returnObj.ClarificationQuestionTypes.HasValue)
+            {
+                foreach (var node in returnObj.ClarificationQuestionTypes.Value)
+                {
+                    node.Value.ClarificationQuestionTypesId.Value = returnObj.Id.Value;
+                }
             }
 
             return returnObj;

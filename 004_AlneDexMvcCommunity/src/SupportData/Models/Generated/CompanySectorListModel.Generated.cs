@@ -225,8 +225,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
                 node.Sectors.Value = new NodeBase<CompanySectorItemModelValueNode>();
                 foreach (CompanySectorItemModelValueNode nodeTmp in Sectors.Value)
                 {
-                    // Adding each cloned sector runs the added handler on the copy, which sets the
-                    // sector's parent id to the copy's id at that moment.
+                    // Each cloned sector's parent id is set below, once the copy's id is final.
                     node.Sectors.Value.AddChildNode(new CompanySectorItemModelValueNode(nodeTmp.Value.Clone(markAsNew)));
                 }
             }
@@ -245,9 +244,16 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             if (markAsNew)
             {
                 node.MarkNew();
-                // The new id is set after the sectors were added, so their parent ids still hold
-                // the copied id, not this random one.
                 node.Id = GenerateRandomId();
+            }
+            
+            // The cloned sectors are linked to the copy's final id: the copied one, or the new one.
+            if (node.Sectors.HasValue)
+            {
+                foreach (CompanySectorItemModelValueNode nodeTmp in node.Sectors.Value)
+                {
+                    nodeTmp.Value.ParentId.Value = node.Id.Value;
+                }
             }
             
             return node;

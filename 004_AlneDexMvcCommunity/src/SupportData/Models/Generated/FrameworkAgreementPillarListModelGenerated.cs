@@ -138,9 +138,6 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
 				foreach(var childNode in FrameworkAgreementPillars.Value)
 				clone.FrameworkAgreementPillars.Value.AddChildNode(new FrameworkAgreementPillarItemModelValueNode(childNode.Value.Clone(markAsNew)));
 			}
-						// The Id is copied before the items are added, so the add handler stamps
-						// this Id on each cloned item. When markAsNew is set, the Id is replaced
-						// later and the items keep the original one.
 						clone.Id.Value = Id.Value;
 			clone.Description.Value = Description.Value;
 			clone.AccessType.Value = AccessType.Value;
@@ -156,6 +153,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
 			if (markAsNew) {
       	clone.MarkNew();
 				clone.Id = GenerateRandomId();
+			}
+			// The cloned items are linked to the clone's final Id: the copied one, or the new one.
+			if(clone.FrameworkAgreementPillars.HasValue) {
+				foreach(var childNode in clone.FrameworkAgreementPillars.Value)
+				childNode.Value.FrameworkAgreementPillarsId.Value = clone.Id.Value;
 			}
       return clone;
     }

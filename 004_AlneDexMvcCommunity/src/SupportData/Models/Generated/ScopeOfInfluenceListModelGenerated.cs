@@ -213,9 +213,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 				
 				foreach (var childValueItem in Scopes.Value)
 				{
-					// Adding each clone to the new node collection fires the add handler, which
-					// sets its ParentId to the clone's Id; at that point the clone's Id has not
-					// yet been copied.
+					// Each clone's ParentId is set below, once the clone's Id is final.
 					newInstance.Scopes.Value.AddChildNode(new ScopeOfInfluenceItemModelValueNode(childValueItem.Value.Clone(markAsNew)));
 				}
             }
@@ -239,6 +237,15 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             {
                 newInstance.MarkNew();
                 newInstance.Id = GenerateRandomId();
+            }
+
+            // The cloned scopes are linked to the clone's final Id: the copied one, or the new one.
+            if (newInstance.Scopes.HasValue)
+            {
+                foreach (var childValueItem in newInstance.Scopes.Value)
+                {
+                    childValueItem.Value.ParentId.Value = newInstance.Id.Value;
+                }
             }
 
 			return newInstance;
