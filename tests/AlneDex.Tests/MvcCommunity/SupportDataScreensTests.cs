@@ -436,5 +436,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(companyTypes.Clone(false).Id.Value, Is.EqualTo(41));
             Assert.That(companyTypes.Clone(true).Id.Value, Is.Not.EqualTo(41));
         }
+
+        // The item dialog of a section of legal framework list (its items specific legal frameworks) shows the item's name box.
+        [Test]
+        public void TheItemDialogOfASectionOfLegalFrameworkShowsTheName()
+        {
+            HttpStatusCode status;
+            string list = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=SectionOfLegalFramework", out status);
+            string callBack = Regex.Match(list, "SupportDataItemEdit/Create.*?CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            string form = WebApplication.Get("SupportData/SupportDataItemEdit/Create?pmkey=" + ModelKeyOf(list) + "&supportDataType=SectionOfLegalFramework&selectedLanguage=en&CallBackUrl=" + callBack, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("id=\"txtLegalFrameworkName\"", form);
+        }
     }
 }

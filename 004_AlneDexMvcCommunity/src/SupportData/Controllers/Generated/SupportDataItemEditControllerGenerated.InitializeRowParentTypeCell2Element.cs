@@ -184,7 +184,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trRowLegalFrameworkName",
-                    IsVisible =  new DelegateValueWrapper<bool?>(() => object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.LegalFramework) || object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.LegalFrameworkItem)),
+                    IsVisible =  new DelegateValueWrapper<bool?>(() => object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.LegalFramework) || object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.SpecificLegalFramework)),
                     ParentElement = _fdsDetailsP2GenTblHeaderTable,
                     Cells = new MVCViewTableCellCollection(),
                 };
@@ -417,7 +417,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trRowBaseLegalFrameworkItemBaseDescription",
-                    IsVisible =  new DelegateValueWrapper<bool?>(() => object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.BaseLegalFrameworkItem)),
+                    IsVisible =  new DelegateValueWrapper<bool?>(() => object.Equals(Model.SupportDataType.Value, SupportDataTypeDataContract.BaseLegalFramework)),
                     ParentElement = _fdsDetailsP2GenTblHeaderTable,
                     Cells = new MVCViewTableCellCollection(),
                 };
