@@ -167,6 +167,23 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("TSARule: select at least one to delete.", refused);
         }
 
+        // The TSA rules bulk Activate lists the rules not active yet, and its Deactivate the active ones.
+        [Test]
+        public void TheTsaRulesBulkActivateListsTheInactiveRulesAndDeactivateTheActiveOnes()
+        {
+            using (var client = new TsaproxyServiceClient())
+            {
+                var rules = new[] { new TSARuleCreateDataContract { Name = "Sandbar live", ActivationState = BaseStateDataContract.Active }, new TSARuleCreateDataContract { Name = "Sandbar idle", ActivationState = BaseStateDataContract.Inactive } };
+                client.CUDTSARule(new CUDTSARuleRequestMessage { EntitiesToCreate = new CustomListDataContract<TSARuleCreateDataContract>(rules) });
+            }
+            HttpStatusCode status;
+            string activate = WebApplication.Post("Tsaproxy/TSARulesManagementBulkAction/Activate", "perspective=Activate", out status);
+            string deactivate = WebApplication.Post("Tsaproxy/TSARulesManagementBulkAction/Deactivate", "perspective=Deactivate", out status);
+
+            Assert.That(activate, Does.Contain("Sandbar idle").And.Not.Contain("Sandbar live"));
+            Assert.That(deactivate, Does.Contain("Sandbar live").And.Not.Contain("Sandbar idle"));
+        }
+
         // The provider bulk action's Activate lists the providers not active yet; its ActivateTSAProviders activates those selected and
         // refuses an empty selection with its warning.
         [Test]

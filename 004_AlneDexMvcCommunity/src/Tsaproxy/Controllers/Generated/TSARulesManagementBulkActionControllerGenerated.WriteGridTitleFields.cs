@@ -223,12 +223,12 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             // three leaves State unset on the contract.
             if (Model.CurrentPerspective == TSARulesManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = BaseStateDataContract.Active;
+                queryPrms.State = BaseStateDataContract.Inactive;
             }
 
             else if (Model.CurrentPerspective == TSARulesManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                queryPrms.State = BaseStateDataContract.Deactivate;
+                queryPrms.State = BaseStateDataContract.Active;
             }
 
             else if (Model.CurrentPerspective == TSARulesManagementBulkActionPerspectiveEnum.Delete)

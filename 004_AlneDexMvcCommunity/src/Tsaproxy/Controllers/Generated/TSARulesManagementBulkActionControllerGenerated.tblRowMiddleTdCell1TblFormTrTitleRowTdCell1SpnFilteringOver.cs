@@ -157,16 +157,16 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 			// from an earlier call.
 			req.InitialSearchParameters = new TSARuleIndexedSearchQueryParametersDataContract();
 
-			// The perspective selects which rules are offered: Activate and Delete search for
-			// rules in state On, and Deactivate searches for state Off. Any other perspective
+			// The perspective selects which rules are offered: Activate searches for rules in
+			// state Off, and Deactivate and Delete search for state On. Any other perspective
 			// leaves State unset.
 			if (Model.CurrentPerspective == AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementBulkActionPerspectiveEnum.Activate)
 			{
-				req.InitialSearchParameters.State = BaseStateDataContract.On;
+				req.InitialSearchParameters.State = BaseStateDataContract.Off;
 			}
 			else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementBulkActionPerspectiveEnum.Deactivate)
 			{
-				req.InitialSearchParameters.State = BaseStateDataContract.Off;
+				req.InitialSearchParameters.State = BaseStateDataContract.On;
 			}
 			else if (Model.CurrentPerspective == AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementBulkActionPerspectiveEnum.Delete)
 			{

@@ -23,7 +23,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] IsActive,
         [EnumMember] IsInactive,
         // The states the TSA rules bulk action's init asks its first search for (On, Off: its query parameters then set the state by
-        // perspective) and the state its Deactivate searches the rules under.
+        // perspective).
         [EnumMember] On,
         [EnumMember] Off,
         [EnumMember] Deactivate,
