@@ -217,6 +217,26 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("TSAProvider: select at least one to activate.", refused);
         }
 
+        // The providers' management and bulk action grids show each provider's country in its country column.
+        [Test]
+        public void TheTsaProviderGridsShowTheProvidersCountry()
+        {
+            using (var client = new TsaproxyServiceClient())
+            {
+                var provider = new TSAProviderCreateDataContract { ProviderName = "Fjord Stamps", ServerURL = "http://127.0.0.1/fjord", ProviderCountryCode = "IS", ActivationState = BaseStateDataContract.Inactive };
+                client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(new[] { provider }) });
+            }
+            HttpStatusCode status;
+            string found = WebApplication.Get("Tsaproxy/TSAProviderManagement/QuickSearchAjax?perspective=LastModified&initAction=Index&allWords2Search=fjord&displayAdvancedParams=false", out status);
+            string bulk = WebApplication.Get("Tsaproxy/TSAProviderManagementBulkAction/Activate?perspective=Activate", out status);
+
+            foreach (string page in new[] { found, bulk })
+            {
+                var cells = Regex.Matches(page, "grdResultListtd_thProviderCountryCodeCol\"[^>]*>(.*?)</td>").Cast<Match>().Select(m => m.Groups[1].Value);
+                Assert.That(cells, Has.Some.Contains(">IS<"), page);
+            }
+        }
+
         // The provider bulk action's SetDefaultTSAProviders makes the one provider selected the default one, by its name; two selected
         // are refused with its own message.
         [Test]

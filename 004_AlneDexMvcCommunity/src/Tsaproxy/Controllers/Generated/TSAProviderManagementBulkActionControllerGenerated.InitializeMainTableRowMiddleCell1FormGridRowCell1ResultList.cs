@@ -1354,6 +1354,17 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                             col4.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thProviderCountryCodeCol";
                             col4.Width = new Unit("10%");
                             row.Columns.Add(col4);
+                            {
+                                // The country cell shows the provider's country code as stored.
+                                col4.Elements.Add(new MVCViewSpan
+                                {
+                                    Controller = this,
+                                    Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdProviderCountryCodeCol_spnMatchingResultProviderCountryCode_{0}", rowIdxResultList),
+                                    ValueNode = () => item.Value.ProviderCountryCode,
+                                    ParentElement = col4,
+                                    Text = item.HasValue && item.Value.ProviderCountryCode.HasValue ? item.Value.ProviderCountryCode : null
+                                });
+                            }
                             MVCViewGridColumn col5 = new MVCViewGridColumn(row, null);
                             col5.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thServerCol";
                             col5.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thServerCol";

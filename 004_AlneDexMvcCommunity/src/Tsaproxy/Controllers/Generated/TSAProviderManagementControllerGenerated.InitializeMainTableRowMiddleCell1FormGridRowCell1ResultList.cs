@@ -786,6 +786,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
                         "rCountryCodeCol";
                     colMatchRes3.Width = new System.Web.UI.WebControls.Unit("10%");
                     resultGridRow.Columns.Add(colMatchRes3);
+                    // The country cell shows the provider's country code as stored.
+                    MVCViewSpan valMatchRes3 = new MVCViewSpan();
+                    valMatchRes3.Controller = this;
+                    valMatchRes3.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdProviderCountryCodeCol_spnMatchingResultProviderCountryCode_{0}", rowIdxResultList);
+                    valMatchRes3.ValueNode = () => item.Value.ProviderCountryCode;
+                    valMatchRes3.ParentElement = colMatchRes3;
+                    valMatchRes3.Text = (IValueWrapper<string>)(item.HasValue && item.Value.ProviderCountryCode.HasValue ? item.Value.ProviderCountryCode : null);
+                    colMatchRes3.Elements.Add(valMatchRes3);
                     MVCViewGridColumn colMatchRes4 = new MVCViewGridColumn(resultGridRow);
                     colMatchRes4.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thServer" +
                         "Col";
