@@ -157,7 +157,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated {
 			// The cloned items are linked to the clone's final Id: the copied one, or the new one.
 			if(clone.FrameworkAgreementPillars.HasValue) {
 				foreach(var childNode in clone.FrameworkAgreementPillars.Value)
-				childNode.Value.FrameworkAgreementPillarsId.Value = clone.Id.Value;
+					childNode.Value.FrameworkAgreementPillarsId.Value = clone.Id.Value;
 			}
       return clone;
     }

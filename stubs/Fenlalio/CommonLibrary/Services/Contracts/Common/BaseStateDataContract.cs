@@ -26,7 +26,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // perspective).
         [EnumMember] On,
         [EnumMember] Off,
-        [EnumMember] Deactivate,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,
