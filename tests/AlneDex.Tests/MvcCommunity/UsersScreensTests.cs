@@ -1212,5 +1212,26 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
             StringAssert.Contains("_spnQuickSearchTitle\" title=\"SEARCH RESULTS FOR\"></span>", advanced);
         }
+
+        // The user bulk action's search asks Activate for the inactive users and Deactivate for the active ones, the users each
+        // can change.
+        [Test]
+        public void UserBulkActivateSearchesTheInactiveUsersAndDeactivateTheActiveOnes()
+        {
+            Assert.That(UserBulkAction.StateSearched(AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionPerspectiveEnum.Activate), Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive));
+            Assert.That(UserBulkAction.StateSearched(AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionPerspectiveEnum.Deactivate), Is.EqualTo(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active));
+        }
+
+        private class UserBulkAction : UserManagementBulkActionController
+        {
+            public static Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? StateSearched(AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionPerspectiveEnum perspective)
+            {
+                var controller = new UserBulkAction { Model = new AlneDex.Mvc.Community.Users.Models.UserManagementBulkActionModel(null, perspective) };
+                controller.Model.SearchCriteria.Value = new AlneDex.Mvc.Community.Users.Models.UserSearchAllUsersQueryParametersModel();
+                var search = new AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryParametersDataContract();
+                controller.FillQueryParameters(search);
+                return search.State;
+            }
+        }
     }
 }

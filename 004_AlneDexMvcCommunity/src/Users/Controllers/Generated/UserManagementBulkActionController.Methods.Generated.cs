@@ -127,16 +127,16 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 queryPrms.Country = Model.SearchCriteria.Value.Country.Value;
             }
 
-            // The chosen action overrides any State picked in the advanced criteria: Activate and
-            // Delete list only Active accounts, Deactivate only Inactive ones, so the State filter
+            // The chosen action overrides any State picked in the advanced criteria: Activate lists
+            // only Inactive accounts, Deactivate and Delete only Active ones, so the State filter
             // set above has effect only when no action perspective is set.
             if (Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Activate)
             {
-                queryPrms.State = BaseStateDataContract.Active;
+                queryPrms.State = BaseStateDataContract.Inactive;
             }
             else if (Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                queryPrms.State = BaseStateDataContract.Inactive;
+                queryPrms.State = BaseStateDataContract.Active;
             }
             else if (Model.CurrentPerspective == UserManagementBulkActionPerspectiveEnum.Delete)
             {
