@@ -1213,6 +1213,21 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("_spnQuickSearchTitle\" title=\"SEARCH RESULTS FOR\"></span>", advanced);
         }
 
+        // The user edit's cancel link on a membership row sends that row's membership id and its company's id.
+        [Test]
+        public void UserEditCancelMembershipLinkSendsTheRowsCompanyId()
+        {
+            var row = new AlneDex.Mvc.Community.Users.Models.MembershipGetByUserQueryResultSetModelValueNode(new AlneDex.Mvc.Community.Users.Models.MembershipGetByUserQueryResultSetModel());
+            row.Value.MembershipID.Value = 5;
+            row.Value.CompanyId.Value = 9;
+
+            var link = new UserEditController().InitializelinkCancelElement(null, row, 0);
+
+            var arguments = link.OnClick.OfType<Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger>().Single().Arguments;
+            Assert.That(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode)arguments.Single(a => a.Name == "membershipID").Value).Value, Is.EqualTo(5));
+            Assert.That(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode)arguments.Single(a => a.Name == "companyId").Value).Value, Is.EqualTo(9));
+        }
+
         // The user bulk action's search asks Activate for the inactive users and Deactivate for the active ones, the users each
         // can change.
         [Test]

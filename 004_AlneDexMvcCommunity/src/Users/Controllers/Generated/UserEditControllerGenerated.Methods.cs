@@ -86,7 +86,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
             trigger9.Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {
                         new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
                     Name = "membershipID", Value = item.Value.MembershipID}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
-                    Name = "companyId", Value = item.Value.MembershipID}});
+                    Name = "companyId", Value = item.Value.CompanyId}});
             // The trigger is added after the element is constructed. Any OnClick entries added
             // earlier would run in the order they appear in the collection.
             retVal.OnClick.Add(trigger9);
