@@ -42,21 +42,11 @@ namespace AlneDex.Mvc.Community.Users.Models
             model.DefaultMarketplaceConfiguration.Value = dc.DefaultMarketplaceConfiguration;
             model.DefaultMarketplaceConfiguration.OriginalValue = model.DefaultMarketplaceConfiguration.Value;
 
-            // A null BlockingReason leaves the model's current value and original value as they
-            // were, so merging into an existing model cannot clear this field.
-            if (dc.BlockingReason.HasValue)
-            {
-                model.BlockingReason.Value = dc.BlockingReason;
-                model.BlockingReason.OriginalValue = model.BlockingReason.Value;
-            }
+            model.BlockingReason.Value = dc.BlockingReason;
+            model.BlockingReason.OriginalValue = model.BlockingReason.Value;
 
-            // As with BlockingReason, a null unlock date never overwrites what the model already
-            // holds.
-            if (dc.AccessUnlockDate.HasValue)
-            {
-                model.AccessUnlockDate.Value = dc.AccessUnlockDate;
-                model.AccessUnlockDate.OriginalValue = model.AccessUnlockDate.Value;
-            }
+            model.AccessUnlockDate.Value = dc.AccessUnlockDate;
+            model.AccessUnlockDate.OriginalValue = model.AccessUnlockDate.Value;
 
             model.HasAccessToAllProcedures.Value = dc.HasAccessToAllProcedures;
             model.HasAccessToAllProcedures.OriginalValue = model.HasAccessToAllProcedures.Value;

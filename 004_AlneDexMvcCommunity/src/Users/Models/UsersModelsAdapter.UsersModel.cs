@@ -234,16 +234,8 @@ namespace AlneDex.Mvc.Community.Users.Models
                 model.UserCode.OriginalValue = model.UserCode.Value;
                 model.UserDisplayName.Value = dc.UserDisplayName;
                 model.UserDisplayName.OriginalValue = model.UserDisplayName.Value;
-
-                // Unlike the other fields, a null language code leaves the model's existing value
-                // and original value untouched, so an update that omits it keeps what the model
-                // already held.
-                if (dc.UserLanguageCode != null)
-                {
-                    model.UserLanguageCode.Value = dc.UserLanguageCode;
-                    model.UserLanguageCode.OriginalValue = model.UserLanguageCode.Value;
-                }
-                
+                model.UserLanguageCode.Value = dc.UserLanguageCode;
+                model.UserLanguageCode.OriginalValue = model.UserLanguageCode.Value;
                 model.ResourceId.Value = dc.ResourceId;
                 model.ResourceId.OriginalValue = model.ResourceId.Value;
                 model.ResourceName.Value = dc.ResourceName;
