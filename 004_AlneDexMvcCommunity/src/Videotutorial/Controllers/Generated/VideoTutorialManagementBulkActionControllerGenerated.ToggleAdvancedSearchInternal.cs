@@ -53,21 +53,21 @@ namespace AlneDex.Mvc.Community.Videotutorial.Controllers.Generated
     	
         	// In each bulk mode the State criterion is forced and locked after the widget is
         	// initialized, so that a toggle cannot show tutorials the selected action does not
-        	// apply to. Delete works on active tutorials just like Activate does; keep these cases
+        	// apply to. Delete works on inactive tutorials just like Activate does; keep these cases
         	// in step with the page's initial search setup.
         	switch( this.Model.CurrentPerspective )
         	{
         	    case VideoTutorialManagementBulkActionPerspectiveEnum.Activate:
         		    this.Model.SearchCriteria.Value.State.IsEnabled = false;
-    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.ACTIVE;
+    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.INACTIVE;
         		    break;
     			case VideoTutorialManagementBulkActionPerspectiveEnum.Deactivate:
         		    this.Model.SearchCriteria.Value.State.IsEnabled = false;
-    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.INACTIVE;
+    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.ACTIVE;
         		    break;
     			case VideoTutorialManagementBulkActionPerspectiveEnum.Delete:
         		    this.Model.SearchCriteria.Value.State.IsEnabled = false;
-    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.ACTIVE;
+    				this.Model.SearchCriteria.Value.State.Value = (BaseStateDataContract?)BaseStateDataContract.INACTIVE;
         		    break;
     			default: break;
         	} 
