@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
 		
 		/// <summary>
 		/// Presets the state filter from the perspective so that each list offers only what the
-		/// action can change: Activate starts on Active, Deactivate on Inactive. Any other
+		/// action can change: Activate starts on Inactive, Deactivate on Active. Any other
 		/// perspective leaves State unset. FillQueryParameters runs last and can therefore override
 		/// the preset state.
 		/// </summary>
@@ -97,11 +97,11 @@ namespace AlneDex.BLTemplate.Mvc.DataSheet.Controllers.Generated
 			req.InitialSearchParameters = new DataSheetTemplateIndexedSearchQueryParametersDataContract();
 			if ((base.Model.CurrentPerspective == DataSheetTemplateManagementBulkActionPerspectiveEnum.Activate))
 			{
-				req.InitialSearchParameters.State = ((Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active));
+				req.InitialSearchParameters.State = ((Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive));
 			}
 			else if ((base.Model.CurrentPerspective == DataSheetTemplateManagementBulkActionPerspectiveEnum.Deactivate))
 			{
-				req.InitialSearchParameters.State = ((Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive));
+				req.InitialSearchParameters.State = ((Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active));
 			}
 			this.FillQueryParameters(req.InitialSearchParameters);
 		}
