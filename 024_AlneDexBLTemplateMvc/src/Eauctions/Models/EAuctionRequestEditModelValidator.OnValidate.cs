@@ -181,7 +181,7 @@ namespace AlneDex.BLTemplate.Mvc.Eauctions.Models
                     ValidationHelper.AddValidationErrorMessage(node.CurrentEAuctionRequest.Value.ShowFinalRanking, ValidationMessagesTypeEnum.CommonError, "node.CurrentEAuctionRequest.Value.ShowFinalRanking", BusinessLineSentences.EauctionsMessages.EAuctionShowFinalRankingRequired.Value);
                 }
 
-                var ohterBiddersMetaData = node.CurrentStep.Value.Properties.Value.FirstOrDefault(o => o.Value.Name.Value.Equals(RANKBIDDINLINE));
+                var ohterBiddersMetaData = node.CurrentStep.Value.Properties.Value.FirstOrDefault(o => o.Value.Name.Value.Equals(OTHERBIDDERSKNOW));
 
                 if (ohterBiddersMetaData != null && ohterBiddersMetaData.Value != null && ohterBiddersMetaData.Value.Visible.HasValue && ohterBiddersMetaData.Value.Visible.Value == true && ohterBiddersMetaData.Value.Required.HasValue && ohterBiddersMetaData.Value.Required.Value == true && !node.CurrentEAuctionRequest.Value.OtherBiddersKnown.HasValue)
                 {
