@@ -264,15 +264,16 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         }
 
         /// <summary>
-        /// Serializes current ProcurementProcedureDocumentsConfiguration object into file
+        /// Serializes the given ProcurementDocsConfig object into file
         /// </summary>
+        /// <param name="config">configuration to write</param>
         /// <param name="filePath">full path of outupt xml file</param>
-        public void Serialize(string filePath)
+        public static void Serialize(ProcurementDocsConfig config, string filePath)
         {
-            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(ProcurementProcedureDocumentsConfiguration));
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(ProcurementDocsConfig));
             using (var dest = System.Xml.XmlWriter.Create(filePath))
             {
-                serializer.Serialize(dest, this);
+                serializer.Serialize(dest, config);
             }
         }
     }

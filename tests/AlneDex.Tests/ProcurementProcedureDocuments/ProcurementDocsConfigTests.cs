@@ -40,6 +40,26 @@ namespace AlneDex.Tests.ProcurementProcedureDocuments
         }
 
         [Test]
+        public void SerializeWritesTheConfigurationSoThatDeserializeReadsItBack()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                ProcurementProcedureDocumentsConfiguration.Serialize(ProcurementProcedureDocumentsConfiguration.Deserialize(new StringReader(Xml)), file);
+
+                ProcurementDocsConfig config = ProcurementProcedureDocumentsConfiguration.Deserialize(file);
+                Assert.That(config.ProcurementDoc, Has.Count.EqualTo(2));
+                Assert.That(config.ProcurementDoc[1].BOMName, Is.EqualTo("RequestDoc"));
+                Assert.That(config.GetDocumentActionExecElementIds("Dossier", ActionTypeName.BuyerDossier_ApproveDossier),
+                            Is.EqualTo(new[] { "approveButton" }));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Test]
         public void AModeWithoutMvcsHasNoDefaultMvc()
         {
             Assert.That(new ModeType().GetDefaultMvc(), Is.Null);
