@@ -287,6 +287,7 @@ namespace AlneDex.Entities.Marketplace.Tests.Tendering.DocumentsMathEngine.Proce
       RequestDataGenerated.Repository = requestDataRepoMock.Object;
       ProcedureRequestGenerated.Repository = procRequestRepoMock.Object;
 
+      engine.ProcessBILViewModel(answers);
 
         #region Called Methods 2
       // Each lookup by id is expected exactly once; a second fetch of the same request or request
