@@ -1068,16 +1068,14 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         [HttpPost]
         public ActionResult ProceduresSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, AnnualPurchasingPlanEditSupplierInitActionEnum? currentInitAction, string grdProceduresSearchMatchingResultsSelection)
         {
-            // This line reads Model.ProcedureSelection before the model-creation branch below. It
-            // therefore needs a model to be present already when it runs.
-            Model.ProcedureSelection.SetValueFromSelectionList(ParseGridSelection(grdProceduresSearchMatchingResultsSelection));
-
             if (!ModelStorageEnabled && Model == null){
                 // The flag is set before InitializeModel so that building a model just to serve a
                 // page change does not also run the init transaction.
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+            // The selection is applied once a model exists.
+            Model.ProcedureSelection.SetValueFromSelectionList(ParseGridSelection(grdProceduresSearchMatchingResultsSelection));
             return ProceduresSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 

@@ -997,11 +997,6 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
         [System.Web.Mvc.HttpPost()]
         public ActionResult ProceduresSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, AnnualPurchasingPlanEditInitActionEnum? currentInitAction, String grdProceduresSearchMatchingResultsSelection)
         {
-            // The posted grid selection is applied to the model before the null-model check below,
-            // so this line runs against whatever Model the base class holds at that point; moving
-            // the null check above it changes which model receives the ticks carried over from the
-            // previous page.
-            Model.ProcedureSelection.SetValueFromSelectionList(ParseGridSelection(grdProceduresSearchMatchingResultsSelection));
             if(((this.ModelStorageEnabled == false) 
                         && (this.Model == null)))
             {
@@ -1010,6 +1005,9 @@ namespace AlneDex.BLTemplate.Mvc.App.Controllers.Generated
                 this.AvoidCallingInitTransaction = true;
                 this.InitializeModel(false, null, null, null);
             }
+            // The posted grid selection, the ticks carried over from the previous page, is applied
+            // once a model exists.
+            Model.ProcedureSelection.SetValueFromSelectionList(ParseGridSelection(grdProceduresSearchMatchingResultsSelection));
             return ProceduresSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
         

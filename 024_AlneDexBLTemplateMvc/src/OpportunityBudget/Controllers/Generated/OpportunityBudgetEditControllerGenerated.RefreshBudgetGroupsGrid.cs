@@ -551,8 +551,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     [HttpPost]
     public ActionResult BudgetGroupMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditPerspectiveEnum? currentPerspective, AlneDex.BLTemplate.Mvc.OpportunityBudget.Models.OpportunityBudgetEditInitActionEnum? currentInitAction, string grdBudgetGroupMatchingResultsSelection)
     {
-      this.Model.SelectedBudgetGroups.SetValueFromSelectionList(this.ParseGridSelection(grdBudgetGroupMatchingResultsSelection));
-
       // Only when model storage is off and no model is held does this method rebuild one from the
       // perspective and init action posted by the grid; with storage on, the stored model is used
       // as is and both posted values are ignored.
@@ -568,6 +566,9 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
         // reads from them sees the posted values rather than stale ones.
         this.InitializeModel();
       }
+
+      // The posted selection is applied once a model exists.
+      this.Model.SelectedBudgetGroups.SetValueFromSelectionList(this.ParseGridSelection(grdBudgetGroupMatchingResultsSelection));
 
       // Paging receives the raw startIdx, endIdx and pageNumber with no range check here; any
       // validation of negative or inverted indexes is left to the Internal implementation.

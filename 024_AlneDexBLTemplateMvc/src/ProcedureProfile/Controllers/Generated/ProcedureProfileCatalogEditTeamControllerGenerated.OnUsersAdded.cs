@@ -478,9 +478,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 
         [AcceptVerbsAttribute(HttpVerbs.Post)]
         public ActionResult UsersDocumentAccessGridGoToPage(int startIdx, int endIdx, int pageNumber, Nullable<ProcedureProfileCatalogEditTeamPerspectiveEnum> currentPerspective, Nullable<ProcedureProfileCatalogEditTeamInitActionEnum> currentInitAction, string grdUsersDocumentAccessGridSelection) {
-            // The posted grid selection is applied before paging, so rows ticked on the current
-            // page are kept in SelectedUsersDocumentAccess.
-            this.Model.SelectedUsersDocumentAccess.SetValueFromSelectionList(ParseGridSelection(grdUsersDocumentAccessGridSelection));
             // Only when model storage is off and no model exists is the model rebuilt from the
             // posted perspective and init action. AvoidCallingInitTransaction makes that rebuild
             // skip the service call in InitModelInternal.
@@ -492,6 +489,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false, null, null, null);
             }
+            // The posted grid selection is applied, once a model exists, before paging, so rows
+            // ticked on the current page are kept in SelectedUsersDocumentAccess.
+            this.Model.SelectedUsersDocumentAccess.SetValueFromSelectionList(ParseGridSelection(grdUsersDocumentAccessGridSelection));
             // startIdx, endIdx and pageNumber are passed through unchanged, and the Internal
             // method decides how they are used. Unlike the other actions, this one does not check
             // credits or record them.
